@@ -1,0 +1,5 @@
+public enum ANIM_TAB_TYPE
+{
+	ANIM_TAB_TYPE_MALE,
+	ANIM_TAB_TYPE_FEMALE
+}

@@ -1,0 +1,24 @@
+public enum ActiveTitle
+{
+	EActiveTitle_Signin,
+	EActiveTitle_DailyDance,
+	EActiveTitle_Athletics,
+	EActiveTitle_Feedback,
+	EActiveTitle_Msg,
+	EActiveTitle_Notice,
+	EActiveTitle_SMSSpread,
+	EActiveTitle_ActiveCode,
+	EActiveTitle_GMSupply,
+	EActiveTitle_SpecialTime,
+	EActiveTitle_Recharge,
+	EActiveTitle_DailyActive,
+	EActiveTitle_Key,
+	EActiveTitle_SignInCount,
+	EActiveTitle_RechargeFirst,
+	EActiveTitle_RechargeContinue,
+	EActiveTitle_CostIB,
+	EActiveTitle_CostCoupon,
+	EActiveTitle_CostFreeIB,
+	EActiveTitle_Exchange,
+	EActiveTitle_Max
+}

@@ -1,0 +1,1 @@
+public delegate void AssetDownloadCallback(bool bDownloadError, ParamData Param);

@@ -1,0 +1,1 @@
+public delegate void AssetDownloadProgress(string szName, float fProgress, bool bBeginDown);

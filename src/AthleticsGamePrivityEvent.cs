@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+public class AthleticsGamePrivityEvent : MonoBehaviour
+{
+    public byte Index;
+
+    /// <summary>
+    /// Updates the local screen first, then sends the chosen index; nothing is sent when the screen
+    /// is not present.
+    /// </summary>
+    private void Answer()
+    {
+        bool flag = DynamicUI.GetInstance().AthleticsGamePrivityUI != null;
+        if (flag)
+        {
+            DynamicUI.GetInstance().AthleticsGamePrivityUI.SelAnswer(this.Index);
+            MusicDanceMain.GetInstance().Send_LoversModeGameMsg(EAthleticsGameType.Privity, this.Index);
+        }
+    }
+}

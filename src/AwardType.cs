@@ -1,0 +1,6 @@
+public enum AwardType
+{
+	invited,
+	invitedSuccess,
+	callback
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// No action for this frame style.
+/// </summary>
+public class BlendFrame : AnimKeyFrameBase
+{
+    public override void Play(AnimationKeyFrame frame)
+    {
+    }
+}

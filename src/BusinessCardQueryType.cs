@@ -1,0 +1,11 @@
+public enum BusinessCardQueryType
+{
+	BusinessCard,
+	Friend,
+	FriendSearch,
+	Guild,
+	GuildTaskOwner,
+	SweetChurch,
+	Present,
+	Ranking
+}

@@ -1,0 +1,4 @@
+using Thrift.Protocol;
+using UnityEngine;
+
+public delegate bool CheckDataIsSame(TBase t);

@@ -1,0 +1,6 @@
+public enum ColorDIYAreaType
+{
+	All,
+	Area1,
+	Area2
+}

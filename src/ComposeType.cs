@@ -1,0 +1,7 @@
+public enum ComposeType
+{
+	Normal,
+	Guild,
+	All,
+	Max
+}

@@ -1,0 +1,4 @@
+using Thrift.Protocol;
+using UnityEngine;
+
+public delegate void DelayMsgFunc(TBase Msg);

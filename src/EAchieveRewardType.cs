@@ -1,0 +1,6 @@
+public enum EAchieveRewardType
+{
+	GOLD,
+	FREE_IB,
+	ITEM
+}

@@ -1,0 +1,11 @@
+public enum EActivityType
+{
+	CheckIn = 1,
+	OfflinePlay,
+	DanceTalent,
+	ComboTalent,
+	TimeMachineGift,
+	Liar,
+	Champion,
+	Body
+}

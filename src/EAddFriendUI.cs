@@ -1,0 +1,7 @@
+public enum EAddFriendUI
+{
+	Unused,
+	FriendSearch,
+	PlayStat,
+	OneMoneyWin
+}

@@ -1,0 +1,5 @@
+public enum EAssetManageType
+{
+	Auto,
+	UI
+}

@@ -1,0 +1,11 @@
+public enum EAssetResType
+{
+	AnimClip,
+	Material,
+	Texture,
+	AudioClip,
+	TextAsset,
+	Font,
+	Prefab,
+	Max
+}

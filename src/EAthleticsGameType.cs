@@ -1,0 +1,6 @@
+public enum EAthleticsGameType
+{
+	None,
+	Privity,
+	TouchHeart
+}

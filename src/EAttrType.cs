@@ -1,0 +1,14 @@
+public enum EAttrType
+{
+	Coin,
+	Diamond,
+	Popular,
+	Exp,
+	Point,
+	BindDiamond,
+	Jewels,
+	VipLiveness,
+	Charm,
+	Largesse,
+	Max
+}

@@ -1,0 +1,9 @@
+public enum EAvatarStyles
+{
+	EAll,
+	ECosplay,
+	EStage,
+	EJp_Korea,
+	EEuro_America,
+	EAvatarType_Max
+}

@@ -1,0 +1,5 @@
+public enum EBagItemType
+{
+	EBagItemType_BaseItem = 1,
+	EBagItemType_BaseAvatar
+}

@@ -1,0 +1,8 @@
+public enum EBtlNoteType
+{
+	NOTHING,
+	CLICK,
+	PRESS,
+	SLIDE_UP,
+	SLIDE_DOWN
+}

@@ -1,0 +1,5 @@
+public enum ECOMBO_STEP
+{
+	Combo1,
+	Combo2
+}

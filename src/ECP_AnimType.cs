@@ -1,0 +1,8 @@
+public enum ECP_AnimType
+{
+	IDLE,
+	SHOW,
+	LEISURE,
+	STATIC,
+	MAX
+}

@@ -1,0 +1,6 @@
+public enum ECP_CameraState
+{
+	CAMERA_START_POS,
+	CAMERA_MOVEING,
+	CAMERA_MOVE_END
+}

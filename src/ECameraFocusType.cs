@@ -1,0 +1,12 @@
+public enum ECameraFocusType
+{
+	Self,
+	Player1,
+	Player2,
+	Player3,
+	Player4,
+	Winner_Single,
+	Winner_Multi,
+	Crown,
+	Shit
+}

@@ -1,0 +1,7 @@
+public enum ECellType
+{
+	Item,
+	Empty,
+	Lock,
+	Max
+}

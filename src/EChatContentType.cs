@@ -1,0 +1,5 @@
+public enum EChatContentType
+{
+	EChatText,
+	EChatVoice
+}

@@ -1,0 +1,7 @@
+public enum EChooseResultUIState
+{
+	HideAll,
+	ChooseMe,
+	RandomToMe,
+	ChooseTa
+}

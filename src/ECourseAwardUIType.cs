@@ -1,0 +1,5 @@
+public enum ECourseAwardUIType
+{
+	Current,
+	Next
+}

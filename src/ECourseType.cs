@@ -1,0 +1,10 @@
+public enum ECourseType
+{
+	NONE,
+	MAIN,
+	BRANCH,
+	DAILY,
+	EXCHANGE,
+	GUILD,
+	MAX
+}

@@ -1,0 +1,6 @@
+public enum EDailyCourseType
+{
+	Normal,
+	Room,
+	Limit
+}

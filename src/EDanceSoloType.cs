@@ -1,0 +1,5 @@
+public enum EDanceSoloType
+{
+	DANCE_SOLO_TUPE_START,
+	DANCE_SOLO_TUPE_JOIN
+}

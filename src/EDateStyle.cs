@@ -1,0 +1,12 @@
+public enum EDateStyle
+{
+	Today,
+	Sun,
+	Mon,
+	Tue,
+	Wen,
+	Thu,
+	Fri,
+	Sat,
+	Tomorrow
+}

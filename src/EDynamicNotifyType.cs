@@ -1,0 +1,7 @@
+public enum EDynamicNotifyType
+{
+	EFriend,
+	EGift,
+	ERank,
+	ERace
+}

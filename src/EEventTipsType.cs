@@ -1,0 +1,5 @@
+public enum EEventTipsType
+{
+	Mail,
+	GuildTask
+}

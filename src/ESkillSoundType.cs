@@ -1,0 +1,6 @@
+public enum ESkillSoundType
+{
+    Male,
+    Female,
+    GlobalSkill,
+}

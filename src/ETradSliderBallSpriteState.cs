@@ -1,0 +1,6 @@
+public enum ETradSliderBallSpriteState
+{
+    Normal,
+    LoverBurstHeart,
+    FeverSkill
+}

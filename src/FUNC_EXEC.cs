@@ -1,0 +1,111 @@
+public enum FUNC_EXEC
+{
+    /// <summary>
+    /// Values are implicit from 0, so each member's number is its position in the list.
+    /// </summary>
+    HANDLE_FUNC_EXEC_NONE = 0,
+    HANDLE_FUNC_EXEC_GLAMOUR,
+    HANDLE_FUNC_EXEC_POPULARITY,
+    HANDLE_FUNC_EXEC_EXP,
+    HANDLE_FUNC_EXEC_RICHES,
+    HANDLE_FUNC_EXEC_DIAMOND,
+    HANDLE_FUNC_EXEC_GOLD,
+    HANDLE_FUNC_EXEC_FRIENDSHIP,
+    HANDLE_FUNC_EXEC_ITEM,
+    HANDLE_FUNC_EXEC_WARDROBE_SLOT_NUM,
+    HANDLE_FUNC_EXEC_UNLOCK_MUSIC,
+    HANDLE_FUNC_EXEC_FLAG,
+    HANDLE_FUNC_EXEC_8_BIT_COUNTER,
+    HANDLE_FUNC_EXEC_16_BIT_COUNTER,
+    HANDLE_FUNC_EXEC_32_BIT_COUNTER,
+    HANDLE_FUNC_EXEC_32_BIT_DAY_CIRCULATE_COUNTER,
+    HANDLE_FUNC_EXEC_32_BIT_WEEK_CIRCULATE_COUNTER,
+    HANDLE_FUNC_EXEC_OPEN_TUTORIALUI,
+    /// <summary>
+    /// Value 18, counting from NONE at 0.
+    /// </summary>
+    HANDLE_FUNC_EXEC_INIT_COURSETASK,	//课程赋值
+
+    //9.28 unused
+    HANDLE_FUNC_EXEC_UNUSED1, //废弃，用于新手引导5步完成
+    /// <summary>
+    /// Value 20; it follows the kept unused slot.
+    /// </summary>
+    HANDLE_FUNC_EXEC_COURSETASK_COUNTER,//课程计数器
+    /// <summary>
+    /// Numbered placeholders hold slots whose number matches their name, here 21.
+    /// </summary>
+    HANDLE_FUNC_EXEC_21,
+    HANDLE_FUNC_EXEC_22,
+    HANDLE_FUNC_EXEC_23,
+
+    /// <summary>
+    /// Value 24, which fits its position between the placeholders 23 and 25.
+    /// </summary>
+    HANDLE_FUNC_EXEC_RANDOM_ITEM,
+    HANDLE_FUNC_EXEC_25,
+    HANDLE_FUNC_EXEC_26,
+    HANDLE_FUNC_EXEC_27,
+    /// <summary>
+    /// Value 28; it fills a slot in the numbered sequence.
+    /// </summary>
+    HANDLE_FUNC_EXEC_BIND_DIAMOND,//绑钻
+    /// <summary>
+    /// From 29 on each name matches its value, so only add new ones after 83.
+    /// </summary>
+    HANDLE_FUNC_EXEC_29,
+    HANDLE_FUNC_EXEC_30,
+    HANDLE_FUNC_EXEC_31,
+    HANDLE_FUNC_EXEC_32,
+    HANDLE_FUNC_EXEC_33,
+    HANDLE_FUNC_EXEC_34,
+    HANDLE_FUNC_EXEC_35,
+    HANDLE_FUNC_EXEC_36,
+    HANDLE_FUNC_EXEC_37,
+    HANDLE_FUNC_EXEC_38,
+    HANDLE_FUNC_EXEC_39,
+    HANDLE_FUNC_EXEC_40,
+    HANDLE_FUNC_EXEC_41,
+    HANDLE_FUNC_EXEC_42,
+    HANDLE_FUNC_EXEC_43,
+    HANDLE_FUNC_EXEC_44,
+    HANDLE_FUNC_EXEC_45,
+    HANDLE_FUNC_EXEC_46,
+    HANDLE_FUNC_EXEC_47,
+    HANDLE_FUNC_EXEC_48,
+    HANDLE_FUNC_EXEC_49,
+    HANDLE_FUNC_EXEC_50,
+    HANDLE_FUNC_EXEC_51,
+    HANDLE_FUNC_EXEC_52,
+    HANDLE_FUNC_EXEC_53,
+    HANDLE_FUNC_EXEC_54,
+    HANDLE_FUNC_EXEC_55,
+    HANDLE_FUNC_EXEC_56,
+    HANDLE_FUNC_EXEC_57,
+    HANDLE_FUNC_EXEC_58,
+    HANDLE_FUNC_EXEC_59,
+    HANDLE_FUNC_EXEC_60,
+    HANDLE_FUNC_EXEC_61,
+    HANDLE_FUNC_EXEC_62,
+    HANDLE_FUNC_EXEC_63,
+    HANDLE_FUNC_EXEC_64,
+    HANDLE_FUNC_EXEC_65,
+    HANDLE_FUNC_EXEC_66,
+    HANDLE_FUNC_EXEC_67,
+    HANDLE_FUNC_EXEC_68,
+    HANDLE_FUNC_EXEC_69,
+    HANDLE_FUNC_EXEC_70,
+    HANDLE_FUNC_EXEC_71,
+    HANDLE_FUNC_EXEC_72,
+    HANDLE_FUNC_EXEC_73,
+    HANDLE_FUNC_EXEC_74,
+    HANDLE_FUNC_EXEC_75,
+    HANDLE_FUNC_EXEC_76,
+    HANDLE_FUNC_EXEC_77,
+    HANDLE_FUNC_EXEC_78,
+    HANDLE_FUNC_EXEC_79,
+    HANDLE_FUNC_EXEC_80,
+    HANDLE_FUNC_EXEC_81,
+    HANDLE_FUNC_EXEC_82,
+    HANDLE_FUNC_EXEC_83,
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Gui avatar detail.
+/// </summary>
+public class GUIAvatarDetail : GUIBase
+{
+    public override void OnInitMainUI()
+    {
+    }
+
+    public override void OnDestroyUI()
+    {
+    }
+}

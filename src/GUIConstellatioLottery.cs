@@ -1,0 +1,724 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class GUIConstellatioLottery : GUIBase
+{
+  private GameObject m_EffectParent;
+  private GameObject m_SmallItem;
+  private Hashtable m_ItemList = new Hashtable();
+  private List<GameObject> m_ItemListObj2 = new List<GameObject>();
+  private List<int> m_ItemList2 = new List<int>();
+  private GameObject m_CurrentItemObj;
+  private GameObject m_ItemPanel;
+  private DraggableLoopPanel m_ConsPanel;
+  private GameObject m_ConsContains;
+  private UILabel m_ShowGiftLabel;
+  private UICheckbox m_tenCheckBox;
+  private bool m_bIsOpenRollBtn;
+  private GameObject m_PlayerParent;
+  private GameObject m_StarAwardPanel;
+  private GameObject m_StarAwardItem;
+  private GameObject m_StarAwardItemParent;
+  private UIGrid m_StarAwardItemGrid;
+  private PlayerRotationSliderEvent m_RotaScript;
+  private GameObject m_PlayerMale;
+  private GameObject m_PlayerFemale;
+  private UILabel m_ItemCount;
+  private UILabel m_ItemName;
+  private UILabel m_ViewAvatarNameLabel;
+  private UILabel m_payLabel;
+  private GameObject m_EffectObj1;
+  private GameObject m_EffectObj2;
+  private int m_InitConsId;
+
+  public override void OnInitMainUI()
+  {
+    this.m_EffectParent = GameObject.Find((this.m_strUIRoot + "/Main/EffectParent"));
+    this.m_SmallItem = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel/Item"));
+    bool flag = this.m_SmallItem != (Object) null;
+    if (flag)
+      this.m_SmallItem.SetActive(false);
+    this.m_ItemPanel = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel"));
+    GameObject gameObject1 = GameObject.Find((this.m_strUIRoot + "/Main/PayLabel"));
+    bool flag2 = gameObject1 != (Object) null;
+    if (flag2)
+      this.m_payLabel = gameObject1.GetComponent<UILabel>();
+    GameObject gameObject2 = GameObject.Find((this.m_strUIRoot + "/Main/Leave/Number"));
+    bool flag3 = gameObject2 != (Object) null;
+    if (flag3)
+      this.m_ItemCount = gameObject2.GetComponent<UILabel>();
+    GameObject gameObject3 = GameObject.Find((this.m_strUIRoot + "/Main/NameLabel"));
+    bool flag4 = gameObject3 != (Object) null;
+    if (flag4)
+      this.m_ViewAvatarNameLabel = gameObject3.GetComponent<UILabel>();
+    GameObject gameObject4 = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Grid"));
+    bool flag5 = gameObject4 != (Object) null;
+    if (flag5)
+      this.m_ConsPanel = gameObject4.GetComponent<DraggableLoopPanel>();
+    this.m_ConsContains = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Contains"));
+    bool flag6 = this.m_ConsContains != (Object) null;
+    if (flag6)
+      this.m_ConsContains.transform.localPosition = new Vector3(99999f, 0.0f, 0.0f);
+    GameObject gameObject5 = GameObject.Find((this.m_strUIRoot + "/Main/GiftLabel"));
+    bool flag7 = gameObject5 != (Object) null;
+    if (flag7)
+    {
+      this.m_ShowGiftLabel = gameObject5.GetComponent<UILabel>();
+      this.SetGiftName(string.Empty);
+    }
+    GameObject gameObject6 = GameObject.Find((this.m_strUIRoot + "/Main/Checkbox"));
+    bool flag8 = gameObject6 != (Object) null;
+    if (flag8)
+      this.m_tenCheckBox = gameObject6.GetComponent<UICheckbox>();
+    this.m_PlayerParent = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerPos"));
+    GameObject gameObject7 = GameObject.Find((this.m_strUIRoot + "/Main/Rota"));
+    bool flag9 = gameObject7 != (Object) null;
+    if (flag9)
+    {
+      this.m_RotaScript = gameObject7.GetComponent<PlayerRotationSliderEvent>();
+      this.m_PlayerMale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackMale"));
+      this.m_PlayerFemale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackFemale"));
+    }
+    this.m_StarAwardPanel = GameObject.Find((this.m_strUIRoot + "/Main/StarAward"));
+    bool flag10 = this.m_StarAwardPanel != (Object) null;
+    if (flag10)
+    {
+      this.m_StarAwardItemParent = NGUITools.FindChild(this.m_StarAwardPanel, "AwardPanel/Grid");
+      bool flag11 = this.m_StarAwardItemParent != (Object) null;
+      if (flag11)
+        this.m_StarAwardItemGrid = this.m_StarAwardItemParent.GetComponent<UIGrid>();
+      this.m_StarAwardItem = NGUITools.FindChild(this.m_StarAwardPanel, "AwardPanel/Item");
+      bool flag12 = this.m_StarAwardItem != (Object) null;
+      if (flag12)
+        this.m_StarAwardItem.SetActive(false);
+      this.m_StarAwardPanel.SetActive(false);
+    }
+  }
+
+  public override void OnInitMainUIResources()
+  {
+    ConstellationLotteryLogicMain.Instance.LoadUiFinish();
+    this.InitConsData();
+  }
+
+  public void InitConsData()
+  {
+    IxbeLix.SCGetConstellationIdsMsg consOpenMsg = ConstellationLotteryLogicMain.Instance.ConsOpenMsg;
+    bool flag0 = consOpenMsg == null;
+    if (flag0)
+    {
+      ClientLog.Instance.LogWarningEx("InitConsData  msg === null");
+      return;
+    }
+    // With no key mall item, no sign setup is done, the player model is not made and the state is
+    // never set to Init, so the screen stays empty.
+    bool flag1 = ConstellationLotteryLogicMain.Instance.KeyMallItem == null;
+    if (flag1)
+    {
+      ClientLog.Instance.LogWarningEx("InitConsData  KeyMallI === null");
+    }
+    else
+    {
+      ClientLog.Instance.LogWarningEx("InitConsData   " + (object) consOpenMsg + "  " + (object) ConstellationLotteryLogicMain.Instance.KeyMallItem);
+      // Remembered so that ResetCurrentConsIndex can scroll the panel back to the sign the server
+      // reports as current.
+      this.m_InitConsId = (int) consOpenMsg.CurrentConstellationId;
+      bool flag2 = this.m_ConsContains != (Object) null && null != (Object) this.m_ConsPanel;
+      if (flag2)
+      {
+        bool flag3 = this.m_ConsContains.transform.childCount > 0;
+        if (flag3)
+        {
+          // The loop stops only when Contains has no children left. A child with no
+          // ConstellationLotteryEvent is neither moved nor destroyed, so it stays at index 0 and
+          // the loop never exits. Every template under Contains must carry that component.
+          while (true)
+          {
+            Transform child = this.m_ConsContains.transform.GetChild(0);
+            bool flag4 = (Object) child != (Object) null;
+            // Each pass takes child 0 and either reparents it to the cons panel or destroys it
+            // immediately; both remove it from Contains, so index 0 always holds the next
+            // unhandled sign. DestroyImmediate is needed here, because a deferred Destroy would
+            // leave the child in place and this loop would never end.
+            if (flag4)
+            {
+              ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
+              bool flag5 = (Object) component != (Object) null;
+              if (flag5)
+              {
+                // Only signs whose type is listed in the server's open-sign message are moved into
+                // the draggable panel. The rest are destroyed, so the panel shows just the open
+                // signs.
+                bool flag6 = consOpenMsg.ConstellationIds.Contains((byte) component.ConstellationType);
+                if (flag6)
+                  child.parent = this.m_ConsPanel.gameObject.transform;
+                else
+                  Object.DestroyImmediate(child.gameObject);
+              }
+            }
+            bool flag7 = this.m_ConsContains.transform.childCount == 0;
+            if (flag7)
+              break;
+          }
+        }
+      }
+      this.SetPayLabelTxt();
+      ConstellationLotteryLogicMain.Instance.CreateControlPlayer();
+      ConstellationLotteryLogicMain.Instance.ChangeLotteryState(EConsLotteryState.ELotteryState_Init);
+    }
+  }
+
+  public void ResetCurrentConsIndex()
+  {
+    bool flag = (Object) null != (Object) this.m_ConsPanel;
+    if (flag)
+    {
+      // Reposition runs before the search so the child order matches the layout that
+      // MoveIndexMulti uses for its indices.
+      this.m_ConsPanel.Reposition();
+      for (int index = 0; index < this.m_ConsPanel.transform.childCount; ++index)
+      {
+        Transform child = this.m_ConsPanel.transform.GetChild(index);
+        bool flag1 = (Object) child != (Object) null;
+        if (flag1)
+        {
+          ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
+          bool flag2 = (Object) component != (Object) null && component.ConstellationType == this.m_InitConsId;
+          if (flag2)
+          {
+            this.m_ConsPanel.MoveIndexMulti(index, true);
+            break;
+          }
+        }
+      }
+    }
+  }
+
+  public Transform PlayerParent
+  {
+    get
+    {
+      return null != (Object) this.m_PlayerParent ? this.m_PlayerParent.transform : (Transform) null;
+    }
+  }
+
+  public bool IsTenTimesChecked()
+  {
+    return (Object) null != (Object) this.m_tenCheckBox && this.m_tenCheckBox.isChecked;
+  }
+
+  public bool IsOpenRollBtn()
+  {
+    return this.m_bIsOpenRollBtn;
+  }
+
+  public override void OnDestroyUI()
+  {
+    this.ClearAllGiftData();
+    ConstellationLotteryLogicMain.Instance.ResetControlPlayer();
+    // Effects made from these ids are removed and the ids reset to 0, so PlayItemEffect creates
+    // nothing until new ids are assigned.
+    EffectTools.Instance.Delete(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst1);
+    EffectTools.Instance.Delete(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst2);
+    EffectTools.Instance.Delete(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3);
+    ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst1 = 0;
+    ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst2 = 0;
+    ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3 = 0;
+    ConstellationLotteryLogicMain.Instance.DestroyUiFinish();
+  }
+
+  public override void OnFocus(object obj)
+  {
+  }
+
+  public void ShowLotteryGift(LotteryPool itemStruct)
+  {
+    this.ShowLotteryGift(itemStruct, false);
+  }
+
+  public void ShowLotteryGift(LotteryPool itemStruct, bool bShowNameLabel)
+  {
+    // Showing a single prize always clears and hides the star award list first, so the two views
+    // never appear together.
+    this.ShowLotteryGiftList((List<LotteryPool>) null);
+    // The previous prize tile is parked far off-screen rather than destroyed, so it can be shown
+    // again from m_ItemList without rebuilding.
+    bool flag12 = null != (Object) this.m_CurrentItemObj;
+    if (flag12)
+      this.m_CurrentItemObj.transform.localPosition = new Vector3(9999f, 0.0f, 0.0f);
+    bool flag1 = itemStruct == null;
+    if (flag1)
+      return;
+    // m_SmallItem is dereferenced without a null check, so the ItemPanel/Item template must exist
+    // before any non-null prize is shown.
+    this.m_SmallItem.SetActive(false);
+    int itemId = itemStruct.ItemID;
+    // Cache key for a prize tile: item id times 1000 plus its valid time, so one item with
+    // different durations gets separate tiles. Example: item 52 with time 7 gives 52007. This
+    // holds only while Time stays below 1000; above that, two items could share a key.
+    int key = itemId * 1000 + itemStruct.Time;
+    GameObject gameObject1 = (GameObject) null;
+    bool flag3 = this.m_ItemList.Contains(key);
+    if (flag3)
+      gameObject1 = this.m_ItemList[key] as GameObject;
+    bool flag4 = null != (Object) gameObject1;
+    if (flag4)
+    {
+      if (null != (Object) this.m_ItemPanel)
+        gameObject1.transform.parent = this.m_ItemPanel.transform;
+      gameObject1.transform.localPosition = Vector3.zero;
+      this.m_CurrentItemObj = gameObject1;
+      bool flag11 = bShowNameLabel;
+      if (flag11)
+      {
+        GameObject childObject = this.GetChildObject(gameObject1.transform, "NameLabel");
+        if (null != (Object) childObject)
+        {
+          UILabel component = childObject.GetComponent<UILabel>();
+          if (null != (Object) component)
+            this.SetGiftName(component.text);
+        }
+      }
+      else
+        this.SetGiftName(string.Empty);
+      return;
+    }
+    // A new tile is cached under its key before it is filled in, so a later call with the same
+    // item and time reuses it instead of building another.
+    gameObject1 = Object.Instantiate(this.m_SmallItem) as GameObject;
+    bool flag6 = null == (Object) gameObject1;
+    if (flag6)
+      return;
+    this.m_ItemList[key] = gameObject1;
+    string srcString = string.Empty;
+    int num = itemStruct.Number;
+    string text = string.Empty;
+    EBagItemType bagType = Item.GetBagType(itemId);
+    if (bagType == EBagItemType.EBagItemType_BaseItem)
+    {
+      BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(itemStruct.ItemID);
+      if (baseItem != null)
+      {
+        srcString = baseItem.SzName;
+        text = baseItem.SzIcon;
+      }
+      else
+        ClientLog.Instance.LogErrorEx("item == null  id=" + (object) itemStruct.ItemID);
+    }
+    else if (bagType == EBagItemType.EBagItemType_BaseAvatar)
+    {
+      BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(itemStruct.ItemID);
+      if (baseAvatar != null)
+      {
+        srcString = baseAvatar.szName;
+        text = baseAvatar.szIcon;
+      }
+      else
+        ClientLog.Instance.LogErrorEx("item == null  id=" + (object) itemStruct.ItemID);
+    }
+    gameObject1.SetActive(true);
+    // The copy takes the template's parent, position and scale, because Instantiate does not place
+    // it under the UI hierarchy by itself.
+    gameObject1.transform.parent = this.m_SmallItem.transform.parent;
+    gameObject1.transform.localPosition = this.m_SmallItem.transform.localPosition;
+    gameObject1.transform.localScale = this.m_SmallItem.transform.localScale;
+    GameObject childObject1 = this.GetChildObject(gameObject1.transform, "NameLabel");
+    if (null != (Object) childObject1)
+    {
+      UILabel component = childObject1.GetComponent<UILabel>();
+      component.text = srcString;
+    }
+    bool flag10 = bShowNameLabel;
+    if (flag10)
+      this.SetGiftName(srcString);
+    GameObject childObject2 = this.GetChildObject(gameObject1.transform, "CountLabel");
+    if (null != (Object) childObject2)
+    {
+      UILabel component = childObject2.GetComponent<UILabel>();
+      component.text = "X " + (object) num;
+    }
+    GameObject childObject3 = this.GetChildObject(gameObject1.transform, "ItemImage");
+    if (null != (Object) childObject3)
+    {
+      UITexture component = childObject3.GetComponent<UITexture>();
+      ItemIconLoader.Instance.LoadIcon(bagType, itemId, component, (IconLoaderItem.IconLoadedCallback) null, (AssetDownloadProgress) null);
+    }
+    GameObject childObject4 = this.GetChildObject(gameObject1.transform, "TimeLabel");
+    if (null != (Object) childObject4)
+    {
+      string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString((byte) itemStruct.Time);
+      UILabel component = childObject4.GetComponent<UILabel>();
+      component.text = validTimeString;
+    }
+    this.m_CurrentItemObj = gameObject1;
+  }
+
+  public void ClearLotteryGiftList()
+  {
+    // Icons are released through ItemIconLoader before the tile objects are destroyed, matching
+    // each item id with the texture of the tile at the same index. An index with no tile still
+    // gets a release, with a null texture.
+    int count = this.m_ItemList2.Count;
+    for (int index = 0; index < count; ++index)
+    {
+      UITexture itemImage = (UITexture) null;
+      GameObject gameObject = index < this.m_ItemListObj2.Count ? this.m_ItemListObj2[index] : (GameObject) null;
+      bool flag1 = null != (Object) gameObject;
+      if (flag1)
+        itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
+      int itemid = this.m_ItemList2[index];
+      EBagItemType bagType = Item.GetBagType(itemid);
+      ItemIconLoader.Instance.Delete(bagType, itemid, itemImage);
+    }
+    using (List<GameObject>.Enumerator enumerator = this.m_ItemListObj2.GetEnumerator())
+    {
+      while (enumerator.MoveNext())
+      {
+        GameObject current = enumerator.Current;
+        Object.Destroy(current);
+      }
+    }
+    this.m_ItemList2.Clear();
+    this.m_ItemListObj2.Clear();
+  }
+
+  public void ShowLotteryGiftList(List<LotteryPool> listPool)
+  {
+    // Tiles from earlier calls are always cleared first, so calling this with null or an empty
+    // list just clears and hides the panel.
+    this.ClearLotteryGiftList();
+    bool flag1 = listPool == null || listPool.Count == 0 || ((Object) this.m_StarAwardPanel == (Object) null || (Object) this.m_StarAwardItem == (Object) null);
+    if (flag1)
+    {
+      bool flag2 = (Object) this.m_StarAwardPanel != (Object) null;
+      if (flag2)
+        this.m_StarAwardPanel.SetActive(false);
+    }
+    else
+    {
+      this.m_StarAwardPanel.SetActive(true);
+      this.m_StarAwardItem.SetActive(false);
+      foreach (LotteryPool lotteryPool in listPool)
+      {
+        int itemID = lotteryPool.ItemID;
+        GameObject gameObject2 = Object.Instantiate(this.m_StarAwardItem) as GameObject;
+        bool flag2 = (Object) gameObject2 == (Object) null;
+        // If one copy fails, the method returns early. Tiles made before that stay tracked for the
+        // next clear, and the grid is not repositioned.
+        if (flag2)
+          return;
+        this.m_ItemListObj2.Add(gameObject2);
+        this.m_ItemList2.Add(itemID);
+        string empty = string.Empty;
+        int number = lotteryPool.Number;
+        string text = string.Empty;
+        EBagItemType bagType = Item.GetBagType(itemID);
+        if (bagType == EBagItemType.EBagItemType_BaseItem)
+        {
+          BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(lotteryPool.ItemID);
+          if (baseItem != null)
+          {
+            empty = baseItem.SzName;
+            text = baseItem.SzIcon;
+          }
+          else
+            ClientLog.Instance.LogErrorEx("item == null  id=" + (object) lotteryPool.ItemID);
+        }
+        else if (bagType == EBagItemType.EBagItemType_BaseAvatar)
+        {
+          BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(lotteryPool.ItemID);
+          if (baseAvatar != null)
+          {
+            empty = baseAvatar.szName;
+            text = baseAvatar.szIcon;
+          }
+          else
+            ClientLog.Instance.LogErrorEx("item == null  id=" + (object) lotteryPool.ItemID);
+        }
+        bool flag3 = null != (Object) gameObject2;
+        if (flag3)
+        {
+          gameObject2.SetActive(true);
+          // m_StarAwardItemParent is not null-checked here. The guard above checks only the panel
+          // and the item template, so AwardPanel/Grid must exist.
+          gameObject2.transform.parent = this.m_StarAwardItemParent.transform;
+          gameObject2.transform.localPosition = this.m_StarAwardItem.transform.localPosition;
+          gameObject2.transform.localScale = this.m_StarAwardItem.transform.localScale;
+          GameObject childObject1 = this.GetChildObject(gameObject2.transform, "NewName");
+          if (null != (Object) childObject1)
+          {
+            UILabel component = childObject1.GetComponent<UILabel>();
+            component.text = empty;
+          }
+          GameObject childObject2 = this.GetChildObject(gameObject2.transform, "CountLabel");
+          if (null != (Object) childObject2)
+          {
+            UILabel component = childObject2.GetComponent<UILabel>();
+            component.text = "X " + (object) number;
+          }
+          GameObject childObject3 = this.GetChildObject(gameObject2.transform, "ItemImage");
+          if (null != (Object) childObject3)
+          {
+            UITexture component = childObject3.GetComponent<UITexture>();
+            ItemIconLoader.Instance.LoadIcon(bagType, itemID, component, (IconLoaderItem.IconLoadedCallback) null, (AssetDownloadProgress) null);
+          }
+          GameObject childObject4 = this.GetChildObject(gameObject2.transform, "TimeLabel");
+          if (null != (Object) childObject4)
+          {
+            string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString((byte) lotteryPool.Time);
+            UILabel component = childObject4.GetComponent<UILabel>();
+            component.text = validTimeString;
+          }
+        }
+      }
+      bool flag4 = (Object) this.m_StarAwardItemGrid != (Object) null;
+      if (flag4)
+        this.m_StarAwardItemGrid.repositionNow = true;
+    }
+  }
+
+  public void SetGiftName(string szName)
+  {
+    bool flag1 = (Object) this.m_ShowGiftLabel != (Object) null;
+    if (flag1)
+    {
+      bool flag = string.IsNullOrEmpty(szName);
+      if (flag)
+      {
+        this.m_ShowGiftLabel.text = string.Empty;
+      }
+      else
+      {
+        string msg = StringFormat.Format(GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.CONSTELLATION_GET_GIFT), (object) szName);
+        this.m_ShowGiftLabel.text = msg;
+      }
+    }
+  }
+
+  public void StartRollCircle()
+  {
+    bool flag3 = (Object) this.m_EffectParent == (Object) null;
+    if (flag3)
+      return;
+    // The roll effect and the idle effect are switched in turn: showing one hides the other. Each
+    // is made once from its effect id and then only toggled.
+    bool flag4 = null != (Object) this.m_EffectObj2;
+    if (flag4)
+      this.m_EffectObj2.SetActive(false);
+    bool flag5 = null == (Object) this.m_EffectObj1;
+    if (flag5)
+    {
+      this.m_EffectObj1 = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst1, true);
+      bool flag6 = (Object) this.m_EffectObj1 != (Object) null;
+      if (flag6)
+      {
+        this.m_EffectObj1.transform.parent = this.m_EffectParent.transform;
+        this.m_EffectObj1.transform.localPosition = Vector3.zero;
+        this.m_EffectObj1.transform.localScale = Vector3.one;
+        this.m_EffectObj1.transform.name = "EffectObj1";
+        this.m_EffectObj1.SetActive(true);
+      }
+    }
+    else
+      this.m_EffectObj1.SetActive(true);
+    // The open button's sprite doubles as the roll state. StopButton means a spin is running and
+    // m_bIsOpenRollBtn is false. That flag changes only when the sprite is found.
+    GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
+    bool flag1 = (Object) gameObject != (Object) null;
+    if (flag1)
+    {
+      UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
+      bool flag2 = (Object) component != (Object) null;
+      if (flag2)
+      {
+        component.spriteName = "StopButton";
+        this.m_bIsOpenRollBtn = false;
+      }
+    }
+  }
+
+  public void PlayItemEffect()
+  {
+    bool flag1 = (Object) this.m_EffectParent == (Object) null;
+    if (!flag1)
+    {
+      // Any earlier prize effect named EffectObj3 is removed before a new one is made, so only one
+      // plays at a time. Destroying immediately while moving forward shifts later children down
+      // one place, so back-to-back EffectObj3 entries can be skipped.
+      for (int index = 0; index < this.m_EffectParent.transform.childCount; ++index)
+      {
+        Transform child = this.m_EffectParent.transform.GetChild(index);
+        bool flag2 = (Object) null != (Object) child && string.Compare(child.gameObject.name, "EffectObj3") == 0;
+        if (flag2)
+          Object.DestroyImmediate(child.gameObject);
+      }
+      // An effect id of 0 means no prize effect is set, the same value OnDestroyUI resets the ids
+      // to.
+      bool flag3 = ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3 != 0;
+      if (flag3)
+      {
+        GameObject objectAsync = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3, true);
+        bool flag4 = (Object) objectAsync != (Object) null;
+        if (flag4)
+        {
+          objectAsync.transform.parent = this.m_EffectParent.transform;
+          objectAsync.transform.localPosition = Vector3.zero;
+          objectAsync.transform.localScale = Vector3.one;
+          objectAsync.transform.name = "EffectObj3";
+          objectAsync.SetActive(true);
+        }
+      }
+    }
+  }
+
+  public void InitEffect()
+  {
+    bool flag1 = (Object) this.m_EffectParent == (Object) null;
+    if (!flag1)
+    {
+      bool flag2 = (Object) this.m_EffectObj1 != (Object) null;
+      if (flag2)
+        this.m_EffectObj1.SetActive(false);
+      bool flag3 = (Object) this.m_EffectObj2 == (Object) null;
+      if (flag3)
+      {
+        this.m_EffectObj2 = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst2, true);
+        bool flag4 = (Object) this.m_EffectObj2 != (Object) null;
+        if (flag4)
+        {
+          this.m_EffectObj2.transform.parent = this.m_EffectParent.transform;
+          this.m_EffectObj2.transform.localPosition = Vector3.zero;
+          this.m_EffectObj2.transform.localScale = Vector3.one;
+          this.m_EffectObj2.transform.name = "EffectObj2";
+          this.m_EffectObj2.SetActive(true);
+        }
+      }
+      else
+        this.m_EffectObj2.SetActive(true);
+    }
+  }
+
+  public void StopRollCircle()
+  {
+    GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
+    bool flag1 = (Object) gameObject != (Object) null;
+    if (flag1)
+    {
+      UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
+      bool flag2 = (Object) component != (Object) null;
+      if (flag2)
+      {
+        component.spriteName = "OpenButton";
+        this.m_bIsOpenRollBtn = true;
+      }
+    }
+  }
+
+  public void SetConsPanelDraggable(bool bEnable)
+  {
+    bool flag1 = null != (Object) this.m_ConsPanel;
+    if (flag1)
+    {
+      // Dragging is switched on both the panel and each sign's DraggableLoopContents, so the signs
+      // cannot be scrolled while this is off.
+      this.m_ConsPanel.enabled = bEnable;
+      for (int index = 0; index < this.m_ConsPanel.gameObject.transform.childCount; ++index)
+      {
+        GameObject gameObject = this.m_ConsPanel.gameObject.transform.GetChild(index).gameObject;
+        bool flag2 = (Object) gameObject != (Object) null;
+        if (flag2)
+        {
+          DraggableLoopContents component = gameObject.GetComponent<DraggableLoopContents>();
+          bool flag3 = (Object) component != (Object) null;
+          if (flag3)
+            component.enabled = bEnable;
+        }
+      }
+    }
+  }
+
+  public void MoveConsIndexUp()
+  {
+    bool flag = (Object) null != (Object) this.m_ConsPanel;
+    if (flag)
+      this.m_ConsPanel.MoveIndexMulti((this.m_ConsPanel.CurrIndex + 1) % 12, true);
+  }
+
+  public void MoveConsIndexDown()
+  {
+    bool flag = (Object) null != (Object) this.m_ConsPanel;
+    if (flag)
+      this.m_ConsPanel.MoveIndexMulti((this.m_ConsPanel.CurrIndex + 11) % 12, true);
+  }
+
+  public void CloseStarAward()
+  {
+    bool flag = (Object) this.m_StarAwardPanel != (Object) null;
+    if (flag)
+      this.m_StarAwardPanel.SetActive(false);
+    // Passing through None before Init makes the logic treat this as a real state change and rerun
+    // its Init steps, even if it was already in Init.
+    ConstellationLotteryLogicMain.Instance.ChangeLotteryState(EConsLotteryState.ELotteryState_None);
+    ConstellationLotteryLogicMain.Instance.ChangeLotteryState(EConsLotteryState.ELotteryState_Init);
+  }
+
+  public void SetDancePlayer(DancePlayer player, byte bSex)
+  {
+    bool flag = null != (Object) this.m_RotaScript;
+    if (flag)
+    {
+      // A nonzero sex hides the male backdrop, and zero hides the female one. The other backdrop
+      // is left as it was, not switched on.
+      if (bSex != (byte) 0)
+      {
+        if ((Object) this.m_PlayerMale != (Object) null)
+          this.m_PlayerMale.SetActive(false);
+      }
+      else
+      {
+        if ((Object) this.m_PlayerFemale != (Object) null)
+          this.m_PlayerFemale.SetActive(false);
+      }
+      this.m_RotaScript.player = player;
+    }
+  }
+
+  public void RefreshItemData(string szName, int nCount)
+  {
+    bool flag1 = (Object) null != (Object) this.m_ItemCount;
+    if (flag1)
+      this.m_ItemCount.text = nCount.ToString();
+    bool flag2 = (Object) null != (Object) this.m_ItemName;
+    // m_ItemName is never assigned in this class, so unless it is set elsewhere only the count is
+    // updated.
+    if (flag2)
+      this.m_ItemName.text = szName;
+  }
+
+  public void SetViewAvatarName(string name)
+  {
+    bool flag = (Object) null != (Object) this.m_ViewAvatarNameLabel;
+    if (flag)
+      this.m_ViewAvatarNameLabel.text = name;
+  }
+
+  public void SetPayLabelTxt()
+  {
+    bool flag1 = (Object) null != (Object) this.m_payLabel;
+    if (flag1)
+    {
+      string msg = string.Empty;
+      bool flag2 = ConstellationLotteryLogicMain.Instance.KeyMallItem != null;
+      if (flag2)
+      {
+        msg = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.CONS_LOTTERY_KEY_COST);
+        // The shown key price comes from the player's price calculation using the mall item's
+        // discount and its permanent-currency count.
+        int shopItemPrice = PlayerControl.GetInstance().ControlPlayer.GetShopItemPrice(ConstellationLotteryLogicMain.Instance.KeyMallItem.Discount, ConstellationLotteryLogicMain.Instance.KeyMallItem.ForeverCurrencyCount);
+        msg = StringFormat.Format(msg, (object) shopItemPrice.ToString());
+        this.m_payLabel.text = msg;
+      }
+    }
+  }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+[AddComponentMenu("welroro/BusinessCard/GroupJewelryBoxWidget")]
+public class GroupJewelryBoxWidget : MonoBehaviour
+{
+}

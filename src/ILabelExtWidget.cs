@@ -1,0 +1,16 @@
+/// <summary>
+/// The widget kinds take implicit values from 0.
+/// </summary>
+enum ELabelExtWidgetType
+{
+    Emotion,
+	GuildWar,
+}
+
+interface ILabelExtWidget
+{
+    /// <summary>
+    /// Returns the kind of the widget so callers can pick it apart.
+    /// </summary>
+    ELabelExtWidgetType widgetType { get; }
+}

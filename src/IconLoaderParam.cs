@@ -1,0 +1,27 @@
+using UnityEngine;
+
+/// <summary>
+/// Identifies which shared loader entry an asset load belongs to, by bag type and ID.
+/// </summary>
+public class IconLoaderParam : ParamData
+{
+    // 数据类型
+    EBagItemType m_nType;
+
+    // ID
+    int          m_nID;
+
+    // * ####################################################################################################   
+    // * PROPERTY
+
+    public EBagItemType Type
+    {
+        get { return m_nType; }
+    }
+
+    public int ID
+    {
+        get { return m_nID; }
+    }
+
+}

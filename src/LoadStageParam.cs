@@ -1,0 +1,13 @@
+/// <summary>
+/// Load request for a stage: which stage type and which start index to open it at.
+/// </summary>
+internal class LoadStageParam : BaseLoadParam
+{
+    private EStageType m_eType;
+
+    private int m_nStartIndex;
+
+    public EStageType StageType => m_eType;
+
+    public int StartIndex => m_nStartIndex;
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// A tip message with its display duration.
+/// </summary>
+public class LoverModeTipsInfo
+{
+    public int durationTime;
+    public string strInfo;
+}

@@ -1,0 +1,143 @@
+using UnityEngine;
+
+/// <summary>
+/// Tween that animates a float and writes it to the fill amount of a UIFilledSprite on the same
+/// object.
+/// </summary>
+public class MonoTweenValue : UITweener
+{
+    private void Awake()
+    {
+        this.m_Sprite = base.gameObject.GetComponent<UIFilledSprite>();
+        // The Inspector values are saved here so ResetParam can restore them after Begin has
+        // overwritten from, to, duration and delay.
+        this.Param_from = this.from;
+        this.Param_to = this.to;
+        this.Param_duration = this.duration;
+        this.Param_delay = this.delay;
+    }
+
+    protected override void OnUpdate(float factor, bool isFinished)
+    {
+        // Linear blend: with from 0.2, to 1 and factor 0.5 the value is 0.6.
+        this.Value = this.from * (1f - factor) + this.to * factor;
+        bool flag = null != this.m_Sprite;
+        if (flag)
+        {
+            this.m_Sprite.fillAmount = this.Value;
+        }
+    }
+
+    /// <summary>
+    /// Without a sprite there is nothing to check, so it always counts as at the start or end.
+    /// </summary>
+    public override bool IsAtBeginOrEnd(bool bCheckEnd, float fMinDelta = 0.1f)
+    {
+        bool flag0 = null == this.m_Sprite;
+        if (flag0)
+        {
+            return true;
+        }
+        bool flag = bCheckEnd;
+        if (flag)
+        {
+            // Only a shortfall larger than fMinDelta counts; overshoot past the target is treated
+            // as finished.
+            float num = this.to - this.m_Sprite.fillAmount;
+            bool flag2 = num > fMinDelta;
+            if (flag2)
+            {
+                // A short bar still counts as finished while the tween is enabled and playing
+                // toward that end, since it will get there.
+                bool flag3 = !base.enabled || this.direction != AnimationOrTween.Direction.Forward;
+                if (flag3)
+                {
+                    return false;
+                }
+            }
+        }
+        else
+        {
+            float num2 = this.from - this.m_Sprite.fillAmount;
+            bool flag4 = num2 > fMinDelta;
+            if (flag4)
+            {
+                bool flag5 = !base.enabled || this.direction != AnimationOrTween.Direction.Reverse;
+                if (flag5)
+                {
+                    return false;
+                }
+            }
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// nSrc is passed by ref but never written back; the bar jumps to nSrc before animating.
+    /// </summary>
+    public static MonoTweenValue Begin(GameObject go, ref float nSrc, float duration, float nTarget, bool bReset = false)
+    {
+        MonoTweenValue monoTweenValue = UITweener.Begin<MonoTweenValue>(go, duration, bReset);
+        monoTweenValue.from = nSrc;
+        monoTweenValue.to = nTarget;
+        monoTweenValue.Value = nSrc;
+        bool flag = null != monoTweenValue.m_Sprite;
+        if (flag)
+        {
+            monoTweenValue.m_Sprite.fillAmount = nSrc;
+        }
+        // A zero or negative duration applies the target at once and disables the tween, so no
+        // frame-by-frame update follows.
+        bool flag2 = duration <= 0f;
+        if (flag2)
+        {
+            monoTweenValue.Sample(1f, true);
+            monoTweenValue.enabled = false;
+        }
+        return monoTweenValue;
+    }
+
+    public static MonoTweenValue Begin(GameObject go, ref float nSrc, float duration, float nTarget, UITweener.OnFinished Finished, object param, bool bReset = false)
+    {
+        MonoTweenValue monoTweenValue = UITweener.Begin<MonoTweenValue>(go, duration, bReset);
+        monoTweenValue.from = nSrc;
+        monoTweenValue.to = nTarget;
+        monoTweenValue.Value = nSrc;
+        // The callback and its parameter are stored before the immediate finish below, so they are
+        // set when a zero duration ends the tween at once.
+        monoTweenValue.onFinished = Finished;
+        monoTweenValue.mUserParam = param;
+        bool flag = null != monoTweenValue.m_Sprite;
+        if (flag)
+        {
+            monoTweenValue.m_Sprite.fillAmount = nSrc;
+        }
+        bool flag2 = duration <= 0f;
+        if (flag2)
+        {
+            monoTweenValue.Sample(1f, true);
+            monoTweenValue.enabled = false;
+        }
+        return monoTweenValue;
+    }
+
+    protected override void ResetParam()
+    {
+        this.from = this.Param_from;
+        this.to = this.Param_to;
+        this.duration = this.Param_duration;
+        this.delay = this.Param_delay;
+    }
+
+	public float from;
+
+	public float to;
+
+	public float Value;
+
+	private float Param_from;
+
+	private float Param_to;
+
+	public UIFilledSprite m_Sprite;
+}

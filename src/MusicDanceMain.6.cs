@@ -1,0 +1,446 @@
+using System;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+public partial class MusicDanceMain
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Send_ShowFinish()
+	{
+		if (!MatchRoom.Instance.IsSelfObserver())
+		{
+			IxbeLix.CSShowFinishMsg cSShowFinishMsg = new IxbeLix.CSShowFinishMsg();
+			m_ClientNetwork.StartSendMsg(cSShowFinishMsg);
+		}
+	}
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Recv_BeginShow(Thrift.Protocol.TBase Msg)
+	{
+		m_bIsPlaying = true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_StartDance(Thrift.Protocol.TBase Msg)
+	{
+		m_bIsPlaying = true;
+		if (MatchRoom.Instance.IsSelfObserver())
+		{
+			SetAthleticsState(EAthleticsState.BEGIN_STATE_SHOWNOW);
+			if (m_DynamicUI.AthleticsPublicUI != null)
+			{
+				m_DynamicUI.AthleticsPublicUI.VisbleMusicInfo(false);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_DanceStatus(Thrift.Protocol.TBase Msg)
+	{
+		IxbeLix.SCDanceStatusMsg sCDanceStatusMsg = (IxbeLix.SCDanceStatusMsg)Msg;
+		DancePlayer roomPlayerFromId = MatchRoom.Instance.GetRoomPlayerFromId(sCDanceStatusMsg.CharId);
+		if (null != roomPlayerFromId)
+		{
+			roomPlayerFromId.PlayInputFail();
+		}
+	}
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Recv_RestartDance(Thrift.Protocol.TBase Msg)
+	{
+	}
+
+	/// <summary>
+	/// Order matters: the view settings are saved before the per-player effects are torn down, and
+	/// the stage is deleted last, after every effect that may hang on it has been released.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void ExitDancingRoomClearData()
+	{
+		InDanceRoom = false;
+		ShowStatUI(false);
+		SoundTools.StopMusic();
+		SoundTools.TweenMusicVolume(SoundTools.EMusicVolumeType.Common, false, false);
+		RefreshHide(EHideType.None);
+		ConfigDB.SaveDataInt(RRM_SAVEDATA.RRM_Athletics_FixedCam, Convert.ToInt32(FixedCam));
+		ConfigDB.SaveDataInt(RRM_SAVEDATA.RRM_Athletics_HideType, (int)HideType);
+		MatchRoom instance = MatchRoom.Instance;
+		int roomPlayerCount = instance.GetRoomPlayerCount();
+		// Null slots are skipped, so rooms with empty seats are cleaned without error.
+		for (int i = 0; i < roomPlayerCount; i++)
+		{
+			DancePlayer roomPlayerByIndex = instance.GetRoomPlayerByIndex(i);
+			if (null == roomPlayerByIndex)
+			{
+				continue;
+			}
+			roomPlayerByIndex.SetShowRideWingType(DataLoader.GetInstance().GetShowRideWingType(GUIDefines.UI_ASSET_ID.MatchRoom, 1));
+			FashionCenterMgr.GetInstance().DestroyPlayerFootEffect(roomPlayerByIndex, false);
+			FashionCenterMgr.GetInstance().DestroyPlayerHandEffect(roomPlayerByIndex);
+		}
+		// Each effect list is destroyed item by item and then cleared, so a second call finds
+		// empty lists and destroys nothing twice.
+		if (m_iFashionEffList != null)
+		{
+            for (int i = 0; i < m_iFashionEffList.Count; i++)
+			{
+                VipAssetMgr.Instance.Destroy(m_iFashionEffList[i]);
+			}
+			m_iFashionEffList.Clear();
+		}
+		if (m_iFashionHandTrailList != null)
+		{
+            for (int j = 0; j < m_iFashionHandTrailList.Count; j++)
+			{
+                VipAssetMgr.Instance.Destroy(m_iFashionHandTrailList[j]);
+			}
+			m_iFashionHandTrailList.Clear();
+		}
+		if (m_iFashionFootEffLst != null)
+		{
+            for (int k = 0; k < m_iFashionFootEffLst.Count; k++)
+			{
+				VipAssetMgr.Instance.Destroy(m_iFashionFootEffLst[k]);
+			}
+			m_iFashionFootEffLst.Clear();
+		}
+		if (IsDynamicStyleMode(DanceMode, false))
+		{
+            DynamicLogicMain.Instance.ClearDynData();
+		}
+		if (null != m_PlayerControl.ControlPlayer)
+		{
+			m_PlayerControl.ControlPlayer.StopSingPlayerAnim(true);
+		}
+		ReleasePlayEffect();
+		StageMgr.Instance.DeleteStage();
+	}
+
+	/// <summary>
+	/// Clears room data before the room change, so the invite room or the exit handling starts from
+	/// a reset dance state.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SelfExitDanceRoom(bool bToInviteRoom)
+	{
+		AnnounceManager.getInstance().SetIsInAnnounce(false);
+		ExitDancingRoomClearData();
+		ResetData();
+		if (bToInviteRoom)
+		{
+			MatchRoom.Instance.ExitFromDanceToRoom();
+			MatchRoom.Instance.OpenMatchRoomUI(false);
+		}
+		else
+		{
+			MatchRoom.Instance.OnPlayerExitRoom(m_PlayerControl.GetControlPlayerCharId());
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_ExitRoom(Thrift.Protocol.TBase Msg)
+	{
+		IxbeLix.SCExitRoomMsg sCExitRoomMsg = (IxbeLix.SCExitRoomMsg)Msg;
+		MatchRoom.Instance.ShowPlayerQuitTip(sCExitRoomMsg.CharId, sCExitRoomMsg.KickOut, sCExitRoomMsg.KickerName);
+		// Our own exit runs the full local cleanup; other players are only removed from the room.
+		if (m_PlayerControl.IsControlPlayer(sCExitRoomMsg.CharId))
+		{
+			SelfExitDanceRoom(false);
+		}
+		else
+		{
+			MatchRoom.Instance.OnPlayerExitRoom(sCExitRoomMsg.CharId);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void RoomBegin(int iStageId, int iLightMapId)
+	{
+		LoadPlayEffect(DanceMode);
+		MatchRoom.Instance.CreateTourBoss();
+		StageMgr.Instance.EnterStage(iStageId, iLightMapId, new ParamData(new LoadStageParam(EStageType.Dance, 0)));
+		MusicPlayBegin();
+		// Any music that was playing is stopped only after MusicPlayBegin, then the volume is
+		// tweened to the dancing level.
+		SoundTools.StopMusic();
+		SoundTools.TweenMusicVolume(SoundTools.EMusicVolumeType.Dancing, true, true);
+		UICamera.TouchEffFlag = false;
+		// Assumes a control player exists here; unlike the exit path, no null check is made.
+		m_PlayerControl.ControlPlayer.ResetPlayerAnimations();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SelfInputFail()
+	{
+		// Observers send nothing, and a status is sent only when PlayInputFail reports that a fail
+		// was actually played, so repeated fails do not flood the server.
+		if (!MatchRoom.Instance.IsSelfObserver() && m_PlayerControl.ControlPlayer.PlayInputFail())
+		{
+			IxbeLix.CSDanceStatusMsg cSDanceStatusMsg = new IxbeLix.CSDanceStatusMsg();
+			cSDanceStatusMsg.Status = 0;
+			m_ClientNetwork.StartSendMsg(cSDanceStatusMsg);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SelfInputSuccess()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool HasMusicData(EDanceMode eMode, int iMusic, EMusicLevel eLevel)
+	{
+		MusicListTabLine musicData = m_ClientDataLoader.GetMusicData(iMusic);
+		if (musicData == null)
+		{
+			return false;
+		}
+		// The Max level means "any level": only whether the song has data for the mode is checked.
+		if (eLevel == EMusicLevel.EMusicLevel_Max)
+		{
+			return musicData.IsHaveMusicData(eMode);
+		}
+		if (IsDynamicStyleMode(eMode, false))
+		{
+			return musicData.IsDynHaveLevel(eLevel);
+		}
+		if (IsTraditionalStyleMode(eMode, false))
+		{
+			return musicData.IsTrd2HaveLevel(eLevel);
+		}
+		if (IsDynamicLoversMode(eMode))
+		{
+			return musicData.IsLvsDynHaveLevel(eLevel);
+		}
+		if (IsTraditionalLoversMode(eMode))
+		{
+			return musicData.IsLvsTrdHaveLevel(eLevel);
+		}
+		// Modes that fit none of the four families report no data.
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool SetMusicData(EDanceMode eMode, short bSound, byte bSongLevel)
+	{
+		DanceMode = eMode;
+		// Passing true here, unlike the false used by HasMusicData, likely widens the mode family;
+		// lovers modes are expected to load through one of these two branches.
+		if (IsDynamicStyleMode(DanceMode, true))
+		{
+			DynamicLogicMain.Instance.DynData = m_ClientDataLoader.GetDynInputData(bSound, (EMusicLevel)bSongLevel, eMode);
+			// Missing input data for this song, level and mode makes the load fail, and the
+			// countdown timing is left unset.
+			if (DynamicLogicMain.Instance.DynData == null)
+			{
+				return false;
+			}
+			InitCountDownEffectTime();
+			return true;
+		}
+		if (IsTraditionalStyleMode(DanceMode, true))
+		{
+			return TraditionMode.Instance.SetMusicData(bSound, bSongLevel, eMode);
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_DanceMarkResult(Thrift.Protocol.TBase Msg)
+	{
+		// While a story plays, the whole message is queued and replayed later through this same
+		// method, yet the code below still runs now, so the result fields are written now and
+		// written again when the queued call returns.
+		if (StoryManager.GetInstance().IsPlayingStory())
+		{
+			StoryManager.GetInstance().AddDelayCallMsg(Recv_DanceMarkResult, Msg);
+		}
+		else
+		{
+			m_bRecvRltMsg = true;
+			if (m_WaitResultMsgBoxID != -1)
+			{
+				MessageBox.Instance.CloseMessageBox_NoCallback(m_WaitResultMsgBoxID);
+			}
+		}
+		// A null message can still close the waiting box and set the received flag above; it only
+		// skips the result parsing.
+		if (Msg == null)
+		{
+			return;
+		}
+		IxbeLix.SCDanceMarkResultMsg sCDanceMarkResultMsg = (IxbeLix.SCDanceMarkResultMsg)Msg;
+		CurrGameCoupon = sCDanceMarkResultMsg.Coupon;
+		CurrGameCup = sCDanceMarkResultMsg.Cup;
+		CurrGameExp = sCDanceMarkResultMsg.Exp;
+		CurrGameRoomTotalPerfect = sCDanceMarkResultMsg.TotalPerfect;
+		CurrGameRoomTotalGreat = sCDanceMarkResultMsg.TotalGreat;
+		CurrGameRoomTotalGood = sCDanceMarkResultMsg.TotalGood;
+		CurrGameRoomTotalMiss = sCDanceMarkResultMsg.TotalMiss;
+		CurrGameRoomTotalMark = sCDanceMarkResultMsg.TotalMark;
+		CurrGameRoomTotalMaxPerfectCombo = sCDanceMarkResultMsg.TotalMaxPerfectCombo;
+		CurrGameRoomTotalMaxCombo = sCDanceMarkResultMsg.TotalMaxCombo;
+		CurrGameRoomTotalMarkRate = sCDanceMarkResultMsg.TotalMarkRate;
+		CurrGameRoomTotalMasterPerfectRate = sCDanceMarkResultMsg.TotalMasterPerfectRate;
+		CurrGameRoomAvgGrade = (EScoreRank)sCDanceMarkResultMsg.AvgGrade;
+		PlayStatLogic.Instance.SetNormalExtraDropPrize(sCDanceMarkResultMsg.__isset.extraDropPrize ? sCDanceMarkResultMsg.ExtraDropPrize : null);
+		int num2 = 0;
+		// A non-zero drop message id takes priority over the empty-drop id; if both are zero, zero
+		// is passed on.
+		if (sCDanceMarkResultMsg.ExtraDropMsgId != 0)
+		{
+			num2 = sCDanceMarkResultMsg.ExtraDropMsgId;
+		}
+		else if (sCDanceMarkResultMsg.ExtraDropNullMsgId != 0)
+		{
+			num2 = sCDanceMarkResultMsg.ExtraDropNullMsgId;
+		}
+		PlayStatLogic.Instance.SetNormalExtraPrizeMsgID(num2);
+		PlayStatLogic.Instance.SetNormalExtraPrizeTimes(sCDanceMarkResultMsg.ExtarDropTimes);
+		PlayStatLogic.Instance.SetLoverTeamDanceResult(sCDanceMarkResultMsg.LoversDanceResult);
+		// Observers never get card prizes, and a message without the field clears the list to null
+		// instead of keeping the previous one.
+		CrossCardLogic.Instance.m_CardPrizeLst = ((!sCDanceMarkResultMsg.__isset.cardItemPrizes || MatchRoom.Instance.IsSelfObserver()) ? null : sCDanceMarkResultMsg.CardItemPrizes);
+		if (sCDanceMarkResultMsg.__isset.cardItemRestDropTimes)
+		{
+			CrossCardLogic.Instance.SetCardItemRestDropTimes(sCDanceMarkResultMsg.CardItemRestDropTimes);
+		}
+		else
+		{
+			// -1 stands for "not sent in this message", so a value from an earlier game is not
+			// carried over.
+			CrossCardLogic.Instance.SetCardItemRestDropTimes(-1);
+		}
+		AppendGameCoupon = sCDanceMarkResultMsg.AppendCoupon;
+		AppendGameExp = sCDanceMarkResultMsg.AppendExp;
+		if (sCDanceMarkResultMsg.__isset.tourDanceResultMsg)
+		{
+			m_TourResultData = sCDanceMarkResultMsg.TourDanceResultMsg;
+		}
+		if (sCDanceMarkResultMsg.__isset.announcePassInfo)
+		{
+			AnnounceManager.getInstance().SetAnnouncePassInfo(sCDanceMarkResultMsg.AnnouncePassInfo);
+		}
+		else
+		{
+			// Cleared explicitly so pass info from a previous result cannot leak into this one.
+			AnnounceManager.getInstance().SetAnnouncePassInfo(null);
+		}
+		if (sCDanceMarkResultMsg.Marks != null)
+		{
+			// At most four mark entries are applied, matched by player name; names with no local
+			// player data are skipped.
+			for (int num = 0; num < sCDanceMarkResultMsg.Marks.Count && num < 4; num++)
+			{
+				DancePlayerData dancePlayerDataByName = GetDancePlayerDataByName(sCDanceMarkResultMsg.Marks[num].Name);
+				if (dancePlayerDataByName != null)
+				{
+					dancePlayerDataByName.MarkInfo = sCDanceMarkResultMsg.Marks[num];
+				}
+			}
+		}
+		// Athletics states below 30 mean the music is still running locally, so the active mode's
+		// MusicEnd is forced here; from 30 up the end has already been handled and must not run
+		// twice.
+		if ((int)GetAthleticsState() < 30)
+		{
+			if (IsDynamicStyleMode(DanceMode, true))
+			{
+				DynamicLogicMain.Instance.MusicEnd();
+			}
+			else if (IsTraditionalStyleMode(DanceMode, true))
+			{
+				TraditionMode.Instance.MusicEnd();
+			}
+		}
+		SaveMusicRecord();
+		MatchRoom.Instance.DanceEndResult();
+		if (MatchRoom.Instance.IsSelfObserver())
+		{
+			// An observer may get the result before its own start or load finished; both flags are
+			// forced so the end state below can proceed.
+			if (!m_bIsPlaying || m_eLoadResState != EGAMEPLAY_LOADRES_STATE.Complete)
+			{
+				m_bIsPlaying = true;
+				m_eLoadResState = EGAMEPLAY_LOADRES_STATE.Complete;
+			}
+			SetAthleticsState(EAthleticsState.END_STATE_WAIT);
+		}
+		PushGradeManager.GetInstance.CheckForPushGrade(PushGradeType.MusicScore, sCDanceMarkResultMsg);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_SyncLoversGameTouchHeartMsg(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCSyncTouchHeartProcessMsg sCSyncTouchHeartProcessMsg = (IxbeLix.SCSyncTouchHeartProcessMsg)_msg;
+		if (sCSyncTouchHeartProcessMsg == null || global::DynamicUI.GetInstance().AthleticsGameTouchHeart == null)
+		{
+			return;
+		}
+		GUIAthleticsGameTouchHeart athleticsGameTouchHeart = global::DynamicUI.GetInstance().AthleticsGameTouchHeart;
+		// The partner's heart index only moves forward; stale or repeated syncs with an equal or
+		// lower index are ignored.
+		if (sCSyncTouchHeartProcessMsg.PartenerIndex > athleticsGameTouchHeart.LeftHeartIndex)
+		{
+			athleticsGameTouchHeart.PlayMoveHeartEff(true);
+			athleticsGameTouchHeart.LeftHeartIndex = sCSyncTouchHeartProcessMsg.PartenerIndex;
+			if (athleticsGameTouchHeart.LeftAddGasEndTimeLst != null)
+			{
+				// Records when this move effect ends, measured on the special music timeline plus
+				// the fixed move duration.
+				athleticsGameTouchHeart.LeftAddGasEndTimeLst.Add(SpecialMuiscTime + CommonHeader.TOUCHHEART_MOVE_HEART_DURTIME);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_InitGameMode(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCLoversModeInitMsg sCLoversModeInitMsg = (IxbeLix.SCLoversModeInitMsg)_msg;
+		if (sCLoversModeInitMsg != null)
+		{
+			LoversModeInit = sCLoversModeInitMsg;
+			LoverMode instance = LoverMode.GetInstance();
+			instance.SetLoverDoubleAniGroup(sCLoversModeInitMsg.RandomDanceStep);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_LoversGameMsg(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCLoversGameMsg sCLoversGameMsg = (IxbeLix.SCLoversGameMsg)_msg;
+		LoversModeGameMsg = sCLoversGameMsg;
+		AthleticsGameMgr instance = AthleticsGameMgr.Instance;
+		instance.ShowResult();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_DanceBurst(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCDanceBurstMsg sCDanceBurstMsg = (IxbeLix.SCDanceBurstMsg)_msg;
+		LoversModeBurst = sCDanceBurstMsg;
+		BurstTime = true;
+		IsPlayBurstEff = false;
+		// A burst starts from a full gauge; the heart is only refreshed once the lovers init
+		// message has arrived.
+		LastGasPercent = 100;
+		if (LoversModeInit != null)
+		{
+			UpdateLoversHeart();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_SysMarkInfo(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCSyncMarkInfoMsg sCSyncMarkInfoMsg = (IxbeLix.SCSyncMarkInfoMsg)_msg;
+		// Mark syncs that arrive after the end state are dropped, so late packets do not overwrite
+		// final scores.
+		if (sCSyncMarkInfoMsg != null && sCSyncMarkInfoMsg.Marks != null && sCSyncMarkInfoMsg.Marks.Count > 0 && GetAthleticsState() != EAthleticsState.END_STATE_END)
+		{
+			UpdatePlayerMarkInfo(sCSyncMarkInfoMsg);
+            // The first-rank effect is turned off in both lovers modes.
+            UpdatFirstRankAndEffect(!IsDynamicLoversMode(DanceMode) && !IsTraditionalLoversMode(DanceMode));
+        }
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class SingleKeyLoopFrame : AnimKeyFrameBase
+{
+    private float m_loopTime;
+
+    public override void Play( AnimationKeyFrame frame )
+    {
+		// A zero from Param0 falls back to Param1. If both give 0, the loop time is 0.
+		float value = StringToFloat(frame.Param0, 0);
+		 if(value == 0)
+		 {
+		 	value = StringToFloat(frame.Param1, 0);
+		 }
+
+		m_frameLoopTime = value;
+    }
+}

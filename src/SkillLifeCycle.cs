@@ -1,0 +1,6 @@
+public enum SkillLifeCycle
+{
+    Self,
+    Global,
+    SkillTrigger
+}

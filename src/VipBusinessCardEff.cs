@@ -1,0 +1,22 @@
+using UnityEngine;
+using GUIDefine;
+using Module.Log;
+using ControlTreeStructure;
+using DataBaseSystem;
+using DataTable;
+
+/// <summary>
+/// Placeholder component; m_iUID is never assigned and nothing is loaded.
+/// </summary>
+public class VipBusinessCardEff : MonoBehaviour
+{
+    private int m_iUID = 0;
+    // Use this for initialization
+    void Start()
+    {
+    }
+
+    void OnDestroy()
+    {
+    }
+}
