@@ -159,9 +159,8 @@ public partial class DataLoader
         // carried over.
         vActivityResource = new ActivityResourceArray();
 
-        // The cast to IxbeLix.TBase picks the overload that fills a Thrift struct object,
-        // rather than a map.
-        ClientThriftSerialize.DeSerialize((global::IxbeLix.TBase)vActivityResource, bytes);
+        // The cast to Thrift.Protocol.TBase: the table object is filled as a Thrift struct.
+        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vActivityResource, bytes);
 
         // Array2Hash builds both lookup maps from the decoded array. It runs only after decoding
         // has finished.
@@ -185,7 +184,7 @@ public partial class DataLoader
         // A new array is created on each load, the same as the other array-based tables.
         vConstellationSwapLine = new ConstellationSwapLineArray();
 
-        ClientThriftSerialize.DeSerialize((global::IxbeLix.TBase)vConstellationSwapLine, bytes);
+        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vConstellationSwapLine, bytes);
 
         // The lookup map is built from the array that was just decoded.
         ConstellationSwapLineReader.Array2Hash(vConstellationSwapLine,
@@ -224,7 +223,7 @@ public partial class DataLoader
         // A new BaseCourseArray is created, so the course lists come only from this file.
         vBaseCourse = new BaseCourseArray();
 
-        ClientThriftSerialize.DeSerialize((global::IxbeLix.TBase)vBaseCourse, bytes);
+        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vBaseCourse, bytes);
 
         // A single pass fills the full course map and the main, branch and daily task lists. All
         // five are written by this one call.
@@ -250,7 +249,7 @@ public partial class DataLoader
         // A new array is created on each load, before decoding.
         vBaseGuild = new BaseGuildArray();
 
-        ClientThriftSerialize.DeSerialize((global::IxbeLix.TBase)vBaseGuild, bytes);
+        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vBaseGuild, bytes);
 
         // mapBaseGuild is built from vBaseGuild only after decoding has finished.
         BaseGuildReader.Array2Hash(vBaseGuild,
