@@ -5,7 +5,6 @@ using Thrift.Collections;
 using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;
-using Thrift.Processor;
 using MusicEnumType;
 using MusicStruct;
 using MusicSCServices;
