@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
 
-public partial class BusinessCardUIData : BaseUIData{
+public partial class BusinessCardUIData {
     public string Gift_icon_spriteName {
         // NoInlining keeps each accessor a separate call at runtime. Every property in this class
         // carries it, so new accessors should do the same to stay consistent.

@@ -7,16 +7,6 @@ using System;
 using System.Net;
 using robot;
 
-public class SaveUserData
-{
-    public string _szServerName;
-    public string _szLineName;
-    public string _szLineGsId;
-    public string _szAccount;
-    public string _szPassword;
-    public SCUserInfoMsg _SaveMsg;
-};
-
 public class ClientLogin : MonoBehaviour
 {
     static object _LoginLock;

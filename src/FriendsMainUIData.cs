@@ -7,7 +7,7 @@ using UnityEngine;
 /// object back and never has to check for null itself. The drawback is that an unbound widget fails
 /// quietly: a write goes to the placeholder instead of throwing.
 /// </summary>
-public class FriendsMainUIData
+public partial class FriendsMainUIData
 {
     /// <summary>
     /// ObjectRoot is the only reference without a lazy fallback. Reading it before it is assigned

@@ -10,8 +10,6 @@ using AssetBundles;
 public partial class GUIGroundRoom : GUIBase
 {
 
-    private GroundRoomUIData m_UIData;
-
     #region 房间计时
     [MethodImpl(MethodImplOptions.NoInlining)]
     void UpdateTimeLabel(object objParam)

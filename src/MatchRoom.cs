@@ -226,28 +226,6 @@ public partial class MatchRoom
     }
     #endregion
 
-    /// <summary>
-    /// Max is not a real state. InInviteRoom treats it as "not in a room".
-    /// </summary>
-    public enum ERoomState : byte
-    {
-        EntryRoom,
-        EntryRoomWindow,
-        QteEscapeOrderComplete,
-        InRoom,
-        AllMemberPrepared,
-        CountDown,
-        EntryMusic,
-        ExitMusic,
-        GameStart,
-        Dancing,
-        UploadResult,
-        DcUploadResult,
-        ProcessMessage,
-        DancingEnd,
-        Max
-    }
-
     public bool IsNormalRoom()
     {
         return CreateRoomType.NORMAL == m_eRoomType;

@@ -3,14 +3,6 @@ using System.Collections.Generic;
 using Thrift.Protocol;
 using IxbeLix;
 
-public delegate void DelayMsgFunc(TBase Msg);
-
-public class DelayCallMsg
-{
-    public TBase Msg = null;
-    public DelayMsgFunc Callback = null;
-}
-
 /// <summary>
 /// Lazily created singleton; it holds the state of at most one story at a time.
 /// </summary>

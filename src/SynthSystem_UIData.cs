@@ -6,7 +6,7 @@ using UnityEngine;
 /// so callers can use members without null checks. Each field is paired with a string holding its
 /// own name.
 /// </summary>
-public class SynthSystem_UIData {
+public partial class SynthSystem_UIData {
 	/// <summary>
 	/// Root of this screen's hierarchy. Unlike the widgets below, it has no getter, so it can be
 	/// null and callers must check it themselves.
