@@ -53,7 +53,9 @@ public class ClientLogin : MonoBehaviour
 
         LOGIN_TYPE_NORMAL = 1,		//账号密码形式
 
-        LOGIN_TYPE_CHANNEL = 2		//渠道方式（91、UC等）
+        LOGIN_TYPE_CHANNEL = 2,		//渠道方式（91、UC等）
+
+        LOGIN_TYPE_SDK = 3
     }
     private LoginType m_LoginType = LoginType.LOGIN_TYPE_NONE;
 

@@ -1,0 +1,45 @@
+using UnityEngine;
+
+/// <summary>
+/// The client's log. Log, LogWarning and LogError go to the engine's console; the Ex forms are
+/// the same calls that the code uses for its extended (diagnostic) messages.
+/// </summary>
+public class ClientLog
+{
+    private static readonly ClientLog s_Instance = new ClientLog();
+
+    public static ClientLog Instance
+    {
+        get { return s_Instance; }
+    }
+
+    public void Log(object message)
+    {
+        Debug.Log(message);
+    }
+
+    public void LogWarning(object message)
+    {
+        Debug.LogWarning(message);
+    }
+
+    public void LogError(object message)
+    {
+        Debug.LogError(message);
+    }
+
+    public void LogEx(object message)
+    {
+        Log(message);
+    }
+
+    public void LogWarningEx(object message)
+    {
+        LogWarning(message);
+    }
+
+    public void LogErrorEx(object message)
+    {
+        LogError(message);
+    }
+}
