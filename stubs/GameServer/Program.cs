@@ -1,0 +1,140 @@
+// Plain stand-in of the game's server, not a game server: it computes no game rule. It listens on 127.0.0.1,
+// serves the data folder over HTTP (a table asked for as X.bytes is written as Thrift bytes from its readable
+// description X.json), logs each client message with its fields, answers CS_CLIENT_PING with SC_SERVER_PING,
+// and answers any other request with the replies that the reply file names for its type:
+//   { "CS_USER_PASSWD": [ { "type": "SC_USER_INFO", "fields": [ { "id": 1, "type": "i32", "value": 7 } ] } ] }
+// Usage: GameServer <socket port> <http port> <data folder> <reply file>
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text.Json;
+using System.Threading;
+using IxbeLix;
+
+public static class Program
+{
+	static string s_DataDir;
+	static JsonElement s_Replies;
+
+	public static void Main(string[] args)
+	{
+		if (args.Length < 4)
+		{
+			Console.WriteLine("usage: GameServer <socket port> <http port> <data folder> <reply file>");
+			Environment.Exit(2);
+		}
+		s_DataDir = Path.GetFullPath(args[2]);
+		s_Replies = JsonDocument.Parse(File.ReadAllText(args[3])).RootElement;
+
+		HttpListener http = new HttpListener();
+		http.Prefixes.Add("http://127.0.0.1:" + args[1] + "/");
+		http.Start();
+		new Thread(() => ServeHttp(http)) { IsBackground = true }.Start();
+
+		TcpListener socket = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
+		socket.Start();
+		Log("listening on 127.0.0.1:" + args[0] + " (socket) and 127.0.0.1:" + args[1] + " (http), data " + s_DataDir);
+		while (true)
+		{
+			TcpClient client = socket.AcceptTcpClient();
+			new Thread(() => ServeClient(client)) { IsBackground = true }.Start();
+		}
+	}
+
+	static void Log(string line)
+	{
+		Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff") + " " + line);
+	}
+
+	static void ServeHttp(HttpListener http)
+	{
+		while (true)
+		{
+			HttpListenerContext context = http.GetContext();
+			string path = Path.GetFullPath(Path.Combine(s_DataDir, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
+			byte[] bytes = null;
+			string description = Path.ChangeExtension(path, ".json");
+			if (path.StartsWith(s_DataDir) && File.Exists(path))
+			{
+				bytes = File.ReadAllBytes(path);
+			}
+			else if (path.StartsWith(s_DataDir) && path.EndsWith(".bytes") && File.Exists(description))
+			{
+				bytes = ThriftJson.Encode(JsonDocument.Parse(File.ReadAllText(description)).RootElement);
+			}
+			Log("http " + context.Request.Url.AbsolutePath + (bytes == null ? " 404" : " " + bytes.Length + " bytes"));
+			context.Response.StatusCode = bytes == null ? 404 : 200;
+			if (bytes != null)
+			{
+				context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+			}
+			context.Response.Close();
+		}
+	}
+
+	static void ServeClient(TcpClient client)
+	{
+		Log("client connected");
+		NetworkStream stream = client.GetStream();
+		byte[] head = new byte[4];
+		try
+		{
+			while (ReadAll(stream, head, 4))
+			{
+				int length = (head[0] << 8) | head[1];
+				MessageType type = (MessageType)((head[2] << 8) | head[3]);
+				byte[] frame = new byte[length];
+				Array.Copy(head, frame, 4);
+				if (!ReadAll(stream, frame, length - 4, 4))
+				{
+					break;
+				}
+				Log("recv " + type + " " + ThriftJson.Describe(frame, 4));
+				if (type == MessageType.CS_CLIENT_PING)
+				{
+					Send(stream, MessageType.SC_SERVER_PING, new byte[] { 0 });
+				}
+				else if (s_Replies.TryGetProperty(type.ToString(), out JsonElement replies))
+				{
+					foreach (JsonElement reply in replies.EnumerateArray())
+					{
+						Send(stream, Enum.Parse<MessageType>(reply.GetProperty("type").GetString()), ThriftJson.Encode(reply.GetProperty("fields")));
+					}
+				}
+			}
+		}
+		catch (IOException)
+		{
+		}
+		Log("client left");
+		client.Close();
+	}
+
+	static bool ReadAll(NetworkStream stream, byte[] buffer, int count, int offset = 0)
+	{
+		for (int got = 0; got < count; )
+		{
+			int n = stream.Read(buffer, offset + got, count - got);
+			if (n <= 0)
+			{
+				return false;
+			}
+			got += n;
+		}
+		return true;
+	}
+
+	static void Send(NetworkStream stream, MessageType type, byte[] body)
+	{
+		int length = 4 + body.Length;
+		byte[] frame = new byte[length];
+		frame[0] = (byte)(length >> 8);
+		frame[1] = (byte)length;
+		frame[2] = (byte)((int)type >> 8);
+		frame[3] = (byte)type;
+		Array.Copy(body, 0, frame, 4, body.Length);
+		stream.Write(frame, 0, length);
+		Log("send " + type + " " + ThriftJson.Describe(frame, 4));
+	}
+}
