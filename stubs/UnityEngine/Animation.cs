@@ -61,6 +61,11 @@ namespace UnityEngine
 			m_States.RemoveAll(s => s.name == clipName);
 		}
 
+		public void RemoveClip(AnimationClip clip)
+		{
+			m_States.RemoveAll(s => s.clip == clip);
+		}
+
 		public int GetClipCount()
 		{
 			return m_States.Count;

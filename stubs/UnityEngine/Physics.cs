@@ -21,6 +21,11 @@ namespace UnityEngine
 			return false;
 		}
 
+		public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance)
+		{
+			return false;
+		}
+
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
 		{
 			hitInfo = default(RaycastHit);

@@ -120,6 +120,20 @@ namespace UnityEngine
 				rotation = q * rotation;
 		}
 
+		public void Rotate(Vector3 axis, float angle)
+		{
+			Rotate(axis, angle, Space.Self);
+		}
+
+		public void Rotate(Vector3 axis, float angle, Space relativeTo)
+		{
+			Quaternion q = Quaternion.AngleAxis(angle, axis);
+			if (relativeTo == Space.Self)
+				m_LocalRotation = m_LocalRotation * q;
+			else
+				rotation = q * rotation;
+		}
+
 		public void RotateAround(Vector3 point, Vector3 axis, float angle)
 		{
 			Quaternion q = Quaternion.AngleAxis(angle, axis);
@@ -204,6 +218,11 @@ namespace UnityEngine
 		public int childCount
 		{
 			get { return m_Children.Count; }
+		}
+
+		public int GetChildCount()
+		{
+			return m_Children.Count;
 		}
 
 		public Transform GetChild(int index)
