@@ -90,11 +90,7 @@ public class TweenColor : UITweener
 	{
 		comp.from = from;
 		comp.to = to;
-		if (comp.duration <= 0f)
-		{
-			comp.Sample(1f, true);
-			comp.enabled = false;
-		}
+		comp.SampleIfInstant();
 		return comp;
 	}
 

@@ -198,6 +198,14 @@ public abstract class UITweener : MonoBehaviour
 
 	protected abstract void OnUpdate(float factor, bool isFinished);
 
+	/// <summary>A tween of no duration jumps to its end at once.</summary>
+	protected void SampleIfInstant()
+	{
+		if (duration > 0f) return;
+		Sample(1f, true);
+		enabled = false;
+	}
+
 	/// <summary>The tween T on go (added if missing), set to run once over duration from its start. bReset also puts
 	/// style, method and group back to their defaults.</summary>
 	public static T Begin<T>(GameObject go, float duration, bool bReset = false) where T : UITweener
