@@ -1,6 +1,7 @@
 // Replacement for NGUI's UIInput (with the game's additions), written from the callers in src. It keeps its text
 // (cut to maxChars) and shows it, or defaultText when empty and not selected, in its label. Selecting it (by a click,
-// or by `selected`) calls onFocus and onKeyboardShow; Return while selected submits: onSubmit and the message
+// or by `selected`) calls onFocus and onKeyboardShow. Typed characters come as the OnInput message, as in NGUI:
+// they change the text (backspace removes one) and call onTxtChanged; a newline submits: onSubmit and the message
 // functionName (OnSubmit) with the text to eventReceiver, or to its own object when none is set.
 using UnityEngine;
 
@@ -69,10 +70,35 @@ public class UIInput : MonoBehaviour
 		if (enabled) selected = isSelected;
 	}
 
+	/// <summary>Per frame NGUI reads the touch keyboard; there is none here (typing comes as OnInput).</summary>
 	public virtual void Update()
 	{
-		// 13 is KeyCode.Return, which the engine stand-in's KeyCode does not name.
-		if (mSelected && Input.GetKeyDown((KeyCode)13)) Submit();
+	}
+
+	void OnInput(string input)
+	{
+		if (!mSelected || !enabled || input == null) return;
+		string before = mText;
+		foreach (char c in input)
+		{
+			if (c == '\b')
+			{
+				if (mText.Length > 0) mText = mText.Substring(0, mText.Length - 1);
+			}
+			else if (c == '\r' || c == '\n')
+			{
+				UpdateLabel();
+				if (mText != before && onTxtChanged != null) onTxtChanged(mText);
+				before = mText;
+				Submit();
+			}
+			else if (c >= ' ' && (maxChars <= 0 || mText.Length < maxChars))
+			{
+				mText += c;
+			}
+		}
+		UpdateLabel();
+		if (mText != before && onTxtChanged != null) onTxtChanged(mText);
 	}
 
 	/// <summary>Blinks the caret of the selected input; shown or not, it is only state here.</summary>
