@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using UnityEngine;
 using Thrift.Protocol;
+namespace DataTable;
  
 [Serializable]
 public class AchievementArray : TBase {

@@ -268,7 +268,7 @@ public class VipEquipList
             AvatarEquip avatarEquip = new AvatarEquip();
             avatarEquip.nAvatarID = avatar.nId;
             // The new entry starts with empty colour data.
-            avatarEquip.colorDiyData = new mCodec.IxbeLix.AvatarDiyArea();
+            avatarEquip.colorDiyData = new IxbeLix.AvatarDiyArea();
             m_lstAvatars.Add(avatarEquip);
         }
     }
@@ -294,15 +294,15 @@ public class VipEquipList
     /// Every entry is given fresh empty colour data, not its stored data; a duplicate avatar ID
     /// would make Add throw.
     /// </summary>
-    public Dictionary<int, mCodec.IxbeLix.AvatarDiyArea> GetDic()
+    public Dictionary<int, IxbeLix.AvatarDiyArea> GetDic()
     {
-        Dictionary<int, mCodec.IxbeLix.AvatarDiyArea> dicAvatars = new Dictionary<int, mCodec.IxbeLix.AvatarDiyArea>();
+        Dictionary<int, IxbeLix.AvatarDiyArea> dicAvatars = new Dictionary<int, IxbeLix.AvatarDiyArea>();
 
         for (int i = 0; i < m_lstAvatars.Count; i++)
         {
             if (m_lstAvatars[i].nAvatarID <= 0)
                 continue;
-            dicAvatars.Add(m_lstAvatars[i].nAvatarID, new mCodec.IxbeLix.AvatarDiyArea());
+            dicAvatars.Add(m_lstAvatars[i].nAvatarID, new IxbeLix.AvatarDiyArea());
         }
 
         return dicAvatars;

@@ -1,4 +1,4 @@
-using PropsItem;
+using static PropsItem;
 using System;
 using System.Collections.Generic;
 using Thrift.Protocol;

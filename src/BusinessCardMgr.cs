@@ -233,7 +233,7 @@ public class BusinessCardMgr
 
         if (Mall.Instance.GetShopUsage() == EShopUsage.Donate)
         {
-            MessageBox.Instance.CreateTipIdBox(IxbeLix.MESSAGE_ID.FUNC_INVALID_WHEN_SEND_PRESENT, 2.0f);
+            MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.FUNC_INVALID_WHEN_SEND_PRESENT, 2.0f);
             return;
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Thrift;
 using Thrift.Transport;
 using Thrift.Protocol;
+namespace DataTable;
 /// <summary>
 /// A table of CreatePlayerLine entries keyed by int, decoded from server data.
 /// </summary>

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using IxbeLix;
-using MusicDanceMain;
 using System;
 
 public partial class DancePlayer : MonoBehaviour

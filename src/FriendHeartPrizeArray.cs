@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Thrift.Protocol;
+namespace DataTable;
 
 /// <summary>
 /// Reward tiers keyed by an int, carried as one map in field 1. If field 1 never arrives,

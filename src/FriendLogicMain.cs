@@ -5,6 +5,7 @@ using System.Linq;
 using Thrift.Protocol;
 using UnityEngine;
 using IxbeLix;
+using DataTable;
 public class FriendLogicMain
 {
     public const float QUERY_BUSINESS_CARD_INTERNAL = 10;

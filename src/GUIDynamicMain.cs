@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ArkCrossEngine;
-using DynamicLogicMain;
+using static DynamicLogicMain;
 using LitJson;
 using ScriptTypeDefine;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using alvatro.pelberix.tcp.protocol.info;
 using IxbeLix;
-using WeddingData;
 using RedPointNS;
 
 public partial class GUIMatchRoom : GUIBase

@@ -1549,7 +1549,7 @@ public class GUIShopMain : GUIBase
         {
             // The cart count badge exists only in Shopping usage. When it is visible,
             // UpdateShoppingCartCount shows the badge only if the cart holds at least one item.
-            if ((byte)Mall.Instance.GetShopUsage() == (byte)IxbeLix.EShopUsage.Shopping)
+            if ((byte)Mall.Instance.GetShopUsage() == (byte)EShopUsage.Shopping)
             {
                 if (bVisiable)
                 {
@@ -1851,7 +1851,7 @@ public class GUIShopMain : GUIBase
         {
             // In Donate usage the button always shows. In Shopping usage it shows only on gift
             // pages. The Gift category hides it again below.
-            bActive = (byte)Mall.Instance.GetShopUsage() == (byte)IxbeLix.EShopUsage.Shopping && m_IsGift;
+            bActive = (byte)Mall.Instance.GetShopUsage() == (byte)EShopUsage.Shopping && m_IsGift;
         }
 
         if (bActive)

@@ -1,4 +1,5 @@
 using UnityEngine;
+using GUIDefines;
 
 /// <summary>
 /// Handler host for login-screen buttons; each private OnClick_/OnSubmit_ method is reached by name

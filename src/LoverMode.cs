@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Thrift.Protocol;
+using ELoverEffectState = GUIAthleticsPublic.ELoverEffectState;
 
 ///////////////////////////////////////////////////////////////////////////////////////////////
 /// 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using RMCSv2_Protocol;
 
 public partial class MatchRoom
 {
@@ -176,7 +175,7 @@ public partial class MatchRoom
 			return;
 		}
 
-		RMCSv2_Protocol.IxbeLix.CSReqStartRoomDanceMsg msg = new RMCSv2_Protocol.IxbeLix.CSReqStartRoomDanceMsg();
+		IxbeLix.CSReqStartRoomDanceMsg msg = new IxbeLix.CSReqStartRoomDanceMsg();
 
 		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
 
@@ -196,7 +195,7 @@ public partial class MatchRoom
 		if(!IsSelfObserver())
 		{
 			ClientLog.Instance.LogEx("============================================SendStatue " + statue);
-			RMCSv2_Protocol.IxbeLix.CSPrepareDanceStatusMsg msg = new RMCSv2_Protocol.IxbeLix.CSPrepareDanceStatusMsg();
+			IxbeLix.CSPrepareDanceStatusMsg msg = new IxbeLix.CSPrepareDanceStatusMsg();
 			msg.Status = (byte)(statue);
 
 			GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
@@ -205,7 +204,7 @@ public partial class MatchRoom
 
 	public void RecvStart(Thrift.Protocol.TBase _msg)
 	{
-		RMCSv2_Protocol.IxbeLix.SCBeginLoadMusicMsg msg = (RMCSv2_Protocol.IxbeLix.SCBeginLoadMusicMsg)_msg;
+		IxbeLix.SCBeginLoadMusicMsg msg = (IxbeLix.SCBeginLoadMusicMsg)_msg;
 
 		// Music info is refreshed only when not already dancing, so the music shown during a dance
 		// is left as it is.
@@ -262,7 +261,7 @@ public partial class MatchRoom
 
 	public void RecvStartCountDown(Thrift.Protocol.TBase _msg)
 	{
-		RMCSv2_Protocol.IxbeLix.SCBeginCountDownMsg msg = (RMCSv2_Protocol.IxbeLix.SCBeginCountDownMsg)_msg;
+		IxbeLix.SCBeginCountDownMsg msg = (IxbeLix.SCBeginCountDownMsg)_msg;
 
 		RoomState = ERoomState.CountDown;
 
@@ -386,8 +385,8 @@ public partial class MatchRoom
 			return;
 		}
 
-		RMCSv2_Protocol.IxbeLix.SCUpdateRoomLockStateMsg msg =
-			(RMCSv2_Protocol.IxbeLix.SCUpdateRoomLockStateMsg)(_msg);
+		IxbeLix.SCUpdateRoomLockStateMsg msg =
+			(IxbeLix.SCUpdateRoomLockStateMsg)(_msg);
 
 		// This null check is reached only when the cast succeeds, so a message of another type
 		// throws before it.
@@ -441,7 +440,7 @@ public partial class MatchRoom
 		if (string.IsNullOrEmpty(szRoomTitle))
 			return;
 
-		RMCSv2_Protocol.IxbeLix.CSChangeRoomTitleMsg msg = new RMCSv2_Protocol.IxbeLix.CSChangeRoomTitleMsg();
+		IxbeLix.CSChangeRoomTitleMsg msg = new IxbeLix.CSChangeRoomTitleMsg();
 		msg.RoomTitle = szRoomTitle;
 
 		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
@@ -449,7 +448,7 @@ public partial class MatchRoom
 
 	public void RecvSCChangeRoomTitleMsg(Thrift.Protocol.TBase _msg)
 	{
-		RMCSv2_Protocol.IxbeLix.SCChangeRoomTitleMsg msg = (RMCSv2_Protocol.IxbeLix.SCChangeRoomTitleMsg)_msg;
+		IxbeLix.SCChangeRoomTitleMsg msg = (IxbeLix.SCChangeRoomTitleMsg)_msg;
 
 		if (msg != null)
 		{
@@ -485,7 +484,7 @@ public partial class MatchRoom
             || m_eDanceMode != _MusicMode
             || false == stageIdSame)
         {
-            RMCSv2_Protocol.IxbeLix.CSSetRoomMusicMsg msg = new RMCSv2_Protocol.IxbeLix.CSSetRoomMusicMsg();
+            IxbeLix.CSSetRoomMusicMsg msg = new IxbeLix.CSSetRoomMusicMsg();
             // The song id is narrowed to short and the level to byte, so values outside those
             // ranges wrap in the message while the unnarrowed values are stored locally.
             msg.SongId = (short)_MusicID;

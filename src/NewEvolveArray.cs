@@ -5,6 +5,7 @@ using Thrift.Protocol;
 using Thrift.Transport;
 using Thrift.Collections;
 using System;
+namespace DataTable;
 /// <summary>
 /// Lookup table of evolution records keyed by int, read from a Thrift map in field 1.
 /// </summary>

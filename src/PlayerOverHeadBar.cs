@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using GUIDefines;
 using IxbeLix;
-using MusicDanceMain;
+using static MusicDanceMain;
 using NewResourceSolution;
 
 public class PlayerOverHeadBar

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+namespace DataTable;
 
 /// <summary>
 /// VIP privilege records keyed by int. They are filled only by Read; Write only logs an error and

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+namespace DataTable;
 
 /// <summary>
 /// Icon records keyed by int. The key is read separately from each record's own ID, and Read never

@@ -1,3 +1,4 @@
+global using Legacy26;
 namespace Legacy26
 {
 public enum EFavariteBtnState : int

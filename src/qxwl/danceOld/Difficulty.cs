@@ -1,3 +1,4 @@
+global using qxwl.danceOld;
 using System;
 using Thrift;
 using Thrift.Collections;
