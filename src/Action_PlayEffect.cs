@@ -1,4 +1,3 @@
-using NewResourceSolution;
 using UnityEngine;
 
 public class Action_PlayEffect : BaseAction

@@ -1,6 +1,4 @@
 using UnityEngine;
-using MusicGame;
-using UnitySDK;
 using System;
 
 /// <summary>

@@ -1,5 +1,3 @@
-using AnnounceProtocol;
-using DataCfg;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

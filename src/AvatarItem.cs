@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using ClientServerCommon;
-using XmlConfigLogic;
 using System.Xml.Serialization;
 
 public class AvatarItem : Item

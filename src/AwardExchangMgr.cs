@@ -5,7 +5,6 @@ using Thrift;
 using Thrift.Protocol;
 using IxbeLix;
 using GUIDefines;
-using POOM_TYPE;
 
 public class AwardExchangMgr
 {

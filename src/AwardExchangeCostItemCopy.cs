@@ -1,4 +1,3 @@
-using HLibrary;
 using UnityEngine;
 using System;
 /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using IxbeLix;
 using System.Runtime.CompilerServices;
-using CinemaDirector;
 
 public partial class BadgeMgr{
 

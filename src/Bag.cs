@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Thrift.Protocol;
 using IxbeLix;
-using MyTcpClient;
 using GUIDefines;
 
 public class Bag

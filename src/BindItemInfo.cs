@@ -1,5 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
 
 /// <summary>
 /// Pairs a dancer and an avatar ID with the bound ball object.

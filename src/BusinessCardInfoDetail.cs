@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Module.Log;
 using UnityEngine;
 using IxbeLix;
-using Newbie;
-using PD.SDK;
 
 [AddComponentMenu("rrmusic/BusinessCard/BusinessCardInfoDetail")]
 public class BusinessCardInfoDetail : MonoBehaviour

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using Thrift.Protocol;
 using IxbeLix;
-using Stage;
 using UnityEngine;
 
 public class BusinessCardMgr

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UILib.Animation;
 
 public partial class BusinessCardUIData
 {

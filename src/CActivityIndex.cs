@@ -1,5 +1,3 @@
-using behaviac;
-using ASpeedGame.Data.GameMission;
 using UnityEngine;
 
 public class CActivityIndex

@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using Client;
 
 /// <summary>
 /// 七夕拼图活动主界面中对应的每个list元素的类型

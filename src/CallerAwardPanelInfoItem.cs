@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ExitGames.Client.Photon;
-using Welrovo.GameData;
-using Welrovo.Util;
 using IxbeLix;
 using ProtoBuf;
 using UnityEngine;

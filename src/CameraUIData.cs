@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using SG;
 
 /// <summary>
 /// Binds camera-screen widgets found under a root by their exported variable names. Call Init

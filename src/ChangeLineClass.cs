@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using SG;
 
 /// <summary>
 /// Binds one server-line list row. Unlike CameraUIData, Init does not keep the root, and Delete can

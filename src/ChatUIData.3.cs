@@ -1,4 +1,3 @@
-using UniLinq;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 

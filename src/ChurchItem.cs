@@ -1,7 +1,5 @@
 using UnityEngine;
 using Thrift.Protocol;
-using GCGame;
-using Module.Log;
 using IxbeLix;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using Module.Log;
 using System.Collections.Generic;
 using Thrift;
 using Thrift.Collections;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using ASGame;
-using GUIFramework;
 
 public class ColorBallInfoTips
 {

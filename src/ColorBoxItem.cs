@@ -1,5 +1,4 @@
 using UnityEngine;
-using GUIFramework;
 
 public class ColorBoxItem : UIGridItem
 {

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using ASGame;
-using GUIFramework;
 
 public class ColorDIYAvtItem : UIGridItem
 {

@@ -3,7 +3,6 @@ using IxbeLix;
 using System;
 using System.Text;
 using System.Collections.Generic;
-using Sdk;
 using Thrift.Protocol;
 
 public partial class CommonDataCache

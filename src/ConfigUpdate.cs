@@ -6,9 +6,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Thrift.Protocol;
-using Zenravex;
 using System.Runtime.Serialization.Formatters.Binary;
-using InGameCode.Core.Pattern;
 using System.Collections;
 using IxbeLix;
 

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 using IxbeLix;
-using Mobile;
-using Dance.ConstDefine;
 
 public partial class DancePlayer : MonoBehaviour
 {

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Object = UnityEngine.Object;
-using LA.Database;
-using LA.IXRINIA.MobileStar.Client;
 
 public partial class DancePlayer : MonoBehaviour
 {

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Assets.Scripts.UI;
-using Assets.Scripts.comm.iidx;
 
 /// <summary>
 /// 房间信息List Item拷贝

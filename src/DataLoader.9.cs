@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using IxbeLix;
-using ClientShare;
 
 
 public partial class DataLoader

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using GUIDefine;
-using Module.Log;
-using ControlTreeStructure;
 using BrivoRix.Unity3d;
 using IxbeLix;
 using Thrift.Protocol;

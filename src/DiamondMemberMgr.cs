@@ -1,6 +1,5 @@
 using UnityEngine;
 using IxbeLix;
-using FieldVariant;
 
 public class DiamondMemberMgr
 {

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using ClientObjectPools;
-using ClientSDK.Tools.Debug;
 
 public partial class DynamicLogicMain
 {

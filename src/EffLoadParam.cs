@@ -1,4 +1,3 @@
-using SystemTool;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Thrift;
 using Thrift.Protocol;
-using RALVILOR_FB_INVITE;
 public class FBFriendEvent : MonoBehaviour
 {
     GUIFBInvite FBUI;

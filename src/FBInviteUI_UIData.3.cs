@@ -1,4 +1,3 @@
-using UIParser;
 using UnityEngine;
 
 public partial class FBInviteUI_UIData

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using LanraTo.Kit;
 using UnityEngine;
 /// <summary>
 /// Facebook UI数据组件（方便UI脚本的重构化）

@@ -6,7 +6,6 @@ using Thrift.Protocol;
 using ProtoBuf;
 using IxbeLix;
 using UnityEngine;
-using Login;
 
 public class FBMgr
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using ExitGames.Client.Photon;
 using DicInt3 = System.Collections.Generic.Dictionary<int, ZhuangBan>;
 using DicIntList = System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>;
 using DicIntCustomColorInfoList = System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<CustomColorInfo>>;

@@ -1,5 +1,4 @@
 using System;
-using Welsalor;
 
 /// <summary>
 /// Drives the button strip and the shared two-avatar view for the selected close friend or lover.
@@ -51,7 +50,7 @@ public  class FriendDoubleFunBtnGroup
     {
         get
         {
-            return Welsalor.FriendLogicMain.Instance.CurrentFriendType;
+            return FriendLogicMain.Instance.CurrentFriendType;
         }
     }
 
@@ -276,11 +275,11 @@ public  class FriendDoubleFunBtnGroup
         System.Collections.Generic.List<SocialAnimation> actionNameList = new System.Collections.Generic.List<SocialAnimation>();
         if (this.curUIPage == ERelationType.CloseFriend)
         {
-            actionNameList = Welsalor.FriendLogicMain.Instance.cFriendActionData;
+            actionNameList = FriendLogicMain.Instance.cFriendActionData;
         }
         else if (this.curUIPage == ERelationType.Lover)
         {
-            actionNameList = Welsalor.FriendLogicMain.Instance.loverActionData;
+            actionNameList = FriendLogicMain.Instance.loverActionData;
         }
         this.OnShowChangeActionUI(true, actionNameList);
     }

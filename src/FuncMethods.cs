@@ -6,15 +6,7 @@ using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;
 using Thrift.Processor;
-using MusicEnumType;
-using MusicStruct;
-using MusicSCServices;
 using IxbeLix;
-using MusicGCServices;
-using FriendService;
-using CoGame;
-using CoChat;
-using COM;
 
 //百战千变交互协议码
 public static class FuncMethods

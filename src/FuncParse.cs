@@ -1,5 +1,3 @@
-using MusicEnumType;
-using GCCoRequestProxy;
 using UnityEngine;
 
 /// <summary>

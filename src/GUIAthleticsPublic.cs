@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using IxbeLix;
-using MuiscCodec;
 using Codec;
-using DataCodec;
 
 ///运动模式主界面///
 

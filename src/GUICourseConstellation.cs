@@ -1,8 +1,4 @@
-using ASpeedGame.Data.StarConstellationXml;
 using DataTable;
-using GameCmd;
-using GemTask;
-using Newbie;
 using UnityEngine;
 
 /// <summary>

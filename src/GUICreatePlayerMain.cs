@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using DataTable;
-using GameCmd;
-using GemTask;
-using Newbie;
 using UnityEngine;
 
 public class GUICreatePlayerMain : GUIBase

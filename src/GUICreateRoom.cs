@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using JaldeLio;
-using JaldeLio.Table;
 using IxbeLix;
 
 /// <summary>

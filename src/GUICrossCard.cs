@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using IxbeLix;
-using Utils;
-using XBow;
-using SpriteTextForUnity;
-using MusicBeat.Log;
 using System.Timers;
-using Engine;
-using Engine.Utility;
 
 public class GUICrossCard : GUIBase
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using ArkCrossEngine;
 using static DynamicLogicMain;
 using LitJson;
-using ScriptTypeDefine;
 
 
 /// <summary>

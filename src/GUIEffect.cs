@@ -1,6 +1,5 @@
 using UnityEngine;
 using GUIDefines;
-using EventLib;
 
 /// <summary>
 /// 游戏效果

@@ -1,7 +1,5 @@
 using UnityEngine;
 using GUIDefines;
-using EventLib;
-using GameLibrary;
 
 /// <summary>
 /// 挪用

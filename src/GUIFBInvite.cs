@@ -1,4 +1,3 @@
-using ILogUtil;
 using UnityEngine;
 using System;
 using System.Collections.Generic;

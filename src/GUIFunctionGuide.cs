@@ -6,7 +6,6 @@ using System;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
 using Config;
 
 using System;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using System;
-using CoMFrame;
 using IxbeLix;
 using UnityEngine;
 

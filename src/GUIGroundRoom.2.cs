@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using Core;
 using ProtoBuf;
 using IxbeLix;
-using AssetBundles;
 
 public partial class GUIGroundRoom : GUIBase
 {

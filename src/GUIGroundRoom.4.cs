@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Protocol;
 
 public partial class GUIGroundRoom : GUIBase
 {

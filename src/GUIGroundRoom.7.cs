@@ -3,10 +3,6 @@ using System;
 using System.Xml;
 using System.Collections.Generic;
 using Thrift.Protocol;
-using MuGame;
-using DataCenter;
-using Protocol.Data;
-using MuGameAccessData;
 
 
 

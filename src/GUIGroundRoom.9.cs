@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using Renmezo;
 using IxbeLix;
 
 public partial class GUIGroundRoom : GUIBase

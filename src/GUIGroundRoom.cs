@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Utils;
 using GUIDefines;
 
 public partial class GUIGroundRoom : GUIBase

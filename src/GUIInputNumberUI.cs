@@ -1,6 +1,3 @@
-using ASpeedGame.Data.GameMode;
-using ASpeedGame.Data.ItemConfig;
-using ProtoTable;
 using System;
 using UnityEngine;
 

@@ -1,7 +1,3 @@
-using ASpeedGame.Data.GameMode;
-using ASpeedGame.Data.ItemConfig;
-using ASpeedGame.Data.RongYuLeaderboard;
-using ProtoTable;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

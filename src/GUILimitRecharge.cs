@@ -9,9 +9,7 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using Att;
 
-using Role_PB;
 
 
 

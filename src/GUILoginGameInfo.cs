@@ -1,5 +1,4 @@
 using GUIDefines;
-using GUIConstValues;
 using UnityEngine;
 using System;
 

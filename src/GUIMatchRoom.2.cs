@@ -1,4 +1,3 @@
-using FlyingFishAnimation;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using JALVEDOR.Messaging;
 
 
 public partial class GUIMatchRoom : GUIBase

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using alvatro.pelberix.tcp.protocol.info;
 using IxbeLix;
-using RedPointNS;
 
 public partial class GUIMatchRoom : GUIBase
 {

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Games.Item;
-using GameSystem;
-using libx;
-using Protocol;
 using UnityEngine;
 
 public partial class GUIMatchRoom : GUIBase

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using MonoUtility;
 using IxbeLix;
 
 public class GUIPcUser : GUIBase

@@ -1,5 +1,4 @@
 using UnityEngine;
-using EtcModule;
 
 public class GUIPhotoPicker : GUIBase
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using NetworkModule;
 
 public partial class GUIPlayStat : GUIBase
 {

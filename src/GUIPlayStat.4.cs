@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using IxbeLix;
-using NetworkModule.ScriptableDataTemplate;
-using DataTemplate;
 
 public partial class GUIPlayStat : GUIBase
 {

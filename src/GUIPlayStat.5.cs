@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using NetworkModule;
 using IxbeLix;
 
 

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using NetworkModule;
 using IxbeLix;
-using DataTemplate;
-using ArpgGame.RaidCompute;
 
 public partial class GUIPlayStat : GUIBase
 {

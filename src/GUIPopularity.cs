@@ -1,5 +1,3 @@
-using Loader;
-using Logic_NetWork;
 using UnityEngine;
 using System.Collections.Generic;
 

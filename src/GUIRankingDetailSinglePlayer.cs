@@ -1,7 +1,6 @@
 using IxbeLix;
 using UnityEngine;
 using Thrift.Protocol;
-using Mono.Xml;
 
 /// <summary>
 /// Detail screen for one ranking entry; shows the guild panel for guild experience rankings and the

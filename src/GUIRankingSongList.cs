@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using DataCenter;
-using GameClient;
-using ProtoTable;
 //排行榜歌曲列表界面
 public class GUIRankingSongList : GUIBase
 {

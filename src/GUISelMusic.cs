@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using DD_Framework;
 
 public partial class GUISelMusic : GUIBase
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using GameStatistics;
-using Protocol;
 
 
 #region 选择目标类型

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using GUIDefine;
 
 public class GUISweetChurch : GUIBase
 {

@@ -1,8 +1,5 @@
 using UnityEngine;
-using MuGame;
 using IxbeLix;
-using Games.GlobeDefine;
-using MuGame.Synth;
 
 /// <summary>
 /// Screen that switches between the combine, upgrade and recolor sub-panels, animates their entry

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using TableTool;
 
 /// <summary>
 /// Settings screen controller: wires button visibility to server switches and distribution channel,

@@ -1,4 +1,3 @@
-using Games.GlobeDefine;
 using UnityEngine;
 
 /// <summary>

@@ -1,10 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using IxbeLix;
-using BrameDex.GameEventConf;
-using GamePlayer.Avatar;
-using MessageID;
-using ApolloBaseMessageCode;
 
 public class GUITraining : GUIBase
 {

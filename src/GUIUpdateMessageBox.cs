@@ -1,7 +1,5 @@
 using UnityEngine;
 using DataTable;
-using GameDefine;
-using yy;
 using System.Runtime.CompilerServices;
 
 /// <summary>

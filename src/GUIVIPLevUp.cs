@@ -1,9 +1,5 @@
 using UnityEngine;
 using IxbeLix;
-using ControlExpCurve;
-using EffectSys;
-using GameDefine;
-using ResData;
 using DataTable;
 using System.Runtime.CompilerServices;
 

@@ -1,7 +1,4 @@
 using UnityEngine;
-using ControlExpCurve;
-using GameDefine;
-using ResData;
 using DataTable;
 using System.Runtime.CompilerServices;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using GF_GAME_PROTO;
 
 public class GUIWardrobeNew : GUIBase
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ASSET.MonoBehaviourEx;
 using UnityEngine;
 using GUIDefines;
 using IxbeLix;

@@ -1,9 +1,7 @@
 using UnityEngine;
 
 using IxbeLix;
-using MusicStruct;
 
-using DataCfgBase;
 
 using Object = UnityEngine.Object;
 

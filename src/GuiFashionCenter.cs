@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using IxbeLix;
-using AppBaseData;
-using AssetsPackage;
-using UIManage;
 
 public class GuiFashionCenter : GUIBase
 {

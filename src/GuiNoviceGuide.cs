@@ -1,4 +1,3 @@
-using SPGame;
 using UnityEngine;
 using System.Collections.Generic;
 using IxbeLix;

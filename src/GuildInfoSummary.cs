@@ -1,4 +1,3 @@
-using Comfort.Common;
 using UnityEngine;
 
 /// <summary>

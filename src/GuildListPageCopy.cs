@@ -1,5 +1,4 @@
 using UnityEngine;
-using SDATA;
 using System.Runtime.CompilerServices;
 
 public class GuildListPageCopy : CommonListPageCopy {

@@ -1,7 +1,6 @@
 using Thrift.Protocol;
 using IxbeLix;
 using UnityEngine;
-using Renvoro.Core;
 
 public class GuildTaskManager : Sington<GuildTaskManager>
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Protocol;
-using GameMessage;
 
 /// <summary>
 /// Number-entry popup button handlers; closing destroys the popup, confirming only fires an event

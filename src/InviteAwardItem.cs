@@ -4,8 +4,6 @@ using UnityEngine;
 using Thrift;
 using Thrift.Collections;
 using Thrift.Protocol;
-using RALVILOR_FB_INVITE;
-using EF.Format;
 using IxbeLix;
 
 /// <summary>

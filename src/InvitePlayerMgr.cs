@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using IxbeLix;
-using Rank;
 using System;
 using Thrift.Protocol;
 public class InvitePlayerMgr

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Logic;
 
 /// <summary>
 /// Button handlers for the room screen; each method is bound by name to a UI element, so renaming

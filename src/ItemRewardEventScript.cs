@@ -1,6 +1,4 @@
 using UnityEngine;
-using Protocol;
-using GameMessage;
 
 /// <summary>
 /// Reward popup closes itself on the reward button.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UILib;
 
 /// <summary>
 /// Binds one jewelry box item slot to its layout by matching exported variable names under a root;

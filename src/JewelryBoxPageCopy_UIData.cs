@@ -1,5 +1,4 @@
 using UnityEngine;
-using UILib;
 
 /// <summary>
 /// Binds one jewelry box page and its six item positions by exported variable name; unmatched parts

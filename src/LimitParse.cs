@@ -1,7 +1,3 @@
-using MusicEnumType;
-using GCCoRequestProxy;
-using MusicStruct;
-using MusicSCServices;
 using IxbeLix;
 
 //交互协议功能参数解析

@@ -1,6 +1,5 @@
 using System;
 using IxbeLix;
-using DownLoad;
 using UnityEngine;
 
 public class LoverPanel

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Com.Game.Module;
-using Phoenix.Communication;
 
 /// <summary>
 /// Define all UI logic segment variables

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Protocol;
 
 public class MailListPanelCtrl : MonoBehaviour
 {

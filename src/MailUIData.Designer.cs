@@ -1,6 +1,4 @@
 using UnityEngine;
-using Com.Game.Module;
-using Phoenix.Communication;
 
 public partial class MailUIData
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ASSET.MonoBehaviourEx;
 using IxbeLix;
 using UnityEngine;
 

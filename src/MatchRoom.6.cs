@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using DataTable;
-using Pathfinding;
 using Thrift.Protocol;
 using Thrift;
 using IxbeLix;

@@ -7,7 +7,6 @@ using Thrift;
 using Thrift.Transport;
 using Thrift.Protocol;
 using IxbeLix;
-using ControllerCodec;
 
 /// <summary>
 /// 活动房间数据

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DG.Tweening;
-using DragonGame;
 using UnityEngine;
 using IxbeLix;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IxbeLix;
 using UnityEngine;
-using CameraTrailCodec;
 
 public partial class MusicDanceMain
 {

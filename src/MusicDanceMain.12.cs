@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using Cfg;
-using SkillSystem;
-using SkillSystem.NewFrame;
-using SkillSystem.NewFrame.ClientFrame;
     
 public partial class MusicDanceMain
 {

@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using MusicDanceEnumCommon;
-using PELREVO_MSG;
 using GUIDefines;
-using Manager;
 
 public partial class MusicDanceMain
 {

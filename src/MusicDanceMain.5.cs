@@ -1,8 +1,6 @@
 using UnityEngine;
 using IxbeLix;
 using System.Collections.Generic;
-using Table;
-using UILIB;
 
 
 public partial class MusicDanceMain

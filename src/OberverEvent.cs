@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Logic;
 
 /// <summary>
 /// Handlers for the observer list; m_Info is the member this entry stands for and must be set

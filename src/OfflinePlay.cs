@@ -432,7 +432,7 @@ public class OfflinePlay
             {
                 byte bModelId = GlobalFunction.ParseByte(szModelID[0]);
                 msg.ModelId = GlobalFunction.ParseByte(szModelID[1]);
-                if (bModelId == (int)SEX.MALE || bModelId == (int)SEX.FEMALE)
+                if (bModelId == (int)IxbeLix.Sex.MALE || bModelId == (int)IxbeLix.Sex.FEMALE)
                 {
                     MusicDanceMain.GetInstance().SELECTED_SEX = bModelId;
                     msg.Sex = bModelId;

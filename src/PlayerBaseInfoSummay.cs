@@ -1,6 +1,5 @@
 using UnityEngine;
 using IxbeLix;
-using Glyph;
 
 [UnityEngine.AddComponentMenu("rrmusic/CommonCtrl/PlayerBaseInfoSummay")]
 public class PlayerBaseInfoSummay : MonoBehaviour

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using IxbeLix;
-using XMLDefines;
-using Utage;
 
 public class PlayerChatPanel
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using IxbeLix;
-using GameMessage;
 using Thrift.Collections;
 
 /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GUIDefines;
 using IxbeLix;
 using static MusicDanceMain;
-using NewResourceSolution;
 
 public class PlayerOverHeadBar
 {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using MuiscMsgCommonFor2.FunPvp.DataCommand;
 using IxbeLix;        //消息CS
-using FunPVPCommonFor2.FunPvp.DataCommand;
 using Thrift.Protocol;
 /// <summary>
 /// Skills active on one player in PvP. It also picks the icon to show and tracks the longest skill

@@ -1,6 +1,3 @@
-using GFrame;
-using GFrame.AvsUpdate;
-using GFrame.Tools.StringHelper;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using GFrame;
 using UnityEngine;
 
 /// <summary>

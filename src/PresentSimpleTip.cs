@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using NmCommon;
 using IxbeLix;
 
 [AddComponentMenu("rrmusic/BusinessCard/PresentSimpleTip")]

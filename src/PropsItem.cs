@@ -1,6 +1,4 @@
 using System;
-using GameMessage;
-using Protocol;
 using IxbeLix;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GamaSDK;
 using System;
 using LitJson;
 using System.Runtime.CompilerServices;

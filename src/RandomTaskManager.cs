@@ -1,6 +1,5 @@
 using UnityEngine;
 using IxbeLix;
-using JSONClass;
 using System.Collections.Generic;
 using Thrift.Protocol;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using GUIDefines;
-using Network;
 
 /// <summary>
 /// 充值按钮事件

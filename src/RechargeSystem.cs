@@ -1,6 +1,5 @@
 using UnityEngine;
 using GUIDefines;
-using Network;
 using LitJson;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using ZalveLor;
 using System;
 using System.Collections.Generic;
 using Thrift.Protocol;

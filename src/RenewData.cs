@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Protocol;
-using GameMessage;
 using IxbeLix;
 
 public class RenewData

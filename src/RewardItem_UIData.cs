@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Phantom.UI.Animation;
-using Phantom.UI.Content;
-using Phantom.Utility.Timer;
 
 
 public class RewardItem_UIData

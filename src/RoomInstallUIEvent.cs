@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Logic;
 
 /// <summary>
 /// Handlers for the create-room screen; the toggle handlers receive the switch state from the UI.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Logic;
 
 /// <summary>
 /// Handlers for room list controls; each instance carries the data for the button it sits on.

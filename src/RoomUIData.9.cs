@@ -1,4 +1,3 @@
-using AppSupport;
 using UnityEngine;
 using template;
 public partial class RoomUIData

@@ -1,6 +1,5 @@
 using Thrift.Collections;
 using System.Collections.Generic;
-using FunMusic.Common.DanceData;
 
 /// <summary>
 /// Timed skill with a warning phase then a play phase. Update drives Warning to Playing to End;

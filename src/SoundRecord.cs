@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using FormulaBase;
 
 [AddComponentMenu("rrmusic/Chat/SoundRecord")]
 public class SoundRecord : MonoBehaviour

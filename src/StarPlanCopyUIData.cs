@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Game.UIUtil;
 using ProtoBuf;
 
 /// <summary>

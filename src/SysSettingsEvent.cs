@@ -1,6 +1,4 @@
 using UnityEngine;
-using GCGame.Table;
-using GCGame;
 /// <summary>
 /// Receives UI events from the system settings menu. Each instance is configured by eType,
 /// topTableType or mSwitch for the control it is attached to.

@@ -1,4 +1,3 @@
-using Macros;
 using IxbeLix;
 using UnityEngine;
 using System.Runtime.CompilerServices;

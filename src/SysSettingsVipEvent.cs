@@ -1,6 +1,4 @@
 using UnityEngine;
-using ArkCrossEngine;
-using Engine.Utility;
 
 /// VIP福利图标点击事件
 public class SysSettingsVipEvent : MonoBehaviour

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using SoundEffect;
 using UnityEngine;
-using CabinetCPKAnimation;
 
 public class TestTools {
     public static TestTools mInstance;

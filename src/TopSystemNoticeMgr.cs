@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Games.Events;
 using UnityEngine;
 
 /// <summary>

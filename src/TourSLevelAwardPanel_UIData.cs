@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using DashFire;
 /// <summary>
 /// Caches the exported widgets of one panel instance. Every accessor falls back to a shared default
 /// object when nothing was bound, so callers never get null from the properties, only from the raw

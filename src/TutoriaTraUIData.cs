@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
-using SG;
 /// <summary>
 /// Holds the tutorial overlay's controls, looked up by exported name under one root. Every public
 /// getter returns a fallback object instead of null, so callers can show, hide or play a control

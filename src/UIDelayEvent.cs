@@ -1,5 +1,4 @@
 using UnityEngine;
-using LuaInterface;
 
 // 延迟调用某个方法
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System;
 using System.Runtime.CompilerServices;
-using GameClient;
 
 /// <summary>
 /// Builds glyphs on demand from a TrueType font into its shared texture. It keeps one BMFont per

@@ -1,4 +1,3 @@
-using ExitGames.Client.Photon;
 using System;
 using System.Timers;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UIJson;
 
 /// <summary>
 /// @brief 虚拟翻页类

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using System.IO;
-using BitMiracle.LibJpeg;
 using UnityEngine;
 
 [AddComponentMenu("rrmusic/PhotoPicker/UserPicUploaderTools")]

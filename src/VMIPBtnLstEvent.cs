@@ -1,6 +1,4 @@
 using UnityEngine;
-using ArkCrossEngine;
-using Engine.Utility;
 
 /// <summary>
 /// Tags a VIP button with the page and child page it leads to.

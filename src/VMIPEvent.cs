@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using ArkCrossEngine;
-using Engine.Utility;
 
 public class VMIPEvent : MonoBehaviour
 {

@@ -1,4 +1,3 @@
-using Common.Utils;
 using UnityEngine;
 
 /// <summary>

@@ -1,8 +1,4 @@
 using UnityEngine;
-using GUIDefine;
-using Module.Log;
-using ControlTreeStructure;
-using DataBaseSystem;
 using DataTable;
 
 /// <summary>

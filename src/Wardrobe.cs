@@ -3,7 +3,6 @@ using IxbeLix;
 using System.Collections.Generic;
 using System.Linq;
 using Thrift.Protocol;
-using GlobalDefine;
 using GUIDefines;
 using Object = UnityEngine.Object;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System.Linq;
 using UnityEngine;
-using Mm.Data;
 
 public class WardrobeBtnEvent : MonoBehaviour
 {

@@ -1,6 +1,4 @@
 using System;
-using HLib;
-using HLibWrap;
 using IxbeLix;
 using UnityEngine;
 

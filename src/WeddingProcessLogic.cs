@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using npb.Common;
-using global;
 
 /// <summary>
 /// 婚礼逻辑

@@ -1,6 +1,4 @@
 using UnityEngine;
-using welroro.client.common;
-using welroro.client.logic;
 
 /// <summary>
 /// 许愿界面UI事件代理

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ExitGames.Client.Photon;
 /// <summary>
 /// Lazily created singleton holding the invite prize tables and the two pending-notice flags for
 /// the main screen badge.

@@ -1,9 +1,7 @@
 using System;
-using Protocol;
 using UnityEngine;
 using System.Collections.Generic;
 using Thrift.Protocol;
-using UtilityTool;
 using IxbeLix;
 
 /// <summary>

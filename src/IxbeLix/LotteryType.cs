@@ -1,6 +1,3 @@
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.Descriptors;
 namespace IxbeLix {
   /// <summary>
   /// Values are sent as wire numbers, so renumbering breaks messages exchanged with the server.

@@ -1,6 +1,3 @@
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.Descriptors;
 namespace IxbeLix {
   /// <summary>
   /// JOIN is zero, so a field left unset reads as JOIN.

@@ -1,6 +1,3 @@
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.Descriptors;
 namespace IxbeLix {
   /// <summary>
   /// Days count from MONDAY as zero, unlike .NET DayOfWeek, which starts at Sunday.

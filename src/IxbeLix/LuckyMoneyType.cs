@@ -1,6 +1,3 @@
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.Descriptors;
 namespace IxbeLix {
   /// <summary>
   /// The scope is matched by number on both sides; append new values rather than reorder.

@@ -1,6 +1,3 @@
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.Descriptors;
 namespace IxbeLix {
   /// <summary>
   /// Mail kinds are stored and sent as these numbers, so existing values must keep their numbers.

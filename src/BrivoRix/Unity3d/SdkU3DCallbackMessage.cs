@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using ZenvaLorLog;
-using MsgPacket;
 
 namespace BrivoRix.Unity3d
 {
