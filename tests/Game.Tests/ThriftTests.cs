@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using IxbeLix;
 using Xunit;
@@ -36,6 +37,43 @@ namespace Game.Tests
 			Assert.False(room.__isset.brideId);
 
 			Assert.Equal(RoomFields.Concat(Stop).ToArray(), ClientThriftSerialize.Serialize(room));
+		}
+	
+
+		[Fact]
+		public void CSMessage_IsFramedWithLengthTypeAndThriftBody()
+		{
+			CSQueryGameLineInfo query = new CSQueryGameLineInfo();
+			query.Version = 0x01020304;
+			short type = (short)MessageType.CS_QUERY_GAME_LINE_INFO;
+			byte[] expected =
+			{
+				0, 12, (byte)(type >> 8), (byte)type,                             // frame length 12, message type
+				8, 0, 1, 0x01, 0x02, 0x03, 0x04,                                  // 1 i32 Version
+				0,                                                                // stop
+			};
+			Assert.Equal(expected, new ThriftCSMessage(query).Encode());
+
+			CSInGameFBFriendIdsMsg ids = new CSInGameFBFriendIdsMsg();
+			ids.FbFriendIds = new Thrift.Collections.THashSet<string>();
+			ids.FbFriendIds.Add("f1");
+			ids.FriendIdNameMap = new Dictionary<string, string>();
+			ids.FriendIdNameMap["f1"] = "Ann";
+			ids.IsNewCreate = true;
+			type = (short)MessageType.CS_IN_GAME_FB_FRIEND_IDS;
+			expected = new byte[]
+			{
+				0, 45, (byte)(type >> 8), (byte)type,
+				14, 0, 1, 11, 0, 0, 0, 1, 0, 0, 0, 2, 0x66, 0x31,                 // 1 set<string> {"f1"}
+				13, 0, 2, 11, 11, 0, 0, 0, 1, 0, 0, 0, 2, 0x66, 0x31, 0, 0, 0, 3, 0x41, 0x6E, 0x6E, // 2 map {"f1": "Ann"}
+				2, 0, 4, 1,                                                       // 4 bool IsNewCreate
+				0,
+			};
+			Assert.Equal(expected, new ThriftCSMessage(ids).Encode());
+
+			// The request whose MessageType member is spelled otherwise is found all the same.
+			Assert.Equal((short)MessageType.CS_QUERY_RECHARGE_AND_SUGNIN_INFO,
+				new ThriftCSMessage(new CSQueryRechargeAndSignInActivityInfoMsg()).GetMsgType());
 		}
 	}
 }
