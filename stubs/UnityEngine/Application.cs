@@ -74,7 +74,7 @@ namespace UnityEngine
 
 		public static void Quit()
 		{
-			Debug.Log("Application.Quit");
+			FrameLoop.Quit();
 		}
 
 		public static AsyncOperation RequestUserAuthorization(UserAuthorization mode)

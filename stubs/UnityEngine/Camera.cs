@@ -23,21 +23,7 @@ namespace UnityEngine
 
 		public RenderTexture targetTexture { get; set; }
 
-		public bool orthographic { get; set; }
-
-		public float orthographicSize { get; set; } = 1f;
-
 		public float fieldOfView { get; set; } = 60f;
-
-		public float nearClipPlane { get; set; } = 0.3f;
-
-		public float farClipPlane { get; set; } = 1000f;
-
-		public float depth { get; set; }
-
-		public int cullingMask { get; set; } = -1;
-
-		public Color backgroundColor { get; set; }
 
 		public void Render()
 		{
@@ -48,10 +34,10 @@ namespace UnityEngine
 			return false;
 		}
 
-		// Units per screen pixel: the orthographic size spans half the screen height.
+		// Units per screen pixel: an orthographic camera of size 1 spans the screen height.
 		float UnitsPerPixel
 		{
-			get { return 2f * orthographicSize / Mathf.Max(1, Screen.height); }
+			get { return 2f / Mathf.Max(1, Screen.height); }
 		}
 
 		public Vector3 WorldToScreenPoint(Vector3 position)
@@ -67,9 +53,15 @@ namespace UnityEngine
 			return transform.TransformPoint(new Vector3((position.x - Screen.width * 0.5f) * k, (position.y - Screen.height * 0.5f) * k, position.z));
 		}
 
+		public Vector3 WorldToViewportPoint(Vector3 position)
+		{
+			Vector3 p = WorldToScreenPoint(position);
+			return new Vector3(p.x / Mathf.Max(1, Screen.width), p.y / Mathf.Max(1, Screen.height), p.z);
+		}
+
 		public Ray ScreenPointToRay(Vector3 position)
 		{
-			Vector3 origin = ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
+			Vector3 origin = ScreenToWorldPoint(new Vector3(position.x, position.y, 0.3f));
 			return new Ray(origin, transform.rotation * Vector3.forward);
 		}
 	}

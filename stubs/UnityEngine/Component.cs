@@ -29,23 +29,12 @@ namespace UnityEngine
 			get { return m_GameObject != null ? m_GameObject.transform : null; }
 		}
 
-		public string tag
-		{
-			get { return m_GameObject.tag; }
-			set { m_GameObject.tag = value; }
-		}
-
 		public T GetComponent<T>()
 		{
 			return m_GameObject.GetComponent<T>();
 		}
 
 		public Component GetComponent(Type type)
-		{
-			return m_GameObject.GetComponent(type);
-		}
-
-		public Component GetComponent(string type)
 		{
 			return m_GameObject.GetComponent(type);
 		}
@@ -114,6 +103,11 @@ namespace UnityEngine
 		{
 			if (m_Destroyed)
 				return;
+			if (this is Transform && m_GameObject != null)
+			{
+				Debug.LogError("Destroying the transform component is not allowed.");
+				return;
+			}
 			if (m_GameObject != null)
 				m_GameObject.RemoveComponent(this);
 			else

@@ -10,17 +10,7 @@ namespace UnityEngine
 			Console.WriteLine(message);
 		}
 
-		public static void Log(object message, Object context)
-		{
-			Console.WriteLine(message);
-		}
-
 		public static void LogWarning(object message)
-		{
-			Console.WriteLine("Warning: " + message);
-		}
-
-		public static void LogWarning(object message, Object context)
 		{
 			Console.WriteLine("Warning: " + message);
 		}
@@ -30,18 +20,9 @@ namespace UnityEngine
 			Console.Error.WriteLine("Error: " + message);
 		}
 
-		public static void LogError(object message, Object context)
-		{
-			Console.Error.WriteLine("Error: " + message);
-		}
-
-		public static void LogException(Exception exception)
+		internal static void LogException(Exception exception)
 		{
 			Console.Error.WriteLine("Exception: " + exception);
-		}
-
-		public static void DrawLine(Vector3 start, Vector3 end, Color color)
-		{
 		}
 	}
 }

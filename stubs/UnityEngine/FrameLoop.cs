@@ -76,6 +76,8 @@ namespace UnityEngine
 			double end = s_Clock.Elapsed.TotalSeconds + maxSeconds;
 			while (until == null || !until())
 			{
+				if (hasQuit)
+					return false;
 				if (s_Clock.Elapsed.TotalSeconds >= end)
 					return false;
 				double frameStart = s_Clock.Elapsed.TotalSeconds;
@@ -86,6 +88,25 @@ namespace UnityEngine
 					Thread.Sleep(TimeSpan.FromSeconds(left));
 			}
 			return true;
+		}
+
+		// True once Application.Quit (or the host) has ended the run; Run steps no more frames then.
+		public static bool hasQuit { get; private set; }
+
+		// Sends OnApplicationQuit to every live behaviour, once.
+		public static void Quit()
+		{
+			if (hasQuit)
+				return;
+			hasQuit = true;
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+			{
+				if (mb.m_Destroyed)
+					continue;
+				MethodInfo m = FindMessage(mb.GetType(), "OnApplicationQuit", null);
+				if (m != null && m.GetParameters().Length == 0)
+					Invoke(mb, m, null);
+			}
 		}
 
 		static bool Runs(MonoBehaviour mb)
@@ -197,6 +218,11 @@ namespace UnityEngine
 
 		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
+			if (owner.m_GameObject != null && !owner.m_GameObject.activeInHierarchy)
+			{
+				Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!");
+				return null;
+			}
 			Coroutine co = new Coroutine(owner, routine);
 			s_Coroutines.Add(co);
 			Advance(co);

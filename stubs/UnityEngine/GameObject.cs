@@ -27,12 +27,6 @@ namespace UnityEngine
 			s_All.Add(this);
 		}
 
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type t in components)
-				AddComponent(t);
-		}
-
 		// Used by the cloner: a GameObject without the default Transform.
 		internal GameObject(Transform transform, string name)
 		{
@@ -193,14 +187,6 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component GetComponent(string type)
-		{
-			foreach (Component c in m_Components)
-				if (!c.m_Destroyed && (c.GetType().Name == type || c.GetType().FullName == type))
-					return c;
-			return null;
-		}
-
 		public T[] GetComponents<T>()
 		{
 			List<T> list = new List<T>();
@@ -301,10 +287,12 @@ namespace UnityEngine
 		}
 
 		// Calls the method of that name (public or not, with no parameter or one) on every behaviour of
-		// this object; messages reach disabled behaviours too, as in Unity.
+		// this object; as in Unity, an inactive object gets no message and disabled behaviours do.
 		bool Deliver(string methodName, object value)
 		{
 			bool any = false;
+			if (!activeInHierarchy)
+				return false;
 			foreach (Component c in m_Components.ToArray())
 			{
 				MonoBehaviour mb = c as MonoBehaviour;
@@ -346,14 +334,6 @@ namespace UnityEngine
 				if (t != null && t.m_GameObject.activeInHierarchy)
 					return t.m_GameObject;
 			}
-			return null;
-		}
-
-		public static GameObject FindGameObjectWithTag(string tag)
-		{
-			foreach (GameObject go in s_All)
-				if (go.tag == tag && go.activeInHierarchy)
-					return go;
 			return null;
 		}
 

@@ -3,8 +3,5 @@ namespace UnityEngine
 {
 	public class Light : Behaviour
 	{
-		public Color color { get; set; } = Color.white;
-
-		public float intensity { get; set; } = 1f;
 	}
 }

@@ -64,7 +64,6 @@ namespace UnityEngine
 		public void SetFloat(string propertyName, float value) { m_Props[propertyName] = value; }
 		public float GetFloat(string propertyName) { return Get(propertyName, 0f); }
 		public void SetColor(string propertyName, Color color) { m_Props[propertyName] = color; }
-		public Color GetColor(string propertyName) { return Get(propertyName, Color.clear); }
 		public void SetVector(string propertyName, Vector4 vector) { m_Props[propertyName] = vector; }
 		public Vector4 GetVector(string propertyName) { return Get(propertyName, Vector4.zero); }
 		public void SetTexture(string propertyName, Texture texture) { m_Props[propertyName] = texture; }

@@ -3,15 +3,10 @@ namespace UnityEngine
 {
 	public struct Matrix4x4
 	{
-		public float m00, m01, m02, m03;
-		public float m10, m11, m12, m13;
-		public float m20, m21, m22, m23;
-		public float m30, m31, m32, m33;
-
-		public static Matrix4x4 identity
-		{
-			get { return new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f }; }
-		}
+		float m00, m01, m02, m03;
+		float m10, m11, m12, m13;
+		float m20, m21, m22, m23;
+		float m30, m31, m32, m33;
 
 		public void SetTRS(Vector3 pos, Quaternion q, Vector3 s)
 		{
@@ -20,11 +15,6 @@ namespace UnityEngine
 			m10 = x.y; m11 = y.y; m12 = z.y; m13 = pos.y;
 			m20 = x.z; m21 = y.z; m22 = z.z; m23 = pos.z;
 			m30 = 0f; m31 = 0f; m32 = 0f; m33 = 1f;
-		}
-
-		public Vector3 MultiplyPoint3x4(Vector3 v)
-		{
-			return new Vector3(m00 * v.x + m01 * v.y + m02 * v.z + m03, m10 * v.x + m11 * v.y + m12 * v.z + m13, m20 * v.x + m21 * v.y + m22 * v.z + m23);
 		}
 	}
 }

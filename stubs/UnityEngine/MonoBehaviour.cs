@@ -29,11 +29,6 @@ namespace UnityEngine
 			FrameLoop.CancelInvoke(this, methodName);
 		}
 
-		public static void print(object message)
-		{
-			Debug.Log(message);
-		}
-
 		internal void CallMessage(FrameLoop.Msg msg)
 		{
 			FrameLoop.CallMessage(this, msg);

@@ -94,10 +94,6 @@ namespace UnityEngine
 			m_Destroyed = true;
 		}
 
-		public static void DontDestroyOnLoad(Object target)
-		{
-		}
-
 		public static Object Instantiate(Object original)
 		{
 			return Cloner.Clone(original);

@@ -9,23 +9,17 @@ namespace UnityEngine
 
 		public bool loop { get; set; } = true;
 
-		public bool isPlaying { get; private set; }
-
-		public int particleCount { get; private set; }
+		bool m_Playing;
+		int m_Particles;
 
 		public void Play()
 		{
-			isPlaying = true;
-		}
-
-		public void Stop()
-		{
-			isPlaying = false;
+			m_Playing = true;
 		}
 
 		public void Clear()
 		{
-			particleCount = 0;
+			m_Particles = 0;
 		}
 
 		public void Clear(bool withChildren)
@@ -39,7 +33,7 @@ namespace UnityEngine
 
 		public void Emit(int count)
 		{
-			particleCount += count;
+			m_Particles += count;
 		}
 	}
 }

@@ -65,7 +65,7 @@ namespace UnityEngine
 
 		public static Quaternion Euler(float x, float y, float z)
 		{
-			return AngleAxis(y, Vector3.up) * AngleAxis(x, Vector3.right) * AngleAxis(z, Vector3.forward);
+			return AngleAxis(y, Vector3.up) * AngleAxis(x, new Vector3(1f, 0f, 0f)) * AngleAxis(z, Vector3.forward);
 		}
 
 		public static Quaternion Euler(Vector3 euler)
@@ -114,7 +114,7 @@ namespace UnityEngine
 				return identity;
 			Vector3 r = Vector3.Cross(upwards, f);
 			if (r.sqrMagnitude < 1E-12f)
-				r = Vector3.Cross(Math.Abs(f.y) < 0.9f ? Vector3.up : Vector3.right, f);
+				r = Vector3.Cross(Math.Abs(f.y) < 0.9f ? Vector3.up : new Vector3(1f, 0f, 0f), f);
 			r = r.normalized;
 			Vector3 u = Vector3.Cross(f, r);
 			// Rotation matrix with columns r, u, f.

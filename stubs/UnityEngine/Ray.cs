@@ -12,10 +12,5 @@ namespace UnityEngine
 		public Vector3 origin { get; set; }
 
 		public Vector3 direction { get; set; }
-
-		public Vector3 GetPoint(float distance)
-		{
-			return origin + direction * distance;
-		}
 	}
 }

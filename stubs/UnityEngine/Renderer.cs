@@ -56,11 +56,5 @@ namespace UnityEngine
 			}
 			set { sharedMaterial = value; }
 		}
-
-		public Material[] materials
-		{
-			get { return sharedMaterials; }
-			set { sharedMaterials = value; }
-		}
 	}
 }

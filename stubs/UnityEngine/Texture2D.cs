@@ -13,11 +13,8 @@ namespace UnityEngine
 		{
 			m_Width = width;
 			m_Height = height;
-			this.format = format;
 			m_Pixels = new Color[width * height];
 		}
-
-		public TextureFormat format { get; private set; }
 
 		public Color GetPixel(int x, int y)
 		{
@@ -32,11 +29,6 @@ namespace UnityEngine
 		{
 			if (x >= 0 && y >= 0 && x < m_Width && y < m_Height)
 				m_Pixels[y * m_Width + x] = color;
-		}
-
-		public Color[] GetPixels()
-		{
-			return (Color[])m_Pixels.Clone();
 		}
 
 		public void SetPixels(Color[] colors)

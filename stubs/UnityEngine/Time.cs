@@ -7,13 +7,11 @@ namespace UnityEngine
 
 		public static float deltaTime { get; private set; }
 
-		public static float unscaledDeltaTime { get; private set; }
-
 		public static int frameCount { get; private set; }
 
 		public static float timeScale { get; set; } = 1f;
 
-		public static float maximumDeltaTime { get; set; } = 1f / 3f;
+		internal const float maximumDeltaTime = 1f / 3f;
 
 		public static float realtimeSinceStartup
 		{
@@ -23,7 +21,6 @@ namespace UnityEngine
 		internal static void Advance(float realDelta)
 		{
 			frameCount++;
-			unscaledDeltaTime = realDelta;
 			deltaTime = realDelta * timeScale;
 			time += deltaTime;
 		}

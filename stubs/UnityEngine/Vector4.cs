@@ -20,7 +20,6 @@ namespace UnityEngine
 		}
 
 		public static Vector4 zero { get { return new Vector4(0f, 0f, 0f, 0f); } }
-		public static Vector4 one { get { return new Vector4(1f, 1f, 1f, 1f); } }
 
 		public void Set(float newX, float newY, float newZ, float newW)
 		{
@@ -30,7 +29,7 @@ namespace UnityEngine
 			w = newW;
 		}
 
-		public float sqrMagnitude { get { return x * x + y * y + z * z + w * w; } }
+		internal float sqrMagnitude { get { return x * x + y * y + z * z + w * w; } }
 
 		public static Vector4 operator +(Vector4 a, Vector4 b) { return new Vector4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w); }
 		public static Vector4 operator -(Vector4 a, Vector4 b) { return new Vector4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w); }

@@ -23,7 +23,6 @@ namespace UnityEngine
 		{
 			public byte[] bytes = new byte[0];
 			public string error;
-			public Dictionary<string, string> headers = new Dictionary<string, string>();
 		}
 
 		public WWW(string url) : this(url, null, null)
@@ -81,10 +80,6 @@ namespace UnityEngine
 				using (HttpResponseMessage resp = await s_Http.SendAsync(req).ConfigureAwait(false))
 				{
 					r.bytes = await resp.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
-					foreach (KeyValuePair<string, IEnumerable<string>> h in resp.Headers)
-						r.headers[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
-					foreach (KeyValuePair<string, IEnumerable<string>> h in resp.Content.Headers)
-						r.headers[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
 					if (!resp.IsSuccessStatusCode)
 						r.error = (int)resp.StatusCode + " " + resp.ReasonPhrase;
 				}
@@ -118,11 +113,6 @@ namespace UnityEngine
 			get { return !isDone; }
 		}
 
-		public float progress
-		{
-			get { return isDone ? 1f : 0f; }
-		}
-
 		public float uploadProgress
 		{
 			get { return isDone ? 1f : 0f; }
@@ -141,11 +131,6 @@ namespace UnityEngine
 		public string text
 		{
 			get { return Encoding.UTF8.GetString(bytes); }
-		}
-
-		public Dictionary<string, string> responseHeaders
-		{
-			get { return Done != null ? Done.headers : new Dictionary<string, string>(); }
 		}
 
 		string AssetName
