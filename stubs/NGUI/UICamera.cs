@@ -11,7 +11,6 @@ public class UICamera : MonoBehaviour
 	{
 		public Vector2 pos;
 		public Vector2 delta;
-		public Vector2 totalDelta;
 		public GameObject current;
 		public GameObject pressed;
 	}
@@ -135,7 +134,6 @@ public class UICamera : MonoBehaviour
 		if (down)
 		{
 			mMouse.pressed = over;
-			mMouse.totalDelta = Vector2.zero;
 			if (over != null && !ListTouchedObject.Contains(over)) ListTouchedObject.Add(over);
 			Notify(over, "OnPress", true);
 			if (over != mSelected)
@@ -147,7 +145,6 @@ public class UICamera : MonoBehaviour
 		}
 		else if (mMouse.pressed != null && (mMouse.delta.x != 0f || mMouse.delta.y != 0f))
 		{
-			mMouse.totalDelta += mMouse.delta;
 			Notify(mMouse.pressed, "OnDrag", mMouse.delta);
 		}
 		if (up)

@@ -211,11 +211,7 @@ public abstract class UITweener : MonoBehaviour
 	public static T Begin<T>(GameObject go, float duration, bool bReset = false) where T : UITweener
 	{
 		T comp = go.GetComponent<T>();
-		if (comp == null)
-		{
-			comp = go.AddComponent<T>();
-			comp.Param_duration = duration;
-		}
+		if (comp == null) comp = go.AddComponent<T>();
 		comp.mStarted = false;
 		comp.duration = duration;
 		comp.delay = 0f;
