@@ -389,13 +389,13 @@ public class BossManager
                 // male
                 int randomIndex = 0;
                 // An NPC that is neither male nor female keeps m_SoundID at zero.
-                if (npcBaseInfo.NpcSex == (int)EMetadataSex.Male)
+                if (npcBaseInfo.NpcSex == (int)IxbeLix.Sex.MALE)
                 {
                     randomIndex = Random.Range(0, baseCfg.TourBOSSCfg.BOSSSkillWarnSoundMaleID.SoundIDs.Count);
                     effectData.m_SoundID = baseCfg.TourBOSSCfg.BOSSSkillWarnSoundMaleID.SoundIDs[randomIndex];
                 }
 
-                if (npcBaseInfo.NpcSex == (int)EMetadataSex.Female)
+                if (npcBaseInfo.NpcSex == (int)IxbeLix.Sex.FEMALE)
                 {
                     randomIndex = Random.Range(0, baseCfg.TourBOSSCfg.BOSSSkillWarnSoundFemaleID.SoundIDs.Count);
                     effectData.m_SoundID = baseCfg.TourBOSSCfg.BOSSSkillWarnSoundFemaleID.SoundIDs[randomIndex];

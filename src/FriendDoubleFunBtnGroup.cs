@@ -443,7 +443,7 @@ public  class FriendDoubleFunBtnGroup
         if (info != null)
         {
             ControlPlayer player = PlayerControl.GetInstance().ControlPlayer;
-            bool playerIsMale = (player.PlayerSex == (int)BODY_SEX_TYPE.BODY_SEX_MALE);
+            bool playerIsMale = (player.PlayerSex == (int)IxbeLix.Sex.MALE);
 
             // Only the close friend branch corrects playerIsMale. The lover branch fetches both
             // animations without using it.
@@ -805,7 +805,7 @@ public  class FriendDoubleFunBtnGroup
             //未设置姿态时，按性别（同性比较charid）取默认姿态
             if (info.PoseId == 0)
             {
-                bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)BODY_SEX_TYPE.BODY_SEX_MALE);
+                bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)IxbeLix.Sex.MALE);
                 IxbeLix.BusinessCardInfo cardInfo = this.curUIPage == ERelationType.CloseFriend
                     ? CloseFriendLogicMain.Instance.CurrBusinessCardInfo
                     : LoverLogicMain.Instance.CurrBusinessCardInfo;
@@ -868,7 +868,7 @@ public  class FriendDoubleFunBtnGroup
         int femaleSocialAnimationId = 0;
         // isPlayerMale says whether the friend goes in the first (male) slot. Same-sex pairs fall
         // back to a char id comparison against the card info.
-        bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)BODY_SEX_TYPE.BODY_SEX_MALE);
+        bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)IxbeLix.Sex.MALE);
         IxbeLix.BusinessCardInfo info1 = null;
         if (this.curUIPage == ERelationType.CloseFriend)
         {

@@ -73,7 +73,7 @@ public class ShopMainUIEvent : MonoBehaviour
     void OnClickLv2()
     {
         // Second-level tabs are ignored while the gift first-level category is active.
-        if (Mall.Instance.GetLv1Type() == (int)EShopMallLv1Type.Gift)
+        if (Mall.Instance.GetLv1Type() == (int)EFirstCategory.Gift)
             return;
 
         Mall.Instance.SelectLv2((int)mLv2);
@@ -147,7 +147,7 @@ public class ShopMainUIEvent : MonoBehaviour
             // The selected item is put in the buy list before the target panel opens, so the panel
             // has an item to send.
             ShoppingCart.Instance.SetSelectItemToBuyList();
-            if (Mall.Instance.GetLv1Type() == (int)EShopMallLv1Type.Gift)
+            if (Mall.Instance.GetLv1Type() == (int)EFirstCategory.Gift)
                 ShoppingCart.Instance.OpenSelectTargetPanelGift();
             else
                 ShoppingCart.Instance.OpenSelectTargetPanel();

@@ -432,7 +432,7 @@ public partial class MusicDanceMain
             }
 
             CharId = 0;
-            Sex = (byte)EActorSex.ActorSex_Man;
+            Sex = (byte)IxbeLix.Sex.MALE;
             IconPerfabId = string.Empty;
             RobotKeyResultCurIndex = 0;
             RobotFinalyMark = 0;

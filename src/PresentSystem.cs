@@ -725,7 +725,7 @@ public partial class PresentSystem
                     bool bIfShowVip = Mall.Instance.GetShopUsage() == EShopUsage.Donate;
                     // This check overrides the shop-usage value just above, so only the VIP shop
                     // type sends the gift-market flag.
-                    if(Mall.Instance.GetLv1Type() == (int)EShopType.EShopType_VipShop)
+                    if(Mall.Instance.GetLv1Type() == (int)EFirstCategory.VIP)
                     {
                         bIfShowVip = true;
                     } else {

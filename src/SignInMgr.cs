@@ -41,7 +41,7 @@ public class SignInMgr
 
     private bool IsMale()
     {
-        return PlayerControl.GetInstance().GetControlPlayerSex() == (int)SexType.SX_MALE;
+        return PlayerControl.GetInstance().GetControlPlayerSex() == (int)IxbeLix.Sex.MALE;
     }
 
     public void ShowUI()

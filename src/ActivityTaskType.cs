@@ -1,0 +1,4 @@
+public enum ActivityTaskType
+{
+	KEEP_ONLINE,
+}

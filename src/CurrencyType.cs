@@ -1,0 +1,6 @@
+public enum CurrencyType
+{
+	COURSE_COUPON,
+	COURSE_FREEIB,
+	COURSE_IB,
+}

@@ -1,0 +1,6 @@
+public enum EActitivyState
+{
+	Ready,
+	Begin,
+	Finish,
+}

@@ -1,0 +1,5 @@
+public enum EAnimAction
+{
+	BUBBLE,
+	REGION,
+}

@@ -1,0 +1,4 @@
+public enum EArticleAttribType
+{
+	ArticleAttribType_None = 0,
+}

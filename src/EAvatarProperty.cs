@@ -1,0 +1,6 @@
+public enum EAvatarProperty
+{
+	Wing,
+	Ride,
+	Count,
+}

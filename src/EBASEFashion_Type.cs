@@ -1,0 +1,4 @@
+public enum EBASEFashion_Type
+{
+	E_BASEFASHION_VIPFRAME,
+}

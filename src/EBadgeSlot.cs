@@ -1,0 +1,4 @@
+public enum EBadgeSlot
+{
+	Count = 10,
+}

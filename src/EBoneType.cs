@@ -1,0 +1,4 @@
+public enum EBoneType
+{
+	Body = 2,
+}

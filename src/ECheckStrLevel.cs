@@ -1,0 +1,6 @@
+public enum ECheckStrLevel
+{
+	eType_Combo,
+	eType_CommonMiss,
+	eType_Perfect,
+}

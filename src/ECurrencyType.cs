@@ -1,0 +1,10 @@
+public enum ECurrencyType
+{
+	eCurrencyType_Charm,
+	eCurrencyType_Diamond,
+	eCurrencyType_Ticket,
+	exchange,
+	gold,
+	purchase,
+	score,
+}

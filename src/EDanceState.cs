@@ -1,0 +1,4 @@
+public enum EDanceState
+{
+	EDS_Ready,
+}

@@ -1,0 +1,4 @@
+public enum EGuildExpType
+{
+	ExpType_Normal,
+}

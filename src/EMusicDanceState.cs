@@ -1,0 +1,4 @@
+public enum EMusicDanceState
+{
+	MUSIC_ATHLETICS_STATE_COUNTDOWN,
+}

@@ -1,0 +1,5 @@
+public enum ERoomLocalState
+{
+	None,
+	InRoom,
+}

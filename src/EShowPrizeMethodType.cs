@@ -1,0 +1,5 @@
+public enum EShowPrizeMethodType
+{
+	FloatAward,
+	NotFloatAward,
+}

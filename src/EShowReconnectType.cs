@@ -1,0 +1,5 @@
+public enum EShowReconnectType
+{
+	ShowPanel,
+	ClosePanel,
+}

@@ -1,0 +1,12 @@
+namespace GUIDefines
+{
+    public enum ERootUIState
+    {
+        NULL,
+        LOGIN,
+        MAIN,
+        GROUNDROOM,
+        INVITEROOM,
+        DANCING,
+    }
+}

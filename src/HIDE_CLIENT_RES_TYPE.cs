@@ -1,0 +1,4 @@
+public enum HIDE_CLIENT_RES_TYPE
+{
+	HIDE_RES_TYPE_NO_EFF,
+}

@@ -1,0 +1,7 @@
+namespace IxbeLix
+{
+    public enum EPlayerAppearanceQueryType
+    {
+        SweetChurch_Query,
+    }
+}

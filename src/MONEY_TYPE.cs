@@ -1,0 +1,4 @@
+public enum MONEY_TYPE
+{
+	MONEY_FIN,
+}

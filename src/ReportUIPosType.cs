@@ -1,0 +1,7 @@
+public enum ReportUIPosType
+{
+	ChatUI,
+	RhythmPlay,
+	SignatureUI,
+	SpaceUI,
+}

@@ -1,0 +1,5 @@
+public enum ReportVoiceType
+{
+	Text = 0,
+	Voice = 1,
+}

@@ -1,0 +1,4 @@
+public enum ShopUsage
+{
+	BUY = 0,
+}

@@ -1,0 +1,7 @@
+public enum ShoppingCartSexType
+{
+	None,
+	Male,
+	Female,
+	MaleAndFemale,
+}

@@ -1,0 +1,6 @@
+public enum SocialType
+{
+	fb = 0,
+	zalo = 1,
+	facebook = fb,
+}

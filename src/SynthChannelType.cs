@@ -1,0 +1,7 @@
+public enum SynthChannelType
+{
+	Daliy,
+	Activity,
+	Other,
+	VIP,
+}

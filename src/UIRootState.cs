@@ -1,0 +1,4 @@
+public enum UIRootState
+{
+	RootUIState_Three,
+}

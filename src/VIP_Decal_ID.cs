@@ -1,0 +1,4 @@
+public enum VIP_Decal_ID
+{
+	System,
+}

@@ -1,0 +1,6 @@
+public enum WeddingPlayerType
+{
+	General,
+	Male,
+	Femina,
+}
