@@ -205,7 +205,7 @@ public partial class MatchRoom
 
 	public void RecvStart(Thrift.Protocol.TBase _msg)
 	{
-		RMCSv2_Protocol.IxbeLix.SCBeginLoadMusicMsg msg = (RMCSv2_Protocol.IxbeLix.SCBeginLoadMusicMsg)_msg;
+		IxbeLix.SCBeginLoadMusicMsg msg = (IxbeLix.SCBeginLoadMusicMsg)_msg;
 
 		// Music info is refreshed only when not already dancing, so the music shown during a dance
 		// is left as it is.
@@ -262,7 +262,7 @@ public partial class MatchRoom
 
 	public void RecvStartCountDown(Thrift.Protocol.TBase _msg)
 	{
-		RMCSv2_Protocol.IxbeLix.SCBeginCountDownMsg msg = (RMCSv2_Protocol.IxbeLix.SCBeginCountDownMsg)_msg;
+		IxbeLix.SCBeginCountDownMsg msg = (IxbeLix.SCBeginCountDownMsg)_msg;
 
 		RoomState = ERoomState.CountDown;
 
@@ -386,8 +386,8 @@ public partial class MatchRoom
 			return;
 		}
 
-		RMCSv2_Protocol.IxbeLix.SCUpdateRoomLockStateMsg msg =
-			(RMCSv2_Protocol.IxbeLix.SCUpdateRoomLockStateMsg)(_msg);
+		IxbeLix.SCUpdateRoomLockStateMsg msg =
+			(IxbeLix.SCUpdateRoomLockStateMsg)(_msg);
 
 		// This null check is reached only when the cast succeeds, so a message of another type
 		// throws before it.
@@ -449,7 +449,7 @@ public partial class MatchRoom
 
 	public void RecvSCChangeRoomTitleMsg(Thrift.Protocol.TBase _msg)
 	{
-		RMCSv2_Protocol.IxbeLix.SCChangeRoomTitleMsg msg = (RMCSv2_Protocol.IxbeLix.SCChangeRoomTitleMsg)_msg;
+		IxbeLix.SCChangeRoomTitleMsg msg = (IxbeLix.SCChangeRoomTitleMsg)_msg;
 
 		if (msg != null)
 		{

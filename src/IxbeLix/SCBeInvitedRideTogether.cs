@@ -1,0 +1,73 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCBeInvitedRideTogether : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCBeInvitedRideTogether()
+		{
+		}
+
+		private long _srcCharId;
+		public long SrcCharId
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._srcCharId;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.srcCharId = true;
+				this._srcCharId = value;
+			}
+		}
+		public SCBeInvitedRideTogether.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool srcCharId;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I64)
+					{
+						this.SrcCharId = iprot.ReadI64();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

@@ -1,0 +1,99 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCCreateCharResultMsg : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCCreateCharResultMsg()
+		{
+		}
+
+		private int _errorCode;
+		private int _result;
+		public int ErrorCode
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._errorCode;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.errorCode = true;
+				this._errorCode = value;
+			}
+		}
+		public int Result
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._result;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.result = true;
+				this._result = value;
+			}
+		}
+		public SCCreateCharResultMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool errorCode;
+			public bool result;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.ErrorCode = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Result = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

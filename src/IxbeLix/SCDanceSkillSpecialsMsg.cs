@@ -1,0 +1,81 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCDanceSkillSpecialsMsg : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCDanceSkillSpecialsMsg()
+		{
+		}
+
+		private System.Collections.Generic.List<int> _specials;
+		public System.Collections.Generic.List<int> Specials
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._specials;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.specials = true;
+				this._specials = value;
+			}
+		}
+		public SCDanceSkillSpecialsMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool specials;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.List)
+					{
+						this.Specials = new System.Collections.Generic.List<int>();
+						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+						{
+							int _elem0;
+							_elem0 = iprot.ReadI32();
+							this.Specials.Add(_elem0);
+						}
+						iprot.ReadListEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

@@ -1,0 +1,100 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCDeposerDetailByIdsResponse : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCDeposerDetailByIdsResponse()
+		{
+		}
+
+		private CommonDataQueryByIdsResponse _queryByIdsResponse;
+		private int _index;
+		public CommonDataQueryByIdsResponse QueryByIdsResponse
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._queryByIdsResponse;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.queryByIdsResponse = true;
+				this._queryByIdsResponse = value;
+			}
+		}
+		public int Index
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._index;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.index = true;
+				this._index = value;
+			}
+		}
+		public SCDeposerDetailByIdsResponse.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool queryByIdsResponse;
+			public bool index;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.QueryByIdsResponse = new CommonDataQueryByIdsResponse();
+						this.QueryByIdsResponse.Read(iprot);
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Index = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

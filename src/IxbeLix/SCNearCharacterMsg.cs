@@ -1,0 +1,108 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCNearCharacterMsg : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCNearCharacterMsg()
+		{
+		}
+
+		private System.Collections.Generic.List<SimpleBusinessCardInfo> _cardInfos;
+		private bool _needClientSort;
+		public System.Collections.Generic.List<SimpleBusinessCardInfo> CardInfos
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._cardInfos;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.cardInfos = true;
+				this._cardInfos = value;
+			}
+		}
+		public bool NeedClientSort
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._needClientSort;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.needClientSort = true;
+				this._needClientSort = value;
+			}
+		}
+		public SCNearCharacterMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool cardInfos;
+			public bool needClientSort;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.List)
+					{
+						this.CardInfos = new System.Collections.Generic.List<SimpleBusinessCardInfo>();
+						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+						{
+							SimpleBusinessCardInfo _elem0;
+							_elem0 = new SimpleBusinessCardInfo();
+							_elem0.Read(iprot);
+							this.CardInfos.Add(_elem0);
+						}
+						iprot.ReadListEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.Bool)
+					{
+						this.NeedClientSort = iprot.ReadBool();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

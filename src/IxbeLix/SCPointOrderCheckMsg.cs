@@ -1,0 +1,125 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCPointOrderCheckMsg : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCPointOrderCheckMsg()
+		{
+		}
+
+		private PointMallErrorCode _errorCode;
+		private long _orderId;
+		private int _result;
+		public PointMallErrorCode ErrorCode
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._errorCode;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.errorCode = true;
+				this._errorCode = value;
+			}
+		}
+		public long OrderId
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._orderId;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.orderId = true;
+				this._orderId = value;
+			}
+		}
+		public int Result
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._result;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.result = true;
+				this._result = value;
+			}
+		}
+		public SCPointOrderCheckMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool errorCode;
+			public bool orderId;
+			public bool result;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.ErrorCode = (PointMallErrorCode)iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I64)
+					{
+						this.OrderId = iprot.ReadI64();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 3:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Result = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

@@ -1,0 +1,82 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCUpdateItemInfoMsg : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCUpdateItemInfoMsg()
+		{
+		}
+
+		private System.Collections.Generic.List<UpdateItemInfo> _updateItems;
+		public System.Collections.Generic.List<UpdateItemInfo> UpdateItems
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._updateItems;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.updateItems = true;
+				this._updateItems = value;
+			}
+		}
+		public SCUpdateItemInfoMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool updateItems;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.List)
+					{
+						this.UpdateItems = new System.Collections.Generic.List<UpdateItemInfo>();
+						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+						{
+							UpdateItemInfo _elem0;
+							_elem0 = new UpdateItemInfo();
+							_elem0.Read(iprot);
+							this.UpdateItems.Add(_elem0);
+						}
+						iprot.ReadListEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}

@@ -1,0 +1,83 @@
+namespace IxbeLix
+{
+	[System.Serializable]
+	public class SCUpdatePlayerEventNotice : Thrift.Protocol.TBase
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SCUpdatePlayerEventNotice()
+		{
+		}
+
+		private System.Collections.Generic.Dictionary<byte, short> _eventNoticeInfos;
+		public System.Collections.Generic.Dictionary<byte, short> EventNoticeInfos
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._eventNoticeInfos;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.eventNoticeInfos = true;
+				this._eventNoticeInfos = value;
+			}
+		}
+		public SCUpdatePlayerEventNotice.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool eventNoticeInfos;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
+		{
+			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
+			while (true)
+			{
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
+				{
+					break;
+				}
+				switch (tField.ID)
+				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Map)
+					{
+						this.EventNoticeInfos = new System.Collections.Generic.Dictionary<byte, short>();
+						Thrift.Protocol.TMap _map0 = iprot.ReadMapBegin();
+						for (int _i0 = 0; _i0 < _map0.Count; ++_i0)
+						{
+							byte _key0;
+							short _val0;
+							_key0 = iprot.ReadByte();
+							_val0 = iprot.ReadI16();
+							this.EventNoticeInfos[_key0] = _val0;
+						}
+						iprot.ReadMapEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+	}
+}
