@@ -20,7 +20,7 @@ namespace IxbeLix
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.__isset.lvlPrizes = true;
+				this.__isset.LvlPrizes = true;
 				this._lvlPrizes = value;
 			}
 		}
@@ -28,7 +28,7 @@ namespace IxbeLix
 		[System.Serializable]
 		public struct Isset
 		{
-			public bool lvlPrizes;
+			public bool LvlPrizes;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

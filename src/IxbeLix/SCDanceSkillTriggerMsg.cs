@@ -10,7 +10,7 @@ namespace IxbeLix
 		}
 
 		private long _targetCharId;
-		private int _releaserCharId;
+		private long _releaserCharId;
 		private int _skillId;
 		public long TargetCharId
 		{
@@ -26,7 +26,7 @@ namespace IxbeLix
 				this._targetCharId = value;
 			}
 		}
-		public int ReleaserCharId
+		public long ReleaserCharId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -88,9 +88,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.I64)
 					{
-						this.ReleaserCharId = iprot.ReadI32();
+						this.ReleaserCharId = iprot.ReadI64();
 					}
 					else
 					{

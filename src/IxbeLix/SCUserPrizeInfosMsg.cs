@@ -9,9 +9,9 @@ namespace IxbeLix
 		{
 		}
 
-		private FriendShipLvlPrize _prize;
+		private UserPrize _prize;
 		private PrizeFieldInfo _prizeFieldInfos;
-		public FriendShipLvlPrize Prize
+		public UserPrize Prize
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -64,7 +64,7 @@ namespace IxbeLix
 				case 1:
 					if (tField.Type == Thrift.Protocol.TType.Struct)
 					{
-						this.Prize = new FriendShipLvlPrize();
+						this.Prize = new UserPrize();
 						this.Prize.Read(iprot);
 					}
 					else
