@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using Thrift.Protocol;
 using IxbeLix;
-using Stage;
 using UnityEngine;
 
 public class BusinessCardMgr
@@ -233,7 +232,7 @@ public class BusinessCardMgr
 
         if (Mall.Instance.GetShopUsage() == EShopUsage.Donate)
         {
-            MessageBox.Instance.CreateTipIdBox(IxbeLix.MESSAGE_ID.FUNC_INVALID_WHEN_SEND_PRESENT, 2.0f);
+            MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.FUNC_INVALID_WHEN_SEND_PRESENT, 2.0f);
             return;
         }
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using RMCSv2_Protocol;
 
 public partial class MatchRoom
 {
@@ -176,7 +175,7 @@ public partial class MatchRoom
 			return;
 		}
 
-		RMCSv2_Protocol.IxbeLix.CSReqStartRoomDanceMsg msg = new RMCSv2_Protocol.IxbeLix.CSReqStartRoomDanceMsg();
+		IxbeLix.CSReqStartRoomDanceMsg msg = new IxbeLix.CSReqStartRoomDanceMsg();
 
 		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
 
@@ -196,7 +195,7 @@ public partial class MatchRoom
 		if(!IsSelfObserver())
 		{
 			ClientLog.Instance.LogEx("============================================SendStatue " + statue);
-			RMCSv2_Protocol.IxbeLix.CSPrepareDanceStatusMsg msg = new RMCSv2_Protocol.IxbeLix.CSPrepareDanceStatusMsg();
+			IxbeLix.CSPrepareDanceStatusMsg msg = new IxbeLix.CSPrepareDanceStatusMsg();
 			msg.Status = (byte)(statue);
 
 			GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
@@ -441,7 +440,7 @@ public partial class MatchRoom
 		if (string.IsNullOrEmpty(szRoomTitle))
 			return;
 
-		RMCSv2_Protocol.IxbeLix.CSChangeRoomTitleMsg msg = new RMCSv2_Protocol.IxbeLix.CSChangeRoomTitleMsg();
+		IxbeLix.CSChangeRoomTitleMsg msg = new IxbeLix.CSChangeRoomTitleMsg();
 		msg.RoomTitle = szRoomTitle;
 
 		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
@@ -485,7 +484,7 @@ public partial class MatchRoom
             || m_eDanceMode != _MusicMode
             || false == stageIdSame)
         {
-            RMCSv2_Protocol.IxbeLix.CSSetRoomMusicMsg msg = new RMCSv2_Protocol.IxbeLix.CSSetRoomMusicMsg();
+            IxbeLix.CSSetRoomMusicMsg msg = new IxbeLix.CSSetRoomMusicMsg();
             // The song id is narrowed to short and the level to byte, so values outside those
             // ranges wrap in the message while the unnarrowed values are stored locally.
             msg.SongId = (short)_MusicID;
