@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using System.Xml.XPath;
 using System.Xml.Serialization;
+using DataTable;
 
 /// <summary>
 /// 编辑器脚本。

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using DataTable;
+using IxbeLix;
 
 public partial class DataLoader
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.IO;
 using System.Runtime.CompilerServices;
+using DataTable;
 
 public partial class DataLoader
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Runtime.CompilerServices;
+using DataTable;
 
 public class GUIAnnounce : GUIBase
 {

@@ -3,6 +3,7 @@ using UnityEngine;
 using System;
 using System.Text;
 using System.Runtime.CompilerServices;
+using DataTable;
 
 /// <summary>
 /// Singleton that decides whether a store rating prompt is shown. It caps prompts at one per

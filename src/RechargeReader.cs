@@ -3,6 +3,7 @@ using System.IO;            //FileStream
 using System.Xml.Serialization;
 using Thrift.Protocol;
 using System.Collections;
+using DataTable;
 
 public class RechargeReader
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using IxbeLix;
+using DataTable;
 public class TrainingMgr
 {
 	private static TrainingMgr m_instance;
