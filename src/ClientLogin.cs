@@ -7,16 +7,6 @@ using System;
 using System.Net;
 using robot;
 
-public class SaveUserData
-{
-    public string _szServerName;
-    public string _szLineName;
-    public string _szLineGsId;
-    public string _szAccount;
-    public string _szPassword;
-    public SCUserInfoMsg _SaveMsg;
-};
-
 public class ClientLogin : MonoBehaviour
 {
     static object _LoginLock;
@@ -53,7 +43,9 @@ public class ClientLogin : MonoBehaviour
 
         LOGIN_TYPE_NORMAL = 1,		//账号密码形式
 
-        LOGIN_TYPE_CHANNEL = 2		//渠道方式（91、UC等）
+        LOGIN_TYPE_CHANNEL = 2,		//渠道方式（91、UC等）
+
+        LOGIN_TYPE_SDK = 3
     }
     private LoginType m_LoginType = LoginType.LOGIN_TYPE_NONE;
 
