@@ -74,6 +74,16 @@ public partial class DynamicUI {
 	
 	//Singleton
 	static public DynamicUI GetInstance() { if (s_Instance == null) s_Instance = new DynamicUI(); return s_Instance; }
+
+	/// <summary>
+	/// Set-up at start: creates the open-screen, event and late-init lists.
+	/// </summary>
+	public void InitUI()
+	{
+		if (m_lstUIID == null) m_lstUIID = new List<GUIDefines.UI_ASSET_ID>();
+		if (m_UIEventList == null) m_UIEventList = new List<TGUIEVENT>();
+		if (m_LateInitUI == null) m_LateInitUI = new List<LateInitUI>();
+	}
 	
 	#region Behaviour
 	public GUIDefines.ERootUIState GetRootUIState() {return m_eRootUIState;}

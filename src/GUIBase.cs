@@ -425,6 +425,7 @@ public abstract class GUIBase
             // screens that were fully set up. Screens with only a 3D object never enter m_UIList.
             m_bDoInitUI = true;
             OnInitMainUI();
+            MonoToScriptFunAttribute.RegisterFunctions(this);
             // Newest screens go to the front, so FindCtrlInUIList searches the most recently
             // opened visible screen first.
             m_UIList.Insert(0, this);
@@ -686,6 +687,7 @@ public abstract class GUIBase
         {
             m_bDoInitUI = false;
             OnDestroyUI();
+            MonoToScriptFunAttribute.UnregisterFunctions(this);
         }
 
         // The screen leaves m_UIList before the control check, so the system info position is

@@ -291,7 +291,7 @@ public class MessageBox
     #endregion
 
     #region Message boxes
-    public int CreateMsgBox(string szInfo, MsgBoxCallback callback = null, object param = null, MessageBoxType? eType = null)
+    public int CreateMsgBox(string szInfo, MsgBoxCallback callback = null, object param = null, MessageBoxType eType = MessageBoxType.None)
     {
         MsgBoxItem item = new MsgBoxItem();
         item.szInfo = szInfo;
@@ -301,14 +301,16 @@ public class MessageBox
     }
 
     /// <summary>
-    /// A box whose text comes from infoCallback, asked again every frame while it is shown.
+    /// A box whose text, when infoCallback is given, comes from it, asked again every frame while
+    /// the box is shown.
     /// </summary>
-    public int CreateMsgBox(string szInfo, MsgBoxCallback callback, MsgBoxInfoCallback infoCallback, MessageBoxType? eType)
+    public int CreateMsgBox(string szInfo, MsgBoxCallback callback, MsgBoxInfoCallback infoCallback, string param)
     {
         MsgBoxItem item = new MsgBoxItem();
         item.szInfo = szInfo;
         item.Callback = callback;
         item.InfoCallback = infoCallback;
+        item.param = param;
         return AddBox(item);
     }
 
