@@ -10,6 +10,7 @@ public partial class MainLoopScript
         HttpUtil.Instance.Update();
         AssetLoader.GetInstance().Update();
         AssetInfoMgr.Instance.Update();
+        AssetDownloader.GetInstance().Update();
         DynamicUI.GetInstance().Update();
         MusicDanceMain.GetInstance().Update();
         MatchRoom.Instance.Update();

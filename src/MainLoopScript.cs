@@ -138,6 +138,7 @@ public partial class MainLoopScript : MonoBehaviour
         }
 
         EventMgr.Instance.Update();
+        TimeMgr.Instance.Update();
         UpdateSingletons();
     }
 
