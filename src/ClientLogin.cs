@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System;
 using System.Net;
 using robot;
+using GUIDefines;
 
 public class ClientLogin : MonoBehaviour
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UIName = UIModeManager.UIName;
+using GUIDefines;
 
 //登录UI内表单管理类
 public class LineInfoBaseUI

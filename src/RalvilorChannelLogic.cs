@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System;
 using LitJson;
 using System.Runtime.CompilerServices;
+using GUIDefines;
 
 class RalvilorChannelLogic{
     private static RalvilorChannelLogic s_Instance;

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
+using GUIDefines;
 
 namespace BrivoRix.Unity3d
 {
