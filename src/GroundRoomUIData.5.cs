@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class GroundRoomUIData: IUIBase
+public partial class GroundRoomUIData
 {
 	/// <summary>
 	/// Keeps Init from being inlined by the JIT, so it always runs as its own call frame.

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Text.RegularExpressions;//正则表达式命名空间
+using GUIDefines;
 
 
 /// <summary>

@@ -3,6 +3,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using Thrift.Protocol;
 using IxbeLix;
+using GUIDefines;
 
 /// <summary>
 /// Singleton glue between the game and the channel SDK bridge: login token, account switch, product
