@@ -2,8 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using GUIDefines;
 using IxbeLix;
-using MusicDanceMain;
-using NewResourceSolution;
+using static MusicDanceMain;
 
 public class PlayerOverHeadBar
 {
