@@ -29,6 +29,8 @@ namespace UnityEngine
 			w = newW;
 		}
 
+		public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z + w * w); } }
+
 		internal float sqrMagnitude { get { return x * x + y * y + z * z + w * w; } }
 
 		public static Vector4 operator +(Vector4 a, Vector4 b) { return new Vector4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w); }
