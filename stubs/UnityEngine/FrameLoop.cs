@@ -307,6 +307,9 @@ namespace UnityEngine
 				return false;
 			if (wait is WaitForEndOfFrame)
 				return true;
+			// Whatever a routine yields, it goes on in a later frame at the earliest.
+			if (Time.frameCount < co.m_ResumeFrame)
+				return false;
 			if (wait is WaitForSeconds)
 				return Time.time >= co.m_ResumeTime;
 			CustomYieldInstruction custom = wait as CustomYieldInstruction;
@@ -315,7 +318,7 @@ namespace UnityEngine
 			AsyncOperation op = wait as AsyncOperation;
 			if (op != null)
 				return op.isDone;
-			return Time.frameCount >= co.m_ResumeFrame;
+			return true;
 		}
 
 		internal static void ScheduleDestroy(Object target, float delay)

@@ -116,7 +116,7 @@ namespace UnityEngine
 			List<Object> found = new List<Object>();
 			foreach (GameObject go in GameObject.s_All)
 			{
-				if (IsDead(go))
+				if (IsDead(go) || !go.activeInHierarchy)
 					continue;
 				if (type.IsInstanceOfType(go))
 					found.Add(go);
