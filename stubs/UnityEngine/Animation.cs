@@ -124,6 +124,23 @@ namespace UnityEngine
 			return m_States.ToArray().GetEnumerator();
 		}
 
+		internal override void CopyStateFrom(Component source)
+		{
+			m_States.Clear();
+			foreach (AnimationState s in ((Animation)source).m_States)
+			{
+				AnimationState copy = new AnimationState(this, s.clip, s.name);
+				copy.enabled = s.enabled;
+				copy.time = s.time;
+				copy.speed = s.speed;
+				copy.weight = s.weight;
+				copy.layer = s.layer;
+				copy.wrapMode = s.wrapMode;
+				copy.blendMode = s.blendMode;
+				m_States.Add(copy);
+			}
+		}
+
 		internal void Tick(float dt)
 		{
 			if (!enabled || m_GameObject == null || !m_GameObject.activeInHierarchy)

@@ -30,7 +30,10 @@ namespace UnityEngine
 			GameObject copy = CopyTree(go, null, map, sources);
 			copy.name = go.name + "(Clone)";
 			foreach (Component src in sources)
+			{
 				CopyFields(src, (Component)map[src], map);
+				((Component)map[src]).CopyStateFrom(src);
+			}
 			foreach (Component src in sources)
 			{
 				MonoBehaviour mb = map[src] as MonoBehaviour;

@@ -99,6 +99,11 @@ namespace UnityEngine
 			m_GameObject.BroadcastMessage(methodName, parameter, options);
 		}
 
+		// Instantiate's hook for engine components whose state the field copy does not carry.
+		internal virtual void CopyStateFrom(Component source)
+		{
+		}
+
 		internal override void DestroyNow()
 		{
 			if (m_Destroyed)

@@ -62,6 +62,9 @@ namespace UnityEngine
 			Animation.s_Live.RemoveAll(a => a.m_Destroyed);
 			foreach (Animation a in Animation.s_Live.ToArray())
 				a.Tick(Time.deltaTime);
+			AudioSource.s_Live.RemoveAll(a => a.m_Destroyed);
+			foreach (AudioSource a in AudioSource.s_Live.ToArray())
+				a.Tick(dt);
 			foreach (MonoBehaviour mb in live)
 				if (mb.m_Started && Runs(mb))
 					CallMessage(mb, Msg.LateUpdate);
