@@ -113,6 +113,11 @@ namespace UnityEngine
 			get { return !isDone; }
 		}
 
+		public float progress
+		{
+			get { return isDone ? 1f : 0f; }
+		}
+
 		public float uploadProgress
 		{
 			get { return isDone ? 1f : 0f; }
