@@ -30,6 +30,7 @@ namespace Thrift.Protocol
 		public abstract void WriteI64(long i64);
 		public abstract void WriteDouble(double d);
 		public abstract void WriteString(string s);
+		public abstract void WriteBinary(byte[] b);
 
 		public abstract TStruct ReadStructBegin();
 		public abstract void ReadStructEnd();
@@ -48,5 +49,6 @@ namespace Thrift.Protocol
 		public abstract long ReadI64();
 		public abstract double ReadDouble();
 		public abstract string ReadString();
+		public abstract byte[] ReadBinary();
 	}
 }

@@ -1,0 +1,58 @@
+using System;
+using Thrift.Protocol;
+
+namespace IxbeLix
+{
+	[Serializable]
+	public class CSGetReturneesTotalTaskRewardMsg : TBase
+	{
+		private short _taskId;
+		public Isset __isset;
+
+		[Serializable]
+		public struct Isset
+		{
+			public bool taskId;
+		}
+
+		public short TaskId
+		{
+			get
+			{
+				return this._taskId;
+			}
+			set
+			{
+				this.__isset.taskId = true;
+				this._taskId = value;
+			}
+		}
+
+		public CSGetReturneesTotalTaskRewardMsg()
+		{
+		}
+
+		public void Read(TProtocol iprot)
+		{
+			ClientLog.Instance.LogError("This function is deleted.");
+		}
+
+		public void Write(TProtocol oprot)
+		{
+			TStruct struc = new TStruct("CSGetReturneesTotalTaskRewardMsg");
+			oprot.WriteStructBegin(struc);
+			TField field = new TField();
+			if (__isset.taskId)
+			{
+				field.Name = "taskId";
+				field.Type = TType.I16;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI16(TaskId);
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
+		}
+	}
+}

@@ -1,0 +1,153 @@
+using System;
+using Thrift.Protocol;
+
+namespace IxbeLix
+{
+	[Serializable]
+	public class LoversTrdInput : TBase
+	{
+		private byte _result;
+		private bool _isMiss;
+		private byte _index;
+		public Isset __isset;
+
+		[Serializable]
+		public struct Isset
+		{
+			public bool result;
+			public bool isMiss;
+			public bool index;
+		}
+
+		public byte Result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				this.__isset.result = true;
+				this._result = value;
+			}
+		}
+
+		public bool IsMiss
+		{
+			get
+			{
+				return this._isMiss;
+			}
+			set
+			{
+				this.__isset.isMiss = true;
+				this._isMiss = value;
+			}
+		}
+
+		public byte Index
+		{
+			get
+			{
+				return this._index;
+			}
+			set
+			{
+				this.__isset.index = true;
+				this._index = value;
+			}
+		}
+
+		public LoversTrdInput()
+		{
+		}
+
+		public void Read(TProtocol iprot)
+		{
+			TField field;
+			iprot.ReadStructBegin();
+			while (true)
+			{
+				field = iprot.ReadFieldBegin();
+				if (field.Type == TType.Stop)
+				{
+					break;
+				}
+				switch (field.ID)
+				{
+					case 1:
+						if (field.Type == TType.Byte)
+						{
+							Result = iprot.ReadByte();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 2:
+						if (field.Type == TType.Bool)
+						{
+							IsMiss = iprot.ReadBool();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 3:
+						if (field.Type == TType.Byte)
+						{
+							Index = iprot.ReadByte();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					default:
+						TProtocolUtil.Skip(iprot, field.Type);
+						break;
+				}
+				iprot.ReadFieldEnd();
+			}
+			iprot.ReadStructEnd();
+		}
+
+		public void Write(TProtocol oprot)
+		{
+			TStruct struc = new TStruct("LoversTrdInput");
+			oprot.WriteStructBegin(struc);
+			TField field = new TField();
+			if (__isset.result)
+			{
+				field.Name = "result";
+				field.Type = TType.Byte;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteByte(Result);
+				oprot.WriteFieldEnd();
+			}
+			if (__isset.isMiss)
+			{
+				field.Name = "isMiss";
+				field.Type = TType.Bool;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteBool(IsMiss);
+				oprot.WriteFieldEnd();
+			}
+			if (__isset.index)
+			{
+				field.Name = "index";
+				field.Type = TType.Byte;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteByte(Index);
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
+		}
+	}
+}
