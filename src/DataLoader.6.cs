@@ -543,7 +543,7 @@ public partial class DataLoader {
     public StarLevel GetStarLightLevelCfg(int lv)
     {
         // Linear search, which returns the first match or null.
-        return mStarLightLevelMap.VStarLevel.Find(a => a.StarLevel == lv);
+        return mStarLightLevelMap.VStarLevel.Find(a => a.Level == lv);
     }
 
     #region 场景二人互动

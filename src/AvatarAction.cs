@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Thrift.Protocol;
+
+[Serializable]
+public class AvatarAction : TBase
+{
+	private EShowRideWingType _rideWingType;
+	private int _subType;
+	private int _uIId;
+
+	public Isset __isset;
+	[Serializable]
+	public struct Isset
+	{
+		public bool rideWingType;
+		public bool subType;
+		public bool uIId;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public AvatarAction()
+	{
+	}
+
+	public EShowRideWingType RideWingType
+	{
+		get { return _rideWingType; }
+		set { __isset.rideWingType = true; _rideWingType = value; }
+	}
+
+	public int SubType
+	{
+		get { return _subType; }
+		set { __isset.subType = true; _subType = value; }
+	}
+
+	public int UIId
+	{
+		get { return _uIId; }
+		set { __isset.uIId = true; _uIId = value; }
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Read(TProtocol iprot)
+	{
+		TField field;
+		iprot.ReadStructBegin();
+		while (true)
+		{
+			field = iprot.ReadFieldBegin();
+			if (field.Type == TType.Stop)
+			{
+				break;
+			}
+			switch (field.ID)
+			{
+			case 1:
+				if (field.Type == TType.I32)
+				{
+					RideWingType = (EShowRideWingType)iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
+				if (field.Type == TType.I32)
+				{
+					SubType = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 3:
+				if (field.Type == TType.I32)
+				{
+					UIId = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			default:
+				TProtocolUtil.Skip(iprot, field.Type);
+				break;
+			}
+			iprot.ReadFieldEnd();
+		}
+		iprot.ReadStructEnd();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Write(TProtocol oprot)
+	{
+		TStruct struc = new TStruct("AvatarAction");
+		oprot.WriteStructBegin(struc);
+		TField field = new TField();
+		if (__isset.rideWingType)
+		{
+			field.Name = "rideWingType";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32((int)RideWingType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.subType)
+		{
+			field.Name = "subType";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SubType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.uIId)
+		{
+			field.Name = "uIId";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(UIId);
+			oprot.WriteFieldEnd();
+		}
+		oprot.WriteFieldStop();
+		oprot.WriteStructEnd();
+	}
+}

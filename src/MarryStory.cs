@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Thrift.Protocol;
+
+[Serializable]
+public class MarryStory : TBase
+{
+	private int _femaleID;
+	private int _maleID;
+	private string _editorID;
+	private int _type;
+
+	public Isset __isset;
+	[Serializable]
+	public struct Isset
+	{
+		public bool femaleID;
+		public bool maleID;
+		public bool editorID;
+		public bool type;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public MarryStory()
+	{
+	}
+
+	public int FemaleID
+	{
+		get { return _femaleID; }
+		set { __isset.femaleID = true; _femaleID = value; }
+	}
+
+	public int MaleID
+	{
+		get { return _maleID; }
+		set { __isset.maleID = true; _maleID = value; }
+	}
+
+	public string EditorID
+	{
+		get { return _editorID; }
+		set { __isset.editorID = true; _editorID = value; }
+	}
+
+	public int Type
+	{
+		get { return _type; }
+		set { __isset.type = true; _type = value; }
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Read(TProtocol iprot)
+	{
+		TField field;
+		iprot.ReadStructBegin();
+		while (true)
+		{
+			field = iprot.ReadFieldBegin();
+			if (field.Type == TType.Stop)
+			{
+				break;
+			}
+			switch (field.ID)
+			{
+			case 1:
+				if (field.Type == TType.I32)
+				{
+					FemaleID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
+				if (field.Type == TType.I32)
+				{
+					MaleID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 3:
+				if (field.Type == TType.String)
+				{
+					EditorID = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
+				if (field.Type == TType.I32)
+				{
+					Type = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			default:
+				TProtocolUtil.Skip(iprot, field.Type);
+				break;
+			}
+			iprot.ReadFieldEnd();
+		}
+		iprot.ReadStructEnd();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Write(TProtocol oprot)
+	{
+		TStruct struc = new TStruct("MarryStory");
+		oprot.WriteStructBegin(struc);
+		TField field = new TField();
+		if (__isset.femaleID)
+		{
+			field.Name = "femaleID";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FemaleID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.maleID)
+		{
+			field.Name = "maleID";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MaleID);
+			oprot.WriteFieldEnd();
+		}
+		if (EditorID != null && __isset.editorID)
+		{
+			field.Name = "editorID";
+			field.Type = TType.String;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(EditorID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.type)
+		{
+			field.Name = "type";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Type);
+			oprot.WriteFieldEnd();
+		}
+		oprot.WriteFieldStop();
+		oprot.WriteStructEnd();
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Thrift.Protocol;
+
+[Serializable]
+public class SharePush : TBase
+{
+	private int _messageID;
+	private string _messageTitle;
+
+	public Isset __isset;
+	[Serializable]
+	public struct Isset
+	{
+		public bool messageID;
+		public bool messageTitle;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public SharePush()
+	{
+	}
+
+	public int MessageID
+	{
+		get { return _messageID; }
+		set { __isset.messageID = true; _messageID = value; }
+	}
+
+	public string MessageTitle
+	{
+		get { return _messageTitle; }
+		set { __isset.messageTitle = true; _messageTitle = value; }
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Read(TProtocol iprot)
+	{
+		TField field;
+		iprot.ReadStructBegin();
+		while (true)
+		{
+			field = iprot.ReadFieldBegin();
+			if (field.Type == TType.Stop)
+			{
+				break;
+			}
+			switch (field.ID)
+			{
+			case 1:
+				if (field.Type == TType.I32)
+				{
+					MessageID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
+				if (field.Type == TType.String)
+				{
+					MessageTitle = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			default:
+				TProtocolUtil.Skip(iprot, field.Type);
+				break;
+			}
+			iprot.ReadFieldEnd();
+		}
+		iprot.ReadStructEnd();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Write(TProtocol oprot)
+	{
+		TStruct struc = new TStruct("SharePush");
+		oprot.WriteStructBegin(struc);
+		TField field = new TField();
+		if (__isset.messageID)
+		{
+			field.Name = "messageID";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MessageID);
+			oprot.WriteFieldEnd();
+		}
+		if (MessageTitle != null && __isset.messageTitle)
+		{
+			field.Name = "messageTitle";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(MessageTitle);
+			oprot.WriteFieldEnd();
+		}
+		oprot.WriteFieldStop();
+		oprot.WriteStructEnd();
+	}
+}
