@@ -6,32 +6,26 @@ using Thrift.Protocol;
 [Serializable]
 public class ActivityTask : TBase
 {
-	private int _iD;
 	private int _taskType;
-	private int _rewardCountID;
-	private int _completeCount;
 	private int _countID;
+	private int _completeCount;
+	private int _rewardCountID;
+	private int _iD;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool iD;
 		public bool taskType;
-		public bool rewardCountID;
-		public bool completeCount;
 		public bool countID;
+		public bool completeCount;
+		public bool rewardCountID;
+		public bool iD;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ActivityTask()
 	{
-	}
-
-	public int ID
-	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
 	}
 
 	public int TaskType
@@ -40,10 +34,10 @@ public class ActivityTask : TBase
 		set { __isset.taskType = true; _taskType = value; }
 	}
 
-	public int RewardCountID
+	public int CountID
 	{
-		get { return _rewardCountID; }
-		set { __isset.rewardCountID = true; _rewardCountID = value; }
+		get { return _countID; }
+		set { __isset.countID = true; _countID = value; }
 	}
 
 	public int CompleteCount
@@ -52,10 +46,16 @@ public class ActivityTask : TBase
 		set { __isset.completeCount = true; _completeCount = value; }
 	}
 
-	public int CountID
+	public int RewardCountID
 	{
-		get { return _countID; }
-		set { __isset.countID = true; _countID = value; }
+		get { return _rewardCountID; }
+		set { __isset.rewardCountID = true; _rewardCountID = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ public class ActivityTask : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					TaskType = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class ActivityTask : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					TaskType = iprot.ReadI32();
+					CountID = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class ActivityTask : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					RewardCountID = iprot.ReadI32();
+					CompleteCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class ActivityTask : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					CompleteCount = iprot.ReadI32();
+					RewardCountID = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class ActivityTask : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					CountID = iprot.ReadI32();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,49 +137,49 @@ public class ActivityTask : TBase
 		TStruct struc = new TStruct("ActivityTask");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.iD)
-		{
-			field.Name = "iD";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.taskType)
 		{
 			field.Name = "taskType";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(TaskType);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.rewardCountID)
-		{
-			field.Name = "rewardCountID";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RewardCountID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.completeCount)
-		{
-			field.Name = "completeCount";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CompleteCount);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.countID)
 		{
 			field.Name = "countID";
 			field.Type = TType.I32;
-			field.ID = 5;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(CountID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.completeCount)
+		{
+			field.Name = "completeCount";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(CompleteCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.rewardCountID)
+		{
+			field.Name = "rewardCountID";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RewardCountID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.iD)
+		{
+			field.Name = "iD";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,74 +6,44 @@ using Thrift.Protocol;
 [Serializable]
 public class Announce : TBase
 {
-	private int _actionPoseContent;
-	private int _actionContent;
-	private string _playerContent;
-	private string _newsContent;
-	private string _resource;
 	private string _name;
-	private int _bossID;
 	private string _content;
-	private int _bOSSStartActionPlayer4;
-	private int _bOSSStartActionPlayer3;
-	private int _bOSSStartActionPlayer2;
-	private int _bOSSStartActionPlayer1;
-	private int _bOSSStartActionBOSS;
+	private int _bossID;
+	private string _resource;
+	private int _actionContent;
+	private int _actionPoseContent;
 	private int _occupation;
+	private string _newsContent;
+	private string _playerContent;
+	private int _bOSSStartActionBOSS;
+	private int _bOSSStartActionPlayer1;
+	private int _bOSSStartActionPlayer2;
+	private int _bOSSStartActionPlayer3;
+	private int _bOSSStartActionPlayer4;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool actionPoseContent;
-		public bool actionContent;
-		public bool playerContent;
-		public bool newsContent;
-		public bool resource;
 		public bool name;
-		public bool bossID;
 		public bool content;
-		public bool bOSSStartActionPlayer4;
-		public bool bOSSStartActionPlayer3;
-		public bool bOSSStartActionPlayer2;
-		public bool bOSSStartActionPlayer1;
-		public bool bOSSStartActionBOSS;
+		public bool bossID;
+		public bool resource;
+		public bool actionContent;
+		public bool actionPoseContent;
 		public bool occupation;
+		public bool newsContent;
+		public bool playerContent;
+		public bool bOSSStartActionBOSS;
+		public bool bOSSStartActionPlayer1;
+		public bool bOSSStartActionPlayer2;
+		public bool bOSSStartActionPlayer3;
+		public bool bOSSStartActionPlayer4;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public Announce()
 	{
-	}
-
-	public int ActionPoseContent
-	{
-		get { return _actionPoseContent; }
-		set { __isset.actionPoseContent = true; _actionPoseContent = value; }
-	}
-
-	public int ActionContent
-	{
-		get { return _actionContent; }
-		set { __isset.actionContent = true; _actionContent = value; }
-	}
-
-	public string PlayerContent
-	{
-		get { return _playerContent; }
-		set { __isset.playerContent = true; _playerContent = value; }
-	}
-
-	public string NewsContent
-	{
-		get { return _newsContent; }
-		set { __isset.newsContent = true; _newsContent = value; }
-	}
-
-	public string Resource
-	{
-		get { return _resource; }
-		set { __isset.resource = true; _resource = value; }
 	}
 
 	public string Name
@@ -82,40 +52,52 @@ public class Announce : TBase
 		set { __isset.name = true; _name = value; }
 	}
 
-	public int BossID
-	{
-		get { return _bossID; }
-		set { __isset.bossID = true; _bossID = value; }
-	}
-
 	public string Content
 	{
 		get { return _content; }
 		set { __isset.content = true; _content = value; }
 	}
 
-	public int BOSSStartActionPlayer4
+	public int BossID
 	{
-		get { return _bOSSStartActionPlayer4; }
-		set { __isset.bOSSStartActionPlayer4 = true; _bOSSStartActionPlayer4 = value; }
+		get { return _bossID; }
+		set { __isset.bossID = true; _bossID = value; }
 	}
 
-	public int BOSSStartActionPlayer3
+	public string Resource
 	{
-		get { return _bOSSStartActionPlayer3; }
-		set { __isset.bOSSStartActionPlayer3 = true; _bOSSStartActionPlayer3 = value; }
+		get { return _resource; }
+		set { __isset.resource = true; _resource = value; }
 	}
 
-	public int BOSSStartActionPlayer2
+	public int ActionContent
 	{
-		get { return _bOSSStartActionPlayer2; }
-		set { __isset.bOSSStartActionPlayer2 = true; _bOSSStartActionPlayer2 = value; }
+		get { return _actionContent; }
+		set { __isset.actionContent = true; _actionContent = value; }
 	}
 
-	public int BOSSStartActionPlayer1
+	public int ActionPoseContent
 	{
-		get { return _bOSSStartActionPlayer1; }
-		set { __isset.bOSSStartActionPlayer1 = true; _bOSSStartActionPlayer1 = value; }
+		get { return _actionPoseContent; }
+		set { __isset.actionPoseContent = true; _actionPoseContent = value; }
+	}
+
+	public int Occupation
+	{
+		get { return _occupation; }
+		set { __isset.occupation = true; _occupation = value; }
+	}
+
+	public string NewsContent
+	{
+		get { return _newsContent; }
+		set { __isset.newsContent = true; _newsContent = value; }
+	}
+
+	public string PlayerContent
+	{
+		get { return _playerContent; }
+		set { __isset.playerContent = true; _playerContent = value; }
 	}
 
 	public int BOSSStartActionBOSS
@@ -124,10 +106,28 @@ public class Announce : TBase
 		set { __isset.bOSSStartActionBOSS = true; _bOSSStartActionBOSS = value; }
 	}
 
-	public int Occupation
+	public int BOSSStartActionPlayer1
 	{
-		get { return _occupation; }
-		set { __isset.occupation = true; _occupation = value; }
+		get { return _bOSSStartActionPlayer1; }
+		set { __isset.bOSSStartActionPlayer1 = true; _bOSSStartActionPlayer1 = value; }
+	}
+
+	public int BOSSStartActionPlayer2
+	{
+		get { return _bOSSStartActionPlayer2; }
+		set { __isset.bOSSStartActionPlayer2 = true; _bOSSStartActionPlayer2 = value; }
+	}
+
+	public int BOSSStartActionPlayer3
+	{
+		get { return _bOSSStartActionPlayer3; }
+		set { __isset.bOSSStartActionPlayer3 = true; _bOSSStartActionPlayer3 = value; }
+	}
+
+	public int BOSSStartActionPlayer4
+	{
+		get { return _bOSSStartActionPlayer4; }
+		set { __isset.bOSSStartActionPlayer4 = true; _bOSSStartActionPlayer4 = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -145,56 +145,6 @@ public class Announce : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
-				{
-					ActionPoseContent = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
-				if (field.Type == TType.I32)
-				{
-					ActionContent = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
-				if (field.Type == TType.String)
-				{
-					PlayerContent = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 4:
-				if (field.Type == TType.String)
-				{
-					NewsContent = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 5:
-				if (field.Type == TType.String)
-				{
-					Resource = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
 				if (field.Type == TType.String)
 				{
 					Name = iprot.ReadString();
@@ -204,17 +154,7 @@ public class Announce : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 7:
-				if (field.Type == TType.I32)
-				{
-					BossID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 8:
+			case 2:
 				if (field.Type == TType.String)
 				{
 					Content = iprot.ReadString();
@@ -224,10 +164,70 @@ public class Announce : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 9:
+			case 3:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer4 = iprot.ReadI32();
+					BossID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
+				if (field.Type == TType.String)
+				{
+					Resource = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 5:
+				if (field.Type == TType.I32)
+				{
+					ActionContent = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 6:
+				if (field.Type == TType.I32)
+				{
+					ActionPoseContent = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 7:
+				if (field.Type == TType.I32)
+				{
+					Occupation = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 8:
+				if (field.Type == TType.String)
+				{
+					NewsContent = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 9:
+				if (field.Type == TType.String)
+				{
+					PlayerContent = iprot.ReadString();
 				}
 				else
 				{
@@ -237,7 +237,7 @@ public class Announce : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer3 = iprot.ReadI32();
+					BOSSStartActionBOSS = iprot.ReadI32();
 				}
 				else
 				{
@@ -247,7 +247,7 @@ public class Announce : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer2 = iprot.ReadI32();
+					BOSSStartActionPlayer1 = iprot.ReadI32();
 				}
 				else
 				{
@@ -257,7 +257,7 @@ public class Announce : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer1 = iprot.ReadI32();
+					BOSSStartActionPlayer2 = iprot.ReadI32();
 				}
 				else
 				{
@@ -267,7 +267,7 @@ public class Announce : TBase
 			case 13:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionBOSS = iprot.ReadI32();
+					BOSSStartActionPlayer3 = iprot.ReadI32();
 				}
 				else
 				{
@@ -277,7 +277,7 @@ public class Announce : TBase
 			case 14:
 				if (field.Type == TType.I32)
 				{
-					Occupation = iprot.ReadI32();
+					BOSSStartActionPlayer4 = iprot.ReadI32();
 				}
 				else
 				{
@@ -299,130 +299,130 @@ public class Announce : TBase
 		TStruct struc = new TStruct("Announce");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.actionPoseContent)
-		{
-			field.Name = "actionPoseContent";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ActionPoseContent);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.actionContent)
-		{
-			field.Name = "actionContent";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ActionContent);
-			oprot.WriteFieldEnd();
-		}
-		if (PlayerContent != null && __isset.playerContent)
-		{
-			field.Name = "playerContent";
-			field.Type = TType.String;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(PlayerContent);
-			oprot.WriteFieldEnd();
-		}
-		if (NewsContent != null && __isset.newsContent)
-		{
-			field.Name = "newsContent";
-			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NewsContent);
-			oprot.WriteFieldEnd();
-		}
-		if (Resource != null && __isset.resource)
-		{
-			field.Name = "resource";
-			field.Type = TType.String;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Resource);
-			oprot.WriteFieldEnd();
-		}
 		if (Name != null && __isset.name)
 		{
 			field.Name = "name";
 			field.Type = TType.String;
-			field.ID = 6;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Name);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bossID)
-		{
-			field.Name = "bossID";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BossID);
 			oprot.WriteFieldEnd();
 		}
 		if (Content != null && __isset.content)
 		{
 			field.Name = "content";
 			field.Type = TType.String;
-			field.ID = 8;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Content);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bOSSStartActionPlayer4)
+		if (__isset.bossID)
 		{
-			field.Name = "bOSSStartActionPlayer4";
+			field.Name = "bossID";
 			field.Type = TType.I32;
-			field.ID = 9;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer4);
+			oprot.WriteI32(BossID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bOSSStartActionPlayer3)
+		if (Resource != null && __isset.resource)
 		{
-			field.Name = "bOSSStartActionPlayer3";
-			field.Type = TType.I32;
-			field.ID = 10;
+			field.Name = "resource";
+			field.Type = TType.String;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer3);
+			oprot.WriteString(Resource);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bOSSStartActionPlayer2)
+		if (__isset.actionContent)
 		{
-			field.Name = "bOSSStartActionPlayer2";
+			field.Name = "actionContent";
 			field.Type = TType.I32;
-			field.ID = 11;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer2);
+			oprot.WriteI32(ActionContent);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bOSSStartActionPlayer1)
+		if (__isset.actionPoseContent)
 		{
-			field.Name = "bOSSStartActionPlayer1";
+			field.Name = "actionPoseContent";
 			field.Type = TType.I32;
-			field.ID = 12;
+			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer1);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bOSSStartActionBOSS)
-		{
-			field.Name = "bOSSStartActionBOSS";
-			field.Type = TType.I32;
-			field.ID = 13;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionBOSS);
+			oprot.WriteI32(ActionPoseContent);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.occupation)
 		{
 			field.Name = "occupation";
 			field.Type = TType.I32;
-			field.ID = 14;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Occupation);
+			oprot.WriteFieldEnd();
+		}
+		if (NewsContent != null && __isset.newsContent)
+		{
+			field.Name = "newsContent";
+			field.Type = TType.String;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(NewsContent);
+			oprot.WriteFieldEnd();
+		}
+		if (PlayerContent != null && __isset.playerContent)
+		{
+			field.Name = "playerContent";
+			field.Type = TType.String;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(PlayerContent);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSStartActionBOSS)
+		{
+			field.Name = "bOSSStartActionBOSS";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSStartActionBOSS);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSStartActionPlayer1)
+		{
+			field.Name = "bOSSStartActionPlayer1";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSStartActionPlayer1);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSStartActionPlayer2)
+		{
+			field.Name = "bOSSStartActionPlayer2";
+			field.Type = TType.I32;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSStartActionPlayer2);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSStartActionPlayer3)
+		{
+			field.Name = "bOSSStartActionPlayer3";
+			field.Type = TType.I32;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSStartActionPlayer3);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSStartActionPlayer4)
+		{
+			field.Name = "bOSSStartActionPlayer4";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSStartActionPlayer4);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

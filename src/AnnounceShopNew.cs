@@ -6,22 +6,22 @@ using Thrift.Protocol;
 [Serializable]
 public class AnnounceShopNew : TBase
 {
-	private int _price;
-	private int _itemID;
-	private int _amount;
-	private int _itemType;
 	private string _itemName;
+	private int _itemType;
+	private int _amount;
+	private int _itemID;
+	private int _price;
 	private int _iD;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool price;
-		public bool itemID;
-		public bool amount;
-		public bool itemType;
 		public bool itemName;
+		public bool itemType;
+		public bool amount;
+		public bool itemID;
+		public bool price;
 		public bool iD;
 	}
 
@@ -30,22 +30,10 @@ public class AnnounceShopNew : TBase
 	{
 	}
 
-	public int Price
+	public string ItemName
 	{
-		get { return _price; }
-		set { __isset.price = true; _price = value; }
-	}
-
-	public int ItemID
-	{
-		get { return _itemID; }
-		set { __isset.itemID = true; _itemID = value; }
-	}
-
-	public int Amount
-	{
-		get { return _amount; }
-		set { __isset.amount = true; _amount = value; }
+		get { return _itemName; }
+		set { __isset.itemName = true; _itemName = value; }
 	}
 
 	public int ItemType
@@ -54,10 +42,22 @@ public class AnnounceShopNew : TBase
 		set { __isset.itemType = true; _itemType = value; }
 	}
 
-	public string ItemName
+	public int Amount
 	{
-		get { return _itemName; }
-		set { __isset.itemName = true; _itemName = value; }
+		get { return _amount; }
+		set { __isset.amount = true; _amount = value; }
+	}
+
+	public int ItemID
+	{
+		get { return _itemID; }
+		set { __isset.itemID = true; _itemID = value; }
+	}
+
+	public int Price
+	{
+		get { return _price; }
+		set { __isset.price = true; _price = value; }
 	}
 
 	public int ID
@@ -81,9 +81,9 @@ public class AnnounceShopNew : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Price = iprot.ReadI32();
+					ItemName = iprot.ReadString();
 				}
 				else
 				{
@@ -93,7 +93,7 @@ public class AnnounceShopNew : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					ItemID = iprot.ReadI32();
+					ItemType = iprot.ReadI32();
 				}
 				else
 				{
@@ -113,7 +113,7 @@ public class AnnounceShopNew : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					ItemType = iprot.ReadI32();
+					ItemID = iprot.ReadI32();
 				}
 				else
 				{
@@ -121,9 +121,9 @@ public class AnnounceShopNew : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					ItemName = iprot.ReadString();
+					Price = iprot.ReadI32();
 				}
 				else
 				{
@@ -155,22 +155,22 @@ public class AnnounceShopNew : TBase
 		TStruct struc = new TStruct("AnnounceShopNew");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.price)
+		if (ItemName != null && __isset.itemName)
 		{
-			field.Name = "price";
-			field.Type = TType.I32;
+			field.Name = "itemName";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Price);
+			oprot.WriteString(ItemName);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.itemID)
+		if (__isset.itemType)
 		{
-			field.Name = "itemID";
+			field.Name = "itemType";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ItemID);
+			oprot.WriteI32(ItemType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.amount)
@@ -182,22 +182,22 @@ public class AnnounceShopNew : TBase
 			oprot.WriteI32(Amount);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.itemType)
+		if (__isset.itemID)
 		{
-			field.Name = "itemType";
+			field.Name = "itemID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ItemType);
+			oprot.WriteI32(ItemID);
 			oprot.WriteFieldEnd();
 		}
-		if (ItemName != null && __isset.itemName)
+		if (__isset.price)
 		{
-			field.Name = "itemName";
-			field.Type = TType.String;
+			field.Name = "price";
+			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(ItemName);
+			oprot.WriteI32(Price);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class AnnounceShopPreview : TBase
 {
-	private string _info;
 	private List<int> _awardID;
+	private string _info;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool info;
 		public bool awardID;
+		public bool info;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class AnnounceShopPreview : TBase
 	{
 	}
 
-	public string Info
-	{
-		get { return _info; }
-		set { __isset.info = true; _info = value; }
-	}
-
 	public List<int> AwardID
 	{
 		get { return _awardID; }
 		set { __isset.awardID = true; _awardID = value; }
+	}
+
+	public string Info
+	{
+		get { return _info; }
+		set { __isset.info = true; _info = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,16 +49,6 @@ public class AnnounceShopPreview : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
-				{
-					Info = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
 				if (field.Type == TType.List)
 				{
 					List<int> _list0 = new List<int>();
@@ -69,6 +59,16 @@ public class AnnounceShopPreview : TBase
 					}
 					iprot.ReadListEnd();
 					AwardID = _list0;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
+				if (field.Type == TType.String)
+				{
+					Info = iprot.ReadString();
 				}
 				else
 				{
@@ -90,20 +90,11 @@ public class AnnounceShopPreview : TBase
 		TStruct struc = new TStruct("AnnounceShopPreview");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (Info != null && __isset.info)
-		{
-			field.Name = "info";
-			field.Type = TType.String;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Info);
-			oprot.WriteFieldEnd();
-		}
 		if (AwardID != null && __isset.awardID)
 		{
 			field.Name = "awardID";
 			field.Type = TType.List;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.I32, AwardID.Count));
 			foreach (int _iter1 in AwardID)
@@ -111,6 +102,15 @@ public class AnnounceShopPreview : TBase
 				oprot.WriteI32(_iter1);
 			}
 			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (Info != null && __isset.info)
+		{
+			field.Name = "info";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(Info);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

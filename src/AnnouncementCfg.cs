@@ -7,26 +7,26 @@ using Thrift.Protocol;
 public class AnnouncementCfg : TBase
 {
 	private AnnouncementRefreshCfg _announcementRefreshCfg;
-	private int _announcementLoseLoopAnim;
-	private int _announcementLoseAnim;
-	private int _announcementWinLoopAnim;
 	private int _announcementWinAnim;
-	private int _mutilPlayerPrizeBonus;
-	private Icon _icon;
+	private int _announcementWinLoopAnim;
+	private int _announcementLoseAnim;
+	private int _announcementLoseLoopAnim;
 	private int _freeCreateAnnounceRoomTimes;
+	private Icon _icon;
+	private int _mutilPlayerPrizeBonus;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool announcementRefreshCfg;
-		public bool announcementLoseLoopAnim;
-		public bool announcementLoseAnim;
-		public bool announcementWinLoopAnim;
 		public bool announcementWinAnim;
-		public bool mutilPlayerPrizeBonus;
-		public bool icon;
+		public bool announcementWinLoopAnim;
+		public bool announcementLoseAnim;
+		public bool announcementLoseLoopAnim;
 		public bool freeCreateAnnounceRoomTimes;
+		public bool icon;
+		public bool mutilPlayerPrizeBonus;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,16 +40,10 @@ public class AnnouncementCfg : TBase
 		set { __isset.announcementRefreshCfg = true; _announcementRefreshCfg = value; }
 	}
 
-	public int AnnouncementLoseLoopAnim
+	public int AnnouncementWinAnim
 	{
-		get { return _announcementLoseLoopAnim; }
-		set { __isset.announcementLoseLoopAnim = true; _announcementLoseLoopAnim = value; }
-	}
-
-	public int AnnouncementLoseAnim
-	{
-		get { return _announcementLoseAnim; }
-		set { __isset.announcementLoseAnim = true; _announcementLoseAnim = value; }
+		get { return _announcementWinAnim; }
+		set { __isset.announcementWinAnim = true; _announcementWinAnim = value; }
 	}
 
 	public int AnnouncementWinLoopAnim
@@ -58,16 +52,22 @@ public class AnnouncementCfg : TBase
 		set { __isset.announcementWinLoopAnim = true; _announcementWinLoopAnim = value; }
 	}
 
-	public int AnnouncementWinAnim
+	public int AnnouncementLoseAnim
 	{
-		get { return _announcementWinAnim; }
-		set { __isset.announcementWinAnim = true; _announcementWinAnim = value; }
+		get { return _announcementLoseAnim; }
+		set { __isset.announcementLoseAnim = true; _announcementLoseAnim = value; }
 	}
 
-	public int MutilPlayerPrizeBonus
+	public int AnnouncementLoseLoopAnim
 	{
-		get { return _mutilPlayerPrizeBonus; }
-		set { __isset.mutilPlayerPrizeBonus = true; _mutilPlayerPrizeBonus = value; }
+		get { return _announcementLoseLoopAnim; }
+		set { __isset.announcementLoseLoopAnim = true; _announcementLoseLoopAnim = value; }
+	}
+
+	public int FreeCreateAnnounceRoomTimes
+	{
+		get { return _freeCreateAnnounceRoomTimes; }
+		set { __isset.freeCreateAnnounceRoomTimes = true; _freeCreateAnnounceRoomTimes = value; }
 	}
 
 	public Icon Icon
@@ -76,10 +76,10 @@ public class AnnouncementCfg : TBase
 		set { __isset.icon = true; _icon = value; }
 	}
 
-	public int FreeCreateAnnounceRoomTimes
+	public int MutilPlayerPrizeBonus
 	{
-		get { return _freeCreateAnnounceRoomTimes; }
-		set { __isset.freeCreateAnnounceRoomTimes = true; _freeCreateAnnounceRoomTimes = value; }
+		get { return _mutilPlayerPrizeBonus; }
+		set { __isset.mutilPlayerPrizeBonus = true; _mutilPlayerPrizeBonus = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -111,7 +111,7 @@ public class AnnouncementCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					AnnouncementLoseLoopAnim = iprot.ReadI32();
+					AnnouncementWinAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -121,7 +121,7 @@ public class AnnouncementCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					AnnouncementLoseAnim = iprot.ReadI32();
+					AnnouncementWinLoopAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -131,7 +131,7 @@ public class AnnouncementCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					AnnouncementWinLoopAnim = iprot.ReadI32();
+					AnnouncementLoseAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -141,7 +141,7 @@ public class AnnouncementCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					AnnouncementWinAnim = iprot.ReadI32();
+					AnnouncementLoseLoopAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class AnnouncementCfg : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					MutilPlayerPrizeBonus = iprot.ReadI32();
+					FreeCreateAnnounceRoomTimes = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,7 +173,7 @@ public class AnnouncementCfg : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					FreeCreateAnnounceRoomTimes = iprot.ReadI32();
+					MutilPlayerPrizeBonus = iprot.ReadI32();
 				}
 				else
 				{
@@ -204,49 +204,49 @@ public class AnnouncementCfg : TBase
 			AnnouncementRefreshCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.announcementLoseLoopAnim)
+		if (__isset.announcementWinAnim)
 		{
-			field.Name = "announcementLoseLoopAnim";
+			field.Name = "announcementWinAnim";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnnouncementLoseLoopAnim);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.announcementLoseAnim)
-		{
-			field.Name = "announcementLoseAnim";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnnouncementLoseAnim);
+			oprot.WriteI32(AnnouncementWinAnim);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.announcementWinLoopAnim)
 		{
 			field.Name = "announcementWinLoopAnim";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(AnnouncementWinLoopAnim);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.announcementWinAnim)
+		if (__isset.announcementLoseAnim)
 		{
-			field.Name = "announcementWinAnim";
+			field.Name = "announcementLoseAnim";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AnnouncementLoseAnim);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.announcementLoseLoopAnim)
+		{
+			field.Name = "announcementLoseLoopAnim";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnnouncementWinAnim);
+			oprot.WriteI32(AnnouncementLoseLoopAnim);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.mutilPlayerPrizeBonus)
+		if (__isset.freeCreateAnnounceRoomTimes)
 		{
-			field.Name = "mutilPlayerPrizeBonus";
+			field.Name = "freeCreateAnnounceRoomTimes";
 			field.Type = TType.I32;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MutilPlayerPrizeBonus);
+			oprot.WriteI32(FreeCreateAnnounceRoomTimes);
 			oprot.WriteFieldEnd();
 		}
 		if (Icon != null && __isset.icon)
@@ -258,13 +258,13 @@ public class AnnouncementCfg : TBase
 			Icon.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.freeCreateAnnounceRoomTimes)
+		if (__isset.mutilPlayerPrizeBonus)
 		{
-			field.Name = "freeCreateAnnounceRoomTimes";
+			field.Name = "mutilPlayerPrizeBonus";
 			field.Type = TType.I32;
 			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FreeCreateAnnounceRoomTimes);
+			oprot.WriteI32(MutilPlayerPrizeBonus);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

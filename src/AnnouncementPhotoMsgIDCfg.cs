@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class AnnouncementPhotoMsgIDCfg : TBase
 {
-	private int _announcementPhotoMsgIDEnd;
 	private int _announcementPhotoMsgIDStart;
+	private int _announcementPhotoMsgIDEnd;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool announcementPhotoMsgIDEnd;
 		public bool announcementPhotoMsgIDStart;
+		public bool announcementPhotoMsgIDEnd;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class AnnouncementPhotoMsgIDCfg : TBase
 	{
 	}
 
-	public int AnnouncementPhotoMsgIDEnd
-	{
-		get { return _announcementPhotoMsgIDEnd; }
-		set { __isset.announcementPhotoMsgIDEnd = true; _announcementPhotoMsgIDEnd = value; }
-	}
-
 	public int AnnouncementPhotoMsgIDStart
 	{
 		get { return _announcementPhotoMsgIDStart; }
 		set { __isset.announcementPhotoMsgIDStart = true; _announcementPhotoMsgIDStart = value; }
+	}
+
+	public int AnnouncementPhotoMsgIDEnd
+	{
+		get { return _announcementPhotoMsgIDEnd; }
+		set { __isset.announcementPhotoMsgIDEnd = true; _announcementPhotoMsgIDEnd = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class AnnouncementPhotoMsgIDCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					AnnouncementPhotoMsgIDEnd = iprot.ReadI32();
+					AnnouncementPhotoMsgIDStart = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class AnnouncementPhotoMsgIDCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					AnnouncementPhotoMsgIDStart = iprot.ReadI32();
+					AnnouncementPhotoMsgIDEnd = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class AnnouncementPhotoMsgIDCfg : TBase
 		TStruct struc = new TStruct("AnnouncementPhotoMsgIDCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.announcementPhotoMsgIDEnd)
-		{
-			field.Name = "announcementPhotoMsgIDEnd";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnnouncementPhotoMsgIDEnd);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.announcementPhotoMsgIDStart)
 		{
 			field.Name = "announcementPhotoMsgIDStart";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(AnnouncementPhotoMsgIDStart);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.announcementPhotoMsgIDEnd)
+		{
+			field.Name = "announcementPhotoMsgIDEnd";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AnnouncementPhotoMsgIDEnd);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class Athletics : TBase
 {
-	private int _dynamicPlayerEffectPerfectComboCount;
 	private int _traditionPlayerEffectPerfectComboCount;
+	private int _dynamicPlayerEffectPerfectComboCount;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool dynamicPlayerEffectPerfectComboCount;
 		public bool traditionPlayerEffectPerfectComboCount;
+		public bool dynamicPlayerEffectPerfectComboCount;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class Athletics : TBase
 	{
 	}
 
-	public int DynamicPlayerEffectPerfectComboCount
-	{
-		get { return _dynamicPlayerEffectPerfectComboCount; }
-		set { __isset.dynamicPlayerEffectPerfectComboCount = true; _dynamicPlayerEffectPerfectComboCount = value; }
-	}
-
 	public int TraditionPlayerEffectPerfectComboCount
 	{
 		get { return _traditionPlayerEffectPerfectComboCount; }
 		set { __isset.traditionPlayerEffectPerfectComboCount = true; _traditionPlayerEffectPerfectComboCount = value; }
+	}
+
+	public int DynamicPlayerEffectPerfectComboCount
+	{
+		get { return _dynamicPlayerEffectPerfectComboCount; }
+		set { __isset.dynamicPlayerEffectPerfectComboCount = true; _dynamicPlayerEffectPerfectComboCount = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class Athletics : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					DynamicPlayerEffectPerfectComboCount = iprot.ReadI32();
+					TraditionPlayerEffectPerfectComboCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class Athletics : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					TraditionPlayerEffectPerfectComboCount = iprot.ReadI32();
+					DynamicPlayerEffectPerfectComboCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class Athletics : TBase
 		TStruct struc = new TStruct("Athletics");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.dynamicPlayerEffectPerfectComboCount)
-		{
-			field.Name = "dynamicPlayerEffectPerfectComboCount";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DynamicPlayerEffectPerfectComboCount);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.traditionPlayerEffectPerfectComboCount)
 		{
 			field.Name = "traditionPlayerEffectPerfectComboCount";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(TraditionPlayerEffectPerfectComboCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.dynamicPlayerEffectPerfectComboCount)
+		{
+			field.Name = "dynamicPlayerEffectPerfectComboCount";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(DynamicPlayerEffectPerfectComboCount);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

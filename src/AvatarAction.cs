@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class AvatarAction : TBase
 {
-	private EShowRideWingType _rideWingType;
-	private int _subType;
 	private int _uIId;
+	private int _subType;
+	private EShowRideWingType _rideWingType;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool rideWingType;
-		public bool subType;
 		public bool uIId;
+		public bool subType;
+		public bool rideWingType;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class AvatarAction : TBase
 	{
 	}
 
-	public EShowRideWingType RideWingType
+	public int UIId
 	{
-		get { return _rideWingType; }
-		set { __isset.rideWingType = true; _rideWingType = value; }
+		get { return _uIId; }
+		set { __isset.uIId = true; _uIId = value; }
 	}
 
 	public int SubType
@@ -36,10 +36,10 @@ public class AvatarAction : TBase
 		set { __isset.subType = true; _subType = value; }
 	}
 
-	public int UIId
+	public EShowRideWingType RideWingType
 	{
-		get { return _uIId; }
-		set { __isset.uIId = true; _uIId = value; }
+		get { return _rideWingType; }
+		set { __isset.rideWingType = true; _rideWingType = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class AvatarAction : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					RideWingType = (EShowRideWingType)iprot.ReadI32();
+					UIId = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class AvatarAction : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					UIId = iprot.ReadI32();
+					RideWingType = (EShowRideWingType)iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class AvatarAction : TBase
 		TStruct struc = new TStruct("AvatarAction");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.rideWingType)
+		if (__isset.uIId)
 		{
-			field.Name = "rideWingType";
+			field.Name = "uIId";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32((int)RideWingType);
+			oprot.WriteI32(UIId);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.subType)
@@ -119,13 +119,13 @@ public class AvatarAction : TBase
 			oprot.WriteI32(SubType);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.uIId)
+		if (__isset.rideWingType)
 		{
-			field.Name = "uIId";
+			field.Name = "rideWingType";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(UIId);
+			oprot.WriteI32((int)RideWingType);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,28 +6,28 @@ using Thrift.Protocol;
 [Serializable]
 public class AvatarDIY : TBase
 {
-	private int _bMeasure;
-	private int _gMeasure;
-	private int _rMeasure;
-	private int _newFlag;
-	private int _blueBall;
-	private int _greenBall;
 	private int _redBall;
+	private int _greenBall;
+	private int _blueBall;
 	private int _iD;
+	private int _rMeasure;
+	private int _gMeasure;
+	private int _bMeasure;
+	private int _newFlag;
 	private int _newTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool bMeasure;
-		public bool gMeasure;
-		public bool rMeasure;
-		public bool newFlag;
-		public bool blueBall;
-		public bool greenBall;
 		public bool redBall;
+		public bool greenBall;
+		public bool blueBall;
 		public bool iD;
+		public bool rMeasure;
+		public bool gMeasure;
+		public bool bMeasure;
+		public bool newFlag;
 		public bool newTime;
 	}
 
@@ -36,34 +36,10 @@ public class AvatarDIY : TBase
 	{
 	}
 
-	public int BMeasure
+	public int RedBall
 	{
-		get { return _bMeasure; }
-		set { __isset.bMeasure = true; _bMeasure = value; }
-	}
-
-	public int GMeasure
-	{
-		get { return _gMeasure; }
-		set { __isset.gMeasure = true; _gMeasure = value; }
-	}
-
-	public int RMeasure
-	{
-		get { return _rMeasure; }
-		set { __isset.rMeasure = true; _rMeasure = value; }
-	}
-
-	public int NewFlag
-	{
-		get { return _newFlag; }
-		set { __isset.newFlag = true; _newFlag = value; }
-	}
-
-	public int BlueBall
-	{
-		get { return _blueBall; }
-		set { __isset.blueBall = true; _blueBall = value; }
+		get { return _redBall; }
+		set { __isset.redBall = true; _redBall = value; }
 	}
 
 	public int GreenBall
@@ -72,16 +48,40 @@ public class AvatarDIY : TBase
 		set { __isset.greenBall = true; _greenBall = value; }
 	}
 
-	public int RedBall
+	public int BlueBall
 	{
-		get { return _redBall; }
-		set { __isset.redBall = true; _redBall = value; }
+		get { return _blueBall; }
+		set { __isset.blueBall = true; _blueBall = value; }
 	}
 
 	public int ID
 	{
 		get { return _iD; }
 		set { __isset.iD = true; _iD = value; }
+	}
+
+	public int RMeasure
+	{
+		get { return _rMeasure; }
+		set { __isset.rMeasure = true; _rMeasure = value; }
+	}
+
+	public int GMeasure
+	{
+		get { return _gMeasure; }
+		set { __isset.gMeasure = true; _gMeasure = value; }
+	}
+
+	public int BMeasure
+	{
+		get { return _bMeasure; }
+		set { __isset.bMeasure = true; _bMeasure = value; }
+	}
+
+	public int NewFlag
+	{
+		get { return _newFlag; }
+		set { __isset.newFlag = true; _newFlag = value; }
 	}
 
 	public int NewTime
@@ -107,7 +107,7 @@ public class AvatarDIY : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					BMeasure = iprot.ReadI32();
+					RedBall = iprot.ReadI32();
 				}
 				else
 				{
@@ -117,7 +117,7 @@ public class AvatarDIY : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					GMeasure = iprot.ReadI32();
+					GreenBall = iprot.ReadI32();
 				}
 				else
 				{
@@ -127,7 +127,7 @@ public class AvatarDIY : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					RMeasure = iprot.ReadI32();
+					BlueBall = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,7 +137,7 @@ public class AvatarDIY : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					NewFlag = iprot.ReadI32();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -147,7 +147,7 @@ public class AvatarDIY : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					BlueBall = iprot.ReadI32();
+					RMeasure = iprot.ReadI32();
 				}
 				else
 				{
@@ -157,7 +157,7 @@ public class AvatarDIY : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					GreenBall = iprot.ReadI32();
+					GMeasure = iprot.ReadI32();
 				}
 				else
 				{
@@ -167,7 +167,7 @@ public class AvatarDIY : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					RedBall = iprot.ReadI32();
+					BMeasure = iprot.ReadI32();
 				}
 				else
 				{
@@ -177,7 +177,7 @@ public class AvatarDIY : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					NewFlag = iprot.ReadI32();
 				}
 				else
 				{
@@ -209,76 +209,76 @@ public class AvatarDIY : TBase
 		TStruct struc = new TStruct("AvatarDIY");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.bMeasure)
+		if (__isset.redBall)
 		{
-			field.Name = "bMeasure";
+			field.Name = "redBall";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BMeasure);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.gMeasure)
-		{
-			field.Name = "gMeasure";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GMeasure);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.rMeasure)
-		{
-			field.Name = "rMeasure";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RMeasure);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.newFlag)
-		{
-			field.Name = "newFlag";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NewFlag);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.blueBall)
-		{
-			field.Name = "blueBall";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BlueBall);
+			oprot.WriteI32(RedBall);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.greenBall)
 		{
 			field.Name = "greenBall";
 			field.Type = TType.I32;
-			field.ID = 6;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(GreenBall);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.redBall)
+		if (__isset.blueBall)
 		{
-			field.Name = "redBall";
+			field.Name = "blueBall";
 			field.Type = TType.I32;
-			field.ID = 7;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RedBall);
+			oprot.WriteI32(BlueBall);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
 		{
 			field.Name = "iD";
 			field.Type = TType.I32;
-			field.ID = 8;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(ID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.rMeasure)
+		{
+			field.Name = "rMeasure";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RMeasure);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.gMeasure)
+		{
+			field.Name = "gMeasure";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GMeasure);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bMeasure)
+		{
+			field.Name = "bMeasure";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BMeasure);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.newFlag)
+		{
+			field.Name = "newFlag";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(NewFlag);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.newTime)

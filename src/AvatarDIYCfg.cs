@@ -6,18 +6,18 @@ using Thrift.Protocol;
 [Serializable]
 public class AvatarDIYCfg : TBase
 {
-	private int _blueBallID;
-	private int _greenBallID;
 	private int _redBallID;
+	private int _greenBallID;
+	private int _blueBallID;
 	private int _patternLowID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool blueBallID;
-		public bool greenBallID;
 		public bool redBallID;
+		public bool greenBallID;
+		public bool blueBallID;
 		public bool patternLowID;
 	}
 
@@ -26,10 +26,10 @@ public class AvatarDIYCfg : TBase
 	{
 	}
 
-	public int BlueBallID
+	public int RedBallID
 	{
-		get { return _blueBallID; }
-		set { __isset.blueBallID = true; _blueBallID = value; }
+		get { return _redBallID; }
+		set { __isset.redBallID = true; _redBallID = value; }
 	}
 
 	public int GreenBallID
@@ -38,10 +38,10 @@ public class AvatarDIYCfg : TBase
 		set { __isset.greenBallID = true; _greenBallID = value; }
 	}
 
-	public int RedBallID
+	public int BlueBallID
 	{
-		get { return _redBallID; }
-		set { __isset.redBallID = true; _redBallID = value; }
+		get { return _blueBallID; }
+		set { __isset.blueBallID = true; _blueBallID = value; }
 	}
 
 	public int PatternLowID
@@ -67,7 +67,7 @@ public class AvatarDIYCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					BlueBallID = iprot.ReadI32();
+					RedBallID = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class AvatarDIYCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					RedBallID = iprot.ReadI32();
+					BlueBallID = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,13 +119,13 @@ public class AvatarDIYCfg : TBase
 		TStruct struc = new TStruct("AvatarDIYCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.blueBallID)
+		if (__isset.redBallID)
 		{
-			field.Name = "blueBallID";
+			field.Name = "redBallID";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BlueBallID);
+			oprot.WriteI32(RedBallID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.greenBallID)
@@ -137,13 +137,13 @@ public class AvatarDIYCfg : TBase
 			oprot.WriteI32(GreenBallID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.redBallID)
+		if (__isset.blueBallID)
 		{
-			field.Name = "redBallID";
+			field.Name = "blueBallID";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RedBallID);
+			oprot.WriteI32(BlueBallID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.patternLowID)

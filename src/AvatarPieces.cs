@@ -6,20 +6,20 @@ using Thrift.Protocol;
 [Serializable]
 public class AvatarPieces : TBase
 {
-	private int _price;
-	private int _itemID;
-	private int _amount;
 	private string _itemName;
+	private int _amount;
+	private int _itemID;
+	private int _price;
 	private int _iD;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool price;
-		public bool itemID;
-		public bool amount;
 		public bool itemName;
+		public bool amount;
+		public bool itemID;
+		public bool price;
 		public bool iD;
 	}
 
@@ -28,16 +28,10 @@ public class AvatarPieces : TBase
 	{
 	}
 
-	public int Price
+	public string ItemName
 	{
-		get { return _price; }
-		set { __isset.price = true; _price = value; }
-	}
-
-	public int ItemID
-	{
-		get { return _itemID; }
-		set { __isset.itemID = true; _itemID = value; }
+		get { return _itemName; }
+		set { __isset.itemName = true; _itemName = value; }
 	}
 
 	public int Amount
@@ -46,10 +40,16 @@ public class AvatarPieces : TBase
 		set { __isset.amount = true; _amount = value; }
 	}
 
-	public string ItemName
+	public int ItemID
 	{
-		get { return _itemName; }
-		set { __isset.itemName = true; _itemName = value; }
+		get { return _itemID; }
+		set { __isset.itemID = true; _itemID = value; }
+	}
+
+	public int Price
+	{
+		get { return _price; }
+		set { __isset.price = true; _price = value; }
 	}
 
 	public int ID
@@ -73,9 +73,9 @@ public class AvatarPieces : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Price = iprot.ReadI32();
+					ItemName = iprot.ReadString();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class AvatarPieces : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					ItemID = iprot.ReadI32();
+					Amount = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class AvatarPieces : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Amount = iprot.ReadI32();
+					ItemID = iprot.ReadI32();
 				}
 				else
 				{
@@ -103,9 +103,9 @@ public class AvatarPieces : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					ItemName = iprot.ReadString();
+					Price = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,40 +137,40 @@ public class AvatarPieces : TBase
 		TStruct struc = new TStruct("AvatarPieces");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.price)
+		if (ItemName != null && __isset.itemName)
 		{
-			field.Name = "price";
-			field.Type = TType.I32;
+			field.Name = "itemName";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Price);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.itemID)
-		{
-			field.Name = "itemID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ItemID);
+			oprot.WriteString(ItemName);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.amount)
 		{
 			field.Name = "amount";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Amount);
 			oprot.WriteFieldEnd();
 		}
-		if (ItemName != null && __isset.itemName)
+		if (__isset.itemID)
 		{
-			field.Name = "itemName";
-			field.Type = TType.String;
+			field.Name = "itemID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ItemID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.price)
+		{
+			field.Name = "price";
+			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(ItemName);
+			oprot.WriteI32(Price);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)

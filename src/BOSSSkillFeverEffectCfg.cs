@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class BOSSSkillFeverEffectCfg : TBase
 {
-	private int _bOSSSkillFeverEffect2;
 	private int _bOSSSkillFeverEffect1;
+	private int _bOSSSkillFeverEffect2;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool bOSSSkillFeverEffect2;
 		public bool bOSSSkillFeverEffect1;
+		public bool bOSSSkillFeverEffect2;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class BOSSSkillFeverEffectCfg : TBase
 	{
 	}
 
-	public int BOSSSkillFeverEffect2
-	{
-		get { return _bOSSSkillFeverEffect2; }
-		set { __isset.bOSSSkillFeverEffect2 = true; _bOSSSkillFeverEffect2 = value; }
-	}
-
 	public int BOSSSkillFeverEffect1
 	{
 		get { return _bOSSSkillFeverEffect1; }
 		set { __isset.bOSSSkillFeverEffect1 = true; _bOSSSkillFeverEffect1 = value; }
+	}
+
+	public int BOSSSkillFeverEffect2
+	{
+		get { return _bOSSSkillFeverEffect2; }
+		set { __isset.bOSSSkillFeverEffect2 = true; _bOSSSkillFeverEffect2 = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class BOSSSkillFeverEffectCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					BOSSSkillFeverEffect2 = iprot.ReadI32();
+					BOSSSkillFeverEffect1 = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class BOSSSkillFeverEffectCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					BOSSSkillFeverEffect1 = iprot.ReadI32();
+					BOSSSkillFeverEffect2 = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class BOSSSkillFeverEffectCfg : TBase
 		TStruct struc = new TStruct("BOSSSkillFeverEffectCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.bOSSSkillFeverEffect2)
-		{
-			field.Name = "bOSSSkillFeverEffect2";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSSkillFeverEffect2);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.bOSSSkillFeverEffect1)
 		{
 			field.Name = "bOSSSkillFeverEffect1";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(BOSSSkillFeverEffect1);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSSkillFeverEffect2)
+		{
+			field.Name = "bOSSSkillFeverEffect2";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSSkillFeverEffect2);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,32 +6,44 @@ using Thrift.Protocol;
 [Serializable]
 public class Badge : TBase
 {
+	private int _putOnMoneyCost;
+	private int _putOffMoneyCost;
 	private int _position;
+	private string _headIcon;
 	private int _badgeID;
+	private string _name;
 	private string _badgeIcon;
 	private string _szDescription;
-	private string _name;
-	private string _headIcon;
-	private int _putOffMoneyCost;
-	private int _putOnMoneyCost;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
+		public bool putOnMoneyCost;
+		public bool putOffMoneyCost;
 		public bool position;
+		public bool headIcon;
 		public bool badgeID;
+		public bool name;
 		public bool badgeIcon;
 		public bool szDescription;
-		public bool name;
-		public bool headIcon;
-		public bool putOffMoneyCost;
-		public bool putOnMoneyCost;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public Badge()
 	{
+	}
+
+	public int PutOnMoneyCost
+	{
+		get { return _putOnMoneyCost; }
+		set { __isset.putOnMoneyCost = true; _putOnMoneyCost = value; }
+	}
+
+	public int PutOffMoneyCost
+	{
+		get { return _putOffMoneyCost; }
+		set { __isset.putOffMoneyCost = true; _putOffMoneyCost = value; }
 	}
 
 	public int Position
@@ -40,10 +52,22 @@ public class Badge : TBase
 		set { __isset.position = true; _position = value; }
 	}
 
+	public string HeadIcon
+	{
+		get { return _headIcon; }
+		set { __isset.headIcon = true; _headIcon = value; }
+	}
+
 	public int BadgeID
 	{
 		get { return _badgeID; }
 		set { __isset.badgeID = true; _badgeID = value; }
+	}
+
+	public string Name
+	{
+		get { return _name; }
+		set { __isset.name = true; _name = value; }
 	}
 
 	public string BadgeIcon
@@ -56,30 +80,6 @@ public class Badge : TBase
 	{
 		get { return _szDescription; }
 		set { __isset.szDescription = true; _szDescription = value; }
-	}
-
-	public string Name
-	{
-		get { return _name; }
-		set { __isset.name = true; _name = value; }
-	}
-
-	public string HeadIcon
-	{
-		get { return _headIcon; }
-		set { __isset.headIcon = true; _headIcon = value; }
-	}
-
-	public int PutOffMoneyCost
-	{
-		get { return _putOffMoneyCost; }
-		set { __isset.putOffMoneyCost = true; _putOffMoneyCost = value; }
-	}
-
-	public int PutOnMoneyCost
-	{
-		get { return _putOnMoneyCost; }
-		set { __isset.putOnMoneyCost = true; _putOnMoneyCost = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -99,7 +99,7 @@ public class Badge : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Position = iprot.ReadI32();
+					PutOnMoneyCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -109,7 +109,7 @@ public class Badge : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					BadgeID = iprot.ReadI32();
+					PutOffMoneyCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -117,9 +117,9 @@ public class Badge : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					BadgeIcon = iprot.ReadString();
+					Position = iprot.ReadI32();
 				}
 				else
 				{
@@ -129,7 +129,7 @@ public class Badge : TBase
 			case 4:
 				if (field.Type == TType.String)
 				{
-					SzDescription = iprot.ReadString();
+					HeadIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -137,9 +137,9 @@ public class Badge : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Name = iprot.ReadString();
+					BadgeID = iprot.ReadI32();
 				}
 				else
 				{
@@ -149,7 +149,7 @@ public class Badge : TBase
 			case 6:
 				if (field.Type == TType.String)
 				{
-					HeadIcon = iprot.ReadString();
+					Name = iprot.ReadString();
 				}
 				else
 				{
@@ -157,9 +157,9 @@ public class Badge : TBase
 				}
 				break;
 			case 7:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					PutOffMoneyCost = iprot.ReadI32();
+					BadgeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -167,9 +167,9 @@ public class Badge : TBase
 				}
 				break;
 			case 8:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					PutOnMoneyCost = iprot.ReadI32();
+					SzDescription = iprot.ReadString();
 				}
 				else
 				{
@@ -191,29 +191,65 @@ public class Badge : TBase
 		TStruct struc = new TStruct("Badge");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
+		if (__isset.putOnMoneyCost)
+		{
+			field.Name = "putOnMoneyCost";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PutOnMoneyCost);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.putOffMoneyCost)
+		{
+			field.Name = "putOffMoneyCost";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PutOffMoneyCost);
+			oprot.WriteFieldEnd();
+		}
 		if (__isset.position)
 		{
 			field.Name = "position";
 			field.Type = TType.I32;
-			field.ID = 1;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Position);
+			oprot.WriteFieldEnd();
+		}
+		if (HeadIcon != null && __isset.headIcon)
+		{
+			field.Name = "headIcon";
+			field.Type = TType.String;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(HeadIcon);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.badgeID)
 		{
 			field.Name = "badgeID";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(BadgeID);
+			oprot.WriteFieldEnd();
+		}
+		if (Name != null && __isset.name)
+		{
+			field.Name = "name";
+			field.Type = TType.String;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(Name);
 			oprot.WriteFieldEnd();
 		}
 		if (BadgeIcon != null && __isset.badgeIcon)
 		{
 			field.Name = "badgeIcon";
 			field.Type = TType.String;
-			field.ID = 3;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(BadgeIcon);
 			oprot.WriteFieldEnd();
@@ -222,45 +258,9 @@ public class Badge : TBase
 		{
 			field.Name = "szDescription";
 			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(SzDescription);
-			oprot.WriteFieldEnd();
-		}
-		if (Name != null && __isset.name)
-		{
-			field.Name = "name";
-			field.Type = TType.String;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Name);
-			oprot.WriteFieldEnd();
-		}
-		if (HeadIcon != null && __isset.headIcon)
-		{
-			field.Name = "headIcon";
-			field.Type = TType.String;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(HeadIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.putOffMoneyCost)
-		{
-			field.Name = "putOffMoneyCost";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PutOffMoneyCost);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.putOnMoneyCost)
-		{
-			field.Name = "putOnMoneyCost";
-			field.Type = TType.I32;
 			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PutOnMoneyCost);
+			oprot.WriteString(SzDescription);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

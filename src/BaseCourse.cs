@@ -6,16 +6,16 @@ using Thrift.Protocol;
 [Serializable]
 public class BaseCourse : TBase
 {
-	private ECourseType _courseType;
 	private int _courseID;
+	private ECourseType _courseType;
 	private List<int> _nextCourseIDGroup;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool courseType;
 		public bool courseID;
+		public bool courseType;
 		public bool nextCourseIDGroup;
 	}
 
@@ -24,16 +24,16 @@ public class BaseCourse : TBase
 	{
 	}
 
-	public ECourseType CourseType
-	{
-		get { return _courseType; }
-		set { __isset.courseType = true; _courseType = value; }
-	}
-
 	public int CourseID
 	{
 		get { return _courseID; }
 		set { __isset.courseID = true; _courseID = value; }
+	}
+
+	public ECourseType CourseType
+	{
+		get { return _courseType; }
+		set { __isset.courseType = true; _courseType = value; }
 	}
 
 	public List<int> NextCourseIDGroup
@@ -59,7 +59,7 @@ public class BaseCourse : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					CourseType = (ECourseType)iprot.ReadI32();
+					CourseID = iprot.ReadI32();
 				}
 				else
 				{
@@ -69,7 +69,7 @@ public class BaseCourse : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					CourseID = iprot.ReadI32();
+					CourseType = (ECourseType)iprot.ReadI32();
 				}
 				else
 				{
@@ -108,22 +108,22 @@ public class BaseCourse : TBase
 		TStruct struc = new TStruct("BaseCourse");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.courseType)
-		{
-			field.Name = "courseType";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32((int)CourseType);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.courseID)
 		{
 			field.Name = "courseID";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(CourseID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.courseType)
+		{
+			field.Name = "courseType";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32((int)CourseType);
 			oprot.WriteFieldEnd();
 		}
 		if (NextCourseIDGroup != null && __isset.nextCourseIDGroup)

@@ -8,8 +8,8 @@ public class BaseFruitSlots : TBase
 {
 	private List<OtherAwardData> _otherAward;
 	private List<FixAwardData> _fixAward;
-	private int _bindDiamondCost;
 	private int _diamondCost;
+	private int _bindDiamondCost;
 
 	public Isset __isset;
 	[Serializable]
@@ -17,8 +17,8 @@ public class BaseFruitSlots : TBase
 	{
 		public bool otherAward;
 		public bool fixAward;
-		public bool bindDiamondCost;
 		public bool diamondCost;
+		public bool bindDiamondCost;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -38,16 +38,16 @@ public class BaseFruitSlots : TBase
 		set { __isset.fixAward = true; _fixAward = value; }
 	}
 
-	public int BindDiamondCost
-	{
-		get { return _bindDiamondCost; }
-		set { __isset.bindDiamondCost = true; _bindDiamondCost = value; }
-	}
-
 	public int DiamondCost
 	{
 		get { return _diamondCost; }
 		set { __isset.diamondCost = true; _diamondCost = value; }
+	}
+
+	public int BindDiamondCost
+	{
+		get { return _bindDiamondCost; }
+		set { __isset.bindDiamondCost = true; _bindDiamondCost = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,7 +105,7 @@ public class BaseFruitSlots : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					BindDiamondCost = iprot.ReadI32();
+					DiamondCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class BaseFruitSlots : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					DiamondCost = iprot.ReadI32();
+					BindDiamondCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -165,22 +165,22 @@ public class BaseFruitSlots : TBase
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bindDiamondCost)
-		{
-			field.Name = "bindDiamondCost";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BindDiamondCost);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.diamondCost)
 		{
 			field.Name = "diamondCost";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DiamondCost);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bindDiamondCost)
+		{
+			field.Name = "bindDiamondCost";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BindDiamondCost);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

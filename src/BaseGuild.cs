@@ -6,28 +6,22 @@ using Thrift.Protocol;
 [Serializable]
 public class BaseGuild : TBase
 {
-	private string _nameSuffix;
 	private int _level;
 	private List<int> _allGoods;
+	private string _nameSuffix;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool nameSuffix;
 		public bool level;
 		public bool allGoods;
+		public bool nameSuffix;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public BaseGuild()
 	{
-	}
-
-	public string NameSuffix
-	{
-		get { return _nameSuffix; }
-		set { __isset.nameSuffix = true; _nameSuffix = value; }
 	}
 
 	public int Level
@@ -40,6 +34,12 @@ public class BaseGuild : TBase
 	{
 		get { return _allGoods; }
 		set { __isset.allGoods = true; _allGoods = value; }
+	}
+
+	public string NameSuffix
+	{
+		get { return _nameSuffix; }
+		set { __isset.nameSuffix = true; _nameSuffix = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,16 +57,6 @@ public class BaseGuild : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
-				{
-					NameSuffix = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
 				if (field.Type == TType.I32)
 				{
 					Level = iprot.ReadI32();
@@ -76,7 +66,7 @@ public class BaseGuild : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 3:
+			case 2:
 				if (field.Type == TType.List)
 				{
 					List<int> _list0 = new List<int>();
@@ -87,6 +77,16 @@ public class BaseGuild : TBase
 					}
 					iprot.ReadListEnd();
 					AllGoods = _list0;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 3:
+				if (field.Type == TType.String)
+				{
+					NameSuffix = iprot.ReadString();
 				}
 				else
 				{
@@ -108,20 +108,11 @@ public class BaseGuild : TBase
 		TStruct struc = new TStruct("BaseGuild");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (NameSuffix != null && __isset.nameSuffix)
-		{
-			field.Name = "nameSuffix";
-			field.Type = TType.String;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NameSuffix);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.level)
 		{
 			field.Name = "level";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Level);
 			oprot.WriteFieldEnd();
@@ -130,7 +121,7 @@ public class BaseGuild : TBase
 		{
 			field.Name = "allGoods";
 			field.Type = TType.List;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.I32, AllGoods.Count));
 			foreach (int _iter1 in AllGoods)
@@ -138,6 +129,15 @@ public class BaseGuild : TBase
 				oprot.WriteI32(_iter1);
 			}
 			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (NameSuffix != null && __isset.nameSuffix)
+		{
+			field.Name = "nameSuffix";
+			field.Type = TType.String;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(NameSuffix);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,74 +6,56 @@ using Thrift.Protocol;
 [Serializable]
 public class BaseItem : TBase
 {
-	private string _genDesc;
-	private string _szName;
-	private string _szIcon;
 	private string _szDescription;
-	private int _nId;
+	private string _szName;
 	private ItemFirstType _eFirstType;
-	private int _useTarget;
+	private int _nId;
 	private int _nUseFuncId;
-	private bool _canGift;
-	private bool _isChip;
-	private bool _canBroadcast;
-	private bool _canLeaveMsg;
-	private string _atlasIcon;
-	private int _thirdType;
-	private int _attribute;
-	private int _decomposeBasicsFuncID;
+	private int _useTarget;
+	private string _szIcon;
+	private string _genDesc;
 	private int _decomposeItemFuncID;
-	private int _uselimitPerdayMax;
-	private int _uselimitPerday8bitCounter;
+	private int _decomposeBasicsFuncID;
+	private bool _canGift;
+	private string _atlasIcon;
+	private bool _canLeaveMsg;
+	private bool _canBroadcast;
 	private int _sendGiftFunc;
+	private int _attribute;
+	private int _uselimitPerday8bitCounter;
+	private int _uselimitPerdayMax;
+	private bool _isChip;
+	private int _thirdType;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool genDesc;
-		public bool szName;
-		public bool szIcon;
 		public bool szDescription;
-		public bool nId;
+		public bool szName;
 		public bool eFirstType;
-		public bool useTarget;
+		public bool nId;
 		public bool nUseFuncId;
-		public bool canGift;
-		public bool isChip;
-		public bool canBroadcast;
-		public bool canLeaveMsg;
-		public bool atlasIcon;
-		public bool thirdType;
-		public bool attribute;
-		public bool decomposeBasicsFuncID;
+		public bool useTarget;
+		public bool szIcon;
+		public bool genDesc;
 		public bool decomposeItemFuncID;
-		public bool uselimitPerdayMax;
-		public bool uselimitPerday8bitCounter;
+		public bool decomposeBasicsFuncID;
+		public bool canGift;
+		public bool atlasIcon;
+		public bool canLeaveMsg;
+		public bool canBroadcast;
 		public bool sendGiftFunc;
+		public bool attribute;
+		public bool uselimitPerday8bitCounter;
+		public bool uselimitPerdayMax;
+		public bool isChip;
+		public bool thirdType;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public BaseItem()
 	{
-	}
-
-	public string GenDesc
-	{
-		get { return _genDesc; }
-		set { __isset.genDesc = true; _genDesc = value; }
-	}
-
-	public string SzName
-	{
-		get { return _szName; }
-		set { __isset.szName = true; _szName = value; }
-	}
-
-	public string SzIcon
-	{
-		get { return _szIcon; }
-		set { __isset.szIcon = true; _szIcon = value; }
 	}
 
 	public string SzDescription
@@ -82,10 +64,10 @@ public class BaseItem : TBase
 		set { __isset.szDescription = true; _szDescription = value; }
 	}
 
-	public int NId
+	public string SzName
 	{
-		get { return _nId; }
-		set { __isset.nId = true; _nId = value; }
+		get { return _szName; }
+		set { __isset.szName = true; _szName = value; }
 	}
 
 	public ItemFirstType EFirstType
@@ -94,10 +76,10 @@ public class BaseItem : TBase
 		set { __isset.eFirstType = true; _eFirstType = value; }
 	}
 
-	public int UseTarget
+	public int NId
 	{
-		get { return _useTarget; }
-		set { __isset.useTarget = true; _useTarget = value; }
+		get { return _nId; }
+		set { __isset.nId = true; _nId = value; }
 	}
 
 	public int NUseFuncId
@@ -106,52 +88,22 @@ public class BaseItem : TBase
 		set { __isset.nUseFuncId = true; _nUseFuncId = value; }
 	}
 
-	public bool CanGift
+	public int UseTarget
 	{
-		get { return _canGift; }
-		set { __isset.canGift = true; _canGift = value; }
+		get { return _useTarget; }
+		set { __isset.useTarget = true; _useTarget = value; }
 	}
 
-	public bool IsChip
+	public string SzIcon
 	{
-		get { return _isChip; }
-		set { __isset.isChip = true; _isChip = value; }
+		get { return _szIcon; }
+		set { __isset.szIcon = true; _szIcon = value; }
 	}
 
-	public bool CanBroadcast
+	public string GenDesc
 	{
-		get { return _canBroadcast; }
-		set { __isset.canBroadcast = true; _canBroadcast = value; }
-	}
-
-	public bool CanLeaveMsg
-	{
-		get { return _canLeaveMsg; }
-		set { __isset.canLeaveMsg = true; _canLeaveMsg = value; }
-	}
-
-	public string AtlasIcon
-	{
-		get { return _atlasIcon; }
-		set { __isset.atlasIcon = true; _atlasIcon = value; }
-	}
-
-	public int ThirdType
-	{
-		get { return _thirdType; }
-		set { __isset.thirdType = true; _thirdType = value; }
-	}
-
-	public int Attribute
-	{
-		get { return _attribute; }
-		set { __isset.attribute = true; _attribute = value; }
-	}
-
-	public int DecomposeBasicsFuncID
-	{
-		get { return _decomposeBasicsFuncID; }
-		set { __isset.decomposeBasicsFuncID = true; _decomposeBasicsFuncID = value; }
+		get { return _genDesc; }
+		set { __isset.genDesc = true; _genDesc = value; }
 	}
 
 	public int DecomposeItemFuncID
@@ -160,10 +112,46 @@ public class BaseItem : TBase
 		set { __isset.decomposeItemFuncID = true; _decomposeItemFuncID = value; }
 	}
 
-	public int UselimitPerdayMax
+	public int DecomposeBasicsFuncID
 	{
-		get { return _uselimitPerdayMax; }
-		set { __isset.uselimitPerdayMax = true; _uselimitPerdayMax = value; }
+		get { return _decomposeBasicsFuncID; }
+		set { __isset.decomposeBasicsFuncID = true; _decomposeBasicsFuncID = value; }
+	}
+
+	public bool CanGift
+	{
+		get { return _canGift; }
+		set { __isset.canGift = true; _canGift = value; }
+	}
+
+	public string AtlasIcon
+	{
+		get { return _atlasIcon; }
+		set { __isset.atlasIcon = true; _atlasIcon = value; }
+	}
+
+	public bool CanLeaveMsg
+	{
+		get { return _canLeaveMsg; }
+		set { __isset.canLeaveMsg = true; _canLeaveMsg = value; }
+	}
+
+	public bool CanBroadcast
+	{
+		get { return _canBroadcast; }
+		set { __isset.canBroadcast = true; _canBroadcast = value; }
+	}
+
+	public int SendGiftFunc
+	{
+		get { return _sendGiftFunc; }
+		set { __isset.sendGiftFunc = true; _sendGiftFunc = value; }
+	}
+
+	public int Attribute
+	{
+		get { return _attribute; }
+		set { __isset.attribute = true; _attribute = value; }
 	}
 
 	public int UselimitPerday8bitCounter
@@ -172,10 +160,22 @@ public class BaseItem : TBase
 		set { __isset.uselimitPerday8bitCounter = true; _uselimitPerday8bitCounter = value; }
 	}
 
-	public int SendGiftFunc
+	public int UselimitPerdayMax
 	{
-		get { return _sendGiftFunc; }
-		set { __isset.sendGiftFunc = true; _sendGiftFunc = value; }
+		get { return _uselimitPerdayMax; }
+		set { __isset.uselimitPerdayMax = true; _uselimitPerdayMax = value; }
+	}
+
+	public bool IsChip
+	{
+		get { return _isChip; }
+		set { __isset.isChip = true; _isChip = value; }
+	}
+
+	public int ThirdType
+	{
+		get { return _thirdType; }
+		set { __isset.thirdType = true; _thirdType = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -195,7 +195,7 @@ public class BaseItem : TBase
 			case 1:
 				if (field.Type == TType.String)
 				{
-					GenDesc = iprot.ReadString();
+					SzDescription = iprot.ReadString();
 				}
 				else
 				{
@@ -213,36 +213,6 @@ public class BaseItem : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
-				{
-					SzIcon = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 4:
-				if (field.Type == TType.String)
-				{
-					SzDescription = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 5:
-				if (field.Type == TType.I32)
-				{
-					NId = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
 				if (field.Type == TType.I32)
 				{
 					EFirstType = (ItemFirstType)iprot.ReadI32();
@@ -252,17 +222,17 @@ public class BaseItem : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 7:
+			case 4:
 				if (field.Type == TType.I32)
 				{
-					UseTarget = iprot.ReadI32();
+					NId = iprot.ReadI32();
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 8:
+			case 5:
 				if (field.Type == TType.I32)
 				{
 					NUseFuncId = iprot.ReadI32();
@@ -272,10 +242,40 @@ public class BaseItem : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 9:
-				if (field.Type == TType.Bool)
+			case 6:
+				if (field.Type == TType.I32)
 				{
-					CanGift = iprot.ReadBool();
+					UseTarget = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 7:
+				if (field.Type == TType.String)
+				{
+					SzIcon = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 8:
+				if (field.Type == TType.String)
+				{
+					GenDesc = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 9:
+				if (field.Type == TType.I32)
+				{
+					DecomposeItemFuncID = iprot.ReadI32();
 				}
 				else
 				{
@@ -283,66 +283,6 @@ public class BaseItem : TBase
 				}
 				break;
 			case 10:
-				if (field.Type == TType.Bool)
-				{
-					IsChip = iprot.ReadBool();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 11:
-				if (field.Type == TType.Bool)
-				{
-					CanBroadcast = iprot.ReadBool();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 12:
-				if (field.Type == TType.Bool)
-				{
-					CanLeaveMsg = iprot.ReadBool();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 13:
-				if (field.Type == TType.String)
-				{
-					AtlasIcon = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 14:
-				if (field.Type == TType.I32)
-				{
-					ThirdType = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 15:
-				if (field.Type == TType.I32)
-				{
-					Attribute = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 16:
 				if (field.Type == TType.I32)
 				{
 					DecomposeBasicsFuncID = iprot.ReadI32();
@@ -352,10 +292,70 @@ public class BaseItem : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 11:
+				if (field.Type == TType.Bool)
+				{
+					CanGift = iprot.ReadBool();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 12:
+				if (field.Type == TType.String)
+				{
+					AtlasIcon = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 13:
+				if (field.Type == TType.Bool)
+				{
+					CanLeaveMsg = iprot.ReadBool();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 14:
+				if (field.Type == TType.Bool)
+				{
+					CanBroadcast = iprot.ReadBool();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 15:
+				if (field.Type == TType.I32)
+				{
+					SendGiftFunc = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 16:
+				if (field.Type == TType.I32)
+				{
+					Attribute = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 17:
 				if (field.Type == TType.I32)
 				{
-					DecomposeItemFuncID = iprot.ReadI32();
+					UselimitPerday8bitCounter = iprot.ReadI32();
 				}
 				else
 				{
@@ -373,9 +373,9 @@ public class BaseItem : TBase
 				}
 				break;
 			case 19:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Bool)
 				{
-					UselimitPerday8bitCounter = iprot.ReadI32();
+					IsChip = iprot.ReadBool();
 				}
 				else
 				{
@@ -385,7 +385,7 @@ public class BaseItem : TBase
 			case 20:
 				if (field.Type == TType.I32)
 				{
-					SendGiftFunc = iprot.ReadI32();
+					ThirdType = iprot.ReadI32();
 				}
 				else
 				{
@@ -407,13 +407,13 @@ public class BaseItem : TBase
 		TStruct struc = new TStruct("BaseItem");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (GenDesc != null && __isset.genDesc)
+		if (SzDescription != null && __isset.szDescription)
 		{
-			field.Name = "genDesc";
+			field.Name = "szDescription";
 			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(GenDesc);
+			oprot.WriteString(SzDescription);
 			oprot.WriteFieldEnd();
 		}
 		if (SzName != null && __isset.szName)
@@ -425,139 +425,139 @@ public class BaseItem : TBase
 			oprot.WriteString(SzName);
 			oprot.WriteFieldEnd();
 		}
-		if (SzIcon != null && __isset.szIcon)
+		if (__isset.eFirstType)
 		{
-			field.Name = "szIcon";
-			field.Type = TType.String;
+			field.Name = "eFirstType";
+			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(SzIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (SzDescription != null && __isset.szDescription)
-		{
-			field.Name = "szDescription";
-			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(SzDescription);
+			oprot.WriteI32((int)EFirstType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.nId)
 		{
 			field.Name = "nId";
 			field.Type = TType.I32;
-			field.ID = 5;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(NId);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.eFirstType)
-		{
-			field.Name = "eFirstType";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32((int)EFirstType);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.useTarget)
-		{
-			field.Name = "useTarget";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(UseTarget);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.nUseFuncId)
 		{
 			field.Name = "nUseFuncId";
 			field.Type = TType.I32;
-			field.ID = 8;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(NUseFuncId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.canGift)
+		if (__isset.useTarget)
 		{
-			field.Name = "canGift";
-			field.Type = TType.Bool;
-			field.ID = 9;
+			field.Name = "useTarget";
+			field.Type = TType.I32;
+			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(CanGift);
+			oprot.WriteI32(UseTarget);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.isChip)
+		if (SzIcon != null && __isset.szIcon)
 		{
-			field.Name = "isChip";
-			field.Type = TType.Bool;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(IsChip);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.canBroadcast)
-		{
-			field.Name = "canBroadcast";
-			field.Type = TType.Bool;
-			field.ID = 11;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(CanBroadcast);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.canLeaveMsg)
-		{
-			field.Name = "canLeaveMsg";
-			field.Type = TType.Bool;
-			field.ID = 12;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(CanLeaveMsg);
-			oprot.WriteFieldEnd();
-		}
-		if (AtlasIcon != null && __isset.atlasIcon)
-		{
-			field.Name = "atlasIcon";
+			field.Name = "szIcon";
 			field.Type = TType.String;
-			field.ID = 13;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(AtlasIcon);
+			oprot.WriteString(SzIcon);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.thirdType)
+		if (GenDesc != null && __isset.genDesc)
 		{
-			field.Name = "thirdType";
-			field.Type = TType.I32;
-			field.ID = 14;
+			field.Name = "genDesc";
+			field.Type = TType.String;
+			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ThirdType);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.attribute)
-		{
-			field.Name = "attribute";
-			field.Type = TType.I32;
-			field.ID = 15;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Attribute);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.decomposeBasicsFuncID)
-		{
-			field.Name = "decomposeBasicsFuncID";
-			field.Type = TType.I32;
-			field.ID = 16;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DecomposeBasicsFuncID);
+			oprot.WriteString(GenDesc);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.decomposeItemFuncID)
 		{
 			field.Name = "decomposeItemFuncID";
 			field.Type = TType.I32;
-			field.ID = 17;
+			field.ID = 9;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DecomposeItemFuncID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.decomposeBasicsFuncID)
+		{
+			field.Name = "decomposeBasicsFuncID";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(DecomposeBasicsFuncID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.canGift)
+		{
+			field.Name = "canGift";
+			field.Type = TType.Bool;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteBool(CanGift);
+			oprot.WriteFieldEnd();
+		}
+		if (AtlasIcon != null && __isset.atlasIcon)
+		{
+			field.Name = "atlasIcon";
+			field.Type = TType.String;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(AtlasIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.canLeaveMsg)
+		{
+			field.Name = "canLeaveMsg";
+			field.Type = TType.Bool;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteBool(CanLeaveMsg);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.canBroadcast)
+		{
+			field.Name = "canBroadcast";
+			field.Type = TType.Bool;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteBool(CanBroadcast);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.sendGiftFunc)
+		{
+			field.Name = "sendGiftFunc";
+			field.Type = TType.I32;
+			field.ID = 15;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SendGiftFunc);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.attribute)
+		{
+			field.Name = "attribute";
+			field.Type = TType.I32;
+			field.ID = 16;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Attribute);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.uselimitPerday8bitCounter)
+		{
+			field.Name = "uselimitPerday8bitCounter";
+			field.Type = TType.I32;
+			field.ID = 17;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(UselimitPerday8bitCounter);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.uselimitPerdayMax)
@@ -569,22 +569,22 @@ public class BaseItem : TBase
 			oprot.WriteI32(UselimitPerdayMax);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.uselimitPerday8bitCounter)
+		if (__isset.isChip)
 		{
-			field.Name = "uselimitPerday8bitCounter";
-			field.Type = TType.I32;
+			field.Name = "isChip";
+			field.Type = TType.Bool;
 			field.ID = 19;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(UselimitPerday8bitCounter);
+			oprot.WriteBool(IsChip);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.sendGiftFunc)
+		if (__isset.thirdType)
 		{
-			field.Name = "sendGiftFunc";
+			field.Name = "thirdType";
 			field.Type = TType.I32;
 			field.ID = 20;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SendGiftFunc);
+			oprot.WriteI32(ThirdType);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,36 +6,72 @@ using Thrift.Protocol;
 [Serializable]
 public class BaseNPC : TBase
 {
-	private int _npcActionIdle;
-	private int _npcActionShow;
-	private long _iD;
-	private int _modelID;
 	private int _npcSex;
-	private List<NPCAvatarInfo> _avatar;
-	private int _npcActionLoop;
-	private int _npcActionRegain;
+	private long _iD;
 	private string _npcName;
 	private string _headIcon;
+	private List<NPCAvatarInfo> _avatar;
+	private int _modelID;
+	private int _npcActionIdle;
+	private int _npcActionShow;
+	private int _npcActionLoop;
+	private int _npcActionRegain;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool npcActionIdle;
-		public bool npcActionShow;
-		public bool iD;
-		public bool modelID;
 		public bool npcSex;
-		public bool avatar;
-		public bool npcActionLoop;
-		public bool npcActionRegain;
+		public bool iD;
 		public bool npcName;
 		public bool headIcon;
+		public bool avatar;
+		public bool modelID;
+		public bool npcActionIdle;
+		public bool npcActionShow;
+		public bool npcActionLoop;
+		public bool npcActionRegain;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public BaseNPC()
 	{
+	}
+
+	public int NpcSex
+	{
+		get { return _npcSex; }
+		set { __isset.npcSex = true; _npcSex = value; }
+	}
+
+	public long ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
+	}
+
+	public string NpcName
+	{
+		get { return _npcName; }
+		set { __isset.npcName = true; _npcName = value; }
+	}
+
+	public string HeadIcon
+	{
+		get { return _headIcon; }
+		set { __isset.headIcon = true; _headIcon = value; }
+	}
+
+	public List<NPCAvatarInfo> Avatar
+	{
+		get { return _avatar; }
+		set { __isset.avatar = true; _avatar = value; }
+	}
+
+	public int ModelID
+	{
+		get { return _modelID; }
+		set { __isset.modelID = true; _modelID = value; }
 	}
 
 	public int NpcActionIdle
@@ -50,30 +86,6 @@ public class BaseNPC : TBase
 		set { __isset.npcActionShow = true; _npcActionShow = value; }
 	}
 
-	public long ID
-	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
-	}
-
-	public int ModelID
-	{
-		get { return _modelID; }
-		set { __isset.modelID = true; _modelID = value; }
-	}
-
-	public int NpcSex
-	{
-		get { return _npcSex; }
-		set { __isset.npcSex = true; _npcSex = value; }
-	}
-
-	public List<NPCAvatarInfo> Avatar
-	{
-		get { return _avatar; }
-		set { __isset.avatar = true; _avatar = value; }
-	}
-
 	public int NpcActionLoop
 	{
 		get { return _npcActionLoop; }
@@ -84,18 +96,6 @@ public class BaseNPC : TBase
 	{
 		get { return _npcActionRegain; }
 		set { __isset.npcActionRegain = true; _npcActionRegain = value; }
-	}
-
-	public string NpcName
-	{
-		get { return _npcName; }
-		set { __isset.npcName = true; _npcName = value; }
-	}
-
-	public string HeadIcon
-	{
-		get { return _headIcon; }
-		set { __isset.headIcon = true; _headIcon = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,7 +115,7 @@ public class BaseNPC : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					NpcActionIdle = iprot.ReadI32();
+					NpcSex = iprot.ReadI32();
 				}
 				else
 				{
@@ -123,16 +123,6 @@ public class BaseNPC : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
-				{
-					NpcActionShow = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
 				if (field.Type == TType.I64)
 				{
 					ID = iprot.ReadI64();
@@ -142,10 +132,20 @@ public class BaseNPC : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 4:
-				if (field.Type == TType.I32)
+			case 3:
+				if (field.Type == TType.String)
 				{
-					ModelID = iprot.ReadI32();
+					NpcName = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
+				if (field.Type == TType.String)
+				{
+					HeadIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -153,16 +153,6 @@ public class BaseNPC : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
-				{
-					NpcSex = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
 				if (field.Type == TType.List)
 				{
 					List<NPCAvatarInfo> _list0 = new List<NPCAvatarInfo>();
@@ -181,10 +171,20 @@ public class BaseNPC : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 6:
+				if (field.Type == TType.I32)
+				{
+					ModelID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					NpcActionLoop = iprot.ReadI32();
+					NpcActionIdle = iprot.ReadI32();
 				}
 				else
 				{
@@ -194,7 +194,7 @@ public class BaseNPC : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					NpcActionRegain = iprot.ReadI32();
+					NpcActionShow = iprot.ReadI32();
 				}
 				else
 				{
@@ -202,9 +202,9 @@ public class BaseNPC : TBase
 				}
 				break;
 			case 9:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					NpcName = iprot.ReadString();
+					NpcActionLoop = iprot.ReadI32();
 				}
 				else
 				{
@@ -212,9 +212,9 @@ public class BaseNPC : TBase
 				}
 				break;
 			case 10:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					HeadIcon = iprot.ReadString();
+					NpcActionRegain = iprot.ReadI32();
 				}
 				else
 				{
@@ -236,56 +236,47 @@ public class BaseNPC : TBase
 		TStruct struc = new TStruct("BaseNPC");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.npcActionIdle)
+		if (__isset.npcSex)
 		{
-			field.Name = "npcActionIdle";
+			field.Name = "npcSex";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NpcActionIdle);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.npcActionShow)
-		{
-			field.Name = "npcActionShow";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NpcActionShow);
+			oprot.WriteI32(NpcSex);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
 		{
 			field.Name = "iD";
 			field.Type = TType.I64;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI64(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.modelID)
+		if (NpcName != null && __isset.npcName)
 		{
-			field.Name = "modelID";
-			field.Type = TType.I32;
-			field.ID = 4;
+			field.Name = "npcName";
+			field.Type = TType.String;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ModelID);
+			oprot.WriteString(NpcName);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.npcSex)
+		if (HeadIcon != null && __isset.headIcon)
 		{
-			field.Name = "npcSex";
-			field.Type = TType.I32;
-			field.ID = 5;
+			field.Name = "headIcon";
+			field.Type = TType.String;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NpcSex);
+			oprot.WriteString(HeadIcon);
 			oprot.WriteFieldEnd();
 		}
 		if (Avatar != null && __isset.avatar)
 		{
 			field.Name = "avatar";
 			field.Type = TType.List;
-			field.ID = 6;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.Struct, Avatar.Count));
 			foreach (NPCAvatarInfo _iter2 in Avatar)
@@ -295,11 +286,38 @@ public class BaseNPC : TBase
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
+		if (__isset.modelID)
+		{
+			field.Name = "modelID";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ModelID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.npcActionIdle)
+		{
+			field.Name = "npcActionIdle";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(NpcActionIdle);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.npcActionShow)
+		{
+			field.Name = "npcActionShow";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(NpcActionShow);
+			oprot.WriteFieldEnd();
+		}
 		if (__isset.npcActionLoop)
 		{
 			field.Name = "npcActionLoop";
 			field.Type = TType.I32;
-			field.ID = 7;
+			field.ID = 9;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(NpcActionLoop);
 			oprot.WriteFieldEnd();
@@ -308,27 +326,9 @@ public class BaseNPC : TBase
 		{
 			field.Name = "npcActionRegain";
 			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NpcActionRegain);
-			oprot.WriteFieldEnd();
-		}
-		if (NpcName != null && __isset.npcName)
-		{
-			field.Name = "npcName";
-			field.Type = TType.String;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NpcName);
-			oprot.WriteFieldEnd();
-		}
-		if (HeadIcon != null && __isset.headIcon)
-		{
-			field.Name = "headIcon";
-			field.Type = TType.String;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(HeadIcon);
+			oprot.WriteI32(NpcActionRegain);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

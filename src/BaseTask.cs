@@ -6,9 +6,9 @@ using Thrift.Protocol;
 [Serializable]
 public class BaseTask : TBase
 {
-	private string _content;
-	private int _goTo;
 	private string _taskIcon;
+	private int _goTo;
+	private string _content;
 	private int _type;
 	private string _tips;
 	private string _name;
@@ -18,9 +18,9 @@ public class BaseTask : TBase
 	[Serializable]
 	public struct Isset
 	{
-		public bool content;
-		public bool goTo;
 		public bool taskIcon;
+		public bool goTo;
+		public bool content;
 		public bool type;
 		public bool tips;
 		public bool name;
@@ -32,10 +32,10 @@ public class BaseTask : TBase
 	{
 	}
 
-	public string Content
+	public string TaskIcon
 	{
-		get { return _content; }
-		set { __isset.content = true; _content = value; }
+		get { return _taskIcon; }
+		set { __isset.taskIcon = true; _taskIcon = value; }
 	}
 
 	public int GoTo
@@ -44,10 +44,10 @@ public class BaseTask : TBase
 		set { __isset.goTo = true; _goTo = value; }
 	}
 
-	public string TaskIcon
+	public string Content
 	{
-		get { return _taskIcon; }
-		set { __isset.taskIcon = true; _taskIcon = value; }
+		get { return _content; }
+		set { __isset.content = true; _content = value; }
 	}
 
 	public int Type
@@ -91,7 +91,7 @@ public class BaseTask : TBase
 			case 1:
 				if (field.Type == TType.String)
 				{
-					Content = iprot.ReadString();
+					TaskIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -111,7 +111,7 @@ public class BaseTask : TBase
 			case 3:
 				if (field.Type == TType.String)
 				{
-					TaskIcon = iprot.ReadString();
+					Content = iprot.ReadString();
 				}
 				else
 				{
@@ -173,13 +173,13 @@ public class BaseTask : TBase
 		TStruct struc = new TStruct("BaseTask");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (Content != null && __isset.content)
+		if (TaskIcon != null && __isset.taskIcon)
 		{
-			field.Name = "content";
+			field.Name = "taskIcon";
 			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Content);
+			oprot.WriteString(TaskIcon);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.goTo)
@@ -191,13 +191,13 @@ public class BaseTask : TBase
 			oprot.WriteI32(GoTo);
 			oprot.WriteFieldEnd();
 		}
-		if (TaskIcon != null && __isset.taskIcon)
+		if (Content != null && __isset.content)
 		{
-			field.Name = "taskIcon";
+			field.Name = "content";
 			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TaskIcon);
+			oprot.WriteString(Content);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.type)

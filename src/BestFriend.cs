@@ -6,38 +6,26 @@ using Thrift.Protocol;
 [Serializable]
 public class BestFriend : TBase
 {
-	private string _namePlayerB;
-	private string _namePlayerA;
 	private int _level;
-	private int _exp;
+	private string _namePlayerA;
+	private string _namePlayerB;
 	private string _typeName;
+	private int _exp;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool namePlayerB;
-		public bool namePlayerA;
 		public bool level;
-		public bool exp;
+		public bool namePlayerA;
+		public bool namePlayerB;
 		public bool typeName;
+		public bool exp;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public BestFriend()
 	{
-	}
-
-	public string NamePlayerB
-	{
-		get { return _namePlayerB; }
-		set { __isset.namePlayerB = true; _namePlayerB = value; }
-	}
-
-	public string NamePlayerA
-	{
-		get { return _namePlayerA; }
-		set { __isset.namePlayerA = true; _namePlayerA = value; }
 	}
 
 	public int Level
@@ -46,16 +34,28 @@ public class BestFriend : TBase
 		set { __isset.level = true; _level = value; }
 	}
 
-	public int Exp
+	public string NamePlayerA
 	{
-		get { return _exp; }
-		set { __isset.exp = true; _exp = value; }
+		get { return _namePlayerA; }
+		set { __isset.namePlayerA = true; _namePlayerA = value; }
+	}
+
+	public string NamePlayerB
+	{
+		get { return _namePlayerB; }
+		set { __isset.namePlayerB = true; _namePlayerB = value; }
 	}
 
 	public string TypeName
 	{
 		get { return _typeName; }
 		set { __isset.typeName = true; _typeName = value; }
+	}
+
+	public int Exp
+	{
+		get { return _exp; }
+		set { __isset.exp = true; _exp = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,9 +73,9 @@ public class BestFriend : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					NamePlayerB = iprot.ReadString();
+					Level = iprot.ReadI32();
 				}
 				else
 				{
@@ -93,9 +93,9 @@ public class BestFriend : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Level = iprot.ReadI32();
+					NamePlayerB = iprot.ReadString();
 				}
 				else
 				{
@@ -103,9 +103,9 @@ public class BestFriend : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Exp = iprot.ReadI32();
+					TypeName = iprot.ReadString();
 				}
 				else
 				{
@@ -113,9 +113,9 @@ public class BestFriend : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					TypeName = iprot.ReadString();
+					Exp = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,13 +137,13 @@ public class BestFriend : TBase
 		TStruct struc = new TStruct("BestFriend");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (NamePlayerB != null && __isset.namePlayerB)
+		if (__isset.level)
 		{
-			field.Name = "namePlayerB";
-			field.Type = TType.String;
+			field.Name = "level";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NamePlayerB);
+			oprot.WriteI32(Level);
 			oprot.WriteFieldEnd();
 		}
 		if (NamePlayerA != null && __isset.namePlayerA)
@@ -155,31 +155,31 @@ public class BestFriend : TBase
 			oprot.WriteString(NamePlayerA);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.level)
+		if (NamePlayerB != null && __isset.namePlayerB)
 		{
-			field.Name = "level";
-			field.Type = TType.I32;
+			field.Name = "namePlayerB";
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Level);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.exp)
-		{
-			field.Name = "exp";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Exp);
+			oprot.WriteString(NamePlayerB);
 			oprot.WriteFieldEnd();
 		}
 		if (TypeName != null && __isset.typeName)
 		{
 			field.Name = "typeName";
 			field.Type = TType.String;
-			field.ID = 5;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(TypeName);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.exp)
+		{
+			field.Name = "exp";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Exp);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,32 +6,26 @@ using Thrift.Protocol;
 [Serializable]
 public class BlessCfg : TBase
 {
-	private string _femaleMarryLisenceSprite;
 	private string _maleMarryLisenceSprite;
-	private int _blessThankingNumBer;
-	private int _blessValueDYN;
+	private string _femaleMarryLisenceSprite;
 	private int _blessCostGold;
+	private int _blessValueDYN;
+	private int _blessThankingNumBer;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool femaleMarryLisenceSprite;
 		public bool maleMarryLisenceSprite;
-		public bool blessThankingNumBer;
-		public bool blessValueDYN;
+		public bool femaleMarryLisenceSprite;
 		public bool blessCostGold;
+		public bool blessValueDYN;
+		public bool blessThankingNumBer;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public BlessCfg()
 	{
-	}
-
-	public string FemaleMarryLisenceSprite
-	{
-		get { return _femaleMarryLisenceSprite; }
-		set { __isset.femaleMarryLisenceSprite = true; _femaleMarryLisenceSprite = value; }
 	}
 
 	public string MaleMarryLisenceSprite
@@ -40,10 +34,16 @@ public class BlessCfg : TBase
 		set { __isset.maleMarryLisenceSprite = true; _maleMarryLisenceSprite = value; }
 	}
 
-	public int BlessThankingNumBer
+	public string FemaleMarryLisenceSprite
 	{
-		get { return _blessThankingNumBer; }
-		set { __isset.blessThankingNumBer = true; _blessThankingNumBer = value; }
+		get { return _femaleMarryLisenceSprite; }
+		set { __isset.femaleMarryLisenceSprite = true; _femaleMarryLisenceSprite = value; }
+	}
+
+	public int BlessCostGold
+	{
+		get { return _blessCostGold; }
+		set { __isset.blessCostGold = true; _blessCostGold = value; }
 	}
 
 	public int BlessValueDYN
@@ -52,10 +52,10 @@ public class BlessCfg : TBase
 		set { __isset.blessValueDYN = true; _blessValueDYN = value; }
 	}
 
-	public int BlessCostGold
+	public int BlessThankingNumBer
 	{
-		get { return _blessCostGold; }
-		set { __isset.blessCostGold = true; _blessCostGold = value; }
+		get { return _blessThankingNumBer; }
+		set { __isset.blessThankingNumBer = true; _blessThankingNumBer = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ public class BlessCfg : TBase
 			case 1:
 				if (field.Type == TType.String)
 				{
-					FemaleMarryLisenceSprite = iprot.ReadString();
+					MaleMarryLisenceSprite = iprot.ReadString();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class BlessCfg : TBase
 			case 2:
 				if (field.Type == TType.String)
 				{
-					MaleMarryLisenceSprite = iprot.ReadString();
+					FemaleMarryLisenceSprite = iprot.ReadString();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class BlessCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					BlessThankingNumBer = iprot.ReadI32();
+					BlessCostGold = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class BlessCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					BlessCostGold = iprot.ReadI32();
+					BlessThankingNumBer = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,31 +137,31 @@ public class BlessCfg : TBase
 		TStruct struc = new TStruct("BlessCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (FemaleMarryLisenceSprite != null && __isset.femaleMarryLisenceSprite)
-		{
-			field.Name = "femaleMarryLisenceSprite";
-			field.Type = TType.String;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(FemaleMarryLisenceSprite);
-			oprot.WriteFieldEnd();
-		}
 		if (MaleMarryLisenceSprite != null && __isset.maleMarryLisenceSprite)
 		{
 			field.Name = "maleMarryLisenceSprite";
 			field.Type = TType.String;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(MaleMarryLisenceSprite);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.blessThankingNumBer)
+		if (FemaleMarryLisenceSprite != null && __isset.femaleMarryLisenceSprite)
 		{
-			field.Name = "blessThankingNumBer";
+			field.Name = "femaleMarryLisenceSprite";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(FemaleMarryLisenceSprite);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.blessCostGold)
+		{
+			field.Name = "blessCostGold";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BlessThankingNumBer);
+			oprot.WriteI32(BlessCostGold);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.blessValueDYN)
@@ -173,13 +173,13 @@ public class BlessCfg : TBase
 			oprot.WriteI32(BlessValueDYN);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.blessCostGold)
+		if (__isset.blessThankingNumBer)
 		{
-			field.Name = "blessCostGold";
+			field.Name = "blessThankingNumBer";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BlessCostGold);
+			oprot.WriteI32(BlessThankingNumBer);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class CameraItem : TBase
 {
-	private int _cameraTime;
 	private int _cameraId;
+	private int _cameraTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool cameraTime;
 		public bool cameraId;
+		public bool cameraTime;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class CameraItem : TBase
 	{
 	}
 
-	public int CameraTime
-	{
-		get { return _cameraTime; }
-		set { __isset.cameraTime = true; _cameraTime = value; }
-	}
-
 	public int CameraId
 	{
 		get { return _cameraId; }
 		set { __isset.cameraId = true; _cameraId = value; }
+	}
+
+	public int CameraTime
+	{
+		get { return _cameraTime; }
+		set { __isset.cameraTime = true; _cameraTime = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class CameraItem : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					CameraTime = iprot.ReadI32();
+					CameraId = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class CameraItem : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					CameraId = iprot.ReadI32();
+					CameraTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class CameraItem : TBase
 		TStruct struc = new TStruct("CameraItem");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.cameraTime)
-		{
-			field.Name = "cameraTime";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CameraTime);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.cameraId)
 		{
 			field.Name = "cameraId";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(CameraId);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.cameraTime)
+		{
+			field.Name = "cameraTime";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(CameraTime);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,70 +6,34 @@ using Thrift.Protocol;
 [Serializable]
 public class CameraList : TBase
 {
-	private int _distance;
-	private int _direction;
-	private string _target;
-	private string _targetBones;
-	private int _targetMove;
-	private int _type;
 	private string _cameraGroup;
 	private string _camera;
 	private int _iD;
+	private int _type;
+	private int _targetMove;
+	private string _targetBones;
+	private string _target;
+	private int _direction;
+	private int _distance;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool distance;
-		public bool direction;
-		public bool target;
-		public bool targetBones;
-		public bool targetMove;
-		public bool type;
 		public bool cameraGroup;
 		public bool camera;
 		public bool iD;
+		public bool type;
+		public bool targetMove;
+		public bool targetBones;
+		public bool target;
+		public bool direction;
+		public bool distance;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public CameraList()
 	{
-	}
-
-	public int Distance
-	{
-		get { return _distance; }
-		set { __isset.distance = true; _distance = value; }
-	}
-
-	public int Direction
-	{
-		get { return _direction; }
-		set { __isset.direction = true; _direction = value; }
-	}
-
-	public string Target
-	{
-		get { return _target; }
-		set { __isset.target = true; _target = value; }
-	}
-
-	public string TargetBones
-	{
-		get { return _targetBones; }
-		set { __isset.targetBones = true; _targetBones = value; }
-	}
-
-	public int TargetMove
-	{
-		get { return _targetMove; }
-		set { __isset.targetMove = true; _targetMove = value; }
-	}
-
-	public int Type
-	{
-		get { return _type; }
-		set { __isset.type = true; _type = value; }
 	}
 
 	public string CameraGroup
@@ -90,6 +54,42 @@ public class CameraList : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
+	public int Type
+	{
+		get { return _type; }
+		set { __isset.type = true; _type = value; }
+	}
+
+	public int TargetMove
+	{
+		get { return _targetMove; }
+		set { __isset.targetMove = true; _targetMove = value; }
+	}
+
+	public string TargetBones
+	{
+		get { return _targetBones; }
+		set { __isset.targetBones = true; _targetBones = value; }
+	}
+
+	public string Target
+	{
+		get { return _target; }
+		set { __isset.target = true; _target = value; }
+	}
+
+	public int Direction
+	{
+		get { return _direction; }
+		set { __isset.direction = true; _direction = value; }
+	}
+
+	public int Distance
+	{
+		get { return _distance; }
+		set { __isset.distance = true; _distance = value; }
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Read(TProtocol iprot)
 	{
@@ -105,9 +105,9 @@ public class CameraList : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Distance = iprot.ReadI32();
+					CameraGroup = iprot.ReadString();
 				}
 				else
 				{
@@ -115,9 +115,9 @@ public class CameraList : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Direction = iprot.ReadI32();
+					Camera = iprot.ReadString();
 				}
 				else
 				{
@@ -125,9 +125,9 @@ public class CameraList : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Target = iprot.ReadString();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -135,9 +135,9 @@ public class CameraList : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					TargetBones = iprot.ReadString();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -155,9 +155,9 @@ public class CameraList : TBase
 				}
 				break;
 			case 6:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Type = iprot.ReadI32();
+					TargetBones = iprot.ReadString();
 				}
 				else
 				{
@@ -167,7 +167,7 @@ public class CameraList : TBase
 			case 7:
 				if (field.Type == TType.String)
 				{
-					CameraGroup = iprot.ReadString();
+					Target = iprot.ReadString();
 				}
 				else
 				{
@@ -175,9 +175,9 @@ public class CameraList : TBase
 				}
 				break;
 			case 8:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Camera = iprot.ReadString();
+					Direction = iprot.ReadI32();
 				}
 				else
 				{
@@ -187,7 +187,7 @@ public class CameraList : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					Distance = iprot.ReadI32();
 				}
 				else
 				{
@@ -209,40 +209,40 @@ public class CameraList : TBase
 		TStruct struc = new TStruct("CameraList");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.distance)
+		if (CameraGroup != null && __isset.cameraGroup)
 		{
-			field.Name = "distance";
-			field.Type = TType.I32;
+			field.Name = "cameraGroup";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Distance);
+			oprot.WriteString(CameraGroup);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.direction)
+		if (Camera != null && __isset.camera)
 		{
-			field.Name = "direction";
-			field.Type = TType.I32;
+			field.Name = "camera";
+			field.Type = TType.String;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Direction);
+			oprot.WriteString(Camera);
 			oprot.WriteFieldEnd();
 		}
-		if (Target != null && __isset.target)
+		if (__isset.iD)
 		{
-			field.Name = "target";
-			field.Type = TType.String;
+			field.Name = "iD";
+			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Target);
+			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (TargetBones != null && __isset.targetBones)
+		if (__isset.type)
 		{
-			field.Name = "targetBones";
-			field.Type = TType.String;
+			field.Name = "type";
+			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TargetBones);
+			oprot.WriteI32(Type);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.targetMove)
@@ -254,40 +254,40 @@ public class CameraList : TBase
 			oprot.WriteI32(TargetMove);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.type)
+		if (TargetBones != null && __isset.targetBones)
 		{
-			field.Name = "type";
-			field.Type = TType.I32;
+			field.Name = "targetBones";
+			field.Type = TType.String;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteString(TargetBones);
 			oprot.WriteFieldEnd();
 		}
-		if (CameraGroup != null && __isset.cameraGroup)
+		if (Target != null && __isset.target)
 		{
-			field.Name = "cameraGroup";
+			field.Name = "target";
 			field.Type = TType.String;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(CameraGroup);
+			oprot.WriteString(Target);
 			oprot.WriteFieldEnd();
 		}
-		if (Camera != null && __isset.camera)
+		if (__isset.direction)
 		{
-			field.Name = "camera";
-			field.Type = TType.String;
+			field.Name = "direction";
+			field.Type = TType.I32;
 			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Camera);
+			oprot.WriteI32(Direction);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.iD)
+		if (__isset.distance)
 		{
-			field.Name = "iD";
+			field.Name = "distance";
 			field.Type = TType.I32;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
+			oprot.WriteI32(Distance);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

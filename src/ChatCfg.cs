@@ -6,16 +6,16 @@ using Thrift.Protocol;
 [Serializable]
 public class ChatCfg : TBase
 {
-	private int _chatShowContinuedTime;
 	private int _longPressOpenChatTime;
+	private int _chatShowContinuedTime;
 	private int _offlineChatSaveNumber;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool chatShowContinuedTime;
 		public bool longPressOpenChatTime;
+		public bool chatShowContinuedTime;
 		public bool offlineChatSaveNumber;
 	}
 
@@ -24,16 +24,16 @@ public class ChatCfg : TBase
 	{
 	}
 
-	public int ChatShowContinuedTime
-	{
-		get { return _chatShowContinuedTime; }
-		set { __isset.chatShowContinuedTime = true; _chatShowContinuedTime = value; }
-	}
-
 	public int LongPressOpenChatTime
 	{
 		get { return _longPressOpenChatTime; }
 		set { __isset.longPressOpenChatTime = true; _longPressOpenChatTime = value; }
+	}
+
+	public int ChatShowContinuedTime
+	{
+		get { return _chatShowContinuedTime; }
+		set { __isset.chatShowContinuedTime = true; _chatShowContinuedTime = value; }
 	}
 
 	public int OfflineChatSaveNumber
@@ -59,7 +59,7 @@ public class ChatCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ChatShowContinuedTime = iprot.ReadI32();
+					LongPressOpenChatTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -69,7 +69,7 @@ public class ChatCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					LongPressOpenChatTime = iprot.ReadI32();
+					ChatShowContinuedTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,22 +101,22 @@ public class ChatCfg : TBase
 		TStruct struc = new TStruct("ChatCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.chatShowContinuedTime)
-		{
-			field.Name = "chatShowContinuedTime";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ChatShowContinuedTime);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.longPressOpenChatTime)
 		{
 			field.Name = "longPressOpenChatTime";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(LongPressOpenChatTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.chatShowContinuedTime)
+		{
+			field.Name = "chatShowContinuedTime";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ChatShowContinuedTime);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.offlineChatSaveNumber)

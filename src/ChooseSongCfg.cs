@@ -6,34 +6,28 @@ using Thrift.Protocol;
 [Serializable]
 public class ChooseSongCfg : TBase
 {
-	private int _songConsumeCurrencyNumber;
 	private int _songUpGoldType;
 	private int _songUpGoldRatio;
-	private int _danceMovesDifficulty;
+	private int _songConsumeCurrencyNumber;
 	private int _danceMovesModel;
+	private int _danceMovesDifficulty;
 	private int _songConsumeCurrencyType;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool songConsumeCurrencyNumber;
 		public bool songUpGoldType;
 		public bool songUpGoldRatio;
-		public bool danceMovesDifficulty;
+		public bool songConsumeCurrencyNumber;
 		public bool danceMovesModel;
+		public bool danceMovesDifficulty;
 		public bool songConsumeCurrencyType;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ChooseSongCfg()
 	{
-	}
-
-	public int SongConsumeCurrencyNumber
-	{
-		get { return _songConsumeCurrencyNumber; }
-		set { __isset.songConsumeCurrencyNumber = true; _songConsumeCurrencyNumber = value; }
 	}
 
 	public int SongUpGoldType
@@ -48,16 +42,22 @@ public class ChooseSongCfg : TBase
 		set { __isset.songUpGoldRatio = true; _songUpGoldRatio = value; }
 	}
 
-	public int DanceMovesDifficulty
+	public int SongConsumeCurrencyNumber
 	{
-		get { return _danceMovesDifficulty; }
-		set { __isset.danceMovesDifficulty = true; _danceMovesDifficulty = value; }
+		get { return _songConsumeCurrencyNumber; }
+		set { __isset.songConsumeCurrencyNumber = true; _songConsumeCurrencyNumber = value; }
 	}
 
 	public int DanceMovesModel
 	{
 		get { return _danceMovesModel; }
 		set { __isset.danceMovesModel = true; _danceMovesModel = value; }
+	}
+
+	public int DanceMovesDifficulty
+	{
+		get { return _danceMovesDifficulty; }
+		set { __isset.danceMovesDifficulty = true; _danceMovesDifficulty = value; }
 	}
 
 	public int SongConsumeCurrencyType
@@ -83,7 +83,7 @@ public class ChooseSongCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					SongConsumeCurrencyNumber = iprot.ReadI32();
+					SongUpGoldType = iprot.ReadI32();
 				}
 				else
 				{
@@ -93,7 +93,7 @@ public class ChooseSongCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					SongUpGoldType = iprot.ReadI32();
+					SongUpGoldRatio = iprot.ReadI32();
 				}
 				else
 				{
@@ -103,7 +103,7 @@ public class ChooseSongCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					SongUpGoldRatio = iprot.ReadI32();
+					SongConsumeCurrencyNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -113,7 +113,7 @@ public class ChooseSongCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					DanceMovesDifficulty = iprot.ReadI32();
+					DanceMovesModel = iprot.ReadI32();
 				}
 				else
 				{
@@ -123,7 +123,7 @@ public class ChooseSongCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					DanceMovesModel = iprot.ReadI32();
+					DanceMovesDifficulty = iprot.ReadI32();
 				}
 				else
 				{
@@ -155,20 +155,11 @@ public class ChooseSongCfg : TBase
 		TStruct struc = new TStruct("ChooseSongCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.songConsumeCurrencyNumber)
-		{
-			field.Name = "songConsumeCurrencyNumber";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SongConsumeCurrencyNumber);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.songUpGoldType)
 		{
 			field.Name = "songUpGoldType";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SongUpGoldType);
 			oprot.WriteFieldEnd();
@@ -177,27 +168,36 @@ public class ChooseSongCfg : TBase
 		{
 			field.Name = "songUpGoldRatio";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SongUpGoldRatio);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.danceMovesDifficulty)
+		if (__isset.songConsumeCurrencyNumber)
 		{
-			field.Name = "danceMovesDifficulty";
+			field.Name = "songConsumeCurrencyNumber";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DanceMovesDifficulty);
+			oprot.WriteI32(SongConsumeCurrencyNumber);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.danceMovesModel)
 		{
 			field.Name = "danceMovesModel";
 			field.Type = TType.I32;
-			field.ID = 5;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DanceMovesModel);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.danceMovesDifficulty)
+		{
+			field.Name = "danceMovesDifficulty";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(DanceMovesDifficulty);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.songConsumeCurrencyType)

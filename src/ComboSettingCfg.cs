@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class ComboSettingCfg : TBase
 {
-	private int _traditionPerfectCombo1;
-	private int _dynamicCombo2;
 	private int _dynamicCombo1;
+	private int _dynamicCombo2;
+	private int _traditionPerfectCombo1;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool traditionPerfectCombo1;
-		public bool dynamicCombo2;
 		public bool dynamicCombo1;
+		public bool dynamicCombo2;
+		public bool traditionPerfectCombo1;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class ComboSettingCfg : TBase
 	{
 	}
 
-	public int TraditionPerfectCombo1
+	public int DynamicCombo1
 	{
-		get { return _traditionPerfectCombo1; }
-		set { __isset.traditionPerfectCombo1 = true; _traditionPerfectCombo1 = value; }
+		get { return _dynamicCombo1; }
+		set { __isset.dynamicCombo1 = true; _dynamicCombo1 = value; }
 	}
 
 	public int DynamicCombo2
@@ -36,10 +36,10 @@ public class ComboSettingCfg : TBase
 		set { __isset.dynamicCombo2 = true; _dynamicCombo2 = value; }
 	}
 
-	public int DynamicCombo1
+	public int TraditionPerfectCombo1
 	{
-		get { return _dynamicCombo1; }
-		set { __isset.dynamicCombo1 = true; _dynamicCombo1 = value; }
+		get { return _traditionPerfectCombo1; }
+		set { __isset.traditionPerfectCombo1 = true; _traditionPerfectCombo1 = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class ComboSettingCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					TraditionPerfectCombo1 = iprot.ReadI32();
+					DynamicCombo1 = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class ComboSettingCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					DynamicCombo1 = iprot.ReadI32();
+					TraditionPerfectCombo1 = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class ComboSettingCfg : TBase
 		TStruct struc = new TStruct("ComboSettingCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.traditionPerfectCombo1)
+		if (__isset.dynamicCombo1)
 		{
-			field.Name = "traditionPerfectCombo1";
+			field.Name = "dynamicCombo1";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TraditionPerfectCombo1);
+			oprot.WriteI32(DynamicCombo1);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.dynamicCombo2)
@@ -119,13 +119,13 @@ public class ComboSettingCfg : TBase
 			oprot.WriteI32(DynamicCombo2);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.dynamicCombo1)
+		if (__isset.traditionPerfectCombo1)
 		{
-			field.Name = "dynamicCombo1";
+			field.Name = "traditionPerfectCombo1";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DynamicCombo1);
+			oprot.WriteI32(TraditionPerfectCombo1);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

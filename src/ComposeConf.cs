@@ -8,38 +8,38 @@ using IxbeLix;
 public class ComposeConf : TBase
 {
 	private int _compoundID;
-	private int _moneyCost;
-	private int _moneyType;
-	private List<MaterialInfo> _vForeverMaterials;
-	private int _composeTimesAll;
-	private int _composeTimesDay;
-	private int _iD;
-	private int _sort;
 	private int _timeType;
 	private int _type;
-	private int _newTime;
-	private int _newFlag;
-	private int _order;
+	private List<MaterialInfo> _vForeverMaterials;
+	private int _moneyCost;
+	private int _moneyType;
+	private int _iD;
+	private int _sort;
+	private int _composeTimesDay;
+	private int _composeTimesAll;
 	private int _title;
+	private int _order;
+	private int _newFlag;
+	private int _newTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool compoundID;
-		public bool moneyCost;
-		public bool moneyType;
-		public bool vForeverMaterials;
-		public bool composeTimesAll;
-		public bool composeTimesDay;
-		public bool iD;
-		public bool sort;
 		public bool timeType;
 		public bool type;
-		public bool newTime;
-		public bool newFlag;
-		public bool order;
+		public bool vForeverMaterials;
+		public bool moneyCost;
+		public bool moneyType;
+		public bool iD;
+		public bool sort;
+		public bool composeTimesDay;
+		public bool composeTimesAll;
 		public bool title;
+		public bool order;
+		public bool newFlag;
+		public bool newTime;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,48 +51,6 @@ public class ComposeConf : TBase
 	{
 		get { return _compoundID; }
 		set { __isset.compoundID = true; _compoundID = value; }
-	}
-
-	public int MoneyCost
-	{
-		get { return _moneyCost; }
-		set { __isset.moneyCost = true; _moneyCost = value; }
-	}
-
-	public int MoneyType
-	{
-		get { return _moneyType; }
-		set { __isset.moneyType = true; _moneyType = value; }
-	}
-
-	public List<MaterialInfo> VForeverMaterials
-	{
-		get { return _vForeverMaterials; }
-		set { __isset.vForeverMaterials = true; _vForeverMaterials = value; }
-	}
-
-	public int ComposeTimesAll
-	{
-		get { return _composeTimesAll; }
-		set { __isset.composeTimesAll = true; _composeTimesAll = value; }
-	}
-
-	public int ComposeTimesDay
-	{
-		get { return _composeTimesDay; }
-		set { __isset.composeTimesDay = true; _composeTimesDay = value; }
-	}
-
-	public int ID
-	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
-	}
-
-	public int Sort
-	{
-		get { return _sort; }
-		set { __isset.sort = true; _sort = value; }
 	}
 
 	public int TimeType
@@ -107,16 +65,52 @@ public class ComposeConf : TBase
 		set { __isset.type = true; _type = value; }
 	}
 
-	public int NewTime
+	public List<MaterialInfo> VForeverMaterials
 	{
-		get { return _newTime; }
-		set { __isset.newTime = true; _newTime = value; }
+		get { return _vForeverMaterials; }
+		set { __isset.vForeverMaterials = true; _vForeverMaterials = value; }
 	}
 
-	public int NewFlag
+	public int MoneyCost
 	{
-		get { return _newFlag; }
-		set { __isset.newFlag = true; _newFlag = value; }
+		get { return _moneyCost; }
+		set { __isset.moneyCost = true; _moneyCost = value; }
+	}
+
+	public int MoneyType
+	{
+		get { return _moneyType; }
+		set { __isset.moneyType = true; _moneyType = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
+	}
+
+	public int Sort
+	{
+		get { return _sort; }
+		set { __isset.sort = true; _sort = value; }
+	}
+
+	public int ComposeTimesDay
+	{
+		get { return _composeTimesDay; }
+		set { __isset.composeTimesDay = true; _composeTimesDay = value; }
+	}
+
+	public int ComposeTimesAll
+	{
+		get { return _composeTimesAll; }
+		set { __isset.composeTimesAll = true; _composeTimesAll = value; }
+	}
+
+	public int Title
+	{
+		get { return _title; }
+		set { __isset.title = true; _title = value; }
 	}
 
 	public int Order
@@ -125,10 +119,16 @@ public class ComposeConf : TBase
 		set { __isset.order = true; _order = value; }
 	}
 
-	public int Title
+	public int NewFlag
 	{
-		get { return _title; }
-		set { __isset.title = true; _title = value; }
+		get { return _newFlag; }
+		set { __isset.newFlag = true; _newFlag = value; }
+	}
+
+	public int NewTime
+	{
+		get { return _newTime; }
+		set { __isset.newTime = true; _newTime = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,7 +158,7 @@ public class ComposeConf : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MoneyCost = iprot.ReadI32();
+					TimeType = iprot.ReadI32();
 				}
 				else
 				{
@@ -168,7 +168,7 @@ public class ComposeConf : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					MoneyType = iprot.ReadI32();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -197,7 +197,7 @@ public class ComposeConf : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					ComposeTimesAll = iprot.ReadI32();
+					MoneyCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -207,7 +207,7 @@ public class ComposeConf : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					ComposeTimesDay = iprot.ReadI32();
+					MoneyType = iprot.ReadI32();
 				}
 				else
 				{
@@ -237,7 +237,7 @@ public class ComposeConf : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					TimeType = iprot.ReadI32();
+					ComposeTimesDay = iprot.ReadI32();
 				}
 				else
 				{
@@ -247,7 +247,7 @@ public class ComposeConf : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					ComposeTimesAll = iprot.ReadI32();
 				}
 				else
 				{
@@ -257,7 +257,7 @@ public class ComposeConf : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					NewTime = iprot.ReadI32();
+					Title = iprot.ReadI32();
 				}
 				else
 				{
@@ -267,7 +267,7 @@ public class ComposeConf : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					NewFlag = iprot.ReadI32();
+					Order = iprot.ReadI32();
 				}
 				else
 				{
@@ -277,7 +277,7 @@ public class ComposeConf : TBase
 			case 13:
 				if (field.Type == TType.I32)
 				{
-					Order = iprot.ReadI32();
+					NewFlag = iprot.ReadI32();
 				}
 				else
 				{
@@ -287,7 +287,7 @@ public class ComposeConf : TBase
 			case 14:
 				if (field.Type == TType.I32)
 				{
-					Title = iprot.ReadI32();
+					NewTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -318,22 +318,22 @@ public class ComposeConf : TBase
 			oprot.WriteI32(CompoundID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.moneyCost)
+		if (__isset.timeType)
 		{
-			field.Name = "moneyCost";
+			field.Name = "timeType";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MoneyCost);
+			oprot.WriteI32(TimeType);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.moneyType)
+		if (__isset.type)
 		{
-			field.Name = "moneyType";
+			field.Name = "type";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MoneyType);
+			oprot.WriteI32(Type);
 			oprot.WriteFieldEnd();
 		}
 		if (VForeverMaterials != null && __isset.vForeverMaterials)
@@ -350,22 +350,22 @@ public class ComposeConf : TBase
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.composeTimesAll)
+		if (__isset.moneyCost)
 		{
-			field.Name = "composeTimesAll";
+			field.Name = "moneyCost";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ComposeTimesAll);
+			oprot.WriteI32(MoneyCost);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.composeTimesDay)
+		if (__isset.moneyType)
 		{
-			field.Name = "composeTimesDay";
+			field.Name = "moneyType";
 			field.Type = TType.I32;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ComposeTimesDay);
+			oprot.WriteI32(MoneyType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
@@ -386,58 +386,58 @@ public class ComposeConf : TBase
 			oprot.WriteI32(Sort);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.timeType)
+		if (__isset.composeTimesDay)
 		{
-			field.Name = "timeType";
+			field.Name = "composeTimesDay";
 			field.Type = TType.I32;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TimeType);
+			oprot.WriteI32(ComposeTimesDay);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.type)
+		if (__isset.composeTimesAll)
 		{
-			field.Name = "type";
+			field.Name = "composeTimesAll";
 			field.Type = TType.I32;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.newTime)
-		{
-			field.Name = "newTime";
-			field.Type = TType.I32;
-			field.ID = 11;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NewTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.newFlag)
-		{
-			field.Name = "newFlag";
-			field.Type = TType.I32;
-			field.ID = 12;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NewFlag);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.order)
-		{
-			field.Name = "order";
-			field.Type = TType.I32;
-			field.ID = 13;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Order);
+			oprot.WriteI32(ComposeTimesAll);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.title)
 		{
 			field.Name = "title";
 			field.Type = TType.I32;
-			field.ID = 14;
+			field.ID = 11;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Title);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.order)
+		{
+			field.Name = "order";
+			field.Type = TType.I32;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Order);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.newFlag)
+		{
+			field.Name = "newFlag";
+			field.Type = TType.I32;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(NewFlag);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.newTime)
+		{
+			field.Name = "newTime";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(NewTime);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class ConditionLimit : TBase
 {
-	private int _parameterFemale;
-	private int _parameterMale;
 	private int _conditionType;
+	private int _parameterMale;
+	private int _parameterFemale;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool parameterFemale;
-		public bool parameterMale;
 		public bool conditionType;
+		public bool parameterMale;
+		public bool parameterFemale;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class ConditionLimit : TBase
 	{
 	}
 
-	public int ParameterFemale
+	public int ConditionType
 	{
-		get { return _parameterFemale; }
-		set { __isset.parameterFemale = true; _parameterFemale = value; }
+		get { return _conditionType; }
+		set { __isset.conditionType = true; _conditionType = value; }
 	}
 
 	public int ParameterMale
@@ -36,10 +36,10 @@ public class ConditionLimit : TBase
 		set { __isset.parameterMale = true; _parameterMale = value; }
 	}
 
-	public int ConditionType
+	public int ParameterFemale
 	{
-		get { return _conditionType; }
-		set { __isset.conditionType = true; _conditionType = value; }
+		get { return _parameterFemale; }
+		set { __isset.parameterFemale = true; _parameterFemale = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class ConditionLimit : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ParameterFemale = iprot.ReadI32();
+					ConditionType = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class ConditionLimit : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					ConditionType = iprot.ReadI32();
+					ParameterFemale = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class ConditionLimit : TBase
 		TStruct struc = new TStruct("ConditionLimit");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.parameterFemale)
+		if (__isset.conditionType)
 		{
-			field.Name = "parameterFemale";
+			field.Name = "conditionType";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ParameterFemale);
+			oprot.WriteI32(ConditionType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.parameterMale)
@@ -119,13 +119,13 @@ public class ConditionLimit : TBase
 			oprot.WriteI32(ParameterMale);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.conditionType)
+		if (__isset.parameterFemale)
 		{
-			field.Name = "conditionType";
+			field.Name = "parameterFemale";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ConditionType);
+			oprot.WriteI32(ParameterFemale);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,54 +6,30 @@ using Thrift.Protocol;
 [Serializable]
 public class ConsGoods : TBase
 {
-	private int _tradeFlag;
-	private int _number;
-	private int _time;
-	private int _itemID;
 	private int _index;
-	private int _price;
 	private int _priceType;
+	private int _price;
+	private int _itemID;
+	private int _tradeFlag;
+	private int _time;
+	private int _number;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool tradeFlag;
-		public bool number;
-		public bool time;
-		public bool itemID;
 		public bool index;
-		public bool price;
 		public bool priceType;
+		public bool price;
+		public bool itemID;
+		public bool tradeFlag;
+		public bool time;
+		public bool number;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ConsGoods()
 	{
-	}
-
-	public int TradeFlag
-	{
-		get { return _tradeFlag; }
-		set { __isset.tradeFlag = true; _tradeFlag = value; }
-	}
-
-	public int Number
-	{
-		get { return _number; }
-		set { __isset.number = true; _number = value; }
-	}
-
-	public int Time
-	{
-		get { return _time; }
-		set { __isset.time = true; _time = value; }
-	}
-
-	public int ItemID
-	{
-		get { return _itemID; }
-		set { __isset.itemID = true; _itemID = value; }
 	}
 
 	public int Index
@@ -62,16 +38,40 @@ public class ConsGoods : TBase
 		set { __isset.index = true; _index = value; }
 	}
 
+	public int PriceType
+	{
+		get { return _priceType; }
+		set { __isset.priceType = true; _priceType = value; }
+	}
+
 	public int Price
 	{
 		get { return _price; }
 		set { __isset.price = true; _price = value; }
 	}
 
-	public int PriceType
+	public int ItemID
 	{
-		get { return _priceType; }
-		set { __isset.priceType = true; _priceType = value; }
+		get { return _itemID; }
+		set { __isset.itemID = true; _itemID = value; }
+	}
+
+	public int TradeFlag
+	{
+		get { return _tradeFlag; }
+		set { __isset.tradeFlag = true; _tradeFlag = value; }
+	}
+
+	public int Time
+	{
+		get { return _time; }
+		set { __isset.time = true; _time = value; }
+	}
+
+	public int Number
+	{
+		get { return _number; }
+		set { __isset.number = true; _number = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ public class ConsGoods : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					TradeFlag = iprot.ReadI32();
+					Index = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,7 +101,7 @@ public class ConsGoods : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Number = iprot.ReadI32();
+					PriceType = iprot.ReadI32();
 				}
 				else
 				{
@@ -111,7 +111,7 @@ public class ConsGoods : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Time = iprot.ReadI32();
+					Price = iprot.ReadI32();
 				}
 				else
 				{
@@ -131,7 +131,7 @@ public class ConsGoods : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					Index = iprot.ReadI32();
+					TradeFlag = iprot.ReadI32();
 				}
 				else
 				{
@@ -141,7 +141,7 @@ public class ConsGoods : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					Price = iprot.ReadI32();
+					Time = iprot.ReadI32();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class ConsGoods : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					PriceType = iprot.ReadI32();
+					Number = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,31 +173,31 @@ public class ConsGoods : TBase
 		TStruct struc = new TStruct("ConsGoods");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.tradeFlag)
+		if (__isset.index)
 		{
-			field.Name = "tradeFlag";
+			field.Name = "index";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TradeFlag);
+			oprot.WriteI32(Index);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.number)
+		if (__isset.priceType)
 		{
-			field.Name = "number";
+			field.Name = "priceType";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Number);
+			oprot.WriteI32(PriceType);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.time)
+		if (__isset.price)
 		{
-			field.Name = "time";
+			field.Name = "price";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Time);
+			oprot.WriteI32(Price);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.itemID)
@@ -209,31 +209,31 @@ public class ConsGoods : TBase
 			oprot.WriteI32(ItemID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.index)
+		if (__isset.tradeFlag)
 		{
-			field.Name = "index";
+			field.Name = "tradeFlag";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Index);
+			oprot.WriteI32(TradeFlag);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.price)
+		if (__isset.time)
 		{
-			field.Name = "price";
+			field.Name = "time";
 			field.Type = TType.I32;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Price);
+			oprot.WriteI32(Time);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.priceType)
+		if (__isset.number)
 		{
-			field.Name = "priceType";
+			field.Name = "number";
 			field.Type = TType.I32;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PriceType);
+			oprot.WriteI32(Number);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,30 +6,24 @@ using Thrift.Protocol;
 [Serializable]
 public class ConstellationSwapLine : TBase
 {
-	private int _subID;
 	private int _constellation;
-	private List<ConsGoods> _goods_F;
+	private int _subID;
 	private List<ConsGoods> _goods_M;
+	private List<ConsGoods> _goods_F;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool subID;
 		public bool constellation;
-		public bool goods_F;
+		public bool subID;
 		public bool goods_M;
+		public bool goods_F;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ConstellationSwapLine()
 	{
-	}
-
-	public int SubID
-	{
-		get { return _subID; }
-		set { __isset.subID = true; _subID = value; }
 	}
 
 	public int Constellation
@@ -38,16 +32,22 @@ public class ConstellationSwapLine : TBase
 		set { __isset.constellation = true; _constellation = value; }
 	}
 
-	public List<ConsGoods> Goods_F
+	public int SubID
 	{
-		get { return _goods_F; }
-		set { __isset.goods_F = true; _goods_F = value; }
+		get { return _subID; }
+		set { __isset.subID = true; _subID = value; }
 	}
 
 	public List<ConsGoods> Goods_M
 	{
 		get { return _goods_M; }
 		set { __isset.goods_M = true; _goods_M = value; }
+	}
+
+	public List<ConsGoods> Goods_F
+	{
+		get { return _goods_F; }
+		set { __isset.goods_F = true; _goods_F = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class ConstellationSwapLine : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					SubID = iprot.ReadI32();
+					Constellation = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class ConstellationSwapLine : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Constellation = iprot.ReadI32();
+					SubID = iprot.ReadI32();
 				}
 				else
 				{
@@ -96,7 +96,7 @@ public class ConstellationSwapLine : TBase
 						_list0.Add(_elem1);
 					}
 					iprot.ReadListEnd();
-					Goods_F = _list0;
+					Goods_M = _list0;
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class ConstellationSwapLine : TBase
 						_list2.Add(_elem3);
 					}
 					iprot.ReadListEnd();
-					Goods_M = _list2;
+					Goods_F = _list2;
 				}
 				else
 				{
@@ -137,46 +137,46 @@ public class ConstellationSwapLine : TBase
 		TStruct struc = new TStruct("ConstellationSwapLine");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.subID)
-		{
-			field.Name = "subID";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SubID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.constellation)
 		{
 			field.Name = "constellation";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Constellation);
 			oprot.WriteFieldEnd();
 		}
-		if (Goods_F != null && __isset.goods_F)
+		if (__isset.subID)
 		{
-			field.Name = "goods_F";
-			field.Type = TType.List;
-			field.ID = 3;
+			field.Name = "subID";
+			field.Type = TType.I32;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.Struct, Goods_F.Count));
-			foreach (ConsGoods _iter4 in Goods_F)
-			{
-				_iter4.Write(oprot);
-			}
-			oprot.WriteListEnd();
+			oprot.WriteI32(SubID);
 			oprot.WriteFieldEnd();
 		}
 		if (Goods_M != null && __isset.goods_M)
 		{
 			field.Name = "goods_M";
 			field.Type = TType.List;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.Struct, Goods_M.Count));
-			foreach (ConsGoods _iter5 in Goods_M)
+			foreach (ConsGoods _iter4 in Goods_M)
+			{
+				_iter4.Write(oprot);
+			}
+			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (Goods_F != null && __isset.goods_F)
+		{
+			field.Name = "goods_F";
+			field.Type = TType.List;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteListBegin(new TList(TType.Struct, Goods_F.Count));
+			foreach (ConsGoods _iter5 in Goods_F)
 			{
 				_iter5.Write(oprot);
 			}

@@ -7,38 +7,38 @@ using Thrift.Protocol;
 public class DanceCfg : TBase
 {
 	private float _failActionIntervalTimes;
-	private int _roomIdleActionTimeMax;
-	private int _roomIdleActionTimeMin;
 	private RoomIdleActionCfg _roomIdleActionCfg;
-	private int _guideHideStarLevel;
-	private int _greetActionID;
-	private int _loseSoundID;
-	private int _winSoundID;
-	private int _scorePenalExpressionSwitch;
-	private int _headExpressionSwitch;
-	private int _traditionPerfectComboCount;
+	private int _roomIdleActionTimeMin;
+	private int _roomIdleActionTimeMax;
 	private int _dynamicComboCount;
-	private int _cardAwardTime;
+	private int _traditionPerfectComboCount;
+	private int _headExpressionSwitch;
+	private int _scorePenalExpressionSwitch;
 	private float _cardAnimationEndTime;
+	private int _cardAwardTime;
+	private int _guideHideStarLevel;
+	private int _winSoundID;
+	private int _loseSoundID;
+	private int _greetActionID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool failActionIntervalTimes;
-		public bool roomIdleActionTimeMax;
-		public bool roomIdleActionTimeMin;
 		public bool roomIdleActionCfg;
-		public bool guideHideStarLevel;
-		public bool greetActionID;
-		public bool loseSoundID;
-		public bool winSoundID;
-		public bool scorePenalExpressionSwitch;
-		public bool headExpressionSwitch;
-		public bool traditionPerfectComboCount;
+		public bool roomIdleActionTimeMin;
+		public bool roomIdleActionTimeMax;
 		public bool dynamicComboCount;
-		public bool cardAwardTime;
+		public bool traditionPerfectComboCount;
+		public bool headExpressionSwitch;
+		public bool scorePenalExpressionSwitch;
 		public bool cardAnimationEndTime;
+		public bool cardAwardTime;
+		public bool guideHideStarLevel;
+		public bool winSoundID;
+		public bool loseSoundID;
+		public bool greetActionID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -52,10 +52,10 @@ public class DanceCfg : TBase
 		set { __isset.failActionIntervalTimes = true; _failActionIntervalTimes = value; }
 	}
 
-	public int RoomIdleActionTimeMax
+	public RoomIdleActionCfg RoomIdleActionCfg
 	{
-		get { return _roomIdleActionTimeMax; }
-		set { __isset.roomIdleActionTimeMax = true; _roomIdleActionTimeMax = value; }
+		get { return _roomIdleActionCfg; }
+		set { __isset.roomIdleActionCfg = true; _roomIdleActionCfg = value; }
 	}
 
 	public int RoomIdleActionTimeMin
@@ -64,52 +64,10 @@ public class DanceCfg : TBase
 		set { __isset.roomIdleActionTimeMin = true; _roomIdleActionTimeMin = value; }
 	}
 
-	public RoomIdleActionCfg RoomIdleActionCfg
+	public int RoomIdleActionTimeMax
 	{
-		get { return _roomIdleActionCfg; }
-		set { __isset.roomIdleActionCfg = true; _roomIdleActionCfg = value; }
-	}
-
-	public int GuideHideStarLevel
-	{
-		get { return _guideHideStarLevel; }
-		set { __isset.guideHideStarLevel = true; _guideHideStarLevel = value; }
-	}
-
-	public int GreetActionID
-	{
-		get { return _greetActionID; }
-		set { __isset.greetActionID = true; _greetActionID = value; }
-	}
-
-	public int LoseSoundID
-	{
-		get { return _loseSoundID; }
-		set { __isset.loseSoundID = true; _loseSoundID = value; }
-	}
-
-	public int WinSoundID
-	{
-		get { return _winSoundID; }
-		set { __isset.winSoundID = true; _winSoundID = value; }
-	}
-
-	public int ScorePenalExpressionSwitch
-	{
-		get { return _scorePenalExpressionSwitch; }
-		set { __isset.scorePenalExpressionSwitch = true; _scorePenalExpressionSwitch = value; }
-	}
-
-	public int HeadExpressionSwitch
-	{
-		get { return _headExpressionSwitch; }
-		set { __isset.headExpressionSwitch = true; _headExpressionSwitch = value; }
-	}
-
-	public int TraditionPerfectComboCount
-	{
-		get { return _traditionPerfectComboCount; }
-		set { __isset.traditionPerfectComboCount = true; _traditionPerfectComboCount = value; }
+		get { return _roomIdleActionTimeMax; }
+		set { __isset.roomIdleActionTimeMax = true; _roomIdleActionTimeMax = value; }
 	}
 
 	public int DynamicComboCount
@@ -118,16 +76,58 @@ public class DanceCfg : TBase
 		set { __isset.dynamicComboCount = true; _dynamicComboCount = value; }
 	}
 
-	public int CardAwardTime
+	public int TraditionPerfectComboCount
 	{
-		get { return _cardAwardTime; }
-		set { __isset.cardAwardTime = true; _cardAwardTime = value; }
+		get { return _traditionPerfectComboCount; }
+		set { __isset.traditionPerfectComboCount = true; _traditionPerfectComboCount = value; }
+	}
+
+	public int HeadExpressionSwitch
+	{
+		get { return _headExpressionSwitch; }
+		set { __isset.headExpressionSwitch = true; _headExpressionSwitch = value; }
+	}
+
+	public int ScorePenalExpressionSwitch
+	{
+		get { return _scorePenalExpressionSwitch; }
+		set { __isset.scorePenalExpressionSwitch = true; _scorePenalExpressionSwitch = value; }
 	}
 
 	public float CardAnimationEndTime
 	{
 		get { return _cardAnimationEndTime; }
 		set { __isset.cardAnimationEndTime = true; _cardAnimationEndTime = value; }
+	}
+
+	public int CardAwardTime
+	{
+		get { return _cardAwardTime; }
+		set { __isset.cardAwardTime = true; _cardAwardTime = value; }
+	}
+
+	public int GuideHideStarLevel
+	{
+		get { return _guideHideStarLevel; }
+		set { __isset.guideHideStarLevel = true; _guideHideStarLevel = value; }
+	}
+
+	public int WinSoundID
+	{
+		get { return _winSoundID; }
+		set { __isset.winSoundID = true; _winSoundID = value; }
+	}
+
+	public int LoseSoundID
+	{
+		get { return _loseSoundID; }
+		set { __isset.loseSoundID = true; _loseSoundID = value; }
+	}
+
+	public int GreetActionID
+	{
+		get { return _greetActionID; }
+		set { __isset.greetActionID = true; _greetActionID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -155,9 +155,11 @@ public class DanceCfg : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					RoomIdleActionTimeMax = iprot.ReadI32();
+					RoomIdleActionCfg _elem0 = new RoomIdleActionCfg();
+					_elem0.Read(iprot);
+					RoomIdleActionCfg = _elem0;
 				}
 				else
 				{
@@ -175,11 +177,9 @@ public class DanceCfg : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					RoomIdleActionCfg _elem0 = new RoomIdleActionCfg();
-					_elem0.Read(iprot);
-					RoomIdleActionCfg = _elem0;
+					RoomIdleActionTimeMax = iprot.ReadI32();
 				}
 				else
 				{
@@ -189,7 +189,7 @@ public class DanceCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					GuideHideStarLevel = iprot.ReadI32();
+					DynamicComboCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -199,7 +199,7 @@ public class DanceCfg : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					GreetActionID = iprot.ReadI32();
+					TraditionPerfectComboCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -209,7 +209,7 @@ public class DanceCfg : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					LoseSoundID = iprot.ReadI32();
+					HeadExpressionSwitch = iprot.ReadI32();
 				}
 				else
 				{
@@ -219,7 +219,7 @@ public class DanceCfg : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					WinSoundID = iprot.ReadI32();
+					ScorePenalExpressionSwitch = iprot.ReadI32();
 				}
 				else
 				{
@@ -227,9 +227,9 @@ public class DanceCfg : TBase
 				}
 				break;
 			case 9:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Double)
 				{
-					ScorePenalExpressionSwitch = iprot.ReadI32();
+					CardAnimationEndTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -239,7 +239,7 @@ public class DanceCfg : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					HeadExpressionSwitch = iprot.ReadI32();
+					CardAwardTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -249,7 +249,7 @@ public class DanceCfg : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					TraditionPerfectComboCount = iprot.ReadI32();
+					GuideHideStarLevel = iprot.ReadI32();
 				}
 				else
 				{
@@ -259,7 +259,7 @@ public class DanceCfg : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					DynamicComboCount = iprot.ReadI32();
+					WinSoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -269,7 +269,7 @@ public class DanceCfg : TBase
 			case 13:
 				if (field.Type == TType.I32)
 				{
-					CardAwardTime = iprot.ReadI32();
+					LoseSoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -277,9 +277,9 @@ public class DanceCfg : TBase
 				}
 				break;
 			case 14:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					CardAnimationEndTime = (float)iprot.ReadDouble();
+					GreetActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -310,13 +310,13 @@ public class DanceCfg : TBase
 			oprot.WriteDouble(FailActionIntervalTimes);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.roomIdleActionTimeMax)
+		if (RoomIdleActionCfg != null && __isset.roomIdleActionCfg)
 		{
-			field.Name = "roomIdleActionTimeMax";
-			field.Type = TType.I32;
+			field.Name = "roomIdleActionCfg";
+			field.Type = TType.Struct;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RoomIdleActionTimeMax);
+			RoomIdleActionCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.roomIdleActionTimeMin)
@@ -328,103 +328,103 @@ public class DanceCfg : TBase
 			oprot.WriteI32(RoomIdleActionTimeMin);
 			oprot.WriteFieldEnd();
 		}
-		if (RoomIdleActionCfg != null && __isset.roomIdleActionCfg)
+		if (__isset.roomIdleActionTimeMax)
 		{
-			field.Name = "roomIdleActionCfg";
-			field.Type = TType.Struct;
+			field.Name = "roomIdleActionTimeMax";
+			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			RoomIdleActionCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.guideHideStarLevel)
-		{
-			field.Name = "guideHideStarLevel";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuideHideStarLevel);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.greetActionID)
-		{
-			field.Name = "greetActionID";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GreetActionID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.loseSoundID)
-		{
-			field.Name = "loseSoundID";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LoseSoundID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.winSoundID)
-		{
-			field.Name = "winSoundID";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(WinSoundID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.scorePenalExpressionSwitch)
-		{
-			field.Name = "scorePenalExpressionSwitch";
-			field.Type = TType.I32;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ScorePenalExpressionSwitch);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.headExpressionSwitch)
-		{
-			field.Name = "headExpressionSwitch";
-			field.Type = TType.I32;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(HeadExpressionSwitch);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.traditionPerfectComboCount)
-		{
-			field.Name = "traditionPerfectComboCount";
-			field.Type = TType.I32;
-			field.ID = 11;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TraditionPerfectComboCount);
+			oprot.WriteI32(RoomIdleActionTimeMax);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.dynamicComboCount)
 		{
 			field.Name = "dynamicComboCount";
 			field.Type = TType.I32;
-			field.ID = 12;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DynamicComboCount);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.cardAwardTime)
+		if (__isset.traditionPerfectComboCount)
 		{
-			field.Name = "cardAwardTime";
+			field.Name = "traditionPerfectComboCount";
 			field.Type = TType.I32;
-			field.ID = 13;
+			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CardAwardTime);
+			oprot.WriteI32(TraditionPerfectComboCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.headExpressionSwitch)
+		{
+			field.Name = "headExpressionSwitch";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(HeadExpressionSwitch);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.scorePenalExpressionSwitch)
+		{
+			field.Name = "scorePenalExpressionSwitch";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ScorePenalExpressionSwitch);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.cardAnimationEndTime)
 		{
 			field.Name = "cardAnimationEndTime";
 			field.Type = TType.Double;
-			field.ID = 14;
+			field.ID = 9;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(CardAnimationEndTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.cardAwardTime)
+		{
+			field.Name = "cardAwardTime";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(CardAwardTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.guideHideStarLevel)
+		{
+			field.Name = "guideHideStarLevel";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GuideHideStarLevel);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.winSoundID)
+		{
+			field.Name = "winSoundID";
+			field.Type = TType.I32;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(WinSoundID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.loseSoundID)
+		{
+			field.Name = "loseSoundID";
+			field.Type = TType.I32;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(LoseSoundID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.greetActionID)
+		{
+			field.Name = "greetActionID";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GreetActionID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,16 +6,16 @@ using Thrift.Protocol;
 [Serializable]
 public class DancePartnerCfg : TBase
 {
-	private HeartBeat _heartBeat;
 	private PrivityTest _privityTest;
+	private HeartBeat _heartBeat;
 	private DynPower _dynPower;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool heartBeat;
 		public bool privityTest;
+		public bool heartBeat;
 		public bool dynPower;
 	}
 
@@ -24,16 +24,16 @@ public class DancePartnerCfg : TBase
 	{
 	}
 
-	public HeartBeat HeartBeat
-	{
-		get { return _heartBeat; }
-		set { __isset.heartBeat = true; _heartBeat = value; }
-	}
-
 	public PrivityTest PrivityTest
 	{
 		get { return _privityTest; }
 		set { __isset.privityTest = true; _privityTest = value; }
+	}
+
+	public HeartBeat HeartBeat
+	{
+		get { return _heartBeat; }
+		set { __isset.heartBeat = true; _heartBeat = value; }
 	}
 
 	public DynPower DynPower
@@ -59,9 +59,9 @@ public class DancePartnerCfg : TBase
 			case 1:
 				if (field.Type == TType.Struct)
 				{
-					HeartBeat _elem0 = new HeartBeat();
+					PrivityTest _elem0 = new PrivityTest();
 					_elem0.Read(iprot);
-					HeartBeat = _elem0;
+					PrivityTest = _elem0;
 				}
 				else
 				{
@@ -71,9 +71,9 @@ public class DancePartnerCfg : TBase
 			case 2:
 				if (field.Type == TType.Struct)
 				{
-					PrivityTest _elem1 = new PrivityTest();
+					HeartBeat _elem1 = new HeartBeat();
 					_elem1.Read(iprot);
-					PrivityTest = _elem1;
+					HeartBeat = _elem1;
 				}
 				else
 				{
@@ -107,22 +107,22 @@ public class DancePartnerCfg : TBase
 		TStruct struc = new TStruct("DancePartnerCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (HeartBeat != null && __isset.heartBeat)
-		{
-			field.Name = "heartBeat";
-			field.Type = TType.Struct;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			HeartBeat.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
 		if (PrivityTest != null && __isset.privityTest)
 		{
 			field.Name = "privityTest";
 			field.Type = TType.Struct;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			PrivityTest.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (HeartBeat != null && __isset.heartBeat)
+		{
+			field.Name = "heartBeat";
+			field.Type = TType.Struct;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			HeartBeat.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		if (DynPower != null && __isset.dynPower)

@@ -6,21 +6,21 @@ using Thrift.Protocol;
 [Serializable]
 public class DanceSoloList : TBase
 {
-	private int _nDanceID;
-	private int _nDanceSoloJoinID;
-	private int _nDanceSoloID;
-	private EDanceSoloSpeed _eDanceSoloSpeed;
 	private int _eDanceSoloType;
+	private EDanceSoloSpeed _eDanceSoloSpeed;
+	private int _nDanceSoloID;
+	private int _nDanceSoloJoinID;
+	private int _nDanceID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool nDanceID;
-		public bool nDanceSoloJoinID;
-		public bool nDanceSoloID;
-		public bool eDanceSoloSpeed;
 		public bool eDanceSoloType;
+		public bool eDanceSoloSpeed;
+		public bool nDanceSoloID;
+		public bool nDanceSoloJoinID;
+		public bool nDanceID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,22 +28,10 @@ public class DanceSoloList : TBase
 	{
 	}
 
-	public int NDanceID
+	public int EDanceSoloType
 	{
-		get { return _nDanceID; }
-		set { __isset.nDanceID = true; _nDanceID = value; }
-	}
-
-	public int NDanceSoloJoinID
-	{
-		get { return _nDanceSoloJoinID; }
-		set { __isset.nDanceSoloJoinID = true; _nDanceSoloJoinID = value; }
-	}
-
-	public int NDanceSoloID
-	{
-		get { return _nDanceSoloID; }
-		set { __isset.nDanceSoloID = true; _nDanceSoloID = value; }
+		get { return _eDanceSoloType; }
+		set { __isset.eDanceSoloType = true; _eDanceSoloType = value; }
 	}
 
 	public EDanceSoloSpeed EDanceSoloSpeed
@@ -52,10 +40,22 @@ public class DanceSoloList : TBase
 		set { __isset.eDanceSoloSpeed = true; _eDanceSoloSpeed = value; }
 	}
 
-	public int EDanceSoloType
+	public int NDanceSoloID
 	{
-		get { return _eDanceSoloType; }
-		set { __isset.eDanceSoloType = true; _eDanceSoloType = value; }
+		get { return _nDanceSoloID; }
+		set { __isset.nDanceSoloID = true; _nDanceSoloID = value; }
+	}
+
+	public int NDanceSoloJoinID
+	{
+		get { return _nDanceSoloJoinID; }
+		set { __isset.nDanceSoloJoinID = true; _nDanceSoloJoinID = value; }
+	}
+
+	public int NDanceID
+	{
+		get { return _nDanceID; }
+		set { __isset.nDanceID = true; _nDanceID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ public class DanceSoloList : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					NDanceID = iprot.ReadI32();
+					EDanceSoloType = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class DanceSoloList : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					NDanceSoloJoinID = iprot.ReadI32();
+					EDanceSoloSpeed = (EDanceSoloSpeed)iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class DanceSoloList : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					EDanceSoloSpeed = (EDanceSoloSpeed)iprot.ReadI32();
+					NDanceSoloJoinID = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class DanceSoloList : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					EDanceSoloType = iprot.ReadI32();
+					NDanceID = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,22 +137,22 @@ public class DanceSoloList : TBase
 		TStruct struc = new TStruct("DanceSoloList");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.nDanceID)
+		if (__isset.eDanceSoloType)
 		{
-			field.Name = "nDanceID";
+			field.Name = "eDanceSoloType";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NDanceID);
+			oprot.WriteI32(EDanceSoloType);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.nDanceSoloJoinID)
+		if (__isset.eDanceSoloSpeed)
 		{
-			field.Name = "nDanceSoloJoinID";
+			field.Name = "eDanceSoloSpeed";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NDanceSoloJoinID);
+			oprot.WriteI32((int)EDanceSoloSpeed);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.nDanceSoloID)
@@ -164,22 +164,22 @@ public class DanceSoloList : TBase
 			oprot.WriteI32(NDanceSoloID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.eDanceSoloSpeed)
+		if (__isset.nDanceSoloJoinID)
 		{
-			field.Name = "eDanceSoloSpeed";
+			field.Name = "nDanceSoloJoinID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32((int)EDanceSoloSpeed);
+			oprot.WriteI32(NDanceSoloJoinID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.eDanceSoloType)
+		if (__isset.nDanceID)
 		{
-			field.Name = "eDanceSoloType";
+			field.Name = "nDanceID";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(EDanceSoloType);
+			oprot.WriteI32(NDanceID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class DynPower : TBase
 {
-	private int _hardEffectNumber;
-	private int _normalEffectNumber;
 	private int _easyEffectNumber;
+	private int _normalEffectNumber;
+	private int _hardEffectNumber;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool hardEffectNumber;
-		public bool normalEffectNumber;
 		public bool easyEffectNumber;
+		public bool normalEffectNumber;
+		public bool hardEffectNumber;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class DynPower : TBase
 	{
 	}
 
-	public int HardEffectNumber
+	public int EasyEffectNumber
 	{
-		get { return _hardEffectNumber; }
-		set { __isset.hardEffectNumber = true; _hardEffectNumber = value; }
+		get { return _easyEffectNumber; }
+		set { __isset.easyEffectNumber = true; _easyEffectNumber = value; }
 	}
 
 	public int NormalEffectNumber
@@ -36,10 +36,10 @@ public class DynPower : TBase
 		set { __isset.normalEffectNumber = true; _normalEffectNumber = value; }
 	}
 
-	public int EasyEffectNumber
+	public int HardEffectNumber
 	{
-		get { return _easyEffectNumber; }
-		set { __isset.easyEffectNumber = true; _easyEffectNumber = value; }
+		get { return _hardEffectNumber; }
+		set { __isset.hardEffectNumber = true; _hardEffectNumber = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class DynPower : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					HardEffectNumber = iprot.ReadI32();
+					EasyEffectNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class DynPower : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					EasyEffectNumber = iprot.ReadI32();
+					HardEffectNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class DynPower : TBase
 		TStruct struc = new TStruct("DynPower");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.hardEffectNumber)
+		if (__isset.easyEffectNumber)
 		{
-			field.Name = "hardEffectNumber";
+			field.Name = "easyEffectNumber";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(HardEffectNumber);
+			oprot.WriteI32(EasyEffectNumber);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.normalEffectNumber)
@@ -119,13 +119,13 @@ public class DynPower : TBase
 			oprot.WriteI32(NormalEffectNumber);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.easyEffectNumber)
+		if (__isset.hardEffectNumber)
 		{
-			field.Name = "easyEffectNumber";
+			field.Name = "hardEffectNumber";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(EasyEffectNumber);
+			oprot.WriteI32(HardEffectNumber);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -7,18 +7,18 @@ using Thrift.Protocol;
 public class EffectList : TBase
 {
 	private string _m_szPKGName;
+	private int _m_wId;
 	private string _m_szName;
 	private string _effectRoot;
-	private int _m_wId;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool m_szPKGName;
+		public bool m_wId;
 		public bool m_szName;
 		public bool effectRoot;
-		public bool m_wId;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,6 +32,12 @@ public class EffectList : TBase
 		set { __isset.m_szPKGName = true; _m_szPKGName = value; }
 	}
 
+	public int M_wId
+	{
+		get { return _m_wId; }
+		set { __isset.m_wId = true; _m_wId = value; }
+	}
+
 	public string M_szName
 	{
 		get { return _m_szName; }
@@ -42,12 +48,6 @@ public class EffectList : TBase
 	{
 		get { return _effectRoot; }
 		set { __isset.effectRoot = true; _effectRoot = value; }
-	}
-
-	public int M_wId
-	{
-		get { return _m_wId; }
-		set { __isset.m_wId = true; _m_wId = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,9 +75,9 @@ public class EffectList : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					M_szName = iprot.ReadString();
+					M_wId = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class EffectList : TBase
 			case 3:
 				if (field.Type == TType.String)
 				{
-					EffectRoot = iprot.ReadString();
+					M_szName = iprot.ReadString();
 				}
 				else
 				{
@@ -95,9 +95,9 @@ public class EffectList : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					M_wId = iprot.ReadI32();
+					EffectRoot = iprot.ReadString();
 				}
 				else
 				{
@@ -128,11 +128,20 @@ public class EffectList : TBase
 			oprot.WriteString(M_szPKGName);
 			oprot.WriteFieldEnd();
 		}
+		if (__isset.m_wId)
+		{
+			field.Name = "m_wId";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(M_wId);
+			oprot.WriteFieldEnd();
+		}
 		if (M_szName != null && __isset.m_szName)
 		{
 			field.Name = "m_szName";
 			field.Type = TType.String;
-			field.ID = 2;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(M_szName);
 			oprot.WriteFieldEnd();
@@ -141,18 +150,9 @@ public class EffectList : TBase
 		{
 			field.Name = "effectRoot";
 			field.Type = TType.String;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(EffectRoot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.m_wId)
-		{
-			field.Name = "m_wId";
-			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(M_wId);
+			oprot.WriteString(EffectRoot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class EntranceStep : TBase
 {
-	private float _effectTime;
 	private int _effectID;
+	private float _effectTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool effectTime;
 		public bool effectID;
+		public bool effectTime;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class EntranceStep : TBase
 	{
 	}
 
-	public float EffectTime
-	{
-		get { return _effectTime; }
-		set { __isset.effectTime = true; _effectTime = value; }
-	}
-
 	public int EffectID
 	{
 		get { return _effectID; }
 		set { __isset.effectID = true; _effectID = value; }
+	}
+
+	public float EffectTime
+	{
+		get { return _effectTime; }
+		set { __isset.effectTime = true; _effectTime = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,9 +49,9 @@ public class EntranceStep : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					EffectTime = (float)iprot.ReadDouble();
+					EffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -59,9 +59,9 @@ public class EntranceStep : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Double)
 				{
-					EffectID = iprot.ReadI32();
+					EffectTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class EntranceStep : TBase
 		TStruct struc = new TStruct("EntranceStep");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.effectTime)
-		{
-			field.Name = "effectTime";
-			field.Type = TType.Double;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(EffectTime);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.effectID)
 		{
 			field.Name = "effectID";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(EffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.effectTime)
+		{
+			field.Name = "effectTime";
+			field.Type = TType.Double;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(EffectTime);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class EvolveCfg : TBase
 {
-	private int _evoResetRatioMoneyAwardType;
 	private int _evoResetRatioMoneyTypeAwardType;
+	private int _evoResetRatioMoneyAwardType;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool evoResetRatioMoneyAwardType;
 		public bool evoResetRatioMoneyTypeAwardType;
+		public bool evoResetRatioMoneyAwardType;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class EvolveCfg : TBase
 	{
 	}
 
-	public int EvoResetRatioMoneyAwardType
-	{
-		get { return _evoResetRatioMoneyAwardType; }
-		set { __isset.evoResetRatioMoneyAwardType = true; _evoResetRatioMoneyAwardType = value; }
-	}
-
 	public int EvoResetRatioMoneyTypeAwardType
 	{
 		get { return _evoResetRatioMoneyTypeAwardType; }
 		set { __isset.evoResetRatioMoneyTypeAwardType = true; _evoResetRatioMoneyTypeAwardType = value; }
+	}
+
+	public int EvoResetRatioMoneyAwardType
+	{
+		get { return _evoResetRatioMoneyAwardType; }
+		set { __isset.evoResetRatioMoneyAwardType = true; _evoResetRatioMoneyAwardType = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class EvolveCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					EvoResetRatioMoneyAwardType = iprot.ReadI32();
+					EvoResetRatioMoneyTypeAwardType = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class EvolveCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					EvoResetRatioMoneyTypeAwardType = iprot.ReadI32();
+					EvoResetRatioMoneyAwardType = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class EvolveCfg : TBase
 		TStruct struc = new TStruct("EvolveCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.evoResetRatioMoneyAwardType)
-		{
-			field.Name = "evoResetRatioMoneyAwardType";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(EvoResetRatioMoneyAwardType);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.evoResetRatioMoneyTypeAwardType)
 		{
 			field.Name = "evoResetRatioMoneyTypeAwardType";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(EvoResetRatioMoneyTypeAwardType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.evoResetRatioMoneyAwardType)
+		{
+			field.Name = "evoResetRatioMoneyAwardType";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(EvoResetRatioMoneyAwardType);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

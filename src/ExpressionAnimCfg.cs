@@ -6,34 +6,28 @@ using Thrift.Protocol;
 [Serializable]
 public class ExpressionAnimCfg : TBase
 {
-	private MouthAnimCfg _mouthAnimCfg;
 	private EyeAnimCfg _eyeAnimCfg;
-	private int _mouthAnimTimeMax;
-	private int _mouthAnimTimeMin;
-	private int _eyeAnimTimeMax;
 	private int _eyeAnimTimeMin;
+	private int _eyeAnimTimeMax;
+	private MouthAnimCfg _mouthAnimCfg;
+	private int _mouthAnimTimeMin;
+	private int _mouthAnimTimeMax;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool mouthAnimCfg;
 		public bool eyeAnimCfg;
-		public bool mouthAnimTimeMax;
-		public bool mouthAnimTimeMin;
-		public bool eyeAnimTimeMax;
 		public bool eyeAnimTimeMin;
+		public bool eyeAnimTimeMax;
+		public bool mouthAnimCfg;
+		public bool mouthAnimTimeMin;
+		public bool mouthAnimTimeMax;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ExpressionAnimCfg()
 	{
-	}
-
-	public MouthAnimCfg MouthAnimCfg
-	{
-		get { return _mouthAnimCfg; }
-		set { __isset.mouthAnimCfg = true; _mouthAnimCfg = value; }
 	}
 
 	public EyeAnimCfg EyeAnimCfg
@@ -42,16 +36,10 @@ public class ExpressionAnimCfg : TBase
 		set { __isset.eyeAnimCfg = true; _eyeAnimCfg = value; }
 	}
 
-	public int MouthAnimTimeMax
+	public int EyeAnimTimeMin
 	{
-		get { return _mouthAnimTimeMax; }
-		set { __isset.mouthAnimTimeMax = true; _mouthAnimTimeMax = value; }
-	}
-
-	public int MouthAnimTimeMin
-	{
-		get { return _mouthAnimTimeMin; }
-		set { __isset.mouthAnimTimeMin = true; _mouthAnimTimeMin = value; }
+		get { return _eyeAnimTimeMin; }
+		set { __isset.eyeAnimTimeMin = true; _eyeAnimTimeMin = value; }
 	}
 
 	public int EyeAnimTimeMax
@@ -60,10 +48,22 @@ public class ExpressionAnimCfg : TBase
 		set { __isset.eyeAnimTimeMax = true; _eyeAnimTimeMax = value; }
 	}
 
-	public int EyeAnimTimeMin
+	public MouthAnimCfg MouthAnimCfg
 	{
-		get { return _eyeAnimTimeMin; }
-		set { __isset.eyeAnimTimeMin = true; _eyeAnimTimeMin = value; }
+		get { return _mouthAnimCfg; }
+		set { __isset.mouthAnimCfg = true; _mouthAnimCfg = value; }
+	}
+
+	public int MouthAnimTimeMin
+	{
+		get { return _mouthAnimTimeMin; }
+		set { __isset.mouthAnimTimeMin = true; _mouthAnimTimeMin = value; }
+	}
+
+	public int MouthAnimTimeMax
+	{
+		get { return _mouthAnimTimeMax; }
+		set { __isset.mouthAnimTimeMax = true; _mouthAnimTimeMax = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -83,9 +83,9 @@ public class ExpressionAnimCfg : TBase
 			case 1:
 				if (field.Type == TType.Struct)
 				{
-					MouthAnimCfg _elem0 = new MouthAnimCfg();
+					EyeAnimCfg _elem0 = new EyeAnimCfg();
 					_elem0.Read(iprot);
-					MouthAnimCfg = _elem0;
+					EyeAnimCfg = _elem0;
 				}
 				else
 				{
@@ -93,11 +93,9 @@ public class ExpressionAnimCfg : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					EyeAnimCfg _elem1 = new EyeAnimCfg();
-					_elem1.Read(iprot);
-					EyeAnimCfg = _elem1;
+					EyeAnimTimeMin = iprot.ReadI32();
 				}
 				else
 				{
@@ -107,7 +105,7 @@ public class ExpressionAnimCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					MouthAnimTimeMax = iprot.ReadI32();
+					EyeAnimTimeMax = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,9 +113,11 @@ public class ExpressionAnimCfg : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					MouthAnimTimeMin = iprot.ReadI32();
+					MouthAnimCfg _elem1 = new MouthAnimCfg();
+					_elem1.Read(iprot);
+					MouthAnimCfg = _elem1;
 				}
 				else
 				{
@@ -127,7 +127,7 @@ public class ExpressionAnimCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					EyeAnimTimeMax = iprot.ReadI32();
+					MouthAnimTimeMin = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,7 +137,7 @@ public class ExpressionAnimCfg : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					EyeAnimTimeMin = iprot.ReadI32();
+					MouthAnimTimeMax = iprot.ReadI32();
 				}
 				else
 				{
@@ -159,58 +159,58 @@ public class ExpressionAnimCfg : TBase
 		TStruct struc = new TStruct("ExpressionAnimCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (MouthAnimCfg != null && __isset.mouthAnimCfg)
-		{
-			field.Name = "mouthAnimCfg";
-			field.Type = TType.Struct;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			MouthAnimCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
 		if (EyeAnimCfg != null && __isset.eyeAnimCfg)
 		{
 			field.Name = "eyeAnimCfg";
 			field.Type = TType.Struct;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			EyeAnimCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.mouthAnimTimeMax)
-		{
-			field.Name = "mouthAnimTimeMax";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MouthAnimTimeMax);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.mouthAnimTimeMin)
-		{
-			field.Name = "mouthAnimTimeMin";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MouthAnimTimeMin);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.eyeAnimTimeMax)
-		{
-			field.Name = "eyeAnimTimeMax";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(EyeAnimTimeMax);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.eyeAnimTimeMin)
 		{
 			field.Name = "eyeAnimTimeMin";
 			field.Type = TType.I32;
-			field.ID = 6;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(EyeAnimTimeMin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.eyeAnimTimeMax)
+		{
+			field.Name = "eyeAnimTimeMax";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(EyeAnimTimeMax);
+			oprot.WriteFieldEnd();
+		}
+		if (MouthAnimCfg != null && __isset.mouthAnimCfg)
+		{
+			field.Name = "mouthAnimCfg";
+			field.Type = TType.Struct;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			MouthAnimCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.mouthAnimTimeMin)
+		{
+			field.Name = "mouthAnimTimeMin";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MouthAnimTimeMin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.mouthAnimTimeMax)
+		{
+			field.Name = "mouthAnimTimeMax";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MouthAnimTimeMax);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

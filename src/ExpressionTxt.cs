@@ -6,38 +6,44 @@ using Thrift.Protocol;
 [Serializable]
 public class ExpressionTxt : TBase
 {
+	private int _type;
 	private string _szExpression;
 	private int _groupID;
-	private int _type;
-	private int __FrameIndex;
-	private int _frameCount;
-	private int _frameRate;
-	private int _texHeight;
-	private int _texWidth;
-	private string _textureRes;
-	private float _showHeight;
 	private float _showWidth;
+	private float _showHeight;
+	private string _textureRes;
+	private int _texWidth;
+	private int _texHeight;
+	private int _frameRate;
+	private int _frameCount;
+	private int __FrameIndex;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
+		public bool type;
 		public bool szExpression;
 		public bool groupID;
-		public bool type;
-		public bool _FrameIndex;
-		public bool frameCount;
-		public bool frameRate;
-		public bool texHeight;
-		public bool texWidth;
-		public bool textureRes;
-		public bool showHeight;
 		public bool showWidth;
+		public bool showHeight;
+		public bool textureRes;
+		public bool texWidth;
+		public bool texHeight;
+		public bool frameRate;
+		public bool frameCount;
+		public bool _FrameIndex;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ExpressionTxt()
 	{
+	}
+
+	public int Type
+	{
+		get { return _type; }
+		set { __isset.type = true; _type = value; }
 	}
 
 	public string SzExpression
@@ -52,46 +58,10 @@ public class ExpressionTxt : TBase
 		set { __isset.groupID = true; _groupID = value; }
 	}
 
-	public int Type
+	public float ShowWidth
 	{
-		get { return _type; }
-		set { __isset.type = true; _type = value; }
-	}
-
-	public int _FrameIndex
-	{
-		get { return __FrameIndex; }
-		set { __isset._FrameIndex = true; __FrameIndex = value; }
-	}
-
-	public int FrameCount
-	{
-		get { return _frameCount; }
-		set { __isset.frameCount = true; _frameCount = value; }
-	}
-
-	public int FrameRate
-	{
-		get { return _frameRate; }
-		set { __isset.frameRate = true; _frameRate = value; }
-	}
-
-	public int TexHeight
-	{
-		get { return _texHeight; }
-		set { __isset.texHeight = true; _texHeight = value; }
-	}
-
-	public int TexWidth
-	{
-		get { return _texWidth; }
-		set { __isset.texWidth = true; _texWidth = value; }
-	}
-
-	public string TextureRes
-	{
-		get { return _textureRes; }
-		set { __isset.textureRes = true; _textureRes = value; }
+		get { return _showWidth; }
+		set { __isset.showWidth = true; _showWidth = value; }
 	}
 
 	public float ShowHeight
@@ -100,10 +70,40 @@ public class ExpressionTxt : TBase
 		set { __isset.showHeight = true; _showHeight = value; }
 	}
 
-	public float ShowWidth
+	public string TextureRes
 	{
-		get { return _showWidth; }
-		set { __isset.showWidth = true; _showWidth = value; }
+		get { return _textureRes; }
+		set { __isset.textureRes = true; _textureRes = value; }
+	}
+
+	public int TexWidth
+	{
+		get { return _texWidth; }
+		set { __isset.texWidth = true; _texWidth = value; }
+	}
+
+	public int TexHeight
+	{
+		get { return _texHeight; }
+		set { __isset.texHeight = true; _texHeight = value; }
+	}
+
+	public int FrameRate
+	{
+		get { return _frameRate; }
+		set { __isset.frameRate = true; _frameRate = value; }
+	}
+
+	public int FrameCount
+	{
+		get { return _frameCount; }
+		set { __isset.frameCount = true; _frameCount = value; }
+	}
+
+	public int _FrameIndex
+	{
+		get { return __FrameIndex; }
+		set { __isset._FrameIndex = true; __FrameIndex = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,26 +121,6 @@ public class ExpressionTxt : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
-				{
-					SzExpression = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
-				if (field.Type == TType.I32)
-				{
-					GroupID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
 				if (field.Type == TType.I32)
 				{
 					Type = iprot.ReadI32();
@@ -150,10 +130,30 @@ public class ExpressionTxt : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 4:
+			case 2:
+				if (field.Type == TType.String)
+				{
+					SzExpression = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 3:
 				if (field.Type == TType.I32)
 				{
-					_FrameIndex = iprot.ReadI32();
+					GroupID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
+				if (field.Type == TType.Double)
+				{
+					ShowWidth = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -161,56 +161,6 @@ public class ExpressionTxt : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
-				{
-					FrameCount = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
-				if (field.Type == TType.I32)
-				{
-					FrameRate = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 7:
-				if (field.Type == TType.I32)
-				{
-					TexHeight = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 8:
-				if (field.Type == TType.I32)
-				{
-					TexWidth = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 9:
-				if (field.Type == TType.String)
-				{
-					TextureRes = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 10:
 				if (field.Type == TType.Double)
 				{
 					ShowHeight = (float)iprot.ReadDouble();
@@ -220,10 +170,60 @@ public class ExpressionTxt : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 11:
-				if (field.Type == TType.Double)
+			case 6:
+				if (field.Type == TType.String)
 				{
-					ShowWidth = (float)iprot.ReadDouble();
+					TextureRes = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 7:
+				if (field.Type == TType.I32)
+				{
+					TexWidth = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 8:
+				if (field.Type == TType.I32)
+				{
+					TexHeight = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 9:
+				if (field.Type == TType.I32)
+				{
+					FrameRate = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 10:
+				if (field.Type == TType.I32)
+				{
+					FrameCount = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 11:
+				if (field.Type == TType.I32)
+				{
+					_FrameIndex = iprot.ReadI32();
 				}
 				else
 				{
@@ -245,11 +245,20 @@ public class ExpressionTxt : TBase
 		TStruct struc = new TStruct("ExpressionTxt");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
+		if (__isset.type)
+		{
+			field.Name = "type";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Type);
+			oprot.WriteFieldEnd();
+		}
 		if (SzExpression != null && __isset.szExpression)
 		{
 			field.Name = "szExpression";
 			field.Type = TType.String;
-			field.ID = 1;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(SzExpression);
 			oprot.WriteFieldEnd();
@@ -258,90 +267,81 @@ public class ExpressionTxt : TBase
 		{
 			field.Name = "groupID";
 			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GroupID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.type)
-		{
-			field.Name = "type";
-			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset._FrameIndex)
-		{
-			field.Name = "_FrameIndex";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(_FrameIndex);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.frameCount)
-		{
-			field.Name = "frameCount";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FrameCount);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.frameRate)
-		{
-			field.Name = "frameRate";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FrameRate);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.texHeight)
-		{
-			field.Name = "texHeight";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TexHeight);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.texWidth)
-		{
-			field.Name = "texWidth";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TexWidth);
-			oprot.WriteFieldEnd();
-		}
-		if (TextureRes != null && __isset.textureRes)
-		{
-			field.Name = "textureRes";
-			field.Type = TType.String;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TextureRes);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.showHeight)
-		{
-			field.Name = "showHeight";
-			field.Type = TType.Double;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(ShowHeight);
+			oprot.WriteI32(GroupID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.showWidth)
 		{
 			field.Name = "showWidth";
 			field.Type = TType.Double;
-			field.ID = 11;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(ShowWidth);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.showHeight)
+		{
+			field.Name = "showHeight";
+			field.Type = TType.Double;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(ShowHeight);
+			oprot.WriteFieldEnd();
+		}
+		if (TextureRes != null && __isset.textureRes)
+		{
+			field.Name = "textureRes";
+			field.Type = TType.String;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(TextureRes);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.texWidth)
+		{
+			field.Name = "texWidth";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TexWidth);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.texHeight)
+		{
+			field.Name = "texHeight";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TexHeight);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.frameRate)
+		{
+			field.Name = "frameRate";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FrameRate);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.frameCount)
+		{
+			field.Name = "frameCount";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FrameCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset._FrameIndex)
+		{
+			field.Name = "_FrameIndex";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(_FrameIndex);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,56 +6,44 @@ using Thrift.Protocol;
 [Serializable]
 public class FashionCenter : TBase
 {
-	private int _iD;
-	private int _style;
 	private string _name;
 	private string _iconName;
 	private string _content;
+	private int _style;
+	private int _iD;
 	private string _resource;
-	private int _renewPrice30Day;
-	private int _renewPrice7Day;
-	private int _renewCash30Day;
 	private string _sampleResource;
-	private int _isRenew;
 	private int _newFlag;
-	private int _triggerLimitType;
 	private int _newTime;
+	private int _isRenew;
+	private int _triggerLimitType;
+	private int _renewCash30Day;
+	private int _renewPrice7Day;
+	private int _renewPrice30Day;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool iD;
-		public bool style;
 		public bool name;
 		public bool iconName;
 		public bool content;
+		public bool style;
+		public bool iD;
 		public bool resource;
-		public bool renewPrice30Day;
-		public bool renewPrice7Day;
-		public bool renewCash30Day;
 		public bool sampleResource;
-		public bool isRenew;
 		public bool newFlag;
-		public bool triggerLimitType;
 		public bool newTime;
+		public bool isRenew;
+		public bool triggerLimitType;
+		public bool renewCash30Day;
+		public bool renewPrice7Day;
+		public bool renewPrice30Day;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FashionCenter()
 	{
-	}
-
-	public int ID
-	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
-	}
-
-	public int Style
-	{
-		get { return _style; }
-		set { __isset.style = true; _style = value; }
 	}
 
 	public string Name
@@ -76,28 +64,22 @@ public class FashionCenter : TBase
 		set { __isset.content = true; _content = value; }
 	}
 
+	public int Style
+	{
+		get { return _style; }
+		set { __isset.style = true; _style = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
+	}
+
 	public string Resource
 	{
 		get { return _resource; }
 		set { __isset.resource = true; _resource = value; }
-	}
-
-	public int RenewPrice30Day
-	{
-		get { return _renewPrice30Day; }
-		set { __isset.renewPrice30Day = true; _renewPrice30Day = value; }
-	}
-
-	public int RenewPrice7Day
-	{
-		get { return _renewPrice7Day; }
-		set { __isset.renewPrice7Day = true; _renewPrice7Day = value; }
-	}
-
-	public int RenewCash30Day
-	{
-		get { return _renewCash30Day; }
-		set { __isset.renewCash30Day = true; _renewCash30Day = value; }
 	}
 
 	public string SampleResource
@@ -106,16 +88,22 @@ public class FashionCenter : TBase
 		set { __isset.sampleResource = true; _sampleResource = value; }
 	}
 
-	public int IsRenew
-	{
-		get { return _isRenew; }
-		set { __isset.isRenew = true; _isRenew = value; }
-	}
-
 	public int NewFlag
 	{
 		get { return _newFlag; }
 		set { __isset.newFlag = true; _newFlag = value; }
+	}
+
+	public int NewTime
+	{
+		get { return _newTime; }
+		set { __isset.newTime = true; _newTime = value; }
+	}
+
+	public int IsRenew
+	{
+		get { return _isRenew; }
+		set { __isset.isRenew = true; _isRenew = value; }
 	}
 
 	public int TriggerLimitType
@@ -124,10 +112,22 @@ public class FashionCenter : TBase
 		set { __isset.triggerLimitType = true; _triggerLimitType = value; }
 	}
 
-	public int NewTime
+	public int RenewCash30Day
 	{
-		get { return _newTime; }
-		set { __isset.newTime = true; _newTime = value; }
+		get { return _renewCash30Day; }
+		set { __isset.renewCash30Day = true; _renewCash30Day = value; }
+	}
+
+	public int RenewPrice7Day
+	{
+		get { return _renewPrice7Day; }
+		set { __isset.renewPrice7Day = true; _renewPrice7Day = value; }
+	}
+
+	public int RenewPrice30Day
+	{
+		get { return _renewPrice30Day; }
+		set { __isset.renewPrice30Day = true; _renewPrice30Day = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -145,26 +145,6 @@ public class FashionCenter : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
-				{
-					ID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
-				if (field.Type == TType.I32)
-				{
-					Style = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
 				if (field.Type == TType.String)
 				{
 					Name = iprot.ReadString();
@@ -174,7 +154,7 @@ public class FashionCenter : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 4:
+			case 2:
 				if (field.Type == TType.String)
 				{
 					IconName = iprot.ReadString();
@@ -184,10 +164,30 @@ public class FashionCenter : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 5:
+			case 3:
 				if (field.Type == TType.String)
 				{
 					Content = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
+				if (field.Type == TType.I32)
+				{
+					Style = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 5:
+				if (field.Type == TType.I32)
+				{
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -205,36 +205,6 @@ public class FashionCenter : TBase
 				}
 				break;
 			case 7:
-				if (field.Type == TType.I32)
-				{
-					RenewPrice30Day = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 8:
-				if (field.Type == TType.I32)
-				{
-					RenewPrice7Day = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 9:
-				if (field.Type == TType.I32)
-				{
-					RenewCash30Day = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 10:
 				if (field.Type == TType.String)
 				{
 					SampleResource = iprot.ReadString();
@@ -244,17 +214,7 @@ public class FashionCenter : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 11:
-				if (field.Type == TType.I32)
-				{
-					IsRenew = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 12:
+			case 8:
 				if (field.Type == TType.I32)
 				{
 					NewFlag = iprot.ReadI32();
@@ -264,7 +224,27 @@ public class FashionCenter : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 13:
+			case 9:
+				if (field.Type == TType.I32)
+				{
+					NewTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 10:
+				if (field.Type == TType.I32)
+				{
+					IsRenew = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 11:
 				if (field.Type == TType.I32)
 				{
 					TriggerLimitType = iprot.ReadI32();
@@ -274,10 +254,30 @@ public class FashionCenter : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 12:
+				if (field.Type == TType.I32)
+				{
+					RenewCash30Day = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 13:
+				if (field.Type == TType.I32)
+				{
+					RenewPrice7Day = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 14:
 				if (field.Type == TType.I32)
 				{
-					NewTime = iprot.ReadI32();
+					RenewPrice30Day = iprot.ReadI32();
 				}
 				else
 				{
@@ -299,29 +299,11 @@ public class FashionCenter : TBase
 		TStruct struc = new TStruct("FashionCenter");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.iD)
-		{
-			field.Name = "iD";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.style)
-		{
-			field.Name = "style";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Style);
-			oprot.WriteFieldEnd();
-		}
 		if (Name != null && __isset.name)
 		{
 			field.Name = "name";
 			field.Type = TType.String;
-			field.ID = 3;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Name);
 			oprot.WriteFieldEnd();
@@ -330,7 +312,7 @@ public class FashionCenter : TBase
 		{
 			field.Name = "iconName";
 			field.Type = TType.String;
-			field.ID = 4;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(IconName);
 			oprot.WriteFieldEnd();
@@ -339,9 +321,27 @@ public class FashionCenter : TBase
 		{
 			field.Name = "content";
 			field.Type = TType.String;
-			field.ID = 5;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Content);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.style)
+		{
+			field.Name = "style";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Style);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.iD)
+		{
+			field.Name = "iD";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
 		if (Resource != null && __isset.resource)
@@ -353,76 +353,76 @@ public class FashionCenter : TBase
 			oprot.WriteString(Resource);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.renewPrice30Day)
-		{
-			field.Name = "renewPrice30Day";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RenewPrice30Day);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.renewPrice7Day)
-		{
-			field.Name = "renewPrice7Day";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RenewPrice7Day);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.renewCash30Day)
-		{
-			field.Name = "renewCash30Day";
-			field.Type = TType.I32;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RenewCash30Day);
-			oprot.WriteFieldEnd();
-		}
 		if (SampleResource != null && __isset.sampleResource)
 		{
 			field.Name = "sampleResource";
 			field.Type = TType.String;
-			field.ID = 10;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(SampleResource);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.isRenew)
-		{
-			field.Name = "isRenew";
-			field.Type = TType.I32;
-			field.ID = 11;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(IsRenew);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.newFlag)
 		{
 			field.Name = "newFlag";
 			field.Type = TType.I32;
-			field.ID = 12;
+			field.ID = 8;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(NewFlag);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.triggerLimitType)
-		{
-			field.Name = "triggerLimitType";
-			field.Type = TType.I32;
-			field.ID = 13;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TriggerLimitType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.newTime)
 		{
 			field.Name = "newTime";
 			field.Type = TType.I32;
-			field.ID = 14;
+			field.ID = 9;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(NewTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.isRenew)
+		{
+			field.Name = "isRenew";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(IsRenew);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.triggerLimitType)
+		{
+			field.Name = "triggerLimitType";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TriggerLimitType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.renewCash30Day)
+		{
+			field.Name = "renewCash30Day";
+			field.Type = TType.I32;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RenewCash30Day);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.renewPrice7Day)
+		{
+			field.Name = "renewPrice7Day";
+			field.Type = TType.I32;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RenewPrice7Day);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.renewPrice30Day)
+		{
+			field.Name = "renewPrice30Day";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RenewPrice30Day);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,30 +6,24 @@ using Thrift.Protocol;
 [Serializable]
 public class FireworkEffect : TBase
 {
-	private int _delayMaxTime;
 	private int _delayMinTime;
-	private int _soundId;
+	private int _delayMaxTime;
 	private int _effectId;
+	private int _soundId;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool delayMaxTime;
 		public bool delayMinTime;
-		public bool soundId;
+		public bool delayMaxTime;
 		public bool effectId;
+		public bool soundId;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FireworkEffect()
 	{
-	}
-
-	public int DelayMaxTime
-	{
-		get { return _delayMaxTime; }
-		set { __isset.delayMaxTime = true; _delayMaxTime = value; }
 	}
 
 	public int DelayMinTime
@@ -38,16 +32,22 @@ public class FireworkEffect : TBase
 		set { __isset.delayMinTime = true; _delayMinTime = value; }
 	}
 
-	public int SoundId
+	public int DelayMaxTime
 	{
-		get { return _soundId; }
-		set { __isset.soundId = true; _soundId = value; }
+		get { return _delayMaxTime; }
+		set { __isset.delayMaxTime = true; _delayMaxTime = value; }
 	}
 
 	public int EffectId
 	{
 		get { return _effectId; }
 		set { __isset.effectId = true; _effectId = value; }
+	}
+
+	public int SoundId
+	{
+		get { return _soundId; }
+		set { __isset.soundId = true; _soundId = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class FireworkEffect : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					DelayMaxTime = iprot.ReadI32();
+					DelayMinTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class FireworkEffect : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					DelayMinTime = iprot.ReadI32();
+					DelayMaxTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class FireworkEffect : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					SoundId = iprot.ReadI32();
+					EffectId = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class FireworkEffect : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					EffectId = iprot.ReadI32();
+					SoundId = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class FireworkEffect : TBase
 		TStruct struc = new TStruct("FireworkEffect");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.delayMaxTime)
-		{
-			field.Name = "delayMaxTime";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DelayMaxTime);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.delayMinTime)
 		{
 			field.Name = "delayMinTime";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DelayMinTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.soundId)
+		if (__isset.delayMaxTime)
 		{
-			field.Name = "soundId";
+			field.Name = "delayMaxTime";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SoundId);
+			oprot.WriteI32(DelayMaxTime);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.effectId)
 		{
 			field.Name = "effectId";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(EffectId);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.soundId)
+		{
+			field.Name = "soundId";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SoundId);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,66 +6,48 @@ using Thrift.Protocol;
 [Serializable]
 public class FireworksCfg : TBase
 {
-	private int _firework2RightAnimID;
-	private int _fireworkRightAnimID;
-	private int _firework2LeftAnimID;
 	private int _fireworkLeftAnimID;
-	private int _fireworkAnimInterval;
-	private int _firework5AnimCount;
-	private int _firework4AnimCount;
-	private int _firework3AnimCount;
-	private int _firework2AnimCount;
-	private int _firework1AnimCount;
-	private List<int> _fireworkActPoint6s;
-	private List<int> _fireworkActPoint5s;
-	private List<int> _fireworkActPoint4s;
-	private List<int> _fireworkActPoint3s;
-	private List<int> _fireworkActPoint2s;
+	private int _firework2LeftAnimID;
+	private int _fireworkRightAnimID;
+	private int _firework2RightAnimID;
 	private List<int> _fireworkActPoint1s;
+	private List<int> _fireworkActPoint2s;
+	private List<int> _fireworkActPoint3s;
+	private List<int> _fireworkActPoint4s;
+	private List<int> _fireworkActPoint5s;
+	private List<int> _fireworkActPoint6s;
+	private int _firework1AnimCount;
+	private int _firework2AnimCount;
+	private int _firework3AnimCount;
+	private int _firework4AnimCount;
+	private int _firework5AnimCount;
+	private int _fireworkAnimInterval;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool firework2RightAnimID;
-		public bool fireworkRightAnimID;
-		public bool firework2LeftAnimID;
 		public bool fireworkLeftAnimID;
-		public bool fireworkAnimInterval;
-		public bool firework5AnimCount;
-		public bool firework4AnimCount;
-		public bool firework3AnimCount;
-		public bool firework2AnimCount;
-		public bool firework1AnimCount;
-		public bool fireworkActPoint6s;
-		public bool fireworkActPoint5s;
-		public bool fireworkActPoint4s;
-		public bool fireworkActPoint3s;
-		public bool fireworkActPoint2s;
+		public bool firework2LeftAnimID;
+		public bool fireworkRightAnimID;
+		public bool firework2RightAnimID;
 		public bool fireworkActPoint1s;
+		public bool fireworkActPoint2s;
+		public bool fireworkActPoint3s;
+		public bool fireworkActPoint4s;
+		public bool fireworkActPoint5s;
+		public bool fireworkActPoint6s;
+		public bool firework1AnimCount;
+		public bool firework2AnimCount;
+		public bool firework3AnimCount;
+		public bool firework4AnimCount;
+		public bool firework5AnimCount;
+		public bool fireworkAnimInterval;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FireworksCfg()
 	{
-	}
-
-	public int Firework2RightAnimID
-	{
-		get { return _firework2RightAnimID; }
-		set { __isset.firework2RightAnimID = true; _firework2RightAnimID = value; }
-	}
-
-	public int FireworkRightAnimID
-	{
-		get { return _fireworkRightAnimID; }
-		set { __isset.fireworkRightAnimID = true; _fireworkRightAnimID = value; }
-	}
-
-	public int Firework2LeftAnimID
-	{
-		get { return _firework2LeftAnimID; }
-		set { __isset.firework2LeftAnimID = true; _firework2LeftAnimID = value; }
 	}
 
 	public int FireworkLeftAnimID
@@ -74,64 +56,28 @@ public class FireworksCfg : TBase
 		set { __isset.fireworkLeftAnimID = true; _fireworkLeftAnimID = value; }
 	}
 
-	public int FireworkAnimInterval
+	public int Firework2LeftAnimID
 	{
-		get { return _fireworkAnimInterval; }
-		set { __isset.fireworkAnimInterval = true; _fireworkAnimInterval = value; }
+		get { return _firework2LeftAnimID; }
+		set { __isset.firework2LeftAnimID = true; _firework2LeftAnimID = value; }
 	}
 
-	public int Firework5AnimCount
+	public int FireworkRightAnimID
 	{
-		get { return _firework5AnimCount; }
-		set { __isset.firework5AnimCount = true; _firework5AnimCount = value; }
+		get { return _fireworkRightAnimID; }
+		set { __isset.fireworkRightAnimID = true; _fireworkRightAnimID = value; }
 	}
 
-	public int Firework4AnimCount
+	public int Firework2RightAnimID
 	{
-		get { return _firework4AnimCount; }
-		set { __isset.firework4AnimCount = true; _firework4AnimCount = value; }
+		get { return _firework2RightAnimID; }
+		set { __isset.firework2RightAnimID = true; _firework2RightAnimID = value; }
 	}
 
-	public int Firework3AnimCount
+	public List<int> FireworkActPoint1s
 	{
-		get { return _firework3AnimCount; }
-		set { __isset.firework3AnimCount = true; _firework3AnimCount = value; }
-	}
-
-	public int Firework2AnimCount
-	{
-		get { return _firework2AnimCount; }
-		set { __isset.firework2AnimCount = true; _firework2AnimCount = value; }
-	}
-
-	public int Firework1AnimCount
-	{
-		get { return _firework1AnimCount; }
-		set { __isset.firework1AnimCount = true; _firework1AnimCount = value; }
-	}
-
-	public List<int> FireworkActPoint6s
-	{
-		get { return _fireworkActPoint6s; }
-		set { __isset.fireworkActPoint6s = true; _fireworkActPoint6s = value; }
-	}
-
-	public List<int> FireworkActPoint5s
-	{
-		get { return _fireworkActPoint5s; }
-		set { __isset.fireworkActPoint5s = true; _fireworkActPoint5s = value; }
-	}
-
-	public List<int> FireworkActPoint4s
-	{
-		get { return _fireworkActPoint4s; }
-		set { __isset.fireworkActPoint4s = true; _fireworkActPoint4s = value; }
-	}
-
-	public List<int> FireworkActPoint3s
-	{
-		get { return _fireworkActPoint3s; }
-		set { __isset.fireworkActPoint3s = true; _fireworkActPoint3s = value; }
+		get { return _fireworkActPoint1s; }
+		set { __isset.fireworkActPoint1s = true; _fireworkActPoint1s = value; }
 	}
 
 	public List<int> FireworkActPoint2s
@@ -140,10 +86,64 @@ public class FireworksCfg : TBase
 		set { __isset.fireworkActPoint2s = true; _fireworkActPoint2s = value; }
 	}
 
-	public List<int> FireworkActPoint1s
+	public List<int> FireworkActPoint3s
 	{
-		get { return _fireworkActPoint1s; }
-		set { __isset.fireworkActPoint1s = true; _fireworkActPoint1s = value; }
+		get { return _fireworkActPoint3s; }
+		set { __isset.fireworkActPoint3s = true; _fireworkActPoint3s = value; }
+	}
+
+	public List<int> FireworkActPoint4s
+	{
+		get { return _fireworkActPoint4s; }
+		set { __isset.fireworkActPoint4s = true; _fireworkActPoint4s = value; }
+	}
+
+	public List<int> FireworkActPoint5s
+	{
+		get { return _fireworkActPoint5s; }
+		set { __isset.fireworkActPoint5s = true; _fireworkActPoint5s = value; }
+	}
+
+	public List<int> FireworkActPoint6s
+	{
+		get { return _fireworkActPoint6s; }
+		set { __isset.fireworkActPoint6s = true; _fireworkActPoint6s = value; }
+	}
+
+	public int Firework1AnimCount
+	{
+		get { return _firework1AnimCount; }
+		set { __isset.firework1AnimCount = true; _firework1AnimCount = value; }
+	}
+
+	public int Firework2AnimCount
+	{
+		get { return _firework2AnimCount; }
+		set { __isset.firework2AnimCount = true; _firework2AnimCount = value; }
+	}
+
+	public int Firework3AnimCount
+	{
+		get { return _firework3AnimCount; }
+		set { __isset.firework3AnimCount = true; _firework3AnimCount = value; }
+	}
+
+	public int Firework4AnimCount
+	{
+		get { return _firework4AnimCount; }
+		set { __isset.firework4AnimCount = true; _firework4AnimCount = value; }
+	}
+
+	public int Firework5AnimCount
+	{
+		get { return _firework5AnimCount; }
+		set { __isset.firework5AnimCount = true; _firework5AnimCount = value; }
+	}
+
+	public int FireworkAnimInterval
+	{
+		get { return _fireworkAnimInterval; }
+		set { __isset.fireworkAnimInterval = true; _fireworkAnimInterval = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -163,7 +163,7 @@ public class FireworksCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Firework2RightAnimID = iprot.ReadI32();
+					FireworkLeftAnimID = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,7 +173,7 @@ public class FireworksCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					FireworkRightAnimID = iprot.ReadI32();
+					Firework2LeftAnimID = iprot.ReadI32();
 				}
 				else
 				{
@@ -183,7 +183,7 @@ public class FireworksCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Firework2LeftAnimID = iprot.ReadI32();
+					FireworkRightAnimID = iprot.ReadI32();
 				}
 				else
 				{
@@ -193,7 +193,7 @@ public class FireworksCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					FireworkLeftAnimID = iprot.ReadI32();
+					Firework2RightAnimID = iprot.ReadI32();
 				}
 				else
 				{
@@ -201,66 +201,6 @@ public class FireworksCfg : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
-				{
-					FireworkAnimInterval = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
-				if (field.Type == TType.I32)
-				{
-					Firework5AnimCount = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 7:
-				if (field.Type == TType.I32)
-				{
-					Firework4AnimCount = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 8:
-				if (field.Type == TType.I32)
-				{
-					Firework3AnimCount = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 9:
-				if (field.Type == TType.I32)
-				{
-					Firework2AnimCount = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 10:
-				if (field.Type == TType.I32)
-				{
-					Firework1AnimCount = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 11:
 				if (field.Type == TType.List)
 				{
 					List<int> _list0 = new List<int>();
@@ -270,14 +210,14 @@ public class FireworksCfg : TBase
 						_list0.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FireworkActPoint6s = _list0;
+					FireworkActPoint1s = _list0;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 12:
+			case 6:
 				if (field.Type == TType.List)
 				{
 					List<int> _list1 = new List<int>();
@@ -287,14 +227,14 @@ public class FireworksCfg : TBase
 						_list1.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FireworkActPoint5s = _list1;
+					FireworkActPoint2s = _list1;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 13:
+			case 7:
 				if (field.Type == TType.List)
 				{
 					List<int> _list2 = new List<int>();
@@ -304,14 +244,14 @@ public class FireworksCfg : TBase
 						_list2.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FireworkActPoint4s = _list2;
+					FireworkActPoint3s = _list2;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 14:
+			case 8:
 				if (field.Type == TType.List)
 				{
 					List<int> _list3 = new List<int>();
@@ -321,14 +261,14 @@ public class FireworksCfg : TBase
 						_list3.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FireworkActPoint3s = _list3;
+					FireworkActPoint4s = _list3;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 15:
+			case 9:
 				if (field.Type == TType.List)
 				{
 					List<int> _list4 = new List<int>();
@@ -338,14 +278,14 @@ public class FireworksCfg : TBase
 						_list4.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FireworkActPoint2s = _list4;
+					FireworkActPoint5s = _list4;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 16:
+			case 10:
 				if (field.Type == TType.List)
 				{
 					List<int> _list5 = new List<int>();
@@ -355,7 +295,67 @@ public class FireworksCfg : TBase
 						_list5.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FireworkActPoint1s = _list5;
+					FireworkActPoint6s = _list5;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 11:
+				if (field.Type == TType.I32)
+				{
+					Firework1AnimCount = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 12:
+				if (field.Type == TType.I32)
+				{
+					Firework2AnimCount = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 13:
+				if (field.Type == TType.I32)
+				{
+					Firework3AnimCount = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 14:
+				if (field.Type == TType.I32)
+				{
+					Firework4AnimCount = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 15:
+				if (field.Type == TType.I32)
+				{
+					Firework5AnimCount = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 16:
+				if (field.Type == TType.I32)
+				{
+					FireworkAnimInterval = iprot.ReadI32();
 				}
 				else
 				{
@@ -377,148 +377,52 @@ public class FireworksCfg : TBase
 		TStruct struc = new TStruct("FireworksCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.firework2RightAnimID)
+		if (__isset.fireworkLeftAnimID)
 		{
-			field.Name = "firework2RightAnimID";
+			field.Name = "fireworkLeftAnimID";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Firework2RightAnimID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.fireworkRightAnimID)
-		{
-			field.Name = "fireworkRightAnimID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FireworkRightAnimID);
+			oprot.WriteI32(FireworkLeftAnimID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.firework2LeftAnimID)
 		{
 			field.Name = "firework2LeftAnimID";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Firework2LeftAnimID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.fireworkLeftAnimID)
+		if (__isset.fireworkRightAnimID)
 		{
-			field.Name = "fireworkLeftAnimID";
+			field.Name = "fireworkRightAnimID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FireworkRightAnimID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.firework2RightAnimID)
+		{
+			field.Name = "firework2RightAnimID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FireworkLeftAnimID);
+			oprot.WriteI32(Firework2RightAnimID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.fireworkAnimInterval)
+		if (FireworkActPoint1s != null && __isset.fireworkActPoint1s)
 		{
-			field.Name = "fireworkAnimInterval";
-			field.Type = TType.I32;
+			field.Name = "fireworkActPoint1s";
+			field.Type = TType.List;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FireworkAnimInterval);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.firework5AnimCount)
-		{
-			field.Name = "firework5AnimCount";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Firework5AnimCount);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.firework4AnimCount)
-		{
-			field.Name = "firework4AnimCount";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Firework4AnimCount);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.firework3AnimCount)
-		{
-			field.Name = "firework3AnimCount";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Firework3AnimCount);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.firework2AnimCount)
-		{
-			field.Name = "firework2AnimCount";
-			field.Type = TType.I32;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Firework2AnimCount);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.firework1AnimCount)
-		{
-			field.Name = "firework1AnimCount";
-			field.Type = TType.I32;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Firework1AnimCount);
-			oprot.WriteFieldEnd();
-		}
-		if (FireworkActPoint6s != null && __isset.fireworkActPoint6s)
-		{
-			field.Name = "fireworkActPoint6s";
-			field.Type = TType.List;
-			field.ID = 11;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint6s.Count));
-			foreach (int _iter6 in FireworkActPoint6s)
+			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint1s.Count));
+			foreach (int _iter6 in FireworkActPoint1s)
 			{
 				oprot.WriteI32(_iter6);
-			}
-			oprot.WriteListEnd();
-			oprot.WriteFieldEnd();
-		}
-		if (FireworkActPoint5s != null && __isset.fireworkActPoint5s)
-		{
-			field.Name = "fireworkActPoint5s";
-			field.Type = TType.List;
-			field.ID = 12;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint5s.Count));
-			foreach (int _iter7 in FireworkActPoint5s)
-			{
-				oprot.WriteI32(_iter7);
-			}
-			oprot.WriteListEnd();
-			oprot.WriteFieldEnd();
-		}
-		if (FireworkActPoint4s != null && __isset.fireworkActPoint4s)
-		{
-			field.Name = "fireworkActPoint4s";
-			field.Type = TType.List;
-			field.ID = 13;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint4s.Count));
-			foreach (int _iter8 in FireworkActPoint4s)
-			{
-				oprot.WriteI32(_iter8);
-			}
-			oprot.WriteListEnd();
-			oprot.WriteFieldEnd();
-		}
-		if (FireworkActPoint3s != null && __isset.fireworkActPoint3s)
-		{
-			field.Name = "fireworkActPoint3s";
-			field.Type = TType.List;
-			field.ID = 14;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint3s.Count));
-			foreach (int _iter9 in FireworkActPoint3s)
-			{
-				oprot.WriteI32(_iter9);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
@@ -527,28 +431,124 @@ public class FireworksCfg : TBase
 		{
 			field.Name = "fireworkActPoint2s";
 			field.Type = TType.List;
-			field.ID = 15;
+			field.ID = 6;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint2s.Count));
-			foreach (int _iter10 in FireworkActPoint2s)
+			foreach (int _iter7 in FireworkActPoint2s)
+			{
+				oprot.WriteI32(_iter7);
+			}
+			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (FireworkActPoint3s != null && __isset.fireworkActPoint3s)
+		{
+			field.Name = "fireworkActPoint3s";
+			field.Type = TType.List;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint3s.Count));
+			foreach (int _iter8 in FireworkActPoint3s)
+			{
+				oprot.WriteI32(_iter8);
+			}
+			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (FireworkActPoint4s != null && __isset.fireworkActPoint4s)
+		{
+			field.Name = "fireworkActPoint4s";
+			field.Type = TType.List;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint4s.Count));
+			foreach (int _iter9 in FireworkActPoint4s)
+			{
+				oprot.WriteI32(_iter9);
+			}
+			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (FireworkActPoint5s != null && __isset.fireworkActPoint5s)
+		{
+			field.Name = "fireworkActPoint5s";
+			field.Type = TType.List;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint5s.Count));
+			foreach (int _iter10 in FireworkActPoint5s)
 			{
 				oprot.WriteI32(_iter10);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (FireworkActPoint1s != null && __isset.fireworkActPoint1s)
+		if (FireworkActPoint6s != null && __isset.fireworkActPoint6s)
 		{
-			field.Name = "fireworkActPoint1s";
+			field.Name = "fireworkActPoint6s";
 			field.Type = TType.List;
-			field.ID = 16;
+			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint1s.Count));
-			foreach (int _iter11 in FireworkActPoint1s)
+			oprot.WriteListBegin(new TList(TType.I32, FireworkActPoint6s.Count));
+			foreach (int _iter11 in FireworkActPoint6s)
 			{
 				oprot.WriteI32(_iter11);
 			}
 			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.firework1AnimCount)
+		{
+			field.Name = "firework1AnimCount";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Firework1AnimCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.firework2AnimCount)
+		{
+			field.Name = "firework2AnimCount";
+			field.Type = TType.I32;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Firework2AnimCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.firework3AnimCount)
+		{
+			field.Name = "firework3AnimCount";
+			field.Type = TType.I32;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Firework3AnimCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.firework4AnimCount)
+		{
+			field.Name = "firework4AnimCount";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Firework4AnimCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.firework5AnimCount)
+		{
+			field.Name = "firework5AnimCount";
+			field.Type = TType.I32;
+			field.ID = 15;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Firework5AnimCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.fireworkAnimInterval)
+		{
+			field.Name = "fireworkAnimInterval";
+			field.Type = TType.I32;
+			field.ID = 16;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FireworkAnimInterval);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

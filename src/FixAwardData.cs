@@ -7,16 +7,16 @@ using Thrift.Protocol;
 public class FixAwardData : TBase
 {
 	private int _uIPos;
-	private string _icon;
 	private string _nameMsgId;
+	private string _icon;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool uIPos;
-		public bool icon;
 		public bool nameMsgId;
+		public bool icon;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -30,16 +30,16 @@ public class FixAwardData : TBase
 		set { __isset.uIPos = true; _uIPos = value; }
 	}
 
-	public string Icon
-	{
-		get { return _icon; }
-		set { __isset.icon = true; _icon = value; }
-	}
-
 	public string NameMsgId
 	{
 		get { return _nameMsgId; }
 		set { __isset.nameMsgId = true; _nameMsgId = value; }
+	}
+
+	public string Icon
+	{
+		get { return _icon; }
+		set { __isset.icon = true; _icon = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,7 +69,7 @@ public class FixAwardData : TBase
 			case 2:
 				if (field.Type == TType.String)
 				{
-					Icon = iprot.ReadString();
+					NameMsgId = iprot.ReadString();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class FixAwardData : TBase
 			case 3:
 				if (field.Type == TType.String)
 				{
-					NameMsgId = iprot.ReadString();
+					Icon = iprot.ReadString();
 				}
 				else
 				{
@@ -110,22 +110,22 @@ public class FixAwardData : TBase
 			oprot.WriteI32(UIPos);
 			oprot.WriteFieldEnd();
 		}
-		if (Icon != null && __isset.icon)
-		{
-			field.Name = "icon";
-			field.Type = TType.String;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Icon);
-			oprot.WriteFieldEnd();
-		}
 		if (NameMsgId != null && __isset.nameMsgId)
 		{
 			field.Name = "nameMsgId";
 			field.Type = TType.String;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(NameMsgId);
+			oprot.WriteFieldEnd();
+		}
+		if (Icon != null && __isset.icon)
+		{
+			field.Name = "icon";
+			field.Type = TType.String;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(Icon);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class GameAwardOrder : TBase
 {
-	private string _typeTags;
 	private int _typeOrder;
+	private string _typeTags;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool typeTags;
 		public bool typeOrder;
+		public bool typeTags;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class GameAwardOrder : TBase
 	{
 	}
 
-	public string TypeTags
-	{
-		get { return _typeTags; }
-		set { __isset.typeTags = true; _typeTags = value; }
-	}
-
 	public int TypeOrder
 	{
 		get { return _typeOrder; }
 		set { __isset.typeOrder = true; _typeOrder = value; }
+	}
+
+	public string TypeTags
+	{
+		get { return _typeTags; }
+		set { __isset.typeTags = true; _typeTags = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,9 +49,9 @@ public class GameAwardOrder : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					TypeTags = iprot.ReadString();
+					TypeOrder = iprot.ReadI32();
 				}
 				else
 				{
@@ -59,9 +59,9 @@ public class GameAwardOrder : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					TypeOrder = iprot.ReadI32();
+					TypeTags = iprot.ReadString();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class GameAwardOrder : TBase
 		TStruct struc = new TStruct("GameAwardOrder");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (TypeTags != null && __isset.typeTags)
-		{
-			field.Name = "typeTags";
-			field.Type = TType.String;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TypeTags);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.typeOrder)
 		{
 			field.Name = "typeOrder";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(TypeOrder);
+			oprot.WriteFieldEnd();
+		}
+		if (TypeTags != null && __isset.typeTags)
+		{
+			field.Name = "typeTags";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(TypeTags);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class GameEmotionCfg : TBase
 {
-	private float _inGameEmotionDuration;
 	private float _inGameEmotionCooldown;
+	private float _inGameEmotionDuration;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool inGameEmotionDuration;
 		public bool inGameEmotionCooldown;
+		public bool inGameEmotionDuration;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class GameEmotionCfg : TBase
 	{
 	}
 
-	public float InGameEmotionDuration
-	{
-		get { return _inGameEmotionDuration; }
-		set { __isset.inGameEmotionDuration = true; _inGameEmotionDuration = value; }
-	}
-
 	public float InGameEmotionCooldown
 	{
 		get { return _inGameEmotionCooldown; }
 		set { __isset.inGameEmotionCooldown = true; _inGameEmotionCooldown = value; }
+	}
+
+	public float InGameEmotionDuration
+	{
+		get { return _inGameEmotionDuration; }
+		set { __isset.inGameEmotionDuration = true; _inGameEmotionDuration = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class GameEmotionCfg : TBase
 			case 1:
 				if (field.Type == TType.Double)
 				{
-					InGameEmotionDuration = (float)iprot.ReadDouble();
+					InGameEmotionCooldown = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class GameEmotionCfg : TBase
 			case 2:
 				if (field.Type == TType.Double)
 				{
-					InGameEmotionCooldown = (float)iprot.ReadDouble();
+					InGameEmotionDuration = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class GameEmotionCfg : TBase
 		TStruct struc = new TStruct("GameEmotionCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.inGameEmotionDuration)
-		{
-			field.Name = "inGameEmotionDuration";
-			field.Type = TType.Double;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(InGameEmotionDuration);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.inGameEmotionCooldown)
 		{
 			field.Name = "inGameEmotionCooldown";
 			field.Type = TType.Double;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(InGameEmotionCooldown);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.inGameEmotionDuration)
+		{
+			field.Name = "inGameEmotionDuration";
+			field.Type = TType.Double;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(InGameEmotionDuration);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class GroundRoomCoordinate : TBase
 {
-	private float _z;
-	private float _y;
 	private float _x;
+	private float _y;
+	private float _z;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool z;
-		public bool y;
 		public bool x;
+		public bool y;
+		public bool z;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class GroundRoomCoordinate : TBase
 	{
 	}
 
-	public float Z
+	public float X
 	{
-		get { return _z; }
-		set { __isset.z = true; _z = value; }
+		get { return _x; }
+		set { __isset.x = true; _x = value; }
 	}
 
 	public float Y
@@ -36,10 +36,10 @@ public class GroundRoomCoordinate : TBase
 		set { __isset.y = true; _y = value; }
 	}
 
-	public float X
+	public float Z
 	{
-		get { return _x; }
-		set { __isset.x = true; _x = value; }
+		get { return _z; }
+		set { __isset.z = true; _z = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class GroundRoomCoordinate : TBase
 			case 1:
 				if (field.Type == TType.Double)
 				{
-					Z = (float)iprot.ReadDouble();
+					X = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class GroundRoomCoordinate : TBase
 			case 3:
 				if (field.Type == TType.Double)
 				{
-					X = (float)iprot.ReadDouble();
+					Z = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class GroundRoomCoordinate : TBase
 		TStruct struc = new TStruct("GroundRoomCoordinate");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.z)
+		if (__isset.x)
 		{
-			field.Name = "z";
+			field.Name = "x";
 			field.Type = TType.Double;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(Z);
+			oprot.WriteDouble(X);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.y)
@@ -119,13 +119,13 @@ public class GroundRoomCoordinate : TBase
 			oprot.WriteDouble(Y);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.x)
+		if (__isset.z)
 		{
-			field.Name = "x";
+			field.Name = "z";
 			field.Type = TType.Double;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(X);
+			oprot.WriteDouble(Z);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -7,26 +7,26 @@ using Thrift.Protocol;
 public class GuildAuthority : TBase
 {
 	private bool _sendRecruitMessage;
-	private bool _appoint;
-	private bool _passApply;
-	private bool _changeGuildIcon;
-	private bool _transfer;
 	private bool _changeGuildNotice;
-	private bool _removeUser;
+	private bool _transfer;
+	private bool _changeGuildIcon;
+	private bool _passApply;
+	private bool _appoint;
 	private bool _removeAdmin;
+	private bool _removeUser;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool sendRecruitMessage;
-		public bool appoint;
-		public bool passApply;
-		public bool changeGuildIcon;
-		public bool transfer;
 		public bool changeGuildNotice;
-		public bool removeUser;
+		public bool transfer;
+		public bool changeGuildIcon;
+		public bool passApply;
+		public bool appoint;
 		public bool removeAdmin;
+		public bool removeUser;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,22 +40,10 @@ public class GuildAuthority : TBase
 		set { __isset.sendRecruitMessage = true; _sendRecruitMessage = value; }
 	}
 
-	public bool Appoint
+	public bool ChangeGuildNotice
 	{
-		get { return _appoint; }
-		set { __isset.appoint = true; _appoint = value; }
-	}
-
-	public bool PassApply
-	{
-		get { return _passApply; }
-		set { __isset.passApply = true; _passApply = value; }
-	}
-
-	public bool ChangeGuildIcon
-	{
-		get { return _changeGuildIcon; }
-		set { __isset.changeGuildIcon = true; _changeGuildIcon = value; }
+		get { return _changeGuildNotice; }
+		set { __isset.changeGuildNotice = true; _changeGuildNotice = value; }
 	}
 
 	public bool Transfer
@@ -64,22 +52,34 @@ public class GuildAuthority : TBase
 		set { __isset.transfer = true; _transfer = value; }
 	}
 
-	public bool ChangeGuildNotice
+	public bool ChangeGuildIcon
 	{
-		get { return _changeGuildNotice; }
-		set { __isset.changeGuildNotice = true; _changeGuildNotice = value; }
+		get { return _changeGuildIcon; }
+		set { __isset.changeGuildIcon = true; _changeGuildIcon = value; }
 	}
 
-	public bool RemoveUser
+	public bool PassApply
 	{
-		get { return _removeUser; }
-		set { __isset.removeUser = true; _removeUser = value; }
+		get { return _passApply; }
+		set { __isset.passApply = true; _passApply = value; }
+	}
+
+	public bool Appoint
+	{
+		get { return _appoint; }
+		set { __isset.appoint = true; _appoint = value; }
 	}
 
 	public bool RemoveAdmin
 	{
 		get { return _removeAdmin; }
 		set { __isset.removeAdmin = true; _removeAdmin = value; }
+	}
+
+	public bool RemoveUser
+	{
+		get { return _removeUser; }
+		set { __isset.removeUser = true; _removeUser = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -109,7 +109,7 @@ public class GuildAuthority : TBase
 			case 2:
 				if (field.Type == TType.Bool)
 				{
-					Appoint = iprot.ReadBool();
+					ChangeGuildNotice = iprot.ReadBool();
 				}
 				else
 				{
@@ -119,7 +119,7 @@ public class GuildAuthority : TBase
 			case 3:
 				if (field.Type == TType.Bool)
 				{
-					PassApply = iprot.ReadBool();
+					Transfer = iprot.ReadBool();
 				}
 				else
 				{
@@ -139,7 +139,7 @@ public class GuildAuthority : TBase
 			case 5:
 				if (field.Type == TType.Bool)
 				{
-					Transfer = iprot.ReadBool();
+					PassApply = iprot.ReadBool();
 				}
 				else
 				{
@@ -149,7 +149,7 @@ public class GuildAuthority : TBase
 			case 6:
 				if (field.Type == TType.Bool)
 				{
-					ChangeGuildNotice = iprot.ReadBool();
+					Appoint = iprot.ReadBool();
 				}
 				else
 				{
@@ -159,7 +159,7 @@ public class GuildAuthority : TBase
 			case 7:
 				if (field.Type == TType.Bool)
 				{
-					RemoveUser = iprot.ReadBool();
+					RemoveAdmin = iprot.ReadBool();
 				}
 				else
 				{
@@ -169,7 +169,7 @@ public class GuildAuthority : TBase
 			case 8:
 				if (field.Type == TType.Bool)
 				{
-					RemoveAdmin = iprot.ReadBool();
+					RemoveUser = iprot.ReadBool();
 				}
 				else
 				{
@@ -200,22 +200,22 @@ public class GuildAuthority : TBase
 			oprot.WriteBool(SendRecruitMessage);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.appoint)
+		if (__isset.changeGuildNotice)
 		{
-			field.Name = "appoint";
+			field.Name = "changeGuildNotice";
 			field.Type = TType.Bool;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(Appoint);
+			oprot.WriteBool(ChangeGuildNotice);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.passApply)
+		if (__isset.transfer)
 		{
-			field.Name = "passApply";
+			field.Name = "transfer";
 			field.Type = TType.Bool;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(PassApply);
+			oprot.WriteBool(Transfer);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.changeGuildIcon)
@@ -227,40 +227,40 @@ public class GuildAuthority : TBase
 			oprot.WriteBool(ChangeGuildIcon);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.transfer)
+		if (__isset.passApply)
 		{
-			field.Name = "transfer";
+			field.Name = "passApply";
 			field.Type = TType.Bool;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(Transfer);
+			oprot.WriteBool(PassApply);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.changeGuildNotice)
+		if (__isset.appoint)
 		{
-			field.Name = "changeGuildNotice";
+			field.Name = "appoint";
 			field.Type = TType.Bool;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(ChangeGuildNotice);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.removeUser)
-		{
-			field.Name = "removeUser";
-			field.Type = TType.Bool;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(RemoveUser);
+			oprot.WriteBool(Appoint);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.removeAdmin)
 		{
 			field.Name = "removeAdmin";
 			field.Type = TType.Bool;
-			field.ID = 8;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteBool(RemoveAdmin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.removeUser)
+		{
+			field.Name = "removeUser";
+			field.Type = TType.Bool;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteBool(RemoveUser);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

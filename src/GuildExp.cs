@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class GuildExp : TBase
 {
-	private int _donationMaxTimes;
-	private int _adminLimit;
-	private int _exp;
 	private int _guildSignAwardBonus;
+	private int _exp;
+	private int _adminLimit;
+	private int _donationMaxTimes;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool donationMaxTimes;
-		public bool adminLimit;
-		public bool exp;
 		public bool guildSignAwardBonus;
+		public bool exp;
+		public bool adminLimit;
+		public bool donationMaxTimes;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class GuildExp : TBase
 	{
 	}
 
-	public int DonationMaxTimes
+	public int GuildSignAwardBonus
 	{
-		get { return _donationMaxTimes; }
-		set { __isset.donationMaxTimes = true; _donationMaxTimes = value; }
-	}
-
-	public int AdminLimit
-	{
-		get { return _adminLimit; }
-		set { __isset.adminLimit = true; _adminLimit = value; }
+		get { return _guildSignAwardBonus; }
+		set { __isset.guildSignAwardBonus = true; _guildSignAwardBonus = value; }
 	}
 
 	public int Exp
@@ -44,10 +38,16 @@ public class GuildExp : TBase
 		set { __isset.exp = true; _exp = value; }
 	}
 
-	public int GuildSignAwardBonus
+	public int AdminLimit
 	{
-		get { return _guildSignAwardBonus; }
-		set { __isset.guildSignAwardBonus = true; _guildSignAwardBonus = value; }
+		get { return _adminLimit; }
+		set { __isset.adminLimit = true; _adminLimit = value; }
+	}
+
+	public int DonationMaxTimes
+	{
+		get { return _donationMaxTimes; }
+		set { __isset.donationMaxTimes = true; _donationMaxTimes = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class GuildExp : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					DonationMaxTimes = iprot.ReadI32();
+					GuildSignAwardBonus = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class GuildExp : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					AdminLimit = iprot.ReadI32();
+					Exp = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class GuildExp : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Exp = iprot.ReadI32();
+					AdminLimit = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class GuildExp : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					GuildSignAwardBonus = iprot.ReadI32();
+					DonationMaxTimes = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class GuildExp : TBase
 		TStruct struc = new TStruct("GuildExp");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.donationMaxTimes)
+		if (__isset.guildSignAwardBonus)
 		{
-			field.Name = "donationMaxTimes";
+			field.Name = "guildSignAwardBonus";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DonationMaxTimes);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.adminLimit)
-		{
-			field.Name = "adminLimit";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AdminLimit);
+			oprot.WriteI32(GuildSignAwardBonus);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.exp)
 		{
 			field.Name = "exp";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Exp);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.guildSignAwardBonus)
+		if (__isset.adminLimit)
 		{
-			field.Name = "guildSignAwardBonus";
+			field.Name = "adminLimit";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AdminLimit);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.donationMaxTimes)
+		{
+			field.Name = "donationMaxTimes";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildSignAwardBonus);
+			oprot.WriteI32(DonationMaxTimes);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

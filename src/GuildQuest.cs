@@ -7,18 +7,18 @@ using Thrift.Protocol;
 public class GuildQuest : TBase
 {
 	private int _goTo;
-	private int _openOnlineMemberLimit;
-	private string _content;
 	private string _name;
+	private string _content;
+	private int _openOnlineMemberLimit;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool goTo;
-		public bool openOnlineMemberLimit;
-		public bool content;
 		public bool name;
+		public bool content;
+		public bool openOnlineMemberLimit;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,10 +32,10 @@ public class GuildQuest : TBase
 		set { __isset.goTo = true; _goTo = value; }
 	}
 
-	public int OpenOnlineMemberLimit
+	public string Name
 	{
-		get { return _openOnlineMemberLimit; }
-		set { __isset.openOnlineMemberLimit = true; _openOnlineMemberLimit = value; }
+		get { return _name; }
+		set { __isset.name = true; _name = value; }
 	}
 
 	public string Content
@@ -44,10 +44,10 @@ public class GuildQuest : TBase
 		set { __isset.content = true; _content = value; }
 	}
 
-	public string Name
+	public int OpenOnlineMemberLimit
 	{
-		get { return _name; }
-		set { __isset.name = true; _name = value; }
+		get { return _openOnlineMemberLimit; }
+		set { __isset.openOnlineMemberLimit = true; _openOnlineMemberLimit = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,9 +75,9 @@ public class GuildQuest : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					OpenOnlineMemberLimit = iprot.ReadI32();
+					Name = iprot.ReadString();
 				}
 				else
 				{
@@ -95,9 +95,9 @@ public class GuildQuest : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Name = iprot.ReadString();
+					OpenOnlineMemberLimit = iprot.ReadI32();
 				}
 				else
 				{
@@ -128,13 +128,13 @@ public class GuildQuest : TBase
 			oprot.WriteI32(GoTo);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.openOnlineMemberLimit)
+		if (Name != null && __isset.name)
 		{
-			field.Name = "openOnlineMemberLimit";
-			field.Type = TType.I32;
+			field.Name = "name";
+			field.Type = TType.String;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(OpenOnlineMemberLimit);
+			oprot.WriteString(Name);
 			oprot.WriteFieldEnd();
 		}
 		if (Content != null && __isset.content)
@@ -146,13 +146,13 @@ public class GuildQuest : TBase
 			oprot.WriteString(Content);
 			oprot.WriteFieldEnd();
 		}
-		if (Name != null && __isset.name)
+		if (__isset.openOnlineMemberLimit)
 		{
-			field.Name = "name";
-			field.Type = TType.String;
+			field.Name = "openOnlineMemberLimit";
+			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Name);
+			oprot.WriteI32(OpenOnlineMemberLimit);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class GuildSign : TBase
 {
-	private int _contribution;
 	private int _guildCoin;
+	private int _contribution;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool contribution;
 		public bool guildCoin;
+		public bool contribution;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class GuildSign : TBase
 	{
 	}
 
-	public int Contribution
-	{
-		get { return _contribution; }
-		set { __isset.contribution = true; _contribution = value; }
-	}
-
 	public int GuildCoin
 	{
 		get { return _guildCoin; }
 		set { __isset.guildCoin = true; _guildCoin = value; }
+	}
+
+	public int Contribution
+	{
+		get { return _contribution; }
+		set { __isset.contribution = true; _contribution = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class GuildSign : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Contribution = iprot.ReadI32();
+					GuildCoin = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class GuildSign : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					GuildCoin = iprot.ReadI32();
+					Contribution = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class GuildSign : TBase
 		TStruct struc = new TStruct("GuildSign");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.contribution)
-		{
-			field.Name = "contribution";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Contribution);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.guildCoin)
 		{
 			field.Name = "guildCoin";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(GuildCoin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.contribution)
+		{
+			field.Name = "contribution";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Contribution);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -7,20 +7,20 @@ using Thrift.Protocol;
 public class HeartBeat : TBase
 {
 	private int _heartBeatUI;
-	private float _finishTime;
-	private float _middleTime;
-	private float _startTime;
 	private float _readyTime;
+	private float _startTime;
+	private float _middleTime;
+	private float _finishTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool heartBeatUI;
-		public bool finishTime;
-		public bool middleTime;
-		public bool startTime;
 		public bool readyTime;
+		public bool startTime;
+		public bool middleTime;
+		public bool finishTime;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -34,16 +34,10 @@ public class HeartBeat : TBase
 		set { __isset.heartBeatUI = true; _heartBeatUI = value; }
 	}
 
-	public float FinishTime
+	public float ReadyTime
 	{
-		get { return _finishTime; }
-		set { __isset.finishTime = true; _finishTime = value; }
-	}
-
-	public float MiddleTime
-	{
-		get { return _middleTime; }
-		set { __isset.middleTime = true; _middleTime = value; }
+		get { return _readyTime; }
+		set { __isset.readyTime = true; _readyTime = value; }
 	}
 
 	public float StartTime
@@ -52,10 +46,16 @@ public class HeartBeat : TBase
 		set { __isset.startTime = true; _startTime = value; }
 	}
 
-	public float ReadyTime
+	public float MiddleTime
 	{
-		get { return _readyTime; }
-		set { __isset.readyTime = true; _readyTime = value; }
+		get { return _middleTime; }
+		set { __isset.middleTime = true; _middleTime = value; }
+	}
+
+	public float FinishTime
+	{
+		get { return _finishTime; }
+		set { __isset.finishTime = true; _finishTime = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ public class HeartBeat : TBase
 			case 2:
 				if (field.Type == TType.Double)
 				{
-					FinishTime = (float)iprot.ReadDouble();
+					ReadyTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class HeartBeat : TBase
 			case 3:
 				if (field.Type == TType.Double)
 				{
-					MiddleTime = (float)iprot.ReadDouble();
+					StartTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class HeartBeat : TBase
 			case 4:
 				if (field.Type == TType.Double)
 				{
-					StartTime = (float)iprot.ReadDouble();
+					MiddleTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class HeartBeat : TBase
 			case 5:
 				if (field.Type == TType.Double)
 				{
-					ReadyTime = (float)iprot.ReadDouble();
+					FinishTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -146,40 +146,40 @@ public class HeartBeat : TBase
 			oprot.WriteI32(HeartBeatUI);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.finishTime)
+		if (__isset.readyTime)
 		{
-			field.Name = "finishTime";
+			field.Name = "readyTime";
 			field.Type = TType.Double;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(FinishTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.middleTime)
-		{
-			field.Name = "middleTime";
-			field.Type = TType.Double;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(MiddleTime);
+			oprot.WriteDouble(ReadyTime);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.startTime)
 		{
 			field.Name = "startTime";
 			field.Type = TType.Double;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(StartTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.readyTime)
+		if (__isset.middleTime)
 		{
-			field.Name = "readyTime";
+			field.Name = "middleTime";
+			field.Type = TType.Double;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(MiddleTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.finishTime)
+		{
+			field.Name = "finishTime";
 			field.Type = TType.Double;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(ReadyTime);
+			oprot.WriteDouble(FinishTime);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class HelpSetting : TBase
 {
-	private List<string> _vObjName;
-	private string _szPKG;
 	private int _nId;
+	private string _szPKG;
+	private List<string> _vObjName;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool vObjName;
-		public bool szPKG;
 		public bool nId;
+		public bool szPKG;
+		public bool vObjName;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class HelpSetting : TBase
 	{
 	}
 
-	public List<string> VObjName
+	public int NId
 	{
-		get { return _vObjName; }
-		set { __isset.vObjName = true; _vObjName = value; }
+		get { return _nId; }
+		set { __isset.nId = true; _nId = value; }
 	}
 
 	public string SzPKG
@@ -36,10 +36,10 @@ public class HelpSetting : TBase
 		set { __isset.szPKG = true; _szPKG = value; }
 	}
 
-	public int NId
+	public List<string> VObjName
 	{
-		get { return _nId; }
-		set { __isset.nId = true; _nId = value; }
+		get { return _vObjName; }
+		set { __isset.vObjName = true; _vObjName = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,16 +57,9 @@ public class HelpSetting : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.List)
+				if (field.Type == TType.I32)
 				{
-					List<string> _list0 = new List<string>();
-					TList _tlist0 = iprot.ReadListBegin();
-					for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
-					{
-						_list0.Add(iprot.ReadString());
-					}
-					iprot.ReadListEnd();
-					VObjName = _list0;
+					NId = iprot.ReadI32();
 				}
 				else
 				{
@@ -84,9 +77,16 @@ public class HelpSetting : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.List)
 				{
-					NId = iprot.ReadI32();
+					List<string> _list0 = new List<string>();
+					TList _tlist0 = iprot.ReadListBegin();
+					for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
+					{
+						_list0.Add(iprot.ReadString());
+					}
+					iprot.ReadListEnd();
+					VObjName = _list0;
 				}
 				else
 				{
@@ -108,18 +108,13 @@ public class HelpSetting : TBase
 		TStruct struc = new TStruct("HelpSetting");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (VObjName != null && __isset.vObjName)
+		if (__isset.nId)
 		{
-			field.Name = "vObjName";
-			field.Type = TType.List;
+			field.Name = "nId";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.String, VObjName.Count));
-			foreach (string _iter1 in VObjName)
-			{
-				oprot.WriteString(_iter1);
-			}
-			oprot.WriteListEnd();
+			oprot.WriteI32(NId);
 			oprot.WriteFieldEnd();
 		}
 		if (SzPKG != null && __isset.szPKG)
@@ -131,13 +126,18 @@ public class HelpSetting : TBase
 			oprot.WriteString(SzPKG);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.nId)
+		if (VObjName != null && __isset.vObjName)
 		{
-			field.Name = "nId";
-			field.Type = TType.I32;
+			field.Name = "vObjName";
+			field.Type = TType.List;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NId);
+			oprot.WriteListBegin(new TList(TType.String, VObjName.Count));
+			foreach (string _iter1 in VObjName)
+			{
+				oprot.WriteString(_iter1);
+			}
+			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

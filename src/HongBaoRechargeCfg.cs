@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class HongBaoRechargeCfg : TBase
 {
-	private int _gradeRMB;
 	private int _gradeIB;
+	private int _gradeRMB;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool gradeRMB;
 		public bool gradeIB;
+		public bool gradeRMB;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class HongBaoRechargeCfg : TBase
 	{
 	}
 
-	public int GradeRMB
-	{
-		get { return _gradeRMB; }
-		set { __isset.gradeRMB = true; _gradeRMB = value; }
-	}
-
 	public int GradeIB
 	{
 		get { return _gradeIB; }
 		set { __isset.gradeIB = true; _gradeIB = value; }
+	}
+
+	public int GradeRMB
+	{
+		get { return _gradeRMB; }
+		set { __isset.gradeRMB = true; _gradeRMB = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class HongBaoRechargeCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					GradeRMB = iprot.ReadI32();
+					GradeIB = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class HongBaoRechargeCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					GradeIB = iprot.ReadI32();
+					GradeRMB = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class HongBaoRechargeCfg : TBase
 		TStruct struc = new TStruct("HongBaoRechargeCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.gradeRMB)
-		{
-			field.Name = "gradeRMB";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GradeRMB);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.gradeIB)
 		{
 			field.Name = "gradeIB";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(GradeIB);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.gradeRMB)
+		{
+			field.Name = "gradeRMB";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GradeRMB);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class HongbaoConfig : TBase
 {
-	private int _particleFuncID;
-	private int _backItemIDFemale;
-	private int _backItemIDMale;
 	private int _hongBaoItemNum;
+	private int _backItemIDMale;
+	private int _backItemIDFemale;
+	private int _particleFuncID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool particleFuncID;
-		public bool backItemIDFemale;
-		public bool backItemIDMale;
 		public bool hongBaoItemNum;
+		public bool backItemIDMale;
+		public bool backItemIDFemale;
+		public bool particleFuncID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class HongbaoConfig : TBase
 	{
 	}
 
-	public int ParticleFuncID
+	public int HongBaoItemNum
 	{
-		get { return _particleFuncID; }
-		set { __isset.particleFuncID = true; _particleFuncID = value; }
-	}
-
-	public int BackItemIDFemale
-	{
-		get { return _backItemIDFemale; }
-		set { __isset.backItemIDFemale = true; _backItemIDFemale = value; }
+		get { return _hongBaoItemNum; }
+		set { __isset.hongBaoItemNum = true; _hongBaoItemNum = value; }
 	}
 
 	public int BackItemIDMale
@@ -44,10 +38,16 @@ public class HongbaoConfig : TBase
 		set { __isset.backItemIDMale = true; _backItemIDMale = value; }
 	}
 
-	public int HongBaoItemNum
+	public int BackItemIDFemale
 	{
-		get { return _hongBaoItemNum; }
-		set { __isset.hongBaoItemNum = true; _hongBaoItemNum = value; }
+		get { return _backItemIDFemale; }
+		set { __isset.backItemIDFemale = true; _backItemIDFemale = value; }
+	}
+
+	public int ParticleFuncID
+	{
+		get { return _particleFuncID; }
+		set { __isset.particleFuncID = true; _particleFuncID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class HongbaoConfig : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ParticleFuncID = iprot.ReadI32();
+					HongBaoItemNum = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class HongbaoConfig : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					BackItemIDFemale = iprot.ReadI32();
+					BackItemIDMale = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class HongbaoConfig : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					BackItemIDMale = iprot.ReadI32();
+					BackItemIDFemale = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class HongbaoConfig : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					HongBaoItemNum = iprot.ReadI32();
+					ParticleFuncID = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class HongbaoConfig : TBase
 		TStruct struc = new TStruct("HongbaoConfig");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.particleFuncID)
+		if (__isset.hongBaoItemNum)
 		{
-			field.Name = "particleFuncID";
+			field.Name = "hongBaoItemNum";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ParticleFuncID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.backItemIDFemale)
-		{
-			field.Name = "backItemIDFemale";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BackItemIDFemale);
+			oprot.WriteI32(HongBaoItemNum);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.backItemIDMale)
 		{
 			field.Name = "backItemIDMale";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(BackItemIDMale);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.hongBaoItemNum)
+		if (__isset.backItemIDFemale)
 		{
-			field.Name = "hongBaoItemNum";
+			field.Name = "backItemIDFemale";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BackItemIDFemale);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.particleFuncID)
+		{
+			field.Name = "particleFuncID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(HongBaoItemNum);
+			oprot.WriteI32(ParticleFuncID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

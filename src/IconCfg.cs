@@ -6,110 +6,68 @@ using Thrift.Protocol;
 [Serializable]
 public class IconCfg : TBase
 {
-	private string _loverTrdModeIcon;
-	private string _loverDynamicModeIcon;
-	private string _battleModeIcon;
-	private string _trdModeIcon;
-	private string _dynamicModeIcon;
-	private string _freeIBIcon;
-	private string _iBIcon;
 	private string _checkIcon;
-	private string _guildDonateIcon;
-	private string _guildCoinIcon;
+	private string _iBIcon;
+	private string _freeIBIcon;
 	private string _miniInstallIcon;
-	private string _popIcon;
-	private string _expIcon;
-	private string _announceIcon;
-	private int _guildCoinItemId;
-	private int _guildDonateId;
-	private int _popItemId;
-	private int _expItemId;
-	private int _trophyId;
-	private int _loverExpId;
-	private int _guildFundId;
-	private int _guildExpId;
-	private int _announceCoinItemId;
-	private int _diamondItemId;
-	private int _bindDiamondItemId;
+	private string _guildCoinIcon;
+	private string _guildDonateIcon;
+	private string _dynamicModeIcon;
+	private string _trdModeIcon;
+	private string _battleModeIcon;
+	private string _loverDynamicModeIcon;
+	private string _loverTrdModeIcon;
 	private int _goldItemId;
+	private int _bindDiamondItemId;
+	private int _diamondItemId;
+	private int _announceCoinItemId;
+	private int _guildExpId;
+	private int _guildFundId;
+	private int _loverExpId;
+	private int _trophyId;
+	private int _expItemId;
+	private int _popItemId;
+	private int _guildDonateId;
+	private int _guildCoinItemId;
+	private string _announceIcon;
+	private string _expIcon;
+	private string _popIcon;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool loverTrdModeIcon;
-		public bool loverDynamicModeIcon;
-		public bool battleModeIcon;
-		public bool trdModeIcon;
-		public bool dynamicModeIcon;
-		public bool freeIBIcon;
-		public bool iBIcon;
 		public bool checkIcon;
-		public bool guildDonateIcon;
-		public bool guildCoinIcon;
+		public bool iBIcon;
+		public bool freeIBIcon;
 		public bool miniInstallIcon;
-		public bool popIcon;
-		public bool expIcon;
-		public bool announceIcon;
-		public bool guildCoinItemId;
-		public bool guildDonateId;
-		public bool popItemId;
-		public bool expItemId;
-		public bool trophyId;
-		public bool loverExpId;
-		public bool guildFundId;
-		public bool guildExpId;
-		public bool announceCoinItemId;
-		public bool diamondItemId;
-		public bool bindDiamondItemId;
+		public bool guildCoinIcon;
+		public bool guildDonateIcon;
+		public bool dynamicModeIcon;
+		public bool trdModeIcon;
+		public bool battleModeIcon;
+		public bool loverDynamicModeIcon;
+		public bool loverTrdModeIcon;
 		public bool goldItemId;
+		public bool bindDiamondItemId;
+		public bool diamondItemId;
+		public bool announceCoinItemId;
+		public bool guildExpId;
+		public bool guildFundId;
+		public bool loverExpId;
+		public bool trophyId;
+		public bool expItemId;
+		public bool popItemId;
+		public bool guildDonateId;
+		public bool guildCoinItemId;
+		public bool announceIcon;
+		public bool expIcon;
+		public bool popIcon;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public IconCfg()
 	{
-	}
-
-	public string LoverTrdModeIcon
-	{
-		get { return _loverTrdModeIcon; }
-		set { __isset.loverTrdModeIcon = true; _loverTrdModeIcon = value; }
-	}
-
-	public string LoverDynamicModeIcon
-	{
-		get { return _loverDynamicModeIcon; }
-		set { __isset.loverDynamicModeIcon = true; _loverDynamicModeIcon = value; }
-	}
-
-	public string BattleModeIcon
-	{
-		get { return _battleModeIcon; }
-		set { __isset.battleModeIcon = true; _battleModeIcon = value; }
-	}
-
-	public string TrdModeIcon
-	{
-		get { return _trdModeIcon; }
-		set { __isset.trdModeIcon = true; _trdModeIcon = value; }
-	}
-
-	public string DynamicModeIcon
-	{
-		get { return _dynamicModeIcon; }
-		set { __isset.dynamicModeIcon = true; _dynamicModeIcon = value; }
-	}
-
-	public string FreeIBIcon
-	{
-		get { return _freeIBIcon; }
-		set { __isset.freeIBIcon = true; _freeIBIcon = value; }
-	}
-
-	public string IBIcon
-	{
-		get { return _iBIcon; }
-		set { __isset.iBIcon = true; _iBIcon = value; }
 	}
 
 	public string CheckIcon
@@ -118,16 +76,16 @@ public class IconCfg : TBase
 		set { __isset.checkIcon = true; _checkIcon = value; }
 	}
 
-	public string GuildDonateIcon
+	public string IBIcon
 	{
-		get { return _guildDonateIcon; }
-		set { __isset.guildDonateIcon = true; _guildDonateIcon = value; }
+		get { return _iBIcon; }
+		set { __isset.iBIcon = true; _iBIcon = value; }
 	}
 
-	public string GuildCoinIcon
+	public string FreeIBIcon
 	{
-		get { return _guildCoinIcon; }
-		set { __isset.guildCoinIcon = true; _guildCoinIcon = value; }
+		get { return _freeIBIcon; }
+		set { __isset.freeIBIcon = true; _freeIBIcon = value; }
 	}
 
 	public string MiniInstallIcon
@@ -136,82 +94,52 @@ public class IconCfg : TBase
 		set { __isset.miniInstallIcon = true; _miniInstallIcon = value; }
 	}
 
-	public string PopIcon
+	public string GuildCoinIcon
 	{
-		get { return _popIcon; }
-		set { __isset.popIcon = true; _popIcon = value; }
+		get { return _guildCoinIcon; }
+		set { __isset.guildCoinIcon = true; _guildCoinIcon = value; }
 	}
 
-	public string ExpIcon
+	public string GuildDonateIcon
 	{
-		get { return _expIcon; }
-		set { __isset.expIcon = true; _expIcon = value; }
+		get { return _guildDonateIcon; }
+		set { __isset.guildDonateIcon = true; _guildDonateIcon = value; }
 	}
 
-	public string AnnounceIcon
+	public string DynamicModeIcon
 	{
-		get { return _announceIcon; }
-		set { __isset.announceIcon = true; _announceIcon = value; }
+		get { return _dynamicModeIcon; }
+		set { __isset.dynamicModeIcon = true; _dynamicModeIcon = value; }
 	}
 
-	public int GuildCoinItemId
+	public string TrdModeIcon
 	{
-		get { return _guildCoinItemId; }
-		set { __isset.guildCoinItemId = true; _guildCoinItemId = value; }
+		get { return _trdModeIcon; }
+		set { __isset.trdModeIcon = true; _trdModeIcon = value; }
 	}
 
-	public int GuildDonateId
+	public string BattleModeIcon
 	{
-		get { return _guildDonateId; }
-		set { __isset.guildDonateId = true; _guildDonateId = value; }
+		get { return _battleModeIcon; }
+		set { __isset.battleModeIcon = true; _battleModeIcon = value; }
 	}
 
-	public int PopItemId
+	public string LoverDynamicModeIcon
 	{
-		get { return _popItemId; }
-		set { __isset.popItemId = true; _popItemId = value; }
+		get { return _loverDynamicModeIcon; }
+		set { __isset.loverDynamicModeIcon = true; _loverDynamicModeIcon = value; }
 	}
 
-	public int ExpItemId
+	public string LoverTrdModeIcon
 	{
-		get { return _expItemId; }
-		set { __isset.expItemId = true; _expItemId = value; }
+		get { return _loverTrdModeIcon; }
+		set { __isset.loverTrdModeIcon = true; _loverTrdModeIcon = value; }
 	}
 
-	public int TrophyId
+	public int GoldItemId
 	{
-		get { return _trophyId; }
-		set { __isset.trophyId = true; _trophyId = value; }
-	}
-
-	public int LoverExpId
-	{
-		get { return _loverExpId; }
-		set { __isset.loverExpId = true; _loverExpId = value; }
-	}
-
-	public int GuildFundId
-	{
-		get { return _guildFundId; }
-		set { __isset.guildFundId = true; _guildFundId = value; }
-	}
-
-	public int GuildExpId
-	{
-		get { return _guildExpId; }
-		set { __isset.guildExpId = true; _guildExpId = value; }
-	}
-
-	public int AnnounceCoinItemId
-	{
-		get { return _announceCoinItemId; }
-		set { __isset.announceCoinItemId = true; _announceCoinItemId = value; }
-	}
-
-	public int DiamondItemId
-	{
-		get { return _diamondItemId; }
-		set { __isset.diamondItemId = true; _diamondItemId = value; }
+		get { return _goldItemId; }
+		set { __isset.goldItemId = true; _goldItemId = value; }
 	}
 
 	public int BindDiamondItemId
@@ -220,10 +148,82 @@ public class IconCfg : TBase
 		set { __isset.bindDiamondItemId = true; _bindDiamondItemId = value; }
 	}
 
-	public int GoldItemId
+	public int DiamondItemId
 	{
-		get { return _goldItemId; }
-		set { __isset.goldItemId = true; _goldItemId = value; }
+		get { return _diamondItemId; }
+		set { __isset.diamondItemId = true; _diamondItemId = value; }
+	}
+
+	public int AnnounceCoinItemId
+	{
+		get { return _announceCoinItemId; }
+		set { __isset.announceCoinItemId = true; _announceCoinItemId = value; }
+	}
+
+	public int GuildExpId
+	{
+		get { return _guildExpId; }
+		set { __isset.guildExpId = true; _guildExpId = value; }
+	}
+
+	public int GuildFundId
+	{
+		get { return _guildFundId; }
+		set { __isset.guildFundId = true; _guildFundId = value; }
+	}
+
+	public int LoverExpId
+	{
+		get { return _loverExpId; }
+		set { __isset.loverExpId = true; _loverExpId = value; }
+	}
+
+	public int TrophyId
+	{
+		get { return _trophyId; }
+		set { __isset.trophyId = true; _trophyId = value; }
+	}
+
+	public int ExpItemId
+	{
+		get { return _expItemId; }
+		set { __isset.expItemId = true; _expItemId = value; }
+	}
+
+	public int PopItemId
+	{
+		get { return _popItemId; }
+		set { __isset.popItemId = true; _popItemId = value; }
+	}
+
+	public int GuildDonateId
+	{
+		get { return _guildDonateId; }
+		set { __isset.guildDonateId = true; _guildDonateId = value; }
+	}
+
+	public int GuildCoinItemId
+	{
+		get { return _guildCoinItemId; }
+		set { __isset.guildCoinItemId = true; _guildCoinItemId = value; }
+	}
+
+	public string AnnounceIcon
+	{
+		get { return _announceIcon; }
+		set { __isset.announceIcon = true; _announceIcon = value; }
+	}
+
+	public string ExpIcon
+	{
+		get { return _expIcon; }
+		set { __isset.expIcon = true; _expIcon = value; }
+	}
+
+	public string PopIcon
+	{
+		get { return _popIcon; }
+		set { __isset.popIcon = true; _popIcon = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -243,7 +243,7 @@ public class IconCfg : TBase
 			case 1:
 				if (field.Type == TType.String)
 				{
-					LoverTrdModeIcon = iprot.ReadString();
+					CheckIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -253,7 +253,7 @@ public class IconCfg : TBase
 			case 2:
 				if (field.Type == TType.String)
 				{
-					LoverDynamicModeIcon = iprot.ReadString();
+					IBIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -263,7 +263,7 @@ public class IconCfg : TBase
 			case 3:
 				if (field.Type == TType.String)
 				{
-					BattleModeIcon = iprot.ReadString();
+					FreeIBIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -273,7 +273,7 @@ public class IconCfg : TBase
 			case 4:
 				if (field.Type == TType.String)
 				{
-					TrdModeIcon = iprot.ReadString();
+					MiniInstallIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -283,7 +283,7 @@ public class IconCfg : TBase
 			case 5:
 				if (field.Type == TType.String)
 				{
-					DynamicModeIcon = iprot.ReadString();
+					GuildCoinIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -293,7 +293,7 @@ public class IconCfg : TBase
 			case 6:
 				if (field.Type == TType.String)
 				{
-					FreeIBIcon = iprot.ReadString();
+					GuildDonateIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -303,7 +303,7 @@ public class IconCfg : TBase
 			case 7:
 				if (field.Type == TType.String)
 				{
-					IBIcon = iprot.ReadString();
+					DynamicModeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -313,7 +313,7 @@ public class IconCfg : TBase
 			case 8:
 				if (field.Type == TType.String)
 				{
-					CheckIcon = iprot.ReadString();
+					TrdModeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -323,7 +323,7 @@ public class IconCfg : TBase
 			case 9:
 				if (field.Type == TType.String)
 				{
-					GuildDonateIcon = iprot.ReadString();
+					BattleModeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -333,7 +333,7 @@ public class IconCfg : TBase
 			case 10:
 				if (field.Type == TType.String)
 				{
-					GuildCoinIcon = iprot.ReadString();
+					LoverDynamicModeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -343,7 +343,7 @@ public class IconCfg : TBase
 			case 11:
 				if (field.Type == TType.String)
 				{
-					MiniInstallIcon = iprot.ReadString();
+					LoverTrdModeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -351,9 +351,9 @@ public class IconCfg : TBase
 				}
 				break;
 			case 12:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					PopIcon = iprot.ReadString();
+					GoldItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -361,9 +361,9 @@ public class IconCfg : TBase
 				}
 				break;
 			case 13:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					ExpIcon = iprot.ReadString();
+					BindDiamondItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -371,9 +371,9 @@ public class IconCfg : TBase
 				}
 				break;
 			case 14:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					AnnounceIcon = iprot.ReadString();
+					DiamondItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -383,7 +383,7 @@ public class IconCfg : TBase
 			case 15:
 				if (field.Type == TType.I32)
 				{
-					GuildCoinItemId = iprot.ReadI32();
+					AnnounceCoinItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -393,7 +393,7 @@ public class IconCfg : TBase
 			case 16:
 				if (field.Type == TType.I32)
 				{
-					GuildDonateId = iprot.ReadI32();
+					GuildExpId = iprot.ReadI32();
 				}
 				else
 				{
@@ -403,7 +403,7 @@ public class IconCfg : TBase
 			case 17:
 				if (field.Type == TType.I32)
 				{
-					PopItemId = iprot.ReadI32();
+					GuildFundId = iprot.ReadI32();
 				}
 				else
 				{
@@ -413,7 +413,7 @@ public class IconCfg : TBase
 			case 18:
 				if (field.Type == TType.I32)
 				{
-					ExpItemId = iprot.ReadI32();
+					LoverExpId = iprot.ReadI32();
 				}
 				else
 				{
@@ -433,7 +433,7 @@ public class IconCfg : TBase
 			case 20:
 				if (field.Type == TType.I32)
 				{
-					LoverExpId = iprot.ReadI32();
+					ExpItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -443,7 +443,7 @@ public class IconCfg : TBase
 			case 21:
 				if (field.Type == TType.I32)
 				{
-					GuildFundId = iprot.ReadI32();
+					PopItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -453,7 +453,7 @@ public class IconCfg : TBase
 			case 22:
 				if (field.Type == TType.I32)
 				{
-					GuildExpId = iprot.ReadI32();
+					GuildDonateId = iprot.ReadI32();
 				}
 				else
 				{
@@ -463,7 +463,7 @@ public class IconCfg : TBase
 			case 23:
 				if (field.Type == TType.I32)
 				{
-					AnnounceCoinItemId = iprot.ReadI32();
+					GuildCoinItemId = iprot.ReadI32();
 				}
 				else
 				{
@@ -471,9 +471,9 @@ public class IconCfg : TBase
 				}
 				break;
 			case 24:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					DiamondItemId = iprot.ReadI32();
+					AnnounceIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -481,9 +481,9 @@ public class IconCfg : TBase
 				}
 				break;
 			case 25:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					BindDiamondItemId = iprot.ReadI32();
+					ExpIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -491,9 +491,9 @@ public class IconCfg : TBase
 				}
 				break;
 			case 26:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					GoldItemId = iprot.ReadI32();
+					PopIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -515,166 +515,166 @@ public class IconCfg : TBase
 		TStruct struc = new TStruct("IconCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (LoverTrdModeIcon != null && __isset.loverTrdModeIcon)
+		if (CheckIcon != null && __isset.checkIcon)
 		{
-			field.Name = "loverTrdModeIcon";
+			field.Name = "checkIcon";
 			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(LoverTrdModeIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (LoverDynamicModeIcon != null && __isset.loverDynamicModeIcon)
-		{
-			field.Name = "loverDynamicModeIcon";
-			field.Type = TType.String;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(LoverDynamicModeIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (BattleModeIcon != null && __isset.battleModeIcon)
-		{
-			field.Name = "battleModeIcon";
-			field.Type = TType.String;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(BattleModeIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (TrdModeIcon != null && __isset.trdModeIcon)
-		{
-			field.Name = "trdModeIcon";
-			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TrdModeIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (DynamicModeIcon != null && __isset.dynamicModeIcon)
-		{
-			field.Name = "dynamicModeIcon";
-			field.Type = TType.String;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(DynamicModeIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (FreeIBIcon != null && __isset.freeIBIcon)
-		{
-			field.Name = "freeIBIcon";
-			field.Type = TType.String;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(FreeIBIcon);
+			oprot.WriteString(CheckIcon);
 			oprot.WriteFieldEnd();
 		}
 		if (IBIcon != null && __isset.iBIcon)
 		{
 			field.Name = "iBIcon";
 			field.Type = TType.String;
-			field.ID = 7;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(IBIcon);
 			oprot.WriteFieldEnd();
 		}
-		if (CheckIcon != null && __isset.checkIcon)
+		if (FreeIBIcon != null && __isset.freeIBIcon)
 		{
-			field.Name = "checkIcon";
+			field.Name = "freeIBIcon";
 			field.Type = TType.String;
-			field.ID = 8;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(CheckIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (GuildDonateIcon != null && __isset.guildDonateIcon)
-		{
-			field.Name = "guildDonateIcon";
-			field.Type = TType.String;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(GuildDonateIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (GuildCoinIcon != null && __isset.guildCoinIcon)
-		{
-			field.Name = "guildCoinIcon";
-			field.Type = TType.String;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(GuildCoinIcon);
+			oprot.WriteString(FreeIBIcon);
 			oprot.WriteFieldEnd();
 		}
 		if (MiniInstallIcon != null && __isset.miniInstallIcon)
 		{
 			field.Name = "miniInstallIcon";
 			field.Type = TType.String;
-			field.ID = 11;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(MiniInstallIcon);
 			oprot.WriteFieldEnd();
 		}
-		if (PopIcon != null && __isset.popIcon)
+		if (GuildCoinIcon != null && __isset.guildCoinIcon)
 		{
-			field.Name = "popIcon";
+			field.Name = "guildCoinIcon";
 			field.Type = TType.String;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(GuildCoinIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (GuildDonateIcon != null && __isset.guildDonateIcon)
+		{
+			field.Name = "guildDonateIcon";
+			field.Type = TType.String;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(GuildDonateIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (DynamicModeIcon != null && __isset.dynamicModeIcon)
+		{
+			field.Name = "dynamicModeIcon";
+			field.Type = TType.String;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(DynamicModeIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (TrdModeIcon != null && __isset.trdModeIcon)
+		{
+			field.Name = "trdModeIcon";
+			field.Type = TType.String;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(TrdModeIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (BattleModeIcon != null && __isset.battleModeIcon)
+		{
+			field.Name = "battleModeIcon";
+			field.Type = TType.String;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(BattleModeIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (LoverDynamicModeIcon != null && __isset.loverDynamicModeIcon)
+		{
+			field.Name = "loverDynamicModeIcon";
+			field.Type = TType.String;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(LoverDynamicModeIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (LoverTrdModeIcon != null && __isset.loverTrdModeIcon)
+		{
+			field.Name = "loverTrdModeIcon";
+			field.Type = TType.String;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(LoverTrdModeIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.goldItemId)
+		{
+			field.Name = "goldItemId";
+			field.Type = TType.I32;
 			field.ID = 12;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(PopIcon);
+			oprot.WriteI32(GoldItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (ExpIcon != null && __isset.expIcon)
+		if (__isset.bindDiamondItemId)
 		{
-			field.Name = "expIcon";
-			field.Type = TType.String;
+			field.Name = "bindDiamondItemId";
+			field.Type = TType.I32;
 			field.ID = 13;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(ExpIcon);
+			oprot.WriteI32(BindDiamondItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (AnnounceIcon != null && __isset.announceIcon)
+		if (__isset.diamondItemId)
 		{
-			field.Name = "announceIcon";
-			field.Type = TType.String;
+			field.Name = "diamondItemId";
+			field.Type = TType.I32;
 			field.ID = 14;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(AnnounceIcon);
+			oprot.WriteI32(DiamondItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.guildCoinItemId)
+		if (__isset.announceCoinItemId)
 		{
-			field.Name = "guildCoinItemId";
+			field.Name = "announceCoinItemId";
 			field.Type = TType.I32;
 			field.ID = 15;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildCoinItemId);
+			oprot.WriteI32(AnnounceCoinItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.guildDonateId)
+		if (__isset.guildExpId)
 		{
-			field.Name = "guildDonateId";
+			field.Name = "guildExpId";
 			field.Type = TType.I32;
 			field.ID = 16;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildDonateId);
+			oprot.WriteI32(GuildExpId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.popItemId)
+		if (__isset.guildFundId)
 		{
-			field.Name = "popItemId";
+			field.Name = "guildFundId";
 			field.Type = TType.I32;
 			field.ID = 17;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PopItemId);
+			oprot.WriteI32(GuildFundId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.expItemId)
+		if (__isset.loverExpId)
 		{
-			field.Name = "expItemId";
+			field.Name = "loverExpId";
 			field.Type = TType.I32;
 			field.ID = 18;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ExpItemId);
+			oprot.WriteI32(LoverExpId);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.trophyId)
@@ -686,67 +686,67 @@ public class IconCfg : TBase
 			oprot.WriteI32(TrophyId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.loverExpId)
+		if (__isset.expItemId)
 		{
-			field.Name = "loverExpId";
+			field.Name = "expItemId";
 			field.Type = TType.I32;
 			field.ID = 20;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LoverExpId);
+			oprot.WriteI32(ExpItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.guildFundId)
+		if (__isset.popItemId)
 		{
-			field.Name = "guildFundId";
+			field.Name = "popItemId";
 			field.Type = TType.I32;
 			field.ID = 21;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildFundId);
+			oprot.WriteI32(PopItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.guildExpId)
+		if (__isset.guildDonateId)
 		{
-			field.Name = "guildExpId";
+			field.Name = "guildDonateId";
 			field.Type = TType.I32;
 			field.ID = 22;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildExpId);
+			oprot.WriteI32(GuildDonateId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.announceCoinItemId)
+		if (__isset.guildCoinItemId)
 		{
-			field.Name = "announceCoinItemId";
+			field.Name = "guildCoinItemId";
 			field.Type = TType.I32;
 			field.ID = 23;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnnounceCoinItemId);
+			oprot.WriteI32(GuildCoinItemId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.diamondItemId)
+		if (AnnounceIcon != null && __isset.announceIcon)
 		{
-			field.Name = "diamondItemId";
-			field.Type = TType.I32;
+			field.Name = "announceIcon";
+			field.Type = TType.String;
 			field.ID = 24;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DiamondItemId);
+			oprot.WriteString(AnnounceIcon);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bindDiamondItemId)
+		if (ExpIcon != null && __isset.expIcon)
 		{
-			field.Name = "bindDiamondItemId";
-			field.Type = TType.I32;
+			field.Name = "expIcon";
+			field.Type = TType.String;
 			field.ID = 25;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BindDiamondItemId);
+			oprot.WriteString(ExpIcon);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.goldItemId)
+		if (PopIcon != null && __isset.popIcon)
 		{
-			field.Name = "goldItemId";
-			field.Type = TType.I32;
+			field.Name = "popIcon";
+			field.Type = TType.String;
 			field.ID = 26;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GoldItemId);
+			oprot.WriteString(PopIcon);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class ImproviseOccupation : TBase
 {
-	private int _starRating;
 	private int _classLevel;
+	private int _starRating;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool starRating;
 		public bool classLevel;
+		public bool starRating;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class ImproviseOccupation : TBase
 	{
 	}
 
-	public int StarRating
-	{
-		get { return _starRating; }
-		set { __isset.starRating = true; _starRating = value; }
-	}
-
 	public int ClassLevel
 	{
 		get { return _classLevel; }
 		set { __isset.classLevel = true; _classLevel = value; }
+	}
+
+	public int StarRating
+	{
+		get { return _starRating; }
+		set { __isset.starRating = true; _starRating = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class ImproviseOccupation : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					StarRating = iprot.ReadI32();
+					ClassLevel = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class ImproviseOccupation : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					ClassLevel = iprot.ReadI32();
+					StarRating = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class ImproviseOccupation : TBase
 		TStruct struc = new TStruct("ImproviseOccupation");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.starRating)
-		{
-			field.Name = "starRating";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(StarRating);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.classLevel)
 		{
 			field.Name = "classLevel";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(ClassLevel);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.starRating)
+		{
+			field.Name = "starRating";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(StarRating);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

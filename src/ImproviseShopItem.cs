@@ -7,20 +7,20 @@ using Thrift.Protocol;
 public class ImproviseShopItem : TBase
 {
 	private int _iD;
-	private int _price;
-	private string _name;
 	private int _currencyType;
 	private int _itemID;
+	private string _name;
+	private int _price;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool iD;
-		public bool price;
-		public bool name;
 		public bool currencyType;
 		public bool itemID;
+		public bool name;
+		public bool price;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -34,18 +34,6 @@ public class ImproviseShopItem : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
-	public int Price
-	{
-		get { return _price; }
-		set { __isset.price = true; _price = value; }
-	}
-
-	public string Name
-	{
-		get { return _name; }
-		set { __isset.name = true; _name = value; }
-	}
-
 	public int CurrencyType
 	{
 		get { return _currencyType; }
@@ -56,6 +44,18 @@ public class ImproviseShopItem : TBase
 	{
 		get { return _itemID; }
 		set { __isset.itemID = true; _itemID = value; }
+	}
+
+	public string Name
+	{
+		get { return _name; }
+		set { __isset.name = true; _name = value; }
+	}
+
+	public int Price
+	{
+		get { return _price; }
+		set { __isset.price = true; _price = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ public class ImproviseShopItem : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Price = iprot.ReadI32();
+					CurrencyType = iprot.ReadI32();
 				}
 				else
 				{
@@ -93,6 +93,16 @@ public class ImproviseShopItem : TBase
 				}
 				break;
 			case 3:
+				if (field.Type == TType.I32)
+				{
+					ItemID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
 				if (field.Type == TType.String)
 				{
 					Name = iprot.ReadString();
@@ -102,20 +112,10 @@ public class ImproviseShopItem : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 4:
-				if (field.Type == TType.I32)
-				{
-					CurrencyType = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					ItemID = iprot.ReadI32();
+					Price = iprot.ReadI32();
 				}
 				else
 				{
@@ -146,29 +146,11 @@ public class ImproviseShopItem : TBase
 			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.price)
-		{
-			field.Name = "price";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Price);
-			oprot.WriteFieldEnd();
-		}
-		if (Name != null && __isset.name)
-		{
-			field.Name = "name";
-			field.Type = TType.String;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Name);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.currencyType)
 		{
 			field.Name = "currencyType";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(CurrencyType);
 			oprot.WriteFieldEnd();
@@ -177,9 +159,27 @@ public class ImproviseShopItem : TBase
 		{
 			field.Name = "itemID";
 			field.Type = TType.I32;
-			field.ID = 5;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(ItemID);
+			oprot.WriteFieldEnd();
+		}
+		if (Name != null && __isset.name)
+		{
+			field.Name = "name";
+			field.Type = TType.String;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(Name);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.price)
+		{
+			field.Name = "price";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Price);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

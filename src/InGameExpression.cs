@@ -6,20 +6,20 @@ using Thrift.Protocol;
 [Serializable]
 public class InGameExpression : TBase
 {
-	private int _soundID;
-	private int _effectID;
-	private int _iD;
 	private int _isOpen;
+	private int _iD;
+	private int _effectID;
+	private int _soundID;
 	private string _expressionSprite;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool soundID;
-		public bool effectID;
-		public bool iD;
 		public bool isOpen;
+		public bool iD;
+		public bool effectID;
+		public bool soundID;
 		public bool expressionSprite;
 	}
 
@@ -28,16 +28,10 @@ public class InGameExpression : TBase
 	{
 	}
 
-	public int SoundID
+	public int IsOpen
 	{
-		get { return _soundID; }
-		set { __isset.soundID = true; _soundID = value; }
-	}
-
-	public int EffectID
-	{
-		get { return _effectID; }
-		set { __isset.effectID = true; _effectID = value; }
+		get { return _isOpen; }
+		set { __isset.isOpen = true; _isOpen = value; }
 	}
 
 	public int ID
@@ -46,10 +40,16 @@ public class InGameExpression : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
-	public int IsOpen
+	public int EffectID
 	{
-		get { return _isOpen; }
-		set { __isset.isOpen = true; _isOpen = value; }
+		get { return _effectID; }
+		set { __isset.effectID = true; _effectID = value; }
+	}
+
+	public int SoundID
+	{
+		get { return _soundID; }
+		set { __isset.soundID = true; _soundID = value; }
 	}
 
 	public string ExpressionSprite
@@ -75,7 +75,7 @@ public class InGameExpression : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					SoundID = iprot.ReadI32();
+					IsOpen = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class InGameExpression : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					EffectID = iprot.ReadI32();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class InGameExpression : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					EffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class InGameExpression : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					IsOpen = iprot.ReadI32();
+					SoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,40 +137,40 @@ public class InGameExpression : TBase
 		TStruct struc = new TStruct("InGameExpression");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.soundID)
+		if (__isset.isOpen)
 		{
-			field.Name = "soundID";
+			field.Name = "isOpen";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SoundID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.effectID)
-		{
-			field.Name = "effectID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(EffectID);
+			oprot.WriteI32(IsOpen);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
 		{
 			field.Name = "iD";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.isOpen)
+		if (__isset.effectID)
 		{
-			field.Name = "isOpen";
+			field.Name = "effectID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(EffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.soundID)
+		{
+			field.Name = "soundID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(IsOpen);
+			oprot.WriteI32(SoundID);
 			oprot.WriteFieldEnd();
 		}
 		if (ExpressionSprite != null && __isset.expressionSprite)

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class LevelControlCfg : TBase
 {
-	private int _maxPopLevel;
 	private int _maxLevel;
+	private int _maxPopLevel;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool maxPopLevel;
 		public bool maxLevel;
+		public bool maxPopLevel;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class LevelControlCfg : TBase
 	{
 	}
 
-	public int MaxPopLevel
-	{
-		get { return _maxPopLevel; }
-		set { __isset.maxPopLevel = true; _maxPopLevel = value; }
-	}
-
 	public int MaxLevel
 	{
 		get { return _maxLevel; }
 		set { __isset.maxLevel = true; _maxLevel = value; }
+	}
+
+	public int MaxPopLevel
+	{
+		get { return _maxPopLevel; }
+		set { __isset.maxPopLevel = true; _maxPopLevel = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class LevelControlCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					MaxPopLevel = iprot.ReadI32();
+					MaxLevel = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class LevelControlCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MaxLevel = iprot.ReadI32();
+					MaxPopLevel = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class LevelControlCfg : TBase
 		TStruct struc = new TStruct("LevelControlCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.maxPopLevel)
-		{
-			field.Name = "maxPopLevel";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaxPopLevel);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.maxLevel)
 		{
 			field.Name = "maxLevel";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MaxLevel);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.maxPopLevel)
+		{
+			field.Name = "maxPopLevel";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MaxPopLevel);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,36 +6,24 @@ using Thrift.Protocol;
 [Serializable]
 public class LotteryCfg : TBase
 {
-	private float _lotteryEggSparkleChangeTime;
-	private float _lotteryHideEggTime;
 	private float _lotteryEggKickTime;
 	private float _lotteryEggAnimationStopTime;
+	private float _lotteryHideEggTime;
+	private float _lotteryEggSparkleChangeTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool lotteryEggSparkleChangeTime;
-		public bool lotteryHideEggTime;
 		public bool lotteryEggKickTime;
 		public bool lotteryEggAnimationStopTime;
+		public bool lotteryHideEggTime;
+		public bool lotteryEggSparkleChangeTime;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public LotteryCfg()
 	{
-	}
-
-	public float LotteryEggSparkleChangeTime
-	{
-		get { return _lotteryEggSparkleChangeTime; }
-		set { __isset.lotteryEggSparkleChangeTime = true; _lotteryEggSparkleChangeTime = value; }
-	}
-
-	public float LotteryHideEggTime
-	{
-		get { return _lotteryHideEggTime; }
-		set { __isset.lotteryHideEggTime = true; _lotteryHideEggTime = value; }
 	}
 
 	public float LotteryEggKickTime
@@ -48,6 +36,18 @@ public class LotteryCfg : TBase
 	{
 		get { return _lotteryEggAnimationStopTime; }
 		set { __isset.lotteryEggAnimationStopTime = true; _lotteryEggAnimationStopTime = value; }
+	}
+
+	public float LotteryHideEggTime
+	{
+		get { return _lotteryHideEggTime; }
+		set { __isset.lotteryHideEggTime = true; _lotteryHideEggTime = value; }
+	}
+
+	public float LotteryEggSparkleChangeTime
+	{
+		get { return _lotteryEggSparkleChangeTime; }
+		set { __isset.lotteryEggSparkleChangeTime = true; _lotteryEggSparkleChangeTime = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class LotteryCfg : TBase
 			case 1:
 				if (field.Type == TType.Double)
 				{
-					LotteryEggSparkleChangeTime = (float)iprot.ReadDouble();
+					LotteryEggKickTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class LotteryCfg : TBase
 			case 2:
 				if (field.Type == TType.Double)
 				{
-					LotteryHideEggTime = (float)iprot.ReadDouble();
+					LotteryEggAnimationStopTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class LotteryCfg : TBase
 			case 3:
 				if (field.Type == TType.Double)
 				{
-					LotteryEggKickTime = (float)iprot.ReadDouble();
+					LotteryHideEggTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class LotteryCfg : TBase
 			case 4:
 				if (field.Type == TType.Double)
 				{
-					LotteryEggAnimationStopTime = (float)iprot.ReadDouble();
+					LotteryEggSparkleChangeTime = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -119,29 +119,11 @@ public class LotteryCfg : TBase
 		TStruct struc = new TStruct("LotteryCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.lotteryEggSparkleChangeTime)
-		{
-			field.Name = "lotteryEggSparkleChangeTime";
-			field.Type = TType.Double;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(LotteryEggSparkleChangeTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.lotteryHideEggTime)
-		{
-			field.Name = "lotteryHideEggTime";
-			field.Type = TType.Double;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(LotteryHideEggTime);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.lotteryEggKickTime)
 		{
 			field.Name = "lotteryEggKickTime";
 			field.Type = TType.Double;
-			field.ID = 3;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(LotteryEggKickTime);
 			oprot.WriteFieldEnd();
@@ -150,9 +132,27 @@ public class LotteryCfg : TBase
 		{
 			field.Name = "lotteryEggAnimationStopTime";
 			field.Type = TType.Double;
-			field.ID = 4;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(LotteryEggAnimationStopTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.lotteryHideEggTime)
+		{
+			field.Name = "lotteryHideEggTime";
+			field.Type = TType.Double;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(LotteryHideEggTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.lotteryEggSparkleChangeTime)
+		{
+			field.Name = "lotteryEggSparkleChangeTime";
+			field.Type = TType.Double;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(LotteryEggSparkleChangeTime);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,18 +6,18 @@ using Thrift.Protocol;
 [Serializable]
 public class LotteryData : TBase
 {
-	private int _awardAvatar;
-	private List<LotteryPool> _vLotteryPoolFemale;
 	private List<LotteryPool> _vLotteryPoolMale;
-	private int _itemID;
-	private int _awardInfo;
-	private int _sex;
+	private List<LotteryPool> _vLotteryPoolFemale;
+	private int _awardAvatar;
 	private string _sprite1;
-	private int _costFreeIB;
-	private int _freeIBMessageID;
+	private string _sprite2;
 	private int _costIB;
 	private int _iBMessageID;
-	private string _sprite2;
+	private int _costFreeIB;
+	private int _freeIBMessageID;
+	private int _sex;
+	private int _itemID;
+	private int _awardInfo;
 
 	private Dictionary<int, int> m_rareLevelMap = new Dictionary<int, int>();
 
@@ -25,35 +25,23 @@ public class LotteryData : TBase
 	[Serializable]
 	public struct Isset
 	{
-		public bool awardAvatar;
-		public bool vLotteryPoolFemale;
 		public bool vLotteryPoolMale;
-		public bool itemID;
-		public bool awardInfo;
-		public bool sex;
+		public bool vLotteryPoolFemale;
+		public bool awardAvatar;
 		public bool sprite1;
-		public bool costFreeIB;
-		public bool freeIBMessageID;
+		public bool sprite2;
 		public bool costIB;
 		public bool iBMessageID;
-		public bool sprite2;
+		public bool costFreeIB;
+		public bool freeIBMessageID;
+		public bool sex;
+		public bool itemID;
+		public bool awardInfo;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public LotteryData()
 	{
-	}
-
-	public int AwardAvatar
-	{
-		get { return _awardAvatar; }
-		set { __isset.awardAvatar = true; _awardAvatar = value; }
-	}
-
-	public List<LotteryPool> VLotteryPoolFemale
-	{
-		get { return _vLotteryPoolFemale; }
-		set { __isset.vLotteryPoolFemale = true; _vLotteryPoolFemale = value; }
 	}
 
 	public List<LotteryPool> VLotteryPoolMale
@@ -62,22 +50,16 @@ public class LotteryData : TBase
 		set { __isset.vLotteryPoolMale = true; _vLotteryPoolMale = value; }
 	}
 
-	public int ItemID
+	public List<LotteryPool> VLotteryPoolFemale
 	{
-		get { return _itemID; }
-		set { __isset.itemID = true; _itemID = value; }
+		get { return _vLotteryPoolFemale; }
+		set { __isset.vLotteryPoolFemale = true; _vLotteryPoolFemale = value; }
 	}
 
-	public int AwardInfo
+	public int AwardAvatar
 	{
-		get { return _awardInfo; }
-		set { __isset.awardInfo = true; _awardInfo = value; }
-	}
-
-	public int Sex
-	{
-		get { return _sex; }
-		set { __isset.sex = true; _sex = value; }
+		get { return _awardAvatar; }
+		set { __isset.awardAvatar = true; _awardAvatar = value; }
 	}
 
 	public string Sprite1
@@ -86,16 +68,10 @@ public class LotteryData : TBase
 		set { __isset.sprite1 = true; _sprite1 = value; }
 	}
 
-	public int CostFreeIB
+	public string Sprite2
 	{
-		get { return _costFreeIB; }
-		set { __isset.costFreeIB = true; _costFreeIB = value; }
-	}
-
-	public int FreeIBMessageID
-	{
-		get { return _freeIBMessageID; }
-		set { __isset.freeIBMessageID = true; _freeIBMessageID = value; }
+		get { return _sprite2; }
+		set { __isset.sprite2 = true; _sprite2 = value; }
 	}
 
 	public int CostIB
@@ -110,10 +86,34 @@ public class LotteryData : TBase
 		set { __isset.iBMessageID = true; _iBMessageID = value; }
 	}
 
-	public string Sprite2
+	public int CostFreeIB
 	{
-		get { return _sprite2; }
-		set { __isset.sprite2 = true; _sprite2 = value; }
+		get { return _costFreeIB; }
+		set { __isset.costFreeIB = true; _costFreeIB = value; }
+	}
+
+	public int FreeIBMessageID
+	{
+		get { return _freeIBMessageID; }
+		set { __isset.freeIBMessageID = true; _freeIBMessageID = value; }
+	}
+
+	public int Sex
+	{
+		get { return _sex; }
+		set { __isset.sex = true; _sex = value; }
+	}
+
+	public int ItemID
+	{
+		get { return _itemID; }
+		set { __isset.itemID = true; _itemID = value; }
+	}
+
+	public int AwardInfo
+	{
+		get { return _awardInfo; }
+		set { __isset.awardInfo = true; _awardInfo = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,16 +131,6 @@ public class LotteryData : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
-				{
-					AwardAvatar = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
 				if (field.Type == TType.List)
 				{
 					List<LotteryPool> _list0 = new List<LotteryPool>();
@@ -152,14 +142,14 @@ public class LotteryData : TBase
 						_list0.Add(_elem1);
 					}
 					iprot.ReadListEnd();
-					VLotteryPoolFemale = _list0;
+					VLotteryPoolMale = _list0;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 3:
+			case 2:
 				if (field.Type == TType.List)
 				{
 					List<LotteryPool> _list2 = new List<LotteryPool>();
@@ -171,7 +161,17 @@ public class LotteryData : TBase
 						_list2.Add(_elem3);
 					}
 					iprot.ReadListEnd();
-					VLotteryPoolMale = _list2;
+					VLotteryPoolFemale = _list2;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 3:
+				if (field.Type == TType.I32)
+				{
+					AwardAvatar = iprot.ReadI32();
 				}
 				else
 				{
@@ -179,9 +179,9 @@ public class LotteryData : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					ItemID = iprot.ReadI32();
+					Sprite1 = iprot.ReadString();
 				}
 				else
 				{
@@ -189,9 +189,9 @@ public class LotteryData : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					AwardInfo = iprot.ReadI32();
+					Sprite2 = iprot.ReadString();
 				}
 				else
 				{
@@ -201,7 +201,7 @@ public class LotteryData : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					Sex = iprot.ReadI32();
+					CostIB = iprot.ReadI32();
 				}
 				else
 				{
@@ -209,9 +209,9 @@ public class LotteryData : TBase
 				}
 				break;
 			case 7:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Sprite1 = iprot.ReadString();
+					IBMessageID = iprot.ReadI32();
 				}
 				else
 				{
@@ -241,7 +241,7 @@ public class LotteryData : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					CostIB = iprot.ReadI32();
+					Sex = iprot.ReadI32();
 				}
 				else
 				{
@@ -251,7 +251,7 @@ public class LotteryData : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					IBMessageID = iprot.ReadI32();
+					ItemID = iprot.ReadI32();
 				}
 				else
 				{
@@ -259,9 +259,9 @@ public class LotteryData : TBase
 				}
 				break;
 			case 12:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Sprite2 = iprot.ReadString();
+					AwardInfo = iprot.ReadI32();
 				}
 				else
 				{
@@ -283,13 +283,18 @@ public class LotteryData : TBase
 		TStruct struc = new TStruct("LotteryData");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.awardAvatar)
+		if (VLotteryPoolMale != null && __isset.vLotteryPoolMale)
 		{
-			field.Name = "awardAvatar";
-			field.Type = TType.I32;
+			field.Name = "vLotteryPoolMale";
+			field.Type = TType.List;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AwardAvatar);
+			oprot.WriteListBegin(new TList(TType.Struct, VLotteryPoolMale.Count));
+			foreach (LotteryPool _iter4 in VLotteryPoolMale)
+			{
+				_iter4.Write(oprot);
+			}
+			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
 		if (VLotteryPoolFemale != null && __isset.vLotteryPoolFemale)
@@ -299,61 +304,56 @@ public class LotteryData : TBase
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.Struct, VLotteryPoolFemale.Count));
-			foreach (LotteryPool _iter4 in VLotteryPoolFemale)
-			{
-				_iter4.Write(oprot);
-			}
-			oprot.WriteListEnd();
-			oprot.WriteFieldEnd();
-		}
-		if (VLotteryPoolMale != null && __isset.vLotteryPoolMale)
-		{
-			field.Name = "vLotteryPoolMale";
-			field.Type = TType.List;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.Struct, VLotteryPoolMale.Count));
-			foreach (LotteryPool _iter5 in VLotteryPoolMale)
+			foreach (LotteryPool _iter5 in VLotteryPoolFemale)
 			{
 				_iter5.Write(oprot);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.itemID)
+		if (__isset.awardAvatar)
 		{
-			field.Name = "itemID";
+			field.Name = "awardAvatar";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ItemID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.awardInfo)
-		{
-			field.Name = "awardInfo";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AwardInfo);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.sex)
-		{
-			field.Name = "sex";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Sex);
+			oprot.WriteI32(AwardAvatar);
 			oprot.WriteFieldEnd();
 		}
 		if (Sprite1 != null && __isset.sprite1)
 		{
 			field.Name = "sprite1";
 			field.Type = TType.String;
-			field.ID = 7;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Sprite1);
+			oprot.WriteFieldEnd();
+		}
+		if (Sprite2 != null && __isset.sprite2)
+		{
+			field.Name = "sprite2";
+			field.Type = TType.String;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(Sprite2);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.costIB)
+		{
+			field.Name = "costIB";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(CostIB);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.iBMessageID)
+		{
+			field.Name = "iBMessageID";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(IBMessageID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.costFreeIB)
@@ -374,31 +374,31 @@ public class LotteryData : TBase
 			oprot.WriteI32(FreeIBMessageID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.costIB)
+		if (__isset.sex)
 		{
-			field.Name = "costIB";
+			field.Name = "sex";
 			field.Type = TType.I32;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CostIB);
+			oprot.WriteI32(Sex);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.iBMessageID)
+		if (__isset.itemID)
 		{
-			field.Name = "iBMessageID";
+			field.Name = "itemID";
 			field.Type = TType.I32;
 			field.ID = 11;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(IBMessageID);
+			oprot.WriteI32(ItemID);
 			oprot.WriteFieldEnd();
 		}
-		if (Sprite2 != null && __isset.sprite2)
+		if (__isset.awardInfo)
 		{
-			field.Name = "sprite2";
-			field.Type = TType.String;
+			field.Name = "awardInfo";
+			field.Type = TType.I32;
 			field.ID = 12;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Sprite2);
+			oprot.WriteI32(AwardInfo);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class LotteryDefaultCfg : TBase
 {
-	private int _lotteryIDFemale;
 	private int _lotteryIDMale;
+	private int _lotteryIDFemale;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool lotteryIDFemale;
 		public bool lotteryIDMale;
+		public bool lotteryIDFemale;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class LotteryDefaultCfg : TBase
 	{
 	}
 
-	public int LotteryIDFemale
-	{
-		get { return _lotteryIDFemale; }
-		set { __isset.lotteryIDFemale = true; _lotteryIDFemale = value; }
-	}
-
 	public int LotteryIDMale
 	{
 		get { return _lotteryIDMale; }
 		set { __isset.lotteryIDMale = true; _lotteryIDMale = value; }
+	}
+
+	public int LotteryIDFemale
+	{
+		get { return _lotteryIDFemale; }
+		set { __isset.lotteryIDFemale = true; _lotteryIDFemale = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class LotteryDefaultCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					LotteryIDFemale = iprot.ReadI32();
+					LotteryIDMale = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class LotteryDefaultCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					LotteryIDMale = iprot.ReadI32();
+					LotteryIDFemale = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class LotteryDefaultCfg : TBase
 		TStruct struc = new TStruct("LotteryDefaultCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.lotteryIDFemale)
-		{
-			field.Name = "lotteryIDFemale";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LotteryIDFemale);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.lotteryIDMale)
 		{
 			field.Name = "lotteryIDMale";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(LotteryIDMale);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.lotteryIDFemale)
+		{
+			field.Name = "lotteryIDFemale";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(LotteryIDFemale);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

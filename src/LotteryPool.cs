@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class LotteryPool : TBase
 {
-	private int _rare;
-	private int _time;
-	private int _number;
 	private int _itemID;
+	private int _number;
+	private int _time;
+	private int _rare;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool rare;
-		public bool time;
-		public bool number;
 		public bool itemID;
+		public bool number;
+		public bool time;
+		public bool rare;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class LotteryPool : TBase
 	{
 	}
 
-	public int Rare
+	public int ItemID
 	{
-		get { return _rare; }
-		set { __isset.rare = true; _rare = value; }
-	}
-
-	public int Time
-	{
-		get { return _time; }
-		set { __isset.time = true; _time = value; }
+		get { return _itemID; }
+		set { __isset.itemID = true; _itemID = value; }
 	}
 
 	public int Number
@@ -44,10 +38,16 @@ public class LotteryPool : TBase
 		set { __isset.number = true; _number = value; }
 	}
 
-	public int ItemID
+	public int Time
 	{
-		get { return _itemID; }
-		set { __isset.itemID = true; _itemID = value; }
+		get { return _time; }
+		set { __isset.time = true; _time = value; }
+	}
+
+	public int Rare
+	{
+		get { return _rare; }
+		set { __isset.rare = true; _rare = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class LotteryPool : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Rare = iprot.ReadI32();
+					ItemID = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class LotteryPool : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Time = iprot.ReadI32();
+					Number = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class LotteryPool : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Number = iprot.ReadI32();
+					Time = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class LotteryPool : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					ItemID = iprot.ReadI32();
+					Rare = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class LotteryPool : TBase
 		TStruct struc = new TStruct("LotteryPool");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.rare)
+		if (__isset.itemID)
 		{
-			field.Name = "rare";
+			field.Name = "itemID";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Rare);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.time)
-		{
-			field.Name = "time";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Time);
+			oprot.WriteI32(ItemID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.number)
 		{
 			field.Name = "number";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Number);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.itemID)
+		if (__isset.time)
 		{
-			field.Name = "itemID";
+			field.Name = "time";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Time);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.rare)
+		{
+			field.Name = "rare";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ItemID);
+			oprot.WriteI32(Rare);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

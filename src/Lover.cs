@@ -6,20 +6,20 @@ using Thrift.Protocol;
 [Serializable]
 public class Lover : TBase
 {
-	private string _nameFemale;
-	private string _nameMale;
-	private int _iD;
 	private int _exp;
+	private int _iD;
+	private string _nameMale;
+	private string _nameFemale;
 	private string _typeName;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool nameFemale;
-		public bool nameMale;
-		public bool iD;
 		public bool exp;
+		public bool iD;
+		public bool nameMale;
+		public bool nameFemale;
 		public bool typeName;
 	}
 
@@ -28,16 +28,10 @@ public class Lover : TBase
 	{
 	}
 
-	public string NameFemale
+	public int Exp
 	{
-		get { return _nameFemale; }
-		set { __isset.nameFemale = true; _nameFemale = value; }
-	}
-
-	public string NameMale
-	{
-		get { return _nameMale; }
-		set { __isset.nameMale = true; _nameMale = value; }
+		get { return _exp; }
+		set { __isset.exp = true; _exp = value; }
 	}
 
 	public int ID
@@ -46,10 +40,16 @@ public class Lover : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
-	public int Exp
+	public string NameMale
 	{
-		get { return _exp; }
-		set { __isset.exp = true; _exp = value; }
+		get { return _nameMale; }
+		set { __isset.nameMale = true; _nameMale = value; }
+	}
+
+	public string NameFemale
+	{
+		get { return _nameFemale; }
+		set { __isset.nameFemale = true; _nameFemale = value; }
 	}
 
 	public string TypeName
@@ -73,9 +73,9 @@ public class Lover : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					NameFemale = iprot.ReadString();
+					Exp = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,16 +83,6 @@ public class Lover : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.String)
-				{
-					NameMale = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
 				if (field.Type == TType.I32)
 				{
 					ID = iprot.ReadI32();
@@ -102,10 +92,20 @@ public class Lover : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 4:
-				if (field.Type == TType.I32)
+			case 3:
+				if (field.Type == TType.String)
 				{
-					Exp = iprot.ReadI32();
+					NameMale = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 4:
+				if (field.Type == TType.String)
+				{
+					NameFemale = iprot.ReadString();
 				}
 				else
 				{
@@ -137,40 +137,40 @@ public class Lover : TBase
 		TStruct struc = new TStruct("Lover");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (NameFemale != null && __isset.nameFemale)
+		if (__isset.exp)
 		{
-			field.Name = "nameFemale";
-			field.Type = TType.String;
+			field.Name = "exp";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NameFemale);
-			oprot.WriteFieldEnd();
-		}
-		if (NameMale != null && __isset.nameMale)
-		{
-			field.Name = "nameMale";
-			field.Type = TType.String;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NameMale);
+			oprot.WriteI32(Exp);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
 		{
 			field.Name = "iD";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.exp)
+		if (NameMale != null && __isset.nameMale)
 		{
-			field.Name = "exp";
-			field.Type = TType.I32;
+			field.Name = "nameMale";
+			field.Type = TType.String;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(NameMale);
+			oprot.WriteFieldEnd();
+		}
+		if (NameFemale != null && __isset.nameFemale)
+		{
+			field.Name = "nameFemale";
+			field.Type = TType.String;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Exp);
+			oprot.WriteString(NameFemale);
 			oprot.WriteFieldEnd();
 		}
 		if (TypeName != null && __isset.typeName)

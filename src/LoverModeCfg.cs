@@ -7,18 +7,18 @@ using Thrift.Protocol;
 public class LoverModeCfg : TBase
 {
 	private LoverModeActionCfg _loverModeActionCfg;
-	private LoverModeSoundCfg _loverModeSoundCfg;
 	private LoverModeEffectCfg _loverModeEffectCfg;
 	private LoverChooseCfg _loverChooseCfg;
+	private LoverModeSoundCfg _loverModeSoundCfg;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool loverModeActionCfg;
-		public bool loverModeSoundCfg;
 		public bool loverModeEffectCfg;
 		public bool loverChooseCfg;
+		public bool loverModeSoundCfg;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,12 +32,6 @@ public class LoverModeCfg : TBase
 		set { __isset.loverModeActionCfg = true; _loverModeActionCfg = value; }
 	}
 
-	public LoverModeSoundCfg LoverModeSoundCfg
-	{
-		get { return _loverModeSoundCfg; }
-		set { __isset.loverModeSoundCfg = true; _loverModeSoundCfg = value; }
-	}
-
 	public LoverModeEffectCfg LoverModeEffectCfg
 	{
 		get { return _loverModeEffectCfg; }
@@ -48,6 +42,12 @@ public class LoverModeCfg : TBase
 	{
 		get { return _loverChooseCfg; }
 		set { __isset.loverChooseCfg = true; _loverChooseCfg = value; }
+	}
+
+	public LoverModeSoundCfg LoverModeSoundCfg
+	{
+		get { return _loverModeSoundCfg; }
+		set { __isset.loverModeSoundCfg = true; _loverModeSoundCfg = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -79,9 +79,9 @@ public class LoverModeCfg : TBase
 			case 2:
 				if (field.Type == TType.Struct)
 				{
-					LoverModeSoundCfg _elem1 = new LoverModeSoundCfg();
+					LoverModeEffectCfg _elem1 = new LoverModeEffectCfg();
 					_elem1.Read(iprot);
-					LoverModeSoundCfg = _elem1;
+					LoverModeEffectCfg = _elem1;
 				}
 				else
 				{
@@ -91,9 +91,9 @@ public class LoverModeCfg : TBase
 			case 3:
 				if (field.Type == TType.Struct)
 				{
-					LoverModeEffectCfg _elem2 = new LoverModeEffectCfg();
+					LoverChooseCfg _elem2 = new LoverChooseCfg();
 					_elem2.Read(iprot);
-					LoverModeEffectCfg = _elem2;
+					LoverChooseCfg = _elem2;
 				}
 				else
 				{
@@ -103,9 +103,9 @@ public class LoverModeCfg : TBase
 			case 4:
 				if (field.Type == TType.Struct)
 				{
-					LoverChooseCfg _elem3 = new LoverChooseCfg();
+					LoverModeSoundCfg _elem3 = new LoverModeSoundCfg();
 					_elem3.Read(iprot);
-					LoverChooseCfg = _elem3;
+					LoverModeSoundCfg = _elem3;
 				}
 				else
 				{
@@ -136,20 +136,11 @@ public class LoverModeCfg : TBase
 			LoverModeActionCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (LoverModeSoundCfg != null && __isset.loverModeSoundCfg)
-		{
-			field.Name = "loverModeSoundCfg";
-			field.Type = TType.Struct;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			LoverModeSoundCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
 		if (LoverModeEffectCfg != null && __isset.loverModeEffectCfg)
 		{
 			field.Name = "loverModeEffectCfg";
 			field.Type = TType.Struct;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			LoverModeEffectCfg.Write(oprot);
 			oprot.WriteFieldEnd();
@@ -158,9 +149,18 @@ public class LoverModeCfg : TBase
 		{
 			field.Name = "loverChooseCfg";
 			field.Type = TType.Struct;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			LoverChooseCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (LoverModeSoundCfg != null && __isset.loverModeSoundCfg)
+		{
+			field.Name = "loverModeSoundCfg";
+			field.Type = TType.Struct;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			LoverModeSoundCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

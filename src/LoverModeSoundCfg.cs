@@ -6,21 +6,21 @@ using Thrift.Protocol;
 [Serializable]
 public class LoverModeSoundCfg : TBase
 {
-	private int _loverModeCoupleEndSoundID;
-	private int _loverModeCoupleBeginSoundID;
-	private int _loverModeCoupleRonudSoundID;
-	private int _loverModeChooseFinishedSoundID;
 	private LoverModeRandomBgmCfg _loverModeRandomBgmCfg;
+	private int _loverModeChooseFinishedSoundID;
+	private int _loverModeCoupleRonudSoundID;
+	private int _loverModeCoupleBeginSoundID;
+	private int _loverModeCoupleEndSoundID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool loverModeCoupleEndSoundID;
-		public bool loverModeCoupleBeginSoundID;
-		public bool loverModeCoupleRonudSoundID;
-		public bool loverModeChooseFinishedSoundID;
 		public bool loverModeRandomBgmCfg;
+		public bool loverModeChooseFinishedSoundID;
+		public bool loverModeCoupleRonudSoundID;
+		public bool loverModeCoupleBeginSoundID;
+		public bool loverModeCoupleEndSoundID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,22 +28,10 @@ public class LoverModeSoundCfg : TBase
 	{
 	}
 
-	public int LoverModeCoupleEndSoundID
+	public LoverModeRandomBgmCfg LoverModeRandomBgmCfg
 	{
-		get { return _loverModeCoupleEndSoundID; }
-		set { __isset.loverModeCoupleEndSoundID = true; _loverModeCoupleEndSoundID = value; }
-	}
-
-	public int LoverModeCoupleBeginSoundID
-	{
-		get { return _loverModeCoupleBeginSoundID; }
-		set { __isset.loverModeCoupleBeginSoundID = true; _loverModeCoupleBeginSoundID = value; }
-	}
-
-	public int LoverModeCoupleRonudSoundID
-	{
-		get { return _loverModeCoupleRonudSoundID; }
-		set { __isset.loverModeCoupleRonudSoundID = true; _loverModeCoupleRonudSoundID = value; }
+		get { return _loverModeRandomBgmCfg; }
+		set { __isset.loverModeRandomBgmCfg = true; _loverModeRandomBgmCfg = value; }
 	}
 
 	public int LoverModeChooseFinishedSoundID
@@ -52,10 +40,22 @@ public class LoverModeSoundCfg : TBase
 		set { __isset.loverModeChooseFinishedSoundID = true; _loverModeChooseFinishedSoundID = value; }
 	}
 
-	public LoverModeRandomBgmCfg LoverModeRandomBgmCfg
+	public int LoverModeCoupleRonudSoundID
 	{
-		get { return _loverModeRandomBgmCfg; }
-		set { __isset.loverModeRandomBgmCfg = true; _loverModeRandomBgmCfg = value; }
+		get { return _loverModeCoupleRonudSoundID; }
+		set { __isset.loverModeCoupleRonudSoundID = true; _loverModeCoupleRonudSoundID = value; }
+	}
+
+	public int LoverModeCoupleBeginSoundID
+	{
+		get { return _loverModeCoupleBeginSoundID; }
+		set { __isset.loverModeCoupleBeginSoundID = true; _loverModeCoupleBeginSoundID = value; }
+	}
+
+	public int LoverModeCoupleEndSoundID
+	{
+		get { return _loverModeCoupleEndSoundID; }
+		set { __isset.loverModeCoupleEndSoundID = true; _loverModeCoupleEndSoundID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,9 +73,11 @@ public class LoverModeSoundCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					LoverModeCoupleEndSoundID = iprot.ReadI32();
+					LoverModeRandomBgmCfg _elem0 = new LoverModeRandomBgmCfg();
+					_elem0.Read(iprot);
+					LoverModeRandomBgmCfg = _elem0;
 				}
 				else
 				{
@@ -85,7 +87,7 @@ public class LoverModeSoundCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					LoverModeCoupleBeginSoundID = iprot.ReadI32();
+					LoverModeChooseFinishedSoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +107,7 @@ public class LoverModeSoundCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					LoverModeChooseFinishedSoundID = iprot.ReadI32();
+					LoverModeCoupleBeginSoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -113,11 +115,9 @@ public class LoverModeSoundCfg : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					LoverModeRandomBgmCfg _elem0 = new LoverModeRandomBgmCfg();
-					_elem0.Read(iprot);
-					LoverModeRandomBgmCfg = _elem0;
+					LoverModeCoupleEndSoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -139,22 +139,22 @@ public class LoverModeSoundCfg : TBase
 		TStruct struc = new TStruct("LoverModeSoundCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.loverModeCoupleEndSoundID)
+		if (LoverModeRandomBgmCfg != null && __isset.loverModeRandomBgmCfg)
 		{
-			field.Name = "loverModeCoupleEndSoundID";
-			field.Type = TType.I32;
+			field.Name = "loverModeRandomBgmCfg";
+			field.Type = TType.Struct;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LoverModeCoupleEndSoundID);
+			LoverModeRandomBgmCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.loverModeCoupleBeginSoundID)
+		if (__isset.loverModeChooseFinishedSoundID)
 		{
-			field.Name = "loverModeCoupleBeginSoundID";
+			field.Name = "loverModeChooseFinishedSoundID";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LoverModeCoupleBeginSoundID);
+			oprot.WriteI32(LoverModeChooseFinishedSoundID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.loverModeCoupleRonudSoundID)
@@ -166,22 +166,22 @@ public class LoverModeSoundCfg : TBase
 			oprot.WriteI32(LoverModeCoupleRonudSoundID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.loverModeChooseFinishedSoundID)
+		if (__isset.loverModeCoupleBeginSoundID)
 		{
-			field.Name = "loverModeChooseFinishedSoundID";
+			field.Name = "loverModeCoupleBeginSoundID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LoverModeChooseFinishedSoundID);
+			oprot.WriteI32(LoverModeCoupleBeginSoundID);
 			oprot.WriteFieldEnd();
 		}
-		if (LoverModeRandomBgmCfg != null && __isset.loverModeRandomBgmCfg)
+		if (__isset.loverModeCoupleEndSoundID)
 		{
-			field.Name = "loverModeRandomBgmCfg";
-			field.Type = TType.Struct;
+			field.Name = "loverModeCoupleEndSoundID";
+			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			LoverModeRandomBgmCfg.Write(oprot);
+			oprot.WriteI32(LoverModeCoupleEndSoundID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -7,22 +7,22 @@ using Thrift.Protocol;
 public class LoversAvatar : TBase
 {
 	private int _iD;
-	private List<int> _femaleAvatar;
-	private List<int> _maleAvatar;
-	private int _showRangeScene;
-	private int _scaleUI;
 	private int _cameraOffsetUI;
+	private int _scaleUI;
+	private int _showRangeScene;
+	private List<int> _maleAvatar;
+	private List<int> _femaleAvatar;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool iD;
-		public bool femaleAvatar;
-		public bool maleAvatar;
-		public bool showRangeScene;
-		public bool scaleUI;
 		public bool cameraOffsetUI;
+		public bool scaleUI;
+		public bool showRangeScene;
+		public bool maleAvatar;
+		public bool femaleAvatar;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -36,22 +36,10 @@ public class LoversAvatar : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
-	public List<int> FemaleAvatar
+	public int CameraOffsetUI
 	{
-		get { return _femaleAvatar; }
-		set { __isset.femaleAvatar = true; _femaleAvatar = value; }
-	}
-
-	public List<int> MaleAvatar
-	{
-		get { return _maleAvatar; }
-		set { __isset.maleAvatar = true; _maleAvatar = value; }
-	}
-
-	public int ShowRangeScene
-	{
-		get { return _showRangeScene; }
-		set { __isset.showRangeScene = true; _showRangeScene = value; }
+		get { return _cameraOffsetUI; }
+		set { __isset.cameraOffsetUI = true; _cameraOffsetUI = value; }
 	}
 
 	public int ScaleUI
@@ -60,10 +48,22 @@ public class LoversAvatar : TBase
 		set { __isset.scaleUI = true; _scaleUI = value; }
 	}
 
-	public int CameraOffsetUI
+	public int ShowRangeScene
 	{
-		get { return _cameraOffsetUI; }
-		set { __isset.cameraOffsetUI = true; _cameraOffsetUI = value; }
+		get { return _showRangeScene; }
+		set { __isset.showRangeScene = true; _showRangeScene = value; }
+	}
+
+	public List<int> MaleAvatar
+	{
+		get { return _maleAvatar; }
+		set { __isset.maleAvatar = true; _maleAvatar = value; }
+	}
+
+	public List<int> FemaleAvatar
+	{
+		get { return _femaleAvatar; }
+		set { __isset.femaleAvatar = true; _femaleAvatar = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,16 +91,9 @@ public class LoversAvatar : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.List)
+				if (field.Type == TType.I32)
 				{
-					List<int> _list0 = new List<int>();
-					TList _tlist0 = iprot.ReadListBegin();
-					for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
-					{
-						_list0.Add(iprot.ReadI32());
-					}
-					iprot.ReadListEnd();
-					FemaleAvatar = _list0;
+					CameraOffsetUI = iprot.ReadI32();
 				}
 				else
 				{
@@ -108,16 +101,9 @@ public class LoversAvatar : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.List)
+				if (field.Type == TType.I32)
 				{
-					List<int> _list1 = new List<int>();
-					TList _tlist1 = iprot.ReadListBegin();
-					for (int _i1 = 0; _i1 < _tlist1.Count; ++_i1)
-					{
-						_list1.Add(iprot.ReadI32());
-					}
-					iprot.ReadListEnd();
-					MaleAvatar = _list1;
+					ScaleUI = iprot.ReadI32();
 				}
 				else
 				{
@@ -135,9 +121,16 @@ public class LoversAvatar : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.List)
 				{
-					ScaleUI = iprot.ReadI32();
+					List<int> _list0 = new List<int>();
+					TList _tlist0 = iprot.ReadListBegin();
+					for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
+					{
+						_list0.Add(iprot.ReadI32());
+					}
+					iprot.ReadListEnd();
+					MaleAvatar = _list0;
 				}
 				else
 				{
@@ -145,9 +138,16 @@ public class LoversAvatar : TBase
 				}
 				break;
 			case 6:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.List)
 				{
-					CameraOffsetUI = iprot.ReadI32();
+					List<int> _list1 = new List<int>();
+					TList _tlist1 = iprot.ReadListBegin();
+					for (int _i1 = 0; _i1 < _tlist1.Count; ++_i1)
+					{
+						_list1.Add(iprot.ReadI32());
+					}
+					iprot.ReadListEnd();
+					FemaleAvatar = _list1;
 				}
 				else
 				{
@@ -178,32 +178,22 @@ public class LoversAvatar : TBase
 			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (FemaleAvatar != null && __isset.femaleAvatar)
+		if (__isset.cameraOffsetUI)
 		{
-			field.Name = "femaleAvatar";
-			field.Type = TType.List;
+			field.Name = "cameraOffsetUI";
+			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FemaleAvatar.Count));
-			foreach (int _iter2 in FemaleAvatar)
-			{
-				oprot.WriteI32(_iter2);
-			}
-			oprot.WriteListEnd();
+			oprot.WriteI32(CameraOffsetUI);
 			oprot.WriteFieldEnd();
 		}
-		if (MaleAvatar != null && __isset.maleAvatar)
+		if (__isset.scaleUI)
 		{
-			field.Name = "maleAvatar";
-			field.Type = TType.List;
+			field.Name = "scaleUI";
+			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, MaleAvatar.Count));
-			foreach (int _iter3 in MaleAvatar)
-			{
-				oprot.WriteI32(_iter3);
-			}
-			oprot.WriteListEnd();
+			oprot.WriteI32(ScaleUI);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.showRangeScene)
@@ -215,22 +205,32 @@ public class LoversAvatar : TBase
 			oprot.WriteI32(ShowRangeScene);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.scaleUI)
+		if (MaleAvatar != null && __isset.maleAvatar)
 		{
-			field.Name = "scaleUI";
-			field.Type = TType.I32;
+			field.Name = "maleAvatar";
+			field.Type = TType.List;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ScaleUI);
+			oprot.WriteListBegin(new TList(TType.I32, MaleAvatar.Count));
+			foreach (int _iter2 in MaleAvatar)
+			{
+				oprot.WriteI32(_iter2);
+			}
+			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.cameraOffsetUI)
+		if (FemaleAvatar != null && __isset.femaleAvatar)
 		{
-			field.Name = "cameraOffsetUI";
-			field.Type = TType.I32;
+			field.Name = "femaleAvatar";
+			field.Type = TType.List;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CameraOffsetUI);
+			oprot.WriteListBegin(new TList(TType.I32, FemaleAvatar.Count));
+			foreach (int _iter3 in FemaleAvatar)
+			{
+				oprot.WriteI32(_iter3);
+			}
+			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class LuckyCarnivalCfg : TBase
 {
-	private int _lotteryHighGrade;
-	private int _lotteryMidGrade;
 	private int _lotteryLowGrade;
+	private int _lotteryMidGrade;
+	private int _lotteryHighGrade;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool lotteryHighGrade;
-		public bool lotteryMidGrade;
 		public bool lotteryLowGrade;
+		public bool lotteryMidGrade;
+		public bool lotteryHighGrade;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class LuckyCarnivalCfg : TBase
 	{
 	}
 
-	public int LotteryHighGrade
+	public int LotteryLowGrade
 	{
-		get { return _lotteryHighGrade; }
-		set { __isset.lotteryHighGrade = true; _lotteryHighGrade = value; }
+		get { return _lotteryLowGrade; }
+		set { __isset.lotteryLowGrade = true; _lotteryLowGrade = value; }
 	}
 
 	public int LotteryMidGrade
@@ -36,10 +36,10 @@ public class LuckyCarnivalCfg : TBase
 		set { __isset.lotteryMidGrade = true; _lotteryMidGrade = value; }
 	}
 
-	public int LotteryLowGrade
+	public int LotteryHighGrade
 	{
-		get { return _lotteryLowGrade; }
-		set { __isset.lotteryLowGrade = true; _lotteryLowGrade = value; }
+		get { return _lotteryHighGrade; }
+		set { __isset.lotteryHighGrade = true; _lotteryHighGrade = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class LuckyCarnivalCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					LotteryHighGrade = iprot.ReadI32();
+					LotteryLowGrade = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class LuckyCarnivalCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					LotteryLowGrade = iprot.ReadI32();
+					LotteryHighGrade = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class LuckyCarnivalCfg : TBase
 		TStruct struc = new TStruct("LuckyCarnivalCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.lotteryHighGrade)
+		if (__isset.lotteryLowGrade)
 		{
-			field.Name = "lotteryHighGrade";
+			field.Name = "lotteryLowGrade";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LotteryHighGrade);
+			oprot.WriteI32(LotteryLowGrade);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.lotteryMidGrade)
@@ -119,13 +119,13 @@ public class LuckyCarnivalCfg : TBase
 			oprot.WriteI32(LotteryMidGrade);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.lotteryLowGrade)
+		if (__isset.lotteryHighGrade)
 		{
-			field.Name = "lotteryLowGrade";
+			field.Name = "lotteryHighGrade";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LotteryLowGrade);
+			oprot.WriteI32(LotteryHighGrade);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,31 +6,31 @@ using Thrift.Protocol;
 [Serializable]
 public class MallAvatarDiy : TBase
 {
-	private int _specStrength;
-	private int _reflectAlpha;
-	private int _clothLight;
-	private int _clothDark;
-	private int _fresnelAlpha;
-	private int _fresnelWeight;
-	private int _specColor_A;
-	private int _specColor_B;
-	private int _specColor_G;
 	private int _specColor_R;
+	private int _specColor_G;
+	private int _specColor_B;
+	private int _specColor_A;
+	private int _fresnelWeight;
+	private int _fresnelAlpha;
+	private int _clothDark;
+	private int _clothLight;
+	private int _reflectAlpha;
+	private int _specStrength;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool specStrength;
-		public bool reflectAlpha;
-		public bool clothLight;
-		public bool clothDark;
-		public bool fresnelAlpha;
-		public bool fresnelWeight;
-		public bool specColor_A;
-		public bool specColor_B;
-		public bool specColor_G;
 		public bool specColor_R;
+		public bool specColor_G;
+		public bool specColor_B;
+		public bool specColor_A;
+		public bool fresnelWeight;
+		public bool fresnelAlpha;
+		public bool clothDark;
+		public bool clothLight;
+		public bool reflectAlpha;
+		public bool specStrength;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -38,52 +38,10 @@ public class MallAvatarDiy : TBase
 	{
 	}
 
-	public int SpecStrength
+	public int SpecColor_R
 	{
-		get { return _specStrength; }
-		set { __isset.specStrength = true; _specStrength = value; }
-	}
-
-	public int ReflectAlpha
-	{
-		get { return _reflectAlpha; }
-		set { __isset.reflectAlpha = true; _reflectAlpha = value; }
-	}
-
-	public int ClothLight
-	{
-		get { return _clothLight; }
-		set { __isset.clothLight = true; _clothLight = value; }
-	}
-
-	public int ClothDark
-	{
-		get { return _clothDark; }
-		set { __isset.clothDark = true; _clothDark = value; }
-	}
-
-	public int FresnelAlpha
-	{
-		get { return _fresnelAlpha; }
-		set { __isset.fresnelAlpha = true; _fresnelAlpha = value; }
-	}
-
-	public int FresnelWeight
-	{
-		get { return _fresnelWeight; }
-		set { __isset.fresnelWeight = true; _fresnelWeight = value; }
-	}
-
-	public int SpecColor_A
-	{
-		get { return _specColor_A; }
-		set { __isset.specColor_A = true; _specColor_A = value; }
-	}
-
-	public int SpecColor_B
-	{
-		get { return _specColor_B; }
-		set { __isset.specColor_B = true; _specColor_B = value; }
+		get { return _specColor_R; }
+		set { __isset.specColor_R = true; _specColor_R = value; }
 	}
 
 	public int SpecColor_G
@@ -92,10 +50,52 @@ public class MallAvatarDiy : TBase
 		set { __isset.specColor_G = true; _specColor_G = value; }
 	}
 
-	public int SpecColor_R
+	public int SpecColor_B
 	{
-		get { return _specColor_R; }
-		set { __isset.specColor_R = true; _specColor_R = value; }
+		get { return _specColor_B; }
+		set { __isset.specColor_B = true; _specColor_B = value; }
+	}
+
+	public int SpecColor_A
+	{
+		get { return _specColor_A; }
+		set { __isset.specColor_A = true; _specColor_A = value; }
+	}
+
+	public int FresnelWeight
+	{
+		get { return _fresnelWeight; }
+		set { __isset.fresnelWeight = true; _fresnelWeight = value; }
+	}
+
+	public int FresnelAlpha
+	{
+		get { return _fresnelAlpha; }
+		set { __isset.fresnelAlpha = true; _fresnelAlpha = value; }
+	}
+
+	public int ClothDark
+	{
+		get { return _clothDark; }
+		set { __isset.clothDark = true; _clothDark = value; }
+	}
+
+	public int ClothLight
+	{
+		get { return _clothLight; }
+		set { __isset.clothLight = true; _clothLight = value; }
+	}
+
+	public int ReflectAlpha
+	{
+		get { return _reflectAlpha; }
+		set { __isset.reflectAlpha = true; _reflectAlpha = value; }
+	}
+
+	public int SpecStrength
+	{
+		get { return _specStrength; }
+		set { __isset.specStrength = true; _specStrength = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,7 +115,7 @@ public class MallAvatarDiy : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					SpecStrength = iprot.ReadI32();
+					SpecColor_R = iprot.ReadI32();
 				}
 				else
 				{
@@ -125,7 +125,7 @@ public class MallAvatarDiy : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					ReflectAlpha = iprot.ReadI32();
+					SpecColor_G = iprot.ReadI32();
 				}
 				else
 				{
@@ -135,7 +135,7 @@ public class MallAvatarDiy : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					ClothLight = iprot.ReadI32();
+					SpecColor_B = iprot.ReadI32();
 				}
 				else
 				{
@@ -145,7 +145,7 @@ public class MallAvatarDiy : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					ClothDark = iprot.ReadI32();
+					SpecColor_A = iprot.ReadI32();
 				}
 				else
 				{
@@ -155,7 +155,7 @@ public class MallAvatarDiy : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					FresnelAlpha = iprot.ReadI32();
+					FresnelWeight = iprot.ReadI32();
 				}
 				else
 				{
@@ -165,7 +165,7 @@ public class MallAvatarDiy : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					FresnelWeight = iprot.ReadI32();
+					FresnelAlpha = iprot.ReadI32();
 				}
 				else
 				{
@@ -175,7 +175,7 @@ public class MallAvatarDiy : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					SpecColor_A = iprot.ReadI32();
+					ClothDark = iprot.ReadI32();
 				}
 				else
 				{
@@ -185,7 +185,7 @@ public class MallAvatarDiy : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					SpecColor_B = iprot.ReadI32();
+					ClothLight = iprot.ReadI32();
 				}
 				else
 				{
@@ -195,7 +195,7 @@ public class MallAvatarDiy : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					SpecColor_G = iprot.ReadI32();
+					ReflectAlpha = iprot.ReadI32();
 				}
 				else
 				{
@@ -205,7 +205,7 @@ public class MallAvatarDiy : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					SpecColor_R = iprot.ReadI32();
+					SpecStrength = iprot.ReadI32();
 				}
 				else
 				{
@@ -227,94 +227,94 @@ public class MallAvatarDiy : TBase
 		TStruct struc = new TStruct("MallAvatarDiy");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.specStrength)
+		if (__isset.specColor_R)
 		{
-			field.Name = "specStrength";
+			field.Name = "specColor_R";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpecStrength);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.reflectAlpha)
-		{
-			field.Name = "reflectAlpha";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ReflectAlpha);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.clothLight)
-		{
-			field.Name = "clothLight";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ClothLight);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.clothDark)
-		{
-			field.Name = "clothDark";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ClothDark);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.fresnelAlpha)
-		{
-			field.Name = "fresnelAlpha";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FresnelAlpha);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.fresnelWeight)
-		{
-			field.Name = "fresnelWeight";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FresnelWeight);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.specColor_A)
-		{
-			field.Name = "specColor_A";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpecColor_A);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.specColor_B)
-		{
-			field.Name = "specColor_B";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpecColor_B);
+			oprot.WriteI32(SpecColor_R);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.specColor_G)
 		{
 			field.Name = "specColor_G";
 			field.Type = TType.I32;
-			field.ID = 9;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SpecColor_G);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.specColor_R)
+		if (__isset.specColor_B)
 		{
-			field.Name = "specColor_R";
+			field.Name = "specColor_B";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SpecColor_B);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.specColor_A)
+		{
+			field.Name = "specColor_A";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SpecColor_A);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.fresnelWeight)
+		{
+			field.Name = "fresnelWeight";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FresnelWeight);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.fresnelAlpha)
+		{
+			field.Name = "fresnelAlpha";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FresnelAlpha);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.clothDark)
+		{
+			field.Name = "clothDark";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ClothDark);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.clothLight)
+		{
+			field.Name = "clothLight";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ClothLight);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.reflectAlpha)
+		{
+			field.Name = "reflectAlpha";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ReflectAlpha);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.specStrength)
+		{
+			field.Name = "specStrength";
 			field.Type = TType.I32;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpecColor_R);
+			oprot.WriteI32(SpecStrength);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class MapGravityCfg : TBase
 {
-	private float _mapGravityDistance;
-	private int _mapGravitySpeedX;
-	private float _mapGravityAngleRight;
 	private float _mapGravityAngleLeft;
+	private float _mapGravityAngleRight;
+	private int _mapGravitySpeedX;
+	private float _mapGravityDistance;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool mapGravityDistance;
-		public bool mapGravitySpeedX;
-		public bool mapGravityAngleRight;
 		public bool mapGravityAngleLeft;
+		public bool mapGravityAngleRight;
+		public bool mapGravitySpeedX;
+		public bool mapGravityDistance;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class MapGravityCfg : TBase
 	{
 	}
 
-	public float MapGravityDistance
+	public float MapGravityAngleLeft
 	{
-		get { return _mapGravityDistance; }
-		set { __isset.mapGravityDistance = true; _mapGravityDistance = value; }
-	}
-
-	public int MapGravitySpeedX
-	{
-		get { return _mapGravitySpeedX; }
-		set { __isset.mapGravitySpeedX = true; _mapGravitySpeedX = value; }
+		get { return _mapGravityAngleLeft; }
+		set { __isset.mapGravityAngleLeft = true; _mapGravityAngleLeft = value; }
 	}
 
 	public float MapGravityAngleRight
@@ -44,10 +38,16 @@ public class MapGravityCfg : TBase
 		set { __isset.mapGravityAngleRight = true; _mapGravityAngleRight = value; }
 	}
 
-	public float MapGravityAngleLeft
+	public int MapGravitySpeedX
 	{
-		get { return _mapGravityAngleLeft; }
-		set { __isset.mapGravityAngleLeft = true; _mapGravityAngleLeft = value; }
+		get { return _mapGravitySpeedX; }
+		set { __isset.mapGravitySpeedX = true; _mapGravitySpeedX = value; }
+	}
+
+	public float MapGravityDistance
+	{
+		get { return _mapGravityDistance; }
+		set { __isset.mapGravityDistance = true; _mapGravityDistance = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class MapGravityCfg : TBase
 			case 1:
 				if (field.Type == TType.Double)
 				{
-					MapGravityDistance = (float)iprot.ReadDouble();
+					MapGravityAngleLeft = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -75,16 +75,6 @@ public class MapGravityCfg : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
-				{
-					MapGravitySpeedX = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
 				if (field.Type == TType.Double)
 				{
 					MapGravityAngleRight = (float)iprot.ReadDouble();
@@ -94,10 +84,20 @@ public class MapGravityCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 3:
+				if (field.Type == TType.I32)
+				{
+					MapGravitySpeedX = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 4:
 				if (field.Type == TType.Double)
 				{
-					MapGravityAngleLeft = (float)iprot.ReadDouble();
+					MapGravityDistance = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class MapGravityCfg : TBase
 		TStruct struc = new TStruct("MapGravityCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.mapGravityDistance)
+		if (__isset.mapGravityAngleLeft)
 		{
-			field.Name = "mapGravityDistance";
+			field.Name = "mapGravityAngleLeft";
 			field.Type = TType.Double;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(MapGravityDistance);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.mapGravitySpeedX)
-		{
-			field.Name = "mapGravitySpeedX";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MapGravitySpeedX);
+			oprot.WriteDouble(MapGravityAngleLeft);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.mapGravityAngleRight)
 		{
 			field.Name = "mapGravityAngleRight";
 			field.Type = TType.Double;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(MapGravityAngleRight);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.mapGravityAngleLeft)
+		if (__isset.mapGravitySpeedX)
 		{
-			field.Name = "mapGravityAngleLeft";
+			field.Name = "mapGravitySpeedX";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MapGravitySpeedX);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.mapGravityDistance)
+		{
+			field.Name = "mapGravityDistance";
 			field.Type = TType.Double;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(MapGravityAngleLeft);
+			oprot.WriteDouble(MapGravityDistance);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

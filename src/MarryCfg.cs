@@ -6,30 +6,36 @@ using Thrift.Protocol;
 [Serializable]
 public class MarryCfg : TBase
 {
+	private int _topCostCfg;
 	private WitnessCfg _witnessCfg;
 	private BlessCfg _blessCfg;
-	private int _topCostCfg;
-	private MarryMusicCfg _marryMusicCfg;
-	private MarryLicenseCfg _marryLicenseCfg;
-	private int _marryTalkTimeCfg;
 	private MarryWaitingCfg _marryWaitingCfg;
+	private int _marryTalkTimeCfg;
+	private MarryLicenseCfg _marryLicenseCfg;
+	private MarryMusicCfg _marryMusicCfg;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
+		public bool topCostCfg;
 		public bool witnessCfg;
 		public bool blessCfg;
-		public bool topCostCfg;
-		public bool marryMusicCfg;
-		public bool marryLicenseCfg;
-		public bool marryTalkTimeCfg;
 		public bool marryWaitingCfg;
+		public bool marryTalkTimeCfg;
+		public bool marryLicenseCfg;
+		public bool marryMusicCfg;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public MarryCfg()
 	{
+	}
+
+	public int TopCostCfg
+	{
+		get { return _topCostCfg; }
+		set { __isset.topCostCfg = true; _topCostCfg = value; }
 	}
 
 	public WitnessCfg WitnessCfg
@@ -44,22 +50,10 @@ public class MarryCfg : TBase
 		set { __isset.blessCfg = true; _blessCfg = value; }
 	}
 
-	public int TopCostCfg
+	public MarryWaitingCfg MarryWaitingCfg
 	{
-		get { return _topCostCfg; }
-		set { __isset.topCostCfg = true; _topCostCfg = value; }
-	}
-
-	public MarryMusicCfg MarryMusicCfg
-	{
-		get { return _marryMusicCfg; }
-		set { __isset.marryMusicCfg = true; _marryMusicCfg = value; }
-	}
-
-	public MarryLicenseCfg MarryLicenseCfg
-	{
-		get { return _marryLicenseCfg; }
-		set { __isset.marryLicenseCfg = true; _marryLicenseCfg = value; }
+		get { return _marryWaitingCfg; }
+		set { __isset.marryWaitingCfg = true; _marryWaitingCfg = value; }
 	}
 
 	public int MarryTalkTimeCfg
@@ -68,10 +62,16 @@ public class MarryCfg : TBase
 		set { __isset.marryTalkTimeCfg = true; _marryTalkTimeCfg = value; }
 	}
 
-	public MarryWaitingCfg MarryWaitingCfg
+	public MarryLicenseCfg MarryLicenseCfg
 	{
-		get { return _marryWaitingCfg; }
-		set { __isset.marryWaitingCfg = true; _marryWaitingCfg = value; }
+		get { return _marryLicenseCfg; }
+		set { __isset.marryLicenseCfg = true; _marryLicenseCfg = value; }
+	}
+
+	public MarryMusicCfg MarryMusicCfg
+	{
+		get { return _marryMusicCfg; }
+		set { __isset.marryMusicCfg = true; _marryMusicCfg = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,6 +89,16 @@ public class MarryCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
+				if (field.Type == TType.I32)
+				{
+					TopCostCfg = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
 				if (field.Type == TType.Struct)
 				{
 					WitnessCfg _elem0 = new WitnessCfg();
@@ -100,7 +110,7 @@ public class MarryCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 2:
+			case 3:
 				if (field.Type == TType.Struct)
 				{
 					BlessCfg _elem1 = new BlessCfg();
@@ -112,22 +122,12 @@ public class MarryCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 3:
-				if (field.Type == TType.I32)
-				{
-					TopCostCfg = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
 			case 4:
 				if (field.Type == TType.Struct)
 				{
-					MarryMusicCfg _elem2 = new MarryMusicCfg();
+					MarryWaitingCfg _elem2 = new MarryWaitingCfg();
 					_elem2.Read(iprot);
-					MarryMusicCfg = _elem2;
+					MarryWaitingCfg = _elem2;
 				}
 				else
 				{
@@ -135,6 +135,16 @@ public class MarryCfg : TBase
 				}
 				break;
 			case 5:
+				if (field.Type == TType.I32)
+				{
+					MarryTalkTimeCfg = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 6:
 				if (field.Type == TType.Struct)
 				{
 					MarryLicenseCfg _elem3 = new MarryLicenseCfg();
@@ -146,22 +156,12 @@ public class MarryCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 6:
-				if (field.Type == TType.I32)
-				{
-					MarryTalkTimeCfg = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
 			case 7:
 				if (field.Type == TType.Struct)
 				{
-					MarryWaitingCfg _elem4 = new MarryWaitingCfg();
+					MarryMusicCfg _elem4 = new MarryMusicCfg();
 					_elem4.Read(iprot);
-					MarryWaitingCfg = _elem4;
+					MarryMusicCfg = _elem4;
 				}
 				else
 				{
@@ -183,11 +183,20 @@ public class MarryCfg : TBase
 		TStruct struc = new TStruct("MarryCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
+		if (__isset.topCostCfg)
+		{
+			field.Name = "topCostCfg";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TopCostCfg);
+			oprot.WriteFieldEnd();
+		}
 		if (WitnessCfg != null && __isset.witnessCfg)
 		{
 			field.Name = "witnessCfg";
 			field.Type = TType.Struct;
-			field.ID = 1;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			WitnessCfg.Write(oprot);
 			oprot.WriteFieldEnd();
@@ -196,54 +205,45 @@ public class MarryCfg : TBase
 		{
 			field.Name = "blessCfg";
 			field.Type = TType.Struct;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			BlessCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.topCostCfg)
-		{
-			field.Name = "topCostCfg";
-			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TopCostCfg);
-			oprot.WriteFieldEnd();
-		}
-		if (MarryMusicCfg != null && __isset.marryMusicCfg)
-		{
-			field.Name = "marryMusicCfg";
-			field.Type = TType.Struct;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			MarryMusicCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (MarryLicenseCfg != null && __isset.marryLicenseCfg)
-		{
-			field.Name = "marryLicenseCfg";
-			field.Type = TType.Struct;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			MarryLicenseCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.marryTalkTimeCfg)
-		{
-			field.Name = "marryTalkTimeCfg";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MarryTalkTimeCfg);
+			BlessCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		if (MarryWaitingCfg != null && __isset.marryWaitingCfg)
 		{
 			field.Name = "marryWaitingCfg";
 			field.Type = TType.Struct;
-			field.ID = 7;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			MarryWaitingCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.marryTalkTimeCfg)
+		{
+			field.Name = "marryTalkTimeCfg";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MarryTalkTimeCfg);
+			oprot.WriteFieldEnd();
+		}
+		if (MarryLicenseCfg != null && __isset.marryLicenseCfg)
+		{
+			field.Name = "marryLicenseCfg";
+			field.Type = TType.Struct;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			MarryLicenseCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (MarryMusicCfg != null && __isset.marryMusicCfg)
+		{
+			field.Name = "marryMusicCfg";
+			field.Type = TType.Struct;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			MarryMusicCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class MarryFireWork : TBase
 {
-	private int _cost;
 	private int _costType;
+	private int _cost;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool cost;
 		public bool costType;
+		public bool cost;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class MarryFireWork : TBase
 	{
 	}
 
-	public int Cost
-	{
-		get { return _cost; }
-		set { __isset.cost = true; _cost = value; }
-	}
-
 	public int CostType
 	{
 		get { return _costType; }
 		set { __isset.costType = true; _costType = value; }
+	}
+
+	public int Cost
+	{
+		get { return _cost; }
+		set { __isset.cost = true; _cost = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class MarryFireWork : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Cost = iprot.ReadI32();
+					CostType = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class MarryFireWork : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					CostType = iprot.ReadI32();
+					Cost = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class MarryFireWork : TBase
 		TStruct struc = new TStruct("MarryFireWork");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.cost)
-		{
-			field.Name = "cost";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Cost);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.costType)
 		{
 			field.Name = "costType";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(CostType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.cost)
+		{
+			field.Name = "cost";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Cost);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

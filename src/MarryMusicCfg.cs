@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class MarryMusicCfg : TBase
 {
-	private int _marryStartMusicID;
 	private int _marryWaitMusicID;
+	private int _marryStartMusicID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool marryStartMusicID;
 		public bool marryWaitMusicID;
+		public bool marryStartMusicID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class MarryMusicCfg : TBase
 	{
 	}
 
-	public int MarryStartMusicID
-	{
-		get { return _marryStartMusicID; }
-		set { __isset.marryStartMusicID = true; _marryStartMusicID = value; }
-	}
-
 	public int MarryWaitMusicID
 	{
 		get { return _marryWaitMusicID; }
 		set { __isset.marryWaitMusicID = true; _marryWaitMusicID = value; }
+	}
+
+	public int MarryStartMusicID
+	{
+		get { return _marryStartMusicID; }
+		set { __isset.marryStartMusicID = true; _marryStartMusicID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class MarryMusicCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					MarryStartMusicID = iprot.ReadI32();
+					MarryWaitMusicID = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class MarryMusicCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MarryWaitMusicID = iprot.ReadI32();
+					MarryStartMusicID = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class MarryMusicCfg : TBase
 		TStruct struc = new TStruct("MarryMusicCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.marryStartMusicID)
-		{
-			field.Name = "marryStartMusicID";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MarryStartMusicID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.marryWaitMusicID)
 		{
 			field.Name = "marryWaitMusicID";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MarryWaitMusicID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.marryStartMusicID)
+		{
+			field.Name = "marryStartMusicID";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MarryStartMusicID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,21 +6,21 @@ using Thrift.Protocol;
 [Serializable]
 public class MarryRoomCard : TBase
 {
-	private int _marrySceneID;
-	private int _roomSceneID;
-	private int _iD;
-	private string _roomUI;
 	private string _activityUI;
+	private int _iD;
+	private int _roomSceneID;
+	private int _marrySceneID;
+	private string _roomUI;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool marrySceneID;
-		public bool roomSceneID;
-		public bool iD;
-		public bool roomUI;
 		public bool activityUI;
+		public bool iD;
+		public bool roomSceneID;
+		public bool marrySceneID;
+		public bool roomUI;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,16 +28,10 @@ public class MarryRoomCard : TBase
 	{
 	}
 
-	public int MarrySceneID
+	public string ActivityUI
 	{
-		get { return _marrySceneID; }
-		set { __isset.marrySceneID = true; _marrySceneID = value; }
-	}
-
-	public int RoomSceneID
-	{
-		get { return _roomSceneID; }
-		set { __isset.roomSceneID = true; _roomSceneID = value; }
+		get { return _activityUI; }
+		set { __isset.activityUI = true; _activityUI = value; }
 	}
 
 	public int ID
@@ -46,16 +40,22 @@ public class MarryRoomCard : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
+	public int RoomSceneID
+	{
+		get { return _roomSceneID; }
+		set { __isset.roomSceneID = true; _roomSceneID = value; }
+	}
+
+	public int MarrySceneID
+	{
+		get { return _marrySceneID; }
+		set { __isset.marrySceneID = true; _marrySceneID = value; }
+	}
+
 	public string RoomUI
 	{
 		get { return _roomUI; }
 		set { __isset.roomUI = true; _roomUI = value; }
-	}
-
-	public string ActivityUI
-	{
-		get { return _activityUI; }
-		set { __isset.activityUI = true; _activityUI = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,9 +73,9 @@ public class MarryRoomCard : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					MarrySceneID = iprot.ReadI32();
+					ActivityUI = iprot.ReadString();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class MarryRoomCard : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					RoomSceneID = iprot.ReadI32();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class MarryRoomCard : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					RoomSceneID = iprot.ReadI32();
 				}
 				else
 				{
@@ -103,9 +103,9 @@ public class MarryRoomCard : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					RoomUI = iprot.ReadString();
+					MarrySceneID = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class MarryRoomCard : TBase
 			case 5:
 				if (field.Type == TType.String)
 				{
-					ActivityUI = iprot.ReadString();
+					RoomUI = iprot.ReadString();
 				}
 				else
 				{
@@ -137,49 +137,49 @@ public class MarryRoomCard : TBase
 		TStruct struc = new TStruct("MarryRoomCard");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.marrySceneID)
+		if (ActivityUI != null && __isset.activityUI)
 		{
-			field.Name = "marrySceneID";
-			field.Type = TType.I32;
+			field.Name = "activityUI";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MarrySceneID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.roomSceneID)
-		{
-			field.Name = "roomSceneID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RoomSceneID);
+			oprot.WriteString(ActivityUI);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
 		{
 			field.Name = "iD";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(ID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.roomSceneID)
+		{
+			field.Name = "roomSceneID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RoomSceneID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.marrySceneID)
+		{
+			field.Name = "marrySceneID";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MarrySceneID);
 			oprot.WriteFieldEnd();
 		}
 		if (RoomUI != null && __isset.roomUI)
 		{
 			field.Name = "roomUI";
 			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(RoomUI);
-			oprot.WriteFieldEnd();
-		}
-		if (ActivityUI != null && __isset.activityUI)
-		{
-			field.Name = "activityUI";
-			field.Type = TType.String;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(ActivityUI);
+			oprot.WriteString(RoomUI);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class MarryStory : TBase
 {
-	private int _femaleID;
-	private int _maleID;
-	private string _editorID;
 	private int _type;
+	private string _editorID;
+	private int _maleID;
+	private int _femaleID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool femaleID;
-		public bool maleID;
-		public bool editorID;
 		public bool type;
+		public bool editorID;
+		public bool maleID;
+		public bool femaleID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class MarryStory : TBase
 	{
 	}
 
-	public int FemaleID
+	public int Type
 	{
-		get { return _femaleID; }
-		set { __isset.femaleID = true; _femaleID = value; }
-	}
-
-	public int MaleID
-	{
-		get { return _maleID; }
-		set { __isset.maleID = true; _maleID = value; }
+		get { return _type; }
+		set { __isset.type = true; _type = value; }
 	}
 
 	public string EditorID
@@ -44,10 +38,16 @@ public class MarryStory : TBase
 		set { __isset.editorID = true; _editorID = value; }
 	}
 
-	public int Type
+	public int MaleID
 	{
-		get { return _type; }
-		set { __isset.type = true; _type = value; }
+		get { return _maleID; }
+		set { __isset.maleID = true; _maleID = value; }
+	}
+
+	public int FemaleID
+	{
+		get { return _femaleID; }
+		set { __isset.femaleID = true; _femaleID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class MarryStory : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					FemaleID = iprot.ReadI32();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -75,16 +75,6 @@ public class MarryStory : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
-				{
-					MaleID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
 				if (field.Type == TType.String)
 				{
 					EditorID = iprot.ReadString();
@@ -94,10 +84,20 @@ public class MarryStory : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 3:
+				if (field.Type == TType.I32)
+				{
+					MaleID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					FemaleID = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class MarryStory : TBase
 		TStruct struc = new TStruct("MarryStory");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.femaleID)
+		if (__isset.type)
 		{
-			field.Name = "femaleID";
+			field.Name = "type";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FemaleID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.maleID)
-		{
-			field.Name = "maleID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaleID);
+			oprot.WriteI32(Type);
 			oprot.WriteFieldEnd();
 		}
 		if (EditorID != null && __isset.editorID)
 		{
 			field.Name = "editorID";
 			field.Type = TType.String;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(EditorID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.type)
+		if (__isset.maleID)
 		{
-			field.Name = "type";
+			field.Name = "maleID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MaleID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.femaleID)
+		{
+			field.Name = "femaleID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteI32(FemaleID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -7,18 +7,18 @@ using Thrift.Protocol;
 public class MarryThanking : TBase
 {
 	private int _iD;
+	private int _thankingItemID;
 	private int _cost;
 	private bool _candyNumber;
-	private int _thankingItemID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool iD;
+		public bool thankingItemID;
 		public bool cost;
 		public bool candyNumber;
-		public bool thankingItemID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,6 +32,12 @@ public class MarryThanking : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
+	public int ThankingItemID
+	{
+		get { return _thankingItemID; }
+		set { __isset.thankingItemID = true; _thankingItemID = value; }
+	}
+
 	public int Cost
 	{
 		get { return _cost; }
@@ -42,12 +48,6 @@ public class MarryThanking : TBase
 	{
 		get { return _candyNumber; }
 		set { __isset.candyNumber = true; _candyNumber = value; }
-	}
-
-	public int ThankingItemID
-	{
-		get { return _thankingItemID; }
-		set { __isset.thankingItemID = true; _thankingItemID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -77,7 +77,7 @@ public class MarryThanking : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Cost = iprot.ReadI32();
+					ThankingItemID = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,9 +85,9 @@ public class MarryThanking : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.Bool)
+				if (field.Type == TType.I32)
 				{
-					CandyNumber = iprot.ReadBool();
+					Cost = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,9 +95,9 @@ public class MarryThanking : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Bool)
 				{
-					ThankingItemID = iprot.ReadI32();
+					CandyNumber = iprot.ReadBool();
 				}
 				else
 				{
@@ -128,11 +128,20 @@ public class MarryThanking : TBase
 			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
+		if (__isset.thankingItemID)
+		{
+			field.Name = "thankingItemID";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ThankingItemID);
+			oprot.WriteFieldEnd();
+		}
 		if (__isset.cost)
 		{
 			field.Name = "cost";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Cost);
 			oprot.WriteFieldEnd();
@@ -141,18 +150,9 @@ public class MarryThanking : TBase
 		{
 			field.Name = "candyNumber";
 			field.Type = TType.Bool;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(CandyNumber);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.thankingItemID)
-		{
-			field.Name = "thankingItemID";
-			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ThankingItemID);
+			oprot.WriteBool(CandyNumber);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class MarryWaitingCfg : TBase
 {
-	private int _marryWaitingBack;
 	private int _marryWaitingFront;
+	private int _marryWaitingBack;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool marryWaitingBack;
 		public bool marryWaitingFront;
+		public bool marryWaitingBack;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class MarryWaitingCfg : TBase
 	{
 	}
 
-	public int MarryWaitingBack
-	{
-		get { return _marryWaitingBack; }
-		set { __isset.marryWaitingBack = true; _marryWaitingBack = value; }
-	}
-
 	public int MarryWaitingFront
 	{
 		get { return _marryWaitingFront; }
 		set { __isset.marryWaitingFront = true; _marryWaitingFront = value; }
+	}
+
+	public int MarryWaitingBack
+	{
+		get { return _marryWaitingBack; }
+		set { __isset.marryWaitingBack = true; _marryWaitingBack = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class MarryWaitingCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					MarryWaitingBack = iprot.ReadI32();
+					MarryWaitingFront = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class MarryWaitingCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MarryWaitingFront = iprot.ReadI32();
+					MarryWaitingBack = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class MarryWaitingCfg : TBase
 		TStruct struc = new TStruct("MarryWaitingCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.marryWaitingBack)
-		{
-			field.Name = "marryWaitingBack";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MarryWaitingBack);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.marryWaitingFront)
 		{
 			field.Name = "marryWaitingFront";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MarryWaitingFront);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.marryWaitingBack)
+		{
+			field.Name = "marryWaitingBack";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MarryWaitingBack);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

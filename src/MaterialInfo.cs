@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class MaterialInfo : TBase
 {
-	private int _count;
 	private int _materialId;
+	private int _count;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool count;
 		public bool materialId;
+		public bool count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class MaterialInfo : TBase
 	{
 	}
 
-	public int Count
-	{
-		get { return _count; }
-		set { __isset.count = true; _count = value; }
-	}
-
 	public int MaterialId
 	{
 		get { return _materialId; }
 		set { __isset.materialId = true; _materialId = value; }
+	}
+
+	public int Count
+	{
+		get { return _count; }
+		set { __isset.count = true; _count = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class MaterialInfo : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Count = iprot.ReadI32();
+					MaterialId = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class MaterialInfo : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MaterialId = iprot.ReadI32();
+					Count = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class MaterialInfo : TBase
 		TStruct struc = new TStruct("MaterialInfo");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.count)
-		{
-			field.Name = "count";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Count);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.materialId)
 		{
 			field.Name = "materialId";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MaterialId);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.count)
+		{
+			field.Name = "count";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Count);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class MobilePhoneBindingCfg : TBase
 {
-	private int _mobilePhoneBindingAwardType;
 	private int _mobilePhoneBindingAwardNumber;
+	private int _mobilePhoneBindingAwardType;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool mobilePhoneBindingAwardType;
 		public bool mobilePhoneBindingAwardNumber;
+		public bool mobilePhoneBindingAwardType;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class MobilePhoneBindingCfg : TBase
 	{
 	}
 
-	public int MobilePhoneBindingAwardType
-	{
-		get { return _mobilePhoneBindingAwardType; }
-		set { __isset.mobilePhoneBindingAwardType = true; _mobilePhoneBindingAwardType = value; }
-	}
-
 	public int MobilePhoneBindingAwardNumber
 	{
 		get { return _mobilePhoneBindingAwardNumber; }
 		set { __isset.mobilePhoneBindingAwardNumber = true; _mobilePhoneBindingAwardNumber = value; }
+	}
+
+	public int MobilePhoneBindingAwardType
+	{
+		get { return _mobilePhoneBindingAwardType; }
+		set { __isset.mobilePhoneBindingAwardType = true; _mobilePhoneBindingAwardType = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class MobilePhoneBindingCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					MobilePhoneBindingAwardType = iprot.ReadI32();
+					MobilePhoneBindingAwardNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class MobilePhoneBindingCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MobilePhoneBindingAwardNumber = iprot.ReadI32();
+					MobilePhoneBindingAwardType = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class MobilePhoneBindingCfg : TBase
 		TStruct struc = new TStruct("MobilePhoneBindingCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.mobilePhoneBindingAwardType)
-		{
-			field.Name = "mobilePhoneBindingAwardType";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MobilePhoneBindingAwardType);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.mobilePhoneBindingAwardNumber)
 		{
 			field.Name = "mobilePhoneBindingAwardNumber";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MobilePhoneBindingAwardNumber);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.mobilePhoneBindingAwardType)
+		{
+			field.Name = "mobilePhoneBindingAwardType";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MobilePhoneBindingAwardType);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class MusicVolumeCfg : TBase
 {
-	private int _time;
-	private int _volume;
 	private string _name;
+	private int _volume;
+	private int _time;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool time;
-		public bool volume;
 		public bool name;
+		public bool volume;
+		public bool time;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class MusicVolumeCfg : TBase
 	{
 	}
 
-	public int Time
+	public string Name
 	{
-		get { return _time; }
-		set { __isset.time = true; _time = value; }
+		get { return _name; }
+		set { __isset.name = true; _name = value; }
 	}
 
 	public int Volume
@@ -36,10 +36,10 @@ public class MusicVolumeCfg : TBase
 		set { __isset.volume = true; _volume = value; }
 	}
 
-	public string Name
+	public int Time
 	{
-		get { return _name; }
-		set { __isset.name = true; _name = value; }
+		get { return _time; }
+		set { __isset.time = true; _time = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +57,9 @@ public class MusicVolumeCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Time = iprot.ReadI32();
+					Name = iprot.ReadString();
 				}
 				else
 				{
@@ -77,9 +77,9 @@ public class MusicVolumeCfg : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Name = iprot.ReadString();
+					Time = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class MusicVolumeCfg : TBase
 		TStruct struc = new TStruct("MusicVolumeCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.time)
+		if (Name != null && __isset.name)
 		{
-			field.Name = "time";
-			field.Type = TType.I32;
+			field.Name = "name";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Time);
+			oprot.WriteString(Name);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.volume)
@@ -119,13 +119,13 @@ public class MusicVolumeCfg : TBase
 			oprot.WriteI32(Volume);
 			oprot.WriteFieldEnd();
 		}
-		if (Name != null && __isset.name)
+		if (__isset.time)
 		{
-			field.Name = "name";
-			field.Type = TType.String;
+			field.Name = "time";
+			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Name);
+			oprot.WriteI32(Time);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

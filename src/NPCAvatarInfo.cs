@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class NPCAvatarInfo : TBase
 {
-	private int _evoID;
 	private int _avatarID;
+	private int _evoID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool evoID;
 		public bool avatarID;
+		public bool evoID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class NPCAvatarInfo : TBase
 	{
 	}
 
-	public int EvoID
-	{
-		get { return _evoID; }
-		set { __isset.evoID = true; _evoID = value; }
-	}
-
 	public int AvatarID
 	{
 		get { return _avatarID; }
 		set { __isset.avatarID = true; _avatarID = value; }
+	}
+
+	public int EvoID
+	{
+		get { return _evoID; }
+		set { __isset.evoID = true; _evoID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class NPCAvatarInfo : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					EvoID = iprot.ReadI32();
+					AvatarID = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class NPCAvatarInfo : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					AvatarID = iprot.ReadI32();
+					EvoID = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class NPCAvatarInfo : TBase
 		TStruct struc = new TStruct("NPCAvatarInfo");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.evoID)
-		{
-			field.Name = "evoID";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(EvoID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.avatarID)
 		{
 			field.Name = "avatarID";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(AvatarID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.evoID)
+		{
+			field.Name = "evoID";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(EvoID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

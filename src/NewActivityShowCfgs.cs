@@ -6,42 +6,30 @@ using Thrift.Protocol;
 [Serializable]
 public class NewActivityShowCfgs : TBase
 {
-	private int _questionnairePlayerLevel;
-	private string _questionnaireURL;
 	private int _firstRechargeActivityNpcId;
-	private string _discountFourIcon;
-	private string _discountThreeIcon;
-	private string _discountSixIcon;
+	private string _questionnaireURL;
+	private int _questionnairePlayerLevel;
 	private string _discountFiveIcon;
+	private string _discountSixIcon;
+	private string _discountThreeIcon;
+	private string _discountFourIcon;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool questionnairePlayerLevel;
-		public bool questionnaireURL;
 		public bool firstRechargeActivityNpcId;
-		public bool discountFourIcon;
-		public bool discountThreeIcon;
-		public bool discountSixIcon;
+		public bool questionnaireURL;
+		public bool questionnairePlayerLevel;
 		public bool discountFiveIcon;
+		public bool discountSixIcon;
+		public bool discountThreeIcon;
+		public bool discountFourIcon;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public NewActivityShowCfgs()
 	{
-	}
-
-	public int QuestionnairePlayerLevel
-	{
-		get { return _questionnairePlayerLevel; }
-		set { __isset.questionnairePlayerLevel = true; _questionnairePlayerLevel = value; }
-	}
-
-	public string QuestionnaireURL
-	{
-		get { return _questionnaireURL; }
-		set { __isset.questionnaireURL = true; _questionnaireURL = value; }
 	}
 
 	public int FirstRechargeActivityNpcId
@@ -50,16 +38,22 @@ public class NewActivityShowCfgs : TBase
 		set { __isset.firstRechargeActivityNpcId = true; _firstRechargeActivityNpcId = value; }
 	}
 
-	public string DiscountFourIcon
+	public string QuestionnaireURL
 	{
-		get { return _discountFourIcon; }
-		set { __isset.discountFourIcon = true; _discountFourIcon = value; }
+		get { return _questionnaireURL; }
+		set { __isset.questionnaireURL = true; _questionnaireURL = value; }
 	}
 
-	public string DiscountThreeIcon
+	public int QuestionnairePlayerLevel
 	{
-		get { return _discountThreeIcon; }
-		set { __isset.discountThreeIcon = true; _discountThreeIcon = value; }
+		get { return _questionnairePlayerLevel; }
+		set { __isset.questionnairePlayerLevel = true; _questionnairePlayerLevel = value; }
+	}
+
+	public string DiscountFiveIcon
+	{
+		get { return _discountFiveIcon; }
+		set { __isset.discountFiveIcon = true; _discountFiveIcon = value; }
 	}
 
 	public string DiscountSixIcon
@@ -68,10 +62,16 @@ public class NewActivityShowCfgs : TBase
 		set { __isset.discountSixIcon = true; _discountSixIcon = value; }
 	}
 
-	public string DiscountFiveIcon
+	public string DiscountThreeIcon
 	{
-		get { return _discountFiveIcon; }
-		set { __isset.discountFiveIcon = true; _discountFiveIcon = value; }
+		get { return _discountThreeIcon; }
+		set { __isset.discountThreeIcon = true; _discountThreeIcon = value; }
+	}
+
+	public string DiscountFourIcon
+	{
+		get { return _discountFourIcon; }
+		set { __isset.discountFourIcon = true; _discountFourIcon = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ public class NewActivityShowCfgs : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					QuestionnairePlayerLevel = iprot.ReadI32();
+					FirstRechargeActivityNpcId = iprot.ReadI32();
 				}
 				else
 				{
@@ -111,7 +111,7 @@ public class NewActivityShowCfgs : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					FirstRechargeActivityNpcId = iprot.ReadI32();
+					QuestionnairePlayerLevel = iprot.ReadI32();
 				}
 				else
 				{
@@ -121,7 +121,7 @@ public class NewActivityShowCfgs : TBase
 			case 4:
 				if (field.Type == TType.String)
 				{
-					DiscountFourIcon = iprot.ReadString();
+					DiscountFiveIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -131,7 +131,7 @@ public class NewActivityShowCfgs : TBase
 			case 5:
 				if (field.Type == TType.String)
 				{
-					DiscountThreeIcon = iprot.ReadString();
+					DiscountSixIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -141,7 +141,7 @@ public class NewActivityShowCfgs : TBase
 			case 6:
 				if (field.Type == TType.String)
 				{
-					DiscountSixIcon = iprot.ReadString();
+					DiscountThreeIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class NewActivityShowCfgs : TBase
 			case 7:
 				if (field.Type == TType.String)
 				{
-					DiscountFiveIcon = iprot.ReadString();
+					DiscountFourIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -173,13 +173,13 @@ public class NewActivityShowCfgs : TBase
 		TStruct struc = new TStruct("NewActivityShowCfgs");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.questionnairePlayerLevel)
+		if (__isset.firstRechargeActivityNpcId)
 		{
-			field.Name = "questionnairePlayerLevel";
+			field.Name = "firstRechargeActivityNpcId";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(QuestionnairePlayerLevel);
+			oprot.WriteI32(FirstRechargeActivityNpcId);
 			oprot.WriteFieldEnd();
 		}
 		if (QuestionnaireURL != null && __isset.questionnaireURL)
@@ -191,49 +191,49 @@ public class NewActivityShowCfgs : TBase
 			oprot.WriteString(QuestionnaireURL);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.firstRechargeActivityNpcId)
+		if (__isset.questionnairePlayerLevel)
 		{
-			field.Name = "firstRechargeActivityNpcId";
+			field.Name = "questionnairePlayerLevel";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FirstRechargeActivityNpcId);
-			oprot.WriteFieldEnd();
-		}
-		if (DiscountFourIcon != null && __isset.discountFourIcon)
-		{
-			field.Name = "discountFourIcon";
-			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(DiscountFourIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (DiscountThreeIcon != null && __isset.discountThreeIcon)
-		{
-			field.Name = "discountThreeIcon";
-			field.Type = TType.String;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(DiscountThreeIcon);
-			oprot.WriteFieldEnd();
-		}
-		if (DiscountSixIcon != null && __isset.discountSixIcon)
-		{
-			field.Name = "discountSixIcon";
-			field.Type = TType.String;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(DiscountSixIcon);
+			oprot.WriteI32(QuestionnairePlayerLevel);
 			oprot.WriteFieldEnd();
 		}
 		if (DiscountFiveIcon != null && __isset.discountFiveIcon)
 		{
 			field.Name = "discountFiveIcon";
 			field.Type = TType.String;
-			field.ID = 7;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(DiscountFiveIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (DiscountSixIcon != null && __isset.discountSixIcon)
+		{
+			field.Name = "discountSixIcon";
+			field.Type = TType.String;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(DiscountSixIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (DiscountThreeIcon != null && __isset.discountThreeIcon)
+		{
+			field.Name = "discountThreeIcon";
+			field.Type = TType.String;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(DiscountThreeIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (DiscountFourIcon != null && __isset.discountFourIcon)
+		{
+			field.Name = "discountFourIcon";
+			field.Type = TType.String;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(DiscountFourIcon);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,72 +6,42 @@ using Thrift.Protocol;
 [Serializable]
 public class NewGuildCfg : TBase
 {
-	private int _guildOpenLvl;
-	private int _recruitSpeakerID;
-	private int _guildShopRefresh;
-	private int _guildIBExp;
-	private int _guildGoldExp;
 	private int _maxDonateDiamond;
-	private int _guildIBFund;
+	private int _guildIBExp;
 	private int _maxDonateGold;
-	private int _guildGoldFund;
+	private int _guildGoldExp;
+	private int _guildShopRefresh;
 	private int _guildSearchCooldown;
-	private GuidTaskCfg _guidTaskCfg;
+	private int _guildGoldFund;
+	private int _guildOpenLvl;
+	private int _guildIBFund;
+	private int _recruitSpeakerID;
 	private int _creatGuildFunction;
 	private string _defaultGuildHead;
+	private GuidTaskCfg _guidTaskCfg;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool guildOpenLvl;
-		public bool recruitSpeakerID;
-		public bool guildShopRefresh;
-		public bool guildIBExp;
-		public bool guildGoldExp;
 		public bool maxDonateDiamond;
-		public bool guildIBFund;
+		public bool guildIBExp;
 		public bool maxDonateGold;
-		public bool guildGoldFund;
+		public bool guildGoldExp;
+		public bool guildShopRefresh;
 		public bool guildSearchCooldown;
-		public bool guidTaskCfg;
+		public bool guildGoldFund;
+		public bool guildOpenLvl;
+		public bool guildIBFund;
+		public bool recruitSpeakerID;
 		public bool creatGuildFunction;
 		public bool defaultGuildHead;
+		public bool guidTaskCfg;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public NewGuildCfg()
 	{
-	}
-
-	public int GuildOpenLvl
-	{
-		get { return _guildOpenLvl; }
-		set { __isset.guildOpenLvl = true; _guildOpenLvl = value; }
-	}
-
-	public int RecruitSpeakerID
-	{
-		get { return _recruitSpeakerID; }
-		set { __isset.recruitSpeakerID = true; _recruitSpeakerID = value; }
-	}
-
-	public int GuildShopRefresh
-	{
-		get { return _guildShopRefresh; }
-		set { __isset.guildShopRefresh = true; _guildShopRefresh = value; }
-	}
-
-	public int GuildIBExp
-	{
-		get { return _guildIBExp; }
-		set { __isset.guildIBExp = true; _guildIBExp = value; }
-	}
-
-	public int GuildGoldExp
-	{
-		get { return _guildGoldExp; }
-		set { __isset.guildGoldExp = true; _guildGoldExp = value; }
 	}
 
 	public int MaxDonateDiamond
@@ -80,10 +50,10 @@ public class NewGuildCfg : TBase
 		set { __isset.maxDonateDiamond = true; _maxDonateDiamond = value; }
 	}
 
-	public int GuildIBFund
+	public int GuildIBExp
 	{
-		get { return _guildIBFund; }
-		set { __isset.guildIBFund = true; _guildIBFund = value; }
+		get { return _guildIBExp; }
+		set { __isset.guildIBExp = true; _guildIBExp = value; }
 	}
 
 	public int MaxDonateGold
@@ -92,10 +62,16 @@ public class NewGuildCfg : TBase
 		set { __isset.maxDonateGold = true; _maxDonateGold = value; }
 	}
 
-	public int GuildGoldFund
+	public int GuildGoldExp
 	{
-		get { return _guildGoldFund; }
-		set { __isset.guildGoldFund = true; _guildGoldFund = value; }
+		get { return _guildGoldExp; }
+		set { __isset.guildGoldExp = true; _guildGoldExp = value; }
+	}
+
+	public int GuildShopRefresh
+	{
+		get { return _guildShopRefresh; }
+		set { __isset.guildShopRefresh = true; _guildShopRefresh = value; }
 	}
 
 	public int GuildSearchCooldown
@@ -104,10 +80,28 @@ public class NewGuildCfg : TBase
 		set { __isset.guildSearchCooldown = true; _guildSearchCooldown = value; }
 	}
 
-	public GuidTaskCfg GuidTaskCfg
+	public int GuildGoldFund
 	{
-		get { return _guidTaskCfg; }
-		set { __isset.guidTaskCfg = true; _guidTaskCfg = value; }
+		get { return _guildGoldFund; }
+		set { __isset.guildGoldFund = true; _guildGoldFund = value; }
+	}
+
+	public int GuildOpenLvl
+	{
+		get { return _guildOpenLvl; }
+		set { __isset.guildOpenLvl = true; _guildOpenLvl = value; }
+	}
+
+	public int GuildIBFund
+	{
+		get { return _guildIBFund; }
+		set { __isset.guildIBFund = true; _guildIBFund = value; }
+	}
+
+	public int RecruitSpeakerID
+	{
+		get { return _recruitSpeakerID; }
+		set { __isset.recruitSpeakerID = true; _recruitSpeakerID = value; }
 	}
 
 	public int CreatGuildFunction
@@ -120,6 +114,12 @@ public class NewGuildCfg : TBase
 	{
 		get { return _defaultGuildHead; }
 		set { __isset.defaultGuildHead = true; _defaultGuildHead = value; }
+	}
+
+	public GuidTaskCfg GuidTaskCfg
+	{
+		get { return _guidTaskCfg; }
+		set { __isset.guidTaskCfg = true; _guidTaskCfg = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,7 +139,7 @@ public class NewGuildCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					GuildOpenLvl = iprot.ReadI32();
+					MaxDonateDiamond = iprot.ReadI32();
 				}
 				else
 				{
@@ -149,7 +149,7 @@ public class NewGuildCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					RecruitSpeakerID = iprot.ReadI32();
+					GuildIBExp = iprot.ReadI32();
 				}
 				else
 				{
@@ -159,7 +159,7 @@ public class NewGuildCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					GuildShopRefresh = iprot.ReadI32();
+					MaxDonateGold = iprot.ReadI32();
 				}
 				else
 				{
@@ -169,7 +169,7 @@ public class NewGuildCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					GuildIBExp = iprot.ReadI32();
+					GuildGoldExp = iprot.ReadI32();
 				}
 				else
 				{
@@ -179,7 +179,7 @@ public class NewGuildCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					GuildGoldExp = iprot.ReadI32();
+					GuildShopRefresh = iprot.ReadI32();
 				}
 				else
 				{
@@ -189,7 +189,7 @@ public class NewGuildCfg : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					MaxDonateDiamond = iprot.ReadI32();
+					GuildSearchCooldown = iprot.ReadI32();
 				}
 				else
 				{
@@ -199,7 +199,7 @@ public class NewGuildCfg : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					GuildIBFund = iprot.ReadI32();
+					GuildGoldFund = iprot.ReadI32();
 				}
 				else
 				{
@@ -209,7 +209,7 @@ public class NewGuildCfg : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					MaxDonateGold = iprot.ReadI32();
+					GuildOpenLvl = iprot.ReadI32();
 				}
 				else
 				{
@@ -219,7 +219,7 @@ public class NewGuildCfg : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					GuildGoldFund = iprot.ReadI32();
+					GuildIBFund = iprot.ReadI32();
 				}
 				else
 				{
@@ -229,7 +229,7 @@ public class NewGuildCfg : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					GuildSearchCooldown = iprot.ReadI32();
+					RecruitSpeakerID = iprot.ReadI32();
 				}
 				else
 				{
@@ -237,18 +237,6 @@ public class NewGuildCfg : TBase
 				}
 				break;
 			case 11:
-				if (field.Type == TType.Struct)
-				{
-					GuidTaskCfg _elem0 = new GuidTaskCfg();
-					_elem0.Read(iprot);
-					GuidTaskCfg = _elem0;
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 12:
 				if (field.Type == TType.I32)
 				{
 					CreatGuildFunction = iprot.ReadI32();
@@ -258,10 +246,22 @@ public class NewGuildCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 13:
+			case 12:
 				if (field.Type == TType.String)
 				{
 					DefaultGuildHead = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 13:
+				if (field.Type == TType.Struct)
+				{
+					GuidTaskCfg _elem0 = new GuidTaskCfg();
+					_elem0.Read(iprot);
+					GuidTaskCfg = _elem0;
 				}
 				else
 				{
@@ -283,110 +283,101 @@ public class NewGuildCfg : TBase
 		TStruct struc = new TStruct("NewGuildCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.guildOpenLvl)
+		if (__isset.maxDonateDiamond)
 		{
-			field.Name = "guildOpenLvl";
+			field.Name = "maxDonateDiamond";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildOpenLvl);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.recruitSpeakerID)
-		{
-			field.Name = "recruitSpeakerID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RecruitSpeakerID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.guildShopRefresh)
-		{
-			field.Name = "guildShopRefresh";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildShopRefresh);
+			oprot.WriteI32(MaxDonateDiamond);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.guildIBExp)
 		{
 			field.Name = "guildIBExp";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(GuildIBExp);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.guildGoldExp)
-		{
-			field.Name = "guildGoldExp";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildGoldExp);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.maxDonateDiamond)
-		{
-			field.Name = "maxDonateDiamond";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaxDonateDiamond);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.guildIBFund)
-		{
-			field.Name = "guildIBFund";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildIBFund);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.maxDonateGold)
 		{
 			field.Name = "maxDonateGold";
 			field.Type = TType.I32;
-			field.ID = 8;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MaxDonateGold);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.guildGoldFund)
+		if (__isset.guildGoldExp)
 		{
-			field.Name = "guildGoldFund";
+			field.Name = "guildGoldExp";
 			field.Type = TType.I32;
-			field.ID = 9;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuildGoldFund);
+			oprot.WriteI32(GuildGoldExp);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.guildShopRefresh)
+		{
+			field.Name = "guildShopRefresh";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GuildShopRefresh);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.guildSearchCooldown)
 		{
 			field.Name = "guildSearchCooldown";
 			field.Type = TType.I32;
-			field.ID = 10;
+			field.ID = 6;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(GuildSearchCooldown);
 			oprot.WriteFieldEnd();
 		}
-		if (GuidTaskCfg != null && __isset.guidTaskCfg)
+		if (__isset.guildGoldFund)
 		{
-			field.Name = "guidTaskCfg";
-			field.Type = TType.Struct;
-			field.ID = 11;
+			field.Name = "guildGoldFund";
+			field.Type = TType.I32;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			GuidTaskCfg.Write(oprot);
+			oprot.WriteI32(GuildGoldFund);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.guildOpenLvl)
+		{
+			field.Name = "guildOpenLvl";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GuildOpenLvl);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.guildIBFund)
+		{
+			field.Name = "guildIBFund";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GuildIBFund);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.recruitSpeakerID)
+		{
+			field.Name = "recruitSpeakerID";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RecruitSpeakerID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.creatGuildFunction)
 		{
 			field.Name = "creatGuildFunction";
 			field.Type = TType.I32;
-			field.ID = 12;
+			field.ID = 11;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(CreatGuildFunction);
 			oprot.WriteFieldEnd();
@@ -395,9 +386,18 @@ public class NewGuildCfg : TBase
 		{
 			field.Name = "defaultGuildHead";
 			field.Type = TType.String;
-			field.ID = 13;
+			field.ID = 12;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(DefaultGuildHead);
+			oprot.WriteFieldEnd();
+		}
+		if (GuidTaskCfg != null && __isset.guidTaskCfg)
+		{
+			field.Name = "guidTaskCfg";
+			field.Type = TType.Struct;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			GuidTaskCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

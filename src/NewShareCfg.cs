@@ -6,37 +6,37 @@ using Thrift.Protocol;
 [Serializable]
 public class NewShareCfg : TBase
 {
-	private EntertainFmaleShareCfg _entertainFmaleShareCfg;
+	private EntertainQRCodeMaleShareCfg _entertainQRCodeMaleShareCfg;
 	private EntertainMaleShareCfg _entertainMaleShareCfg;
 	private EntertainQRCodeFmaleShareCfg _entertainQRCodeFmaleShareCfg;
-	private EntertainQRCodeMaleShareCfg _entertainQRCodeMaleShareCfg;
-	private QRCodeFmaleShareCfg _qRCodeFmaleShareCfg;
-	private QRCodeMaleShareCfg _qRCodeMaleShareCfg;
-	private int _ralvilorShareCfg;
-	private FmaleShareCfg _fmaleShareCfg;
+	private EntertainFmaleShareCfg _entertainFmaleShareCfg;
 	private MaleShareCfg _maleShareCfg;
-	private CallBackShareMaleCfg _callBackShareMaleCfg;
-	private CallBackShareFemaleCfg _callBackShareFemaleCfg;
-	private CallBackQRCodeMaleShareCfg _callBackQRCodeMaleShareCfg;
+	private FmaleShareCfg _fmaleShareCfg;
+	private QRCodeMaleShareCfg _qRCodeMaleShareCfg;
+	private QRCodeFmaleShareCfg _qRCodeFmaleShareCfg;
+	private int _ralvilorShareCfg;
 	private CallBackQRCodeFmaleShareCfg _callBackQRCodeFmaleShareCfg;
+	private CallBackQRCodeMaleShareCfg _callBackQRCodeMaleShareCfg;
+	private CallBackShareFemaleCfg _callBackShareFemaleCfg;
+	private CallBackShareMaleCfg _callBackShareMaleCfg;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool entertainFmaleShareCfg;
+		public bool entertainQRCodeMaleShareCfg;
 		public bool entertainMaleShareCfg;
 		public bool entertainQRCodeFmaleShareCfg;
-		public bool entertainQRCodeMaleShareCfg;
-		public bool qRCodeFmaleShareCfg;
-		public bool qRCodeMaleShareCfg;
-		public bool ralvilorShareCfg;
-		public bool fmaleShareCfg;
+		public bool entertainFmaleShareCfg;
 		public bool maleShareCfg;
-		public bool callBackShareMaleCfg;
-		public bool callBackShareFemaleCfg;
-		public bool callBackQRCodeMaleShareCfg;
+		public bool fmaleShareCfg;
+		public bool qRCodeMaleShareCfg;
+		public bool qRCodeFmaleShareCfg;
+		public bool ralvilorShareCfg;
 		public bool callBackQRCodeFmaleShareCfg;
+		public bool callBackQRCodeMaleShareCfg;
+		public bool callBackShareFemaleCfg;
+		public bool callBackShareMaleCfg;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -44,10 +44,10 @@ public class NewShareCfg : TBase
 	{
 	}
 
-	public EntertainFmaleShareCfg EntertainFmaleShareCfg
+	public EntertainQRCodeMaleShareCfg EntertainQRCodeMaleShareCfg
 	{
-		get { return _entertainFmaleShareCfg; }
-		set { __isset.entertainFmaleShareCfg = true; _entertainFmaleShareCfg = value; }
+		get { return _entertainQRCodeMaleShareCfg; }
+		set { __isset.entertainQRCodeMaleShareCfg = true; _entertainQRCodeMaleShareCfg = value; }
 	}
 
 	public EntertainMaleShareCfg EntertainMaleShareCfg
@@ -62,34 +62,10 @@ public class NewShareCfg : TBase
 		set { __isset.entertainQRCodeFmaleShareCfg = true; _entertainQRCodeFmaleShareCfg = value; }
 	}
 
-	public EntertainQRCodeMaleShareCfg EntertainQRCodeMaleShareCfg
+	public EntertainFmaleShareCfg EntertainFmaleShareCfg
 	{
-		get { return _entertainQRCodeMaleShareCfg; }
-		set { __isset.entertainQRCodeMaleShareCfg = true; _entertainQRCodeMaleShareCfg = value; }
-	}
-
-	public QRCodeFmaleShareCfg QRCodeFmaleShareCfg
-	{
-		get { return _qRCodeFmaleShareCfg; }
-		set { __isset.qRCodeFmaleShareCfg = true; _qRCodeFmaleShareCfg = value; }
-	}
-
-	public QRCodeMaleShareCfg QRCodeMaleShareCfg
-	{
-		get { return _qRCodeMaleShareCfg; }
-		set { __isset.qRCodeMaleShareCfg = true; _qRCodeMaleShareCfg = value; }
-	}
-
-	public int RalvilorShareCfg
-	{
-		get { return _ralvilorShareCfg; }
-		set { __isset.ralvilorShareCfg = true; _ralvilorShareCfg = value; }
-	}
-
-	public FmaleShareCfg FmaleShareCfg
-	{
-		get { return _fmaleShareCfg; }
-		set { __isset.fmaleShareCfg = true; _fmaleShareCfg = value; }
+		get { return _entertainFmaleShareCfg; }
+		set { __isset.entertainFmaleShareCfg = true; _entertainFmaleShareCfg = value; }
 	}
 
 	public MaleShareCfg MaleShareCfg
@@ -98,16 +74,34 @@ public class NewShareCfg : TBase
 		set { __isset.maleShareCfg = true; _maleShareCfg = value; }
 	}
 
-	public CallBackShareMaleCfg CallBackShareMaleCfg
+	public FmaleShareCfg FmaleShareCfg
 	{
-		get { return _callBackShareMaleCfg; }
-		set { __isset.callBackShareMaleCfg = true; _callBackShareMaleCfg = value; }
+		get { return _fmaleShareCfg; }
+		set { __isset.fmaleShareCfg = true; _fmaleShareCfg = value; }
 	}
 
-	public CallBackShareFemaleCfg CallBackShareFemaleCfg
+	public QRCodeMaleShareCfg QRCodeMaleShareCfg
 	{
-		get { return _callBackShareFemaleCfg; }
-		set { __isset.callBackShareFemaleCfg = true; _callBackShareFemaleCfg = value; }
+		get { return _qRCodeMaleShareCfg; }
+		set { __isset.qRCodeMaleShareCfg = true; _qRCodeMaleShareCfg = value; }
+	}
+
+	public QRCodeFmaleShareCfg QRCodeFmaleShareCfg
+	{
+		get { return _qRCodeFmaleShareCfg; }
+		set { __isset.qRCodeFmaleShareCfg = true; _qRCodeFmaleShareCfg = value; }
+	}
+
+	public int RalvilorShareCfg
+	{
+		get { return _ralvilorShareCfg; }
+		set { __isset.ralvilorShareCfg = true; _ralvilorShareCfg = value; }
+	}
+
+	public CallBackQRCodeFmaleShareCfg CallBackQRCodeFmaleShareCfg
+	{
+		get { return _callBackQRCodeFmaleShareCfg; }
+		set { __isset.callBackQRCodeFmaleShareCfg = true; _callBackQRCodeFmaleShareCfg = value; }
 	}
 
 	public CallBackQRCodeMaleShareCfg CallBackQRCodeMaleShareCfg
@@ -116,10 +110,16 @@ public class NewShareCfg : TBase
 		set { __isset.callBackQRCodeMaleShareCfg = true; _callBackQRCodeMaleShareCfg = value; }
 	}
 
-	public CallBackQRCodeFmaleShareCfg CallBackQRCodeFmaleShareCfg
+	public CallBackShareFemaleCfg CallBackShareFemaleCfg
 	{
-		get { return _callBackQRCodeFmaleShareCfg; }
-		set { __isset.callBackQRCodeFmaleShareCfg = true; _callBackQRCodeFmaleShareCfg = value; }
+		get { return _callBackShareFemaleCfg; }
+		set { __isset.callBackShareFemaleCfg = true; _callBackShareFemaleCfg = value; }
+	}
+
+	public CallBackShareMaleCfg CallBackShareMaleCfg
+	{
+		get { return _callBackShareMaleCfg; }
+		set { __isset.callBackShareMaleCfg = true; _callBackShareMaleCfg = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,9 +139,9 @@ public class NewShareCfg : TBase
 			case 1:
 				if (field.Type == TType.Struct)
 				{
-					EntertainFmaleShareCfg _elem0 = new EntertainFmaleShareCfg();
+					EntertainQRCodeMaleShareCfg _elem0 = new EntertainQRCodeMaleShareCfg();
 					_elem0.Read(iprot);
-					EntertainFmaleShareCfg = _elem0;
+					EntertainQRCodeMaleShareCfg = _elem0;
 				}
 				else
 				{
@@ -175,9 +175,9 @@ public class NewShareCfg : TBase
 			case 4:
 				if (field.Type == TType.Struct)
 				{
-					EntertainQRCodeMaleShareCfg _elem3 = new EntertainQRCodeMaleShareCfg();
+					EntertainFmaleShareCfg _elem3 = new EntertainFmaleShareCfg();
 					_elem3.Read(iprot);
-					EntertainQRCodeMaleShareCfg = _elem3;
+					EntertainFmaleShareCfg = _elem3;
 				}
 				else
 				{
@@ -187,9 +187,9 @@ public class NewShareCfg : TBase
 			case 5:
 				if (field.Type == TType.Struct)
 				{
-					QRCodeFmaleShareCfg _elem4 = new QRCodeFmaleShareCfg();
+					MaleShareCfg _elem4 = new MaleShareCfg();
 					_elem4.Read(iprot);
-					QRCodeFmaleShareCfg = _elem4;
+					MaleShareCfg = _elem4;
 				}
 				else
 				{
@@ -199,9 +199,9 @@ public class NewShareCfg : TBase
 			case 6:
 				if (field.Type == TType.Struct)
 				{
-					QRCodeMaleShareCfg _elem5 = new QRCodeMaleShareCfg();
+					FmaleShareCfg _elem5 = new FmaleShareCfg();
 					_elem5.Read(iprot);
-					QRCodeMaleShareCfg = _elem5;
+					FmaleShareCfg = _elem5;
 				}
 				else
 				{
@@ -209,9 +209,11 @@ public class NewShareCfg : TBase
 				}
 				break;
 			case 7:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					RalvilorShareCfg = iprot.ReadI32();
+					QRCodeMaleShareCfg _elem6 = new QRCodeMaleShareCfg();
+					_elem6.Read(iprot);
+					QRCodeMaleShareCfg = _elem6;
 				}
 				else
 				{
@@ -221,9 +223,9 @@ public class NewShareCfg : TBase
 			case 8:
 				if (field.Type == TType.Struct)
 				{
-					FmaleShareCfg _elem6 = new FmaleShareCfg();
-					_elem6.Read(iprot);
-					FmaleShareCfg = _elem6;
+					QRCodeFmaleShareCfg _elem7 = new QRCodeFmaleShareCfg();
+					_elem7.Read(iprot);
+					QRCodeFmaleShareCfg = _elem7;
 				}
 				else
 				{
@@ -231,11 +233,9 @@ public class NewShareCfg : TBase
 				}
 				break;
 			case 9:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					MaleShareCfg _elem7 = new MaleShareCfg();
-					_elem7.Read(iprot);
-					MaleShareCfg = _elem7;
+					RalvilorShareCfg = iprot.ReadI32();
 				}
 				else
 				{
@@ -245,9 +245,9 @@ public class NewShareCfg : TBase
 			case 10:
 				if (field.Type == TType.Struct)
 				{
-					CallBackShareMaleCfg _elem8 = new CallBackShareMaleCfg();
+					CallBackQRCodeFmaleShareCfg _elem8 = new CallBackQRCodeFmaleShareCfg();
 					_elem8.Read(iprot);
-					CallBackShareMaleCfg = _elem8;
+					CallBackQRCodeFmaleShareCfg = _elem8;
 				}
 				else
 				{
@@ -257,9 +257,9 @@ public class NewShareCfg : TBase
 			case 11:
 				if (field.Type == TType.Struct)
 				{
-					CallBackShareFemaleCfg _elem9 = new CallBackShareFemaleCfg();
+					CallBackQRCodeMaleShareCfg _elem9 = new CallBackQRCodeMaleShareCfg();
 					_elem9.Read(iprot);
-					CallBackShareFemaleCfg = _elem9;
+					CallBackQRCodeMaleShareCfg = _elem9;
 				}
 				else
 				{
@@ -269,9 +269,9 @@ public class NewShareCfg : TBase
 			case 12:
 				if (field.Type == TType.Struct)
 				{
-					CallBackQRCodeMaleShareCfg _elem10 = new CallBackQRCodeMaleShareCfg();
+					CallBackShareFemaleCfg _elem10 = new CallBackShareFemaleCfg();
 					_elem10.Read(iprot);
-					CallBackQRCodeMaleShareCfg = _elem10;
+					CallBackShareFemaleCfg = _elem10;
 				}
 				else
 				{
@@ -281,9 +281,9 @@ public class NewShareCfg : TBase
 			case 13:
 				if (field.Type == TType.Struct)
 				{
-					CallBackQRCodeFmaleShareCfg _elem11 = new CallBackQRCodeFmaleShareCfg();
+					CallBackShareMaleCfg _elem11 = new CallBackShareMaleCfg();
 					_elem11.Read(iprot);
-					CallBackQRCodeFmaleShareCfg = _elem11;
+					CallBackShareMaleCfg = _elem11;
 				}
 				else
 				{
@@ -305,13 +305,13 @@ public class NewShareCfg : TBase
 		TStruct struc = new TStruct("NewShareCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (EntertainFmaleShareCfg != null && __isset.entertainFmaleShareCfg)
+		if (EntertainQRCodeMaleShareCfg != null && __isset.entertainQRCodeMaleShareCfg)
 		{
-			field.Name = "entertainFmaleShareCfg";
+			field.Name = "entertainQRCodeMaleShareCfg";
 			field.Type = TType.Struct;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			EntertainFmaleShareCfg.Write(oprot);
+			EntertainQRCodeMaleShareCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		if (EntertainMaleShareCfg != null && __isset.entertainMaleShareCfg)
@@ -332,94 +332,94 @@ public class NewShareCfg : TBase
 			EntertainQRCodeFmaleShareCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (EntertainQRCodeMaleShareCfg != null && __isset.entertainQRCodeMaleShareCfg)
+		if (EntertainFmaleShareCfg != null && __isset.entertainFmaleShareCfg)
 		{
-			field.Name = "entertainQRCodeMaleShareCfg";
+			field.Name = "entertainFmaleShareCfg";
 			field.Type = TType.Struct;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			EntertainQRCodeMaleShareCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (QRCodeFmaleShareCfg != null && __isset.qRCodeFmaleShareCfg)
-		{
-			field.Name = "qRCodeFmaleShareCfg";
-			field.Type = TType.Struct;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			QRCodeFmaleShareCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (QRCodeMaleShareCfg != null && __isset.qRCodeMaleShareCfg)
-		{
-			field.Name = "qRCodeMaleShareCfg";
-			field.Type = TType.Struct;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			QRCodeMaleShareCfg.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.ralvilorShareCfg)
-		{
-			field.Name = "ralvilorShareCfg";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RalvilorShareCfg);
-			oprot.WriteFieldEnd();
-		}
-		if (FmaleShareCfg != null && __isset.fmaleShareCfg)
-		{
-			field.Name = "fmaleShareCfg";
-			field.Type = TType.Struct;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			FmaleShareCfg.Write(oprot);
+			EntertainFmaleShareCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		if (MaleShareCfg != null && __isset.maleShareCfg)
 		{
 			field.Name = "maleShareCfg";
 			field.Type = TType.Struct;
-			field.ID = 9;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			MaleShareCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (CallBackShareMaleCfg != null && __isset.callBackShareMaleCfg)
+		if (FmaleShareCfg != null && __isset.fmaleShareCfg)
 		{
-			field.Name = "callBackShareMaleCfg";
+			field.Name = "fmaleShareCfg";
 			field.Type = TType.Struct;
-			field.ID = 10;
+			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			CallBackShareMaleCfg.Write(oprot);
+			FmaleShareCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (CallBackShareFemaleCfg != null && __isset.callBackShareFemaleCfg)
+		if (QRCodeMaleShareCfg != null && __isset.qRCodeMaleShareCfg)
 		{
-			field.Name = "callBackShareFemaleCfg";
+			field.Name = "qRCodeMaleShareCfg";
 			field.Type = TType.Struct;
-			field.ID = 11;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			CallBackShareFemaleCfg.Write(oprot);
+			QRCodeMaleShareCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (CallBackQRCodeMaleShareCfg != null && __isset.callBackQRCodeMaleShareCfg)
+		if (QRCodeFmaleShareCfg != null && __isset.qRCodeFmaleShareCfg)
 		{
-			field.Name = "callBackQRCodeMaleShareCfg";
+			field.Name = "qRCodeFmaleShareCfg";
 			field.Type = TType.Struct;
-			field.ID = 12;
+			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			CallBackQRCodeMaleShareCfg.Write(oprot);
+			QRCodeFmaleShareCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.ralvilorShareCfg)
+		{
+			field.Name = "ralvilorShareCfg";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RalvilorShareCfg);
 			oprot.WriteFieldEnd();
 		}
 		if (CallBackQRCodeFmaleShareCfg != null && __isset.callBackQRCodeFmaleShareCfg)
 		{
 			field.Name = "callBackQRCodeFmaleShareCfg";
 			field.Type = TType.Struct;
-			field.ID = 13;
+			field.ID = 10;
 			oprot.WriteFieldBegin(field);
 			CallBackQRCodeFmaleShareCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (CallBackQRCodeMaleShareCfg != null && __isset.callBackQRCodeMaleShareCfg)
+		{
+			field.Name = "callBackQRCodeMaleShareCfg";
+			field.Type = TType.Struct;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			CallBackQRCodeMaleShareCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (CallBackShareFemaleCfg != null && __isset.callBackShareFemaleCfg)
+		{
+			field.Name = "callBackShareFemaleCfg";
+			field.Type = TType.Struct;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			CallBackShareFemaleCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (CallBackShareMaleCfg != null && __isset.callBackShareMaleCfg)
+		{
+			field.Name = "callBackShareMaleCfg";
+			field.Type = TType.Struct;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			CallBackShareMaleCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class NoticeBG : TBase
 {
-	private string _noticeSprite;
-	private int _noticeParam;
 	private int _noticeType;
+	private int _noticeParam;
+	private string _noticeSprite;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool noticeSprite;
-		public bool noticeParam;
 		public bool noticeType;
+		public bool noticeParam;
+		public bool noticeSprite;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class NoticeBG : TBase
 	{
 	}
 
-	public string NoticeSprite
+	public int NoticeType
 	{
-		get { return _noticeSprite; }
-		set { __isset.noticeSprite = true; _noticeSprite = value; }
+		get { return _noticeType; }
+		set { __isset.noticeType = true; _noticeType = value; }
 	}
 
 	public int NoticeParam
@@ -36,10 +36,10 @@ public class NoticeBG : TBase
 		set { __isset.noticeParam = true; _noticeParam = value; }
 	}
 
-	public int NoticeType
+	public string NoticeSprite
 	{
-		get { return _noticeType; }
-		set { __isset.noticeType = true; _noticeType = value; }
+		get { return _noticeSprite; }
+		set { __isset.noticeSprite = true; _noticeSprite = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +57,9 @@ public class NoticeBG : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					NoticeSprite = iprot.ReadString();
+					NoticeType = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,9 +77,9 @@ public class NoticeBG : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					NoticeType = iprot.ReadI32();
+					NoticeSprite = iprot.ReadString();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class NoticeBG : TBase
 		TStruct struc = new TStruct("NoticeBG");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (NoticeSprite != null && __isset.noticeSprite)
+		if (__isset.noticeType)
 		{
-			field.Name = "noticeSprite";
-			field.Type = TType.String;
+			field.Name = "noticeType";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NoticeSprite);
+			oprot.WriteI32(NoticeType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.noticeParam)
@@ -119,13 +119,13 @@ public class NoticeBG : TBase
 			oprot.WriteI32(NoticeParam);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.noticeType)
+		if (NoticeSprite != null && __isset.noticeSprite)
 		{
-			field.Name = "noticeType";
-			field.Type = TType.I32;
+			field.Name = "noticeSprite";
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NoticeType);
+			oprot.WriteString(NoticeSprite);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

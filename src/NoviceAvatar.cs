@@ -7,8 +7,8 @@ using Thrift.Protocol;
 public class NoviceAvatar : TBase
 {
 	private List<int> _avatar;
-	private int _iD;
 	private int _sex;
+	private int _iD;
 	private int _introMessageID;
 
 	public Isset __isset;
@@ -16,8 +16,8 @@ public class NoviceAvatar : TBase
 	public struct Isset
 	{
 		public bool avatar;
-		public bool iD;
 		public bool sex;
+		public bool iD;
 		public bool introMessageID;
 	}
 
@@ -32,16 +32,16 @@ public class NoviceAvatar : TBase
 		set { __isset.avatar = true; _avatar = value; }
 	}
 
-	public int ID
-	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
-	}
-
 	public int Sex
 	{
 		get { return _sex; }
 		set { __isset.sex = true; _sex = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
 	}
 
 	public int IntroMessageID
@@ -84,7 +84,7 @@ public class NoviceAvatar : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					Sex = iprot.ReadI32();
 				}
 				else
 				{
@@ -94,7 +94,7 @@ public class NoviceAvatar : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Sex = iprot.ReadI32();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -140,22 +140,22 @@ public class NoviceAvatar : TBase
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.iD)
-		{
-			field.Name = "iD";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.sex)
 		{
 			field.Name = "sex";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Sex);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.iD)
+		{
+			field.Name = "iD";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.introMessageID)

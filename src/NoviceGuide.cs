@@ -6,52 +6,40 @@ using Thrift.Protocol;
 [Serializable]
 public class NoviceGuide : TBase
 {
-	private int _uiId;
-	private int _rootUIID;
 	private int _mustDo;
-	private int _girlStoryID;
-	private int _boyStoryID;
-	private List<NoviceGuideInfo> _guideParts;
-	private int _nextID;
-	private int _curStoryStep;
-	private int _preStoryStep;
-	private int _clickTime;
-	private int _postStoryStep;
+	private int _rootUIID;
+	private int _uiId;
 	private int _isAutoShow;
+	private List<NoviceGuideInfo> _guideParts;
+	private int _boyStoryID;
+	private int _girlStoryID;
+	private int _preStoryStep;
+	private int _curStoryStep;
+	private int _postStoryStep;
+	private int _clickTime;
+	private int _nextID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool uiId;
-		public bool rootUIID;
 		public bool mustDo;
-		public bool girlStoryID;
-		public bool boyStoryID;
-		public bool guideParts;
-		public bool nextID;
-		public bool curStoryStep;
-		public bool preStoryStep;
-		public bool clickTime;
-		public bool postStoryStep;
+		public bool rootUIID;
+		public bool uiId;
 		public bool isAutoShow;
+		public bool guideParts;
+		public bool boyStoryID;
+		public bool girlStoryID;
+		public bool preStoryStep;
+		public bool curStoryStep;
+		public bool postStoryStep;
+		public bool clickTime;
+		public bool nextID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public NoviceGuide()
 	{
-	}
-
-	public int UiId
-	{
-		get { return _uiId; }
-		set { __isset.uiId = true; _uiId = value; }
-	}
-
-	public int RootUIID
-	{
-		get { return _rootUIID; }
-		set { __isset.rootUIID = true; _rootUIID = value; }
 	}
 
 	public int MustDo
@@ -60,16 +48,22 @@ public class NoviceGuide : TBase
 		set { __isset.mustDo = true; _mustDo = value; }
 	}
 
-	public int GirlStoryID
+	public int RootUIID
 	{
-		get { return _girlStoryID; }
-		set { __isset.girlStoryID = true; _girlStoryID = value; }
+		get { return _rootUIID; }
+		set { __isset.rootUIID = true; _rootUIID = value; }
 	}
 
-	public int BoyStoryID
+	public int UiId
 	{
-		get { return _boyStoryID; }
-		set { __isset.boyStoryID = true; _boyStoryID = value; }
+		get { return _uiId; }
+		set { __isset.uiId = true; _uiId = value; }
+	}
+
+	public int IsAutoShow
+	{
+		get { return _isAutoShow; }
+		set { __isset.isAutoShow = true; _isAutoShow = value; }
 	}
 
 	public List<NoviceGuideInfo> GuideParts
@@ -78,16 +72,16 @@ public class NoviceGuide : TBase
 		set { __isset.guideParts = true; _guideParts = value; }
 	}
 
-	public int NextID
+	public int BoyStoryID
 	{
-		get { return _nextID; }
-		set { __isset.nextID = true; _nextID = value; }
+		get { return _boyStoryID; }
+		set { __isset.boyStoryID = true; _boyStoryID = value; }
 	}
 
-	public int CurStoryStep
+	public int GirlStoryID
 	{
-		get { return _curStoryStep; }
-		set { __isset.curStoryStep = true; _curStoryStep = value; }
+		get { return _girlStoryID; }
+		set { __isset.girlStoryID = true; _girlStoryID = value; }
 	}
 
 	public int PreStoryStep
@@ -96,10 +90,10 @@ public class NoviceGuide : TBase
 		set { __isset.preStoryStep = true; _preStoryStep = value; }
 	}
 
-	public int ClickTime
+	public int CurStoryStep
 	{
-		get { return _clickTime; }
-		set { __isset.clickTime = true; _clickTime = value; }
+		get { return _curStoryStep; }
+		set { __isset.curStoryStep = true; _curStoryStep = value; }
 	}
 
 	public int PostStoryStep
@@ -108,10 +102,16 @@ public class NoviceGuide : TBase
 		set { __isset.postStoryStep = true; _postStoryStep = value; }
 	}
 
-	public int IsAutoShow
+	public int ClickTime
 	{
-		get { return _isAutoShow; }
-		set { __isset.isAutoShow = true; _isAutoShow = value; }
+		get { return _clickTime; }
+		set { __isset.clickTime = true; _clickTime = value; }
+	}
+
+	public int NextID
+	{
+		get { return _nextID; }
+		set { __isset.nextID = true; _nextID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,7 +131,7 @@ public class NoviceGuide : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					UiId = iprot.ReadI32();
+					MustDo = iprot.ReadI32();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class NoviceGuide : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					MustDo = iprot.ReadI32();
+					UiId = iprot.ReadI32();
 				}
 				else
 				{
@@ -161,7 +161,7 @@ public class NoviceGuide : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					GirlStoryID = iprot.ReadI32();
+					IsAutoShow = iprot.ReadI32();
 				}
 				else
 				{
@@ -169,16 +169,6 @@ public class NoviceGuide : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
-				{
-					BoyStoryID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
 				if (field.Type == TType.List)
 				{
 					List<NoviceGuideInfo> _list0 = new List<NoviceGuideInfo>();
@@ -197,10 +187,20 @@ public class NoviceGuide : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 6:
+				if (field.Type == TType.I32)
+				{
+					BoyStoryID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					NextID = iprot.ReadI32();
+					GirlStoryID = iprot.ReadI32();
 				}
 				else
 				{
@@ -210,7 +210,7 @@ public class NoviceGuide : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					CurStoryStep = iprot.ReadI32();
+					PreStoryStep = iprot.ReadI32();
 				}
 				else
 				{
@@ -220,7 +220,7 @@ public class NoviceGuide : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					PreStoryStep = iprot.ReadI32();
+					CurStoryStep = iprot.ReadI32();
 				}
 				else
 				{
@@ -230,7 +230,7 @@ public class NoviceGuide : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					ClickTime = iprot.ReadI32();
+					PostStoryStep = iprot.ReadI32();
 				}
 				else
 				{
@@ -240,7 +240,7 @@ public class NoviceGuide : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					PostStoryStep = iprot.ReadI32();
+					ClickTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -250,7 +250,7 @@ public class NoviceGuide : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					IsAutoShow = iprot.ReadI32();
+					NextID = iprot.ReadI32();
 				}
 				else
 				{
@@ -272,13 +272,13 @@ public class NoviceGuide : TBase
 		TStruct struc = new TStruct("NoviceGuide");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.uiId)
+		if (__isset.mustDo)
 		{
-			field.Name = "uiId";
+			field.Name = "mustDo";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(UiId);
+			oprot.WriteI32(MustDo);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.rootUIID)
@@ -290,38 +290,29 @@ public class NoviceGuide : TBase
 			oprot.WriteI32(RootUIID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.mustDo)
+		if (__isset.uiId)
 		{
-			field.Name = "mustDo";
+			field.Name = "uiId";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MustDo);
+			oprot.WriteI32(UiId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.girlStoryID)
+		if (__isset.isAutoShow)
 		{
-			field.Name = "girlStoryID";
+			field.Name = "isAutoShow";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GirlStoryID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.boyStoryID)
-		{
-			field.Name = "boyStoryID";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BoyStoryID);
+			oprot.WriteI32(IsAutoShow);
 			oprot.WriteFieldEnd();
 		}
 		if (GuideParts != null && __isset.guideParts)
 		{
 			field.Name = "guideParts";
 			field.Type = TType.List;
-			field.ID = 6;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.Struct, GuideParts.Count));
 			foreach (NoviceGuideInfo _iter2 in GuideParts)
@@ -331,58 +322,67 @@ public class NoviceGuide : TBase
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.nextID)
+		if (__isset.boyStoryID)
 		{
-			field.Name = "nextID";
+			field.Name = "boyStoryID";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BoyStoryID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.girlStoryID)
+		{
+			field.Name = "girlStoryID";
 			field.Type = TType.I32;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NextID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.curStoryStep)
-		{
-			field.Name = "curStoryStep";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CurStoryStep);
+			oprot.WriteI32(GirlStoryID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.preStoryStep)
 		{
 			field.Name = "preStoryStep";
 			field.Type = TType.I32;
-			field.ID = 9;
+			field.ID = 8;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(PreStoryStep);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.clickTime)
+		if (__isset.curStoryStep)
 		{
-			field.Name = "clickTime";
+			field.Name = "curStoryStep";
 			field.Type = TType.I32;
-			field.ID = 10;
+			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ClickTime);
+			oprot.WriteI32(CurStoryStep);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.postStoryStep)
 		{
 			field.Name = "postStoryStep";
 			field.Type = TType.I32;
-			field.ID = 11;
+			field.ID = 10;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(PostStoryStep);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.isAutoShow)
+		if (__isset.clickTime)
 		{
-			field.Name = "isAutoShow";
+			field.Name = "clickTime";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ClickTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.nextID)
+		{
+			field.Name = "nextID";
 			field.Type = TType.I32;
 			field.ID = 12;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(IsAutoShow);
+			oprot.WriteI32(NextID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,21 +6,21 @@ using Thrift.Protocol;
 [Serializable]
 public class Onthelist : TBase
 {
-	private int _iB;
-	private int _check;
-	private int _bottomRank;
-	private int _topRank;
 	private int _type;
+	private int _topRank;
+	private int _bottomRank;
+	private int _check;
+	private int _iB;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool iB;
-		public bool check;
-		public bool bottomRank;
-		public bool topRank;
 		public bool type;
+		public bool topRank;
+		public bool bottomRank;
+		public bool check;
+		public bool iB;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,22 +28,10 @@ public class Onthelist : TBase
 	{
 	}
 
-	public int IB
+	public int Type
 	{
-		get { return _iB; }
-		set { __isset.iB = true; _iB = value; }
-	}
-
-	public int Check
-	{
-		get { return _check; }
-		set { __isset.check = true; _check = value; }
-	}
-
-	public int BottomRank
-	{
-		get { return _bottomRank; }
-		set { __isset.bottomRank = true; _bottomRank = value; }
+		get { return _type; }
+		set { __isset.type = true; _type = value; }
 	}
 
 	public int TopRank
@@ -52,10 +40,22 @@ public class Onthelist : TBase
 		set { __isset.topRank = true; _topRank = value; }
 	}
 
-	public int Type
+	public int BottomRank
 	{
-		get { return _type; }
-		set { __isset.type = true; _type = value; }
+		get { return _bottomRank; }
+		set { __isset.bottomRank = true; _bottomRank = value; }
+	}
+
+	public int Check
+	{
+		get { return _check; }
+		set { __isset.check = true; _check = value; }
+	}
+
+	public int IB
+	{
+		get { return _iB; }
+		set { __isset.iB = true; _iB = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ public class Onthelist : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					IB = iprot.ReadI32();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class Onthelist : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Check = iprot.ReadI32();
+					TopRank = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class Onthelist : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					TopRank = iprot.ReadI32();
+					Check = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class Onthelist : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					IB = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,22 +137,22 @@ public class Onthelist : TBase
 		TStruct struc = new TStruct("Onthelist");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.iB)
+		if (__isset.type)
 		{
-			field.Name = "iB";
+			field.Name = "type";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(IB);
+			oprot.WriteI32(Type);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.check)
+		if (__isset.topRank)
 		{
-			field.Name = "check";
+			field.Name = "topRank";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Check);
+			oprot.WriteI32(TopRank);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.bottomRank)
@@ -164,22 +164,22 @@ public class Onthelist : TBase
 			oprot.WriteI32(BottomRank);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.topRank)
+		if (__isset.check)
 		{
-			field.Name = "topRank";
+			field.Name = "check";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TopRank);
+			oprot.WriteI32(Check);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.type)
+		if (__isset.iB)
 		{
-			field.Name = "type";
+			field.Name = "iB";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteI32(IB);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -7,16 +7,16 @@ using Thrift.Protocol;
 public class OptionsFunctionality : TBase
 {
 	private int _functionalityType;
-	private int _openFunctionalityMessageID;
 	private int _stopFunctionalityMessageID;
+	private int _openFunctionalityMessageID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool functionalityType;
-		public bool openFunctionalityMessageID;
 		public bool stopFunctionalityMessageID;
+		public bool openFunctionalityMessageID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -30,16 +30,16 @@ public class OptionsFunctionality : TBase
 		set { __isset.functionalityType = true; _functionalityType = value; }
 	}
 
-	public int OpenFunctionalityMessageID
-	{
-		get { return _openFunctionalityMessageID; }
-		set { __isset.openFunctionalityMessageID = true; _openFunctionalityMessageID = value; }
-	}
-
 	public int StopFunctionalityMessageID
 	{
 		get { return _stopFunctionalityMessageID; }
 		set { __isset.stopFunctionalityMessageID = true; _stopFunctionalityMessageID = value; }
+	}
+
+	public int OpenFunctionalityMessageID
+	{
+		get { return _openFunctionalityMessageID; }
+		set { __isset.openFunctionalityMessageID = true; _openFunctionalityMessageID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,7 +69,7 @@ public class OptionsFunctionality : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					OpenFunctionalityMessageID = iprot.ReadI32();
+					StopFunctionalityMessageID = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class OptionsFunctionality : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					StopFunctionalityMessageID = iprot.ReadI32();
+					OpenFunctionalityMessageID = iprot.ReadI32();
 				}
 				else
 				{
@@ -110,22 +110,22 @@ public class OptionsFunctionality : TBase
 			oprot.WriteI32(FunctionalityType);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.openFunctionalityMessageID)
-		{
-			field.Name = "openFunctionalityMessageID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(OpenFunctionalityMessageID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.stopFunctionalityMessageID)
 		{
 			field.Name = "stopFunctionalityMessageID";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(StopFunctionalityMessageID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.openFunctionalityMessageID)
+		{
+			field.Name = "openFunctionalityMessageID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(OpenFunctionalityMessageID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,38 +6,26 @@ using Thrift.Protocol;
 [Serializable]
 public class OtherAwardData : TBase
 {
-	private int _itemID_F;
-	private int _itemID_M;
 	private int _uIPos;
-	private int _time;
+	private int _itemID_M;
+	private int _itemID_F;
 	private int _count;
+	private int _time;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool itemID_F;
-		public bool itemID_M;
 		public bool uIPos;
-		public bool time;
+		public bool itemID_M;
+		public bool itemID_F;
 		public bool count;
+		public bool time;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public OtherAwardData()
 	{
-	}
-
-	public int ItemID_F
-	{
-		get { return _itemID_F; }
-		set { __isset.itemID_F = true; _itemID_F = value; }
-	}
-
-	public int ItemID_M
-	{
-		get { return _itemID_M; }
-		set { __isset.itemID_M = true; _itemID_M = value; }
 	}
 
 	public int UIPos
@@ -46,16 +34,28 @@ public class OtherAwardData : TBase
 		set { __isset.uIPos = true; _uIPos = value; }
 	}
 
-	public int Time
+	public int ItemID_M
 	{
-		get { return _time; }
-		set { __isset.time = true; _time = value; }
+		get { return _itemID_M; }
+		set { __isset.itemID_M = true; _itemID_M = value; }
+	}
+
+	public int ItemID_F
+	{
+		get { return _itemID_F; }
+		set { __isset.itemID_F = true; _itemID_F = value; }
 	}
 
 	public int Count
 	{
 		get { return _count; }
 		set { __isset.count = true; _count = value; }
+	}
+
+	public int Time
+	{
+		get { return _time; }
+		set { __isset.time = true; _time = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ public class OtherAwardData : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ItemID_F = iprot.ReadI32();
+					UIPos = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class OtherAwardData : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					UIPos = iprot.ReadI32();
+					ItemID_F = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class OtherAwardData : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					Time = iprot.ReadI32();
+					Count = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class OtherAwardData : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					Count = iprot.ReadI32();
+					Time = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,13 +137,13 @@ public class OtherAwardData : TBase
 		TStruct struc = new TStruct("OtherAwardData");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.itemID_F)
+		if (__isset.uIPos)
 		{
-			field.Name = "itemID_F";
+			field.Name = "uIPos";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ItemID_F);
+			oprot.WriteI32(UIPos);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.itemID_M)
@@ -155,31 +155,31 @@ public class OtherAwardData : TBase
 			oprot.WriteI32(ItemID_M);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.uIPos)
+		if (__isset.itemID_F)
 		{
-			field.Name = "uIPos";
+			field.Name = "itemID_F";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(UIPos);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.time)
-		{
-			field.Name = "time";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Time);
+			oprot.WriteI32(ItemID_F);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.count)
 		{
 			field.Name = "count";
 			field.Type = TType.I32;
-			field.ID = 5;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Count);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.time)
+		{
+			field.Name = "time";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Time);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,84 +6,84 @@ using Thrift.Protocol;
 [Serializable]
 public class PhotoCfg : TBase
 {
-	private BeginAnimList _beginAnimList;
-	private int _photoLoseLoopAnim;
-	private int _photoWinLoopAnim;
-	private int _photoLoseAnim;
-	private int _photoWinAnim;
-	private AnnouncementPhotoMsgIDCfg _announcementPhotoMsgIDCfg;
-	private int _photoSpecialActualMax;
-	private int _photoSpecialRandomMax;
-	private int _photoSpecialMin;
-	private int _photoEvaluateTime;
-	private int _photoShutterTime;
-	private int _photoFocusTime;
-	private int _photoPercentTime;
-	private int _photoCountTime;
 	private int _photoUIFadeInTime;
-	private int _actionTime;
-	private int _restTimeAnimNumber;
+	private int _photoCountTime;
+	private int _photoPercentTime;
+	private int _photoFocusTime;
+	private int _photoShutterTime;
+	private int _photoEvaluateTime;
+	private int _photoSpecialMin;
+	private int _photoSpecialRandomMax;
+	private int _photoSpecialActualMax;
+	private AnnouncementPhotoMsgIDCfg _announcementPhotoMsgIDCfg;
+	private int _photoWinAnim;
+	private int _photoLoseAnim;
+	private int _photoWinLoopAnim;
+	private int _photoLoseLoopAnim;
+	private BeginAnimList _beginAnimList;
 	private int _showTimeAnimNumber;
-	private int _photoInputSpaceBeat;
-	private PhotoBossCameraChangeAnimList _photoBossCameraChangeAnimList;
+	private int _restTimeAnimNumber;
+	private int _actionTime;
+	private int _photoAnimTime;
+	private int _photoShowTime;
+	private int _animLoopTime;
+	private int _photoCrossFadeTime;
+	private int _photoCameraKeyStayTime;
+	private int _photoCameraMoveTime;
+	private int _photoCameraChange;
+	private int _photoCameraBackTime;
+	private int _photoActionStartID;
+	private int _photoActionEndID;
+	private int _bossShowTimeAnimStartID;
+	private int _bossShowTimeAnimEndID;
+	private int _photoBossActionNotRepeat;
+	private int _photoActionNotRepeat;
 	private PhotoIdleList _photoIdleList;
 	private int _photoIdleNumber;
-	private int _photoActionNotRepeat;
-	private int _photoBossActionNotRepeat;
-	private int _bossShowTimeAnimEndID;
-	private int _bossShowTimeAnimStartID;
-	private int _photoActionEndID;
-	private int _photoActionStartID;
-	private int _photoCameraBackTime;
-	private int _photoCameraChange;
-	private int _photoCameraMoveTime;
-	private int _photoCameraKeyStayTime;
-	private int _photoCrossFadeTime;
-	private int _animLoopTime;
-	private int _photoShowTime;
-	private int _photoAnimTime;
+	private PhotoBossCameraChangeAnimList _photoBossCameraChangeAnimList;
+	private int _photoInputSpaceBeat;
 	private int _photoBossSkillDelay;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool beginAnimList;
-		public bool photoLoseLoopAnim;
-		public bool photoWinLoopAnim;
-		public bool photoLoseAnim;
-		public bool photoWinAnim;
-		public bool announcementPhotoMsgIDCfg;
-		public bool photoSpecialActualMax;
-		public bool photoSpecialRandomMax;
-		public bool photoSpecialMin;
-		public bool photoEvaluateTime;
-		public bool photoShutterTime;
-		public bool photoFocusTime;
-		public bool photoPercentTime;
-		public bool photoCountTime;
 		public bool photoUIFadeInTime;
-		public bool actionTime;
-		public bool restTimeAnimNumber;
+		public bool photoCountTime;
+		public bool photoPercentTime;
+		public bool photoFocusTime;
+		public bool photoShutterTime;
+		public bool photoEvaluateTime;
+		public bool photoSpecialMin;
+		public bool photoSpecialRandomMax;
+		public bool photoSpecialActualMax;
+		public bool announcementPhotoMsgIDCfg;
+		public bool photoWinAnim;
+		public bool photoLoseAnim;
+		public bool photoWinLoopAnim;
+		public bool photoLoseLoopAnim;
+		public bool beginAnimList;
 		public bool showTimeAnimNumber;
-		public bool photoInputSpaceBeat;
-		public bool photoBossCameraChangeAnimList;
+		public bool restTimeAnimNumber;
+		public bool actionTime;
+		public bool photoAnimTime;
+		public bool photoShowTime;
+		public bool animLoopTime;
+		public bool photoCrossFadeTime;
+		public bool photoCameraKeyStayTime;
+		public bool photoCameraMoveTime;
+		public bool photoCameraChange;
+		public bool photoCameraBackTime;
+		public bool photoActionStartID;
+		public bool photoActionEndID;
+		public bool bossShowTimeAnimStartID;
+		public bool bossShowTimeAnimEndID;
+		public bool photoBossActionNotRepeat;
+		public bool photoActionNotRepeat;
 		public bool photoIdleList;
 		public bool photoIdleNumber;
-		public bool photoActionNotRepeat;
-		public bool photoBossActionNotRepeat;
-		public bool bossShowTimeAnimEndID;
-		public bool bossShowTimeAnimStartID;
-		public bool photoActionEndID;
-		public bool photoActionStartID;
-		public bool photoCameraBackTime;
-		public bool photoCameraChange;
-		public bool photoCameraMoveTime;
-		public bool photoCameraKeyStayTime;
-		public bool photoCrossFadeTime;
-		public bool animLoopTime;
-		public bool photoShowTime;
-		public bool photoAnimTime;
+		public bool photoBossCameraChangeAnimList;
+		public bool photoInputSpaceBeat;
 		public bool photoBossSkillDelay;
 	}
 
@@ -92,82 +92,10 @@ public class PhotoCfg : TBase
 	{
 	}
 
-	public BeginAnimList BeginAnimList
+	public int PhotoUIFadeInTime
 	{
-		get { return _beginAnimList; }
-		set { __isset.beginAnimList = true; _beginAnimList = value; }
-	}
-
-	public int PhotoLoseLoopAnim
-	{
-		get { return _photoLoseLoopAnim; }
-		set { __isset.photoLoseLoopAnim = true; _photoLoseLoopAnim = value; }
-	}
-
-	public int PhotoWinLoopAnim
-	{
-		get { return _photoWinLoopAnim; }
-		set { __isset.photoWinLoopAnim = true; _photoWinLoopAnim = value; }
-	}
-
-	public int PhotoLoseAnim
-	{
-		get { return _photoLoseAnim; }
-		set { __isset.photoLoseAnim = true; _photoLoseAnim = value; }
-	}
-
-	public int PhotoWinAnim
-	{
-		get { return _photoWinAnim; }
-		set { __isset.photoWinAnim = true; _photoWinAnim = value; }
-	}
-
-	public AnnouncementPhotoMsgIDCfg AnnouncementPhotoMsgIDCfg
-	{
-		get { return _announcementPhotoMsgIDCfg; }
-		set { __isset.announcementPhotoMsgIDCfg = true; _announcementPhotoMsgIDCfg = value; }
-	}
-
-	public int PhotoSpecialActualMax
-	{
-		get { return _photoSpecialActualMax; }
-		set { __isset.photoSpecialActualMax = true; _photoSpecialActualMax = value; }
-	}
-
-	public int PhotoSpecialRandomMax
-	{
-		get { return _photoSpecialRandomMax; }
-		set { __isset.photoSpecialRandomMax = true; _photoSpecialRandomMax = value; }
-	}
-
-	public int PhotoSpecialMin
-	{
-		get { return _photoSpecialMin; }
-		set { __isset.photoSpecialMin = true; _photoSpecialMin = value; }
-	}
-
-	public int PhotoEvaluateTime
-	{
-		get { return _photoEvaluateTime; }
-		set { __isset.photoEvaluateTime = true; _photoEvaluateTime = value; }
-	}
-
-	public int PhotoShutterTime
-	{
-		get { return _photoShutterTime; }
-		set { __isset.photoShutterTime = true; _photoShutterTime = value; }
-	}
-
-	public int PhotoFocusTime
-	{
-		get { return _photoFocusTime; }
-		set { __isset.photoFocusTime = true; _photoFocusTime = value; }
-	}
-
-	public int PhotoPercentTime
-	{
-		get { return _photoPercentTime; }
-		set { __isset.photoPercentTime = true; _photoPercentTime = value; }
+		get { return _photoUIFadeInTime; }
+		set { __isset.photoUIFadeInTime = true; _photoUIFadeInTime = value; }
 	}
 
 	public int PhotoCountTime
@@ -176,22 +104,82 @@ public class PhotoCfg : TBase
 		set { __isset.photoCountTime = true; _photoCountTime = value; }
 	}
 
-	public int PhotoUIFadeInTime
+	public int PhotoPercentTime
 	{
-		get { return _photoUIFadeInTime; }
-		set { __isset.photoUIFadeInTime = true; _photoUIFadeInTime = value; }
+		get { return _photoPercentTime; }
+		set { __isset.photoPercentTime = true; _photoPercentTime = value; }
 	}
 
-	public int ActionTime
+	public int PhotoFocusTime
 	{
-		get { return _actionTime; }
-		set { __isset.actionTime = true; _actionTime = value; }
+		get { return _photoFocusTime; }
+		set { __isset.photoFocusTime = true; _photoFocusTime = value; }
 	}
 
-	public int RestTimeAnimNumber
+	public int PhotoShutterTime
 	{
-		get { return _restTimeAnimNumber; }
-		set { __isset.restTimeAnimNumber = true; _restTimeAnimNumber = value; }
+		get { return _photoShutterTime; }
+		set { __isset.photoShutterTime = true; _photoShutterTime = value; }
+	}
+
+	public int PhotoEvaluateTime
+	{
+		get { return _photoEvaluateTime; }
+		set { __isset.photoEvaluateTime = true; _photoEvaluateTime = value; }
+	}
+
+	public int PhotoSpecialMin
+	{
+		get { return _photoSpecialMin; }
+		set { __isset.photoSpecialMin = true; _photoSpecialMin = value; }
+	}
+
+	public int PhotoSpecialRandomMax
+	{
+		get { return _photoSpecialRandomMax; }
+		set { __isset.photoSpecialRandomMax = true; _photoSpecialRandomMax = value; }
+	}
+
+	public int PhotoSpecialActualMax
+	{
+		get { return _photoSpecialActualMax; }
+		set { __isset.photoSpecialActualMax = true; _photoSpecialActualMax = value; }
+	}
+
+	public AnnouncementPhotoMsgIDCfg AnnouncementPhotoMsgIDCfg
+	{
+		get { return _announcementPhotoMsgIDCfg; }
+		set { __isset.announcementPhotoMsgIDCfg = true; _announcementPhotoMsgIDCfg = value; }
+	}
+
+	public int PhotoWinAnim
+	{
+		get { return _photoWinAnim; }
+		set { __isset.photoWinAnim = true; _photoWinAnim = value; }
+	}
+
+	public int PhotoLoseAnim
+	{
+		get { return _photoLoseAnim; }
+		set { __isset.photoLoseAnim = true; _photoLoseAnim = value; }
+	}
+
+	public int PhotoWinLoopAnim
+	{
+		get { return _photoWinLoopAnim; }
+		set { __isset.photoWinLoopAnim = true; _photoWinLoopAnim = value; }
+	}
+
+	public int PhotoLoseLoopAnim
+	{
+		get { return _photoLoseLoopAnim; }
+		set { __isset.photoLoseLoopAnim = true; _photoLoseLoopAnim = value; }
+	}
+
+	public BeginAnimList BeginAnimList
+	{
+		get { return _beginAnimList; }
+		set { __isset.beginAnimList = true; _beginAnimList = value; }
 	}
 
 	public int ShowTimeAnimNumber
@@ -200,16 +188,100 @@ public class PhotoCfg : TBase
 		set { __isset.showTimeAnimNumber = true; _showTimeAnimNumber = value; }
 	}
 
-	public int PhotoInputSpaceBeat
+	public int RestTimeAnimNumber
 	{
-		get { return _photoInputSpaceBeat; }
-		set { __isset.photoInputSpaceBeat = true; _photoInputSpaceBeat = value; }
+		get { return _restTimeAnimNumber; }
+		set { __isset.restTimeAnimNumber = true; _restTimeAnimNumber = value; }
 	}
 
-	public PhotoBossCameraChangeAnimList PhotoBossCameraChangeAnimList
+	public int ActionTime
 	{
-		get { return _photoBossCameraChangeAnimList; }
-		set { __isset.photoBossCameraChangeAnimList = true; _photoBossCameraChangeAnimList = value; }
+		get { return _actionTime; }
+		set { __isset.actionTime = true; _actionTime = value; }
+	}
+
+	public int PhotoAnimTime
+	{
+		get { return _photoAnimTime; }
+		set { __isset.photoAnimTime = true; _photoAnimTime = value; }
+	}
+
+	public int PhotoShowTime
+	{
+		get { return _photoShowTime; }
+		set { __isset.photoShowTime = true; _photoShowTime = value; }
+	}
+
+	public int AnimLoopTime
+	{
+		get { return _animLoopTime; }
+		set { __isset.animLoopTime = true; _animLoopTime = value; }
+	}
+
+	public int PhotoCrossFadeTime
+	{
+		get { return _photoCrossFadeTime; }
+		set { __isset.photoCrossFadeTime = true; _photoCrossFadeTime = value; }
+	}
+
+	public int PhotoCameraKeyStayTime
+	{
+		get { return _photoCameraKeyStayTime; }
+		set { __isset.photoCameraKeyStayTime = true; _photoCameraKeyStayTime = value; }
+	}
+
+	public int PhotoCameraMoveTime
+	{
+		get { return _photoCameraMoveTime; }
+		set { __isset.photoCameraMoveTime = true; _photoCameraMoveTime = value; }
+	}
+
+	public int PhotoCameraChange
+	{
+		get { return _photoCameraChange; }
+		set { __isset.photoCameraChange = true; _photoCameraChange = value; }
+	}
+
+	public int PhotoCameraBackTime
+	{
+		get { return _photoCameraBackTime; }
+		set { __isset.photoCameraBackTime = true; _photoCameraBackTime = value; }
+	}
+
+	public int PhotoActionStartID
+	{
+		get { return _photoActionStartID; }
+		set { __isset.photoActionStartID = true; _photoActionStartID = value; }
+	}
+
+	public int PhotoActionEndID
+	{
+		get { return _photoActionEndID; }
+		set { __isset.photoActionEndID = true; _photoActionEndID = value; }
+	}
+
+	public int BossShowTimeAnimStartID
+	{
+		get { return _bossShowTimeAnimStartID; }
+		set { __isset.bossShowTimeAnimStartID = true; _bossShowTimeAnimStartID = value; }
+	}
+
+	public int BossShowTimeAnimEndID
+	{
+		get { return _bossShowTimeAnimEndID; }
+		set { __isset.bossShowTimeAnimEndID = true; _bossShowTimeAnimEndID = value; }
+	}
+
+	public int PhotoBossActionNotRepeat
+	{
+		get { return _photoBossActionNotRepeat; }
+		set { __isset.photoBossActionNotRepeat = true; _photoBossActionNotRepeat = value; }
+	}
+
+	public int PhotoActionNotRepeat
+	{
+		get { return _photoActionNotRepeat; }
+		set { __isset.photoActionNotRepeat = true; _photoActionNotRepeat = value; }
 	}
 
 	public PhotoIdleList PhotoIdleList
@@ -224,88 +296,16 @@ public class PhotoCfg : TBase
 		set { __isset.photoIdleNumber = true; _photoIdleNumber = value; }
 	}
 
-	public int PhotoActionNotRepeat
+	public PhotoBossCameraChangeAnimList PhotoBossCameraChangeAnimList
 	{
-		get { return _photoActionNotRepeat; }
-		set { __isset.photoActionNotRepeat = true; _photoActionNotRepeat = value; }
+		get { return _photoBossCameraChangeAnimList; }
+		set { __isset.photoBossCameraChangeAnimList = true; _photoBossCameraChangeAnimList = value; }
 	}
 
-	public int PhotoBossActionNotRepeat
+	public int PhotoInputSpaceBeat
 	{
-		get { return _photoBossActionNotRepeat; }
-		set { __isset.photoBossActionNotRepeat = true; _photoBossActionNotRepeat = value; }
-	}
-
-	public int BossShowTimeAnimEndID
-	{
-		get { return _bossShowTimeAnimEndID; }
-		set { __isset.bossShowTimeAnimEndID = true; _bossShowTimeAnimEndID = value; }
-	}
-
-	public int BossShowTimeAnimStartID
-	{
-		get { return _bossShowTimeAnimStartID; }
-		set { __isset.bossShowTimeAnimStartID = true; _bossShowTimeAnimStartID = value; }
-	}
-
-	public int PhotoActionEndID
-	{
-		get { return _photoActionEndID; }
-		set { __isset.photoActionEndID = true; _photoActionEndID = value; }
-	}
-
-	public int PhotoActionStartID
-	{
-		get { return _photoActionStartID; }
-		set { __isset.photoActionStartID = true; _photoActionStartID = value; }
-	}
-
-	public int PhotoCameraBackTime
-	{
-		get { return _photoCameraBackTime; }
-		set { __isset.photoCameraBackTime = true; _photoCameraBackTime = value; }
-	}
-
-	public int PhotoCameraChange
-	{
-		get { return _photoCameraChange; }
-		set { __isset.photoCameraChange = true; _photoCameraChange = value; }
-	}
-
-	public int PhotoCameraMoveTime
-	{
-		get { return _photoCameraMoveTime; }
-		set { __isset.photoCameraMoveTime = true; _photoCameraMoveTime = value; }
-	}
-
-	public int PhotoCameraKeyStayTime
-	{
-		get { return _photoCameraKeyStayTime; }
-		set { __isset.photoCameraKeyStayTime = true; _photoCameraKeyStayTime = value; }
-	}
-
-	public int PhotoCrossFadeTime
-	{
-		get { return _photoCrossFadeTime; }
-		set { __isset.photoCrossFadeTime = true; _photoCrossFadeTime = value; }
-	}
-
-	public int AnimLoopTime
-	{
-		get { return _animLoopTime; }
-		set { __isset.animLoopTime = true; _animLoopTime = value; }
-	}
-
-	public int PhotoShowTime
-	{
-		get { return _photoShowTime; }
-		set { __isset.photoShowTime = true; _photoShowTime = value; }
-	}
-
-	public int PhotoAnimTime
-	{
-		get { return _photoAnimTime; }
-		set { __isset.photoAnimTime = true; _photoAnimTime = value; }
+		get { return _photoInputSpaceBeat; }
+		set { __isset.photoInputSpaceBeat = true; _photoInputSpaceBeat = value; }
 	}
 
 	public int PhotoBossSkillDelay
@@ -329,11 +329,9 @@ public class PhotoCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					BeginAnimList _elem0 = new BeginAnimList();
-					_elem0.Read(iprot);
-					BeginAnimList = _elem0;
+					PhotoUIFadeInTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -343,7 +341,7 @@ public class PhotoCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					PhotoLoseLoopAnim = iprot.ReadI32();
+					PhotoCountTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -353,7 +351,7 @@ public class PhotoCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					PhotoWinLoopAnim = iprot.ReadI32();
+					PhotoPercentTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -363,7 +361,7 @@ public class PhotoCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					PhotoLoseAnim = iprot.ReadI32();
+					PhotoFocusTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -373,7 +371,7 @@ public class PhotoCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					PhotoWinAnim = iprot.ReadI32();
+					PhotoShutterTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -381,11 +379,9 @@ public class PhotoCfg : TBase
 				}
 				break;
 			case 6:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					AnnouncementPhotoMsgIDCfg _elem1 = new AnnouncementPhotoMsgIDCfg();
-					_elem1.Read(iprot);
-					AnnouncementPhotoMsgIDCfg = _elem1;
+					PhotoEvaluateTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -395,7 +391,7 @@ public class PhotoCfg : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					PhotoSpecialActualMax = iprot.ReadI32();
+					PhotoSpecialMin = iprot.ReadI32();
 				}
 				else
 				{
@@ -415,7 +411,7 @@ public class PhotoCfg : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					PhotoSpecialMin = iprot.ReadI32();
+					PhotoSpecialActualMax = iprot.ReadI32();
 				}
 				else
 				{
@@ -423,9 +419,11 @@ public class PhotoCfg : TBase
 				}
 				break;
 			case 10:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					PhotoEvaluateTime = iprot.ReadI32();
+					AnnouncementPhotoMsgIDCfg _elem0 = new AnnouncementPhotoMsgIDCfg();
+					_elem0.Read(iprot);
+					AnnouncementPhotoMsgIDCfg = _elem0;
 				}
 				else
 				{
@@ -435,7 +433,7 @@ public class PhotoCfg : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					PhotoShutterTime = iprot.ReadI32();
+					PhotoWinAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -445,7 +443,7 @@ public class PhotoCfg : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					PhotoFocusTime = iprot.ReadI32();
+					PhotoLoseAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -455,7 +453,7 @@ public class PhotoCfg : TBase
 			case 13:
 				if (field.Type == TType.I32)
 				{
-					PhotoPercentTime = iprot.ReadI32();
+					PhotoWinLoopAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -465,7 +463,7 @@ public class PhotoCfg : TBase
 			case 14:
 				if (field.Type == TType.I32)
 				{
-					PhotoCountTime = iprot.ReadI32();
+					PhotoLoseLoopAnim = iprot.ReadI32();
 				}
 				else
 				{
@@ -473,9 +471,11 @@ public class PhotoCfg : TBase
 				}
 				break;
 			case 15:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					PhotoUIFadeInTime = iprot.ReadI32();
+					BeginAnimList _elem1 = new BeginAnimList();
+					_elem1.Read(iprot);
+					BeginAnimList = _elem1;
 				}
 				else
 				{
@@ -485,7 +485,7 @@ public class PhotoCfg : TBase
 			case 16:
 				if (field.Type == TType.I32)
 				{
-					ActionTime = iprot.ReadI32();
+					ShowTimeAnimNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -505,7 +505,7 @@ public class PhotoCfg : TBase
 			case 18:
 				if (field.Type == TType.I32)
 				{
-					ShowTimeAnimNumber = iprot.ReadI32();
+					ActionTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -515,7 +515,7 @@ public class PhotoCfg : TBase
 			case 19:
 				if (field.Type == TType.I32)
 				{
-					PhotoInputSpaceBeat = iprot.ReadI32();
+					PhotoAnimTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -523,160 +523,6 @@ public class PhotoCfg : TBase
 				}
 				break;
 			case 20:
-				if (field.Type == TType.Struct)
-				{
-					PhotoBossCameraChangeAnimList _elem2 = new PhotoBossCameraChangeAnimList();
-					_elem2.Read(iprot);
-					PhotoBossCameraChangeAnimList = _elem2;
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 21:
-				if (field.Type == TType.Struct)
-				{
-					PhotoIdleList _elem3 = new PhotoIdleList();
-					_elem3.Read(iprot);
-					PhotoIdleList = _elem3;
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 22:
-				if (field.Type == TType.I32)
-				{
-					PhotoIdleNumber = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 23:
-				if (field.Type == TType.I32)
-				{
-					PhotoActionNotRepeat = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 24:
-				if (field.Type == TType.I32)
-				{
-					PhotoBossActionNotRepeat = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 25:
-				if (field.Type == TType.I32)
-				{
-					BossShowTimeAnimEndID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 26:
-				if (field.Type == TType.I32)
-				{
-					BossShowTimeAnimStartID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 27:
-				if (field.Type == TType.I32)
-				{
-					PhotoActionEndID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 28:
-				if (field.Type == TType.I32)
-				{
-					PhotoActionStartID = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 29:
-				if (field.Type == TType.I32)
-				{
-					PhotoCameraBackTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 30:
-				if (field.Type == TType.I32)
-				{
-					PhotoCameraChange = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 31:
-				if (field.Type == TType.I32)
-				{
-					PhotoCameraMoveTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 32:
-				if (field.Type == TType.I32)
-				{
-					PhotoCameraKeyStayTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 33:
-				if (field.Type == TType.I32)
-				{
-					PhotoCrossFadeTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 34:
-				if (field.Type == TType.I32)
-				{
-					AnimLoopTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 35:
 				if (field.Type == TType.I32)
 				{
 					PhotoShowTime = iprot.ReadI32();
@@ -686,10 +532,164 @@ public class PhotoCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 21:
+				if (field.Type == TType.I32)
+				{
+					AnimLoopTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 22:
+				if (field.Type == TType.I32)
+				{
+					PhotoCrossFadeTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 23:
+				if (field.Type == TType.I32)
+				{
+					PhotoCameraKeyStayTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 24:
+				if (field.Type == TType.I32)
+				{
+					PhotoCameraMoveTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 25:
+				if (field.Type == TType.I32)
+				{
+					PhotoCameraChange = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 26:
+				if (field.Type == TType.I32)
+				{
+					PhotoCameraBackTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 27:
+				if (field.Type == TType.I32)
+				{
+					PhotoActionStartID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 28:
+				if (field.Type == TType.I32)
+				{
+					PhotoActionEndID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 29:
+				if (field.Type == TType.I32)
+				{
+					BossShowTimeAnimStartID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 30:
+				if (field.Type == TType.I32)
+				{
+					BossShowTimeAnimEndID = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 31:
+				if (field.Type == TType.I32)
+				{
+					PhotoBossActionNotRepeat = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 32:
+				if (field.Type == TType.I32)
+				{
+					PhotoActionNotRepeat = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 33:
+				if (field.Type == TType.Struct)
+				{
+					PhotoIdleList _elem2 = new PhotoIdleList();
+					_elem2.Read(iprot);
+					PhotoIdleList = _elem2;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 34:
+				if (field.Type == TType.I32)
+				{
+					PhotoIdleNumber = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 35:
+				if (field.Type == TType.Struct)
+				{
+					PhotoBossCameraChangeAnimList _elem3 = new PhotoBossCameraChangeAnimList();
+					_elem3.Read(iprot);
+					PhotoBossCameraChangeAnimList = _elem3;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 36:
 				if (field.Type == TType.I32)
 				{
-					PhotoAnimTime = iprot.ReadI32();
+					PhotoInputSpaceBeat = iprot.ReadI32();
 				}
 				else
 				{
@@ -721,67 +721,67 @@ public class PhotoCfg : TBase
 		TStruct struc = new TStruct("PhotoCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (BeginAnimList != null && __isset.beginAnimList)
+		if (__isset.photoUIFadeInTime)
 		{
-			field.Name = "beginAnimList";
-			field.Type = TType.Struct;
+			field.Name = "photoUIFadeInTime";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			BeginAnimList.Write(oprot);
+			oprot.WriteI32(PhotoUIFadeInTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoLoseLoopAnim)
+		if (__isset.photoCountTime)
 		{
-			field.Name = "photoLoseLoopAnim";
+			field.Name = "photoCountTime";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoLoseLoopAnim);
+			oprot.WriteI32(PhotoCountTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoWinLoopAnim)
+		if (__isset.photoPercentTime)
 		{
-			field.Name = "photoWinLoopAnim";
+			field.Name = "photoPercentTime";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoWinLoopAnim);
+			oprot.WriteI32(PhotoPercentTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoLoseAnim)
+		if (__isset.photoFocusTime)
 		{
-			field.Name = "photoLoseAnim";
+			field.Name = "photoFocusTime";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoLoseAnim);
+			oprot.WriteI32(PhotoFocusTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoWinAnim)
+		if (__isset.photoShutterTime)
 		{
-			field.Name = "photoWinAnim";
+			field.Name = "photoShutterTime";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoWinAnim);
+			oprot.WriteI32(PhotoShutterTime);
 			oprot.WriteFieldEnd();
 		}
-		if (AnnouncementPhotoMsgIDCfg != null && __isset.announcementPhotoMsgIDCfg)
+		if (__isset.photoEvaluateTime)
 		{
-			field.Name = "announcementPhotoMsgIDCfg";
-			field.Type = TType.Struct;
+			field.Name = "photoEvaluateTime";
+			field.Type = TType.I32;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			AnnouncementPhotoMsgIDCfg.Write(oprot);
+			oprot.WriteI32(PhotoEvaluateTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoSpecialActualMax)
+		if (__isset.photoSpecialMin)
 		{
-			field.Name = "photoSpecialActualMax";
+			field.Name = "photoSpecialMin";
 			field.Type = TType.I32;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoSpecialActualMax);
+			oprot.WriteI32(PhotoSpecialMin);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.photoSpecialRandomMax)
@@ -793,76 +793,76 @@ public class PhotoCfg : TBase
 			oprot.WriteI32(PhotoSpecialRandomMax);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoSpecialMin)
+		if (__isset.photoSpecialActualMax)
 		{
-			field.Name = "photoSpecialMin";
+			field.Name = "photoSpecialActualMax";
 			field.Type = TType.I32;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoSpecialMin);
+			oprot.WriteI32(PhotoSpecialActualMax);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoEvaluateTime)
+		if (AnnouncementPhotoMsgIDCfg != null && __isset.announcementPhotoMsgIDCfg)
 		{
-			field.Name = "photoEvaluateTime";
-			field.Type = TType.I32;
+			field.Name = "announcementPhotoMsgIDCfg";
+			field.Type = TType.Struct;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoEvaluateTime);
+			AnnouncementPhotoMsgIDCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoShutterTime)
+		if (__isset.photoWinAnim)
 		{
-			field.Name = "photoShutterTime";
+			field.Name = "photoWinAnim";
 			field.Type = TType.I32;
 			field.ID = 11;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoShutterTime);
+			oprot.WriteI32(PhotoWinAnim);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoFocusTime)
+		if (__isset.photoLoseAnim)
 		{
-			field.Name = "photoFocusTime";
+			field.Name = "photoLoseAnim";
 			field.Type = TType.I32;
 			field.ID = 12;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoFocusTime);
+			oprot.WriteI32(PhotoLoseAnim);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoPercentTime)
+		if (__isset.photoWinLoopAnim)
 		{
-			field.Name = "photoPercentTime";
+			field.Name = "photoWinLoopAnim";
 			field.Type = TType.I32;
 			field.ID = 13;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoPercentTime);
+			oprot.WriteI32(PhotoWinLoopAnim);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoCountTime)
+		if (__isset.photoLoseLoopAnim)
 		{
-			field.Name = "photoCountTime";
+			field.Name = "photoLoseLoopAnim";
 			field.Type = TType.I32;
 			field.ID = 14;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoCountTime);
+			oprot.WriteI32(PhotoLoseLoopAnim);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoUIFadeInTime)
+		if (BeginAnimList != null && __isset.beginAnimList)
 		{
-			field.Name = "photoUIFadeInTime";
-			field.Type = TType.I32;
+			field.Name = "beginAnimList";
+			field.Type = TType.Struct;
 			field.ID = 15;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoUIFadeInTime);
+			BeginAnimList.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.actionTime)
+		if (__isset.showTimeAnimNumber)
 		{
-			field.Name = "actionTime";
+			field.Name = "showTimeAnimNumber";
 			field.Type = TType.I32;
 			field.ID = 16;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ActionTime);
+			oprot.WriteI32(ShowTimeAnimNumber);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.restTimeAnimNumber)
@@ -874,38 +874,146 @@ public class PhotoCfg : TBase
 			oprot.WriteI32(RestTimeAnimNumber);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.showTimeAnimNumber)
+		if (__isset.actionTime)
 		{
-			field.Name = "showTimeAnimNumber";
+			field.Name = "actionTime";
 			field.Type = TType.I32;
 			field.ID = 18;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ShowTimeAnimNumber);
+			oprot.WriteI32(ActionTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoInputSpaceBeat)
+		if (__isset.photoAnimTime)
 		{
-			field.Name = "photoInputSpaceBeat";
+			field.Name = "photoAnimTime";
 			field.Type = TType.I32;
 			field.ID = 19;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoInputSpaceBeat);
+			oprot.WriteI32(PhotoAnimTime);
 			oprot.WriteFieldEnd();
 		}
-		if (PhotoBossCameraChangeAnimList != null && __isset.photoBossCameraChangeAnimList)
+		if (__isset.photoShowTime)
 		{
-			field.Name = "photoBossCameraChangeAnimList";
-			field.Type = TType.Struct;
+			field.Name = "photoShowTime";
+			field.Type = TType.I32;
 			field.ID = 20;
 			oprot.WriteFieldBegin(field);
-			PhotoBossCameraChangeAnimList.Write(oprot);
+			oprot.WriteI32(PhotoShowTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.animLoopTime)
+		{
+			field.Name = "animLoopTime";
+			field.Type = TType.I32;
+			field.ID = 21;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AnimLoopTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoCrossFadeTime)
+		{
+			field.Name = "photoCrossFadeTime";
+			field.Type = TType.I32;
+			field.ID = 22;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoCrossFadeTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoCameraKeyStayTime)
+		{
+			field.Name = "photoCameraKeyStayTime";
+			field.Type = TType.I32;
+			field.ID = 23;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoCameraKeyStayTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoCameraMoveTime)
+		{
+			field.Name = "photoCameraMoveTime";
+			field.Type = TType.I32;
+			field.ID = 24;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoCameraMoveTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoCameraChange)
+		{
+			field.Name = "photoCameraChange";
+			field.Type = TType.I32;
+			field.ID = 25;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoCameraChange);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoCameraBackTime)
+		{
+			field.Name = "photoCameraBackTime";
+			field.Type = TType.I32;
+			field.ID = 26;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoCameraBackTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoActionStartID)
+		{
+			field.Name = "photoActionStartID";
+			field.Type = TType.I32;
+			field.ID = 27;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoActionStartID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoActionEndID)
+		{
+			field.Name = "photoActionEndID";
+			field.Type = TType.I32;
+			field.ID = 28;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoActionEndID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bossShowTimeAnimStartID)
+		{
+			field.Name = "bossShowTimeAnimStartID";
+			field.Type = TType.I32;
+			field.ID = 29;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BossShowTimeAnimStartID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bossShowTimeAnimEndID)
+		{
+			field.Name = "bossShowTimeAnimEndID";
+			field.Type = TType.I32;
+			field.ID = 30;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BossShowTimeAnimEndID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoBossActionNotRepeat)
+		{
+			field.Name = "photoBossActionNotRepeat";
+			field.Type = TType.I32;
+			field.ID = 31;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoBossActionNotRepeat);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.photoActionNotRepeat)
+		{
+			field.Name = "photoActionNotRepeat";
+			field.Type = TType.I32;
+			field.ID = 32;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(PhotoActionNotRepeat);
 			oprot.WriteFieldEnd();
 		}
 		if (PhotoIdleList != null && __isset.photoIdleList)
 		{
 			field.Name = "photoIdleList";
 			field.Type = TType.Struct;
-			field.ID = 21;
+			field.ID = 33;
 			oprot.WriteFieldBegin(field);
 			PhotoIdleList.Write(oprot);
 			oprot.WriteFieldEnd();
@@ -914,135 +1022,27 @@ public class PhotoCfg : TBase
 		{
 			field.Name = "photoIdleNumber";
 			field.Type = TType.I32;
-			field.ID = 22;
+			field.ID = 34;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(PhotoIdleNumber);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoActionNotRepeat)
+		if (PhotoBossCameraChangeAnimList != null && __isset.photoBossCameraChangeAnimList)
 		{
-			field.Name = "photoActionNotRepeat";
-			field.Type = TType.I32;
-			field.ID = 23;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoActionNotRepeat);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoBossActionNotRepeat)
-		{
-			field.Name = "photoBossActionNotRepeat";
-			field.Type = TType.I32;
-			field.ID = 24;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoBossActionNotRepeat);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bossShowTimeAnimEndID)
-		{
-			field.Name = "bossShowTimeAnimEndID";
-			field.Type = TType.I32;
-			field.ID = 25;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BossShowTimeAnimEndID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bossShowTimeAnimStartID)
-		{
-			field.Name = "bossShowTimeAnimStartID";
-			field.Type = TType.I32;
-			field.ID = 26;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BossShowTimeAnimStartID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoActionEndID)
-		{
-			field.Name = "photoActionEndID";
-			field.Type = TType.I32;
-			field.ID = 27;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoActionEndID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoActionStartID)
-		{
-			field.Name = "photoActionStartID";
-			field.Type = TType.I32;
-			field.ID = 28;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoActionStartID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoCameraBackTime)
-		{
-			field.Name = "photoCameraBackTime";
-			field.Type = TType.I32;
-			field.ID = 29;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoCameraBackTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoCameraChange)
-		{
-			field.Name = "photoCameraChange";
-			field.Type = TType.I32;
-			field.ID = 30;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoCameraChange);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoCameraMoveTime)
-		{
-			field.Name = "photoCameraMoveTime";
-			field.Type = TType.I32;
-			field.ID = 31;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoCameraMoveTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoCameraKeyStayTime)
-		{
-			field.Name = "photoCameraKeyStayTime";
-			field.Type = TType.I32;
-			field.ID = 32;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoCameraKeyStayTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoCrossFadeTime)
-		{
-			field.Name = "photoCrossFadeTime";
-			field.Type = TType.I32;
-			field.ID = 33;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoCrossFadeTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.animLoopTime)
-		{
-			field.Name = "animLoopTime";
-			field.Type = TType.I32;
-			field.ID = 34;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnimLoopTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.photoShowTime)
-		{
-			field.Name = "photoShowTime";
-			field.Type = TType.I32;
+			field.Name = "photoBossCameraChangeAnimList";
+			field.Type = TType.Struct;
 			field.ID = 35;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoShowTime);
+			PhotoBossCameraChangeAnimList.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.photoAnimTime)
+		if (__isset.photoInputSpaceBeat)
 		{
-			field.Name = "photoAnimTime";
+			field.Name = "photoInputSpaceBeat";
 			field.Type = TType.I32;
 			field.ID = 36;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PhotoAnimTime);
+			oprot.WriteI32(PhotoInputSpaceBeat);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.photoBossSkillDelay)

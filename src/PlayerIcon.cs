@@ -6,18 +6,18 @@ using Thrift.Protocol;
 [Serializable]
 public class PlayerIcon : TBase
 {
-	private string _szId;
-	private string _szIconPKG;
 	private int _bSex;
+	private string _szIconPKG;
+	private string _szId;
 	private string _secondIconPKG;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool szId;
-		public bool szIconPKG;
 		public bool bSex;
+		public bool szIconPKG;
+		public bool szId;
 		public bool secondIconPKG;
 	}
 
@@ -26,10 +26,10 @@ public class PlayerIcon : TBase
 	{
 	}
 
-	public string SzId
+	public int BSex
 	{
-		get { return _szId; }
-		set { __isset.szId = true; _szId = value; }
+		get { return _bSex; }
+		set { __isset.bSex = true; _bSex = value; }
 	}
 
 	public string SzIconPKG
@@ -38,10 +38,10 @@ public class PlayerIcon : TBase
 		set { __isset.szIconPKG = true; _szIconPKG = value; }
 	}
 
-	public int BSex
+	public string SzId
 	{
-		get { return _bSex; }
-		set { __isset.bSex = true; _bSex = value; }
+		get { return _szId; }
+		set { __isset.szId = true; _szId = value; }
 	}
 
 	public string SecondIconPKG
@@ -65,9 +65,9 @@ public class PlayerIcon : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					SzId = iprot.ReadString();
+					BSex = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,9 +85,9 @@ public class PlayerIcon : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					BSex = iprot.ReadI32();
+					SzId = iprot.ReadString();
 				}
 				else
 				{
@@ -119,13 +119,13 @@ public class PlayerIcon : TBase
 		TStruct struc = new TStruct("PlayerIcon");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (SzId != null && __isset.szId)
+		if (__isset.bSex)
 		{
-			field.Name = "szId";
-			field.Type = TType.String;
+			field.Name = "bSex";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(SzId);
+			oprot.WriteI32(BSex);
 			oprot.WriteFieldEnd();
 		}
 		if (SzIconPKG != null && __isset.szIconPKG)
@@ -137,13 +137,13 @@ public class PlayerIcon : TBase
 			oprot.WriteString(SzIconPKG);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bSex)
+		if (SzId != null && __isset.szId)
 		{
-			field.Name = "bSex";
-			field.Type = TType.I32;
+			field.Name = "szId";
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BSex);
+			oprot.WriteString(SzId);
 			oprot.WriteFieldEnd();
 		}
 		if (SecondIconPKG != null && __isset.secondIconPKG)

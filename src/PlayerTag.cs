@@ -6,42 +6,30 @@ using Thrift.Protocol;
 [Serializable]
 public class PlayerTag : TBase
 {
-	private int _sex;
-	private int _bgColor;
 	private int _fontColor;
-	private string _word;
 	private string _title;
-	private int _iD;
+	private int _bgColor;
+	private string _word;
 	private int _type;
+	private int _sex;
+	private int _iD;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool sex;
-		public bool bgColor;
 		public bool fontColor;
-		public bool word;
 		public bool title;
-		public bool iD;
+		public bool bgColor;
+		public bool word;
 		public bool type;
+		public bool sex;
+		public bool iD;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public PlayerTag()
 	{
-	}
-
-	public int Sex
-	{
-		get { return _sex; }
-		set { __isset.sex = true; _sex = value; }
-	}
-
-	public int BgColor
-	{
-		get { return _bgColor; }
-		set { __isset.bgColor = true; _bgColor = value; }
 	}
 
 	public int FontColor
@@ -50,28 +38,40 @@ public class PlayerTag : TBase
 		set { __isset.fontColor = true; _fontColor = value; }
 	}
 
-	public string Word
-	{
-		get { return _word; }
-		set { __isset.word = true; _word = value; }
-	}
-
 	public string Title
 	{
 		get { return _title; }
 		set { __isset.title = true; _title = value; }
 	}
 
-	public int ID
+	public int BgColor
 	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
+		get { return _bgColor; }
+		set { __isset.bgColor = true; _bgColor = value; }
+	}
+
+	public string Word
+	{
+		get { return _word; }
+		set { __isset.word = true; _word = value; }
 	}
 
 	public int Type
 	{
 		get { return _type; }
 		set { __isset.type = true; _type = value; }
+	}
+
+	public int Sex
+	{
+		get { return _sex; }
+		set { __isset.sex = true; _sex = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ public class PlayerTag : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Sex = iprot.ReadI32();
+					FontColor = iprot.ReadI32();
 				}
 				else
 				{
@@ -99,9 +99,9 @@ public class PlayerTag : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					BgColor = iprot.ReadI32();
+					Title = iprot.ReadString();
 				}
 				else
 				{
@@ -111,7 +111,7 @@ public class PlayerTag : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					FontColor = iprot.ReadI32();
+					BgColor = iprot.ReadI32();
 				}
 				else
 				{
@@ -129,9 +129,9 @@ public class PlayerTag : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Title = iprot.ReadString();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -141,7 +141,7 @@ public class PlayerTag : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					Sex = iprot.ReadI32();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class PlayerTag : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,31 +173,31 @@ public class PlayerTag : TBase
 		TStruct struc = new TStruct("PlayerTag");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.sex)
+		if (__isset.fontColor)
 		{
-			field.Name = "sex";
+			field.Name = "fontColor";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Sex);
+			oprot.WriteI32(FontColor);
+			oprot.WriteFieldEnd();
+		}
+		if (Title != null && __isset.title)
+		{
+			field.Name = "title";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(Title);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.bgColor)
 		{
 			field.Name = "bgColor";
 			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BgColor);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.fontColor)
-		{
-			field.Name = "fontColor";
-			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FontColor);
+			oprot.WriteI32(BgColor);
 			oprot.WriteFieldEnd();
 		}
 		if (Word != null && __isset.word)
@@ -209,31 +209,31 @@ public class PlayerTag : TBase
 			oprot.WriteString(Word);
 			oprot.WriteFieldEnd();
 		}
-		if (Title != null && __isset.title)
+		if (__isset.type)
 		{
-			field.Name = "title";
-			field.Type = TType.String;
+			field.Name = "type";
+			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Title);
+			oprot.WriteI32(Type);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.sex)
+		{
+			field.Name = "sex";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Sex);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
 		{
 			field.Name = "iD";
 			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.type)
-		{
-			field.Name = "type";
-			field.Type = TType.I32;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

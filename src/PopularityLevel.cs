@@ -6,25 +6,25 @@ using Thrift.Protocol;
 [Serializable]
 public class PopularityLevel : TBase
 {
-	private string _titleFemale;
-	private string _titleMale;
-	private int _awardFuncFemale;
-	private int _awardFuncMale;
-	private string _icon;
-	private int _nLevel;
 	private int _nPopularity;
+	private string _titleMale;
+	private string _titleFemale;
+	private string _icon;
+	private int _awardFuncMale;
+	private int _awardFuncFemale;
+	private int _nLevel;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool titleFemale;
-		public bool titleMale;
-		public bool awardFuncFemale;
-		public bool awardFuncMale;
-		public bool icon;
-		public bool nLevel;
 		public bool nPopularity;
+		public bool titleMale;
+		public bool titleFemale;
+		public bool icon;
+		public bool awardFuncMale;
+		public bool awardFuncFemale;
+		public bool nLevel;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,10 +32,10 @@ public class PopularityLevel : TBase
 	{
 	}
 
-	public string TitleFemale
+	public int NPopularity
 	{
-		get { return _titleFemale; }
-		set { __isset.titleFemale = true; _titleFemale = value; }
+		get { return _nPopularity; }
+		set { __isset.nPopularity = true; _nPopularity = value; }
 	}
 
 	public string TitleMale
@@ -44,16 +44,10 @@ public class PopularityLevel : TBase
 		set { __isset.titleMale = true; _titleMale = value; }
 	}
 
-	public int AwardFuncFemale
+	public string TitleFemale
 	{
-		get { return _awardFuncFemale; }
-		set { __isset.awardFuncFemale = true; _awardFuncFemale = value; }
-	}
-
-	public int AwardFuncMale
-	{
-		get { return _awardFuncMale; }
-		set { __isset.awardFuncMale = true; _awardFuncMale = value; }
+		get { return _titleFemale; }
+		set { __isset.titleFemale = true; _titleFemale = value; }
 	}
 
 	public string Icon
@@ -62,16 +56,22 @@ public class PopularityLevel : TBase
 		set { __isset.icon = true; _icon = value; }
 	}
 
+	public int AwardFuncMale
+	{
+		get { return _awardFuncMale; }
+		set { __isset.awardFuncMale = true; _awardFuncMale = value; }
+	}
+
+	public int AwardFuncFemale
+	{
+		get { return _awardFuncFemale; }
+		set { __isset.awardFuncFemale = true; _awardFuncFemale = value; }
+	}
+
 	public int NLevel
 	{
 		get { return _nLevel; }
 		set { __isset.nLevel = true; _nLevel = value; }
-	}
-
-	public int NPopularity
-	{
-		get { return _nPopularity; }
-		set { __isset.nPopularity = true; _nPopularity = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,9 +89,9 @@ public class PopularityLevel : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					TitleFemale = iprot.ReadString();
+					NPopularity = iprot.ReadI32();
 				}
 				else
 				{
@@ -109,9 +109,9 @@ public class PopularityLevel : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					AwardFuncFemale = iprot.ReadI32();
+					TitleFemale = iprot.ReadString();
 				}
 				else
 				{
@@ -119,16 +119,6 @@ public class PopularityLevel : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
-				{
-					AwardFuncMale = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 5:
 				if (field.Type == TType.String)
 				{
 					Icon = iprot.ReadString();
@@ -138,10 +128,20 @@ public class PopularityLevel : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 5:
+				if (field.Type == TType.I32)
+				{
+					AwardFuncMale = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					NLevel = iprot.ReadI32();
+					AwardFuncFemale = iprot.ReadI32();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class PopularityLevel : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					NPopularity = iprot.ReadI32();
+					NLevel = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,13 +173,13 @@ public class PopularityLevel : TBase
 		TStruct struc = new TStruct("PopularityLevel");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (TitleFemale != null && __isset.titleFemale)
+		if (__isset.nPopularity)
 		{
-			field.Name = "titleFemale";
-			field.Type = TType.String;
+			field.Name = "nPopularity";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TitleFemale);
+			oprot.WriteI32(NPopularity);
 			oprot.WriteFieldEnd();
 		}
 		if (TitleMale != null && __isset.titleMale)
@@ -191,49 +191,49 @@ public class PopularityLevel : TBase
 			oprot.WriteString(TitleMale);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.awardFuncFemale)
+		if (TitleFemale != null && __isset.titleFemale)
 		{
-			field.Name = "awardFuncFemale";
-			field.Type = TType.I32;
+			field.Name = "titleFemale";
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AwardFuncFemale);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.awardFuncMale)
-		{
-			field.Name = "awardFuncMale";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AwardFuncMale);
+			oprot.WriteString(TitleFemale);
 			oprot.WriteFieldEnd();
 		}
 		if (Icon != null && __isset.icon)
 		{
 			field.Name = "icon";
 			field.Type = TType.String;
-			field.ID = 5;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Icon);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.awardFuncMale)
+		{
+			field.Name = "awardFuncMale";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AwardFuncMale);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.awardFuncFemale)
+		{
+			field.Name = "awardFuncFemale";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AwardFuncFemale);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.nLevel)
 		{
 			field.Name = "nLevel";
 			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NLevel);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.nPopularity)
-		{
-			field.Name = "nPopularity";
-			field.Type = TType.I32;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(NPopularity);
+			oprot.WriteI32(NLevel);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class Publicroom : TBase
 {
-	private string _publicRoomICON;
-	private string _publicRoomName;
 	private int _publicRoomID;
+	private string _publicRoomName;
+	private string _publicRoomICON;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool publicRoomICON;
-		public bool publicRoomName;
 		public bool publicRoomID;
+		public bool publicRoomName;
+		public bool publicRoomICON;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class Publicroom : TBase
 	{
 	}
 
-	public string PublicRoomICON
+	public int PublicRoomID
 	{
-		get { return _publicRoomICON; }
-		set { __isset.publicRoomICON = true; _publicRoomICON = value; }
+		get { return _publicRoomID; }
+		set { __isset.publicRoomID = true; _publicRoomID = value; }
 	}
 
 	public string PublicRoomName
@@ -36,10 +36,10 @@ public class Publicroom : TBase
 		set { __isset.publicRoomName = true; _publicRoomName = value; }
 	}
 
-	public int PublicRoomID
+	public string PublicRoomICON
 	{
-		get { return _publicRoomID; }
-		set { __isset.publicRoomID = true; _publicRoomID = value; }
+		get { return _publicRoomICON; }
+		set { __isset.publicRoomICON = true; _publicRoomICON = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +57,9 @@ public class Publicroom : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					PublicRoomICON = iprot.ReadString();
+					PublicRoomID = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,9 +77,9 @@ public class Publicroom : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					PublicRoomID = iprot.ReadI32();
+					PublicRoomICON = iprot.ReadString();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class Publicroom : TBase
 		TStruct struc = new TStruct("Publicroom");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (PublicRoomICON != null && __isset.publicRoomICON)
+		if (__isset.publicRoomID)
 		{
-			field.Name = "publicRoomICON";
-			field.Type = TType.String;
+			field.Name = "publicRoomID";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(PublicRoomICON);
+			oprot.WriteI32(PublicRoomID);
 			oprot.WriteFieldEnd();
 		}
 		if (PublicRoomName != null && __isset.publicRoomName)
@@ -119,13 +119,13 @@ public class Publicroom : TBase
 			oprot.WriteString(PublicRoomName);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.publicRoomID)
+		if (PublicRoomICON != null && __isset.publicRoomICON)
 		{
-			field.Name = "publicRoomID";
-			field.Type = TType.I32;
+			field.Name = "publicRoomICON";
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PublicRoomID);
+			oprot.WriteString(PublicRoomICON);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

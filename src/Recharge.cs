@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class Recharge : TBase
 {
-	private string _szProductId;
 	private string _szDescription;
+	private string _szProductId;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool szProductId;
 		public bool szDescription;
+		public bool szProductId;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class Recharge : TBase
 	{
 	}
 
-	public string SzProductId
-	{
-		get { return _szProductId; }
-		set { __isset.szProductId = true; _szProductId = value; }
-	}
-
 	public string SzDescription
 	{
 		get { return _szDescription; }
 		set { __isset.szDescription = true; _szDescription = value; }
+	}
+
+	public string SzProductId
+	{
+		get { return _szProductId; }
+		set { __isset.szProductId = true; _szProductId = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class Recharge : TBase
 			case 1:
 				if (field.Type == TType.String)
 				{
-					SzProductId = iprot.ReadString();
+					SzDescription = iprot.ReadString();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class Recharge : TBase
 			case 2:
 				if (field.Type == TType.String)
 				{
-					SzDescription = iprot.ReadString();
+					SzProductId = iprot.ReadString();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class Recharge : TBase
 		TStruct struc = new TStruct("Recharge");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (SzProductId != null && __isset.szProductId)
-		{
-			field.Name = "szProductId";
-			field.Type = TType.String;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(SzProductId);
-			oprot.WriteFieldEnd();
-		}
 		if (SzDescription != null && __isset.szDescription)
 		{
 			field.Name = "szDescription";
 			field.Type = TType.String;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(SzDescription);
+			oprot.WriteFieldEnd();
+		}
+		if (SzProductId != null && __isset.szProductId)
+		{
+			field.Name = "szProductId";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(SzProductId);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class RechargeCurrency : TBase
 {
-	private int _currency;
 	private int _Switch;
+	private int _currency;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool currency;
 		public bool Switch;
+		public bool currency;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class RechargeCurrency : TBase
 	{
 	}
 
-	public int Currency
-	{
-		get { return _currency; }
-		set { __isset.currency = true; _currency = value; }
-	}
-
 	public int Switch
 	{
 		get { return _Switch; }
 		set { __isset.Switch = true; _Switch = value; }
+	}
+
+	public int Currency
+	{
+		get { return _currency; }
+		set { __isset.currency = true; _currency = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class RechargeCurrency : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Currency = iprot.ReadI32();
+					Switch = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class RechargeCurrency : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Switch = iprot.ReadI32();
+					Currency = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class RechargeCurrency : TBase
 		TStruct struc = new TStruct("RechargeCurrency");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.currency)
-		{
-			field.Name = "currency";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Currency);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.Switch)
 		{
 			field.Name = "Switch";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Switch);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.currency)
+		{
+			field.Name = "currency";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Currency);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class RedHeartType : TBase
 {
-	private string _describe;
-	private int _type;
-	private int _everyOperate;
 	private int _maxMove;
+	private int _everyOperate;
+	private int _type;
+	private string _describe;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool describe;
-		public bool type;
-		public bool everyOperate;
 		public bool maxMove;
+		public bool everyOperate;
+		public bool type;
+		public bool describe;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class RedHeartType : TBase
 	{
 	}
 
-	public string Describe
+	public int MaxMove
 	{
-		get { return _describe; }
-		set { __isset.describe = true; _describe = value; }
-	}
-
-	public int Type
-	{
-		get { return _type; }
-		set { __isset.type = true; _type = value; }
+		get { return _maxMove; }
+		set { __isset.maxMove = true; _maxMove = value; }
 	}
 
 	public int EveryOperate
@@ -44,10 +38,16 @@ public class RedHeartType : TBase
 		set { __isset.everyOperate = true; _everyOperate = value; }
 	}
 
-	public int MaxMove
+	public int Type
 	{
-		get { return _maxMove; }
-		set { __isset.maxMove = true; _maxMove = value; }
+		get { return _type; }
+		set { __isset.type = true; _type = value; }
+	}
+
+	public string Describe
+	{
+		get { return _describe; }
+		set { __isset.describe = true; _describe = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,9 +65,9 @@ public class RedHeartType : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					Describe = iprot.ReadString();
+					MaxMove = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class RedHeartType : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					EveryOperate = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class RedHeartType : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					EveryOperate = iprot.ReadI32();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,9 +95,9 @@ public class RedHeartType : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					MaxMove = iprot.ReadI32();
+					Describe = iprot.ReadString();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class RedHeartType : TBase
 		TStruct struc = new TStruct("RedHeartType");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (Describe != null && __isset.describe)
+		if (__isset.maxMove)
 		{
-			field.Name = "describe";
-			field.Type = TType.String;
+			field.Name = "maxMove";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Describe);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.type)
-		{
-			field.Name = "type";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteI32(MaxMove);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.everyOperate)
 		{
 			field.Name = "everyOperate";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(EveryOperate);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.maxMove)
+		if (__isset.type)
 		{
-			field.Name = "maxMove";
+			field.Name = "type";
 			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Type);
+			oprot.WriteFieldEnd();
+		}
+		if (Describe != null && __isset.describe)
+		{
+			field.Name = "describe";
+			field.Type = TType.String;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaxMove);
+			oprot.WriteString(Describe);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

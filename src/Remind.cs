@@ -7,18 +7,18 @@ using Thrift.Protocol;
 public class Remind : TBase
 {
 	private int _type;
-	private int _soundID;
-	private string _spriteName;
 	private int _msgID;
+	private string _spriteName;
+	private int _soundID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool type;
-		public bool soundID;
-		public bool spriteName;
 		public bool msgID;
+		public bool spriteName;
+		public bool soundID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,10 +32,10 @@ public class Remind : TBase
 		set { __isset.type = true; _type = value; }
 	}
 
-	public int SoundID
+	public int MsgID
 	{
-		get { return _soundID; }
-		set { __isset.soundID = true; _soundID = value; }
+		get { return _msgID; }
+		set { __isset.msgID = true; _msgID = value; }
 	}
 
 	public string SpriteName
@@ -44,10 +44,10 @@ public class Remind : TBase
 		set { __isset.spriteName = true; _spriteName = value; }
 	}
 
-	public int MsgID
+	public int SoundID
 	{
-		get { return _msgID; }
-		set { __isset.msgID = true; _msgID = value; }
+		get { return _soundID; }
+		set { __isset.soundID = true; _soundID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -77,7 +77,7 @@ public class Remind : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					SoundID = iprot.ReadI32();
+					MsgID = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class Remind : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					MsgID = iprot.ReadI32();
+					SoundID = iprot.ReadI32();
 				}
 				else
 				{
@@ -128,13 +128,13 @@ public class Remind : TBase
 			oprot.WriteI32(Type);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.soundID)
+		if (__isset.msgID)
 		{
-			field.Name = "soundID";
+			field.Name = "msgID";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SoundID);
+			oprot.WriteI32(MsgID);
 			oprot.WriteFieldEnd();
 		}
 		if (SpriteName != null && __isset.spriteName)
@@ -146,13 +146,13 @@ public class Remind : TBase
 			oprot.WriteString(SpriteName);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.msgID)
+		if (__isset.soundID)
 		{
-			field.Name = "msgID";
+			field.Name = "soundID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MsgID);
+			oprot.WriteI32(SoundID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

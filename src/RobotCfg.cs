@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class RobotCfg : TBase
 {
-	private int _robotPlayerWaitTimeRoom;
-	private int _robotPlayerWaitTime;
-	private int _robotInviteWaitTime3;
 	private int _robotPlayerLevelMin;
+	private int _robotInviteWaitTime3;
+	private int _robotPlayerWaitTime;
+	private int _robotPlayerWaitTimeRoom;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool robotPlayerWaitTimeRoom;
-		public bool robotPlayerWaitTime;
-		public bool robotInviteWaitTime3;
 		public bool robotPlayerLevelMin;
+		public bool robotInviteWaitTime3;
+		public bool robotPlayerWaitTime;
+		public bool robotPlayerWaitTimeRoom;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class RobotCfg : TBase
 	{
 	}
 
-	public int RobotPlayerWaitTimeRoom
+	public int RobotPlayerLevelMin
 	{
-		get { return _robotPlayerWaitTimeRoom; }
-		set { __isset.robotPlayerWaitTimeRoom = true; _robotPlayerWaitTimeRoom = value; }
-	}
-
-	public int RobotPlayerWaitTime
-	{
-		get { return _robotPlayerWaitTime; }
-		set { __isset.robotPlayerWaitTime = true; _robotPlayerWaitTime = value; }
+		get { return _robotPlayerLevelMin; }
+		set { __isset.robotPlayerLevelMin = true; _robotPlayerLevelMin = value; }
 	}
 
 	public int RobotInviteWaitTime3
@@ -44,10 +38,16 @@ public class RobotCfg : TBase
 		set { __isset.robotInviteWaitTime3 = true; _robotInviteWaitTime3 = value; }
 	}
 
-	public int RobotPlayerLevelMin
+	public int RobotPlayerWaitTime
 	{
-		get { return _robotPlayerLevelMin; }
-		set { __isset.robotPlayerLevelMin = true; _robotPlayerLevelMin = value; }
+		get { return _robotPlayerWaitTime; }
+		set { __isset.robotPlayerWaitTime = true; _robotPlayerWaitTime = value; }
+	}
+
+	public int RobotPlayerWaitTimeRoom
+	{
+		get { return _robotPlayerWaitTimeRoom; }
+		set { __isset.robotPlayerWaitTimeRoom = true; _robotPlayerWaitTimeRoom = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class RobotCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					RobotPlayerWaitTimeRoom = iprot.ReadI32();
+					RobotPlayerLevelMin = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class RobotCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					RobotPlayerWaitTime = iprot.ReadI32();
+					RobotInviteWaitTime3 = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class RobotCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					RobotInviteWaitTime3 = iprot.ReadI32();
+					RobotPlayerWaitTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class RobotCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					RobotPlayerLevelMin = iprot.ReadI32();
+					RobotPlayerWaitTimeRoom = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class RobotCfg : TBase
 		TStruct struc = new TStruct("RobotCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.robotPlayerWaitTimeRoom)
+		if (__isset.robotPlayerLevelMin)
 		{
-			field.Name = "robotPlayerWaitTimeRoom";
+			field.Name = "robotPlayerLevelMin";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RobotPlayerWaitTimeRoom);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.robotPlayerWaitTime)
-		{
-			field.Name = "robotPlayerWaitTime";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RobotPlayerWaitTime);
+			oprot.WriteI32(RobotPlayerLevelMin);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.robotInviteWaitTime3)
 		{
 			field.Name = "robotInviteWaitTime3";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(RobotInviteWaitTime3);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.robotPlayerLevelMin)
+		if (__isset.robotPlayerWaitTime)
 		{
-			field.Name = "robotPlayerLevelMin";
+			field.Name = "robotPlayerWaitTime";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RobotPlayerWaitTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.robotPlayerWaitTimeRoom)
+		{
+			field.Name = "robotPlayerWaitTimeRoom";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RobotPlayerLevelMin);
+			oprot.WriteI32(RobotPlayerWaitTimeRoom);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

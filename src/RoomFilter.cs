@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class RoomFilter : TBase
 {
-	private int _funcType;
-	private int _iD;
 	private string _keyName;
+	private int _iD;
+	private int _funcType;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool funcType;
-		public bool iD;
 		public bool keyName;
+		public bool iD;
+		public bool funcType;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class RoomFilter : TBase
 	{
 	}
 
-	public int FuncType
+	public string KeyName
 	{
-		get { return _funcType; }
-		set { __isset.funcType = true; _funcType = value; }
+		get { return _keyName; }
+		set { __isset.keyName = true; _keyName = value; }
 	}
 
 	public int ID
@@ -36,10 +36,10 @@ public class RoomFilter : TBase
 		set { __isset.iD = true; _iD = value; }
 	}
 
-	public string KeyName
+	public int FuncType
 	{
-		get { return _keyName; }
-		set { __isset.keyName = true; _keyName = value; }
+		get { return _funcType; }
+		set { __isset.funcType = true; _funcType = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +57,9 @@ public class RoomFilter : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					FuncType = iprot.ReadI32();
+					KeyName = iprot.ReadString();
 				}
 				else
 				{
@@ -77,9 +77,9 @@ public class RoomFilter : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					KeyName = iprot.ReadString();
+					FuncType = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class RoomFilter : TBase
 		TStruct struc = new TStruct("RoomFilter");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.funcType)
+		if (KeyName != null && __isset.keyName)
 		{
-			field.Name = "funcType";
-			field.Type = TType.I32;
+			field.Name = "keyName";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FuncType);
+			oprot.WriteString(KeyName);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.iD)
@@ -119,13 +119,13 @@ public class RoomFilter : TBase
 			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
-		if (KeyName != null && __isset.keyName)
+		if (__isset.funcType)
 		{
-			field.Name = "keyName";
-			field.Type = TType.String;
+			field.Name = "funcType";
+			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(KeyName);
+			oprot.WriteI32(FuncType);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

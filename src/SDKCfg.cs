@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class SDKCfg : TBase
 {
-	private string _gameName;
 	private int _rechargeCurrency;
+	private string _gameName;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool gameName;
 		public bool rechargeCurrency;
+		public bool gameName;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class SDKCfg : TBase
 	{
 	}
 
-	public string GameName
-	{
-		get { return _gameName; }
-		set { __isset.gameName = true; _gameName = value; }
-	}
-
 	public int RechargeCurrency
 	{
 		get { return _rechargeCurrency; }
 		set { __isset.rechargeCurrency = true; _rechargeCurrency = value; }
+	}
+
+	public string GameName
+	{
+		get { return _gameName; }
+		set { __isset.gameName = true; _gameName = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,9 +49,9 @@ public class SDKCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					GameName = iprot.ReadString();
+					RechargeCurrency = iprot.ReadI32();
 				}
 				else
 				{
@@ -59,9 +59,9 @@ public class SDKCfg : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					RechargeCurrency = iprot.ReadI32();
+					GameName = iprot.ReadString();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class SDKCfg : TBase
 		TStruct struc = new TStruct("SDKCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (GameName != null && __isset.gameName)
-		{
-			field.Name = "gameName";
-			field.Type = TType.String;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(GameName);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.rechargeCurrency)
 		{
 			field.Name = "rechargeCurrency";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(RechargeCurrency);
+			oprot.WriteFieldEnd();
+		}
+		if (GameName != null && __isset.gameName)
+		{
+			field.Name = "gameName";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(GameName);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

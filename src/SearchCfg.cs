@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class SearchCfg : TBase
 {
-	private int _shakeSearchTime;
-	private int _searchNameIDLong;
-	private int _searchIntervalTime;
 	private int _searchNumber;
+	private int _searchIntervalTime;
+	private int _searchNameIDLong;
+	private int _shakeSearchTime;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool shakeSearchTime;
-		public bool searchNameIDLong;
-		public bool searchIntervalTime;
 		public bool searchNumber;
+		public bool searchIntervalTime;
+		public bool searchNameIDLong;
+		public bool shakeSearchTime;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class SearchCfg : TBase
 	{
 	}
 
-	public int ShakeSearchTime
+	public int SearchNumber
 	{
-		get { return _shakeSearchTime; }
-		set { __isset.shakeSearchTime = true; _shakeSearchTime = value; }
-	}
-
-	public int SearchNameIDLong
-	{
-		get { return _searchNameIDLong; }
-		set { __isset.searchNameIDLong = true; _searchNameIDLong = value; }
+		get { return _searchNumber; }
+		set { __isset.searchNumber = true; _searchNumber = value; }
 	}
 
 	public int SearchIntervalTime
@@ -44,10 +38,16 @@ public class SearchCfg : TBase
 		set { __isset.searchIntervalTime = true; _searchIntervalTime = value; }
 	}
 
-	public int SearchNumber
+	public int SearchNameIDLong
 	{
-		get { return _searchNumber; }
-		set { __isset.searchNumber = true; _searchNumber = value; }
+		get { return _searchNameIDLong; }
+		set { __isset.searchNameIDLong = true; _searchNameIDLong = value; }
+	}
+
+	public int ShakeSearchTime
+	{
+		get { return _shakeSearchTime; }
+		set { __isset.shakeSearchTime = true; _shakeSearchTime = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class SearchCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ShakeSearchTime = iprot.ReadI32();
+					SearchNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class SearchCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					SearchNameIDLong = iprot.ReadI32();
+					SearchIntervalTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class SearchCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					SearchIntervalTime = iprot.ReadI32();
+					SearchNameIDLong = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class SearchCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					SearchNumber = iprot.ReadI32();
+					ShakeSearchTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class SearchCfg : TBase
 		TStruct struc = new TStruct("SearchCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.shakeSearchTime)
+		if (__isset.searchNumber)
 		{
-			field.Name = "shakeSearchTime";
+			field.Name = "searchNumber";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ShakeSearchTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.searchNameIDLong)
-		{
-			field.Name = "searchNameIDLong";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SearchNameIDLong);
+			oprot.WriteI32(SearchNumber);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.searchIntervalTime)
 		{
 			field.Name = "searchIntervalTime";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SearchIntervalTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.searchNumber)
+		if (__isset.searchNameIDLong)
 		{
-			field.Name = "searchNumber";
+			field.Name = "searchNameIDLong";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SearchNameIDLong);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.shakeSearchTime)
+		{
+			field.Name = "shakeSearchTime";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SearchNumber);
+			oprot.WriteI32(ShakeSearchTime);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

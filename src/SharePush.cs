@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class SharePush : TBase
 {
-	private int _messageID;
 	private string _messageTitle;
+	private int _messageID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool messageID;
 		public bool messageTitle;
+		public bool messageID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class SharePush : TBase
 	{
 	}
 
-	public int MessageID
-	{
-		get { return _messageID; }
-		set { __isset.messageID = true; _messageID = value; }
-	}
-
 	public string MessageTitle
 	{
 		get { return _messageTitle; }
 		set { __isset.messageTitle = true; _messageTitle = value; }
+	}
+
+	public int MessageID
+	{
+		get { return _messageID; }
+		set { __isset.messageID = true; _messageID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,9 +49,9 @@ public class SharePush : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					MessageID = iprot.ReadI32();
+					MessageTitle = iprot.ReadString();
 				}
 				else
 				{
@@ -59,9 +59,9 @@ public class SharePush : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					MessageTitle = iprot.ReadString();
+					MessageID = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class SharePush : TBase
 		TStruct struc = new TStruct("SharePush");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.messageID)
-		{
-			field.Name = "messageID";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MessageID);
-			oprot.WriteFieldEnd();
-		}
 		if (MessageTitle != null && __isset.messageTitle)
 		{
 			field.Name = "messageTitle";
 			field.Type = TType.String;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(MessageTitle);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.messageID)
+		{
+			field.Name = "messageID";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MessageID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

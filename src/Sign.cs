@@ -6,72 +6,36 @@ using Thrift.Protocol;
 [Serializable]
 public class Sign : TBase
 {
-	private int _rewardParameterFemale;
-	private int _rewardParameterMale;
-	private int _time;
-	private int _rewardFemale;
-	private int _rewardMale;
-	private int _rewardMoneyParameter;
 	private int _rewardStyle;
+	private int _rewardMoneyParameter;
+	private int _rewardMale;
+	private int _rewardFemale;
+	private int _time;
+	private int _rewardParameterMale;
+	private int _rewardParameterFemale;
 	private int _vIPLevel;
-	private int _month;
 	private int _day;
+	private int _month;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool rewardParameterFemale;
-		public bool rewardParameterMale;
-		public bool time;
-		public bool rewardFemale;
-		public bool rewardMale;
-		public bool rewardMoneyParameter;
 		public bool rewardStyle;
+		public bool rewardMoneyParameter;
+		public bool rewardMale;
+		public bool rewardFemale;
+		public bool time;
+		public bool rewardParameterMale;
+		public bool rewardParameterFemale;
 		public bool vIPLevel;
-		public bool month;
 		public bool day;
+		public bool month;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public Sign()
 	{
-	}
-
-	public int RewardParameterFemale
-	{
-		get { return _rewardParameterFemale; }
-		set { __isset.rewardParameterFemale = true; _rewardParameterFemale = value; }
-	}
-
-	public int RewardParameterMale
-	{
-		get { return _rewardParameterMale; }
-		set { __isset.rewardParameterMale = true; _rewardParameterMale = value; }
-	}
-
-	public int Time
-	{
-		get { return _time; }
-		set { __isset.time = true; _time = value; }
-	}
-
-	public int RewardFemale
-	{
-		get { return _rewardFemale; }
-		set { __isset.rewardFemale = true; _rewardFemale = value; }
-	}
-
-	public int RewardMale
-	{
-		get { return _rewardMale; }
-		set { __isset.rewardMale = true; _rewardMale = value; }
-	}
-
-	public int RewardMoneyParameter
-	{
-		get { return _rewardMoneyParameter; }
-		set { __isset.rewardMoneyParameter = true; _rewardMoneyParameter = value; }
 	}
 
 	public int RewardStyle
@@ -80,22 +44,58 @@ public class Sign : TBase
 		set { __isset.rewardStyle = true; _rewardStyle = value; }
 	}
 
+	public int RewardMoneyParameter
+	{
+		get { return _rewardMoneyParameter; }
+		set { __isset.rewardMoneyParameter = true; _rewardMoneyParameter = value; }
+	}
+
+	public int RewardMale
+	{
+		get { return _rewardMale; }
+		set { __isset.rewardMale = true; _rewardMale = value; }
+	}
+
+	public int RewardFemale
+	{
+		get { return _rewardFemale; }
+		set { __isset.rewardFemale = true; _rewardFemale = value; }
+	}
+
+	public int Time
+	{
+		get { return _time; }
+		set { __isset.time = true; _time = value; }
+	}
+
+	public int RewardParameterMale
+	{
+		get { return _rewardParameterMale; }
+		set { __isset.rewardParameterMale = true; _rewardParameterMale = value; }
+	}
+
+	public int RewardParameterFemale
+	{
+		get { return _rewardParameterFemale; }
+		set { __isset.rewardParameterFemale = true; _rewardParameterFemale = value; }
+	}
+
 	public int VIPLevel
 	{
 		get { return _vIPLevel; }
 		set { __isset.vIPLevel = true; _vIPLevel = value; }
 	}
 
-	public int Month
-	{
-		get { return _month; }
-		set { __isset.month = true; _month = value; }
-	}
-
 	public int Day
 	{
 		get { return _day; }
 		set { __isset.day = true; _day = value; }
+	}
+
+	public int Month
+	{
+		get { return _month; }
+		set { __isset.month = true; _month = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,7 +115,7 @@ public class Sign : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					RewardParameterFemale = iprot.ReadI32();
+					RewardStyle = iprot.ReadI32();
 				}
 				else
 				{
@@ -125,7 +125,7 @@ public class Sign : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					RewardParameterMale = iprot.ReadI32();
+					RewardMoneyParameter = iprot.ReadI32();
 				}
 				else
 				{
@@ -135,7 +135,7 @@ public class Sign : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Time = iprot.ReadI32();
+					RewardMale = iprot.ReadI32();
 				}
 				else
 				{
@@ -155,7 +155,7 @@ public class Sign : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					RewardMale = iprot.ReadI32();
+					Time = iprot.ReadI32();
 				}
 				else
 				{
@@ -165,7 +165,7 @@ public class Sign : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					RewardMoneyParameter = iprot.ReadI32();
+					RewardParameterMale = iprot.ReadI32();
 				}
 				else
 				{
@@ -175,7 +175,7 @@ public class Sign : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					RewardStyle = iprot.ReadI32();
+					RewardParameterFemale = iprot.ReadI32();
 				}
 				else
 				{
@@ -195,7 +195,7 @@ public class Sign : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					Month = iprot.ReadI32();
+					Day = iprot.ReadI32();
 				}
 				else
 				{
@@ -205,7 +205,7 @@ public class Sign : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					Day = iprot.ReadI32();
+					Month = iprot.ReadI32();
 				}
 				else
 				{
@@ -227,31 +227,31 @@ public class Sign : TBase
 		TStruct struc = new TStruct("Sign");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.rewardParameterFemale)
+		if (__isset.rewardStyle)
 		{
-			field.Name = "rewardParameterFemale";
+			field.Name = "rewardStyle";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RewardParameterFemale);
+			oprot.WriteI32(RewardStyle);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.rewardParameterMale)
+		if (__isset.rewardMoneyParameter)
 		{
-			field.Name = "rewardParameterMale";
+			field.Name = "rewardMoneyParameter";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RewardParameterMale);
+			oprot.WriteI32(RewardMoneyParameter);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.time)
+		if (__isset.rewardMale)
 		{
-			field.Name = "time";
+			field.Name = "rewardMale";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Time);
+			oprot.WriteI32(RewardMale);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.rewardFemale)
@@ -263,31 +263,31 @@ public class Sign : TBase
 			oprot.WriteI32(RewardFemale);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.rewardMale)
+		if (__isset.time)
 		{
-			field.Name = "rewardMale";
+			field.Name = "time";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RewardMale);
+			oprot.WriteI32(Time);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.rewardMoneyParameter)
+		if (__isset.rewardParameterMale)
 		{
-			field.Name = "rewardMoneyParameter";
+			field.Name = "rewardParameterMale";
 			field.Type = TType.I32;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RewardMoneyParameter);
+			oprot.WriteI32(RewardParameterMale);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.rewardStyle)
+		if (__isset.rewardParameterFemale)
 		{
-			field.Name = "rewardStyle";
+			field.Name = "rewardParameterFemale";
 			field.Type = TType.I32;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RewardStyle);
+			oprot.WriteI32(RewardParameterFemale);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.vIPLevel)
@@ -299,22 +299,22 @@ public class Sign : TBase
 			oprot.WriteI32(VIPLevel);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.month)
-		{
-			field.Name = "month";
-			field.Type = TType.I32;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Month);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.day)
 		{
 			field.Name = "day";
 			field.Type = TType.I32;
-			field.ID = 10;
+			field.ID = 9;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Day);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.month)
+		{
+			field.Name = "month";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Month);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,20 +6,20 @@ using Thrift.Protocol;
 [Serializable]
 public class SingCfg : TBase
 {
-	private int _micRightAvatarID;
-	private int _micLeftAvatarID;
-	private int _micActionRightID;
 	private int _micActionLeftID;
+	private int _micActionRightID;
+	private int _micLeftAvatarID;
+	private int _micRightAvatarID;
 	private SingOpeningActionList _singOpeningActionList;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool micRightAvatarID;
-		public bool micLeftAvatarID;
-		public bool micActionRightID;
 		public bool micActionLeftID;
+		public bool micActionRightID;
+		public bool micLeftAvatarID;
+		public bool micRightAvatarID;
 		public bool singOpeningActionList;
 	}
 
@@ -28,16 +28,10 @@ public class SingCfg : TBase
 	{
 	}
 
-	public int MicRightAvatarID
+	public int MicActionLeftID
 	{
-		get { return _micRightAvatarID; }
-		set { __isset.micRightAvatarID = true; _micRightAvatarID = value; }
-	}
-
-	public int MicLeftAvatarID
-	{
-		get { return _micLeftAvatarID; }
-		set { __isset.micLeftAvatarID = true; _micLeftAvatarID = value; }
+		get { return _micActionLeftID; }
+		set { __isset.micActionLeftID = true; _micActionLeftID = value; }
 	}
 
 	public int MicActionRightID
@@ -46,10 +40,16 @@ public class SingCfg : TBase
 		set { __isset.micActionRightID = true; _micActionRightID = value; }
 	}
 
-	public int MicActionLeftID
+	public int MicLeftAvatarID
 	{
-		get { return _micActionLeftID; }
-		set { __isset.micActionLeftID = true; _micActionLeftID = value; }
+		get { return _micLeftAvatarID; }
+		set { __isset.micLeftAvatarID = true; _micLeftAvatarID = value; }
+	}
+
+	public int MicRightAvatarID
+	{
+		get { return _micRightAvatarID; }
+		set { __isset.micRightAvatarID = true; _micRightAvatarID = value; }
 	}
 
 	public SingOpeningActionList SingOpeningActionList
@@ -75,7 +75,7 @@ public class SingCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					MicRightAvatarID = iprot.ReadI32();
+					MicActionLeftID = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class SingCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MicLeftAvatarID = iprot.ReadI32();
+					MicActionRightID = iprot.ReadI32();
 				}
 				else
 				{
@@ -95,7 +95,7 @@ public class SingCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					MicActionRightID = iprot.ReadI32();
+					MicLeftAvatarID = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class SingCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					MicActionLeftID = iprot.ReadI32();
+					MicRightAvatarID = iprot.ReadI32();
 				}
 				else
 				{
@@ -139,40 +139,40 @@ public class SingCfg : TBase
 		TStruct struc = new TStruct("SingCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.micRightAvatarID)
+		if (__isset.micActionLeftID)
 		{
-			field.Name = "micRightAvatarID";
+			field.Name = "micActionLeftID";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MicRightAvatarID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.micLeftAvatarID)
-		{
-			field.Name = "micLeftAvatarID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MicLeftAvatarID);
+			oprot.WriteI32(MicActionLeftID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.micActionRightID)
 		{
 			field.Name = "micActionRightID";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(MicActionRightID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.micActionLeftID)
+		if (__isset.micLeftAvatarID)
 		{
-			field.Name = "micActionLeftID";
+			field.Name = "micLeftAvatarID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MicLeftAvatarID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.micRightAvatarID)
+		{
+			field.Name = "micRightAvatarID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MicActionLeftID);
+			oprot.WriteI32(MicRightAvatarID);
 			oprot.WriteFieldEnd();
 		}
 		if (SingOpeningActionList != null && __isset.singOpeningActionList)

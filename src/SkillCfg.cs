@@ -7,28 +7,28 @@ using Thrift.Protocol;
 public class SkillCfg : TBase
 {
 	private int _skillDefaultSwitch;
-	private int _skillEnergyPlusSpeed;
-	private int _skillEnergyPlusRadMax;
-	private int _skillEnergyPlusRadMin;
-	private SkillEffect _skillEffect;
-	private SkillIcon _skillIcon;
 	private int _skillSuperposition;
+	private SkillIcon _skillIcon;
 	private int _skillWarningTime;
 	private SkillSound _skillSound;
+	private SkillEffect _skillEffect;
+	private int _skillEnergyPlusRadMin;
+	private int _skillEnergyPlusRadMax;
+	private int _skillEnergyPlusSpeed;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool skillDefaultSwitch;
-		public bool skillEnergyPlusSpeed;
-		public bool skillEnergyPlusRadMax;
-		public bool skillEnergyPlusRadMin;
-		public bool skillEffect;
-		public bool skillIcon;
 		public bool skillSuperposition;
+		public bool skillIcon;
 		public bool skillWarningTime;
 		public bool skillSound;
+		public bool skillEffect;
+		public bool skillEnergyPlusRadMin;
+		public bool skillEnergyPlusRadMax;
+		public bool skillEnergyPlusSpeed;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -42,40 +42,16 @@ public class SkillCfg : TBase
 		set { __isset.skillDefaultSwitch = true; _skillDefaultSwitch = value; }
 	}
 
-	public int SkillEnergyPlusSpeed
+	public int SkillSuperposition
 	{
-		get { return _skillEnergyPlusSpeed; }
-		set { __isset.skillEnergyPlusSpeed = true; _skillEnergyPlusSpeed = value; }
-	}
-
-	public int SkillEnergyPlusRadMax
-	{
-		get { return _skillEnergyPlusRadMax; }
-		set { __isset.skillEnergyPlusRadMax = true; _skillEnergyPlusRadMax = value; }
-	}
-
-	public int SkillEnergyPlusRadMin
-	{
-		get { return _skillEnergyPlusRadMin; }
-		set { __isset.skillEnergyPlusRadMin = true; _skillEnergyPlusRadMin = value; }
-	}
-
-	public SkillEffect SkillEffect
-	{
-		get { return _skillEffect; }
-		set { __isset.skillEffect = true; _skillEffect = value; }
+		get { return _skillSuperposition; }
+		set { __isset.skillSuperposition = true; _skillSuperposition = value; }
 	}
 
 	public SkillIcon SkillIcon
 	{
 		get { return _skillIcon; }
 		set { __isset.skillIcon = true; _skillIcon = value; }
-	}
-
-	public int SkillSuperposition
-	{
-		get { return _skillSuperposition; }
-		set { __isset.skillSuperposition = true; _skillSuperposition = value; }
 	}
 
 	public int SkillWarningTime
@@ -88,6 +64,30 @@ public class SkillCfg : TBase
 	{
 		get { return _skillSound; }
 		set { __isset.skillSound = true; _skillSound = value; }
+	}
+
+	public SkillEffect SkillEffect
+	{
+		get { return _skillEffect; }
+		set { __isset.skillEffect = true; _skillEffect = value; }
+	}
+
+	public int SkillEnergyPlusRadMin
+	{
+		get { return _skillEnergyPlusRadMin; }
+		set { __isset.skillEnergyPlusRadMin = true; _skillEnergyPlusRadMin = value; }
+	}
+
+	public int SkillEnergyPlusRadMax
+	{
+		get { return _skillEnergyPlusRadMax; }
+		set { __isset.skillEnergyPlusRadMax = true; _skillEnergyPlusRadMax = value; }
+	}
+
+	public int SkillEnergyPlusSpeed
+	{
+		get { return _skillEnergyPlusSpeed; }
+		set { __isset.skillEnergyPlusSpeed = true; _skillEnergyPlusSpeed = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,7 +117,7 @@ public class SkillCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					SkillEnergyPlusSpeed = iprot.ReadI32();
+					SkillSuperposition = iprot.ReadI32();
 				}
 				else
 				{
@@ -125,9 +125,11 @@ public class SkillCfg : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Struct)
 				{
-					SkillEnergyPlusRadMax = iprot.ReadI32();
+					SkillIcon _elem0 = new SkillIcon();
+					_elem0.Read(iprot);
+					SkillIcon = _elem0;
 				}
 				else
 				{
@@ -137,7 +139,7 @@ public class SkillCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					SkillEnergyPlusRadMin = iprot.ReadI32();
+					SkillWarningTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -147,9 +149,9 @@ public class SkillCfg : TBase
 			case 5:
 				if (field.Type == TType.Struct)
 				{
-					SkillEffect _elem0 = new SkillEffect();
-					_elem0.Read(iprot);
-					SkillEffect = _elem0;
+					SkillSound _elem1 = new SkillSound();
+					_elem1.Read(iprot);
+					SkillSound = _elem1;
 				}
 				else
 				{
@@ -159,9 +161,9 @@ public class SkillCfg : TBase
 			case 6:
 				if (field.Type == TType.Struct)
 				{
-					SkillIcon _elem1 = new SkillIcon();
-					_elem1.Read(iprot);
-					SkillIcon = _elem1;
+					SkillEffect _elem2 = new SkillEffect();
+					_elem2.Read(iprot);
+					SkillEffect = _elem2;
 				}
 				else
 				{
@@ -171,7 +173,7 @@ public class SkillCfg : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					SkillSuperposition = iprot.ReadI32();
+					SkillEnergyPlusRadMin = iprot.ReadI32();
 				}
 				else
 				{
@@ -181,7 +183,7 @@ public class SkillCfg : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					SkillWarningTime = iprot.ReadI32();
+					SkillEnergyPlusRadMax = iprot.ReadI32();
 				}
 				else
 				{
@@ -189,11 +191,9 @@ public class SkillCfg : TBase
 				}
 				break;
 			case 9:
-				if (field.Type == TType.Struct)
+				if (field.Type == TType.I32)
 				{
-					SkillSound _elem2 = new SkillSound();
-					_elem2.Read(iprot);
-					SkillSound = _elem2;
+					SkillEnergyPlusSpeed = iprot.ReadI32();
 				}
 				else
 				{
@@ -224,65 +224,29 @@ public class SkillCfg : TBase
 			oprot.WriteI32(SkillDefaultSwitch);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.skillEnergyPlusSpeed)
+		if (__isset.skillSuperposition)
 		{
-			field.Name = "skillEnergyPlusSpeed";
+			field.Name = "skillSuperposition";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillEnergyPlusSpeed);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.skillEnergyPlusRadMax)
-		{
-			field.Name = "skillEnergyPlusRadMax";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillEnergyPlusRadMax);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.skillEnergyPlusRadMin)
-		{
-			field.Name = "skillEnergyPlusRadMin";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillEnergyPlusRadMin);
-			oprot.WriteFieldEnd();
-		}
-		if (SkillEffect != null && __isset.skillEffect)
-		{
-			field.Name = "skillEffect";
-			field.Type = TType.Struct;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			SkillEffect.Write(oprot);
+			oprot.WriteI32(SkillSuperposition);
 			oprot.WriteFieldEnd();
 		}
 		if (SkillIcon != null && __isset.skillIcon)
 		{
 			field.Name = "skillIcon";
 			field.Type = TType.Struct;
-			field.ID = 6;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			SkillIcon.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.skillSuperposition)
-		{
-			field.Name = "skillSuperposition";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillSuperposition);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.skillWarningTime)
 		{
 			field.Name = "skillWarningTime";
 			field.Type = TType.I32;
-			field.ID = 8;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SkillWarningTime);
 			oprot.WriteFieldEnd();
@@ -291,9 +255,45 @@ public class SkillCfg : TBase
 		{
 			field.Name = "skillSound";
 			field.Type = TType.Struct;
-			field.ID = 9;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			SkillSound.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (SkillEffect != null && __isset.skillEffect)
+		{
+			field.Name = "skillEffect";
+			field.Type = TType.Struct;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			SkillEffect.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.skillEnergyPlusRadMin)
+		{
+			field.Name = "skillEnergyPlusRadMin";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SkillEnergyPlusRadMin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.skillEnergyPlusRadMax)
+		{
+			field.Name = "skillEnergyPlusRadMax";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SkillEnergyPlusRadMax);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.skillEnergyPlusSpeed)
+		{
+			field.Name = "skillEnergyPlusSpeed";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SkillEnergyPlusSpeed);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,21 +6,21 @@ using Thrift.Protocol;
 [Serializable]
 public class SkillEffect : TBase
 {
-	private int _skillFullPerson2d;
-	private int _skillReleasedCoupleModeUi;
-	private int _skillReleasedUi;
-	private int _skillEnergyPlus;
 	private int _skillFullPerson3d;
+	private int _skillEnergyPlus;
+	private int _skillReleasedUi;
+	private int _skillReleasedCoupleModeUi;
+	private int _skillFullPerson2d;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool skillFullPerson2d;
-		public bool skillReleasedCoupleModeUi;
-		public bool skillReleasedUi;
-		public bool skillEnergyPlus;
 		public bool skillFullPerson3d;
+		public bool skillEnergyPlus;
+		public bool skillReleasedUi;
+		public bool skillReleasedCoupleModeUi;
+		public bool skillFullPerson2d;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,22 +28,10 @@ public class SkillEffect : TBase
 	{
 	}
 
-	public int SkillFullPerson2d
+	public int SkillFullPerson3d
 	{
-		get { return _skillFullPerson2d; }
-		set { __isset.skillFullPerson2d = true; _skillFullPerson2d = value; }
-	}
-
-	public int SkillReleasedCoupleModeUi
-	{
-		get { return _skillReleasedCoupleModeUi; }
-		set { __isset.skillReleasedCoupleModeUi = true; _skillReleasedCoupleModeUi = value; }
-	}
-
-	public int SkillReleasedUi
-	{
-		get { return _skillReleasedUi; }
-		set { __isset.skillReleasedUi = true; _skillReleasedUi = value; }
+		get { return _skillFullPerson3d; }
+		set { __isset.skillFullPerson3d = true; _skillFullPerson3d = value; }
 	}
 
 	public int SkillEnergyPlus
@@ -52,10 +40,22 @@ public class SkillEffect : TBase
 		set { __isset.skillEnergyPlus = true; _skillEnergyPlus = value; }
 	}
 
-	public int SkillFullPerson3d
+	public int SkillReleasedUi
 	{
-		get { return _skillFullPerson3d; }
-		set { __isset.skillFullPerson3d = true; _skillFullPerson3d = value; }
+		get { return _skillReleasedUi; }
+		set { __isset.skillReleasedUi = true; _skillReleasedUi = value; }
+	}
+
+	public int SkillReleasedCoupleModeUi
+	{
+		get { return _skillReleasedCoupleModeUi; }
+		set { __isset.skillReleasedCoupleModeUi = true; _skillReleasedCoupleModeUi = value; }
+	}
+
+	public int SkillFullPerson2d
+	{
+		get { return _skillFullPerson2d; }
+		set { __isset.skillFullPerson2d = true; _skillFullPerson2d = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ public class SkillEffect : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					SkillFullPerson2d = iprot.ReadI32();
+					SkillFullPerson3d = iprot.ReadI32();
 				}
 				else
 				{
@@ -85,7 +85,7 @@ public class SkillEffect : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					SkillReleasedCoupleModeUi = iprot.ReadI32();
+					SkillEnergyPlus = iprot.ReadI32();
 				}
 				else
 				{
@@ -105,7 +105,7 @@ public class SkillEffect : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					SkillEnergyPlus = iprot.ReadI32();
+					SkillReleasedCoupleModeUi = iprot.ReadI32();
 				}
 				else
 				{
@@ -115,7 +115,7 @@ public class SkillEffect : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					SkillFullPerson3d = iprot.ReadI32();
+					SkillFullPerson2d = iprot.ReadI32();
 				}
 				else
 				{
@@ -137,22 +137,22 @@ public class SkillEffect : TBase
 		TStruct struc = new TStruct("SkillEffect");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.skillFullPerson2d)
+		if (__isset.skillFullPerson3d)
 		{
-			field.Name = "skillFullPerson2d";
+			field.Name = "skillFullPerson3d";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillFullPerson2d);
+			oprot.WriteI32(SkillFullPerson3d);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.skillReleasedCoupleModeUi)
+		if (__isset.skillEnergyPlus)
 		{
-			field.Name = "skillReleasedCoupleModeUi";
+			field.Name = "skillEnergyPlus";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillReleasedCoupleModeUi);
+			oprot.WriteI32(SkillEnergyPlus);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.skillReleasedUi)
@@ -164,22 +164,22 @@ public class SkillEffect : TBase
 			oprot.WriteI32(SkillReleasedUi);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.skillEnergyPlus)
+		if (__isset.skillReleasedCoupleModeUi)
 		{
-			field.Name = "skillEnergyPlus";
+			field.Name = "skillReleasedCoupleModeUi";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillEnergyPlus);
+			oprot.WriteI32(SkillReleasedCoupleModeUi);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.skillFullPerson3d)
+		if (__isset.skillFullPerson2d)
 		{
-			field.Name = "skillFullPerson3d";
+			field.Name = "skillFullPerson2d";
 			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SkillFullPerson3d);
+			oprot.WriteI32(SkillFullPerson2d);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

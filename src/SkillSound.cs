@@ -7,16 +7,16 @@ using Thrift.Protocol;
 public class SkillSound : TBase
 {
 	private SkillWarnSoundMaleID _skillWarnSoundMaleID;
-	private SkillWarnSoundAllTimeID _skillWarnSoundAllTimeID;
 	private SkillWarnSoundFemaleID _skillWarnSoundFemaleID;
+	private SkillWarnSoundAllTimeID _skillWarnSoundAllTimeID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool skillWarnSoundMaleID;
-		public bool skillWarnSoundAllTimeID;
 		public bool skillWarnSoundFemaleID;
+		public bool skillWarnSoundAllTimeID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -30,16 +30,16 @@ public class SkillSound : TBase
 		set { __isset.skillWarnSoundMaleID = true; _skillWarnSoundMaleID = value; }
 	}
 
-	public SkillWarnSoundAllTimeID SkillWarnSoundAllTimeID
-	{
-		get { return _skillWarnSoundAllTimeID; }
-		set { __isset.skillWarnSoundAllTimeID = true; _skillWarnSoundAllTimeID = value; }
-	}
-
 	public SkillWarnSoundFemaleID SkillWarnSoundFemaleID
 	{
 		get { return _skillWarnSoundFemaleID; }
 		set { __isset.skillWarnSoundFemaleID = true; _skillWarnSoundFemaleID = value; }
+	}
+
+	public SkillWarnSoundAllTimeID SkillWarnSoundAllTimeID
+	{
+		get { return _skillWarnSoundAllTimeID; }
+		set { __isset.skillWarnSoundAllTimeID = true; _skillWarnSoundAllTimeID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -71,9 +71,9 @@ public class SkillSound : TBase
 			case 2:
 				if (field.Type == TType.Struct)
 				{
-					SkillWarnSoundAllTimeID _elem1 = new SkillWarnSoundAllTimeID();
+					SkillWarnSoundFemaleID _elem1 = new SkillWarnSoundFemaleID();
 					_elem1.Read(iprot);
-					SkillWarnSoundAllTimeID = _elem1;
+					SkillWarnSoundFemaleID = _elem1;
 				}
 				else
 				{
@@ -83,9 +83,9 @@ public class SkillSound : TBase
 			case 3:
 				if (field.Type == TType.Struct)
 				{
-					SkillWarnSoundFemaleID _elem2 = new SkillWarnSoundFemaleID();
+					SkillWarnSoundAllTimeID _elem2 = new SkillWarnSoundAllTimeID();
 					_elem2.Read(iprot);
-					SkillWarnSoundFemaleID = _elem2;
+					SkillWarnSoundAllTimeID = _elem2;
 				}
 				else
 				{
@@ -116,22 +116,22 @@ public class SkillSound : TBase
 			SkillWarnSoundMaleID.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
-		if (SkillWarnSoundAllTimeID != null && __isset.skillWarnSoundAllTimeID)
-		{
-			field.Name = "skillWarnSoundAllTimeID";
-			field.Type = TType.Struct;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			SkillWarnSoundAllTimeID.Write(oprot);
-			oprot.WriteFieldEnd();
-		}
 		if (SkillWarnSoundFemaleID != null && __isset.skillWarnSoundFemaleID)
 		{
 			field.Name = "skillWarnSoundFemaleID";
 			field.Type = TType.Struct;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			SkillWarnSoundFemaleID.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (SkillWarnSoundAllTimeID != null && __isset.skillWarnSoundAllTimeID)
+		{
+			field.Name = "skillWarnSoundAllTimeID";
+			field.Type = TType.Struct;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			SkillWarnSoundAllTimeID.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

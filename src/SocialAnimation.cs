@@ -6,30 +6,42 @@ using Thrift.Protocol;
 [Serializable]
 public class SocialAnimation : TBase
 {
+	private int _animationLeft;
+	private int _animationRight;
 	private int _type;
 	private int _cost;
 	private int _id;
 	private int _currencyType;
-	private int _animationRight;
-	private int _animationLeft;
 	private string _icon;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
+		public bool animationLeft;
+		public bool animationRight;
 		public bool type;
 		public bool cost;
 		public bool id;
 		public bool currencyType;
-		public bool animationRight;
-		public bool animationLeft;
 		public bool icon;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public SocialAnimation()
 	{
+	}
+
+	public int AnimationLeft
+	{
+		get { return _animationLeft; }
+		set { __isset.animationLeft = true; _animationLeft = value; }
+	}
+
+	public int AnimationRight
+	{
+		get { return _animationRight; }
+		set { __isset.animationRight = true; _animationRight = value; }
 	}
 
 	public int Type
@@ -56,18 +68,6 @@ public class SocialAnimation : TBase
 		set { __isset.currencyType = true; _currencyType = value; }
 	}
 
-	public int AnimationRight
-	{
-		get { return _animationRight; }
-		set { __isset.animationRight = true; _animationRight = value; }
-	}
-
-	public int AnimationLeft
-	{
-		get { return _animationLeft; }
-		set { __isset.animationLeft = true; _animationLeft = value; }
-	}
-
 	public string Icon
 	{
 		get { return _icon; }
@@ -91,7 +91,7 @@ public class SocialAnimation : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					AnimationLeft = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,7 +101,7 @@ public class SocialAnimation : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					Cost = iprot.ReadI32();
+					AnimationRight = iprot.ReadI32();
 				}
 				else
 				{
@@ -111,7 +111,7 @@ public class SocialAnimation : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Id = iprot.ReadI32();
+					Type = iprot.ReadI32();
 				}
 				else
 				{
@@ -121,7 +121,7 @@ public class SocialAnimation : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					CurrencyType = iprot.ReadI32();
+					Cost = iprot.ReadI32();
 				}
 				else
 				{
@@ -131,7 +131,7 @@ public class SocialAnimation : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					AnimationRight = iprot.ReadI32();
+					Id = iprot.ReadI32();
 				}
 				else
 				{
@@ -141,7 +141,7 @@ public class SocialAnimation : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					AnimationLeft = iprot.ReadI32();
+					CurrencyType = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,11 +173,29 @@ public class SocialAnimation : TBase
 		TStruct struc = new TStruct("SocialAnimation");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
+		if (__isset.animationLeft)
+		{
+			field.Name = "animationLeft";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AnimationLeft);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.animationRight)
+		{
+			field.Name = "animationRight";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AnimationRight);
+			oprot.WriteFieldEnd();
+		}
 		if (__isset.type)
 		{
 			field.Name = "type";
 			field.Type = TType.I32;
-			field.ID = 1;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Type);
 			oprot.WriteFieldEnd();
@@ -186,7 +204,7 @@ public class SocialAnimation : TBase
 		{
 			field.Name = "cost";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Cost);
 			oprot.WriteFieldEnd();
@@ -195,7 +213,7 @@ public class SocialAnimation : TBase
 		{
 			field.Name = "id";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 5;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Id);
 			oprot.WriteFieldEnd();
@@ -204,27 +222,9 @@ public class SocialAnimation : TBase
 		{
 			field.Name = "currencyType";
 			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(CurrencyType);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.animationRight)
-		{
-			field.Name = "animationRight";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnimationRight);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.animationLeft)
-		{
-			field.Name = "animationLeft";
-			field.Type = TType.I32;
 			field.ID = 6;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AnimationLeft);
+			oprot.WriteI32(CurrencyType);
 			oprot.WriteFieldEnd();
 		}
 		if (Icon != null && __isset.icon)

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class SocialCfg : TBase
 {
-	private int _searchCoolDownMsg;
 	private float _searchCoolDown;
+	private int _searchCoolDownMsg;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool searchCoolDownMsg;
 		public bool searchCoolDown;
+		public bool searchCoolDownMsg;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class SocialCfg : TBase
 	{
 	}
 
-	public int SearchCoolDownMsg
-	{
-		get { return _searchCoolDownMsg; }
-		set { __isset.searchCoolDownMsg = true; _searchCoolDownMsg = value; }
-	}
-
 	public float SearchCoolDown
 	{
 		get { return _searchCoolDown; }
 		set { __isset.searchCoolDown = true; _searchCoolDown = value; }
+	}
+
+	public int SearchCoolDownMsg
+	{
+		get { return _searchCoolDownMsg; }
+		set { __isset.searchCoolDownMsg = true; _searchCoolDownMsg = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,9 +49,9 @@ public class SocialCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Double)
 				{
-					SearchCoolDownMsg = iprot.ReadI32();
+					SearchCoolDown = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -59,9 +59,9 @@ public class SocialCfg : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					SearchCoolDown = (float)iprot.ReadDouble();
+					SearchCoolDownMsg = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class SocialCfg : TBase
 		TStruct struc = new TStruct("SocialCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.searchCoolDownMsg)
-		{
-			field.Name = "searchCoolDownMsg";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SearchCoolDownMsg);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.searchCoolDown)
 		{
 			field.Name = "searchCoolDown";
 			field.Type = TType.Double;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteDouble(SearchCoolDown);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.searchCoolDownMsg)
+		{
+			field.Name = "searchCoolDownMsg";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SearchCoolDownMsg);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class SocialTaskActive : TBase
 {
-	private string _inactiveIcon;
-	private int _inactiveGoTo;
 	private string _inactiveSprite;
+	private int _inactiveGoTo;
+	private string _inactiveIcon;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool inactiveIcon;
-		public bool inactiveGoTo;
 		public bool inactiveSprite;
+		public bool inactiveGoTo;
+		public bool inactiveIcon;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class SocialTaskActive : TBase
 	{
 	}
 
-	public string InactiveIcon
+	public string InactiveSprite
 	{
-		get { return _inactiveIcon; }
-		set { __isset.inactiveIcon = true; _inactiveIcon = value; }
+		get { return _inactiveSprite; }
+		set { __isset.inactiveSprite = true; _inactiveSprite = value; }
 	}
 
 	public int InactiveGoTo
@@ -36,10 +36,10 @@ public class SocialTaskActive : TBase
 		set { __isset.inactiveGoTo = true; _inactiveGoTo = value; }
 	}
 
-	public string InactiveSprite
+	public string InactiveIcon
 	{
-		get { return _inactiveSprite; }
-		set { __isset.inactiveSprite = true; _inactiveSprite = value; }
+		get { return _inactiveIcon; }
+		set { __isset.inactiveIcon = true; _inactiveIcon = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class SocialTaskActive : TBase
 			case 1:
 				if (field.Type == TType.String)
 				{
-					InactiveIcon = iprot.ReadString();
+					InactiveSprite = iprot.ReadString();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class SocialTaskActive : TBase
 			case 3:
 				if (field.Type == TType.String)
 				{
-					InactiveSprite = iprot.ReadString();
+					InactiveIcon = iprot.ReadString();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class SocialTaskActive : TBase
 		TStruct struc = new TStruct("SocialTaskActive");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (InactiveIcon != null && __isset.inactiveIcon)
+		if (InactiveSprite != null && __isset.inactiveSprite)
 		{
-			field.Name = "inactiveIcon";
+			field.Name = "inactiveSprite";
 			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(InactiveIcon);
+			oprot.WriteString(InactiveSprite);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.inactiveGoTo)
@@ -119,13 +119,13 @@ public class SocialTaskActive : TBase
 			oprot.WriteI32(InactiveGoTo);
 			oprot.WriteFieldEnd();
 		}
-		if (InactiveSprite != null && __isset.inactiveSprite)
+		if (InactiveIcon != null && __isset.inactiveIcon)
 		{
-			field.Name = "inactiveSprite";
+			field.Name = "inactiveIcon";
 			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(InactiveSprite);
+			oprot.WriteString(InactiveIcon);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class SoundList : TBase
 {
-	private int _m_wId;
-	private string _m_szName_hk;
 	private string _m_szName;
+	private string _m_szName_hk;
+	private short _m_wId;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool m_wId;
-		public bool m_szName_hk;
 		public bool m_szName;
+		public bool m_szName_hk;
+		public bool m_wId;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class SoundList : TBase
 	{
 	}
 
-	public int M_wId
+	public string M_szName
 	{
-		get { return _m_wId; }
-		set { __isset.m_wId = true; _m_wId = value; }
+		get { return _m_szName; }
+		set { __isset.m_szName = true; _m_szName = value; }
 	}
 
 	public string M_szName_hk
@@ -36,10 +36,10 @@ public class SoundList : TBase
 		set { __isset.m_szName_hk = true; _m_szName_hk = value; }
 	}
 
-	public string M_szName
+	public short M_wId
 	{
-		get { return _m_szName; }
-		set { __isset.m_szName = true; _m_szName = value; }
+		get { return _m_wId; }
+		set { __isset.m_wId = true; _m_wId = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +57,9 @@ public class SoundList : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					M_wId = iprot.ReadI32();
+					M_szName = iprot.ReadString();
 				}
 				else
 				{
@@ -77,9 +77,9 @@ public class SoundList : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I16)
 				{
-					M_szName = iprot.ReadString();
+					M_wId = iprot.ReadI16();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class SoundList : TBase
 		TStruct struc = new TStruct("SoundList");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.m_wId)
+		if (M_szName != null && __isset.m_szName)
 		{
-			field.Name = "m_wId";
-			field.Type = TType.I32;
+			field.Name = "m_szName";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(M_wId);
+			oprot.WriteString(M_szName);
 			oprot.WriteFieldEnd();
 		}
 		if (M_szName_hk != null && __isset.m_szName_hk)
@@ -119,13 +119,13 @@ public class SoundList : TBase
 			oprot.WriteString(M_szName_hk);
 			oprot.WriteFieldEnd();
 		}
-		if (M_szName != null && __isset.m_szName)
+		if (__isset.m_wId)
 		{
-			field.Name = "m_szName";
-			field.Type = TType.String;
+			field.Name = "m_wId";
+			field.Type = TType.I16;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(M_szName);
+			oprot.WriteI16(M_wId);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,28 +6,22 @@ using Thrift.Protocol;
 [Serializable]
 public class SpouseExp : TBase
 {
-	private int _level;
 	private int _exp;
 	private string _name;
+	private int _level;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool level;
 		public bool exp;
 		public bool name;
+		public bool level;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public SpouseExp()
 	{
-	}
-
-	public int Level
-	{
-		get { return _level; }
-		set { __isset.level = true; _level = value; }
 	}
 
 	public int Exp
@@ -40,6 +34,12 @@ public class SpouseExp : TBase
 	{
 		get { return _name; }
 		set { __isset.name = true; _name = value; }
+	}
+
+	public int Level
+	{
+		get { return _level; }
+		set { __isset.level = true; _level = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,16 +59,6 @@ public class SpouseExp : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Level = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
-				if (field.Type == TType.I32)
-				{
 					Exp = iprot.ReadI32();
 				}
 				else
@@ -76,10 +66,20 @@ public class SpouseExp : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 3:
+			case 2:
 				if (field.Type == TType.String)
 				{
 					Name = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 3:
+				if (field.Type == TType.I32)
+				{
+					Level = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,20 +101,11 @@ public class SpouseExp : TBase
 		TStruct struc = new TStruct("SpouseExp");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.level)
-		{
-			field.Name = "level";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Level);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.exp)
 		{
 			field.Name = "exp";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(Exp);
 			oprot.WriteFieldEnd();
@@ -123,9 +114,18 @@ public class SpouseExp : TBase
 		{
 			field.Name = "name";
 			field.Type = TType.String;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(Name);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.level)
+		{
+			field.Name = "level";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Level);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

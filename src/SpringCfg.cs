@@ -6,21 +6,21 @@ using Thrift.Protocol;
 [Serializable]
 public class SpringCfg : TBase
 {
-	private float _zCoordinate;
-	private float _yCoordinate;
-	private float _xCoordinate;
-	private string _springResourceName;
 	private int _id;
+	private string _springResourceName;
+	private float _xCoordinate;
+	private float _yCoordinate;
+	private float _zCoordinate;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool zCoordinate;
-		public bool yCoordinate;
-		public bool xCoordinate;
-		public bool springResourceName;
 		public bool id;
+		public bool springResourceName;
+		public bool xCoordinate;
+		public bool yCoordinate;
+		public bool zCoordinate;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,22 +28,10 @@ public class SpringCfg : TBase
 	{
 	}
 
-	public float ZCoordinate
+	public int Id
 	{
-		get { return _zCoordinate; }
-		set { __isset.zCoordinate = true; _zCoordinate = value; }
-	}
-
-	public float YCoordinate
-	{
-		get { return _yCoordinate; }
-		set { __isset.yCoordinate = true; _yCoordinate = value; }
-	}
-
-	public float XCoordinate
-	{
-		get { return _xCoordinate; }
-		set { __isset.xCoordinate = true; _xCoordinate = value; }
+		get { return _id; }
+		set { __isset.id = true; _id = value; }
 	}
 
 	public string SpringResourceName
@@ -52,10 +40,22 @@ public class SpringCfg : TBase
 		set { __isset.springResourceName = true; _springResourceName = value; }
 	}
 
-	public int Id
+	public float XCoordinate
 	{
-		get { return _id; }
-		set { __isset.id = true; _id = value; }
+		get { return _xCoordinate; }
+		set { __isset.xCoordinate = true; _xCoordinate = value; }
+	}
+
+	public float YCoordinate
+	{
+		get { return _yCoordinate; }
+		set { __isset.yCoordinate = true; _yCoordinate = value; }
+	}
+
+	public float ZCoordinate
+	{
+		get { return _zCoordinate; }
+		set { __isset.zCoordinate = true; _zCoordinate = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,9 +73,9 @@ public class SpringCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					ZCoordinate = (float)iprot.ReadDouble();
+					Id = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,9 +83,9 @@ public class SpringCfg : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.String)
 				{
-					YCoordinate = (float)iprot.ReadDouble();
+					SpringResourceName = iprot.ReadString();
 				}
 				else
 				{
@@ -103,9 +103,9 @@ public class SpringCfg : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.String)
+				if (field.Type == TType.Double)
 				{
-					SpringResourceName = iprot.ReadString();
+					YCoordinate = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -113,9 +113,9 @@ public class SpringCfg : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Double)
 				{
-					Id = iprot.ReadI32();
+					ZCoordinate = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -137,22 +137,22 @@ public class SpringCfg : TBase
 		TStruct struc = new TStruct("SpringCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.zCoordinate)
+		if (__isset.id)
 		{
-			field.Name = "zCoordinate";
-			field.Type = TType.Double;
+			field.Name = "id";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(ZCoordinate);
+			oprot.WriteI32(Id);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.yCoordinate)
+		if (SpringResourceName != null && __isset.springResourceName)
 		{
-			field.Name = "yCoordinate";
-			field.Type = TType.Double;
+			field.Name = "springResourceName";
+			field.Type = TType.String;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(YCoordinate);
+			oprot.WriteString(SpringResourceName);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.xCoordinate)
@@ -164,22 +164,22 @@ public class SpringCfg : TBase
 			oprot.WriteDouble(XCoordinate);
 			oprot.WriteFieldEnd();
 		}
-		if (SpringResourceName != null && __isset.springResourceName)
+		if (__isset.yCoordinate)
 		{
-			field.Name = "springResourceName";
-			field.Type = TType.String;
+			field.Name = "yCoordinate";
+			field.Type = TType.Double;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(SpringResourceName);
+			oprot.WriteDouble(YCoordinate);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.id)
+		if (__isset.zCoordinate)
 		{
-			field.Name = "id";
-			field.Type = TType.I32;
+			field.Name = "zCoordinate";
+			field.Type = TType.Double;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Id);
+			oprot.WriteDouble(ZCoordinate);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,48 +6,30 @@ using Thrift.Protocol;
 [Serializable]
 public class SpringIdleAction : TBase
 {
-	private int _idleActionId;
-	private int _downCrossActionId;
-	private int _iD;
 	private string _icon;
-	private int _maxTime;
-	private int _minTime;
+	private int _downCrossActionId;
+	private int _idleActionId;
 	private List<int> _actionList;
+	private int _minTime;
+	private int _maxTime;
+	private int _iD;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool idleActionId;
-		public bool downCrossActionId;
-		public bool iD;
 		public bool icon;
-		public bool maxTime;
-		public bool minTime;
+		public bool downCrossActionId;
+		public bool idleActionId;
 		public bool actionList;
+		public bool minTime;
+		public bool maxTime;
+		public bool iD;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public SpringIdleAction()
 	{
-	}
-
-	public int IdleActionId
-	{
-		get { return _idleActionId; }
-		set { __isset.idleActionId = true; _idleActionId = value; }
-	}
-
-	public int DownCrossActionId
-	{
-		get { return _downCrossActionId; }
-		set { __isset.downCrossActionId = true; _downCrossActionId = value; }
-	}
-
-	public int ID
-	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
 	}
 
 	public string Icon
@@ -56,10 +38,22 @@ public class SpringIdleAction : TBase
 		set { __isset.icon = true; _icon = value; }
 	}
 
-	public int MaxTime
+	public int DownCrossActionId
 	{
-		get { return _maxTime; }
-		set { __isset.maxTime = true; _maxTime = value; }
+		get { return _downCrossActionId; }
+		set { __isset.downCrossActionId = true; _downCrossActionId = value; }
+	}
+
+	public int IdleActionId
+	{
+		get { return _idleActionId; }
+		set { __isset.idleActionId = true; _idleActionId = value; }
+	}
+
+	public List<int> ActionList
+	{
+		get { return _actionList; }
+		set { __isset.actionList = true; _actionList = value; }
 	}
 
 	public int MinTime
@@ -68,10 +62,16 @@ public class SpringIdleAction : TBase
 		set { __isset.minTime = true; _minTime = value; }
 	}
 
-	public List<int> ActionList
+	public int MaxTime
 	{
-		get { return _actionList; }
-		set { __isset.actionList = true; _actionList = value; }
+		get { return _maxTime; }
+		set { __isset.maxTime = true; _maxTime = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,9 +89,9 @@ public class SpringIdleAction : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					IdleActionId = iprot.ReadI32();
+					Icon = iprot.ReadString();
 				}
 				else
 				{
@@ -111,7 +111,7 @@ public class SpringIdleAction : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					IdleActionId = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,36 +119,6 @@ public class SpringIdleAction : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.String)
-				{
-					Icon = iprot.ReadString();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 5:
-				if (field.Type == TType.I32)
-				{
-					MaxTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
-				if (field.Type == TType.I32)
-				{
-					MinTime = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 7:
 				if (field.Type == TType.List)
 				{
 					List<int> _list0 = new List<int>();
@@ -159,6 +129,36 @@ public class SpringIdleAction : TBase
 					}
 					iprot.ReadListEnd();
 					ActionList = _list0;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 5:
+				if (field.Type == TType.I32)
+				{
+					MinTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 6:
+				if (field.Type == TType.I32)
+				{
+					MaxTime = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 7:
+				if (field.Type == TType.I32)
+				{
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -180,13 +180,13 @@ public class SpringIdleAction : TBase
 		TStruct struc = new TStruct("SpringIdleAction");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.idleActionId)
+		if (Icon != null && __isset.icon)
 		{
-			field.Name = "idleActionId";
-			field.Type = TType.I32;
+			field.Name = "icon";
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(IdleActionId);
+			oprot.WriteString(Icon);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.downCrossActionId)
@@ -198,47 +198,20 @@ public class SpringIdleAction : TBase
 			oprot.WriteI32(DownCrossActionId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.iD)
+		if (__isset.idleActionId)
 		{
-			field.Name = "iD";
+			field.Name = "idleActionId";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
-			oprot.WriteFieldEnd();
-		}
-		if (Icon != null && __isset.icon)
-		{
-			field.Name = "icon";
-			field.Type = TType.String;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(Icon);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.maxTime)
-		{
-			field.Name = "maxTime";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaxTime);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.minTime)
-		{
-			field.Name = "minTime";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MinTime);
+			oprot.WriteI32(IdleActionId);
 			oprot.WriteFieldEnd();
 		}
 		if (ActionList != null && __isset.actionList)
 		{
 			field.Name = "actionList";
 			field.Type = TType.List;
-			field.ID = 7;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.I32, ActionList.Count));
 			foreach (int _iter1 in ActionList)
@@ -246,6 +219,33 @@ public class SpringIdleAction : TBase
 				oprot.WriteI32(_iter1);
 			}
 			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.minTime)
+		{
+			field.Name = "minTime";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MinTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.maxTime)
+		{
+			field.Name = "maxTime";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MaxTime);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.iD)
+		{
+			field.Name = "iD";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

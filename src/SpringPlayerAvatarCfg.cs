@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class SpringPlayerAvatarCfg : TBase
 {
-	private int _springPlayerShoesID;
-	private int _springPlayerLegsID;
-	private int _springPlayerClothesID;
 	private int _springPlayerSex;
+	private int _springPlayerClothesID;
+	private int _springPlayerLegsID;
+	private int _springPlayerShoesID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool springPlayerShoesID;
-		public bool springPlayerLegsID;
-		public bool springPlayerClothesID;
 		public bool springPlayerSex;
+		public bool springPlayerClothesID;
+		public bool springPlayerLegsID;
+		public bool springPlayerShoesID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class SpringPlayerAvatarCfg : TBase
 	{
 	}
 
-	public int SpringPlayerShoesID
+	public int SpringPlayerSex
 	{
-		get { return _springPlayerShoesID; }
-		set { __isset.springPlayerShoesID = true; _springPlayerShoesID = value; }
-	}
-
-	public int SpringPlayerLegsID
-	{
-		get { return _springPlayerLegsID; }
-		set { __isset.springPlayerLegsID = true; _springPlayerLegsID = value; }
+		get { return _springPlayerSex; }
+		set { __isset.springPlayerSex = true; _springPlayerSex = value; }
 	}
 
 	public int SpringPlayerClothesID
@@ -44,10 +38,16 @@ public class SpringPlayerAvatarCfg : TBase
 		set { __isset.springPlayerClothesID = true; _springPlayerClothesID = value; }
 	}
 
-	public int SpringPlayerSex
+	public int SpringPlayerLegsID
 	{
-		get { return _springPlayerSex; }
-		set { __isset.springPlayerSex = true; _springPlayerSex = value; }
+		get { return _springPlayerLegsID; }
+		set { __isset.springPlayerLegsID = true; _springPlayerLegsID = value; }
+	}
+
+	public int SpringPlayerShoesID
+	{
+		get { return _springPlayerShoesID; }
+		set { __isset.springPlayerShoesID = true; _springPlayerShoesID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class SpringPlayerAvatarCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					SpringPlayerShoesID = iprot.ReadI32();
+					SpringPlayerSex = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class SpringPlayerAvatarCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					SpringPlayerLegsID = iprot.ReadI32();
+					SpringPlayerClothesID = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class SpringPlayerAvatarCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					SpringPlayerClothesID = iprot.ReadI32();
+					SpringPlayerLegsID = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class SpringPlayerAvatarCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					SpringPlayerSex = iprot.ReadI32();
+					SpringPlayerShoesID = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class SpringPlayerAvatarCfg : TBase
 		TStruct struc = new TStruct("SpringPlayerAvatarCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.springPlayerShoesID)
+		if (__isset.springPlayerSex)
 		{
-			field.Name = "springPlayerShoesID";
+			field.Name = "springPlayerSex";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpringPlayerShoesID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.springPlayerLegsID)
-		{
-			field.Name = "springPlayerLegsID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpringPlayerLegsID);
+			oprot.WriteI32(SpringPlayerSex);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.springPlayerClothesID)
 		{
 			field.Name = "springPlayerClothesID";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SpringPlayerClothesID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.springPlayerSex)
+		if (__isset.springPlayerLegsID)
 		{
-			field.Name = "springPlayerSex";
+			field.Name = "springPlayerLegsID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SpringPlayerLegsID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.springPlayerShoesID)
+		{
+			field.Name = "springPlayerShoesID";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SpringPlayerSex);
+			oprot.WriteI32(SpringPlayerShoesID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class SpringsFacilitiesKickingCfg : TBase
 {
-	private int _quickConversionCurrencyNumber;
-	private int _quickConversionCurrencyType;
 	private int _kickingCardID;
+	private int _quickConversionCurrencyType;
+	private int _quickConversionCurrencyNumber;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool quickConversionCurrencyNumber;
-		public bool quickConversionCurrencyType;
 		public bool kickingCardID;
+		public bool quickConversionCurrencyType;
+		public bool quickConversionCurrencyNumber;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class SpringsFacilitiesKickingCfg : TBase
 	{
 	}
 
-	public int QuickConversionCurrencyNumber
+	public int KickingCardID
 	{
-		get { return _quickConversionCurrencyNumber; }
-		set { __isset.quickConversionCurrencyNumber = true; _quickConversionCurrencyNumber = value; }
+		get { return _kickingCardID; }
+		set { __isset.kickingCardID = true; _kickingCardID = value; }
 	}
 
 	public int QuickConversionCurrencyType
@@ -36,10 +36,10 @@ public class SpringsFacilitiesKickingCfg : TBase
 		set { __isset.quickConversionCurrencyType = true; _quickConversionCurrencyType = value; }
 	}
 
-	public int KickingCardID
+	public int QuickConversionCurrencyNumber
 	{
-		get { return _kickingCardID; }
-		set { __isset.kickingCardID = true; _kickingCardID = value; }
+		get { return _quickConversionCurrencyNumber; }
+		set { __isset.quickConversionCurrencyNumber = true; _quickConversionCurrencyNumber = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ public class SpringsFacilitiesKickingCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					QuickConversionCurrencyNumber = iprot.ReadI32();
+					KickingCardID = iprot.ReadI32();
 				}
 				else
 				{
@@ -79,7 +79,7 @@ public class SpringsFacilitiesKickingCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					KickingCardID = iprot.ReadI32();
+					QuickConversionCurrencyNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class SpringsFacilitiesKickingCfg : TBase
 		TStruct struc = new TStruct("SpringsFacilitiesKickingCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.quickConversionCurrencyNumber)
+		if (__isset.kickingCardID)
 		{
-			field.Name = "quickConversionCurrencyNumber";
+			field.Name = "kickingCardID";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(QuickConversionCurrencyNumber);
+			oprot.WriteI32(KickingCardID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.quickConversionCurrencyType)
@@ -119,13 +119,13 @@ public class SpringsFacilitiesKickingCfg : TBase
 			oprot.WriteI32(QuickConversionCurrencyType);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.kickingCardID)
+		if (__isset.quickConversionCurrencyNumber)
 		{
-			field.Name = "kickingCardID";
+			field.Name = "quickConversionCurrencyNumber";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(KickingCardID);
+			oprot.WriteI32(QuickConversionCurrencyNumber);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,32 +6,32 @@ using Thrift.Protocol;
 [Serializable]
 public class StageCfg : TBase
 {
-	private int _iD;
-	private int _mapID;
-	private string _stageName;
+	private EStageType _stageType;
 	private int _defaultLightMapId;
+	private int _iD;
+	private int _roomStatus;
 	private string _icon;
 	private string _name;
-	private List<CameraItem> _cameraList2;
 	private List<CameraItem> _cameraList1;
-	private int _roomStatus;
-	private EStageType _stageType;
+	private List<CameraItem> _cameraList2;
+	private string _stageName;
+	private int _mapID;
 	private Dictionary<int, List<AnimatItem>> _danceEnterActionGroups;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool iD;
-		public bool mapID;
-		public bool stageName;
+		public bool stageType;
 		public bool defaultLightMapId;
+		public bool iD;
+		public bool roomStatus;
 		public bool icon;
 		public bool name;
-		public bool cameraList2;
 		public bool cameraList1;
-		public bool roomStatus;
-		public bool stageType;
+		public bool cameraList2;
+		public bool stageName;
+		public bool mapID;
 		public bool danceEnterActionGroups;
 	}
 
@@ -40,28 +40,28 @@ public class StageCfg : TBase
 	{
 	}
 
-	public int ID
+	public EStageType StageType
 	{
-		get { return _iD; }
-		set { __isset.iD = true; _iD = value; }
-	}
-
-	public int MapID
-	{
-		get { return _mapID; }
-		set { __isset.mapID = true; _mapID = value; }
-	}
-
-	public string StageName
-	{
-		get { return _stageName; }
-		set { __isset.stageName = true; _stageName = value; }
+		get { return _stageType; }
+		set { __isset.stageType = true; _stageType = value; }
 	}
 
 	public int DefaultLightMapId
 	{
 		get { return _defaultLightMapId; }
 		set { __isset.defaultLightMapId = true; _defaultLightMapId = value; }
+	}
+
+	public int ID
+	{
+		get { return _iD; }
+		set { __isset.iD = true; _iD = value; }
+	}
+
+	public int RoomStatus
+	{
+		get { return _roomStatus; }
+		set { __isset.roomStatus = true; _roomStatus = value; }
 	}
 
 	public string Icon
@@ -76,28 +76,28 @@ public class StageCfg : TBase
 		set { __isset.name = true; _name = value; }
 	}
 
-	public List<CameraItem> CameraList2
-	{
-		get { return _cameraList2; }
-		set { __isset.cameraList2 = true; _cameraList2 = value; }
-	}
-
 	public List<CameraItem> CameraList1
 	{
 		get { return _cameraList1; }
 		set { __isset.cameraList1 = true; _cameraList1 = value; }
 	}
 
-	public int RoomStatus
+	public List<CameraItem> CameraList2
 	{
-		get { return _roomStatus; }
-		set { __isset.roomStatus = true; _roomStatus = value; }
+		get { return _cameraList2; }
+		set { __isset.cameraList2 = true; _cameraList2 = value; }
 	}
 
-	public EStageType StageType
+	public string StageName
 	{
-		get { return _stageType; }
-		set { __isset.stageType = true; _stageType = value; }
+		get { return _stageName; }
+		set { __isset.stageName = true; _stageName = value; }
+	}
+
+	public int MapID
+	{
+		get { return _mapID; }
+		set { __isset.mapID = true; _mapID = value; }
 	}
 
 	public Dictionary<int, List<AnimatItem>> DanceEnterActionGroups
@@ -123,7 +123,7 @@ public class StageCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					ID = iprot.ReadI32();
+					StageType = (EStageType)iprot.ReadI32();
 				}
 				else
 				{
@@ -133,7 +133,7 @@ public class StageCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					MapID = iprot.ReadI32();
+					DefaultLightMapId = iprot.ReadI32();
 				}
 				else
 				{
@@ -141,9 +141,9 @@ public class StageCfg : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					StageName = iprot.ReadString();
+					ID = iprot.ReadI32();
 				}
 				else
 				{
@@ -153,7 +153,7 @@ public class StageCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					DefaultLightMapId = iprot.ReadI32();
+					RoomStatus = iprot.ReadI32();
 				}
 				else
 				{
@@ -192,7 +192,7 @@ public class StageCfg : TBase
 						_list0.Add(_elem1);
 					}
 					iprot.ReadListEnd();
-					CameraList2 = _list0;
+					CameraList1 = _list0;
 				}
 				else
 				{
@@ -211,7 +211,7 @@ public class StageCfg : TBase
 						_list2.Add(_elem3);
 					}
 					iprot.ReadListEnd();
-					CameraList1 = _list2;
+					CameraList2 = _list2;
 				}
 				else
 				{
@@ -219,9 +219,9 @@ public class StageCfg : TBase
 				}
 				break;
 			case 9:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					RoomStatus = iprot.ReadI32();
+					StageName = iprot.ReadString();
 				}
 				else
 				{
@@ -231,7 +231,7 @@ public class StageCfg : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					StageType = (EStageType)iprot.ReadI32();
+					MapID = iprot.ReadI32();
 				}
 				else
 				{
@@ -280,40 +280,40 @@ public class StageCfg : TBase
 		TStruct struc = new TStruct("StageCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.iD)
+		if (__isset.stageType)
 		{
-			field.Name = "iD";
+			field.Name = "stageType";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.mapID)
-		{
-			field.Name = "mapID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MapID);
-			oprot.WriteFieldEnd();
-		}
-		if (StageName != null && __isset.stageName)
-		{
-			field.Name = "stageName";
-			field.Type = TType.String;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(StageName);
+			oprot.WriteI32((int)StageType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.defaultLightMapId)
 		{
 			field.Name = "defaultLightMapId";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DefaultLightMapId);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.iD)
+		{
+			field.Name = "iD";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.roomStatus)
+		{
+			field.Name = "roomStatus";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(RoomStatus);
 			oprot.WriteFieldEnd();
 		}
 		if (Icon != null && __isset.icon)
@@ -334,50 +334,50 @@ public class StageCfg : TBase
 			oprot.WriteString(Name);
 			oprot.WriteFieldEnd();
 		}
-		if (CameraList2 != null && __isset.cameraList2)
+		if (CameraList1 != null && __isset.cameraList1)
 		{
-			field.Name = "cameraList2";
+			field.Name = "cameraList1";
 			field.Type = TType.List;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.Struct, CameraList2.Count));
-			foreach (CameraItem _iter7 in CameraList2)
+			oprot.WriteListBegin(new TList(TType.Struct, CameraList1.Count));
+			foreach (CameraItem _iter7 in CameraList1)
 			{
 				_iter7.Write(oprot);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (CameraList1 != null && __isset.cameraList1)
+		if (CameraList2 != null && __isset.cameraList2)
 		{
-			field.Name = "cameraList1";
+			field.Name = "cameraList2";
 			field.Type = TType.List;
 			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.Struct, CameraList1.Count));
-			foreach (CameraItem _iter8 in CameraList1)
+			oprot.WriteListBegin(new TList(TType.Struct, CameraList2.Count));
+			foreach (CameraItem _iter8 in CameraList2)
 			{
 				_iter8.Write(oprot);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.roomStatus)
+		if (StageName != null && __isset.stageName)
 		{
-			field.Name = "roomStatus";
-			field.Type = TType.I32;
+			field.Name = "stageName";
+			field.Type = TType.String;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RoomStatus);
+			oprot.WriteString(StageName);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.stageType)
+		if (__isset.mapID)
 		{
-			field.Name = "stageType";
+			field.Name = "mapID";
 			field.Type = TType.I32;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32((int)StageType);
+			oprot.WriteI32(MapID);
 			oprot.WriteFieldEnd();
 		}
 		if (DanceEnterActionGroups != null && __isset.danceEnterActionGroups)

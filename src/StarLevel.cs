@@ -6,19 +6,19 @@ using Thrift.Protocol;
 [Serializable]
 public class StarLevel : TBase
 {
-	private int _level;
-	private int _modelLvl;
-	private int _dancerLvl;
 	private int _singerLvl;
+	private int _dancerLvl;
+	private int _modelLvl;
+	private int _level;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool level;
-		public bool modelLvl;
-		public bool dancerLvl;
 		public bool singerLvl;
+		public bool dancerLvl;
+		public bool modelLvl;
+		public bool level;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,16 +26,10 @@ public class StarLevel : TBase
 	{
 	}
 
-	public int Level
+	public int SingerLvl
 	{
-		get { return _level; }
-		set { __isset.level = true; _level = value; }
-	}
-
-	public int ModelLvl
-	{
-		get { return _modelLvl; }
-		set { __isset.modelLvl = true; _modelLvl = value; }
+		get { return _singerLvl; }
+		set { __isset.singerLvl = true; _singerLvl = value; }
 	}
 
 	public int DancerLvl
@@ -44,10 +38,16 @@ public class StarLevel : TBase
 		set { __isset.dancerLvl = true; _dancerLvl = value; }
 	}
 
-	public int SingerLvl
+	public int ModelLvl
 	{
-		get { return _singerLvl; }
-		set { __isset.singerLvl = true; _singerLvl = value; }
+		get { return _modelLvl; }
+		set { __isset.modelLvl = true; _modelLvl = value; }
+	}
+
+	public int Level
+	{
+		get { return _level; }
+		set { __isset.level = true; _level = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class StarLevel : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Level = iprot.ReadI32();
+					SingerLvl = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class StarLevel : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					ModelLvl = iprot.ReadI32();
+					DancerLvl = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class StarLevel : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					DancerLvl = iprot.ReadI32();
+					ModelLvl = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class StarLevel : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					SingerLvl = iprot.ReadI32();
+					Level = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class StarLevel : TBase
 		TStruct struc = new TStruct("StarLevel");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.level)
+		if (__isset.singerLvl)
 		{
-			field.Name = "level";
+			field.Name = "singerLvl";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Level);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.modelLvl)
-		{
-			field.Name = "modelLvl";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ModelLvl);
+			oprot.WriteI32(SingerLvl);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.dancerLvl)
 		{
 			field.Name = "dancerLvl";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(DancerLvl);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.singerLvl)
+		if (__isset.modelLvl)
 		{
-			field.Name = "singerLvl";
+			field.Name = "modelLvl";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ModelLvl);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.level)
+		{
+			field.Name = "level";
 			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SingerLvl);
+			oprot.WriteI32(Level);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,17 +6,17 @@ using Thrift.Protocol;
 [Serializable]
 public class TimeCfg : TBase
 {
-	private float _curtaincall;
-	private float _winAction;
 	private int _musicFadeout;
+	private float _winAction;
+	private float _curtaincall;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool curtaincall;
-		public bool winAction;
 		public bool musicFadeout;
+		public bool winAction;
+		public bool curtaincall;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,10 +24,10 @@ public class TimeCfg : TBase
 	{
 	}
 
-	public float Curtaincall
+	public int MusicFadeout
 	{
-		get { return _curtaincall; }
-		set { __isset.curtaincall = true; _curtaincall = value; }
+		get { return _musicFadeout; }
+		set { __isset.musicFadeout = true; _musicFadeout = value; }
 	}
 
 	public float WinAction
@@ -36,10 +36,10 @@ public class TimeCfg : TBase
 		set { __isset.winAction = true; _winAction = value; }
 	}
 
-	public int MusicFadeout
+	public float Curtaincall
 	{
-		get { return _musicFadeout; }
-		set { __isset.musicFadeout = true; _musicFadeout = value; }
+		get { return _curtaincall; }
+		set { __isset.curtaincall = true; _curtaincall = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +57,9 @@ public class TimeCfg : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					Curtaincall = (float)iprot.ReadDouble();
+					MusicFadeout = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,9 +77,9 @@ public class TimeCfg : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Double)
 				{
-					MusicFadeout = iprot.ReadI32();
+					Curtaincall = (float)iprot.ReadDouble();
 				}
 				else
 				{
@@ -101,13 +101,13 @@ public class TimeCfg : TBase
 		TStruct struc = new TStruct("TimeCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.curtaincall)
+		if (__isset.musicFadeout)
 		{
-			field.Name = "curtaincall";
-			field.Type = TType.Double;
+			field.Name = "musicFadeout";
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(Curtaincall);
+			oprot.WriteI32(MusicFadeout);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.winAction)
@@ -119,13 +119,13 @@ public class TimeCfg : TBase
 			oprot.WriteDouble(WinAction);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.musicFadeout)
+		if (__isset.curtaincall)
 		{
-			field.Name = "musicFadeout";
-			field.Type = TType.I32;
+			field.Name = "curtaincall";
+			field.Type = TType.Double;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MusicFadeout);
+			oprot.WriteDouble(Curtaincall);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

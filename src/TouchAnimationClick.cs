@@ -6,27 +6,27 @@ using Thrift.Protocol;
 [Serializable]
 public class TouchAnimationClick : TBase
 {
-	private int _femaleWin;
-	private int _maleWin;
-	private int _femaleBe3DTouchedAnimId;
-	private int _maleBe3DTouchedAnimId;
-	private List<int> _femaleTouchRevoltAnim;
-	private List<int> _maleTouchRevoltAnim;
-	private List<int> _femaleBeTouchedAnimGroup;
 	private List<int> _maleBeTouchedAnimGroup;
+	private List<int> _femaleBeTouchedAnimGroup;
+	private List<int> _maleTouchRevoltAnim;
+	private List<int> _femaleTouchRevoltAnim;
+	private int _maleBe3DTouchedAnimId;
+	private int _femaleBe3DTouchedAnimId;
+	private int _maleWin;
+	private int _femaleWin;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool femaleWin;
-		public bool maleWin;
-		public bool femaleBe3DTouchedAnimId;
-		public bool maleBe3DTouchedAnimId;
-		public bool femaleTouchRevoltAnim;
-		public bool maleTouchRevoltAnim;
-		public bool femaleBeTouchedAnimGroup;
 		public bool maleBeTouchedAnimGroup;
+		public bool femaleBeTouchedAnimGroup;
+		public bool maleTouchRevoltAnim;
+		public bool femaleTouchRevoltAnim;
+		public bool maleBe3DTouchedAnimId;
+		public bool femaleBe3DTouchedAnimId;
+		public bool maleWin;
+		public bool femaleWin;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -34,40 +34,10 @@ public class TouchAnimationClick : TBase
 	{
 	}
 
-	public int FemaleWin
+	public List<int> MaleBeTouchedAnimGroup
 	{
-		get { return _femaleWin; }
-		set { __isset.femaleWin = true; _femaleWin = value; }
-	}
-
-	public int MaleWin
-	{
-		get { return _maleWin; }
-		set { __isset.maleWin = true; _maleWin = value; }
-	}
-
-	public int FemaleBe3DTouchedAnimId
-	{
-		get { return _femaleBe3DTouchedAnimId; }
-		set { __isset.femaleBe3DTouchedAnimId = true; _femaleBe3DTouchedAnimId = value; }
-	}
-
-	public int MaleBe3DTouchedAnimId
-	{
-		get { return _maleBe3DTouchedAnimId; }
-		set { __isset.maleBe3DTouchedAnimId = true; _maleBe3DTouchedAnimId = value; }
-	}
-
-	public List<int> FemaleTouchRevoltAnim
-	{
-		get { return _femaleTouchRevoltAnim; }
-		set { __isset.femaleTouchRevoltAnim = true; _femaleTouchRevoltAnim = value; }
-	}
-
-	public List<int> MaleTouchRevoltAnim
-	{
-		get { return _maleTouchRevoltAnim; }
-		set { __isset.maleTouchRevoltAnim = true; _maleTouchRevoltAnim = value; }
+		get { return _maleBeTouchedAnimGroup; }
+		set { __isset.maleBeTouchedAnimGroup = true; _maleBeTouchedAnimGroup = value; }
 	}
 
 	public List<int> FemaleBeTouchedAnimGroup
@@ -76,10 +46,40 @@ public class TouchAnimationClick : TBase
 		set { __isset.femaleBeTouchedAnimGroup = true; _femaleBeTouchedAnimGroup = value; }
 	}
 
-	public List<int> MaleBeTouchedAnimGroup
+	public List<int> MaleTouchRevoltAnim
 	{
-		get { return _maleBeTouchedAnimGroup; }
-		set { __isset.maleBeTouchedAnimGroup = true; _maleBeTouchedAnimGroup = value; }
+		get { return _maleTouchRevoltAnim; }
+		set { __isset.maleTouchRevoltAnim = true; _maleTouchRevoltAnim = value; }
+	}
+
+	public List<int> FemaleTouchRevoltAnim
+	{
+		get { return _femaleTouchRevoltAnim; }
+		set { __isset.femaleTouchRevoltAnim = true; _femaleTouchRevoltAnim = value; }
+	}
+
+	public int MaleBe3DTouchedAnimId
+	{
+		get { return _maleBe3DTouchedAnimId; }
+		set { __isset.maleBe3DTouchedAnimId = true; _maleBe3DTouchedAnimId = value; }
+	}
+
+	public int FemaleBe3DTouchedAnimId
+	{
+		get { return _femaleBe3DTouchedAnimId; }
+		set { __isset.femaleBe3DTouchedAnimId = true; _femaleBe3DTouchedAnimId = value; }
+	}
+
+	public int MaleWin
+	{
+		get { return _maleWin; }
+		set { __isset.maleWin = true; _maleWin = value; }
+	}
+
+	public int FemaleWin
+	{
+		get { return _femaleWin; }
+		set { __isset.femaleWin = true; _femaleWin = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,46 +97,6 @@ public class TouchAnimationClick : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
-				{
-					FemaleWin = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
-				if (field.Type == TType.I32)
-				{
-					MaleWin = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 3:
-				if (field.Type == TType.I32)
-				{
-					FemaleBe3DTouchedAnimId = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 4:
-				if (field.Type == TType.I32)
-				{
-					MaleBe3DTouchedAnimId = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 5:
 				if (field.Type == TType.List)
 				{
 					List<int> _list0 = new List<int>();
@@ -146,14 +106,14 @@ public class TouchAnimationClick : TBase
 						_list0.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FemaleTouchRevoltAnim = _list0;
+					MaleBeTouchedAnimGroup = _list0;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 6:
+			case 2:
 				if (field.Type == TType.List)
 				{
 					List<int> _list1 = new List<int>();
@@ -163,14 +123,14 @@ public class TouchAnimationClick : TBase
 						_list1.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					MaleTouchRevoltAnim = _list1;
+					FemaleBeTouchedAnimGroup = _list1;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 7:
+			case 3:
 				if (field.Type == TType.List)
 				{
 					List<int> _list2 = new List<int>();
@@ -180,14 +140,14 @@ public class TouchAnimationClick : TBase
 						_list2.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					FemaleBeTouchedAnimGroup = _list2;
+					MaleTouchRevoltAnim = _list2;
 				}
 				else
 				{
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 8:
+			case 4:
 				if (field.Type == TType.List)
 				{
 					List<int> _list3 = new List<int>();
@@ -197,7 +157,47 @@ public class TouchAnimationClick : TBase
 						_list3.Add(iprot.ReadI32());
 					}
 					iprot.ReadListEnd();
-					MaleBeTouchedAnimGroup = _list3;
+					FemaleTouchRevoltAnim = _list3;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 5:
+				if (field.Type == TType.I32)
+				{
+					MaleBe3DTouchedAnimId = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 6:
+				if (field.Type == TType.I32)
+				{
+					FemaleBe3DTouchedAnimId = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 7:
+				if (field.Type == TType.I32)
+				{
+					MaleWin = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 8:
+				if (field.Type == TType.I32)
+				{
+					FemaleWin = iprot.ReadI32();
 				}
 				else
 				{
@@ -219,66 +219,16 @@ public class TouchAnimationClick : TBase
 		TStruct struc = new TStruct("TouchAnimationClick");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.femaleWin)
+		if (MaleBeTouchedAnimGroup != null && __isset.maleBeTouchedAnimGroup)
 		{
-			field.Name = "femaleWin";
-			field.Type = TType.I32;
+			field.Name = "maleBeTouchedAnimGroup";
+			field.Type = TType.List;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FemaleWin);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.maleWin)
-		{
-			field.Name = "maleWin";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaleWin);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.femaleBe3DTouchedAnimId)
-		{
-			field.Name = "femaleBe3DTouchedAnimId";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FemaleBe3DTouchedAnimId);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.maleBe3DTouchedAnimId)
-		{
-			field.Name = "maleBe3DTouchedAnimId";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaleBe3DTouchedAnimId);
-			oprot.WriteFieldEnd();
-		}
-		if (FemaleTouchRevoltAnim != null && __isset.femaleTouchRevoltAnim)
-		{
-			field.Name = "femaleTouchRevoltAnim";
-			field.Type = TType.List;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, FemaleTouchRevoltAnim.Count));
-			foreach (int _iter4 in FemaleTouchRevoltAnim)
+			oprot.WriteListBegin(new TList(TType.I32, MaleBeTouchedAnimGroup.Count));
+			foreach (int _iter4 in MaleBeTouchedAnimGroup)
 			{
 				oprot.WriteI32(_iter4);
-			}
-			oprot.WriteListEnd();
-			oprot.WriteFieldEnd();
-		}
-		if (MaleTouchRevoltAnim != null && __isset.maleTouchRevoltAnim)
-		{
-			field.Name = "maleTouchRevoltAnim";
-			field.Type = TType.List;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, MaleTouchRevoltAnim.Count));
-			foreach (int _iter5 in MaleTouchRevoltAnim)
-			{
-				oprot.WriteI32(_iter5);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
@@ -287,28 +237,78 @@ public class TouchAnimationClick : TBase
 		{
 			field.Name = "femaleBeTouchedAnimGroup";
 			field.Type = TType.List;
-			field.ID = 7;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.I32, FemaleBeTouchedAnimGroup.Count));
-			foreach (int _iter6 in FemaleBeTouchedAnimGroup)
+			foreach (int _iter5 in FemaleBeTouchedAnimGroup)
+			{
+				oprot.WriteI32(_iter5);
+			}
+			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (MaleTouchRevoltAnim != null && __isset.maleTouchRevoltAnim)
+		{
+			field.Name = "maleTouchRevoltAnim";
+			field.Type = TType.List;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteListBegin(new TList(TType.I32, MaleTouchRevoltAnim.Count));
+			foreach (int _iter6 in MaleTouchRevoltAnim)
 			{
 				oprot.WriteI32(_iter6);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (MaleBeTouchedAnimGroup != null && __isset.maleBeTouchedAnimGroup)
+		if (FemaleTouchRevoltAnim != null && __isset.femaleTouchRevoltAnim)
 		{
-			field.Name = "maleBeTouchedAnimGroup";
+			field.Name = "femaleTouchRevoltAnim";
 			field.Type = TType.List;
-			field.ID = 8;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, MaleBeTouchedAnimGroup.Count));
-			foreach (int _iter7 in MaleBeTouchedAnimGroup)
+			oprot.WriteListBegin(new TList(TType.I32, FemaleTouchRevoltAnim.Count));
+			foreach (int _iter7 in FemaleTouchRevoltAnim)
 			{
 				oprot.WriteI32(_iter7);
 			}
 			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.maleBe3DTouchedAnimId)
+		{
+			field.Name = "maleBe3DTouchedAnimId";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MaleBe3DTouchedAnimId);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.femaleBe3DTouchedAnimId)
+		{
+			field.Name = "femaleBe3DTouchedAnimId";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FemaleBe3DTouchedAnimId);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.maleWin)
+		{
+			field.Name = "maleWin";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(MaleWin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.femaleWin)
+		{
+			field.Name = "femaleWin";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(FemaleWin);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,31 +6,31 @@ using Thrift.Protocol;
 [Serializable]
 public class TouchCfg : TBase
 {
-	private int _touchDayNumericalTimes;
-	private int _touchTimes;
-	private float _totalEnergy;
-	private int _touchReduceMax;
-	private int _touchReduceMin;
-	private int _touchValueMax;
-	private int _touchValueMin;
-	private int _slideValueMax;
-	private int _slideValueMin;
 	private int _slideTimeMax;
+	private int _touchReduceMin;
+	private int _touchReduceMax;
+	private int _slideValueMin;
+	private int _slideValueMax;
+	private float _totalEnergy;
+	private int _touchTimes;
+	private int _touchValueMin;
+	private int _touchValueMax;
+	private int _touchDayNumericalTimes;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool touchDayNumericalTimes;
-		public bool touchTimes;
-		public bool totalEnergy;
-		public bool touchReduceMax;
-		public bool touchReduceMin;
-		public bool touchValueMax;
-		public bool touchValueMin;
-		public bool slideValueMax;
-		public bool slideValueMin;
 		public bool slideTimeMax;
+		public bool touchReduceMin;
+		public bool touchReduceMax;
+		public bool slideValueMin;
+		public bool slideValueMax;
+		public bool totalEnergy;
+		public bool touchTimes;
+		public bool touchValueMin;
+		public bool touchValueMax;
+		public bool touchDayNumericalTimes;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -38,28 +38,10 @@ public class TouchCfg : TBase
 	{
 	}
 
-	public int TouchDayNumericalTimes
+	public int SlideTimeMax
 	{
-		get { return _touchDayNumericalTimes; }
-		set { __isset.touchDayNumericalTimes = true; _touchDayNumericalTimes = value; }
-	}
-
-	public int TouchTimes
-	{
-		get { return _touchTimes; }
-		set { __isset.touchTimes = true; _touchTimes = value; }
-	}
-
-	public float TotalEnergy
-	{
-		get { return _totalEnergy; }
-		set { __isset.totalEnergy = true; _totalEnergy = value; }
-	}
-
-	public int TouchReduceMax
-	{
-		get { return _touchReduceMax; }
-		set { __isset.touchReduceMax = true; _touchReduceMax = value; }
+		get { return _slideTimeMax; }
+		set { __isset.slideTimeMax = true; _slideTimeMax = value; }
 	}
 
 	public int TouchReduceMin
@@ -68,22 +50,10 @@ public class TouchCfg : TBase
 		set { __isset.touchReduceMin = true; _touchReduceMin = value; }
 	}
 
-	public int TouchValueMax
+	public int TouchReduceMax
 	{
-		get { return _touchValueMax; }
-		set { __isset.touchValueMax = true; _touchValueMax = value; }
-	}
-
-	public int TouchValueMin
-	{
-		get { return _touchValueMin; }
-		set { __isset.touchValueMin = true; _touchValueMin = value; }
-	}
-
-	public int SlideValueMax
-	{
-		get { return _slideValueMax; }
-		set { __isset.slideValueMax = true; _slideValueMax = value; }
+		get { return _touchReduceMax; }
+		set { __isset.touchReduceMax = true; _touchReduceMax = value; }
 	}
 
 	public int SlideValueMin
@@ -92,10 +62,40 @@ public class TouchCfg : TBase
 		set { __isset.slideValueMin = true; _slideValueMin = value; }
 	}
 
-	public int SlideTimeMax
+	public int SlideValueMax
 	{
-		get { return _slideTimeMax; }
-		set { __isset.slideTimeMax = true; _slideTimeMax = value; }
+		get { return _slideValueMax; }
+		set { __isset.slideValueMax = true; _slideValueMax = value; }
+	}
+
+	public float TotalEnergy
+	{
+		get { return _totalEnergy; }
+		set { __isset.totalEnergy = true; _totalEnergy = value; }
+	}
+
+	public int TouchTimes
+	{
+		get { return _touchTimes; }
+		set { __isset.touchTimes = true; _touchTimes = value; }
+	}
+
+	public int TouchValueMin
+	{
+		get { return _touchValueMin; }
+		set { __isset.touchValueMin = true; _touchValueMin = value; }
+	}
+
+	public int TouchValueMax
+	{
+		get { return _touchValueMax; }
+		set { __isset.touchValueMax = true; _touchValueMax = value; }
+	}
+
+	public int TouchDayNumericalTimes
+	{
+		get { return _touchDayNumericalTimes; }
+		set { __isset.touchDayNumericalTimes = true; _touchDayNumericalTimes = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,7 +115,7 @@ public class TouchCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					TouchDayNumericalTimes = iprot.ReadI32();
+					SlideTimeMax = iprot.ReadI32();
 				}
 				else
 				{
@@ -125,7 +125,7 @@ public class TouchCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					TouchTimes = iprot.ReadI32();
+					TouchReduceMin = iprot.ReadI32();
 				}
 				else
 				{
@@ -133,16 +133,6 @@ public class TouchCfg : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.Double)
-				{
-					TotalEnergy = (float)iprot.ReadDouble();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 4:
 				if (field.Type == TType.I32)
 				{
 					TouchReduceMax = iprot.ReadI32();
@@ -152,47 +142,7 @@ public class TouchCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
-			case 5:
-				if (field.Type == TType.I32)
-				{
-					TouchReduceMin = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 6:
-				if (field.Type == TType.I32)
-				{
-					TouchValueMax = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 7:
-				if (field.Type == TType.I32)
-				{
-					TouchValueMin = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 8:
-				if (field.Type == TType.I32)
-				{
-					SlideValueMax = iprot.ReadI32();
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 9:
+			case 4:
 				if (field.Type == TType.I32)
 				{
 					SlideValueMin = iprot.ReadI32();
@@ -202,10 +152,60 @@ public class TouchCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 5:
+				if (field.Type == TType.I32)
+				{
+					SlideValueMax = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 6:
+				if (field.Type == TType.Double)
+				{
+					TotalEnergy = (float)iprot.ReadDouble();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 7:
+				if (field.Type == TType.I32)
+				{
+					TouchTimes = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 8:
+				if (field.Type == TType.I32)
+				{
+					TouchValueMin = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 9:
+				if (field.Type == TType.I32)
+				{
+					TouchValueMax = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					SlideTimeMax = iprot.ReadI32();
+					TouchDayNumericalTimes = iprot.ReadI32();
 				}
 				else
 				{
@@ -227,94 +227,94 @@ public class TouchCfg : TBase
 		TStruct struc = new TStruct("TouchCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.touchDayNumericalTimes)
+		if (__isset.slideTimeMax)
 		{
-			field.Name = "touchDayNumericalTimes";
+			field.Name = "slideTimeMax";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TouchDayNumericalTimes);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.touchTimes)
-		{
-			field.Name = "touchTimes";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TouchTimes);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.totalEnergy)
-		{
-			field.Name = "totalEnergy";
-			field.Type = TType.Double;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(TotalEnergy);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.touchReduceMax)
-		{
-			field.Name = "touchReduceMax";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TouchReduceMax);
+			oprot.WriteI32(SlideTimeMax);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.touchReduceMin)
 		{
 			field.Name = "touchReduceMin";
 			field.Type = TType.I32;
-			field.ID = 5;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(TouchReduceMin);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.touchValueMax)
+		if (__isset.touchReduceMax)
 		{
-			field.Name = "touchValueMax";
+			field.Name = "touchReduceMax";
 			field.Type = TType.I32;
-			field.ID = 6;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TouchValueMax);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.touchValueMin)
-		{
-			field.Name = "touchValueMin";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TouchValueMin);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.slideValueMax)
-		{
-			field.Name = "slideValueMax";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SlideValueMax);
+			oprot.WriteI32(TouchReduceMax);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.slideValueMin)
 		{
 			field.Name = "slideValueMin";
 			field.Type = TType.I32;
-			field.ID = 9;
+			field.ID = 4;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(SlideValueMin);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.slideTimeMax)
+		if (__isset.slideValueMax)
 		{
-			field.Name = "slideTimeMax";
+			field.Name = "slideValueMax";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SlideValueMax);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.totalEnergy)
+		{
+			field.Name = "totalEnergy";
+			field.Type = TType.Double;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteDouble(TotalEnergy);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.touchTimes)
+		{
+			field.Name = "touchTimes";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TouchTimes);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.touchValueMin)
+		{
+			field.Name = "touchValueMin";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TouchValueMin);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.touchValueMax)
+		{
+			field.Name = "touchValueMax";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TouchValueMax);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.touchDayNumericalTimes)
+		{
+			field.Name = "touchDayNumericalTimes";
 			field.Type = TType.I32;
 			field.ID = 10;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SlideTimeMax);
+			oprot.WriteI32(TouchDayNumericalTimes);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,16 +6,16 @@ using Thrift.Protocol;
 [Serializable]
 public class TourChapter : TBase
 {
-	private int _lockMessage;
 	private string _szChapterName;
+	private int _lockMessage;
 	private List<int> _vTourList;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool lockMessage;
 		public bool szChapterName;
+		public bool lockMessage;
 		public bool vTourList;
 	}
 
@@ -24,16 +24,16 @@ public class TourChapter : TBase
 	{
 	}
 
-	public int LockMessage
-	{
-		get { return _lockMessage; }
-		set { __isset.lockMessage = true; _lockMessage = value; }
-	}
-
 	public string SzChapterName
 	{
 		get { return _szChapterName; }
 		set { __isset.szChapterName = true; _szChapterName = value; }
+	}
+
+	public int LockMessage
+	{
+		get { return _lockMessage; }
+		set { __isset.lockMessage = true; _lockMessage = value; }
 	}
 
 	public List<int> VTourList
@@ -57,9 +57,9 @@ public class TourChapter : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					LockMessage = iprot.ReadI32();
+					SzChapterName = iprot.ReadString();
 				}
 				else
 				{
@@ -67,9 +67,9 @@ public class TourChapter : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					SzChapterName = iprot.ReadString();
+					LockMessage = iprot.ReadI32();
 				}
 				else
 				{
@@ -108,22 +108,22 @@ public class TourChapter : TBase
 		TStruct struc = new TStruct("TourChapter");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.lockMessage)
-		{
-			field.Name = "lockMessage";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(LockMessage);
-			oprot.WriteFieldEnd();
-		}
 		if (SzChapterName != null && __isset.szChapterName)
 		{
 			field.Name = "szChapterName";
 			field.Type = TType.String;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(SzChapterName);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.lockMessage)
+		{
+			field.Name = "lockMessage";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(LockMessage);
 			oprot.WriteFieldEnd();
 		}
 		if (VTourList != null && __isset.vTourList)

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class TourCost : TBase
 {
-	private int _addTimesCost;
 	private int _addTimesCostType;
+	private int _addTimesCost;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool addTimesCost;
 		public bool addTimesCostType;
+		public bool addTimesCost;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class TourCost : TBase
 	{
 	}
 
-	public int AddTimesCost
-	{
-		get { return _addTimesCost; }
-		set { __isset.addTimesCost = true; _addTimesCost = value; }
-	}
-
 	public int AddTimesCostType
 	{
 		get { return _addTimesCostType; }
 		set { __isset.addTimesCostType = true; _addTimesCostType = value; }
+	}
+
+	public int AddTimesCost
+	{
+		get { return _addTimesCost; }
+		set { __isset.addTimesCost = true; _addTimesCost = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class TourCost : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					AddTimesCost = iprot.ReadI32();
+					AddTimesCostType = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class TourCost : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					AddTimesCostType = iprot.ReadI32();
+					AddTimesCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class TourCost : TBase
 		TStruct struc = new TStruct("TourCost");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.addTimesCost)
-		{
-			field.Name = "addTimesCost";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(AddTimesCost);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.addTimesCostType)
 		{
 			field.Name = "addTimesCostType";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(AddTimesCostType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.addTimesCost)
+		{
+			field.Name = "addTimesCost";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(AddTimesCost);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

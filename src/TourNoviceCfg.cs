@@ -6,30 +6,24 @@ using Thrift.Protocol;
 [Serializable]
 public class TourNoviceCfg : TBase
 {
-	private int _starMedalItemID;
 	private int _tourChallengTime;
-	private int _buyTourTimes;
+	private int _starMedalItemID;
 	private int _buyTourMaxTimes;
+	private int _buyTourTimes;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool starMedalItemID;
 		public bool tourChallengTime;
-		public bool buyTourTimes;
+		public bool starMedalItemID;
 		public bool buyTourMaxTimes;
+		public bool buyTourTimes;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public TourNoviceCfg()
 	{
-	}
-
-	public int StarMedalItemID
-	{
-		get { return _starMedalItemID; }
-		set { __isset.starMedalItemID = true; _starMedalItemID = value; }
 	}
 
 	public int TourChallengTime
@@ -38,16 +32,22 @@ public class TourNoviceCfg : TBase
 		set { __isset.tourChallengTime = true; _tourChallengTime = value; }
 	}
 
-	public int BuyTourTimes
+	public int StarMedalItemID
 	{
-		get { return _buyTourTimes; }
-		set { __isset.buyTourTimes = true; _buyTourTimes = value; }
+		get { return _starMedalItemID; }
+		set { __isset.starMedalItemID = true; _starMedalItemID = value; }
 	}
 
 	public int BuyTourMaxTimes
 	{
 		get { return _buyTourMaxTimes; }
 		set { __isset.buyTourMaxTimes = true; _buyTourMaxTimes = value; }
+	}
+
+	public int BuyTourTimes
+	{
+		get { return _buyTourTimes; }
+		set { __isset.buyTourTimes = true; _buyTourTimes = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ public class TourNoviceCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					StarMedalItemID = iprot.ReadI32();
+					TourChallengTime = iprot.ReadI32();
 				}
 				else
 				{
@@ -77,7 +77,7 @@ public class TourNoviceCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					TourChallengTime = iprot.ReadI32();
+					StarMedalItemID = iprot.ReadI32();
 				}
 				else
 				{
@@ -87,7 +87,7 @@ public class TourNoviceCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					BuyTourTimes = iprot.ReadI32();
+					BuyTourMaxTimes = iprot.ReadI32();
 				}
 				else
 				{
@@ -97,7 +97,7 @@ public class TourNoviceCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					BuyTourMaxTimes = iprot.ReadI32();
+					BuyTourTimes = iprot.ReadI32();
 				}
 				else
 				{
@@ -119,40 +119,40 @@ public class TourNoviceCfg : TBase
 		TStruct struc = new TStruct("TourNoviceCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.starMedalItemID)
-		{
-			field.Name = "starMedalItemID";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(StarMedalItemID);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.tourChallengTime)
 		{
 			field.Name = "tourChallengTime";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(TourChallengTime);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.buyTourTimes)
+		if (__isset.starMedalItemID)
 		{
-			field.Name = "buyTourTimes";
+			field.Name = "starMedalItemID";
 			field.Type = TType.I32;
-			field.ID = 3;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BuyTourTimes);
+			oprot.WriteI32(StarMedalItemID);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.buyTourMaxTimes)
 		{
 			field.Name = "buyTourMaxTimes";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(BuyTourMaxTimes);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.buyTourTimes)
+		{
+			field.Name = "buyTourTimes";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BuyTourTimes);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

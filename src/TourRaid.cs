@@ -8,18 +8,18 @@ public class TourRaid : TBase
 {
 	private ERaidStyle _style;
 	private int _bossNPCId;
-	private int _level;
+	private int _actionContent;
+	private int _actionPoseContent;
+	private string _tourName;
+	private string _newsContent;
 	private EDanceMode _mode;
 	private string _stageIntro;
-	private string _tourName;
-	private int _bOSSStartActionPlayer4;
-	private int _bOSSStartActionPlayer3;
-	private int _bOSSStartActionPlayer2;
-	private int _bOSSStartActionPlayer1;
+	private int _level;
 	private int _bOSSStartActionBOSS;
-	private int _actionPoseContent;
-	private int _actionContent;
-	private string _newsContent;
+	private int _bOSSStartActionPlayer1;
+	private int _bOSSStartActionPlayer2;
+	private int _bOSSStartActionPlayer3;
+	private int _bOSSStartActionPlayer4;
 
 	public Isset __isset;
 	[Serializable]
@@ -27,18 +27,18 @@ public class TourRaid : TBase
 	{
 		public bool style;
 		public bool bossNPCId;
-		public bool level;
+		public bool actionContent;
+		public bool actionPoseContent;
+		public bool tourName;
+		public bool newsContent;
 		public bool mode;
 		public bool stageIntro;
-		public bool tourName;
-		public bool bOSSStartActionPlayer4;
-		public bool bOSSStartActionPlayer3;
-		public bool bOSSStartActionPlayer2;
-		public bool bOSSStartActionPlayer1;
+		public bool level;
 		public bool bOSSStartActionBOSS;
-		public bool actionPoseContent;
-		public bool actionContent;
-		public bool newsContent;
+		public bool bOSSStartActionPlayer1;
+		public bool bOSSStartActionPlayer2;
+		public bool bOSSStartActionPlayer3;
+		public bool bOSSStartActionPlayer4;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -58,10 +58,28 @@ public class TourRaid : TBase
 		set { __isset.bossNPCId = true; _bossNPCId = value; }
 	}
 
-	public int Level
+	public int ActionContent
 	{
-		get { return _level; }
-		set { __isset.level = true; _level = value; }
+		get { return _actionContent; }
+		set { __isset.actionContent = true; _actionContent = value; }
+	}
+
+	public int ActionPoseContent
+	{
+		get { return _actionPoseContent; }
+		set { __isset.actionPoseContent = true; _actionPoseContent = value; }
+	}
+
+	public string TourName
+	{
+		get { return _tourName; }
+		set { __isset.tourName = true; _tourName = value; }
+	}
+
+	public string NewsContent
+	{
+		get { return _newsContent; }
+		set { __isset.newsContent = true; _newsContent = value; }
 	}
 
 	public EDanceMode Mode
@@ -76,34 +94,10 @@ public class TourRaid : TBase
 		set { __isset.stageIntro = true; _stageIntro = value; }
 	}
 
-	public string TourName
+	public int Level
 	{
-		get { return _tourName; }
-		set { __isset.tourName = true; _tourName = value; }
-	}
-
-	public int BOSSStartActionPlayer4
-	{
-		get { return _bOSSStartActionPlayer4; }
-		set { __isset.bOSSStartActionPlayer4 = true; _bOSSStartActionPlayer4 = value; }
-	}
-
-	public int BOSSStartActionPlayer3
-	{
-		get { return _bOSSStartActionPlayer3; }
-		set { __isset.bOSSStartActionPlayer3 = true; _bOSSStartActionPlayer3 = value; }
-	}
-
-	public int BOSSStartActionPlayer2
-	{
-		get { return _bOSSStartActionPlayer2; }
-		set { __isset.bOSSStartActionPlayer2 = true; _bOSSStartActionPlayer2 = value; }
-	}
-
-	public int BOSSStartActionPlayer1
-	{
-		get { return _bOSSStartActionPlayer1; }
-		set { __isset.bOSSStartActionPlayer1 = true; _bOSSStartActionPlayer1 = value; }
+		get { return _level; }
+		set { __isset.level = true; _level = value; }
 	}
 
 	public int BOSSStartActionBOSS
@@ -112,22 +106,28 @@ public class TourRaid : TBase
 		set { __isset.bOSSStartActionBOSS = true; _bOSSStartActionBOSS = value; }
 	}
 
-	public int ActionPoseContent
+	public int BOSSStartActionPlayer1
 	{
-		get { return _actionPoseContent; }
-		set { __isset.actionPoseContent = true; _actionPoseContent = value; }
+		get { return _bOSSStartActionPlayer1; }
+		set { __isset.bOSSStartActionPlayer1 = true; _bOSSStartActionPlayer1 = value; }
 	}
 
-	public int ActionContent
+	public int BOSSStartActionPlayer2
 	{
-		get { return _actionContent; }
-		set { __isset.actionContent = true; _actionContent = value; }
+		get { return _bOSSStartActionPlayer2; }
+		set { __isset.bOSSStartActionPlayer2 = true; _bOSSStartActionPlayer2 = value; }
 	}
 
-	public string NewsContent
+	public int BOSSStartActionPlayer3
 	{
-		get { return _newsContent; }
-		set { __isset.newsContent = true; _newsContent = value; }
+		get { return _bOSSStartActionPlayer3; }
+		set { __isset.bOSSStartActionPlayer3 = true; _bOSSStartActionPlayer3 = value; }
+	}
+
+	public int BOSSStartActionPlayer4
+	{
+		get { return _bOSSStartActionPlayer4; }
+		set { __isset.bOSSStartActionPlayer4 = true; _bOSSStartActionPlayer4 = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ public class TourRaid : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Level = iprot.ReadI32();
+					ActionContent = iprot.ReadI32();
 				}
 				else
 				{
@@ -177,7 +177,7 @@ public class TourRaid : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					Mode = (EDanceMode)iprot.ReadI32();
+					ActionPoseContent = iprot.ReadI32();
 				}
 				else
 				{
@@ -187,7 +187,7 @@ public class TourRaid : TBase
 			case 5:
 				if (field.Type == TType.String)
 				{
-					StageIntro = iprot.ReadString();
+					TourName = iprot.ReadString();
 				}
 				else
 				{
@@ -197,7 +197,7 @@ public class TourRaid : TBase
 			case 6:
 				if (field.Type == TType.String)
 				{
-					TourName = iprot.ReadString();
+					NewsContent = iprot.ReadString();
 				}
 				else
 				{
@@ -207,7 +207,7 @@ public class TourRaid : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer4 = iprot.ReadI32();
+					Mode = (EDanceMode)iprot.ReadI32();
 				}
 				else
 				{
@@ -215,9 +215,9 @@ public class TourRaid : TBase
 				}
 				break;
 			case 8:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					BOSSStartActionPlayer3 = iprot.ReadI32();
+					StageIntro = iprot.ReadString();
 				}
 				else
 				{
@@ -227,7 +227,7 @@ public class TourRaid : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer2 = iprot.ReadI32();
+					Level = iprot.ReadI32();
 				}
 				else
 				{
@@ -237,7 +237,7 @@ public class TourRaid : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionPlayer1 = iprot.ReadI32();
+					BOSSStartActionBOSS = iprot.ReadI32();
 				}
 				else
 				{
@@ -247,7 +247,7 @@ public class TourRaid : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					BOSSStartActionBOSS = iprot.ReadI32();
+					BOSSStartActionPlayer1 = iprot.ReadI32();
 				}
 				else
 				{
@@ -257,7 +257,7 @@ public class TourRaid : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					ActionPoseContent = iprot.ReadI32();
+					BOSSStartActionPlayer2 = iprot.ReadI32();
 				}
 				else
 				{
@@ -267,7 +267,7 @@ public class TourRaid : TBase
 			case 13:
 				if (field.Type == TType.I32)
 				{
-					ActionContent = iprot.ReadI32();
+					BOSSStartActionPlayer3 = iprot.ReadI32();
 				}
 				else
 				{
@@ -275,9 +275,9 @@ public class TourRaid : TBase
 				}
 				break;
 			case 14:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					NewsContent = iprot.ReadString();
+					BOSSStartActionPlayer4 = iprot.ReadI32();
 				}
 				else
 				{
@@ -317,20 +317,47 @@ public class TourRaid : TBase
 			oprot.WriteI32(BossNPCId);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.level)
+		if (__isset.actionContent)
 		{
-			field.Name = "level";
+			field.Name = "actionContent";
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Level);
+			oprot.WriteI32(ActionContent);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.actionPoseContent)
+		{
+			field.Name = "actionPoseContent";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ActionPoseContent);
+			oprot.WriteFieldEnd();
+		}
+		if (TourName != null && __isset.tourName)
+		{
+			field.Name = "tourName";
+			field.Type = TType.String;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(TourName);
+			oprot.WriteFieldEnd();
+		}
+		if (NewsContent != null && __isset.newsContent)
+		{
+			field.Name = "newsContent";
+			field.Type = TType.String;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(NewsContent);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.mode)
 		{
 			field.Name = "mode";
 			field.Type = TType.I32;
-			field.ID = 4;
+			field.ID = 7;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32((int)Mode);
 			oprot.WriteFieldEnd();
@@ -339,90 +366,63 @@ public class TourRaid : TBase
 		{
 			field.Name = "stageIntro";
 			field.Type = TType.String;
-			field.ID = 5;
+			field.ID = 8;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(StageIntro);
 			oprot.WriteFieldEnd();
 		}
-		if (TourName != null && __isset.tourName)
+		if (__isset.level)
 		{
-			field.Name = "tourName";
-			field.Type = TType.String;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteString(TourName);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bOSSStartActionPlayer4)
-		{
-			field.Name = "bOSSStartActionPlayer4";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer4);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bOSSStartActionPlayer3)
-		{
-			field.Name = "bOSSStartActionPlayer3";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer3);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bOSSStartActionPlayer2)
-		{
-			field.Name = "bOSSStartActionPlayer2";
+			field.Name = "level";
 			field.Type = TType.I32;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer2);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.bOSSStartActionPlayer1)
-		{
-			field.Name = "bOSSStartActionPlayer1";
-			field.Type = TType.I32;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BOSSStartActionPlayer1);
+			oprot.WriteI32(Level);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.bOSSStartActionBOSS)
 		{
 			field.Name = "bOSSStartActionBOSS";
 			field.Type = TType.I32;
-			field.ID = 11;
+			field.ID = 10;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(BOSSStartActionBOSS);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.actionPoseContent)
+		if (__isset.bOSSStartActionPlayer1)
 		{
-			field.Name = "actionPoseContent";
+			field.Name = "bOSSStartActionPlayer1";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BOSSStartActionPlayer1);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.bOSSStartActionPlayer2)
+		{
+			field.Name = "bOSSStartActionPlayer2";
 			field.Type = TType.I32;
 			field.ID = 12;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ActionPoseContent);
+			oprot.WriteI32(BOSSStartActionPlayer2);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.actionContent)
+		if (__isset.bOSSStartActionPlayer3)
 		{
-			field.Name = "actionContent";
+			field.Name = "bOSSStartActionPlayer3";
 			field.Type = TType.I32;
 			field.ID = 13;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ActionContent);
+			oprot.WriteI32(BOSSStartActionPlayer3);
 			oprot.WriteFieldEnd();
 		}
-		if (NewsContent != null && __isset.newsContent)
+		if (__isset.bOSSStartActionPlayer4)
 		{
-			field.Name = "newsContent";
-			field.Type = TType.String;
+			field.Name = "bOSSStartActionPlayer4";
+			field.Type = TType.I32;
 			field.ID = 14;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NewsContent);
+			oprot.WriteI32(BOSSStartActionPlayer4);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

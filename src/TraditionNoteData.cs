@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class TraditionNoteData : TBase
 {
-	private List<int> _inputData;
 	private int _level;
+	private List<int> _inputData;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool inputData;
 		public bool level;
+		public bool inputData;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class TraditionNoteData : TBase
 	{
 	}
 
-	public List<int> InputData
-	{
-		get { return _inputData; }
-		set { __isset.inputData = true; _inputData = value; }
-	}
-
 	public int Level
 	{
 		get { return _level; }
 		set { __isset.level = true; _level = value; }
+	}
+
+	public List<int> InputData
+	{
+		get { return _inputData; }
+		set { __isset.inputData = true; _inputData = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,6 +49,16 @@ public class TraditionNoteData : TBase
 			switch (field.ID)
 			{
 			case 1:
+				if (field.Type == TType.I32)
+				{
+					Level = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
 				if (field.Type == TType.List)
 				{
 					List<int> _list0 = new List<int>();
@@ -59,16 +69,6 @@ public class TraditionNoteData : TBase
 					}
 					iprot.ReadListEnd();
 					InputData = _list0;
-				}
-				else
-				{
-					TProtocolUtil.Skip(iprot, field.Type);
-				}
-				break;
-			case 2:
-				if (field.Type == TType.I32)
-				{
-					Level = iprot.ReadI32();
 				}
 				else
 				{
@@ -90,11 +90,20 @@ public class TraditionNoteData : TBase
 		TStruct struc = new TStruct("TraditionNoteData");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
+		if (__isset.level)
+		{
+			field.Name = "level";
+			field.Type = TType.I32;
+			field.ID = 1;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Level);
+			oprot.WriteFieldEnd();
+		}
 		if (InputData != null && __isset.inputData)
 		{
 			field.Name = "inputData";
 			field.Type = TType.List;
-			field.ID = 1;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.I32, InputData.Count));
 			foreach (int _iter1 in InputData)
@@ -102,15 +111,6 @@ public class TraditionNoteData : TBase
 				oprot.WriteI32(_iter1);
 			}
 			oprot.WriteListEnd();
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.level)
-		{
-			field.Name = "level";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Level);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,43 +6,43 @@ using Thrift.Protocol;
 [Serializable]
 public class TrainCfg : TBase
 {
-	private int _trainStarLightLvUpEffectID;
-	private int _trainModelLvUpEffectID;
-	private int _trainDancerLvUpEffectID;
-	private int _trainSingerLvUpEffectID;
-	private int _trainModelCritEffectID;
-	private int _trainDancerCritEffectID;
-	private int _trainSingerCritEffectID;
-	private int _dailyTrainCount;
-	private int _deportmentActionID;
-	private int _staminaActionID;
-	private int _shapeActionID;
-	private int _walkActionID;
-	private int _danceActionID;
-	private int _singActionID;
-	private int _trainCoolDown;
 	private int _buyTrainCount;
+	private int _trainCoolDown;
+	private int _singActionID;
+	private int _danceActionID;
+	private int _walkActionID;
+	private int _shapeActionID;
+	private int _staminaActionID;
+	private int _deportmentActionID;
+	private int _dailyTrainCount;
+	private int _trainSingerCritEffectID;
+	private int _trainDancerCritEffectID;
+	private int _trainModelCritEffectID;
+	private int _trainSingerLvUpEffectID;
+	private int _trainDancerLvUpEffectID;
+	private int _trainModelLvUpEffectID;
+	private int _trainStarLightLvUpEffectID;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool trainStarLightLvUpEffectID;
-		public bool trainModelLvUpEffectID;
-		public bool trainDancerLvUpEffectID;
-		public bool trainSingerLvUpEffectID;
-		public bool trainModelCritEffectID;
-		public bool trainDancerCritEffectID;
-		public bool trainSingerCritEffectID;
-		public bool dailyTrainCount;
-		public bool deportmentActionID;
-		public bool staminaActionID;
-		public bool shapeActionID;
-		public bool walkActionID;
-		public bool danceActionID;
-		public bool singActionID;
-		public bool trainCoolDown;
 		public bool buyTrainCount;
+		public bool trainCoolDown;
+		public bool singActionID;
+		public bool danceActionID;
+		public bool walkActionID;
+		public bool shapeActionID;
+		public bool staminaActionID;
+		public bool deportmentActionID;
+		public bool dailyTrainCount;
+		public bool trainSingerCritEffectID;
+		public bool trainDancerCritEffectID;
+		public bool trainModelCritEffectID;
+		public bool trainSingerLvUpEffectID;
+		public bool trainDancerLvUpEffectID;
+		public bool trainModelLvUpEffectID;
+		public bool trainStarLightLvUpEffectID;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -50,88 +50,10 @@ public class TrainCfg : TBase
 	{
 	}
 
-	public int TrainStarLightLvUpEffectID
+	public int BuyTrainCount
 	{
-		get { return _trainStarLightLvUpEffectID; }
-		set { __isset.trainStarLightLvUpEffectID = true; _trainStarLightLvUpEffectID = value; }
-	}
-
-	public int TrainModelLvUpEffectID
-	{
-		get { return _trainModelLvUpEffectID; }
-		set { __isset.trainModelLvUpEffectID = true; _trainModelLvUpEffectID = value; }
-	}
-
-	public int TrainDancerLvUpEffectID
-	{
-		get { return _trainDancerLvUpEffectID; }
-		set { __isset.trainDancerLvUpEffectID = true; _trainDancerLvUpEffectID = value; }
-	}
-
-	public int TrainSingerLvUpEffectID
-	{
-		get { return _trainSingerLvUpEffectID; }
-		set { __isset.trainSingerLvUpEffectID = true; _trainSingerLvUpEffectID = value; }
-	}
-
-	public int TrainModelCritEffectID
-	{
-		get { return _trainModelCritEffectID; }
-		set { __isset.trainModelCritEffectID = true; _trainModelCritEffectID = value; }
-	}
-
-	public int TrainDancerCritEffectID
-	{
-		get { return _trainDancerCritEffectID; }
-		set { __isset.trainDancerCritEffectID = true; _trainDancerCritEffectID = value; }
-	}
-
-	public int TrainSingerCritEffectID
-	{
-		get { return _trainSingerCritEffectID; }
-		set { __isset.trainSingerCritEffectID = true; _trainSingerCritEffectID = value; }
-	}
-
-	public int DailyTrainCount
-	{
-		get { return _dailyTrainCount; }
-		set { __isset.dailyTrainCount = true; _dailyTrainCount = value; }
-	}
-
-	public int DeportmentActionID
-	{
-		get { return _deportmentActionID; }
-		set { __isset.deportmentActionID = true; _deportmentActionID = value; }
-	}
-
-	public int StaminaActionID
-	{
-		get { return _staminaActionID; }
-		set { __isset.staminaActionID = true; _staminaActionID = value; }
-	}
-
-	public int ShapeActionID
-	{
-		get { return _shapeActionID; }
-		set { __isset.shapeActionID = true; _shapeActionID = value; }
-	}
-
-	public int WalkActionID
-	{
-		get { return _walkActionID; }
-		set { __isset.walkActionID = true; _walkActionID = value; }
-	}
-
-	public int DanceActionID
-	{
-		get { return _danceActionID; }
-		set { __isset.danceActionID = true; _danceActionID = value; }
-	}
-
-	public int SingActionID
-	{
-		get { return _singActionID; }
-		set { __isset.singActionID = true; _singActionID = value; }
+		get { return _buyTrainCount; }
+		set { __isset.buyTrainCount = true; _buyTrainCount = value; }
 	}
 
 	public int TrainCoolDown
@@ -140,10 +62,88 @@ public class TrainCfg : TBase
 		set { __isset.trainCoolDown = true; _trainCoolDown = value; }
 	}
 
-	public int BuyTrainCount
+	public int SingActionID
 	{
-		get { return _buyTrainCount; }
-		set { __isset.buyTrainCount = true; _buyTrainCount = value; }
+		get { return _singActionID; }
+		set { __isset.singActionID = true; _singActionID = value; }
+	}
+
+	public int DanceActionID
+	{
+		get { return _danceActionID; }
+		set { __isset.danceActionID = true; _danceActionID = value; }
+	}
+
+	public int WalkActionID
+	{
+		get { return _walkActionID; }
+		set { __isset.walkActionID = true; _walkActionID = value; }
+	}
+
+	public int ShapeActionID
+	{
+		get { return _shapeActionID; }
+		set { __isset.shapeActionID = true; _shapeActionID = value; }
+	}
+
+	public int StaminaActionID
+	{
+		get { return _staminaActionID; }
+		set { __isset.staminaActionID = true; _staminaActionID = value; }
+	}
+
+	public int DeportmentActionID
+	{
+		get { return _deportmentActionID; }
+		set { __isset.deportmentActionID = true; _deportmentActionID = value; }
+	}
+
+	public int DailyTrainCount
+	{
+		get { return _dailyTrainCount; }
+		set { __isset.dailyTrainCount = true; _dailyTrainCount = value; }
+	}
+
+	public int TrainSingerCritEffectID
+	{
+		get { return _trainSingerCritEffectID; }
+		set { __isset.trainSingerCritEffectID = true; _trainSingerCritEffectID = value; }
+	}
+
+	public int TrainDancerCritEffectID
+	{
+		get { return _trainDancerCritEffectID; }
+		set { __isset.trainDancerCritEffectID = true; _trainDancerCritEffectID = value; }
+	}
+
+	public int TrainModelCritEffectID
+	{
+		get { return _trainModelCritEffectID; }
+		set { __isset.trainModelCritEffectID = true; _trainModelCritEffectID = value; }
+	}
+
+	public int TrainSingerLvUpEffectID
+	{
+		get { return _trainSingerLvUpEffectID; }
+		set { __isset.trainSingerLvUpEffectID = true; _trainSingerLvUpEffectID = value; }
+	}
+
+	public int TrainDancerLvUpEffectID
+	{
+		get { return _trainDancerLvUpEffectID; }
+		set { __isset.trainDancerLvUpEffectID = true; _trainDancerLvUpEffectID = value; }
+	}
+
+	public int TrainModelLvUpEffectID
+	{
+		get { return _trainModelLvUpEffectID; }
+		set { __isset.trainModelLvUpEffectID = true; _trainModelLvUpEffectID = value; }
+	}
+
+	public int TrainStarLightLvUpEffectID
+	{
+		get { return _trainStarLightLvUpEffectID; }
+		set { __isset.trainStarLightLvUpEffectID = true; _trainStarLightLvUpEffectID = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -163,7 +163,7 @@ public class TrainCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					TrainStarLightLvUpEffectID = iprot.ReadI32();
+					BuyTrainCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -173,7 +173,7 @@ public class TrainCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					TrainModelLvUpEffectID = iprot.ReadI32();
+					TrainCoolDown = iprot.ReadI32();
 				}
 				else
 				{
@@ -183,7 +183,7 @@ public class TrainCfg : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					TrainDancerLvUpEffectID = iprot.ReadI32();
+					SingActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -193,7 +193,7 @@ public class TrainCfg : TBase
 			case 4:
 				if (field.Type == TType.I32)
 				{
-					TrainSingerLvUpEffectID = iprot.ReadI32();
+					DanceActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -203,7 +203,7 @@ public class TrainCfg : TBase
 			case 5:
 				if (field.Type == TType.I32)
 				{
-					TrainModelCritEffectID = iprot.ReadI32();
+					WalkActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -213,7 +213,7 @@ public class TrainCfg : TBase
 			case 6:
 				if (field.Type == TType.I32)
 				{
-					TrainDancerCritEffectID = iprot.ReadI32();
+					ShapeActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -223,7 +223,7 @@ public class TrainCfg : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					TrainSingerCritEffectID = iprot.ReadI32();
+					StaminaActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -233,7 +233,7 @@ public class TrainCfg : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					DailyTrainCount = iprot.ReadI32();
+					DeportmentActionID = iprot.ReadI32();
 				}
 				else
 				{
@@ -243,7 +243,7 @@ public class TrainCfg : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					DeportmentActionID = iprot.ReadI32();
+					DailyTrainCount = iprot.ReadI32();
 				}
 				else
 				{
@@ -253,7 +253,7 @@ public class TrainCfg : TBase
 			case 10:
 				if (field.Type == TType.I32)
 				{
-					StaminaActionID = iprot.ReadI32();
+					TrainSingerCritEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -263,7 +263,7 @@ public class TrainCfg : TBase
 			case 11:
 				if (field.Type == TType.I32)
 				{
-					ShapeActionID = iprot.ReadI32();
+					TrainDancerCritEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -273,7 +273,7 @@ public class TrainCfg : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					WalkActionID = iprot.ReadI32();
+					TrainModelCritEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -283,7 +283,7 @@ public class TrainCfg : TBase
 			case 13:
 				if (field.Type == TType.I32)
 				{
-					DanceActionID = iprot.ReadI32();
+					TrainSingerLvUpEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -293,7 +293,7 @@ public class TrainCfg : TBase
 			case 14:
 				if (field.Type == TType.I32)
 				{
-					SingActionID = iprot.ReadI32();
+					TrainDancerLvUpEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -303,7 +303,7 @@ public class TrainCfg : TBase
 			case 15:
 				if (field.Type == TType.I32)
 				{
-					TrainCoolDown = iprot.ReadI32();
+					TrainModelLvUpEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -313,7 +313,7 @@ public class TrainCfg : TBase
 			case 16:
 				if (field.Type == TType.I32)
 				{
-					BuyTrainCount = iprot.ReadI32();
+					TrainStarLightLvUpEffectID = iprot.ReadI32();
 				}
 				else
 				{
@@ -335,148 +335,148 @@ public class TrainCfg : TBase
 		TStruct struc = new TStruct("TrainCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.trainStarLightLvUpEffectID)
+		if (__isset.buyTrainCount)
 		{
-			field.Name = "trainStarLightLvUpEffectID";
+			field.Name = "buyTrainCount";
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainStarLightLvUpEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.trainModelLvUpEffectID)
-		{
-			field.Name = "trainModelLvUpEffectID";
-			field.Type = TType.I32;
-			field.ID = 2;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainModelLvUpEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.trainDancerLvUpEffectID)
-		{
-			field.Name = "trainDancerLvUpEffectID";
-			field.Type = TType.I32;
-			field.ID = 3;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainDancerLvUpEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.trainSingerLvUpEffectID)
-		{
-			field.Name = "trainSingerLvUpEffectID";
-			field.Type = TType.I32;
-			field.ID = 4;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainSingerLvUpEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.trainModelCritEffectID)
-		{
-			field.Name = "trainModelCritEffectID";
-			field.Type = TType.I32;
-			field.ID = 5;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainModelCritEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.trainDancerCritEffectID)
-		{
-			field.Name = "trainDancerCritEffectID";
-			field.Type = TType.I32;
-			field.ID = 6;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainDancerCritEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.trainSingerCritEffectID)
-		{
-			field.Name = "trainSingerCritEffectID";
-			field.Type = TType.I32;
-			field.ID = 7;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(TrainSingerCritEffectID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.dailyTrainCount)
-		{
-			field.Name = "dailyTrainCount";
-			field.Type = TType.I32;
-			field.ID = 8;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DailyTrainCount);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.deportmentActionID)
-		{
-			field.Name = "deportmentActionID";
-			field.Type = TType.I32;
-			field.ID = 9;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DeportmentActionID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.staminaActionID)
-		{
-			field.Name = "staminaActionID";
-			field.Type = TType.I32;
-			field.ID = 10;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(StaminaActionID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.shapeActionID)
-		{
-			field.Name = "shapeActionID";
-			field.Type = TType.I32;
-			field.ID = 11;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(ShapeActionID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.walkActionID)
-		{
-			field.Name = "walkActionID";
-			field.Type = TType.I32;
-			field.ID = 12;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(WalkActionID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.danceActionID)
-		{
-			field.Name = "danceActionID";
-			field.Type = TType.I32;
-			field.ID = 13;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(DanceActionID);
-			oprot.WriteFieldEnd();
-		}
-		if (__isset.singActionID)
-		{
-			field.Name = "singActionID";
-			field.Type = TType.I32;
-			field.ID = 14;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(SingActionID);
+			oprot.WriteI32(BuyTrainCount);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.trainCoolDown)
 		{
 			field.Name = "trainCoolDown";
 			field.Type = TType.I32;
-			field.ID = 15;
+			field.ID = 2;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(TrainCoolDown);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.buyTrainCount)
+		if (__isset.singActionID)
 		{
-			field.Name = "buyTrainCount";
+			field.Name = "singActionID";
+			field.Type = TType.I32;
+			field.ID = 3;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SingActionID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.danceActionID)
+		{
+			field.Name = "danceActionID";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(DanceActionID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.walkActionID)
+		{
+			field.Name = "walkActionID";
+			field.Type = TType.I32;
+			field.ID = 5;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(WalkActionID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.shapeActionID)
+		{
+			field.Name = "shapeActionID";
+			field.Type = TType.I32;
+			field.ID = 6;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ShapeActionID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.staminaActionID)
+		{
+			field.Name = "staminaActionID";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(StaminaActionID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.deportmentActionID)
+		{
+			field.Name = "deportmentActionID";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(DeportmentActionID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.dailyTrainCount)
+		{
+			field.Name = "dailyTrainCount";
+			field.Type = TType.I32;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(DailyTrainCount);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainSingerCritEffectID)
+		{
+			field.Name = "trainSingerCritEffectID";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TrainSingerCritEffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainDancerCritEffectID)
+		{
+			field.Name = "trainDancerCritEffectID";
+			field.Type = TType.I32;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TrainDancerCritEffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainModelCritEffectID)
+		{
+			field.Name = "trainModelCritEffectID";
+			field.Type = TType.I32;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TrainModelCritEffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainSingerLvUpEffectID)
+		{
+			field.Name = "trainSingerLvUpEffectID";
+			field.Type = TType.I32;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TrainSingerLvUpEffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainDancerLvUpEffectID)
+		{
+			field.Name = "trainDancerLvUpEffectID";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TrainDancerLvUpEffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainModelLvUpEffectID)
+		{
+			field.Name = "trainModelLvUpEffectID";
+			field.Type = TType.I32;
+			field.ID = 15;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(TrainModelLvUpEffectID);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.trainStarLightLvUpEffectID)
+		{
+			field.Name = "trainStarLightLvUpEffectID";
 			field.Type = TType.I32;
 			field.ID = 16;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BuyTrainCount);
+			oprot.WriteI32(TrainStarLightLvUpEffectID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -6,15 +6,15 @@ using Thrift.Protocol;
 [Serializable]
 public class TrainCostCfg : TBase
 {
-	private int _buyTrainCost;
 	private int _buyTrainCostType;
+	private int _buyTrainCost;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool buyTrainCost;
 		public bool buyTrainCostType;
+		public bool buyTrainCost;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,16 +22,16 @@ public class TrainCostCfg : TBase
 	{
 	}
 
-	public int BuyTrainCost
-	{
-		get { return _buyTrainCost; }
-		set { __isset.buyTrainCost = true; _buyTrainCost = value; }
-	}
-
 	public int BuyTrainCostType
 	{
 		get { return _buyTrainCostType; }
 		set { __isset.buyTrainCostType = true; _buyTrainCostType = value; }
+	}
+
+	public int BuyTrainCost
+	{
+		get { return _buyTrainCost; }
+		set { __isset.buyTrainCost = true; _buyTrainCost = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class TrainCostCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					BuyTrainCost = iprot.ReadI32();
+					BuyTrainCostType = iprot.ReadI32();
 				}
 				else
 				{
@@ -61,7 +61,7 @@ public class TrainCostCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					BuyTrainCostType = iprot.ReadI32();
+					BuyTrainCost = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,22 +83,22 @@ public class TrainCostCfg : TBase
 		TStruct struc = new TStruct("TrainCostCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.buyTrainCost)
-		{
-			field.Name = "buyTrainCost";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BuyTrainCost);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.buyTrainCostType)
 		{
 			field.Name = "buyTrainCostType";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(BuyTrainCostType);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.buyTrainCost)
+		{
+			field.Name = "buyTrainCost";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(BuyTrainCost);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

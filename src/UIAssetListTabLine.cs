@@ -7,18 +7,18 @@ using Thrift.Protocol;
 public class UIAssetListTabLine : TBase
 {
 	private string _m_szMainUIName;
-	private string _m_szMainUIName3d;
-	private List<string> _m_szCommonUIName;
 	private int _m_iId;
+	private List<string> _m_szCommonUIName;
+	private string _m_szMainUIName3d;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool m_szMainUIName;
-		public bool m_szMainUIName3d;
-		public bool m_szCommonUIName;
 		public bool m_iId;
+		public bool m_szCommonUIName;
+		public bool m_szMainUIName3d;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,10 +32,10 @@ public class UIAssetListTabLine : TBase
 		set { __isset.m_szMainUIName = true; _m_szMainUIName = value; }
 	}
 
-	public string M_szMainUIName3d
+	public int M_iId
 	{
-		get { return _m_szMainUIName3d; }
-		set { __isset.m_szMainUIName3d = true; _m_szMainUIName3d = value; }
+		get { return _m_iId; }
+		set { __isset.m_iId = true; _m_iId = value; }
 	}
 
 	public List<string> M_szCommonUIName
@@ -44,10 +44,10 @@ public class UIAssetListTabLine : TBase
 		set { __isset.m_szCommonUIName = true; _m_szCommonUIName = value; }
 	}
 
-	public int M_iId
+	public string M_szMainUIName3d
 	{
-		get { return _m_iId; }
-		set { __isset.m_iId = true; _m_iId = value; }
+		get { return _m_szMainUIName3d; }
+		set { __isset.m_szMainUIName3d = true; _m_szMainUIName3d = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,9 +75,9 @@ public class UIAssetListTabLine : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					M_szMainUIName3d = iprot.ReadString();
+					M_iId = iprot.ReadI32();
 				}
 				else
 				{
@@ -102,9 +102,9 @@ public class UIAssetListTabLine : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					M_iId = iprot.ReadI32();
+					M_szMainUIName3d = iprot.ReadString();
 				}
 				else
 				{
@@ -135,13 +135,13 @@ public class UIAssetListTabLine : TBase
 			oprot.WriteString(M_szMainUIName);
 			oprot.WriteFieldEnd();
 		}
-		if (M_szMainUIName3d != null && __isset.m_szMainUIName3d)
+		if (__isset.m_iId)
 		{
-			field.Name = "m_szMainUIName3d";
-			field.Type = TType.String;
+			field.Name = "m_iId";
+			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(M_szMainUIName3d);
+			oprot.WriteI32(M_iId);
 			oprot.WriteFieldEnd();
 		}
 		if (M_szCommonUIName != null && __isset.m_szCommonUIName)
@@ -158,13 +158,13 @@ public class UIAssetListTabLine : TBase
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.m_iId)
+		if (M_szMainUIName3d != null && __isset.m_szMainUIName3d)
 		{
-			field.Name = "m_iId";
-			field.Type = TType.I32;
+			field.Name = "m_szMainUIName3d";
+			field.Type = TType.String;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(M_iId);
+			oprot.WriteString(M_szMainUIName3d);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

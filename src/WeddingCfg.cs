@@ -6,16 +6,16 @@ using Thrift.Protocol;
 [Serializable]
 public class WeddingCfg : TBase
 {
-	private int _guestMoney;
 	private int _witnessMoney;
+	private int _guestMoney;
 	private EntranceStep _entranceStep;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
-		public bool guestMoney;
 		public bool witnessMoney;
+		public bool guestMoney;
 		public bool entranceStep;
 	}
 
@@ -24,16 +24,16 @@ public class WeddingCfg : TBase
 	{
 	}
 
-	public int GuestMoney
-	{
-		get { return _guestMoney; }
-		set { __isset.guestMoney = true; _guestMoney = value; }
-	}
-
 	public int WitnessMoney
 	{
 		get { return _witnessMoney; }
 		set { __isset.witnessMoney = true; _witnessMoney = value; }
+	}
+
+	public int GuestMoney
+	{
+		get { return _guestMoney; }
+		set { __isset.guestMoney = true; _guestMoney = value; }
 	}
 
 	public EntranceStep EntranceStep
@@ -59,7 +59,7 @@ public class WeddingCfg : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					GuestMoney = iprot.ReadI32();
+					WitnessMoney = iprot.ReadI32();
 				}
 				else
 				{
@@ -69,7 +69,7 @@ public class WeddingCfg : TBase
 			case 2:
 				if (field.Type == TType.I32)
 				{
-					WitnessMoney = iprot.ReadI32();
+					GuestMoney = iprot.ReadI32();
 				}
 				else
 				{
@@ -103,22 +103,22 @@ public class WeddingCfg : TBase
 		TStruct struc = new TStruct("WeddingCfg");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.guestMoney)
-		{
-			field.Name = "guestMoney";
-			field.Type = TType.I32;
-			field.ID = 1;
-			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GuestMoney);
-			oprot.WriteFieldEnd();
-		}
 		if (__isset.witnessMoney)
 		{
 			field.Name = "witnessMoney";
 			field.Type = TType.I32;
-			field.ID = 2;
+			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(WitnessMoney);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.guestMoney)
+		{
+			field.Name = "guestMoney";
+			field.Type = TType.I32;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(GuestMoney);
 			oprot.WriteFieldEnd();
 		}
 		if (EntranceStep != null && __isset.entranceStep)

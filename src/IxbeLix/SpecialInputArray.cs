@@ -8,38 +8,26 @@ namespace IxbeLix
 	[Serializable]
 	public class SpecialInputArray : TBase
 	{
-		private int _starLevel;
-		private int _level;
 		private int _musicID;
-		private List<int> _bOSSSkillPosition;
+		private int _level;
+		private int _starLevel;
 		private List<int> _photoConstitute;
+		private List<int> _bOSSSkillPosition;
 
 		public Isset __isset;
 		[Serializable]
 		public struct Isset
 		{
-			public bool starLevel;
-			public bool level;
 			public bool musicID;
-			public bool bOSSSkillPosition;
+			public bool level;
+			public bool starLevel;
 			public bool photoConstitute;
+			public bool bOSSSkillPosition;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SpecialInputArray()
 		{
-		}
-
-		public int StarLevel
-		{
-			get { return _starLevel; }
-			set { __isset.starLevel = true; _starLevel = value; }
-		}
-
-		public int Level
-		{
-			get { return _level; }
-			set { __isset.level = true; _level = value; }
 		}
 
 		public int MusicID
@@ -48,16 +36,28 @@ namespace IxbeLix
 			set { __isset.musicID = true; _musicID = value; }
 		}
 
-		public List<int> BOSSSkillPosition
+		public int Level
 		{
-			get { return _bOSSSkillPosition; }
-			set { __isset.bOSSSkillPosition = true; _bOSSSkillPosition = value; }
+			get { return _level; }
+			set { __isset.level = true; _level = value; }
+		}
+
+		public int StarLevel
+		{
+			get { return _starLevel; }
+			set { __isset.starLevel = true; _starLevel = value; }
 		}
 
 		public List<int> PhotoConstitute
 		{
 			get { return _photoConstitute; }
 			set { __isset.photoConstitute = true; _photoConstitute = value; }
+		}
+
+		public List<int> BOSSSkillPosition
+		{
+			get { return _bOSSSkillPosition; }
+			set { __isset.bOSSSkillPosition = true; _bOSSSkillPosition = value; }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -77,7 +77,7 @@ namespace IxbeLix
 				case 1:
 					if (field.Type == TType.I32)
 					{
-						StarLevel = iprot.ReadI32();
+						MusicID = iprot.ReadI32();
 					}
 					else
 					{
@@ -97,7 +97,7 @@ namespace IxbeLix
 				case 3:
 					if (field.Type == TType.I32)
 					{
-						MusicID = iprot.ReadI32();
+						StarLevel = iprot.ReadI32();
 					}
 					else
 					{
@@ -114,7 +114,7 @@ namespace IxbeLix
 							_list0.Add(iprot.ReadI32());
 						}
 						iprot.ReadListEnd();
-						BOSSSkillPosition = _list0;
+						PhotoConstitute = _list0;
 					}
 					else
 					{
@@ -131,7 +131,7 @@ namespace IxbeLix
 							_list1.Add(iprot.ReadI32());
 						}
 						iprot.ReadListEnd();
-						PhotoConstitute = _list1;
+						BOSSSkillPosition = _list1;
 					}
 					else
 					{
@@ -153,13 +153,13 @@ namespace IxbeLix
 			TStruct struc = new TStruct("SpecialInputArray");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
-			if (__isset.starLevel)
+			if (__isset.musicID)
 			{
-				field.Name = "starLevel";
+				field.Name = "musicID";
 				field.Type = TType.I32;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(StarLevel);
+				oprot.WriteI32(MusicID);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.level)
@@ -171,37 +171,37 @@ namespace IxbeLix
 				oprot.WriteI32(Level);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.musicID)
+			if (__isset.starLevel)
 			{
-				field.Name = "musicID";
+				field.Name = "starLevel";
 				field.Type = TType.I32;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(MusicID);
-				oprot.WriteFieldEnd();
-			}
-			if (BOSSSkillPosition != null && __isset.bOSSSkillPosition)
-			{
-				field.Name = "bOSSSkillPosition";
-				field.Type = TType.List;
-				field.ID = 4;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.I32, BOSSSkillPosition.Count));
-				foreach (int _iter2 in BOSSSkillPosition)
-				{
-					oprot.WriteI32(_iter2);
-				}
-				oprot.WriteListEnd();
+				oprot.WriteI32(StarLevel);
 				oprot.WriteFieldEnd();
 			}
 			if (PhotoConstitute != null && __isset.photoConstitute)
 			{
 				field.Name = "photoConstitute";
 				field.Type = TType.List;
-				field.ID = 5;
+				field.ID = 4;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.I32, PhotoConstitute.Count));
-				foreach (int _iter3 in PhotoConstitute)
+				foreach (int _iter2 in PhotoConstitute)
+				{
+					oprot.WriteI32(_iter2);
+				}
+				oprot.WriteListEnd();
+				oprot.WriteFieldEnd();
+			}
+			if (BOSSSkillPosition != null && __isset.bOSSSkillPosition)
+			{
+				field.Name = "bOSSSkillPosition";
+				field.Type = TType.List;
+				field.ID = 5;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteListBegin(new TList(TType.I32, BOSSSkillPosition.Count));
+				foreach (int _iter3 in BOSSSkillPosition)
 				{
 					oprot.WriteI32(_iter3);
 				}
