@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Thrift.Protocol;
 
 namespace IxbeLix
@@ -12,8 +13,8 @@ namespace IxbeLix
 		private int _starLevel;
 		private List<int> _photoConstitute;
 		private List<int> _bOSSSkillPosition;
-		public Isset __isset;
 
+		public Isset __isset;
 		[Serializable]
 		public struct Isset
 		{
@@ -24,75 +25,42 @@ namespace IxbeLix
 			public bool bOSSSkillPosition;
 		}
 
-		public int MusicID
-		{
-			get
-			{
-				return this._musicID;
-			}
-			set
-			{
-				this.__isset.musicID = true;
-				this._musicID = value;
-			}
-		}
-
-		public int Level
-		{
-			get
-			{
-				return this._level;
-			}
-			set
-			{
-				this.__isset.level = true;
-				this._level = value;
-			}
-		}
-
-		public int StarLevel
-		{
-			get
-			{
-				return this._starLevel;
-			}
-			set
-			{
-				this.__isset.starLevel = true;
-				this._starLevel = value;
-			}
-		}
-
-		public List<int> PhotoConstitute
-		{
-			get
-			{
-				return this._photoConstitute;
-			}
-			set
-			{
-				this.__isset.photoConstitute = true;
-				this._photoConstitute = value;
-			}
-		}
-
-		public List<int> BOSSSkillPosition
-		{
-			get
-			{
-				return this._bOSSSkillPosition;
-			}
-			set
-			{
-				this.__isset.bOSSSkillPosition = true;
-				this._bOSSSkillPosition = value;
-			}
-		}
-
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SpecialInputArray()
 		{
 		}
 
+		public int MusicID
+		{
+			get { return _musicID; }
+			set { __isset.musicID = true; _musicID = value; }
+		}
+
+		public int Level
+		{
+			get { return _level; }
+			set { __isset.level = true; _level = value; }
+		}
+
+		public int StarLevel
+		{
+			get { return _starLevel; }
+			set { __isset.starLevel = true; _starLevel = value; }
+		}
+
+		public List<int> PhotoConstitute
+		{
+			get { return _photoConstitute; }
+			set { __isset.photoConstitute = true; _photoConstitute = value; }
+		}
+
+		public List<int> BOSSSkillPosition
+		{
+			get { return _bOSSSkillPosition; }
+			set { __isset.bOSSSkillPosition = true; _bOSSSkillPosition = value; }
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Read(TProtocol iprot)
 		{
 			TField field;
@@ -106,79 +74,80 @@ namespace IxbeLix
 				}
 				switch (field.ID)
 				{
-					case 1:
-						if (field.Type == TType.I32)
-						{
-							MusicID = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.I32)
-						{
-							Level = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 3:
-						if (field.Type == TType.I32)
-						{
-							StarLevel = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 4:
-						if (field.Type == TType.List)
-						{
-							PhotoConstitute = new List<int>();
-							TList _list0 = iprot.ReadListBegin();
-							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
-							{
-								int _elem0 = iprot.ReadI32();
-								PhotoConstitute.Add(_elem0);
-							}
-							iprot.ReadListEnd();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 5:
-						if (field.Type == TType.List)
-						{
-							BOSSSkillPosition = new List<int>();
-							TList _list1 = iprot.ReadListBegin();
-							for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
-							{
-								int _elem1 = iprot.ReadI32();
-								BOSSSkillPosition.Add(_elem1);
-							}
-							iprot.ReadListEnd();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
+				case 1:
+					if (field.Type == TType.I32)
+					{
+						MusicID = iprot.ReadI32();
+					}
+					else
+					{
 						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+					}
+					break;
+				case 2:
+					if (field.Type == TType.I32)
+					{
+						Level = iprot.ReadI32();
+					}
+					else
+					{
+						TProtocolUtil.Skip(iprot, field.Type);
+					}
+					break;
+				case 3:
+					if (field.Type == TType.I32)
+					{
+						StarLevel = iprot.ReadI32();
+					}
+					else
+					{
+						TProtocolUtil.Skip(iprot, field.Type);
+					}
+					break;
+				case 4:
+					if (field.Type == TType.List)
+					{
+						List<int> _list0 = new List<int>();
+						TList _tlist0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
+						{
+							_list0.Add(iprot.ReadI32());
+						}
+						iprot.ReadListEnd();
+						PhotoConstitute = _list0;
+					}
+					else
+					{
+						TProtocolUtil.Skip(iprot, field.Type);
+					}
+					break;
+				case 5:
+					if (field.Type == TType.List)
+					{
+						List<int> _list1 = new List<int>();
+						TList _tlist1 = iprot.ReadListBegin();
+						for (int _i1 = 0; _i1 < _tlist1.Count; ++_i1)
+						{
+							_list1.Add(iprot.ReadI32());
+						}
+						iprot.ReadListEnd();
+						BOSSSkillPosition = _list1;
+					}
+					else
+					{
+						TProtocolUtil.Skip(iprot, field.Type);
+					}
+					break;
+				default:
+					TProtocolUtil.Skip(iprot, field.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Write(TProtocol oprot)
 		{
 			TStruct struc = new TStruct("SpecialInputArray");
@@ -218,9 +187,9 @@ namespace IxbeLix
 				field.ID = 4;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.I32, PhotoConstitute.Count));
-				foreach (int _iter0 in PhotoConstitute)
+				foreach (int _iter2 in PhotoConstitute)
 				{
-					oprot.WriteI32(_iter0);
+					oprot.WriteI32(_iter2);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
@@ -232,9 +201,9 @@ namespace IxbeLix
 				field.ID = 5;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.I32, BOSSSkillPosition.Count));
-				foreach (int _iter1 in BOSSSkillPosition)
+				foreach (int _iter3 in BOSSSkillPosition)
 				{
-					oprot.WriteI32(_iter1);
+					oprot.WriteI32(_iter3);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
