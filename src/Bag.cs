@@ -283,7 +283,7 @@ public class Bag
     /// <summary>
     /// 通过tableID ，获取背包的物品的数量
     /// </summary>
-    public int GetItemCount(int nID, bool bContainEquip)
+    public int GetItemCount(int nID, bool bContainEquip = false)
     {
         if (nID == 0)
             return 0;

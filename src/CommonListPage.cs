@@ -382,7 +382,7 @@ public class CommonListPage
     }
 
     //清楚当前最前缓存之外的容器, 若无缓存数据状态 isshow true
-    public void ClearSurplusPage(bool pIsShowLoading)
+    public void ClearSurplusPage(bool pIsShowLoading = false)
     {
         long iPageKey = (null == m_PageKeyFunc) ? 0 : m_PageKeyFunc();
         int nTotalPage = m_DataCache.GetTotalPageCount(iPageKey);

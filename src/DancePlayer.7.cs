@@ -358,6 +358,54 @@ public partial class DancePlayer : MonoBehaviour
         return IsAnimWillFinish(CommonHeader.CROSS_FADE_TIME, EAnimLayer.ANIM_LAYER_BODY);
     }
 
+    // A negative time asks for the default fade; with nothing playing on the layer there is nothing to fade from.
+    public float GetCrossFadeTime(float fCrossFadeTime = -1f, EAnimLayer eLayer = EAnimLayer.ANIM_LAYER_BODY)
+    {
+        if (null == m_PlayerAnimation || !m_PlayerAnimation.isPlaying)
+        {
+            return 0f;
+        }
+        return fCrossFadeTime < 0f ? CommonHeader.CROSS_FADE_TIME : fCrossFadeTime;
+    }
+
+    public void StopPlayAnimation(EAnimLayer eLayer)
+    {
+        if (null == m_PlayerAnimation)
+        {
+            return;
+        }
+        foreach (AnimationState pAni in m_PlayerAnimation)
+        {
+            if (pAni.enabled && pAni.layer == (int)eLayer)
+            {
+                m_PlayerAnimation.Stop(pAni.name);
+            }
+        }
+    }
+
+    // Seconds left of the move now playing on the layer (the one with the most left, as IsAnimWillFinish takes it).
+    public float GetCurrActionLeftTime(EAnimLayer eLayer)
+    {
+        if (null == m_PlayerAnimation)
+        {
+            return 0f;
+        }
+        float fLeft = 0f;
+        foreach (AnimationState pAni in m_PlayerAnimation)
+        {
+            if (!pAni.enabled || pAni.layer != (int)eLayer || pAni.speed < 0.01f)
+            {
+                continue;
+            }
+            if (pAni.wrapMode == WrapMode.Loop || pAni.wrapMode == WrapMode.PingPong)
+            {
+                continue;
+            }
+            fLeft = Mathf.Max(fLeft, (pAni.length - pAni.time) / pAni.speed);
+        }
+        return fLeft;
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public bool IsAnimWillFinish(int iAnimId, float fCrossFadeTime)
     {

@@ -239,7 +239,7 @@ public partial class DancePlayer : MonoBehaviour
 		}
 	}
 
-	public void LoadPlayerAnim(int iId, DancePlayer.EAnimLayer iLayer)
+	public void LoadPlayerAnim(int iId, DancePlayer.EAnimLayer iLayer = DancePlayer.EAnimLayer.ANIM_LAYER_BODY)
 	{
 		this.LoadPlayerAnim(iId, iLayer, true);
 	}

@@ -143,7 +143,7 @@ public partial class DataLoader {
     #endregion
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public string GetDefaultIniString(string szSection, string szKey, string szDefault) { return (m_iniReader != null) ? m_iniReader.GetString(szSection, szKey, szDefault) : szDefault; }
+    public string GetDefaultIniString(string szSection, string szKey, string szDefault = "") { return (m_iniReader != null) ? m_iniReader.GetString(szSection, szKey, szDefault) : szDefault; }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public float GetDefaultIniFloat(string szSection, string szKey, float fDefault) { return (m_iniReader != null) ? m_iniReader.GetFloat(szSection, szKey, fDefault) : fDefault; }

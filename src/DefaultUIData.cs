@@ -32,6 +32,17 @@ public class DefaultUIData
         return m_DefaultObject;
     }// end GetDefaultObject
 
+    // The bound object, or the shared placeholder when the name was never bound.
+    public static GameObject GetDefaultObject(GameObject Obj)
+    {
+        return null != Obj ? Obj : GetDefaultObject();
+    }
+
+    public static T GetDefaultObject<T>(T Com) where T : Component
+    {
+        return null != Com ? Com : GetDefaultObject<T>();
+    }
+
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static T GetDefaultObject<T>() where T : Component
     {

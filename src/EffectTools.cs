@@ -319,7 +319,7 @@ public partial class EffectTools
     /// Returns a fresh copy of the cached template, or null when the id is unknown or has no
     /// object; the caller owns the copy.
     /// </summary>
-    public GameObject CreateEffectObject(int iUniqueId, bool b2dLayer)
+    public GameObject CreateEffectObject(int iUniqueId, bool b2dLayer = true)
     {
         GameObject gameObject;
         if (this.EffectList.ContainsKey(iUniqueId))

@@ -1777,7 +1777,7 @@ public class FashionCenterMgr
         return id;
     }
     #endregion
-    public static int longTo2int(long inV, bool isLow)
+    public static int longTo2int(long inV, bool isLow = false)
     {
         byte[] l2bs = BitConverter.GetBytes(inV);
         if (isLow == true)

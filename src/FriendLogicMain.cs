@@ -1128,7 +1128,7 @@ public class FriendLogicMain
     /// <summary>
     /// 发送添加好友命令
     /// </summary>
-    public void Send_CSAddFriendMsg(long charId, EAddFriendUI uiType)
+    public void Send_CSAddFriendMsg(long charId, EAddFriendUI uiType = EAddFriendUI.Unused)
     {
         if (charId <= 0)
         {

@@ -33,7 +33,7 @@ public enum ELimitOperator
 public class HandleTarget
 {
     #region public
-    public HandleTarget(DancePlayer userTarget, List<DancePlayer> lstPlayer)
+    public HandleTarget(DancePlayer userTarget, List<DancePlayer> lstPlayer = null)
     {
         // A null user is still added, so the user list always has exactly one entry.
         m_lstUser.Add(userTarget);

@@ -74,7 +74,7 @@ public static class FuncMethods
     /// <summary>
     /// 功能函数执行前进行替换，参考FUNC_EXEC，Prehandle为该替换结果发生在函数运行前或运行后
     /// </summary>
-    public static int HandleFuncExec(HandleTarget Target, int iFuncGroupId, List<IxbeLix.FuncParam> lstParam, bool bPrehandle, int nIndex, System.Object param)
+    public static int HandleFuncExec(HandleTarget Target, int iFuncGroupId, List<IxbeLix.FuncParam> lstParam = null, bool bPrehandle = false, int nIndex = 0, System.Object param = null)
     {
         // Without a data loader no group can be read, so the chain is let through unchanged.
         if(Target == null || null == GlobalScriptInstanceMgr.Instance._DataLoader)

@@ -815,7 +815,7 @@ public class GUIBadge : GUIBase
     private void AddToNowBadgeList(GameObject itemGO)
     {
         UIBadgeItem badgeItem = new UIBadgeItem();
-        badgeItem.InitItemUI(itemGO);
+        badgeItem.InitItemUI(itemGO, null, false);
         m_nowBadgeList.Add(badgeItem);
         // pos is assigned after Add, so the first slot gets 1 and the tenth gets 10, matching the
         // 1-based badge Position used everywhere else.

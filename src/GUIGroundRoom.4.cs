@@ -392,7 +392,7 @@ public partial class GUIGroundRoom : GUIBase
     /// </summary>
     /// <param name="useBtnVisible"></param>
     /// <param name="leaveBtnVisible"></param>
-    public void SetUseLeaveBtnVisible(bool useBtnVisible, bool leaveBtnVisible)
+    public void SetUseLeaveBtnVisible(bool useBtnVisible, bool leaveBtnVisible = false)
     {
         m_UIData.EnterSceneAction_Active = useBtnVisible;
         m_UIData.LeaveSceneAction_Active = leaveBtnVisible;

@@ -440,7 +440,7 @@ public partial class GUIMatchRoom : GUIBase
 		UpdateStartButton();
 	}
 
-	public void OpenActionPanel(bool bOpen, bool bSinglePlayer)
+	public void OpenActionPanel(bool bOpen, bool bSinglePlayer = false)
 	{
 		m_UIData.ActAreaPanel_Active = bOpen;
 

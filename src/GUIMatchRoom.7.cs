@@ -68,7 +68,7 @@ public partial class GUIMatchRoom : GUIBase
         }
         if (MatchRoom.Instance.IsSelfLeader())
         {
-            DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.MODESELECTMAIN);
+            DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, GUIBase.EUIShowType.PopMain);
         }
     }
 

@@ -1060,7 +1060,7 @@ public class GUIOneMoneyActivity:GUIBase
 		if(m_listListPage.ContainsKey(idx))
 		{
 			if(m_listListPage[idx] != null)
-				m_listListPage[idx].UpdateList();
+				m_listListPage[idx].UpdateList(false);
 		}
 		
 	}

@@ -1386,7 +1386,7 @@ public class GUITraditionMain : GUIBase
 	}
 	
 	// 底部按钮组、进入初始动画、退出动画、子动画
-	public void MoveInputUI( bool bEnable, float Delay )
+	public void MoveInputUI( bool bEnable, float Delay = 0f )
 	{
 		// The state is recorded before the animation check, so repeating the same request never
 		// replays the slide, even when there is no animation.

@@ -1448,7 +1448,7 @@ public partial class GlobalFunction
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void RemoveComponent(MonoBehaviour Comp, bool bRemoveImmediately)
+    public static void RemoveComponent(MonoBehaviour Comp, bool bRemoveImmediately = false)
     {
         if (null == Comp)
             return;
@@ -1466,7 +1466,7 @@ public partial class GlobalFunction
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void DestroyObject(UnityEngine.Object Obj, bool bDestroyImmediate, bool allowDestroyingAssets = false)
+    public static void DestroyObject(UnityEngine.Object Obj, bool bDestroyImmediate = false, bool allowDestroyingAssets = false)
     {
         if (null == Obj)
             return;

@@ -228,7 +228,7 @@ public partial class GroundRoom
     /// <summary>
     /// 是否可以骑乘别人
     /// </summary>
-    public int CanInviteOtherRide(bool bShowTip)
+    public int CanInviteOtherRide(bool bShowTip = false)
     {
         // Returns 0 when no invite is possible, otherwise the ride bone count of the equipped
         // mount.

@@ -15,7 +15,7 @@ public partial class GroundRoom
     /// <param name="charId">赠送目标</param>
     /// <param name="isFriend">是否为好友赠送</param>
     /// <param name="msg">服务器返回的赠送次数信息</param>
-    public void ShowChoosePresentSongMsgBox(long charId, bool isFriend, IxbeLix.SCGetChooseMusicCount msg = null)
+    public void ShowChoosePresentSongMsgBox(long charId, bool isFriend = false, IxbeLix.SCGetChooseMusicCount msg = null)
     {
         GUIGroundRoom guiGroundRoom = DynamicUI.GetInstance().GroundRoomUI;
         if(null == guiGroundRoom)

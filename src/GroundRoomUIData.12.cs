@@ -219,7 +219,7 @@ public partial class GroundRoomUIData
     /// true.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void playerListGroupTweener_ResetToInit(bool forward)
+    public void playerListGroupTweener_ResetToInit(bool forward = true)
     {
         if (null != playerListGroupTweener)
         {

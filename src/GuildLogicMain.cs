@@ -629,7 +629,7 @@ public class GuildLogicMain
     /// The count is narrowed to short for the message field. Values above 32767 would wrap, though
     /// the callers here pass 10 or 20.
     /// </summary>
-    public static void Send_CSQueryGuildMemListMsg(long guildId, int count, int startIndex)
+    public static void Send_CSQueryGuildMemListMsg(long guildId, int count, int startIndex = 0)
     {
         CSQueryGuildMemListMsg reqMsg = new CSQueryGuildMemListMsg();
         reqMsg.GuildId = guildId;

@@ -331,7 +331,7 @@ public class MailListPanelCtrl : MonoBehaviour
         currFirstVisibleIndex = 0;
     }
 
-    public void UpdateMailList(List<MailLogic.MailDataInfo> listInfo, OnCtrlClickCallBack clickCallBack)
+    public void UpdateMailList(List<MailLogic.MailDataInfo> listInfo, OnCtrlClickCallBack clickCallBack = null)
     {
         // Updates that arrive while the panel is inactive are dropped; the data is not stored.
         if (!gameObject.activeInHierarchy) return;

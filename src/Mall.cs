@@ -792,7 +792,7 @@ public class Mall
     /// 选择三级类别 选择完三级菜单后，更新标签显示，用于每日趴体（购物车和商品类别一致）
     /// </summary>
     /// <param name="lv3"></param>
-    public void SelectLv3(int lv3, bool bRefreshInit)
+    public void SelectLv3(int lv3, bool bRefreshInit = false)
     {
         // Re-selecting the same third category does nothing unless a refresh is forced. A change
         // of first or second category always forces it.

@@ -287,7 +287,7 @@ public class MonoToScriptBase : MonoBehaviour
 	/// Long, Float and Bool getters below follow the same rule for their own types.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int GetProgramParam1Int(int iDefault)
+	public int GetProgramParam1Int(int iDefault = 0)
 	{
 		if (this.m_ProgramParam1 != null)
 		{
@@ -297,7 +297,7 @@ public class MonoToScriptBase : MonoBehaviour
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int GetProgramParam2Int(int iDefault)
+	public int GetProgramParam2Int(int iDefault = 0)
 	{
 		if (this.m_ProgramParam2 != null)
 		{
@@ -341,7 +341,7 @@ public class MonoToScriptBase : MonoBehaviour
 	/// read a long.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public long GetProgramParam1Long(long iDefault)
+	public long GetProgramParam1Long(long iDefault = 0)
 	{
 		if (this.m_ProgramParam1 != null)
 		{
@@ -351,7 +351,7 @@ public class MonoToScriptBase : MonoBehaviour
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public long GetProgramParam2Long(long iDefault)
+	public long GetProgramParam2Long(long iDefault = 0)
 	{
 		if (this.m_ProgramParam2 != null)
 		{
@@ -454,7 +454,7 @@ public class MonoToScriptBase : MonoBehaviour
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool GetProgramParam2Bool(bool Default)
+	public bool GetProgramParam2Bool(bool Default = false)
 	{
 		if (this.m_ProgramParam2 != null)
 		{
@@ -555,7 +555,7 @@ public class MonoToScriptBase : MonoBehaviour
 	/// parse, goes to GlobalFunction.ParseInt, and its result is returned in place of the default.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int GetUIParam1Int(int iDefault)
+	public int GetUIParam1Int(int iDefault = 0)
 	{
 		if (string.IsNullOrEmpty(Param1))
 		{
@@ -565,7 +565,7 @@ public class MonoToScriptBase : MonoBehaviour
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int GetUIParam2Int(int iDefault)
+	public int GetUIParam2Int(int iDefault = 0)
 	{
 		if (string.IsNullOrEmpty(Param2))
 		{

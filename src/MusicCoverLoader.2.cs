@@ -65,7 +65,7 @@ public class MusicCoverLoader {
         return (LoadCoverItem)null;
     }
 
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void LoadCover(string strName, UITexture tex, LoadCoverDone callback, AssetDownloadProgress Progressback) {
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void LoadCover(string strName, UITexture tex, LoadCoverDone callback = null, AssetDownloadProgress Progressback = null) {
         var loadCoverParam = new LoadCoverParam(strName, tex, callback, Progressback);
         var coverItem = this.GetCoverItem(strName);
         // When the cover already exists, a second request never downloads or loads again; it only

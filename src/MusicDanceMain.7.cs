@@ -459,7 +459,7 @@ public partial class MusicDanceMain
     }
 
     //加入动态环节KEY值
-    public void AddDynInputResult(EActiveInputType eType, EInputResult eResult, byte bCombo)
+    public void AddDynInputResult(EActiveInputType eType, EInputResult eResult, byte bCombo = 0)
     {
         // The boolean false here differs from the true used when loading effects; a mode matching
         // neither dynamic check records nothing.

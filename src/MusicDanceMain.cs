@@ -102,7 +102,7 @@ public partial class MusicDanceMain
     /// Plain dynamic and photo-dynamic always count. Lovers-dynamic counts only when
     /// bIncludeLoversMode is true. Every other mode, including battle and T-show, returns false.
     /// </summary>
-    public static bool IsDynamicStyleMode(EDanceMode eMode, bool bIncludeLoversMode)
+    public static bool IsDynamicStyleMode(EDanceMode eMode, bool bIncludeLoversMode = false)
     {
         switch(eMode)
         {
@@ -120,7 +120,7 @@ public partial class MusicDanceMain
     /// Mirrors IsDynamicStyleMode for the traditional modes. Lovers-traditional counts only when
     /// bIncludeLoversMode is true.
     /// </summary>
-    public static bool IsTraditionalStyleMode(EDanceMode eMode, bool bIncludeLoversMode)
+    public static bool IsTraditionalStyleMode(EDanceMode eMode, bool bIncludeLoversMode = false)
     {
         switch(eMode)
         {

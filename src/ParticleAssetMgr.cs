@@ -76,7 +76,7 @@ public static class ParticleAssetMgr
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool DeleteAsset(string szName, bool bFlag)
+	public static bool DeleteAsset(string szName, bool bFlag = true)
 	{
 		// Unlike LoadAsset, the name is not checked here.
 		return AssetInfoMgr.Instance.DecRefCount(szName, bFlag, true);

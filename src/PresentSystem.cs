@@ -887,7 +887,7 @@ public partial class PresentSystem
 		// get from to player
 		DancePlayer fromPlayer = (sendCharId == selfCharId) ? pctrl.ControlPlayer : pctrl.GetPlayerByCharId(sendCharId);
 		DancePlayer toPlayer = (recvCharId == selfCharId) ? pctrl.ControlPlayer : pctrl.GetPlayerByCharId(recvCharId);
-		HandleTarget handler = new HandleTarget(fromPlayer, new DancePlayer[]{ toPlayer } );
+		HandleTarget handler = new HandleTarget(fromPlayer, new List<DancePlayer>{ toPlayer } );
 
 		// Avatar items and other items read SendGiftFunc from different data tables; an id found
 		// in neither plays no function effect.
@@ -938,7 +938,7 @@ public partial class PresentSystem
 		// get from to player
 		DancePlayer fromPlayer = (fromID == selfCharId) ? pctrl.ControlPlayer : pctrl.GetPlayerByCharId(fromID);
 		DancePlayer toPlayer = (targetID == selfCharId) ? pctrl.ControlPlayer : pctrl.GetPlayerByCharId(targetID);
-		HandleTarget handler = new HandleTarget(fromPlayer, new DancePlayer[]{ toPlayer } );
+		HandleTarget handler = new HandleTarget(fromPlayer, new List<DancePlayer>{ toPlayer } );
 		
 		if (Item.GetBagType(itemID) == EBagItemType.EBagItemType_BaseAvatar)
 		{

@@ -86,7 +86,7 @@ public class RankingSinglePlayerDetailPanel : MonoBehaviour
         {
             bodyCtrl.RefreshAvatar(info.PlayerBaseInfo.Sex, info.ModelId, 0, info.AvatarInfos, 0,null,info.PlayerBaseInfo.CharId, info.PutOnBadges);
 
-            bodyCtrl.SetPlayerShowRideWingType(DataLoader.GetInstance().GetShowRideWingType(GUIDefines.UI_ASSET_ID.RankingDetailSingle));
+            bodyCtrl.SetPlayerShowRideWingType(DataLoader.GetInstance().GetShowRideWingType(GUIDefines.UI_ASSET_ID.RankingDetailSingle, 1));
         }
     }
 

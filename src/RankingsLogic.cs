@@ -447,7 +447,7 @@ public class RankingsLogic
     }
 
     /// <param name="isHide">Is hide.</param>
-    public void HideMainUI(bool isHide)
+    public void HideMainUI(bool isHide = true)
     {
         // Nothing happens when the main screen or its object does not exist.
         GUIRankingMain uiRankingMain = DynamicUI.GetInstance().RankingMain;

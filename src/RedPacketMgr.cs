@@ -151,7 +151,7 @@ public class RedPacketMgr
         }
     }
 
-    public void CheckIsShowPatch(GameProductData productData, UILabel label, UITexture sprite, BaseIconDisplay displayIcon, UILabel titleLabel)
+    public void CheckIsShowPatch(GameProductData productData, UILabel label, UITexture sprite, BaseIconDisplay displayIcon, UILabel titleLabel = null)
     {
         if (productData == null)
         {

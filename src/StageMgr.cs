@@ -952,7 +952,7 @@ using System.Runtime.CompilerServices;
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void                             SetStartPos(EStageType stageType, EDanceMode eDanceMode, bool bFaceToFace, EPointType pointType, List<DancePlayer> playerObj, float fTweenPos, float fTweenRot, DancePlayer pBossNpc = null)
+        public void                             SetStartPos(EStageType stageType, EDanceMode eDanceMode, bool bFaceToFace, EPointType pointType, List<DancePlayer> playerObj, float fTweenPos = 0f, float fTweenRot = 0f, DancePlayer pBossNpc = null)
         {
             if (null == playerObj)
                 return;
@@ -1062,7 +1062,7 @@ using System.Runtime.CompilerServices;
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void                             SetStartPosForMatchRoom(DancePlayer pPlayer, EStageType eType, int iSeatId, float fTweenPos, float fTweenRot)
+        public void                             SetStartPosForMatchRoom(DancePlayer pPlayer, EStageType eType, int iSeatId, float fTweenPos = 0f, float fTweenRot = 0f)
         {
             if (null == pPlayer)
                 return;

@@ -116,6 +116,12 @@ public class UIGridItem
 
     #endregion
 
+    // With a parent the item is a clone under it; without one the given object is taken over.
+    public void InitUI(GameObject go, GameObject parent = null)
+    {
+        InitUI(go, parent, null != parent);
+    }
+
     /// <summary>
     /// 初始化UI
     /// </summary>

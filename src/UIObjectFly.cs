@@ -127,7 +127,7 @@ public class UIObjectFly : MonoBehaviour
 
 #region 外部接口
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void Play(float fTotalTime, float fDelay, float fSingleMaxFlyTime, AllFinishCallBack CallBack = null, object CallParam = null)
+    public void Play(float fTotalTime, float fDelay = 0f, float fSingleMaxFlyTime = float.MaxValue, AllFinishCallBack CallBack = null, object CallParam = null)
 	{
 		TotalFlyTime = fTotalTime;
 		Delay = fDelay;

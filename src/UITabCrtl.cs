@@ -111,7 +111,7 @@ public class UITabCrtl : MonoBehaviour
 		}
 	}
 
-	public void PerformClickByName(string szName, bool bClick, bool isForceClick = false)
+	public void PerformClickByName(string szName, bool bClick = true, bool isForceClick = false)
 	{
 		int i = 0;
 		while (i < this.m_lstChilds.Count)
@@ -149,7 +149,7 @@ public class UITabCrtl : MonoBehaviour
 		}
 	}
 
-	public void PerformClickByObject(GameObject ClickObj, bool bClick, bool isForceClick = false)
+	public void PerformClickByObject(GameObject ClickObj, bool bClick = true, bool isForceClick = false)
 	{
 		if (null == ClickObj)
 		{
@@ -213,7 +213,7 @@ public class UITabCrtl : MonoBehaviour
 		}
 	}
 
-	public void DisableByObject(GameObject Obj, bool bDisable)
+	public void DisableByObject(GameObject Obj, bool bDisable = true)
 	{
 		if (null == Obj)
 		{
