@@ -8,7 +8,7 @@ public class Action_ChangeStep : BaseAction
         base.Play(data);
 
         // 执行状态机切换
-        if (step != (int)IxbeLix.WeddingStep.None && WeddingProcessLogic.Instance != null)
+        if (step != (int)IxbeLix.WeddingStep.WEDDING_INIT && WeddingProcessLogic.Instance != null)
         {
             WeddingProcessLogic.Instance.QueryStartWeddingConditions((IxbeLix.WeddingStep)step);
         }

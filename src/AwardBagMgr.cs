@@ -143,7 +143,7 @@ public partial class AwardBagMgr
                 EAwardType nAwardType = EAwardType.Max;
                 string strMoneyType = string.Empty;
                 string strMoney = string.Empty;
-                if (awardInfo.Numbertype == IxbeLix.NumberType.GB)
+                if (awardInfo.Numbertype == IxbeLix.NumberType.GOLD)
                 {
                     strMoneyType = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.Game_Gold);
                     nAwardType = EAwardType.Gold;
@@ -219,7 +219,7 @@ public partial class AwardBagMgr
                     {
                         continue;
                     }
-                    if (item.Numbertype == IxbeLix.NumberType.GB) {
+                    if (item.Numbertype == IxbeLix.NumberType.GOLD) {
                         strMoneyType = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.Game_Gold);
                         nAwardType = EAwardType.Gold;
                         }

@@ -468,7 +468,7 @@ public class ChatContactInfoMgr {
 	{
 		SCAddActionListMsg msg = (SCAddActionListMsg)_msg;
 		long fashionId;
-		if(!msg.TargetCardInfo.CardFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out fashionId))
+		if(!msg.TargetCardInfo.CardFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out fashionId))
 		{
 			fashionId = 0;
 		}		
@@ -560,7 +560,7 @@ public class ChatContactInfoMgr {
 			
 			//the fashion has been always here
 			if (null != fi.SimpleCardInfo.CardFashionIds
-				&& !fi.SimpleCardInfo.CardFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out fashionId))
+				&& !fi.SimpleCardInfo.CardFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out fashionId))
 			{
 				fashionId = 0;
 			}
@@ -596,7 +596,7 @@ public class ChatContactInfoMgr {
 		//the fashion has been always here
 		int fashionId = 0;
 		if (null != baseInfo.BaseFashionIds
-			&& !baseInfo.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out fashionId))
+			&& !baseInfo.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out fashionId))
 		{
 			fashionId = 0;
 		}
@@ -623,7 +623,7 @@ public class ChatContactInfoMgr {
 			//the fashion has been always here
 			int fashionId = 0;
 			if (null != p.BaseFashionIds
-				&& !p.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out fashionId))
+				&& !p.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out fashionId))
 			{
 				fashionId = 0;
 			}
@@ -665,7 +665,7 @@ public class ChatContactInfoMgr {
 		//the fashion has been always here
 		int fashionId = 0;
 		if (null != p.BaseFashionIds
-			&& !p.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out fashionId))
+			&& !p.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out fashionId))
 		{
 			fashionId = 0;
 		}
@@ -705,7 +705,7 @@ public class ChatContactInfoMgr {
 			int iVipName = DiamondMemberMgr.Instance.GetVipDecalId(pbi, IxbeLix.FashionSubType.NAME_COLOR);
 			int nameColorID = 0;
 			if (null != pbi.BaseFashionIds
-				&& !pbi.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out nameColorID))
+				&& !pbi.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out nameColorID))
 			{
 				nameColorID = 0;
 			}
@@ -732,7 +732,7 @@ public class ChatContactInfoMgr {
 		int iVipName = DiamondMemberMgr.Instance.GetVipDecalId(pbi, IxbeLix.FashionSubType.NAME_COLOR);
 		int nameColorID = 0;
 		if (null != pbi.BaseFashionIds
-			&& !pbi.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.BASE, out nameColorID))
+			&& !pbi.BaseFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out nameColorID))
 		{
 			nameColorID = 0;
 			

@@ -101,8 +101,8 @@ public class ClientDataLoader : MonoBehaviour
     public string GetMusicModeDesc(EDanceMode mode)
     {
         // Dance-mode descriptions are laid out contiguously in the message table from
-        // MESSAGE_ID.DANCE, in the same order as EDanceMode from ENM_Dance.
-        int iId = (int)MESSAGE_ID.DANCE + (int)mode - (int)EDanceMode.ENM_Dance;
+        // MESSAGE_ID.DANCE, in the same order as EDanceMode from DANCE_MODE_DEFAULT.
+        int iId = (int)MESSAGE_ID.DANCE + (int)mode - (int)EDanceMode.DANCE_MODE_DEFAULT;
         return GetMessageTxt(iId);
     }
 

@@ -1466,7 +1466,7 @@ public partial class CommonDataCache
                 ui.OnSearchByName(false);
             }
         }
-        else if (GuildLogicMain.Instance.GuildListQueryType == GuildSortType.FROM_MY_APPLY)
+        else if (GuildLogicMain.Instance.GuildListQueryType == GuildSortType.MyApply)
         {
             GuildLogicMain.Instance.OnMyApplyGuildsClick();
         }

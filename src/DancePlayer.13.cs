@@ -542,7 +542,7 @@ public partial class DancePlayer : MonoBehaviour
         {
             return;
         }
-        List<SkinMeshObjInst> pSkinMeshObjects = m_PlayerAspects[(int)EAvatarParts.Eyes].SkinMeshObjects;
+        List<SkinMeshObjInst> pSkinMeshObjects = m_PlayerAspects[(int)EAvatarParts.Eye].SkinMeshObjects;
         int iCount = 0;
         for (; iCount < pSkinMeshObjects.Count; ++iCount)
         {
@@ -562,7 +562,7 @@ public partial class DancePlayer : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool FaceCanDoExpression()
     {
-        int iFaceAvatarId = m_PlayerAspects[(int)EAvatarParts.Eyes].iAvatarId;
+        int iFaceAvatarId = m_PlayerAspects[(int)EAvatarParts.Eye].iAvatarId;
         BaseAvatar Config = DataLoader.GetInstance().GetBaseAvatar(iFaceAvatarId);
         if (null != Config)
             return Config.NoExpression == 0;

@@ -8,9 +8,9 @@ public partial class DancePlayer : MonoBehaviour
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void ActiveAttachAndParticle(bool bActive)
 	{
-		// Only parts from Mask through WingProtection are toggled, and each part is checked on its
+		// Only parts from Masks through Wing are toggled, and each part is checked on its
 		// own for attachment and particle hiding at low quality.
-		for (int i = (int)EAvatarParts.Mask; i <= (int)EAvatarParts.WingProtection; i++)
+		for (int i = (int)EAvatarParts.Masks; i <= (int)EAvatarParts.Wing; i++)
 		{
 			PlayerAspect ps = m_PlayerAspects[i];
 			if (ps == null || ps.iAvatarId == 0)
@@ -64,7 +64,7 @@ public partial class DancePlayer : MonoBehaviour
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void DeleteSkinAssets()
 	{
-		for (int i = 0; i < (int)EAvatarParts.ClothesLow; i++)
+		for (int i = 0; i < (int)EAvatarParts.PartMax; i++)
 		{
 			m_PlayerAspects[i].DeleteAspect(gameObject, true, false);
 		}
@@ -87,7 +87,7 @@ public partial class DancePlayer : MonoBehaviour
 		if (null == NewMeshObj)
 			return;
 
-		// Skin parts below ClothesLow are deleted before the swap, since they are bound to the old
+		// Skin parts below PartMax are deleted before the swap, since they are bound to the old
 		// skeleton.
 		DeleteSkinAssets();
 
@@ -188,15 +188,15 @@ public partial class DancePlayer : MonoBehaviour
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ResetAttachParent()
 	{
-		for (int i = 0; i < (int)EAvatarParts.Mount; i++)
+		for (int i = 0; i < (int)EAvatarParts.Ride; i++)
 		{
 			PlayerAspect ps = m_PlayerAspects[i];
 			if (ps == null || ps.iAvatarId == 0)
 				continue;
 
-			// Parts below ClothesLow with no attached objects have nothing to re-parent; parts
-			// from ClothesLow up still go on, so their particles get handled.
-			if (i < (int)EAvatarParts.ClothesLow && ps.AttachObjects.Count < 1)
+			// Parts below PartMax with no attached objects have nothing to re-parent; parts
+			// from PartMax up still go on, so their particles get handled.
+			if (i < (int)EAvatarParts.PartMax && ps.AttachObjects.Count < 1)
 				continue;
 
 			BaseAvatar ba = DataLoader.GetInstance().GetBaseAvatar(ps.iAvatarId);
@@ -439,7 +439,7 @@ public partial class DancePlayer : MonoBehaviour
 		float fAspect = m_MeshBound.max.y;
 		float fHead = m_MeshBound.size.y;
 
-		for (int i = (int)EAvatarParts.Mask; i <= (int)EAvatarParts.WingProtection; i++)
+		for (int i = (int)EAvatarParts.Masks; i <= (int)EAvatarParts.Wing; i++)
 		{
 			PlayerAspect ps = m_PlayerAspects[i];
 			if (ps == null || ps.iAvatarId == 0)
@@ -456,11 +456,11 @@ public partial class DancePlayer : MonoBehaviour
 					inst.Obj.transform.position = inst.SpecialParent.position;
 				}
 
-				// FailWings and Hair do not count toward the height, since Hair is what gets
+				// Wing and Hair do not count toward the height, since Hair is what gets
 				// placed on top of it.
 				switch (i)
 				{
-				case (int)EAvatarParts.FailWings:
+				case (int)EAvatarParts.Wing:
 				case (int)EAvatarParts.Hair:
 					break;
 
@@ -546,7 +546,7 @@ public partial class DancePlayer : MonoBehaviour
 			return;
 
 		m_InitedDownEquip = true;
-		for (int i = 0; i < (int)EAvatarParts.ClothesLow; i++)
+		for (int i = 0; i < (int)EAvatarParts.PartMax; i++)
 		{
 			m_DownloadEquips[i] = new DownloadEquips();
 		}

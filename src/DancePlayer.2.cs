@@ -296,7 +296,7 @@ public partial class DancePlayer : MonoBehaviour
 
         // The local player's equipment comes from the bag, not from the message; only parts that
         // have an equipped item are set, and the others keep what they already showed.
-        for (int i = 0; i < (int)EAvatarParts.MAX_COUNT; i++)
+        for (int i = 0; i < (int)EAvatarParts.Max; i++)
         {
             AvatarItem Info = Bag.Instance.GetPlayerEquip((EAvatarParts)i);
             if (Info != null)
@@ -354,7 +354,7 @@ public partial class DancePlayer : MonoBehaviour
             int nCount = Equips.Length;
             // The loop is bounded by both the part count and the array length; a null entry clears
             // that part by showing avatar 0.
-            for (int i = 0; i < (int)EAvatarParts.MAX_COUNT && i < nCount; ++i)
+            for (int i = 0; i < (int)EAvatarParts.Max && i < nCount; ++i)
             {
                 if (Equips[i] != null)
                 {
@@ -387,7 +387,7 @@ public partial class DancePlayer : MonoBehaviour
         if (Equips != null)
         {
             int nCount = Equips.Length;
-            for (int i = 0; i < (int)EAvatarParts.MAX_COUNT && i < nCount; ++i)
+            for (int i = 0; i < (int)EAvatarParts.Max && i < nCount; ++i)
             {
                 if (Equips[i] != null)
                 {
@@ -429,7 +429,7 @@ public partial class DancePlayer : MonoBehaviour
         if (Info.AvatarInfos == null)
         {
             AvatarEquip[] defaultEquip = OfflinePlay.GetInstance().GetDefaultModel(Info.PlayerBaseInfo.Sex, Info.ModelId, bRobot);
-            for (int i = 0; i < ((int)EAvatarParts.MAX_COUNT); ++i)
+            for (int i = 0; i < ((int)EAvatarParts.Max); ++i)
             {
                 SetShowAvatar((EAvatarParts)i, defaultEquip[i].nAvatarID, defaultEquip[i].colorDiyData, defaultEquip[i].evolutionData);
             }
@@ -488,7 +488,7 @@ public partial class DancePlayer : MonoBehaviour
             // In the room path the default equipment is checked for null before use.
             if (defaultEquip != null)
             {
-                for (int i = 0; i < ((int)EAvatarParts.MAX_COUNT); ++i)
+                for (int i = 0; i < ((int)EAvatarParts.Max); ++i)
                 {
                     SetShowAvatar((EAvatarParts)i, defaultEquip[i].nAvatarID, defaultEquip[i].colorDiyData, defaultEquip[i].evolutionData);
                 }

@@ -262,7 +262,7 @@ public partial class DancePlayer : MonoBehaviour
 		int iNudeLeg = GlobalFunction.GetFillNudeLegId(show_skirt, cur_body, show_stockings, PlayerSex);
 		m_ShowAvatarEquip[(int)EAvatarParts.NudeLeg].nAvatarID = iNudeLeg;
 		int iNudeFeet = GlobalFunction.GetFillNudeFeetId(test_shoes);
-		m_ShowAvatarEquip[(int)EAvatarParts.NudeFoot].nAvatarID = iNudeFeet;
+		m_ShowAvatarEquip[(int)EAvatarParts.NudeFeet].nAvatarID = iNudeFeet;
 	}
 		
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]	

@@ -430,15 +430,15 @@ public partial class DancePlayer : MonoBehaviour
 	private int GetIdleAnimation(out bool bDoCrossFade)
 	{
 		bDoCrossFade = true;
-		// In the UI the relax set is used; in the scene the stand set is used.
-		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.Scene_Relax;
+		// In the UI the UI set is used; in the scene the stand set is used.
+		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.UI;
 		return this.GetTopSpecialAnimAttach(eTopType, 0, out bDoCrossFade);
 	}
 
 	public int GetRelaxAction()
 	{
 		bool flag = false;
-		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.Scene_Relax;
+		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.UI;
 		return this.GetTopSpecialAnimAttach(eTopType, 2, out flag);
 	}
 

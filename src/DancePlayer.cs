@@ -320,7 +320,7 @@ public partial class DancePlayer : MonoBehaviour
 				m_listHideMeshType.Add(eType);
 		}
 
-		// Body mesh, root bone, ride object and the Other-part attachments are all switched
+		// Body mesh, root bone, ride object and the Pet-part attachments are all switched
 		// together so no part stays visible on a hidden body.
 		if (null != m_PlayerMeshRoot)
 			m_PlayerMeshRoot.SetActive(bEnabled);
@@ -331,7 +331,7 @@ public partial class DancePlayer : MonoBehaviour
 			aspect.RideObject.gameObject.SetActive(bEnabled);
 
 		// 隐藏配饰
-		PlayerAspect aspect2 = m_PlayerAspects[(int)EAvatarParts.Other];
+		PlayerAspect aspect2 = m_PlayerAspects[(int)EAvatarParts.Pet];
 		if(null != aspect2 && null != aspect2.AttachObjects)
 		{
 			foreach (var attach in aspect2.AttachObjects)
@@ -604,8 +604,8 @@ public partial class DancePlayer : MonoBehaviour
 	int m_nRiches;
 	int m_iCharm;
 	int m_iLargess;
-	IxbeLix.Constellation m_eConstellation = IxbeLix.Constellation.TIANQIU;	// 星座
-	IxbeLix.LuckDay m_eLuckDay = IxbeLix.LuckDay.D01;	// 星座中的幸运日
+	IxbeLix.Constellation m_eConstellation = IxbeLix.Constellation.ARIES;	// 星座
+	IxbeLix.LuckDay m_eLuckDay = IxbeLix.LuckDay.MONDAY;	// 星座中的幸运日
 	byte m_byStatureStage = 0;                              // 身高阶段
 	float m_fLoadAssetProgress;
 

@@ -453,7 +453,7 @@ public partial class DataLoader
 		AnimListTabLine data = this.GetAnimData((short)nAnimId);
 		if (data != null)
 		{
-			return type == ANIM_TAB_TYPE.ANIM_MALE ? data.M_szMale : data.M_szFemale;
+			return type == ANIM_TAB_TYPE.ANIM_TAB_TYPE_MALE ? data.M_szMale : data.M_szFemale;
 		}
 		return string.Empty;
 	}

@@ -98,7 +98,7 @@ public class LoadingPlayerParam : BaseLoadParam
                 }
 
                 // 只有装扮界面才需要加载这些动画
-                if (eLoadPart <= EAvatarParts.Cloth)
+                if (eLoadPart <= EAvatarParts.Body)
                     continue;
 
                 List<int> listAnim = new List<int>();
@@ -406,7 +406,7 @@ public class LoadingPlayerParam : BaseLoadParam
 
         // Parts up to Cloth go through UpdateAspect as one set; later parts are fitted as
         // attachments, one asset at a time.
-        if (eLoadPart <= EAvatarParts.Cloth)
+        if (eLoadPart <= EAvatarParts.Body)
             CreatedPlayer.UpdateAspect(AssetDatas);
         else
         {

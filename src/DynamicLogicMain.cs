@@ -404,7 +404,7 @@ public partial class DynamicLogicMain
         {
             case EInputResult.EInputResult_Miss:
             case EInputResult.EInputResult_Max:
-            case EInputResult.EInputResult_NONE:
+            case EInputResult.EInputResult_None:
                 return;
             default:
                 if (!MusicDanceMain.IsPhotoMode(this.m_MusicDemoMain.DanceMode) && !MusicDanceMain.IsTShowMode(this.m_MusicDemoMain.DanceMode))
@@ -476,7 +476,7 @@ public partial class DynamicLogicMain
             SoundTools.PlaySound(SOUND_ID.SOUND_ID_DYN_MISS, 1f, false, null);
             return;
         }
-        if (eType == EInputResult.EInputResult_NONE) {
+        if (eType == EInputResult.EInputResult_None) {
             return;
         }
         SOUND_ID sound_ID = SOUND_ID.SOUND_ID_NONE;

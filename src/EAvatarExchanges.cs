@@ -8,5 +8,6 @@ public enum EAvatarExchanges
 	Exchange_Hair_Hand_Stocking_Shoes,
 	Exchange_Hand_Leg_Stocking_Shoes,
 	Exchange_Nothing_No_Face,
-	Exchange_All_No_Hair
+	Exchange_All_No_Hair,
+	Exchange_Suit
 }

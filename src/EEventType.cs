@@ -553,5 +553,7 @@ public enum EEventType
 	StartHeartPlayDone,
 	EndHeartPlayDone,
 	OnOpenLimitRechargeBtn,
+	CallBackUpdateAwardState,
+	Update_skillRoomSetting,
 	Max
 }

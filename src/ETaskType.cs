@@ -8,4 +8,5 @@ public enum ETaskType
     RANDOM,
     ANNOUNCE,
     SOCIAL,
+    NONE,
 }

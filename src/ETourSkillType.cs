@@ -6,5 +6,6 @@ public enum ETourSkillType
     HIDE = 1,
     FEVER = 2,
     TRAP_BOMB = 3,
-    SMOKING_BOMB = 4
+    SMOKING_BOMB = 4,
+    OPPOSITE_INPUT = 5
 }

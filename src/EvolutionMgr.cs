@@ -315,12 +315,12 @@ public class EvolutionMgr
             if (evolvale && !overdue)
             {
                 // Parts below Hair go to the outfit tab. Parts between Suit and Max, exclusive, go
-                // to the decoration tab. Hair through Suit are left out.
+                // to the decoration tab. Hair through AttachBegin are left out.
                 if ((int)avtItem.AvatarBase.ePart < (int)EAvatarParts.Hair)
                 {
                     m_suitBagItemList.Add(avtItem);
                 }
-                else if ((int)avtItem.AvatarBase.ePart > (int)EAvatarParts.Suit
+                else if ((int)avtItem.AvatarBase.ePart > (int)EAvatarParts.AttachBegin
                     && (int)avtItem.AvatarBase.ePart < (int)EAvatarParts.Max)
                 {
                     m_decoBagItemList.Add(avtItem);

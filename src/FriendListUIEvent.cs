@@ -17,7 +17,7 @@ public class FriendListUIEvent : MonoBehaviour
 
         // An invite is sent only when the list is used for wishing requests; any click closes the
         // list.
-        if (FriendLogicMain.Instance.friendListUsage == EFriendListUsage.RequestWishing)
+        if (FriendLogicMain.Instance.friendListUsage == EFriendListUsage.Wishing)
         {          
             WishingSystem.Instance.InviteAchieveWishing(fCtrl.CharId, fCtrl.Name);
         }

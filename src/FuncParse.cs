@@ -127,7 +127,7 @@ public static class FuncParse
                 param.NParam += fsp.NParam;
                 param.FParam += fsp.FParam;
             }
-            else if (fd.Operator == EFuncOperator.EFO_Assign)
+            else if (fd.Operator == EFuncOperator.EFO_Set)
             {
                 param.NParam = fsp.NParam;
                 param.FParam = fsp.FParam;

@@ -564,7 +564,7 @@ public class GUIAthleticsGameTouchHeart : GUIBase
 
             // The celebration effect plays only for a Perfect result; the object is created once
             // and reused.
-            if (rlt.Result == (byte)EInputResult.Perfect )
+            if (rlt.Result == (byte)EInputResult.EInputResult_Perfect )
             {
                 if (null != m_MainObj)
                 {

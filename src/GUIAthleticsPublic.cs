@@ -1835,13 +1835,13 @@ public class GUIAthleticsPublic : GUIBase
     /// <param name="MonoParam"></param>
     private void OnClickBtnPerformance(MonoToScriptBase MonoParam)
     {
-        if (MusicDanceMain.GetInstance().HideType >= EHideType.HideCT)
+        if (MusicDanceMain.GetInstance().HideType >= EHideType.HideWing)
         {
             MusicDanceMain.GetInstance().HideType = EHideType.None;
         }
         else
         {
-            // This cycles through the hide states in enum order up to HideCT, then wraps back to
+            // This cycles through the hide states in enum order up to HideWing, then wraps back to
             // None.
             EHideType eNextState = ++MusicDanceMain.GetInstance().HideType;
             MusicDanceMain.GetInstance().HideType = eNextState;

@@ -287,10 +287,10 @@ public partial class GUIGroundRoom : GUIBase
 			return;
 		}
 		IxbeLix.GroundActionStatus actionStatus = roomPlayerInfo.GetActionStatus();
-		if (actionStatus == IxbeLix.GroundActionStatus.Normal)
+		if (actionStatus == IxbeLix.GroundActionStatus.None)
 		{
 			IxbeLix.GroundPlayerStatus playerStatus = roomPlayerInfo.GetPlayerStatus();
-			if (playerStatus == IxbeLix.GroundPlayerStatus.Normal)
+			if (playerStatus == IxbeLix.GroundPlayerStatus.Free)
 			{
 				uIPlayerFromId.PlayerState_Active = false;
 			}

@@ -727,7 +727,7 @@ public class GUIOneMoneyActivity:GUIBase
 			m_UIData.UpdateView();
 		}
 		// Once the event is OVER, the buy, rank, detail and tip popups are forced closed.
-		if(OneMoneyMgr.GetInstance().ActivityState == DeposerActivityState.OVER)
+		if(OneMoneyMgr.GetInstance().ActivityState == DeposerActivityState.ENDING)
 		{
 			m_UIData.awardTipGo_Active = false;
 			m_UIData.OneMoneyBuyPanel_Active = false;

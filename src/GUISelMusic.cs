@@ -71,7 +71,7 @@ public partial class GUISelMusic : GUIBase
     /// One checkmark object per EMusicLevel value, filled for the first three levels in
     /// OnInitMainUI.
     /// </summary>
-    private GameObject[] m_objRandLev = new GameObject[(int)EMusicLevel.EMusicLevel_Num];
+    private GameObject[] m_objRandLev = new GameObject[(int)EMusicLevel.EMusicLevel_Max];
     private GameObject m_objContainNeedDownload = null;
     private SpringPanel MusicListSpringPanel = null;
     private GameObject sel = null;
@@ -183,7 +183,7 @@ public partial class GUISelMusic : GUIBase
             }
            
             // 难度UI
-            for (int i = 0; i < (int)EMusicLevel.EMusicLevel_Num; ++i)
+            for (int i = 0; i < (int)EMusicLevel.EMusicLevel_Max; ++i)
             {
                 GameObject objDiff = GetChildObject(m_objMusicInfoGroup.transform, string.Format("MusicDifficulty/MusicDifficulty{0}", i));
                 if (null != objDiff)
@@ -1206,7 +1206,7 @@ public partial class GUISelMusic : GUIBase
     private void InitRandMusicInfo()
     {
         VisiableContainNeedDownload = RandSelectMusic.Instance.IsContainNeedDownload;
-        for (int i = 0; i < (int)EMusicLevel.EMusicLevel_Num; ++i)
+        for (int i = 0; i < (int)EMusicLevel.EMusicLevel_Max; ++i)
         {
             VisiableRandLev((EMusicLevel)i, RandSelectMusic.Instance.IsContainLev((EMusicLevel)i));
         }
@@ -1231,7 +1231,7 @@ public partial class GUISelMusic : GUIBase
             return;
         }
         int iIndex = (int)eLev;
-        if ((iIndex < 0) || (iIndex >= (int)EMusicLevel.EMusicLevel_Num))
+        if ((iIndex < 0) || (iIndex >= (int)EMusicLevel.EMusicLevel_Max))
         {
             return;
         }

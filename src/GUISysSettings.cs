@@ -268,7 +268,7 @@ public class GUISysSettings : GUIBase
 
         switch (type)
         {
-            case ESysTopTableType.Normal:
+            case ESysTopTableType.Base:
                 m_UIData.BaseSetting_Active = true;
                 break;
             case ESysTopTableType.Switch:

@@ -977,7 +977,7 @@ public partial class GlobalFunction
             return 0;
 
         // Shoes without a heel, or no shoes at all, clear the NudeFeet slot to 0.
-        if (pShoesAvatar.HeelType == EHeelTypes.Heel_None)
+        if (pShoesAvatar.HeelType == EHeelTypes.Heel_Invisible_Foot)
         {
             return 0;
         }

@@ -398,9 +398,9 @@ public partial class GroundRoom
     {
         switch (sweetState)
         {
-            case IxbeLix.LoverSpringStatus.NEW:
+            case IxbeLix.LoverSpringStatus.JOIN:
                 {
-                    // With the NEW status, the sweet value is shown only while time is left. Every
+                    // With the JOIN status, the sweet value is shown only while time is left. Every
                     // other status hides it.
                     if (sweetValueLeftTime > 0)
                         EventMgr.Instance.FireEvent(EEventType.Ground_ShowSweetValue, true);

@@ -52,17 +52,17 @@ public partial class GroundRoom
             MESSAGE_ID relationMsgID = MESSAGE_ID.NONE;
             switch(msg.RelationType)
             {
-                case (int)RelationType.RELATION_TYPE_KNOWN:
+                case (int)RelationType.COMMON_FRIEND:
                     {
                         relationMsgID = MESSAGE_ID.Ground_FriendValue;
                         break;
                     }
-                case (int)RelationType.RELATION_TYPE_FRIEND:
+                case (int)RelationType.CLOSE_FRIEND:
                     {
                         relationMsgID = MESSAGE_ID.Ground_CloseFriendValue;
                         break;
                     }
-                case (int)RelationType.RELATION_TYPE_LOVER:
+                case (int)RelationType.LOVERS:
                     {
                         relationMsgID = MESSAGE_ID.Ground_LoverValue;
                         break;

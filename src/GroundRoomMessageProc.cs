@@ -75,7 +75,7 @@ public partial class GroundRoom
             return;
 
         GroundActionStatus EnterStatus = (GroundActionStatus)msg.ActionStatus;
-        if (EnterStatus == GroundActionStatus.NotInAction)
+        if (EnterStatus == GroundActionStatus.None)
         {
             // Only the local player has UI tied to the old action (finger-guess panel, sitting
             // state, fireworks bar). It is torn down here, before PlayerEndInteractive clears that
@@ -428,7 +428,7 @@ public partial class GroundRoom
         {
             // If the target was free, it refused by choice and its name is shown. Otherwise the
             // tip explains which action the target was busy with.
-            if (msg.TargetActionStatus == (int)GroundActionStatus.NotInAction)
+            if (msg.TargetActionStatus == (int)GroundActionStatus.None)
             {
                 MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ROOM_ACTION_REFUSE, 2f, player.PlayerName);
             }

@@ -5,6 +5,13 @@ enum ELabelExtWidgetType
 {
     Emotion,
 	GuildWar,
+	Sprite,
+	Tex,
+	AnimSprite,
+	AnimTex,
+	Link,
+	Voice,
+	URL,
 }
 
 interface ILabelExtWidget

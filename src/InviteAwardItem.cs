@@ -143,7 +143,7 @@ public class InviteAwardItem
         AwardType awardType = FBMgr.GetInstance().M_awardType;
         if (m_uiData != null && m_uiData.m_GetAwardBtnCtrl != null)
         {
-            if (awardType == AwardType.secondTime)
+            if (awardType == AwardType.invited)
             {
                 AwardButtonState(inviteAward);
                 if (null != DataLoader.GetInstance().m_VNFBInviteArrayMap)

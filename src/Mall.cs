@@ -727,7 +727,7 @@ public class Mall
     public void SelectLv1(int lv1)
     {
         // The score mall needs its own server switch.
-        if (lv1 == (int)EFirstCategory.SCORE_MALL)
+        if (lv1 == (int)EFirstCategory.Score)
         {
             if (!ServerInfoMgr.Instance.GetSystemSwitch(ESystemSwitch.SocreMall, false))
             {

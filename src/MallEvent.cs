@@ -225,7 +225,7 @@ public class ShoppingCartItem
 {
     private IxbeLix.MallItem m_MallItem = null;
     private int m_nCount = 1;
-    private IxbeLix.EValidTimeType m_eSelectTime = IxbeLix.EValidTimeType.eTIME_UNLIMITED;
+    private IxbeLix.EValidTimeType m_eSelectTime = IxbeLix.EValidTimeType.FOREVER;
 
     public IxbeLix.MallItem MallItem
     {

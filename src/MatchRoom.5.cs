@@ -234,7 +234,7 @@ public partial class MatchRoom
 			int fashionId = 0;
 			if (rpi.MemInfo != null &&
 				rpi.MemInfo.DanceFashionIds != null &&
-				rpi.MemInfo.DanceFashionIds.TryGetValue((byte)IxbeLix.FashionType.DANCER, out fashionId) == false)
+				rpi.MemInfo.DanceFashionIds.TryGetValue((byte)IxbeLix.FashionSubType.NAME_COLOR, out fashionId) == false)
 			{
 				fashionId = 0;
 			}

@@ -258,14 +258,14 @@ public partial class MusicDanceMain
     /// m_eMusicMode starts as DANCE_MODE_NONE, so every mode check above returns false until a mode
     /// is set.
     /// </summary>
-    public EDanceMode m_eMusicMode = EDanceMode.DANCE_MODE_NONE;
+    public EDanceMode m_eMusicMode = EDanceMode.DANCE_MODE_DEFAULT;
     private int m_iDanceSongId = INDEX_CONST.INDEX_INVALID;
     private int m_iSongLevel = INDEX_CONST.INDEX_INVALID;
     private bool m_bIsPlaying = false;
-    private EGAMEPLAY_LOADRES_STATE m_eLoadResState = EGAMEPLAY_LOADRES_STATE.EGAMEPLAY_LOADRES_FREE;
+    private EGAMEPLAY_LOADRES_STATE m_eLoadResState = EGAMEPLAY_LOADRES_STATE.None;
     public bool m_bCanInput = false;
     private bool m_bIsInitSoundName = false;
-    private EAthleticsState m_eAthleticsState = EAthleticsState.NONE_STATE;
+    private EAthleticsState m_eAthleticsState = EAthleticsState.STATE_NONE;
     #region time
     public float m_fStarTime = 0f;
     private float m_fEndTime = 0f;
@@ -429,7 +429,7 @@ public partial class MusicDanceMain
     private float m_fPerBeatTime;
     private float m_fPerFrameTime;
     int m_iSectionIndex = -1;
-    private ESectionType m_eLastSectionState = ESectionType.NONE;
+    private ESectionType m_eLastSectionState = ESectionType.ESectionType_None;
     private bool m_bInputSectionStarted = false;
     private bool m_bShowTimeSectionStarted = false;
     private bool m_bRestTimeSectionStarted = false;
@@ -627,31 +627,31 @@ public partial class MusicDanceMain
 	}
     /// <summary>
     /// This range test relies on the declaration order of EAthleticsState. Every input stage must
-    /// sit between INPUT_360_STAGE and INPUT_COMPARE_STAGE, so a value inserted outside that span
+    /// sit between SECTION_INPUT_INIT and SECTION_INPUT_END, so a value inserted outside that span
     /// is not counted.
     /// </summary>
     public bool IsInInputState()
     {
-        return m_eAthleticsState >= EAthleticsState.INPUT_STATE_INPUT_360_STAGE &&
-            m_eAthleticsState <= EAthleticsState.INPUT_STATE_INPUT_COMPARE_STAGE;
+        return m_eAthleticsState >= EAthleticsState.SECTION_INPUT_INIT &&
+            m_eAthleticsState <= EAthleticsState.SECTION_INPUT_END;
     }
     /// <summary>
-    /// Same rule as the input check: show-time states must be declared between DANCE_COUNT_DOWN and
-    /// DANCE_ROLE_SHINING.
+    /// Same rule as the input check: show-time states must be declared between SECTION_SHOWTIME_PART1 and
+    /// SECTION_SHOWTIME_PART4.
     /// </summary>
     public bool IsInShowTimeState()
     {
-        return m_eAthleticsState >= EAthleticsState.SHOWTIME_STATE_DANCE_COUNT_DOWN &&
-            m_eAthleticsState <= EAthleticsState.SHOWTIME_STATE_DANCE_ROLE_SHINING;
+        return m_eAthleticsState >= EAthleticsState.SECTION_SHOWTIME_PART1 &&
+            m_eAthleticsState <= EAthleticsState.SECTION_SHOWTIME_PART4;
     }
     /// <summary>
-    /// Same rule as the input check: rest-time states must be declared between GOOD_TIPS and
-    /// SUCCESS_TIPS.
+    /// Same rule as the input check: rest-time states must be declared between SECTION_REST_PART1 and
+    /// SECTION_REST_PART2.
     /// </summary>
     public bool IsInRestTimeState()
     {
-        return m_eAthleticsState >= EAthleticsState.RESTTIME_STATE_DANCE_GOOD_TIPS &&
-            m_eAthleticsState <= EAthleticsState.RESTTIME_STATE_DANCE_SUCCESS_TIPS;
+        return m_eAthleticsState >= EAthleticsState.SECTION_REST_PART1 &&
+            m_eAthleticsState <= EAthleticsState.SECTION_REST_PART2;
     }
     public EGAMEPLAY_LOADRES_STATE LoadingRes
     {

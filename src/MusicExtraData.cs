@@ -16,6 +16,12 @@ public enum EScoreRank
     EScoreRank_Good = 3,            //±È½Ïºá
     EScoreRank_Master_Perfect = 4,  //Perhect Master
     EScoreRank_Master_Great = 5,    //Great Master
+    EScoreRank_C = 6,
+    EScoreRank_B = 7,
+    EScoreRank_A = 8,
+    EScoreRank_S = 9,
+    EScoreRank_SS = 10,
+    EScoreRank_SSS = 11,
 }
 
 public class MusicExtraData

@@ -36,7 +36,7 @@ public class OneMoneyMgr
     public int _lastTimes; //上次期号
     public List<DeposerResult> _rewardList; //上次中奖列表 
     public Dictionary<int, DeposerInfo> _oneMoneyList;
-    public DeposerActivityState ActivityState = DeposerActivityState.ONGOING;
+    public DeposerActivityState ActivityState = DeposerActivityState.GOING;
 
 
     public DeposerInfo _currBuyInfo; //当前所选的下注商品

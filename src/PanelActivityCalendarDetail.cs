@@ -102,11 +102,11 @@ public class PanelActivityCalendarDetail
         int count;
         if (null != tPrizeInfo && null != tPrizeInfo.mergeNumBadgeFashionPrize)
         {
-            // There are two passes so that PRIZE_TYPE_ENTITY prizes come first, followed by all
+            // There are two passes so that ITEMPRIZE prizes come first, followed by all
             // other prizes in their original order.
             for (i = 0, count = tPrizeInfo.mergeNumBadgeFashionPrize.Count; i < count; i++)
             {
-                if (tPrizeInfo.mergeNumBadgeFashionPrize[i].m_prizeType == PrizeType.PRIZE_TYPE_ENTITY)
+                if (tPrizeInfo.mergeNumBadgeFashionPrize[i].m_prizeType == PrizeTypeBase.ITEMPRIZE)
                 {
                     m_itemPrizeList.Add(tPrizeInfo.mergeNumBadgeFashionPrize[i]);
                 }
@@ -114,7 +114,7 @@ public class PanelActivityCalendarDetail
 
             for (i = 0, count = tPrizeInfo.mergeNumBadgeFashionPrize.Count; i < count; i++)
             {
-                if (tPrizeInfo.mergeNumBadgeFashionPrize[i].m_prizeType == PrizeType.PRIZE_TYPE_ENTITY)
+                if (tPrizeInfo.mergeNumBadgeFashionPrize[i].m_prizeType == PrizeTypeBase.ITEMPRIZE)
                 {
                     continue;
                 }

@@ -1294,8 +1294,8 @@ public class PhotoModeLogic
     private List<int> m_AllBossShowTimeAnimId = new List<int>();
     private List<int> m_TempSortIdList = new List<int>();
     private int m_iSavePhotoSongId = 0;
-    private EDanceMode m_eSavePhotoMode = EDanceMode.EDM_None;
-    private EMusicLevel m_eSavePhotoLevel = EMusicLevel.EML_None;
+    private EDanceMode m_eSavePhotoMode = EDanceMode.DANCE_MODE_DEFAULT;
+    private EMusicLevel m_eSavePhotoLevel = EMusicLevel.EMusicLevel_None;
     private List<int> m_listSavePhotoInputId = new List<int>();
     private DynInputData m_SavePhotoInputData = null;
     private TrdInputData m_SavePhotoTrdInputData = null;

@@ -653,9 +653,9 @@ public partial class PlayerAspect
             eHideType = MusicDanceMain.GetInstance().HideType;
         }
 
-		// Hiding happens only at Effect level or above. Lower levels and None leave the object
+		// Hiding happens only at HideStage level or above. Lower levels and None leave the object
 		// active.
-		if(eHideType >= EHideType.Effect)
+		if(eHideType >= EHideType.HideStage)
 		{
 			obj.SetActive(false);
 		}

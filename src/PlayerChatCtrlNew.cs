@@ -596,7 +596,7 @@ public class PlayerChatCtrlNew
 		{
 			// For voice, the sender side picks the speaker slot. The stored sound key goes in
 			// place of the text.
-			ESpeakerType speakerType = bSelf ? ESpeakerType.Speaker1 : ESpeakerType.Speaker2;
+			ESpeakerType speakerType = bSelf ? ESpeakerType.Self : ESpeakerType.Other;
 			m_cboChatVoice.speakerData = new SpeakerData(msg, speakerType);
 			m_cboChatVoice.played = played;
 			if (bForceOther)
@@ -658,11 +658,11 @@ public class PlayerChatCtrlNew
                 {
                     FashionCenter fashionCenter = DataLoader.GetInstance().GetFashionCenter(msg.fromChatFashionIds[i]);
                     if(fashionCenter == null) continue;
-                    if (fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_COLOR)
+                    if (fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_WORD_COLOR)
                     {
                         FashionCenterMgr.GetInstance().ShowChatColor(m_cboChatMsg, fashionCenter.ID);
                     }
-                    else if(fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_BOX)
+                    else if(fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_BUBBLE)
                     {
                         FashionCenterMgr.GetInstance().ShowChatBg(MsgBackground, fashionCenter.ID);
                     }
@@ -690,7 +690,7 @@ public class PlayerChatCtrlNew
                     FashionCenter fashionCenter = DataLoader.GetInstance().GetFashionCenter(msg.fromChatFashionIds[i]);
                     if(fashionCenter == null) continue;
 
-                    if (fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_COLOR)
+                    if (fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_WORD_COLOR)
                     {
                         // Only the first chat colour entry counts. If there is none the result is
                         // 0.
@@ -757,11 +757,11 @@ public class PlayerChatCtrlNew
 			{
 				if( Msg.self)
 				{
-					m_cboChatVoice.speakerData = new SpeakerData(Msg.soundNameKey, ESpeakerType.Speaker1);
+					m_cboChatVoice.speakerData = new SpeakerData(Msg.soundNameKey, ESpeakerType.Self);
 				}
 				else
 				{
-					m_cboChatVoice.speakerData = new SpeakerData(Msg.soundNameKey, ESpeakerType.Speaker2);
+					m_cboChatVoice.speakerData = new SpeakerData(Msg.soundNameKey, ESpeakerType.Other);
 				}
 				m_cboChatVoice.played = Msg.played;
 				m_cboChatVoice.SetChatStyle(Msg.fromPlayer);
@@ -781,7 +781,7 @@ public class PlayerChatCtrlNew
         public ECHAT_CHANNEL Channel
         {
             // CHAT_CHANNEL_NUM means no record is bound.
-            get { return m_MsgRecord != null ? m_MsgRecord.Channel : ECHAT_CHANNEL.CHAT_CHANNEL_NUM; }
+            get { return m_MsgRecord != null ? m_MsgRecord.Channel : ECHAT_CHANNEL.CHAT_CHANNEL_MAX; }
         }
 
         public ChatMsgRecord Msg

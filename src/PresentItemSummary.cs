@@ -7,7 +7,7 @@ using IxbeLix;
 [AddComponentMenu("rrmusic/Present/PresentItemSummary")]
 public class PresentItemSummary : MonoBehaviour {
 
-    IxbeLix.EValidTimeType eCurrencyTimeType = IxbeLix.EValidTimeType.Forever;
+    IxbeLix.EValidTimeType eCurrencyTimeType = IxbeLix.EValidTimeType.FOREVER;
     int nPresentCount = 1;
     public MallItem PresentItem {
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ public class RankingDoublePlayerListPanel : MonoBehaviour {
 	
 	
 	#region private var
-	private ERankingType				eCurrRankingType		 = ERankingType.NONE;
+	private ERankingType				eCurrRankingType		 = ERankingType.None;
 	
 	private Transform					transSelectMask			 = null;
 	private UISprite					rankingIconSprite		 = null;

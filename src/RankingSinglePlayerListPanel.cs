@@ -8,8 +8,8 @@ using System.Collections.Generic;
 public class RankingSinglePlayerListPanel : MonoBehaviour
 {
     // 五大排名类型
-    private EMusicLevel eMusicLevel = EMusicLevel.EML_Invalid;
-    private ERankingType eCurrRankingType = ERankingType.ERT_Invalid;
+    private EMusicLevel eMusicLevel = EMusicLevel.EMusicLevel_None;
+    private ERankingType eCurrRankingType = ERankingType.None;
     public ERankingType RankingType
     {
         get { return eCurrRankingType; }

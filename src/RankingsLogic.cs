@@ -1237,8 +1237,8 @@ public class RankingsLogic
     /// no cache entry.
     /// </summary>
     private short mSelMusicId = -1;
-    private EDanceMode mSelMusicMode = EDanceMode.MODE_INVALID;
-    private EMusicLevel mSelMusicLevel = EMusicLevel.Unknown;
+    private EDanceMode mSelMusicMode = EDanceMode.DANCE_MODE_DEFAULT;
+    private EMusicLevel mSelMusicLevel = EMusicLevel.EMusicLevel_None;
     public Int16 CurrentSelMusicId { get { return mSelMusicId; } set { mSelMusicId = value; } }
     public EDanceMode CurrentSelMusicMode { get { return mSelMusicMode; } set { mSelMusicMode = value; } }
     public EMusicLevel CurrentSelMusicLevel { get { return mSelMusicLevel; } set { mSelMusicLevel = value; } }

@@ -14,7 +14,7 @@ public static class StageAssetMgr
 
         // The same stage bundle type serves both the scene prefab and its light map; bLightMap
         // only picks which resource is read from it.
-        AssetLoader.GetInstance().LoadAssetBundle(szName, EAssetType.ASSET_STAGE, bLightMap ? EAssetResType.LightMapData : EAssetResType.Prefab, CallBack, paramData);
+        AssetLoader.GetInstance().LoadAssetBundle(szName, EAssetType.ASSET_STAGE, bLightMap ? EAssetResType.Texture : EAssetResType.Prefab, CallBack, paramData);
         return true;
     }
 

@@ -534,7 +534,7 @@ public class TaskManager
                 BaseTask baseTask = loader.GetBaseTask(taskData.CourseId);
                 // NOT_TASK entries are filtered here for social tasks only. The main list keeps
                 // them.
-                if (baseTask != null && baseTask.Type == (byte)ETaskType.SOCIAL && taskData.State != CourseTaskState.NOT_TASK)
+                if (baseTask != null && baseTask.Type == (byte)ETaskType.SOCIAL && taskData.State != CourseTaskState.NotActive)
                 {
                     taskData.m_Line = baseTask.Line; //线在任务界面需用线数据，服务器只会发线ID给客户端，所以需客户端自行设置
                     m_curSocialTaskDataArray.Add(taskData);

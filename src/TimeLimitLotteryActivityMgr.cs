@@ -122,7 +122,7 @@ public class TimeLimitLotteryActivityMgr
             return;
         IxbeLix.SCStartFreeLotteryMsg rsp = param as IxbeLix.SCStartFreeLotteryMsg;
         // Types other than these two are ignored after confirmation.
-        if(rsp.Type == IxbeLix.LotteryType.FRUIT_SLOTS)
+        if(rsp.Type == IxbeLix.LotteryType.FRUITSLOT)
         {
             FruitSlotsMgr.Instance.UseItemOpenUI(rsp.ItemId);
         }else if(rsp.Type == IxbeLix.LotteryType.LOTTERY)
@@ -208,7 +208,7 @@ public class TimeLimitLotteryActivityMgr
                     }
                 }
             }
-            else if (lotteryTemp.Type == IxbeLix.LotteryType.FRUIT_SLOTS)
+            else if (lotteryTemp.Type == IxbeLix.LotteryType.FRUITSLOT)
             {
                 if (m_NearestFruitActivity != lotteryTemp)
                 {

@@ -107,7 +107,7 @@ public class UIDesignControl : MonoBehaviour
                 }
                 oCurrentUI = oRootUI;
             }
-            else if (EDesignTarget.SelfUI == oPara.Target)
+            else if (EDesignTarget.Self == oPara.Target)
             {
                 if (null == oSelfUI)
                 {

@@ -71,7 +71,7 @@ public class UIWardrobePageItem : WardrobeItemBase
 
         VisiableLock = m_MallItem.CellType == ECellType.Lock;
 
-        if (m_MallItem.CellType == ECellType.Commodity && m_MallItem.BagItem != null)
+        if (m_MallItem.CellType == ECellType.Item && m_MallItem.BagItem != null)
         {
             LoadIcon(m_MallItem.BagItem);
         }

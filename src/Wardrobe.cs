@@ -479,10 +479,10 @@ public class Wardrobe
         // set to null, so close alone leaves it set.
         mIsOpenKey = true;
 
-        int nSexType = (int)EMainStageIndex.SceneIndex_WardrobeFemale;
+        int nSexType = (int)EMainStageIndex.GirlWardrobeCloth;
         if (MusicDanceMain.GetInstance().SELECTED_SEX == 0)
         {
-            nSexType = (int)EMainStageIndex.SceneIndex_WardrobeMale;
+            nSexType = (int)EMainStageIndex.BoyWardrobeCloth;
         }
 
         DynamicUI.GetInstance().CreateUI(UI_ASSET_ID.WARDROBE_MENU_NEW, GUIBase.EUIShowType.Main);
@@ -590,7 +590,7 @@ public class Wardrobe
             return;
         }
         // Only real bag cells can be used. Lock cells are refused.
-        if (SelectItem.CellType != ECellType.Bag)
+        if (SelectItem.CellType != ECellType.Item)
         {
             return;
         }

@@ -56,7 +56,7 @@ public class Wedding_StateStart : Wedding_BaseState
 	private void InitStage(EventInitStage data)
 	{
 		// Ignores stage loads that happen outside a wedding.
-		if(WeddingData.GetInstance.curStep == IxbeLix.WeddingStep.WEDDING_NONE)
+		if(WeddingData.GetInstance.curStep == IxbeLix.WeddingStep.WEDDING_INIT)
 		{
 			return;
 		}

@@ -216,7 +216,7 @@ public class WishingSystem
     {
         CSQueryWishMsg msg = new CSQueryWishMsg();
         // The open page asks for WISH, the fulfilled page for OVER_WISH.
-        msg.Type = page == EWishUIPage.UnRealized ? WishType.WISH : WishType.OVER_WISH;
+        msg.Type = page == EWishUIPage.UnRealized ? WishType.NOT_OVER : WishType.OVER;
         msg.CharId = charId;
         // One request fetches at most the first 300 wishes from index 0; wishes beyond that are
         // never requested.

@@ -60,6 +60,7 @@ namespace IxbeLix
         /// fixed at 99 so new kinds can be added below it without moving it.
         /// </summary>
         MAX = 99,
+        _DoubleAward = 100,     // sign-in double award marker, not a time
     };
 
     /// <summary>
@@ -176,6 +177,7 @@ namespace IxbeLix
         /// </summary>
         FRIENDS = 1,
         RECALL = 2,
+        GIFT = 3,
     }
     public enum FBFriendAwardType
     {
@@ -424,6 +426,7 @@ namespace IxbeLix
         /// Max counts the entries 0-7.
         /// </summary>
         Max = 8,
+        MemberActive = 9,   // sorts by member activity; after Max, which stands for no query
     }
 
     public enum CreateRoomType
@@ -449,6 +452,7 @@ namespace IxbeLix
         NO_PRIZE = 0,
         PRIZE_AND_NEED_AUTO_OPEN = 1,
         PRIZE_AND_CANT_AUTO_OPEN = 2,
+        NOPRIZE_AND_NEED_AUTO_OPEN = 3,
     }
 
     public enum GroundActionStatus

@@ -20,6 +20,7 @@ namespace IxbeLix
         GUILD_FUND = 11,
         TROPHY = 12,
         GUILD_DONATE = 13,
+        GOLD = 14,
         NONE = 1000,
     }
 }

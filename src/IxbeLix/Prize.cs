@@ -19,5 +19,6 @@ namespace IxbeLix
         BADGEPRIZE = 1,
         FASHIONPRIZE = 2,
         ITEMPRIZE = 3,
+        NONE = -1,
     };
 }

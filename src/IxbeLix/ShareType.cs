@@ -10,5 +10,6 @@ namespace IxbeLix
         Ground,
         Recommend,
         Facebook,
+        RecallBack,
     }
 }

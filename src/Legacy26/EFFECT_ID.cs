@@ -235,6 +235,8 @@ public enum EFFECT_ID : int
     /// 游戏等级改变
     /// </summary>
     EFFECT_ID_COMMON_ATHLETICS_LVLIGHT3 = 657,
+    EFFECT_ID_COMMON_ATHLETICS_LVLIGHT01 = 658,    // team 0 level light
+    EFFECT_ID_COMMON_ATHLETICS_LVLIGHT02 = 659,    // team 1 level light
     /// <summary>
     /// 660 lies inside 600 to 700. The UI_STAT ids after it are 661 + EScoreRank from SSS (0 gives
     /// 661) to C (5 gives 666); EScoreRank_NONE (6) would give 667, the D id.

@@ -26,6 +26,7 @@ public enum EFriendListUsage : int
 {
     Wishing = 0,
     Present = 1,
+    EUsage_NoStat = 2,
 }
 
 public enum EFuncOperator : int
@@ -288,6 +289,7 @@ public enum ELegType : int
     CroppedTrousers = 1,
     Pants = 2,
     Skirt = 3,
+    NOTUSED = 4,
 }
 
 public enum ELevKind : int
@@ -409,6 +411,7 @@ public enum EMusicLevel : int
     EMusicLevel_Hard = 2,
     EMusicLevel_Crazy = 3,
     EMusicLevel_Max = 4,
+    EMusicLevel_None = -1,
 }
 
 public enum EMusicTag : int
@@ -518,6 +521,7 @@ public enum EPresentUIPage : int
     Donate = 0,
     Gift = 1,
     DonateDetail = 2,
+    DonatePresentStat = 3,
 }
 
 /// <summary>
@@ -720,6 +724,7 @@ public enum ESectionType : int
     ESectionType_EmptyWait = 5,
     ESectionType_PhotoAction = 6,
     ESectionType_Max = 7,
+    ESectionType_None = -1,
 }
 
 public enum ESelectMusic_StartStyle : int
