@@ -1064,6 +1064,7 @@ public partial class DynamicUI {
 			case GUIDefines.UI_ASSET_ID.ActivityPreview_UI: m_UIBase[(int)id] = new GUIActivityPreview(); break;
             case GUIDefines.UI_ASSET_ID.ReportUI: m_UIBase[(int)id] = new GUIReport(); break;
             case GUIDefines.UI_ASSET_ID.FBInviteUI: m_UIBase[(int)id] = new GUIFBInvite(); break;
+            case GUIDefines.UI_ASSET_ID.CallBackUI: m_UIBase[(int)id] = new GUICallBack(); break;
             case GUIDefines.UI_ASSET_ID.SelectMusicModeUI: m_UIBase[(int)id] = new GUISelectMusicModeUI();break;
 		}
 		}
@@ -1665,6 +1666,14 @@ public partial class DynamicUI {
 		get
 		{
             return (GUIFBInvite)GetUIBase(GUIDefines.UI_ASSET_ID.FBInviteUI);
+		}
+	}
+
+    public GUICallBack CallBackUI
+	{
+		get
+		{
+            return (GUICallBack)GetUIBase(GUIDefines.UI_ASSET_ID.CallBackUI);
 		}
 	}
 

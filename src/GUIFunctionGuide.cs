@@ -103,7 +103,7 @@ public class GUIFunctionGuide : GUIBase
         if (-1 == curShowUINotContainsRootUI)
         {
             curShowUINotContainsRootUI = DynamicUI.GetInstance().GetCurShowUI();
-            curShowUIList.Add((int)GUIDefines.UI_ASSET_ID.UID_HOME);
+            curShowUIList.Add((int)GUIDefines.UI_ASSET_ID.GAMEMAIN);
         }
         curShowUIList.Add(curShowUINotContainsRootUI);
 

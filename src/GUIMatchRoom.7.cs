@@ -350,7 +350,7 @@ public partial class GUIMatchRoom : GUIBase
         // request and a click notification to the server.
         if (CommonDefines.IsZenvalorVersion())
         {
-            ZenvaLorChannelLogic.Instance.Send_CSTokenMsg();            //进入客服
+            ZenvaLorChannelLogic.Instance.Send_CSTokenMsg(true);            //进入客服
             IxbeLix.CSClickCustomerServiceButtonMsg msg = new IxbeLix.CSClickCustomerServiceButtonMsg();
             GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
         }

@@ -531,10 +531,10 @@ public class RankingsLogic
         {
             Return = ReturnToRankingSlongList;
         }
-        // Lover, close friend and wedding rankings use the RankingAll screen. Every other type
-        // uses RankingSingle.
+        // Lover, close friend and wedding rankings use the RankingDetailDouble screen. Every other type
+        // uses RankingDetailSingle.
         GUIDefines.UI_ASSET_ID RankingUIType = (!isSingleRanking(eType) ?
-            GUIDefines.UI_ASSET_ID.RankingAll : GUIDefines.UI_ASSET_ID.RankingSingle);
+            GUIDefines.UI_ASSET_ID.RankingDetailDouble : GUIDefines.UI_ASSET_ID.RankingDetailSingle);
         // The song ranking is opened from the song list, which is destroyed here. Other types hide
         // the main screen so it can be shown again on return.
         if(eType == ERankingType.SinglePointsTotal)

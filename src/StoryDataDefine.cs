@@ -35,6 +35,29 @@ public class StoryInfoItem
     /// Target index for SkipGuide; if it is not past the current index, skipping does nothing.
     /// </summary>
     public int SkipToSentence;
+    /// <summary>
+    /// Who speaks: 0 Npc1, 1 the player, 2 the side text, 3 Npc2.
+    /// </summary>
+    public int Addresser;
+    public int PlayerPosition;
+    public int NPC1Position;
+    public int NPC2Position;
+    /// <summary>
+    /// 0 a plain line, 1 an NPC introduction.
+    /// </summary>
+    public int StoryType;
+    public int BoxSize;
+    public string BackGround;
+    /// <summary>
+    /// Milliseconds the step stays before the story moves on.
+    /// </summary>
+    public int StoryEndTime;
+
+    // The step's line: Text is its message id.
+    public string GetStoryMessage()
+    {
+        return DataLoader.GetInstance().GetMessageTxt(Text);
+    }
 }
 
 /// <summary>

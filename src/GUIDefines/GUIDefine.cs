@@ -13,6 +13,7 @@ namespace GUIDefines
 
     public enum UI_ASSET_ID
     {
+        NONE = 0,
         /// <summary>
         /// Ids are not contiguous. Each unassigned member is one more than the member before it, so
         /// inserting a member shifts every implicit id after it up to the next explicit one.
@@ -236,6 +237,7 @@ namespace GUIDefines
         TutorialNoviceLine = 199,
 
         FBInviteUI = 200,
+        CallBackUI = 201,
 
         /// <summary>
         /// Far outside the 1-200 range used by the other screens.
