@@ -2,6 +2,13 @@ using UnityEngine;
 //这个是礼物一下~
 public class CActivityAward 
 {
+    // Prize kind sent in ProgramParam3, read by GUIActivity: 1 an item prize, 2 a number prize.
+    public enum CPrizeType
+    {
+        CPT_ITEM = 1,
+        CPT_NUMBER = 2,
+    }
+
     private string awardItemContent_Name;
     private UIItemContent _awardItemContent;
     private string mActivityAwardEvent_Name;

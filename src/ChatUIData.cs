@@ -2,6 +2,13 @@ using UnityEngine;
     
 public partial class ChatUIData
 {
+	// Kind of an expression package (its Type column): frame animations or text labels.
+	public enum EMOTION_TYPE
+	{
+		TYPE_FRAMEANIM = 0,
+		TYPE_LABEL = 1,
+	}
+
 	/// <summary>
 	/// Root of the chat screen hierarchy. Unlike every other member, it is a public writable field
 	/// rather than a read-only accessor, so any caller can replace it.

@@ -211,6 +211,10 @@ public class CommonHeader
 
 	public const float GAME_CAMERA_SHOW_TIME = 5f;
 
+	// The idle animation every player loads first (DancePlayer.SetupBaseAni); a rest step of a dance has no animation.
+	public const int IDLE_DANCE_ID = 10;
+	public const int DANCE_REST_ID = 0;
+
 	public const int GAME_ENDING_SHOW_DANCE_TIMES = 2;
 
 	public const float GAME_RESULT_SHOW_TIME = 5f;

@@ -123,6 +123,45 @@ public static class ConfigDB {
 
     #endregion
 
+    #region Skill setting (room skill chosen last, SelectSkill)
+
+    // Kept under keys of their own, outside the RRM_SAVEDATA table.
+    private const string SKILL_TYPE_KEY = "RRM_SkillType";
+    private const string SKILL_TRIGGER_TYPE_KEY = "RRM_SkillTriggerType";
+    private const string SKILL_LV_KEY = "RRM_SkillLv";
+    private const string SKILL_STATE_KEY = "RRM_SkillState";
+
+    public static void SetSkillType(int iType) {
+        PlayerPrefs.SetInt(SKILL_TYPE_KEY, iType);
+    }
+    public static int GetSkillType() {
+        return PlayerPrefs.GetInt(SKILL_TYPE_KEY);
+    }
+    public static void SetSkillTriggerType(int iType) {
+        PlayerPrefs.SetInt(SKILL_TRIGGER_TYPE_KEY, iType);
+    }
+    public static int GetSkillTriggerType() {
+        return PlayerPrefs.GetInt(SKILL_TRIGGER_TYPE_KEY);
+    }
+    public static void SetSkillLv(int iLv) {
+        PlayerPrefs.SetInt(SKILL_LV_KEY, iLv);
+    }
+    public static int GetSkillLv() {
+        return PlayerPrefs.GetInt(SKILL_LV_KEY);
+    }
+    public static void SetSkillState(bool bUseSkill) {
+        PlayerPrefs.SetInt(SKILL_STATE_KEY, bUseSkill ? 1 : 0);
+    }
+    public static bool GetSkillState() {
+        return PlayerPrefs.GetInt(SKILL_STATE_KEY) == 1;
+    }
+    // False until the on/off switch has been saved once (first launch).
+    public static bool IsHaveUseSkillKey() {
+        return PlayerPrefs.HasKey(SKILL_STATE_KEY);
+    }
+
+    #endregion
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int GetDoingGuildTaskID() {
         string strKey = FindKey(RRM_SAVEDATA.RRM_GuildDoingTaskID);

@@ -399,7 +399,7 @@ public partial class DancePlayer : MonoBehaviour
 			this.PlayAnimation(iAnimId, bDoCrossFade ? this.GetCrossFadeTime(-1f, DancePlayer.EAnimLayer.ANIM_LAYER_BODY) : 0f, null);
 		}
 		// A mount being ridden gets its own idle animation alongside the rider's.
-		PlayerAspect playerAspect = this.m_PlayerAspects[(int)PlayerAspect.Aspect.CurMounts];
+		PlayerAspect playerAspect = this.m_PlayerAspects[(int)EAvatarParts.Ride];
 		if (playerAspect != null && null != playerAspect.RideObject)
 		{
 			playerAspect.PlayAttachIdleAnim();
@@ -414,7 +414,7 @@ public partial class DancePlayer : MonoBehaviour
 		{
 			this.PlayAnimation(iAnimId, bDoCrossFade ? this.GetCrossFadeTime(-1f, DancePlayer.EAnimLayer.ANIM_LAYER_BODY) : 0f, null);
 		}
-		PlayerAspect playerAspect = this.m_PlayerAspects[(int)PlayerAspect.Aspect.CurMounts];
+		PlayerAspect playerAspect = this.m_PlayerAspects[(int)EAvatarParts.Ride];
 		if (playerAspect != null && null != playerAspect.RideObject)
 		{
 			playerAspect.PlayAttachMoveAnim();

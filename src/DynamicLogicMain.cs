@@ -220,7 +220,7 @@ public partial class DynamicLogicMain
         }
         // Effects are hidden only when both the hide level reaches UI and the global
         // HIDE_ATHLETICSEFF flag is set.
-        if (this.m_MusicDemoMain != null && this.m_MusicDemoMain.HideType >= MusicDanceMain.DanceHideType.DanceHideType_UI && CommonHeader.HIDE_ATHLETICSEFF)
+        if (this.m_MusicDemoMain != null && this.m_MusicDemoMain.HideType >= EHideType.HideStage && CommonHeader.HIDE_ATHLETICSEFF)
         {
             return;
         }
@@ -372,7 +372,7 @@ public partial class DynamicLogicMain
                 return;
             }
         }
-        if (this.m_MusicDemoMain != null && this.m_MusicDemoMain.HideType >= MusicDanceMain.DanceHideType.DanceHideType_UI && CommonHeader.HIDE_ATHLETICSEFF)
+        if (this.m_MusicDemoMain != null && this.m_MusicDemoMain.HideType >= EHideType.HideStage && CommonHeader.HIDE_ATHLETICSEFF)
         {
             return;
         }
@@ -417,7 +417,7 @@ public partial class DynamicLogicMain
                 {
                     return;
                 }
-                if (this.m_MusicDemoMain != null && this.m_MusicDemoMain.HideType >= MusicDanceMain.DanceHideType.DanceHideType_UI && CommonHeader.HIDE_ATHLETICSEFF)
+                if (this.m_MusicDemoMain != null && this.m_MusicDemoMain.HideType >= EHideType.HideStage && CommonHeader.HIDE_ATHLETICSEFF)
                 {
                     return;
                 }
@@ -702,4 +702,38 @@ public partial class DynamicLogicMain
 
 
     private int mIndex = 0;
+
+    // The live note whose button object is obj, or null.
+    public DynamicLogicMain.BaseNote GetDynNote(GameObject obj)
+    {
+        if (null == obj || null == m_DynNoteList)
+        {
+            return null;
+        }
+        for (int i = 0; i < m_DynNoteList.size; i++)
+        {
+            DynamicLogicMain.BaseNote note = m_DynNoteList[i];
+            if (null != note && note.Obj == obj)
+            {
+                return note;
+            }
+        }
+        return null;
+    }
+
+    // Seconds from a note's offset to the moment it is hit: in photo and show modes the offset is the
+    // start of the flight (CreateTouchBtn), elsewhere the note arrives on its offset.
+    public float DynamicTimeOffset()
+    {
+        if (null == m_MusicDemoMain)
+        {
+            return 0f;
+        }
+        EDanceMode eModel = m_MusicDemoMain.DanceMode;
+        if (MusicDanceMain.IsPhotoMode(eModel) || MusicDanceMain.IsTShowMode(eModel))
+        {
+            return m_fDynBtnFlyDurationTime + m_fDynBtnActiveScaleTime + m_fDynBtnActiveCenterTime;
+        }
+        return 0f;
+    }
 }

@@ -17,4 +17,5 @@ public enum EWardrobeSecondCategory
     Accessories,
     Item,
     MAX,
+    Vip,        // the VIP tab, after the categories MAX counts
 }

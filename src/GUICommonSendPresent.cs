@@ -29,6 +29,7 @@ public class GUICommonSendPresent : GUIBase
         Wardrobe,
         // 从商店发送
         Mall,
+        Register,
     }
 
     /// <summary>

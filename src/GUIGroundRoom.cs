@@ -41,7 +41,7 @@ public partial class GUIGroundRoom : GUIBase
     private bool m_PlayerListExpand = false;  // 玩家列表是否展开
     private float m_fFingerGuessTime;  // 爆骰子选择时间
     private int m_iFingerGuessTime;  // 服务器显示的爆骰子选择时间
-    private FingerGuessState m_FingerGuessState = FingerGuessState.IDLE;   // 爆骰子玩法状态
+    private FingerGuessState m_FingerGuessState = FingerGuessState.None;   // 爆骰子玩法状态
     private int m_iFingerGuessSelect;  // 玩家选择
     private IxbeLix.SCFingerGuessResult m_FingerGuessResult;  // 爆骰子结果
     private SOUND_ID[] m_OnRandomSoundID;

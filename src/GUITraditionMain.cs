@@ -1378,10 +1378,10 @@ public class GUITraditionMain : GUIBase
 	private void SetTraditionModeKey( TraditionMode.ETrdtKeyMode Type )
 	{
 		if( null != m_objDownBtn
-			&& TraditionMode.ETrdtKeyMode.ETD_LEFT_RIGHT == Type )
+			&& TraditionMode.ETrdtKeyMode.ETrdtKeyMode_Two == Type )
 			m_objDownBtn.SetActive( false );
 		if( null != m_objUpBtn
-			&& TraditionMode.ETrdtKeyMode.ETD_LEFT_RIGHT == Type )
+			&& TraditionMode.ETrdtKeyMode.ETrdtKeyMode_Two == Type )
 			m_objUpBtn.SetActive( false );
 	}
 	

@@ -143,10 +143,10 @@ public partial class GroundRoom
         bActiveAvatar = true;
         switch (this.m_eHideType)
         {
-          case GroundRoom.EHideType.HideStage:
+          case EHideType.HideStage:
             bActiveStage = false;
             break;
-          case GroundRoom.EHideType.HideWing:
+          case EHideType.HideWing:
             bActiveAvatar = false;
             bActiveStage = false;
             break;

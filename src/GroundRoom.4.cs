@@ -595,6 +595,6 @@ public partial class GroundRoom
         // The flag is set before the wardrobe request goes out.
         m_SelfRoomInfo.isChangingAvt = true;
 
-        MatchRoom.Instance.SendWardrobeOperMsg( (int)DancePlayer.EMeshHideType.GROUND_ROOM_HIDE );
+        MatchRoom.Instance.SendWardrobeOperMsg( (int)EHideMeshType.WardrobeEffect );
     }
 }

@@ -5,6 +5,12 @@ using System.Collections.Generic;
 //地面房间逻辑类
 public partial class GroundRoom
 {
+	// Marks a chest's model in ProgramParam1 of its click event.
+	public enum ERoomBoxType
+	{
+		RoomBox,
+	}
+
 	#region 静态
 
 	private static GroundRoom s_Instance = null;

@@ -42,6 +42,31 @@ public class HttpUtil
 	private object m_RequestLock = new object();
 	private object m_ResponseLock = new object();
 
+	// Requests made through HttpInterface: on Android they go through the native client and are
+	// found again here by their id; elsewhere through .NET's WebRequest.
+	private int m_iLastHttpID = 0;
+	private Dictionary<int, HttpInterface> m_HttpInterfaceMap = new Dictionary<int, HttpInterface>();
+
+	public bool IsUseNativeHttp
+	{
+		get { return RuntimePlatform.Android == Application.platform; }
+	}
+
+	public int GetHttpID()
+	{
+		return ++m_iLastHttpID;
+	}
+
+	public void AddHttpInterface(int iID, HttpInterface Http)
+	{
+		m_HttpInterfaceMap[iID] = Http;
+	}
+
+	public void RemoveHttpInterface(int iID)
+	{
+		m_HttpInterfaceMap.Remove(iID);
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void RequestUrl(string szUrl, URLParams Params, bool bLogURLAlways = false)
 	{

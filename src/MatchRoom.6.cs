@@ -158,7 +158,7 @@ public partial class MatchRoom
         // The downloaded file is only auditioned if it still matches the selected song and the
         // room is waiting. If the song changed during the download, the finished file is not
         // played.
-        if (RoomState == ERoomState.WAITING && !string.IsNullOrEmpty(strName) && strName == strPrefabName)
+        if (RoomState == ERoomState.InRoom && !string.IsNullOrEmpty(strName) && strName == strPrefabName)
         {
             if (matchRoom != null && matchRoom.IsShow())
             {

@@ -237,7 +237,7 @@ public class MathUtility
 		{
 			// Head uploads fit the opposite side from other uploads, so the avatar fills the box
 			// instead of fitting inside it.
-			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == PhotoPickerMgr.ImageUploadType.Head)
+			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 			{
 				num8 = num8 * width / num7;
 				num7 = width;
@@ -250,7 +250,7 @@ public class MathUtility
 		}
 		else if (num6 >= num5)
 		{
-			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == PhotoPickerMgr.ImageUploadType.Head)
+			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 			{
 				num7 *= height / num8;
 				num8 = height;
@@ -261,7 +261,7 @@ public class MathUtility
 				num7 = width;
 			}
 		}
-		else if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == PhotoPickerMgr.ImageUploadType.Head)
+		else if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 		{
 			num8 = num8 * width / num7;
 			num7 = width;
@@ -285,7 +285,7 @@ public class MathUtility
 		{
 			// Gives the same side choice as GetShowPhotoMinSizeByAspect, expressed as a scale
 			// factor.
-			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == PhotoPickerMgr.ImageUploadType.Head)
+			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 			{
 				result = height / y;
 			}
@@ -294,7 +294,7 @@ public class MathUtility
 				result = width / x;
 			}
 		}
-		else if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == PhotoPickerMgr.ImageUploadType.Head)
+		else if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 		{
 			result = width / x;
 		}

@@ -39,9 +39,9 @@ public partial class MusicDanceMain
             //展示时间段结束，镜头切到主播那边
             MatchRoom.Instance.ShowTourBossNpc(false);
 
-            // Lovers mode gathers players at CenterUp, and all other modes use MassCenter1.
+            // Lovers mode gathers players at Lovers1, and all other modes use the dance points.
             ChangePlayerPos (DanceMode,
-                        IsLoversMode() ? EPointType.CenterUp : EPointType.MassCenter1,
+                        IsLoversMode() ? EPointType.EPointType_Lovers1 : EPointType.EPointType_Dance,
                                         0f,
                                         0f,
                                         MatchRoom.Instance.GetMiddlePlayer ( false ),

@@ -264,8 +264,8 @@ public partial class MusicDanceMain
 			}
             if (null == MatchRoom.Instance.GetBossNPC())
             {
-                // Lovers mode places players at Left1, and all other modes at the waiting points.
-                int iPointType = IsLoversMode() ? (int)EPointType.EPointType_Left1 : (int)EPointType.EPointType_Wait;
+                // Lovers mode places players at Lovers1, and all other modes at the start points.
+                int iPointType = IsLoversMode() ? (int)EPointType.EPointType_Lovers1 : (int)EPointType.EPointType_Start;
                 ChangePlayerPos(DanceMode, (EPointType)iPointType , 0 , 0, MatchRoom.Instance.GetMiddlePlayer(false), false, false);
             }
 			

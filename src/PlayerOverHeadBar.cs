@@ -260,11 +260,11 @@ public class PlayerOverHeadBar
                     FashionCenter fashionCenter = DataLoader.GetInstance().GetFashionCenter(msg.fromChatFashionIds[i]);
                     if (fashionCenter != null)
                     {
-                        if (fashionCenter.Style == (int)FashionCenterMgr.FashionStyle.ChatColor)
+                        if (fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_WORD_COLOR)
                         {
                             FashionCenterMgr.GetInstance().ShowChatColor(m_uiData.textChatMsgCtrl, fashionCenter.ID);
                         }
-                        else if (fashionCenter.Style == (int)FashionCenterMgr.FashionStyle.Other)
+                        else if (fashionCenter.Style == (int)IxbeLix.FashionSubType.CHAT_BUBBLE)
                         {
                             // chatMsgBgSprite prefers the text control's background whenever that
                             // control exists, so a voice message can have its skin applied to the
@@ -399,7 +399,7 @@ public class PlayerOverHeadBar
     /// </summary>
     public void SetNameBoardColor(long charId)
     {
-        DancePlayerData data = MusicDanceMain.MusicDanceMain.GetInstance().GetDancePlayerDataByCharId(charId);
+        DancePlayerData data = MusicDanceMain.GetInstance().GetDancePlayerDataByCharId(charId);
         if (data != null && data.mFashionCenterNameEff != null)
         {
             FashionCenterMgr.GetInstance().ShowPlayerNameColor(m_uiData.PlayerNameLabel, data.mFashionCenterNameEff.ID, "Name", false);

@@ -15,6 +15,7 @@ public class PublicAwardPanel
         AchievementAwards,
         VipLevelAwards,
         FBAward,
+        CallBackAward,
     }
 
     private PublicUIData          m_uiData;

@@ -2,5 +2,6 @@ public enum SkillLifeCycle
 {
     Self,
     Global,
-    SkillTrigger
+    SkillTrigger,
+    GlobalPreview
 }

@@ -15,6 +15,23 @@ public partial class WidgetTemplateMgr
 
         private CreateFuncDelegate createFunc = null;
 
+        // Binding a creator builds the widgets that were queued while none was bound.
+        public CreateFuncDelegate CreateFunc
+        {
+            set
+            {
+                createFunc = value;
+                if (createFunc == null || mWidgets.Count == 0)
+                    return;
+                Hashtable queued = mWidgets;
+                mWidgets = new Hashtable();
+                foreach (DictionaryEntry entry in queued)
+                {
+                    CreateNewWidget((Param)entry.Key, (OnExtWidgetBuildCallBack)entry.Value);
+                }
+            }
+        }
+
         private Hashtable mWidgets = new Hashtable();
 
         /// <summary>

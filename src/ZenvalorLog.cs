@@ -8,6 +8,13 @@ using LitJson;
 
 public class ZenvalorLog 
 {
+	// States Send_Update reports for the SDK information (GM command 7): at once, then after a short delay.
+	public enum LOG_TYPE
+	{
+		SDK_FRIST = 0,
+		SDK_FIRST_LITTLE_DELAYED = 1,
+	}
+
 	public const string REACH_UPDATE_TIME	= "reach_update_time";
 	public const string UPDATE_STATUS		= "update_status";
 	public const string UPDATE_TIME			= "update_time";

@@ -18,6 +18,15 @@ namespace IxbeLix
         public static int PAGE_SIZE_FB_RANK;
         public static int PAGE_FB_FRIEND_DIFF_LIST;
 
+        // Bag sizes and unlock price until the player's bag info and the base config arrive
+        // (ClientNetwork sets them from the server's MaxBagCount, BagCount and Pkg.UnlockCost).
+        public static int MAX_CELLS;
+        public static int BEFORE_AVTE_CELLS;
+        public static int Unlock_Cells_Gold;
+
+        // Milliseconds to seconds.
+        public static float MSToS;
+
         static Constants()
         {
             PAGE_SIZE_MALL_ITEM = 6;
@@ -35,6 +44,12 @@ namespace IxbeLix
             PAGE_SIZE_FB_RANK = 4;
 
             PAGE_FB_FRIEND_DIFF_LIST = 4;
+
+            MAX_CELLS = 0;
+            BEFORE_AVTE_CELLS = 0;
+            Unlock_Cells_Gold = 0;
+
+            MSToS = 0.001f;
         }
 	}
 }
