@@ -23,6 +23,12 @@ public class ClientLog
         Debug.LogWarning(message);
     }
 
+    // The context object only points the editor at the sender; the message is logged the same way.
+    public void LogWarning(object message, Object context)
+    {
+        LogWarning(message);
+    }
+
     public void LogError(object message)
     {
         Debug.LogError(message);

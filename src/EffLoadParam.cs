@@ -23,7 +23,38 @@ public class EffLoadParam : BaseLoadParam
     public delegate void PlayFinishCallBack();
     public PlayFinishCallBack finishCall;
 
-    public delegate void InstantiateCallback(int iUniqueId, GameObject EffectInstObj);
+    public delegate void InstantiateCallback(int iUniqueId, GameObject EffectInstObj, object param);
     public InstantiateCallback InstantiateCall;
 
+    // Unscaled and unmoved under the root unless the caller says otherwise.
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans)
+        : this(fDurTime, b2Dlayer, RootTrans, Vector3.one)
+    {
+    }
+
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans, Vector3 vScale)
+        : this(fDurTime, b2Dlayer, RootTrans, vScale, Vector3.zero)
+    {
+    }
+
+    /// <summary>
+    /// useConfigRootBone lets a 3D effect go under the bone its config names, below RootTrans;
+    /// instCBParam is handed to InstantiateCall with the new instance.
+    /// </summary>
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans, Vector3 vScale, Vector3 vPos,
+        bool InitInvisible = false, PlayFinishCallBack finishCall = null, bool useConfigRootBone = true,
+        InstantiateCallback InstantiateCall = null, object instCBParam = null)
+    {
+        this.fDurTime = fDurTime;
+        this.b2Dlayer = b2Dlayer;
+        this.RootTrans = RootTrans;
+        this.vScale = vScale;
+        this.vPos = vPos;
+        this.rotation = Quaternion.identity;
+        this.InitInvisible = InitInvisible;
+        this.finishCall = finishCall;
+        this.useConfigRootBone = useConfigRootBone;
+        this.InstantiateCall = InstantiateCall;
+        this.instCBParam = instCBParam;
+    }
 }

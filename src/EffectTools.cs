@@ -169,7 +169,7 @@ public partial class EffectTools
         {
             // Called last, after the instance is placed and listed, so the receiver can already
             // show or delete it by id.
-            effLoadParam.InstantiateCall(delEffInfo.iUniqueId, delEffInfo.ObjInst);
+            effLoadParam.InstantiateCall(delEffInfo.iUniqueId, delEffInfo.ObjInst, effLoadParam.instCBParam);
         }
     }
 

@@ -280,6 +280,23 @@ public class FruitSlotsMgr
         OpenSlotUI();
     }
 
+    /// <summary>
+    /// Back from the mall: the first fruit-slot item held is used, and the UI opens either way.
+    /// </summary>
+    public void RandomUseSlotItemOpenUI()
+    {
+        foreach (PropsItem item in Bag.Instance.PropsItemList)
+        {
+            if (item.ItemBase.EFirstType == ItemFirstType.ItemFirstType_FruitSlots)
+            {
+                SetSlotItem(item.ItemTableID);
+                break;
+            }
+        }
+
+        OpenSlotUI();
+    }
+
     public void SetSlotItem(long id)
     {
         m_ItemID = id;

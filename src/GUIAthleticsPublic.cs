@@ -1441,6 +1441,18 @@ public class GUIAthleticsPublic : GUIBase
     /// 收到烟雾切换消息
     /// </summary>
     /// <param name="obj"></param>
+    // Where skill energy flies to: the fill of the player's own skill progress bar.
+    public Transform GetSkillPowerTarget()
+    {
+        return mUIData.TourSkillProgressFore == null ? null : mUIData.TourSkillProgressFore.transform;
+    }
+
+    // The UI root that skill effects (the smoke and the flying energy) are put under.
+    public Transform GetSmokeSkillUIRoot()
+    {
+        return mUIData.SkillPlayEffect == null ? null : mUIData.SkillPlayEffect.transform;
+    }
+
     private void OnTourSkillSmoke(object obj)
     {
         if (obj != null)

@@ -354,6 +354,26 @@ public partial class GUIConstellatioLottery : GUIBase
     this.m_CurrentItemObj = gameObject1;
   }
 
+  // Drops every cached prize tile, the single ones (keyed item id * 1000 + time) and the star list,
+  // releasing each tile's icon as ClearLotteryGiftList does.
+  public void ClearAllGiftData()
+  {
+    this.ClearLotteryGiftList();
+    foreach (DictionaryEntry entry in this.m_ItemList)
+    {
+      GameObject gameObject = entry.Value as GameObject;
+      if (null == (Object) gameObject)
+        continue;
+      int itemid = (int) entry.Key / 1000;
+      UITexture itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
+      ItemIconLoader.Instance.Delete(Item.GetBagType(itemid), itemid, itemImage);
+      Object.Destroy(gameObject);
+    }
+    this.m_ItemList.Clear();
+    this.m_CurrentItemObj = (GameObject) null;
+    this.SetGiftName(string.Empty);
+  }
+
   public void ClearLotteryGiftList()
   {
     // Icons are released through ItemIconLoader before the tile objects are destroyed, matching

@@ -622,6 +622,19 @@ using UnityEngine;
     }
 
     // 刷新主界面左上角的一些相关按钮的新开标记和红点
+    // The recall (call back) button shows when its system is on and the player is a returnee or a recaller.
+    public void UpdateCallBackBtnState()
+    {
+        m_UIData.PCUserBtn_Active = ServerInfoMgr.Instance.GetSystemSwitch(IxbeLix.ESystemSwitch.CallBack)
+            && (CallBackLogic.GetInstance().m_IsBacker || CallBackLogic.GetInstance().m_IsCaller);
+    }
+
+    // Idle on the main screen: it is shown and no other screen is open above the root screens.
+    public bool CheckFreeState()
+    {
+        return IsShow() && -1 == DynamicUI.GetInstance().GetCurShowUINotContainsRootUI();
+    }
+
     void UpdateMainPageNewFlagAndRedTips()
     {
         SynthMgr.GetInstance().InitSynth_Evolution_ColorDiyData();

@@ -483,6 +483,24 @@ public partial class GUILottery : GUIBase
         this.m_allAwardGo.Clear();
         LotteryMgr.Instance.ResetControlPlayer();
     }
+    /// <summary>
+    /// Lights the chosen egg (its Effect child) and darkens the others; -1 darkens all. The last
+    /// chosen egg stays current for the break and gift effects that follow.
+    /// </summary>
+    public void PlayEggHightLightMovie(int iIndex)
+    {
+        for (int i = 0; i < this.m_EggsObjList.Count; i++)
+        {
+            if (this.m_EggsObjList[i] != null)
+            {
+                this.m_EggsObjList[i].SetActive(i == iIndex);
+            }
+        }
+        if (iIndex >= 0)
+        {
+            this.m_CurrentEggEffectIndex = iIndex;
+        }
+    }
     public void PlayBrokeEggMovie()
     {
         // Passing -1 clears any egg highlight before the effect plays.

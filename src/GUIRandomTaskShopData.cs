@@ -9,21 +9,71 @@ public class GUIRandomTaskShopData
 {
 	public GameObject ObjectRoot;
 
-	private string mGrid_Name;
+	private string mGrid_Name = "mGrid";
 
 	private UIGrid _mGrid;
 
-	private string mPanelCopy_Name;
+	private string mPanelCopy_Name = "mPanelCopy";
 
 	private GameObject _mPanelCopy;
 
-	private string mPerfCouponLabel_Name;
+	private string mPerfCouponLabel_Name = "mPerfCouponLabel";
 
 	private UILabel _mPerfCouponLabel;
 
-	private string mPlayerAvatarBodyCtrl_Name;
+	private string mPlayerAvatarBodyCtrl_Name = "mPlayerAvatarBodyCtrl";
 
 	private PlayerAvatarBodyCtrl _mPlayerAvatarBodyCtrl;
+
+	/// <summary>
+	/// Binds the views exported under InRoot by their variable names, as the other UI data classes
+	/// do; a view that is not found keeps serving its placeholder.
+	/// </summary>
+	public void Init(GameObject InRoot)
+	{
+		ObjectRoot = InRoot;
+		if (null == InRoot)
+		{
+			return;
+		}
+		UIProgramData[] findProgramDataArray = InRoot.GetComponentsInChildren<UIProgramData>(true);
+		if (null == findProgramDataArray)
+		{
+			return;
+		}
+		for (int pIdx = 0; pIdx < findProgramDataArray.Length; ++pIdx)
+		{
+			UIProgramData pUIProgramData = findProgramDataArray[pIdx];
+			if (null == pUIProgramData.ExportData)
+			{
+				continue;
+			}
+			for (int eIdx = 0; eIdx < pUIProgramData.ExportData.Length; ++eIdx)
+			{
+				UIExportData pUIExportData = pUIProgramData.ExportData[eIdx];
+				if (null == pUIExportData)
+				{
+					continue;
+				}
+				if (mGrid_Name == pUIExportData.VariableName)
+				{
+					_mGrid = pUIExportData.UIComponent as UIGrid;
+				}
+				else if (mPanelCopy_Name == pUIExportData.VariableName)
+				{
+					_mPanelCopy = pUIProgramData.gameObject;
+				}
+				else if (mPerfCouponLabel_Name == pUIExportData.VariableName)
+				{
+					_mPerfCouponLabel = pUIExportData.UIComponent as UILabel;
+				}
+				else if (mPlayerAvatarBodyCtrl_Name == pUIExportData.VariableName)
+				{
+					_mPlayerAvatarBodyCtrl = pUIExportData.UIComponent as PlayerAvatarBodyCtrl;
+				}
+			}
+		}
+	}
 
 	public UIGrid mGrid
 	{

@@ -379,6 +379,13 @@ public class GuildTaskManager : Sington<GuildTaskManager>
 
         FriendLogicMain.Instance.FollowFriendRoom(cacheMsgInfo.DoingInfo.TaskReceiverInfo.CharId);
     }
+    /// <summary>
+    /// The member prize was given: the panel info is asked for again so the claimed state shows.
+    /// </summary>
+    public void Recv_SCGetGuildTaskMemberPrize(TBase tMsg)
+    {
+        Send_CSReqGuildTaskPanelInfo();
+    }
     public void OnClickGetAwardBtn(MonoToScriptBase MonoParam)
     {
         if (taskId != 0)

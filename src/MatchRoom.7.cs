@@ -308,11 +308,11 @@ public partial class MatchRoom
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int SortObserver(RoomMemberInfo item1, RoomMemberInfo item2)
     {
-        if (item1.PlayerBaseInfo.CharId == Instance.GetCurrentUid())
+        if (item1.PlayerBaseInfo.CharId == PlayerControl.GetInstance().GetControlPlayerCharId())
         {
             return -1;
         }
-        if (item2.PlayerBaseInfo.CharId == Instance.GetCurrentUid())
+        if (item2.PlayerBaseInfo.CharId == PlayerControl.GetInstance().GetControlPlayerCharId())
         {
             return 1;
         }

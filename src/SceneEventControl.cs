@@ -385,4 +385,18 @@ public partial class SceneEventControl : MonoBehaviour
             }
         }
     }
+
+    // Sets the alpha of every widget under obj, its own and inactive children's included.
+    public static void RecursiveSetUIAlpha(GameObject obj, float fAlpha)
+    {
+        if (null == obj)
+        {
+            return;
+        }
+        UIWidget[] widgets = obj.GetComponentsInChildren<UIWidget>(true);
+        for (int i = 0; i < widgets.Length; i++)
+        {
+            widgets[i].alpha = fAlpha;
+        }
+    }
 }

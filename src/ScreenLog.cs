@@ -79,7 +79,7 @@ public class ScreenLog
         }
 
         // Each entry is a clone of the template item, reparented under the Grid with its local
-        // position and scale reset. Nothing ever destroys these clones.
+        // position and scale reset. Only Clear destroys these clones.
         GameObject tempObj = GameObject.Instantiate(m_objCopy) as GameObject;
         if (null == tempObj)
         {
@@ -103,6 +103,24 @@ public class ScreenLog
         if (null != m_Grid)
         {
             m_Grid.repositionNow = true;
+        }
+    }
+
+    ///
+    /// 清空日志: the entries go and numbering starts again at 0
+    ///
+    public void Clear()
+    {
+        m_nIndex = 0;
+        if (null == m_objParent)
+        {
+            return;
+        }
+
+        Transform parent = m_objParent.transform;
+        for (int i = parent.childCount - 1; i >= 0; i--)
+        {
+            GameObject.Destroy(parent.GetChild(i).gameObject);
         }
     }
 }

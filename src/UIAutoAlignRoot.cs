@@ -195,6 +195,12 @@ public class UIAutoAlignRoot : MonoBehaviour
         return UIAutoAlignRoot.ManualWidths[(int)m_AlignMode];
     }
 
+    // Root units of one cell of the 64 x 40 design grid, averaged over both sides: 16 on a 1024x640 root.
+    public float GetAverageDisplayGridWidth()
+    {
+        return (GetRootWidth() / 64f + GetRootHeight() / 40f) * 0.5f;
+    }
+
     /// <summary>
     /// Example: root height 640 on a 1080-pixel screen gives 1.6875, so 100 root units are 168.75
     /// pixels.

@@ -88,6 +88,26 @@ public class UIItemContent : MonoBehaviour
         Badge = 1, 
         Fashin = 2, 
     }
+
+    /// <summary>
+    /// Corner marks of an item: it has a particle effect, it is evolved, it can be given.
+    /// </summary>
+    public enum ItemContentTag
+    {
+        Partical,
+        Evolution,
+        Present,
+    }
+
+    // Shows or hides a mark: the child object named after the tag, when the prefab has one.
+    public void SetTag(ItemContentTag eTag, bool bShow)
+    {
+        Transform tagTrans = transform.Find(eTag.ToString());
+        if (null != tagTrans)
+        {
+            tagTrans.gameObject.SetActive(bShow);
+        }
+    }
     
     public void SetItemId(int iId)
     {
