@@ -40,6 +40,12 @@ public class AssetDownloader
         return s_Instance;
     }
 
+    // A download ahead of use, with no one to call back.
+    public void DownloadAsset(string szName, EAssetType Type, ParamData paramData)
+    {
+        DownloadAsset(szName, Type, null, null, paramData);
+    }
+
     public void DownloadAsset(string szName, EAssetType Type, AssetDownloadCallback Callback, ParamData paramData)
     {
         DownloadAsset(szName, Type, Callback, null, paramData);

@@ -243,7 +243,7 @@ public partial class DynamicLogicMain
 
         // 节拍时间
         m_MusicDemoMain.BeatTime = 60.0f / m_DynData.vSection[m_MusicDemoMain.SectionIndex].nBPM *
-                        m_ClientLoader.GetContractTimeCoefficient(m_DynData.vSection[m_MusicDemoMain.SectionIndex].nBPM);
+                        m_ClientLoader.GetContractTimeCoefficient((int)m_DynData.vSection[m_MusicDemoMain.SectionIndex].nBPM);
         // One frame time is eight beats: at 120 BPM with a coefficient of 1 a beat is 0.5 s and a
         // frame is 4 s.
         m_MusicDemoMain.FrameTime = 8.0f * m_MusicDemoMain.BeatTime;

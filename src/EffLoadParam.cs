@@ -57,4 +57,12 @@ public class EffLoadParam : BaseLoadParam
         this.InstantiateCall = InstantiateCall;
         this.instCBParam = instCBParam;
     }
+
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans, Vector3 vScale, Vector3 vPos, Quaternion rotation,
+        bool InitInvisible = false, PlayFinishCallBack finishCall = null, bool useConfigRootBone = true,
+        InstantiateCallback InstantiateCall = null, object instCBParam = null)
+        : this(fDurTime, b2Dlayer, RootTrans, vScale, vPos, InitInvisible, finishCall, useConfigRootBone, InstantiateCall, instCBParam)
+    {
+        this.rotation = rotation;
+    }
 }

@@ -202,7 +202,7 @@ public partial class EffectTools
         if (!string.IsNullOrEmpty(szLayerName))
         {
             int layer = GlobalFunction.GetLayer(szLayerName);
-            this.SetLayerRecurrence(Obj, layer);
+            GlobalFunction.SetLayerRecurrence(Obj, layer);
             return;
         }
     }

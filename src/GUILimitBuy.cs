@@ -432,7 +432,7 @@ public class GUILimitBuy : GUIBase
 
             if (LimitBuyMgr.Instance.isShowTipsChangeAvatarForServer() && !NoviceGuideMgr.instance.IsPlayingGuide())
             {
-                MessageTxt msgText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtData((uint)MESSAGE_ID.MALL_EXIT_SHOP_TIPS);
+                MessageTxt msgText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtData(MESSAGE_ID.MALL_EXIT_SHOP_TIPS);
                 string szErrorTxt = (null != msgText) ? msgText.SzMessage : "";
                 MessageBox.Instance.CreateMsgBox(szErrorTxt, ReturnMainPanelCallBack);
             }

@@ -659,7 +659,7 @@ public class GUITraditionMain : GUIBase
 	{
 		if(null != m_InputMissAnim)
 		{
-			m_InputMissAnim.Play( true, false, true );
+			m_InputMissAnim.Play( true, false, true, 0f );
 		}
 	}
 	

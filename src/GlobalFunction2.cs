@@ -1417,6 +1417,46 @@ public partial class GlobalFunction
         return LayerIndex;
     }
 
+    /// <summary>
+    /// A build version such as "1.2.35" as one comparable number: each dot-separated group counts
+    /// a thousand times the one after it (1.2.35 gives 1002035); characters other than digits and
+    /// dots (the header's padding) are ignored.
+    /// </summary>
+    public static int BuildVersionToInt(string szVersion)
+    {
+        if (string.IsNullOrEmpty(szVersion))
+            return 0;
+
+        long lValue = 0;
+        foreach (string szPart in szVersion.Split('.'))
+        {
+            long lPart = 0;
+            foreach (char c in szPart)
+            {
+                if (c >= '0' && c <= '9')
+                    lPart = lPart * 10 + (c - '0');
+            }
+            lValue = lValue * 1000 + lPart;
+            if (lValue > int.MaxValue)
+                return int.MaxValue;
+        }
+        return (int)lValue;
+    }
+
+    // Puts Obj and everything under it on the layer.
+    public static void SetLayerRecurrence(GameObject Obj, int iLayer)
+    {
+        if (null == Obj)
+            return;
+
+        Obj.layer = iLayer;
+        Transform trans = Obj.transform;
+        for (int i = 0; i < trans.childCount; i++)
+        {
+            SetLayerRecurrence(trans.GetChild(i).gameObject, iLayer);
+        }
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void SetLayerRecurrence(GameObject Obj, string szLayerName)
     {

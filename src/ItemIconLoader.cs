@@ -88,13 +88,13 @@ public class ItemIconLoader
         LoadIcon(item.Type, id, Tex, finishCallback, progressCallback);
     }
 
-    public void LoadIcon(int nID, UITexture Tex, IconLoaderItem.IconLoadedCallback finishCallback, AssetDownloadProgress progressCallback)
+    public void LoadIcon(int nID, UITexture Tex, IconLoaderItem.IconLoadedCallback finishCallback = null, AssetDownloadProgress progressCallback = null)
     {
         LoadIcon(Item.GetBagType(nID), nID, Tex, finishCallback, progressCallback);
     }
 
     // 加载图标
-    public void LoadIcon( EBagItemType nType, int nID, UITexture Tex, IconLoaderItem.IconLoadedCallback finishCallback, AssetDownloadProgress progressCallback)
+    public void LoadIcon( EBagItemType nType, int nID, UITexture Tex, IconLoaderItem.IconLoadedCallback finishCallback = null, AssetDownloadProgress progressCallback = null)
     {
 
         string szAssetName = string.Empty;

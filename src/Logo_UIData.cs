@@ -713,7 +713,7 @@ public class Logo_UIData
     /// makes every call a no-op, so callers cannot tell that nothing played.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void BGPAnim_Play(bool bForward)
+    public void BGPAnim_Play(bool bForward = true)
     {
         if (null != BGPAnim)
         {
@@ -1524,7 +1524,7 @@ public class Logo_UIData
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void MyCompanyAnim_Play(bool bForward)
+    public void MyCompanyAnim_Play(bool bForward = true)
     {
         if (null != MyCompanyAnim)
         {

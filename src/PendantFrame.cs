@@ -101,6 +101,6 @@ public partial class PendantFrame : AnimKeyFrameBase
             return;
         }
         int nLayer = GlobalFunction.GetLayer(szLayerName);
-        SetLayerRecurrence(Obj, nLayer);
+        GlobalFunction.SetLayerRecurrence(Obj, nLayer);
     }
 }

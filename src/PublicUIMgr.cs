@@ -172,7 +172,7 @@ public class PublicUIMgr
     /// <summary>
     /// Does nothing unless the public UI exists, is active and has an award panel.
     /// </summary>
-    public void UpdateAwardsList(PublicAwardPanel.AwardsType awardType, List<CourseAwardItem> awardsList, bool getAwardBtnVisible, string awardsMsg)
+    public void UpdateAwardsList(PublicAwardPanel.AwardsType awardType, List<CourseAwardItem> awardsList, bool getAwardBtnVisible, string awardsMsg = null)
     {
         GUIPublic ins = DynamicUI.GetInstance().PublicUI;
         if (ins != null

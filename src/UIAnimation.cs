@@ -362,7 +362,7 @@ public class UIAnimation : MonoBehaviour
     }
 
     //默认定义的播放动画接口，播放动画方法
-    public void Play(bool bForward)
+    public void Play(bool bForward = true)
     {
         // Nothing happens while the object is inactive: timers are not reset and no tween starts.
         if (!gameObject.activeInHierarchy)

@@ -39,6 +39,14 @@ public partial class UserPicMgr
 		public int								m_nRef;
 		public float							m_fDelTime;
 		private List<TextureCallBackPair>		m_listWidget;
+
+		public PicItem(string strName, Texture2D tex, int nRef)
+		{
+			m_strName = strName;
+			m_Tex = tex;
+			m_nRef = nRef;
+			m_listWidget = new List<TextureCallBackPair>();
+		}
 		
 		public void AddTextureCallBackPair(UITexture widget, UserHeadIconWidget.PicLoadCallBack callBack)
 		{
@@ -50,6 +58,18 @@ public partial class UserPicMgr
 		{
 			TextureCallBackPair tCallBack = new TextureCallBackPair(iUniqueId, callBack);
 			m_listWidget.Add(tCallBack);
+		}
+		
+		public void DelTextureCallBackPair(UITexture widget, UserHeadIconWidget.PicLoadCallBack callBack)
+		{
+			foreach(TextureCallBackPair pair in m_listWidget)
+			{
+				if(pair.widget == widget && pair.callBack == callBack)
+				{
+					m_listWidget.Remove(pair);
+					break;
+				}
+			}
 		}
 		
 		public void DelTextureCallBackPair(int iUniqueId)

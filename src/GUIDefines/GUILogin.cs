@@ -1303,6 +1303,14 @@ namespace GUIDefines
             HIDE_ALL
         }
 
+        // Which register input a RegisterAccEvent checks.
+        public enum REGISTER_TYPE
+        {
+            Account,
+            Password,
+            PasswordConfirm
+        }
+
         public enum REGISTER_ERROR_CODE
         {
             None,
