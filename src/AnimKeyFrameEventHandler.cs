@@ -253,6 +253,17 @@ public class AnimKeyFrameEventHandler
         }
     }
 
+    // The animation named by its id in the table of the given kind, with its key frames from the manager.
+    public void AddKeyFrameDataToAnimation(ANIM_TAB_TYPE eType, int iAnimId)
+    {
+        string animName = DataLoader.GetInstance().GetAnimName(eType, iAnimId);
+        if (string.IsNullOrEmpty(animName))
+        {
+            return;
+        }
+        AddKeyFrameDataToAnimation(animName, AnimKeyFrameDataManager.GetInstance().GetAnimKeyFrameData(animName));
+    }
+
     /// <summary>
     /// 组装 动作和kf
     /// </summary>

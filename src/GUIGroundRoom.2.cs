@@ -353,11 +353,11 @@ public partial class GUIGroundRoom : GUIBase
             }
             var playera = roomPlayers.Find(targetPlayer =>
             {
-                return targetPlayer.GetPlayer().System.GetPlayerData().CurAvatarInfo.CharacterID == item.PlayerACharId;
+                return targetPlayer.GetPlayer().CharId == item.PlayerACharId;
             });
             var playerb = roomPlayers.Find(targetPlayer =>
             {
-                return targetPlayer.GetPlayer().System.GetPlayerData().CurAvatarInfo.CharacterID == item.PlayerBCharId;
+                return targetPlayer.GetPlayer().CharId == item.PlayerBCharId;
             });
             var avatar = DataLoader.GetInstance().GetLoversAvatarDataByID(item.TemplateId);
 

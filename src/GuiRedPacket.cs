@@ -428,7 +428,7 @@ public class GuiRedPacket : GUIBase
 
                     if (RedPacketMgr.instance.DefaultTarget == LuckyMoneyType.WEDDING_ROOM)
                     {
-                        UInt64 nCharID = PlayerControl.GetInstance().ControlPlayer.CharId;
+                        long nCharID = PlayerControl.GetInstance().ControlPlayer.CharId;
                         bool ret = WeddingProcessLogic.Instance.isGuestSay(nCharID);
                         // Wedding packets always lock the count field; the guest check result is
                         // not used.

@@ -391,6 +391,21 @@ public partial class PlayerChat
         }
     }
 
+    // Opens the chat on a channel for the player, with the text already put into the input.
+    public void ChatTo(long charId, string strName, ECHAT_CHANNEL eChannel, string szText)
+    {
+        this.CurrChatToName = strName;
+        this.CurrChatToCharID = charId;
+
+        OpenChat(eChannel);
+
+        EventMgr.Instance.FireEvent(EEventType.Chat_ClearInput, null);
+        if (!string.IsNullOrEmpty(szText))
+        {
+            EventMgr.Instance.FireEvent(EEventType.Chat_SetInput, szText);
+        }
+    }
+
     public void SaveMsgLock()
     {
         do
