@@ -1447,6 +1447,16 @@ public class GUIAthleticsPublic : GUIBase
         return mUIData.TourSkillProgressFore == null ? null : mUIData.TourSkillProgressFore.transform;
     }
 
+    public void SetSkillProgress(float fPercent)
+    {
+        mUIData.TourSkillProgressFore_fillAmount = fPercent;
+    }
+
+    public void SetSkillIcon(string szIcon)
+    {
+        mUIData.TourSkillProgressFore_spriteName = szIcon;
+    }
+
     // The UI root that skill effects (the smoke and the flying energy) are put under.
     public Transform GetSmokeSkillUIRoot()
     {

@@ -443,4 +443,135 @@ public partial class MusicDanceMain
             UpdatFirstRankAndEffect(!IsDynamicLoversMode(DanceMode) && !IsTraditionalLoversMode(DanceMode));
         }
 	}
+
+	/// <summary>
+	/// The player's answer (privity) or tapped heart (touch heart) in the current lovers game. The
+	/// request struct stays empty: its field, 1 or 2, tells the server which game it is for.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Send_LoversModeGameMsg(EAthleticsGameType eType, byte bIndex)
+	{
+		if (MatchRoom.Instance.IsSelfObserver())
+		{
+			return;
+		}
+		IxbeLix.CSLoversGameMsg msg = new IxbeLix.CSLoversGameMsg();
+		msg.GameIndex = bIndex;
+		if (eType == EAthleticsGameType.Privity)
+		{
+			msg.AqGameReq = new IxbeLix.LoversAQGameReq();
+		}
+		else if (eType == EAthleticsGameType.TouchHeart)
+		{
+			msg.TouchHeartGameReq = new IxbeLix.LoversAQGameReq();
+		}
+		LastSendGameReqIndex = LoversIndexGameIndex;
+		m_ClientNetwork.StartSendMsg(msg);
+	}
+
+	/// <summary>
+	/// Indices, over all inputs of the song in order, of the keys the server made special for the
+	/// player's skill (SCDanceSkillSpecialsMsg); null until it sends them.
+	/// </summary>
+	public System.Collections.Generic.List<int> SpecialKeyList
+	{
+		get { return m_SpecialKeyList; }
+		set { m_SpecialKeyList = value; }
+	}
+	private System.Collections.Generic.List<int> m_SpecialKeyList = null;
+
+	// The charge of the player's skill, 0 to 1, on the skill bar of the athletics screen.
+	public void SetSkillPorcess(float fPercent)
+	{
+		GUIAthleticsPublic ui = DynamicUI.GetInstance().AthleticsPublicUI;
+		if (null != ui)
+		{
+			ui.SetSkillProgress(fPercent);
+		}
+	}
+
+	// The skill now running shows its icon on the skill bar.
+	public void SetSkillIcon(Skill skill)
+	{
+		GUIAthleticsPublic ui = DynamicUI.GetInstance().AthleticsPublicUI;
+		if (null != ui && null != skill)
+		{
+			ui.SetSkillIcon(skill.SkillIconCircle);
+		}
+	}
+
+	/// <summary>
+	/// Type of the section at iIndex in the song data of the mode played; ESectionType_Max when
+	/// there is no such section (past the end, or no data).
+	/// </summary>
+	private ESectionType GetSectionType(int iIndex)
+	{
+		if (IsTraditionalStyleMode(DanceMode, true))
+		{
+			TrdInputData trdData = TraditionMode.Instance.TrdtData;
+			if (null != trdData && null != trdData.vSection && iIndex >= 0 && iIndex < trdData.vSection.Length
+				&& null != trdData.vSection[iIndex])
+			{
+				return trdData.vSection[iIndex].eType;
+			}
+		}
+		else if (IsDynamicStyleMode(DanceMode, true))
+		{
+			DynInputData dynData = DynamicLogicMain.Instance.DynData;
+			if (null != dynData && null != dynData.vSection && iIndex >= 0 && iIndex < dynData.vSection.Length
+				&& null != dynData.vSection[iIndex])
+			{
+				return dynData.vSection[iIndex].eType;
+			}
+		}
+		return ESectionType.ESectionType_Max;
+	}
+
+	// Drops the inputs gathered for the next sync, and restarts the lovers' input numbering.
+	private void ClearSyncInputLst()
+	{
+		DynInputResultLst = null;
+		TraInputResultLst = null;
+		LoversDynInput = null;
+		LoversTrdInput = null;
+		m_LoverInputIndex = 0;
+	}
+
+	// Tells the server this client has the song and its data ready to dance.
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Send_PrepareDanceFinish()
+	{
+		IxbeLix.CSPrepareDanceFinishMsg msg = new IxbeLix.CSPrepareDanceFinishMsg();
+		m_ClientNetwork.StartSendMsg(msg);
+	}
+
+	/// <summary>
+	/// A song finished downloading (its prefab name comes with the event). When it is the one this
+	/// round waits for, the wait ends; an observer whose round data is already set up then reports
+	/// ready, as InitPlayingMainUI leaves that to the download.
+	/// </summary>
+	public void CheckMusicDownloadOk(object obj)
+	{
+		if (!WaitingDownloadMusicSS)
+		{
+			return;
+		}
+		string szName = obj as string;
+		string szPrefab = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicPrefabName(SongId);
+		if (!string.IsNullOrEmpty(szName) && szName != szPrefab)
+		{
+			return;
+		}
+		WaitingDownloadMusicSS = false;
+		if (!m_bIsPlaying && m_eLoadResState == EGAMEPLAY_LOADRES_STATE.Complete && MatchRoom.Instance.IsSelfObserver())
+		{
+			Send_PrepareDanceFinish();
+		}
+	}
+
+	// The song's music is in the cache and can be played.
+	private void LoadCacheMusicOK(object obj)
+	{
+		m_bLoadMusicCacheOK = true;
+	}
 }
