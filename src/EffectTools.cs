@@ -169,7 +169,7 @@ public partial class EffectTools
         {
             // Called last, after the instance is placed and listed, so the receiver can already
             // show or delete it by id.
-            effLoadParam.InstantiateCall(delEffInfo.iUniqueId, delEffInfo.ObjInst);
+            effLoadParam.InstantiateCall(delEffInfo.iUniqueId, delEffInfo.ObjInst, effLoadParam.instCBParam);
         }
     }
 
@@ -202,7 +202,7 @@ public partial class EffectTools
         if (!string.IsNullOrEmpty(szLayerName))
         {
             int layer = GlobalFunction.GetLayer(szLayerName);
-            this.SetLayerRecurrence(Obj, layer);
+            GlobalFunction.SetLayerRecurrence(Obj, layer);
             return;
         }
     }
@@ -319,7 +319,7 @@ public partial class EffectTools
     /// Returns a fresh copy of the cached template, or null when the id is unknown or has no
     /// object; the caller owns the copy.
     /// </summary>
-    public GameObject CreateEffectObject(int iUniqueId, bool b2dLayer)
+    public GameObject CreateEffectObject(int iUniqueId, bool b2dLayer = true)
     {
         GameObject gameObject;
         if (this.EffectList.ContainsKey(iUniqueId))

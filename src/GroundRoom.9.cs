@@ -15,7 +15,7 @@ public partial class GroundRoom
     /// <param name="charId">赠送目标</param>
     /// <param name="isFriend">是否为好友赠送</param>
     /// <param name="msg">服务器返回的赠送次数信息</param>
-    public void ShowChoosePresentSongMsgBox(long charId, bool isFriend, IxbeLix.SCGetChooseMusicCount msg = null)
+    public void ShowChoosePresentSongMsgBox(long charId, bool isFriend = false, IxbeLix.SCGetChooseMusicCount msg = null)
     {
         GUIGroundRoom guiGroundRoom = DynamicUI.GetInstance().GroundRoomUI;
         if(null == guiGroundRoom)
@@ -52,17 +52,17 @@ public partial class GroundRoom
             MESSAGE_ID relationMsgID = MESSAGE_ID.NONE;
             switch(msg.RelationType)
             {
-                case (int)RelationType.RELATION_TYPE_KNOWN:
+                case (int)RelationType.COMMON_FRIEND:
                     {
                         relationMsgID = MESSAGE_ID.Ground_FriendValue;
                         break;
                     }
-                case (int)RelationType.RELATION_TYPE_FRIEND:
+                case (int)RelationType.CLOSE_FRIEND:
                     {
                         relationMsgID = MESSAGE_ID.Ground_CloseFriendValue;
                         break;
                     }
-                case (int)RelationType.RELATION_TYPE_LOVER:
+                case (int)RelationType.LOVERS:
                     {
                         relationMsgID = MESSAGE_ID.Ground_LoverValue;
                         break;
