@@ -135,7 +135,7 @@ public class BossSkillManager : ISkillManagerBase
     /// <summary>
     /// 获得喊话技能
     /// </summary>
-    public Skill GetSkillInfoByType(ETourSkillType skillType)
+    public TourSkill GetSkillInfoByType(ETourSkillType skillType)
     {
         // Only the locally controlled player's skills are searched; null if that player is not
         // registered.
@@ -159,7 +159,7 @@ public class BossSkillManager : ISkillManagerBase
 
             // Only the head of the group is cast per trigger. If its skill data is missing, this
             // returns before RemoveAt, so the same id stays first for the next call.
-            Skill skillInfo = DataLoader.GetInstance().GetTourSkill(m_CurBossSkillsGroup[0]);
+            TourSkill skillInfo = DataLoader.GetInstance().GetTourSkill(m_CurBossSkillsGroup[0]);
             if (skillInfo == null)
             {
                 ClientLog.Instance.LogError("Error--: BossSkillManager -- skill info is null    --By devuser");

@@ -63,7 +63,7 @@ public class DanceGlobalModeSkillManager : Sington<DanceGlobalModeSkillManager>,
             return;
         }
         int skillID = skillIDList[0];
-        Skill info = DataLoader.GetInstance().GetTourSkill(skillID);
+        TourSkill info = DataLoader.GetInstance().GetTourSkill(skillID);
         if (info == null)
         {
             ClientLog.Instance.LogError("DanceGlobalModeSkillManager : This skill is null ----By skilldev");
@@ -115,7 +115,7 @@ public class DanceGlobalModeSkillManager : Sington<DanceGlobalModeSkillManager>,
     /// </summary>
     /// <param name="skillType"></param>
     /// <returns></returns>
-    public Skill GetSkillInfoByType(ETourSkillType skillType)
+    public TourSkill GetSkillInfoByType(ETourSkillType skillType)
     {
         if (skill == null || skill.GetSkillInfo() == null || skill.GetSkillInfo().Type != skillType)
         {

@@ -15,7 +15,7 @@ public class FGSC_DancerLv : IFunctionGuideStartCondition
         else
             param = womanParam;
 
-        TrainJobData jobData = TrainingMgr.GetInstance().GetJobData(ETrainOccupation.DANCER);
+        IxbeLix.TrainOccupationData jobData = TrainingMgr.GetInstance().GetJobData(ETrainOccupation.DANCER);
         // Opens only while the dancer level is still below the threshold; no job data means false.
         if (jobData != null && jobData.Level < param)
             return true;

@@ -10,7 +10,7 @@ public class FGSC_ModelLv : IFunctionGuideStartCondition
             return false;
         leveLine = PlayerControl.GetInstance().ControlPlayer.PlayerSex == 0 ? manParam : womanParam;
 
-        TrainJobData jobData = TrainingMgr.GetInstance().GetJobData(ETrainOccupation.MODEL);
+        IxbeLix.TrainOccupationData jobData = TrainingMgr.GetInstance().GetJobData(ETrainOccupation.MODEL);
         // True only while the model level is below leveLine, e.g. level 3 with line 5 opens, 5
         // does not.
         if (jobData != null && jobData.Level < leveLine)

@@ -15,7 +15,7 @@ public class FGSC_SingerLv : IFunctionGuideStartCondition
         else
             param = womanParam;
 
-        TrainJobData jobData = TrainingMgr.GetInstance().GetJobData(ETrainOccupation.SINGER);
+        IxbeLix.TrainOccupationData jobData = TrainingMgr.GetInstance().GetJobData(ETrainOccupation.SINGER);
         // Opens only while the singer level is below the threshold; missing job data returns
         // false.
         if (jobData != null && jobData.Level < param)

@@ -8,6 +8,6 @@ public interface ISkillManagerBase
     void Update();
     void SkillTrigger();
     void DanceEnd();
-    Skill GetSkillInfoByType(ETourSkillType skillType);
+    TourSkill GetSkillInfoByType(ETourSkillType skillType);
     void PauseOrContinueSkill(bool isPlay);
 }

@@ -26,7 +26,7 @@ public class MusicListTabLine : TBase
 	private string _m_szSinger;
 	private string _m_szAlbum;
 	private string _m_szStyle;
-	private MusicFilterType _m_sFilter;
+	private EMusicType _m_sFilter;
 	private string _m_szDisplayBPM;
 	private string _m_PrefabsName;
 	private string _m_szCover;
@@ -205,7 +205,7 @@ public class MusicListTabLine : TBase
 		set { __isset.m_szStyle = true; _m_szStyle = value; }
 	}
 
-	public MusicFilterType M_sFilter
+	public EMusicType M_sFilter
 	{
 		get { return _m_sFilter; }
 		set { __isset.m_sFilter = true; _m_sFilter = value; }
@@ -852,9 +852,9 @@ public class MusicListTabLine : TBase
 			case 12:
 				if (field.Type == TType.I32)
 				{
-					// Any 32-bit value is accepted and stored as MusicFilterType, including values
+					// Any 32-bit value is accepted and stored as EMusicType, including values
 					// the enum does not name. Write sends it back unchanged.
-					M_sFilter = (MusicFilterType)iprot.ReadI32();
+					M_sFilter = (EMusicType)iprot.ReadI32();
 				}
 				else
 				{

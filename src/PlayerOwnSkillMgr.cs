@@ -24,7 +24,7 @@ public class PVPPlayerSkillInfo : APlayerSkillInfo
     /// 添加技能
     /// </summary>
     /// <param name="skillInfo"></param>
-    public void AddSkill(Skill skillInfo, long releaserCharId, long targetCharId)
+    public void AddSkill(TourSkill skillInfo, long releaserCharId, long targetCharId)
     {
         DancePlayer player = MatchRoom.Instance.GetPlayerFromRoomOrObserver(releaserCharId);
         if (player == null)
@@ -39,7 +39,7 @@ public class PVPPlayerSkillInfo : APlayerSkillInfo
     /// 添加技能
     /// </summary>
     /// <param name="skillInfo"></param>
-    public void AddSkill(Skill skillInfo, int sex, long targetCharId)
+    public void AddSkill(TourSkill skillInfo, int sex, long targetCharId)
     {
         // A repeat of the same skill type does not stack a new object. It adds Time ×
         // SkillSuperposition / 10000 seconds; for example, 5000 ms at 5000 adds 2.5 s.
@@ -222,7 +222,7 @@ public class PVPPlayerSkillInfo : APlayerSkillInfo
     /// </summary>
     /// <param name="skillType"></param>
     /// <returns></returns>
-    public Skill GetSkillInfoByType(ETourSkillType skillType)
+    public TourSkill GetSkillInfoByType(ETourSkillType skillType)
     {
         foreach (var item in skillList)
         {
@@ -242,7 +242,7 @@ public class PVPPlayerSkillInfo : APlayerSkillInfo
 public class PlayerOwnSkillManager : Sington<PlayerOwnSkillManager>, ISkillManagerBase
 {
     public bool isUsing { get; set; }
-    public Skill curSkillInfo;
+    public TourSkill curSkillInfo;
     //全部玩家技能数据
     private Dictionary<long, PVPPlayerSkillInfo> playerSkillDic = new Dictionary<long, PVPPlayerSkillInfo>();
     /// <summary>
@@ -266,7 +266,7 @@ public class PlayerOwnSkillManager : Sington<PlayerOwnSkillManager>, ISkillManag
         {
             return;
         }
-        Skill skill = DataLoader.GetInstance().GetTourSkill(msg.SkillId);
+        TourSkill skill = DataLoader.GetInstance().GetTourSkill(msg.SkillId);
         if (skill == null)
         {
             ClientLog.Instance.LogError("PlayerOwnSkillManager: Can not find the skill info");
@@ -295,7 +295,7 @@ public class PlayerOwnSkillManager : Sington<PlayerOwnSkillManager>, ISkillManag
     public void Recv_SCRefreshRuningSkillMsg(TBase tMsg)
     {
         SCRefreshRunningSkill msg = tMsg as SCRefreshRunningSkill;
-        Skill skill = DataLoader.GetInstance().GetTourSkill(msg.SkillId);
+        TourSkill skill = DataLoader.GetInstance().GetTourSkill(msg.SkillId);
         if (skill != null)
         {
             curSkillInfo = skill;
@@ -418,7 +418,7 @@ public class PlayerOwnSkillManager : Sington<PlayerOwnSkillManager>, ISkillManag
     /// <summary>
     /// 根据技能类型获取技能数据
     /// </summary>
-    public Skill GetSkillInfoByType(ETourSkillType skillType)
+    public TourSkill GetSkillInfoByType(ETourSkillType skillType)
     {
         if (playerSkillDic == null
             || !playerSkillDic.ContainsKey(PlayerControl.GetInstance().ControlPlayer.CharId) || playerSkillDic[PlayerControl.GetInstance().ControlPlayer.CharId] == null)

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// </summary>
 public class SkillBase
 {
-    protected Skill skillInfo;
+    protected TourSkill skillInfo;
     protected ESkillSoundType soundType;
     protected ESkillState curState;
     protected float m_SkillWarningTime;
@@ -38,7 +38,7 @@ public class SkillBase
     /// <param name="soundType">技能类型</param>
     /// <param name="skillLifeType">时效类型</param>
     /// <param name="isMeSkill">是否是自己的技能</param>
-    public void SetInfo(Skill skillInfo, ESkillSoundType soundType, SkillLifeCycle skillLifeType, bool isMeSkill = true)
+    public void SetInfo(TourSkill skillInfo, ESkillSoundType soundType, SkillLifeCycle skillLifeType, bool isMeSkill = true)
     {
         // The config warning time is in milliseconds and is converted to seconds. It is floored at
         // 0.01 s so the Warning branch in Update, which only counts down while the value is above
@@ -77,7 +77,7 @@ public class SkillBase
     /// <param name="sex">技能类型</param>
     /// <param name="skillLifeType">时效类型</param>
     /// <param name="isMeSkill">是否是自己的技能</param>
-    public void SetInfo(Skill skillInfo, int sex, SkillLifeCycle skillLifeType, bool isMeSkill = true)
+    public void SetInfo(TourSkill skillInfo, int sex, SkillLifeCycle skillLifeType, bool isMeSkill = true)
     {
         // Any sex value other than 0 or 1 falls back to the male voice.
         ESkillSoundType skillSoundType = ESkillSoundType.Male;          //声音类型  0 男 1女
@@ -113,7 +113,7 @@ public class SkillBase
     /// 获取技能数据
     /// </summary>
     /// <returns></returns>
-    public Skill GetSkillInfo()
+    public TourSkill GetSkillInfo()
     {
         return skillInfo;
     }
@@ -510,7 +510,7 @@ public class SkillBase
             {
                 continue;
             }
-            if (sectionInfo.eType != ActiveNoteInputType.ST_Input)
+            if (sectionInfo.eType != ESectionType.ESectionType_Input)
             {
                 if (showTimeDelySkillEndTime
                     && i - 1 >= 0 && i - 1 < danceInputData.vSection.Length)//延长结束时间 做测试用

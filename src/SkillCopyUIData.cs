@@ -123,7 +123,7 @@ public class SkillCopyUIData
     /// -技能名
     /// </summary>
     /// <param name="skill"></param>
-    public void UpdateSkillInfo(Skill skill)
+    public void UpdateSkillInfo(TourSkill skill)
     {
         if (skill == null)
         {

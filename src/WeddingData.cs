@@ -42,7 +42,7 @@ public class WeddingData
     public Vector3 manOldPos;
     public Vector3 womenOldPos;
 
-    public MovieController movieInfo = NewCameraController.mainC;
+    public MovieController movieInfo = MovieController.instance;
 
 
     public IxbeLix.WeddingStep curStep = IxbeLix.WeddingStep.WEDDING_INIT;
