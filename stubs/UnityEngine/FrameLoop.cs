@@ -62,6 +62,9 @@ namespace UnityEngine
 			Animation.s_Live.RemoveAll(a => a.m_Destroyed);
 			foreach (Animation a in Animation.s_Live.ToArray())
 				a.Tick(Time.deltaTime);
+			AudioSource.s_Live.RemoveAll(a => a.m_Destroyed);
+			foreach (AudioSource a in AudioSource.s_Live.ToArray())
+				a.Tick(dt);
 			foreach (MonoBehaviour mb in live)
 				if (mb.m_Started && Runs(mb))
 					CallMessage(mb, Msg.LateUpdate);
@@ -76,6 +79,8 @@ namespace UnityEngine
 			double end = s_Clock.Elapsed.TotalSeconds + maxSeconds;
 			while (until == null || !until())
 			{
+				if (hasQuit)
+					return false;
 				if (s_Clock.Elapsed.TotalSeconds >= end)
 					return false;
 				double frameStart = s_Clock.Elapsed.TotalSeconds;
@@ -86,6 +91,25 @@ namespace UnityEngine
 					Thread.Sleep(TimeSpan.FromSeconds(left));
 			}
 			return true;
+		}
+
+		// True once Application.Quit (or the host) has ended the run; Run steps no more frames then.
+		public static bool hasQuit { get; private set; }
+
+		// Sends OnApplicationQuit to every live behaviour, once.
+		public static void Quit()
+		{
+			if (hasQuit)
+				return;
+			hasQuit = true;
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+			{
+				if (mb.m_Destroyed)
+					continue;
+				MethodInfo m = FindMessage(mb.GetType(), "OnApplicationQuit", null);
+				if (m != null && m.GetParameters().Length == 0)
+					Invoke(mb, m, null);
+			}
 		}
 
 		static bool Runs(MonoBehaviour mb)
@@ -197,6 +221,11 @@ namespace UnityEngine
 
 		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
+			if (owner.m_GameObject != null && !owner.m_GameObject.activeInHierarchy)
+			{
+				Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!");
+				return null;
+			}
 			Coroutine co = new Coroutine(owner, routine);
 			s_Coroutines.Add(co);
 			Advance(co);
@@ -281,6 +310,9 @@ namespace UnityEngine
 				return false;
 			if (wait is WaitForEndOfFrame)
 				return true;
+			// Whatever a routine yields, it goes on in a later frame at the earliest.
+			if (Time.frameCount < co.m_ResumeFrame)
+				return false;
 			if (wait is WaitForSeconds)
 				return Time.time >= co.m_ResumeTime;
 			CustomYieldInstruction custom = wait as CustomYieldInstruction;
@@ -289,7 +321,7 @@ namespace UnityEngine
 			AsyncOperation op = wait as AsyncOperation;
 			if (op != null)
 				return op.isDone;
-			return Time.frameCount >= co.m_ResumeFrame;
+			return true;
 		}
 
 		internal static void ScheduleDestroy(Object target, float delay)
