@@ -1,4 +1,5 @@
 using UnityEngine;
+using IxbeLix;
 
 /// <summary>
 /// Filled only by ParseFunc(FuncData). Fields not set there keep their type defaults.

@@ -138,8 +138,8 @@ public class InviteAwardItem
     /// </summary>
     public void VNUpdateDetail(int inviteSucceedCount)
     {
-        InviteInfo inviteAward = FBMgr.GetInstance().InviteAward;
-        InviteInfo inviteSuccessAward = FBMgr.GetInstance().InviteSuccessAward;
+        IxbeLix.InviteInfo inviteAward = FBMgr.GetInstance().InviteAward;
+        IxbeLix.InviteInfo inviteSuccessAward = FBMgr.GetInstance().InviteSuccessAward;
         AwardType awardType = FBMgr.GetInstance().M_awardType;
         if (m_uiData != null && m_uiData.m_GetAwardBtnCtrl != null)
         {

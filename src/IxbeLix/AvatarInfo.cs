@@ -58,6 +58,11 @@ namespace IxbeLix
 			}
 		}
 
+		public AvatarInfo(int templateId)
+		{
+			this.TemplateId = templateId;
+		}
+
 		public AvatarInfo()
 		{
 		}

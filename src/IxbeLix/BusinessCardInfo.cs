@@ -56,7 +56,6 @@ namespace IxbeLix
 		private int _financialTotal;
 		private List<SimpleBusinessCardInfo> _relationInfos;
 		private int _beAddedFriends;
-		private bool _isValidLocation;
 		public Isset __isset;
 
 		[Serializable]
@@ -111,7 +110,6 @@ namespace IxbeLix
 			public bool financialTotal;
 			public bool relationInfos;
 			public bool beAddedFriends;
-			public bool isValidLocation;
 		}
 
 		public List<BadgeInfo> PutOnBadges
@@ -751,17 +749,33 @@ namespace IxbeLix
 			}
 		}
 
+		// The card has a place to measure distances from once a location and its coordinates are known.
 		public bool isValidLocation
 		{
 			get
 			{
-				return this._isValidLocation;
+				return !string.IsNullOrEmpty(this.Location) && (this.Latitude != 0.0 || this.Longitude != 0.0);
 			}
-			set
-			{
-				this.__isset.isValidLocation = true;
-				this._isValidLocation = value;
-			}
+		}
+
+		// Takes the fields a short card carries.
+		public void Copy(SimpleBusinessCardInfo info)
+		{
+			this.CharId = info.CharId;
+			this.Name = info.Name;
+			this.Sex = info.Sex;
+			this.Level = info.Level;
+			this.VipLevel = info.VipLevel;
+			this.HeadIconId = info.HeadIconId;
+			this.TagId = (short)info.TagId;
+			this.GuildId = info.GuildId;
+			this.GuildName = info.GuildName;
+			this.MoodMessage = info.MoodMessage;
+			this.Location = info.Location;
+			this.Latitude = info.Latitude;
+			this.Longitude = info.Longitude;
+			this.Open = info.Open;
+			this.Online = info.IsOnline;
 		}
 
 		public BusinessCardInfo()
@@ -1303,16 +1317,6 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 50:
-						if (field.Type == TType.Bool)
-						{
-							isValidLocation = iprot.ReadBool();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
 					default:
 						TProtocolUtil.Skip(iprot, field.Type);
 						break;
@@ -1787,15 +1791,6 @@ namespace IxbeLix
 				field.ID = 49;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(BeAddedFriends);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.isValidLocation)
-			{
-				field.Name = "isValidLocation";
-				field.Type = TType.Bool;
-				field.ID = 50;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(isValidLocation);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -9,6 +9,7 @@ namespace IxbeLix
 		private byte _validTimeType;
 		private int _itemId;
 		private short _count;
+		private AvatarDiyArea _diyareas;
 		public Isset __isset;
 
 		[Serializable]
@@ -17,6 +18,7 @@ namespace IxbeLix
 			public bool validTimeType;
 			public bool itemId;
 			public bool count;
+			public bool diyareas;
 		}
 
 		public byte ValidTimeType
@@ -55,6 +57,19 @@ namespace IxbeLix
 			{
 				this.__isset.count = true;
 				this._count = value;
+			}
+		}
+
+		public AvatarDiyArea Diyareas
+		{
+			get
+			{
+				return this._diyareas;
+			}
+			set
+			{
+				this.__isset.diyareas = true;
+				this._diyareas = value;
 			}
 		}
 
@@ -97,6 +112,15 @@ namespace IxbeLix
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI16(Count);
+				oprot.WriteFieldEnd();
+			}
+			if (Diyareas != null && __isset.diyareas)
+			{
+				field.Name = "diyareas";
+				field.Type = TType.Struct;
+				field.ID = 4;
+				oprot.WriteFieldBegin(field);
+				Diyareas.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -10,16 +10,16 @@ namespace IxbeLix
 		private int _totalSize;
 		private List<CommonDataPageIds> _pageIds;
 		private short _version;
-		private int _updateMallItems;
-		private int _updateGroundRoomInfos;
-		private int _updatedetailList;
-		private int _updateDanceRoomInfos;
-		private int _updateGuildInfos;
-		private int _updateWeddingNotices;
-		private int _updateWeddingRoomInfos;
-		private int _updateGuildTaskContribRanks;
+		private List<MallItem> _updateMallItems;
+		private List<GroundRoomInfo> _updateGroundRoomInfos;
+		private List<DeposerDetail> _updatedetailList;
+		private List<DanceRoomInfo> _updateDanceRoomInfos;
+		private List<GuildBaseInfo> _updateGuildInfos;
+		private List<WeddingNotice> _updateWeddingNotices;
+		private List<WeddingRoomInfo> _updateWeddingRoomInfos;
+		private List<GuildTaskContribRankInfo> _updateGuildTaskContribRanks;
 		private List<RankInfo> _updateFBRankInfoList;
-		private int _updateFBFriendsList;
+		private List<FBFriendBaseInfo> _updateFBFriendsList;
 		public Isset __isset;
 
 		[Serializable]
@@ -79,7 +79,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateMallItems
+		public List<MallItem> UpdateMallItems
 		{
 			get
 			{
@@ -92,7 +92,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateGroundRoomInfos
+		public List<GroundRoomInfo> UpdateGroundRoomInfos
 		{
 			get
 			{
@@ -105,7 +105,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdatedetailList
+		public List<DeposerDetail> UpdatedetailList
 		{
 			get
 			{
@@ -118,7 +118,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateDanceRoomInfos
+		public List<DanceRoomInfo> UpdateDanceRoomInfos
 		{
 			get
 			{
@@ -131,7 +131,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateGuildInfos
+		public List<GuildBaseInfo> UpdateGuildInfos
 		{
 			get
 			{
@@ -144,7 +144,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateWeddingNotices
+		public List<WeddingNotice> UpdateWeddingNotices
 		{
 			get
 			{
@@ -157,7 +157,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateWeddingRoomInfos
+		public List<WeddingRoomInfo> UpdateWeddingRoomInfos
 		{
 			get
 			{
@@ -170,7 +170,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateGuildTaskContribRanks
+		public List<GuildTaskContribRankInfo> UpdateGuildTaskContribRanks
 		{
 			get
 			{
@@ -196,7 +196,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int UpdateFBFriendsList
+		public List<FBFriendBaseInfo> UpdateFBFriendsList
 		{
 			get
 			{
@@ -265,9 +265,17 @@ namespace IxbeLix
 						}
 						break;
 					case 4:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateMallItems = iprot.ReadI32();
+							UpdateMallItems = new List<MallItem>();
+							TList _list1 = iprot.ReadListBegin();
+							for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
+							{
+								MallItem _elem1 = new MallItem();
+								_elem1.Read(iprot);
+								UpdateMallItems.Add(_elem1);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -275,9 +283,17 @@ namespace IxbeLix
 						}
 						break;
 					case 5:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateGroundRoomInfos = iprot.ReadI32();
+							UpdateGroundRoomInfos = new List<GroundRoomInfo>();
+							TList _list2 = iprot.ReadListBegin();
+							for (int _i2 = 0; _i2 < _list2.Count; ++_i2)
+							{
+								GroundRoomInfo _elem2 = new GroundRoomInfo();
+								_elem2.Read(iprot);
+								UpdateGroundRoomInfos.Add(_elem2);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -285,9 +301,17 @@ namespace IxbeLix
 						}
 						break;
 					case 6:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdatedetailList = iprot.ReadI32();
+							UpdatedetailList = new List<DeposerDetail>();
+							TList _list3 = iprot.ReadListBegin();
+							for (int _i3 = 0; _i3 < _list3.Count; ++_i3)
+							{
+								DeposerDetail _elem3 = new DeposerDetail();
+								_elem3.Read(iprot);
+								UpdatedetailList.Add(_elem3);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -295,9 +319,17 @@ namespace IxbeLix
 						}
 						break;
 					case 7:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateDanceRoomInfos = iprot.ReadI32();
+							UpdateDanceRoomInfos = new List<DanceRoomInfo>();
+							TList _list4 = iprot.ReadListBegin();
+							for (int _i4 = 0; _i4 < _list4.Count; ++_i4)
+							{
+								DanceRoomInfo _elem4 = new DanceRoomInfo();
+								_elem4.Read(iprot);
+								UpdateDanceRoomInfos.Add(_elem4);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -305,9 +337,17 @@ namespace IxbeLix
 						}
 						break;
 					case 8:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateGuildInfos = iprot.ReadI32();
+							UpdateGuildInfos = new List<GuildBaseInfo>();
+							TList _list5 = iprot.ReadListBegin();
+							for (int _i5 = 0; _i5 < _list5.Count; ++_i5)
+							{
+								GuildBaseInfo _elem5 = new GuildBaseInfo();
+								_elem5.Read(iprot);
+								UpdateGuildInfos.Add(_elem5);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -315,9 +355,17 @@ namespace IxbeLix
 						}
 						break;
 					case 9:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateWeddingNotices = iprot.ReadI32();
+							UpdateWeddingNotices = new List<WeddingNotice>();
+							TList _list6 = iprot.ReadListBegin();
+							for (int _i6 = 0; _i6 < _list6.Count; ++_i6)
+							{
+								WeddingNotice _elem6 = new WeddingNotice();
+								_elem6.Read(iprot);
+								UpdateWeddingNotices.Add(_elem6);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -325,9 +373,17 @@ namespace IxbeLix
 						}
 						break;
 					case 10:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateWeddingRoomInfos = iprot.ReadI32();
+							UpdateWeddingRoomInfos = new List<WeddingRoomInfo>();
+							TList _list7 = iprot.ReadListBegin();
+							for (int _i7 = 0; _i7 < _list7.Count; ++_i7)
+							{
+								WeddingRoomInfo _elem7 = new WeddingRoomInfo();
+								_elem7.Read(iprot);
+								UpdateWeddingRoomInfos.Add(_elem7);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -335,9 +391,17 @@ namespace IxbeLix
 						}
 						break;
 					case 11:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateGuildTaskContribRanks = iprot.ReadI32();
+							UpdateGuildTaskContribRanks = new List<GuildTaskContribRankInfo>();
+							TList _list8 = iprot.ReadListBegin();
+							for (int _i8 = 0; _i8 < _list8.Count; ++_i8)
+							{
+								GuildTaskContribRankInfo _elem8 = new GuildTaskContribRankInfo();
+								_elem8.Read(iprot);
+								UpdateGuildTaskContribRanks.Add(_elem8);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -348,12 +412,12 @@ namespace IxbeLix
 						if (field.Type == TType.List)
 						{
 							UpdateFBRankInfoList = new List<RankInfo>();
-							TList _list1 = iprot.ReadListBegin();
-							for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
+							TList _list9 = iprot.ReadListBegin();
+							for (int _i9 = 0; _i9 < _list9.Count; ++_i9)
 							{
-								RankInfo _elem1 = new RankInfo();
-								_elem1.Read(iprot);
-								UpdateFBRankInfoList.Add(_elem1);
+								RankInfo _elem9 = new RankInfo();
+								_elem9.Read(iprot);
+								UpdateFBRankInfoList.Add(_elem9);
 							}
 							iprot.ReadListEnd();
 						}
@@ -363,9 +427,17 @@ namespace IxbeLix
 						}
 						break;
 					case 13:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							UpdateFBFriendsList = iprot.ReadI32();
+							UpdateFBFriendsList = new List<FBFriendBaseInfo>();
+							TList _list10 = iprot.ReadListBegin();
+							for (int _i10 = 0; _i10 < _list10.Count; ++_i10)
+							{
+								FBFriendBaseInfo _elem10 = new FBFriendBaseInfo();
+								_elem10.Read(iprot);
+								UpdateFBFriendsList.Add(_elem10);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -418,76 +490,116 @@ namespace IxbeLix
 				oprot.WriteI16(Version);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateMallItems)
+			if (UpdateMallItems != null && __isset.updateMallItems)
 			{
 				field.Name = "updateMallItems";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 4;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateMallItems);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateMallItems.Count));
+				foreach (MallItem _iter1 in UpdateMallItems)
+				{
+					_iter1.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateGroundRoomInfos)
+			if (UpdateGroundRoomInfos != null && __isset.updateGroundRoomInfos)
 			{
 				field.Name = "updateGroundRoomInfos";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 5;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateGroundRoomInfos);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateGroundRoomInfos.Count));
+				foreach (GroundRoomInfo _iter2 in UpdateGroundRoomInfos)
+				{
+					_iter2.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updatedetailList)
+			if (UpdatedetailList != null && __isset.updatedetailList)
 			{
 				field.Name = "updatedetailList";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 6;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdatedetailList);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdatedetailList.Count));
+				foreach (DeposerDetail _iter3 in UpdatedetailList)
+				{
+					_iter3.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateDanceRoomInfos)
+			if (UpdateDanceRoomInfos != null && __isset.updateDanceRoomInfos)
 			{
 				field.Name = "updateDanceRoomInfos";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 7;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateDanceRoomInfos);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateDanceRoomInfos.Count));
+				foreach (DanceRoomInfo _iter4 in UpdateDanceRoomInfos)
+				{
+					_iter4.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateGuildInfos)
+			if (UpdateGuildInfos != null && __isset.updateGuildInfos)
 			{
 				field.Name = "updateGuildInfos";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 8;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateGuildInfos);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateGuildInfos.Count));
+				foreach (GuildBaseInfo _iter5 in UpdateGuildInfos)
+				{
+					_iter5.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateWeddingNotices)
+			if (UpdateWeddingNotices != null && __isset.updateWeddingNotices)
 			{
 				field.Name = "updateWeddingNotices";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 9;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateWeddingNotices);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateWeddingNotices.Count));
+				foreach (WeddingNotice _iter6 in UpdateWeddingNotices)
+				{
+					_iter6.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateWeddingRoomInfos)
+			if (UpdateWeddingRoomInfos != null && __isset.updateWeddingRoomInfos)
 			{
 				field.Name = "updateWeddingRoomInfos";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 10;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateWeddingRoomInfos);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateWeddingRoomInfos.Count));
+				foreach (WeddingRoomInfo _iter7 in UpdateWeddingRoomInfos)
+				{
+					_iter7.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateGuildTaskContribRanks)
+			if (UpdateGuildTaskContribRanks != null && __isset.updateGuildTaskContribRanks)
 			{
 				field.Name = "updateGuildTaskContribRanks";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 11;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateGuildTaskContribRanks);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateGuildTaskContribRanks.Count));
+				foreach (GuildTaskContribRankInfo _iter8 in UpdateGuildTaskContribRanks)
+				{
+					_iter8.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
 			if (UpdateFBRankInfoList != null && __isset.updateFBRankInfoList)
@@ -497,20 +609,25 @@ namespace IxbeLix
 				field.ID = 12;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.Struct, UpdateFBRankInfoList.Count));
-				foreach (RankInfo _iter1 in UpdateFBRankInfoList)
+				foreach (RankInfo _iter9 in UpdateFBRankInfoList)
 				{
-					_iter1.Write(oprot);
+					_iter9.Write(oprot);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.updateFBFriendsList)
+			if (UpdateFBFriendsList != null && __isset.updateFBFriendsList)
 			{
 				field.Name = "updateFBFriendsList";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 13;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(UpdateFBFriendsList);
+				oprot.WriteListBegin(new TList(TType.Struct, UpdateFBFriendsList.Count));
+				foreach (FBFriendBaseInfo _iter10 in UpdateFBFriendsList)
+				{
+					_iter10.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

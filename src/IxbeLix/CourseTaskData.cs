@@ -11,13 +11,7 @@ namespace IxbeLix
 		private List<CourseTaskProcess> _couterProcessList;
 		private PrizeInfo _prizeInfos;
 		private CourseTaskState _state;
-		private string _m_icon;
-		private int _m_Lime_message;
-		private bool _m_lineisComplete;
-		private bool _m_LineType;
 		private int _messageId;
-		private int _m_goto;
-		private byte _m_Line;
 		public Isset __isset;
 
 		[Serializable]
@@ -27,13 +21,7 @@ namespace IxbeLix
 			public bool couterProcessList;
 			public bool prizeInfos;
 			public bool state;
-			public bool m_icon;
-			public bool m_Lime_message;
-			public bool m_lineisComplete;
-			public bool m_LineType;
 			public bool messageId;
-			public bool m_goto;
-			public bool m_Line;
 		}
 
 		public int CourseId
@@ -88,58 +76,6 @@ namespace IxbeLix
 			}
 		}
 
-		public string m_icon
-		{
-			get
-			{
-				return this._m_icon;
-			}
-			set
-			{
-				this.__isset.m_icon = true;
-				this._m_icon = value;
-			}
-		}
-
-		public int m_Lime_message
-		{
-			get
-			{
-				return this._m_Lime_message;
-			}
-			set
-			{
-				this.__isset.m_Lime_message = true;
-				this._m_Lime_message = value;
-			}
-		}
-
-		public bool m_lineisComplete
-		{
-			get
-			{
-				return this._m_lineisComplete;
-			}
-			set
-			{
-				this.__isset.m_lineisComplete = true;
-				this._m_lineisComplete = value;
-			}
-		}
-
-		public bool m_LineType
-		{
-			get
-			{
-				return this._m_LineType;
-			}
-			set
-			{
-				this.__isset.m_LineType = true;
-				this._m_LineType = value;
-			}
-		}
-
 		public int MessageId
 		{
 			get
@@ -153,31 +89,14 @@ namespace IxbeLix
 			}
 		}
 
-		public int m_goto
-		{
-			get
-			{
-				return this._m_goto;
-			}
-			set
-			{
-				this.__isset.m_goto = true;
-				this._m_goto = value;
-			}
-		}
-
-		public byte m_Line
-		{
-			get
-			{
-				return this._m_Line;
-			}
-			set
-			{
-				this.__isset.m_Line = true;
-				this._m_Line = value;
-			}
-		}
+		// Kept on the client only: how the task list shows this task.
+		public string m_icon;
+		public int m_Lime_message;
+		public bool m_lineisComplete;
+		public bool m_LineType;
+		public int m_goto;
+		public byte m_Line;
+		public string m_inactiveSprite;
 
 		public CourseTaskData()
 		{
@@ -246,69 +165,9 @@ namespace IxbeLix
 						}
 						break;
 					case 5:
-						if (field.Type == TType.String)
-						{
-							m_icon = iprot.ReadString();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 6:
-						if (field.Type == TType.I32)
-						{
-							m_Lime_message = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 7:
-						if (field.Type == TType.Bool)
-						{
-							m_lineisComplete = iprot.ReadBool();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 8:
-						if (field.Type == TType.Bool)
-						{
-							m_LineType = iprot.ReadBool();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 9:
 						if (field.Type == TType.I32)
 						{
 							MessageId = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 10:
-						if (field.Type == TType.I32)
-						{
-							m_goto = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 11:
-						if (field.Type == TType.Byte)
-						{
-							m_Line = iprot.ReadByte();
 						}
 						else
 						{
@@ -370,67 +229,13 @@ namespace IxbeLix
 				oprot.WriteI32((int)State);
 				oprot.WriteFieldEnd();
 			}
-			if (m_icon != null && __isset.m_icon)
-			{
-				field.Name = "m_icon";
-				field.Type = TType.String;
-				field.ID = 5;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteString(m_icon);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.m_Lime_message)
-			{
-				field.Name = "m_Lime_message";
-				field.Type = TType.I32;
-				field.ID = 6;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(m_Lime_message);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.m_lineisComplete)
-			{
-				field.Name = "m_lineisComplete";
-				field.Type = TType.Bool;
-				field.ID = 7;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(m_lineisComplete);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.m_LineType)
-			{
-				field.Name = "m_LineType";
-				field.Type = TType.Bool;
-				field.ID = 8;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(m_LineType);
-				oprot.WriteFieldEnd();
-			}
 			if (__isset.messageId)
 			{
 				field.Name = "messageId";
 				field.Type = TType.I32;
-				field.ID = 9;
+				field.ID = 5;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(MessageId);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.m_goto)
-			{
-				field.Name = "m_goto";
-				field.Type = TType.I32;
-				field.ID = 10;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(m_goto);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.m_Line)
-			{
-				field.Name = "m_Line";
-				field.Type = TType.Byte;
-				field.ID = 11;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteByte(m_Line);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -6,11 +6,11 @@ namespace IxbeLix
 	[Serializable]
 	public class DanceRoomInfo : TBase
 	{
+		private int _roomId;
 		private PlayerBaseInfo _leaderBaseInfo;
 		private RoomState _state;
 		private int _lockState;
 		private bool _isStick;
-		private int _roomId;
 		private int _mode;
 		private int _lvl;
 		private string _title;
@@ -20,15 +20,28 @@ namespace IxbeLix
 		[Serializable]
 		public struct Isset
 		{
+			public bool roomId;
 			public bool leaderBaseInfo;
 			public bool state;
 			public bool lockState;
 			public bool isStick;
-			public bool roomId;
 			public bool mode;
 			public bool lvl;
 			public bool title;
 			public bool memberSexInfo;
+		}
+
+		public int RoomId
+		{
+			get
+			{
+				return this._roomId;
+			}
+			set
+			{
+				this.__isset.roomId = true;
+				this._roomId = value;
+			}
 		}
 
 		public PlayerBaseInfo LeaderBaseInfo
@@ -80,19 +93,6 @@ namespace IxbeLix
 			{
 				this.__isset.isStick = true;
 				this._isStick = value;
-			}
-		}
-
-		public int RoomId
-		{
-			get
-			{
-				return this._roomId;
-			}
-			set
-			{
-				this.__isset.roomId = true;
-				this._roomId = value;
 			}
 		}
 
@@ -166,6 +166,16 @@ namespace IxbeLix
 				switch (field.ID)
 				{
 					case 1:
+						if (field.Type == TType.I32)
+						{
+							RoomId = iprot.ReadI32();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 2:
 						if (field.Type == TType.Struct)
 						{
 							LeaderBaseInfo = new PlayerBaseInfo();
@@ -176,7 +186,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 2:
+					case 3:
 						if (field.Type == TType.I32)
 						{
 							State = (RoomState)iprot.ReadI32();
@@ -186,7 +196,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 3:
+					case 4:
 						if (field.Type == TType.I32)
 						{
 							LockState = iprot.ReadI32();
@@ -196,20 +206,10 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 4:
+					case 5:
 						if (field.Type == TType.Bool)
 						{
 							IsStick = iprot.ReadBool();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 5:
-						if (field.Type == TType.I32)
-						{
-							RoomId = iprot.ReadI32();
 						}
 						else
 						{
@@ -270,11 +270,20 @@ namespace IxbeLix
 			TStruct struc = new TStruct("DanceRoomInfo");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
+			if (__isset.roomId)
+			{
+				field.Name = "roomId";
+				field.Type = TType.I32;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(RoomId);
+				oprot.WriteFieldEnd();
+			}
 			if (LeaderBaseInfo != null && __isset.leaderBaseInfo)
 			{
 				field.Name = "leaderBaseInfo";
 				field.Type = TType.Struct;
-				field.ID = 1;
+				field.ID = 2;
 				oprot.WriteFieldBegin(field);
 				LeaderBaseInfo.Write(oprot);
 				oprot.WriteFieldEnd();
@@ -283,7 +292,7 @@ namespace IxbeLix
 			{
 				field.Name = "state";
 				field.Type = TType.I32;
-				field.ID = 2;
+				field.ID = 3;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32((int)State);
 				oprot.WriteFieldEnd();
@@ -292,7 +301,7 @@ namespace IxbeLix
 			{
 				field.Name = "lockState";
 				field.Type = TType.I32;
-				field.ID = 3;
+				field.ID = 4;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(LockState);
 				oprot.WriteFieldEnd();
@@ -301,18 +310,9 @@ namespace IxbeLix
 			{
 				field.Name = "isStick";
 				field.Type = TType.Bool;
-				field.ID = 4;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(IsStick);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.roomId)
-			{
-				field.Name = "roomId";
-				field.Type = TType.I32;
 				field.ID = 5;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(RoomId);
+				oprot.WriteBool(IsStick);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.mode)

@@ -6,6 +6,7 @@ namespace IxbeLix
 	[Serializable]
 	public class DeposerDetail : TBase
 	{
+		private long _charId;
 		private string _playerName;
 		private int _betTimes;
 		public Isset __isset;
@@ -13,8 +14,22 @@ namespace IxbeLix
 		[Serializable]
 		public struct Isset
 		{
+			public bool charId;
 			public bool playerName;
 			public bool betTimes;
+		}
+
+		public long CharId
+		{
+			get
+			{
+				return this._charId;
+			}
+			set
+			{
+				this.__isset.charId = true;
+				this._charId = value;
+			}
 		}
 
 		public string PlayerName
@@ -61,6 +76,16 @@ namespace IxbeLix
 				switch (field.ID)
 				{
 					case 1:
+						if (field.Type == TType.I64)
+						{
+							CharId = iprot.ReadI64();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 2:
 						if (field.Type == TType.String)
 						{
 							PlayerName = iprot.ReadString();
@@ -70,7 +95,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 2:
+					case 3:
 						if (field.Type == TType.I32)
 						{
 							BetTimes = iprot.ReadI32();
@@ -94,11 +119,20 @@ namespace IxbeLix
 			TStruct struc = new TStruct("DeposerDetail");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
+			if (__isset.charId)
+			{
+				field.Name = "charId";
+				field.Type = TType.I64;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI64(CharId);
+				oprot.WriteFieldEnd();
+			}
 			if (PlayerName != null && __isset.playerName)
 			{
 				field.Name = "playerName";
 				field.Type = TType.String;
-				field.ID = 1;
+				field.ID = 2;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteString(PlayerName);
 				oprot.WriteFieldEnd();
@@ -107,7 +141,7 @@ namespace IxbeLix
 			{
 				field.Name = "betTimes";
 				field.Type = TType.I32;
-				field.ID = 2;
+				field.ID = 3;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(BetTimes);
 				oprot.WriteFieldEnd();

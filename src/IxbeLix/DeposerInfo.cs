@@ -18,7 +18,7 @@ namespace IxbeLix
 		private short _playerBetNumber;
 		private int _playerTotelBetNumber;
 		private DeposerGoodsState _state;
-		private int _attributeFlag;
+		private short _attributeFlag;
 		private int _version;
 		public Isset __isset;
 
@@ -197,7 +197,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int AttributeFlag
+		public short AttributeFlag
 		{
 			get
 			{
@@ -361,9 +361,9 @@ namespace IxbeLix
 						}
 						break;
 					case 13:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.I16)
 						{
-							AttributeFlag = iprot.ReadI32();
+							AttributeFlag = iprot.ReadI16();
 						}
 						else
 						{
@@ -505,10 +505,10 @@ namespace IxbeLix
 			if (__isset.attributeFlag)
 			{
 				field.Name = "attributeFlag";
-				field.Type = TType.I32;
+				field.Type = TType.I16;
 				field.ID = 13;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(AttributeFlag);
+				oprot.WriteI16(AttributeFlag);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.version)

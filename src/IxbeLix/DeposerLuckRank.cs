@@ -9,7 +9,7 @@ namespace IxbeLix
 		private PlayerBaseInfo _playerinfo;
 		private int _itemId;
 		private int _itemType;
-		private int _timeInfo;
+		private long _timeInfo;
 		private int _times;
 		public Isset __isset;
 
@@ -62,7 +62,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int TimeInfo
+		public long TimeInfo
 		{
 			get
 			{
@@ -137,9 +137,9 @@ namespace IxbeLix
 						}
 						break;
 					case 4:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.I64)
 						{
-							TimeInfo = iprot.ReadI32();
+							TimeInfo = iprot.ReadI64();
 						}
 						else
 						{
@@ -200,10 +200,10 @@ namespace IxbeLix
 			if (__isset.timeInfo)
 			{
 				field.Name = "timeInfo";
-				field.Type = TType.I32;
+				field.Type = TType.I64;
 				field.ID = 4;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(TimeInfo);
+				oprot.WriteI64(TimeInfo);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.times)

@@ -6,42 +6,21 @@ namespace IxbeLix
 	[Serializable]
 	public class FriendInfo : TBase
 	{
-		private PlayerAppearanceInfo _avtShowInfo;
 		private bool _online;
-		private int _simpleCardInfo;
+		private SimpleBusinessCardInfo _simpleCardInfo;
 		private bool _twoWay;
-		private PlayerBaseInfo _avtShowBaseInfo;
 		private bool _inRoom;
 		private int _intimacy;
-		private bool _isFriend;
-		private float _lastQueryBusinessCardTime;
 		public Isset __isset;
 
 		[Serializable]
 		public struct Isset
 		{
-			public bool avtShowInfo;
 			public bool online;
 			public bool simpleCardInfo;
 			public bool twoWay;
-			public bool avtShowBaseInfo;
 			public bool inRoom;
 			public bool intimacy;
-			public bool isFriend;
-			public bool lastQueryBusinessCardTime;
-		}
-
-		public PlayerAppearanceInfo avtShowInfo
-		{
-			get
-			{
-				return this._avtShowInfo;
-			}
-			set
-			{
-				this.__isset.avtShowInfo = true;
-				this._avtShowInfo = value;
-			}
 		}
 
 		public bool Online
@@ -57,7 +36,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int SimpleCardInfo
+		public SimpleBusinessCardInfo SimpleCardInfo
 		{
 			get
 			{
@@ -80,19 +59,6 @@ namespace IxbeLix
 			{
 				this.__isset.twoWay = true;
 				this._twoWay = value;
-			}
-		}
-
-		public PlayerBaseInfo avtShowBaseInfo
-		{
-			get
-			{
-				return this._avtShowBaseInfo;
-			}
-			set
-			{
-				this.__isset.avtShowBaseInfo = true;
-				this._avtShowBaseInfo = value;
 			}
 		}
 
@@ -122,30 +88,89 @@ namespace IxbeLix
 			}
 		}
 
-		public bool isFriend
+		// Kept on the client only: what the friend list shows of this friend.
+		public PlayerAppearanceInfo avtShowInfo;
+		public PlayerBaseInfo avtShowBaseInfo;
+		public bool isFriend;
+		public float lastQueryBusinessCardTime;
+
+		// A friend entry for a contact of the chat list.
+		public FriendInfo(ChatContactInfo contact)
 		{
-			get
-			{
-				return this._isFriend;
-			}
-			set
-			{
-				this.__isset.isFriend = true;
-				this._isFriend = value;
-			}
+			SimpleBusinessCardInfo card = new SimpleBusinessCardInfo();
+			card.CharId = contact.charId;
+			card.Sex = contact.sex;
+			card.Name = contact.name;
+			card.HeadIconId = contact.photo;
+			card.VipLevel = (byte)contact.iVipLevel;
+			card.TagId = contact.iTagId;
+			card.GuildName = contact.szGuildName;
+			card.GuildId = contact.guildID;
+			card.MoodMessage = contact.moodMsg;
+			this.SimpleCardInfo = card;
+			this.InitAvtShowInfo();
 		}
 
-		public float lastQueryBusinessCardTime
+		// Online friends first, then the closer ones, then by character id.
+		public static int FriendListCompare(FriendInfo a, FriendInfo b)
 		{
-			get
+			if (a.Online != b.Online)
 			{
-				return this._lastQueryBusinessCardTime;
+				return a.Online ? -1 : 1;
 			}
-			set
+			if (a.Intimacy != b.Intimacy)
 			{
-				this.__isset.lastQueryBusinessCardTime = true;
-				this._lastQueryBusinessCardTime = value;
+				return b.Intimacy.CompareTo(a.Intimacy);
 			}
+			long idA = a.SimpleCardInfo != null ? a.SimpleCardInfo.CharId : 0;
+			long idB = b.SimpleCardInfo != null ? b.SimpleCardInfo.CharId : 0;
+			return idA.CompareTo(idB);
+		}
+
+		// Fills the short card from a full business card (the player's own entry).
+		public void CopyToSimpleCardInfo(BusinessCardInfo info)
+		{
+			SimpleBusinessCardInfo card = new SimpleBusinessCardInfo();
+			if (info != null)
+			{
+				card.CharId = info.CharId;
+				card.Name = info.Name;
+				card.Sex = info.Sex;
+				card.Level = info.Level;
+				card.VipLevel = info.VipLevel;
+				card.HeadIconId = info.HeadIconId;
+				card.TagId = info.TagId;
+				card.GuildId = info.GuildId;
+				card.GuildName = info.GuildName;
+				card.MoodMessage = info.MoodMessage;
+				card.Location = info.Location;
+				card.Latitude = info.Latitude;
+				card.Longitude = info.Longitude;
+				card.Open = info.Open;
+				card.IsOnline = info.Online;
+			}
+			this.SimpleCardInfo = card;
+			this.InitAvtShowInfo();
+		}
+
+		// The base info the friend's avatar and title are shown from, taken from the short card.
+		public void InitAvtShowInfo()
+		{
+			if (this.SimpleCardInfo == null)
+			{
+				return;
+			}
+			PlayerBaseInfo info = new PlayerBaseInfo();
+			info.CharId = this.SimpleCardInfo.CharId;
+			info.Name = this.SimpleCardInfo.Name;
+			info.Sex = this.SimpleCardInfo.Sex;
+			info.Level = this.SimpleCardInfo.Level;
+			info.VipLevel = this.SimpleCardInfo.VipLevel;
+			info.HeadIcon = this.SimpleCardInfo.HeadIconId;
+			info.TagId = (short)this.SimpleCardInfo.TagId;
+			info.GuildId = this.SimpleCardInfo.GuildId;
+			info.GuildName = this.SimpleCardInfo.GuildName;
+			this.avtShowBaseInfo = info;
 		}
 
 		public FriendInfo()
@@ -166,17 +191,6 @@ namespace IxbeLix
 				switch (field.ID)
 				{
 					case 1:
-						if (field.Type == TType.Struct)
-						{
-							avtShowInfo = new PlayerAppearanceInfo();
-							avtShowInfo.Read(iprot);
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
 						if (field.Type == TType.Bool)
 						{
 							Online = iprot.ReadBool();
@@ -186,17 +200,18 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 3:
-						if (field.Type == TType.I32)
+					case 2:
+						if (field.Type == TType.Struct)
 						{
-							SimpleCardInfo = iprot.ReadI32();
+							SimpleCardInfo = new SimpleBusinessCardInfo();
+							SimpleCardInfo.Read(iprot);
 						}
 						else
 						{
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 4:
+					case 3:
 						if (field.Type == TType.Bool)
 						{
 							TwoWay = iprot.ReadBool();
@@ -206,18 +221,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 5:
-						if (field.Type == TType.Struct)
-						{
-							avtShowBaseInfo = new PlayerBaseInfo();
-							avtShowBaseInfo.Read(iprot);
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 6:
+					case 4:
 						if (field.Type == TType.Bool)
 						{
 							InRoom = iprot.ReadBool();
@@ -227,30 +231,10 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 7:
+					case 5:
 						if (field.Type == TType.I32)
 						{
 							Intimacy = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 8:
-						if (field.Type == TType.Bool)
-						{
-							isFriend = iprot.ReadBool();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 9:
-						if (field.Type == TType.Double)
-						{
-							lastQueryBusinessCardTime = (float)iprot.ReadDouble();
 						}
 						else
 						{
@@ -271,56 +255,38 @@ namespace IxbeLix
 			TStruct struc = new TStruct("FriendInfo");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
-			if (avtShowInfo != null && __isset.avtShowInfo)
-			{
-				field.Name = "avtShowInfo";
-				field.Type = TType.Struct;
-				field.ID = 1;
-				oprot.WriteFieldBegin(field);
-				avtShowInfo.Write(oprot);
-				oprot.WriteFieldEnd();
-			}
 			if (__isset.online)
 			{
 				field.Name = "online";
 				field.Type = TType.Bool;
-				field.ID = 2;
+				field.ID = 1;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteBool(Online);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.simpleCardInfo)
+			if (SimpleCardInfo != null && __isset.simpleCardInfo)
 			{
 				field.Name = "simpleCardInfo";
-				field.Type = TType.I32;
-				field.ID = 3;
+				field.Type = TType.Struct;
+				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(SimpleCardInfo);
+				SimpleCardInfo.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.twoWay)
 			{
 				field.Name = "twoWay";
 				field.Type = TType.Bool;
-				field.ID = 4;
+				field.ID = 3;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteBool(TwoWay);
-				oprot.WriteFieldEnd();
-			}
-			if (avtShowBaseInfo != null && __isset.avtShowBaseInfo)
-			{
-				field.Name = "avtShowBaseInfo";
-				field.Type = TType.Struct;
-				field.ID = 5;
-				oprot.WriteFieldBegin(field);
-				avtShowBaseInfo.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.inRoom)
 			{
 				field.Name = "inRoom";
 				field.Type = TType.Bool;
-				field.ID = 6;
+				field.ID = 4;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteBool(InRoom);
 				oprot.WriteFieldEnd();
@@ -329,27 +295,9 @@ namespace IxbeLix
 			{
 				field.Name = "intimacy";
 				field.Type = TType.I32;
-				field.ID = 7;
+				field.ID = 5;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(Intimacy);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.isFriend)
-			{
-				field.Name = "isFriend";
-				field.Type = TType.Bool;
-				field.ID = 8;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(isFriend);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.lastQueryBusinessCardTime)
-			{
-				field.Name = "lastQueryBusinessCardTime";
-				field.Type = TType.Double;
-				field.ID = 9;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteDouble(lastQueryBusinessCardTime);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

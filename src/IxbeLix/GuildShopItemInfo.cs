@@ -13,7 +13,7 @@ namespace IxbeLix
 		private int _maxTimesLimit;
 		private int _buyTimes;
 		private int _id;
-		private int _itemName;
+		private string _itemName;
 		private int _amountLeft;
 		private int _isPrivateGuildItem;
 		private int _contributionLimit;
@@ -128,7 +128,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int ItemName
+		public string ItemName
 		{
 			get
 			{
@@ -281,9 +281,9 @@ namespace IxbeLix
 						}
 						break;
 					case 8:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							ItemName = iprot.ReadI32();
+							ItemName = iprot.ReadString();
 						}
 						else
 						{
@@ -407,13 +407,13 @@ namespace IxbeLix
 				oprot.WriteI32(Id);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.itemName)
+			if (ItemName != null && __isset.itemName)
 			{
 				field.Name = "itemName";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 8;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(ItemName);
+				oprot.WriteString(ItemName);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.amountLeft)

@@ -11,6 +11,7 @@ namespace IxbeLix
 		private int _beginRoleLevel;
 		private long _beginTime;
 		private string _details;
+		private int _endRoleLevel;
 		private int _stepType;
 		private long _useTime;
 		public Isset __isset;
@@ -23,6 +24,7 @@ namespace IxbeLix
 			public bool beginRoleLevel;
 			public bool beginTime;
 			public bool details;
+			public bool endRoleLevel;
 			public bool stepType;
 			public bool useTime;
 		}
@@ -89,6 +91,19 @@ namespace IxbeLix
 			{
 				this.__isset.details = true;
 				this._details = value;
+			}
+		}
+
+		public int EndRoleLevel
+		{
+			get
+			{
+				return this._endRoleLevel;
+			}
+			set
+			{
+				this.__isset.endRoleLevel = true;
+				this._endRoleLevel = value;
 			}
 		}
 
@@ -188,7 +203,7 @@ namespace IxbeLix
 					case 6:
 						if (field.Type == TType.I32)
 						{
-							StepType = iprot.ReadI32();
+							EndRoleLevel = iprot.ReadI32();
 						}
 						else
 						{
@@ -196,6 +211,16 @@ namespace IxbeLix
 						}
 						break;
 					case 7:
+						if (field.Type == TType.I32)
+						{
+							StepType = iprot.ReadI32();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 8:
 						if (field.Type == TType.I64)
 						{
 							UseTime = iprot.ReadI64();
@@ -264,11 +289,20 @@ namespace IxbeLix
 				oprot.WriteString(Details);
 				oprot.WriteFieldEnd();
 			}
+			if (__isset.endRoleLevel)
+			{
+				field.Name = "endRoleLevel";
+				field.Type = TType.I32;
+				field.ID = 6;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(EndRoleLevel);
+				oprot.WriteFieldEnd();
+			}
 			if (__isset.stepType)
 			{
 				field.Name = "stepType";
 				field.Type = TType.I32;
-				field.ID = 6;
+				field.ID = 7;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(StepType);
 				oprot.WriteFieldEnd();
@@ -277,7 +311,7 @@ namespace IxbeLix
 			{
 				field.Name = "useTime";
 				field.Type = TType.I64;
-				field.ID = 7;
+				field.ID = 8;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI64(UseTime);
 				oprot.WriteFieldEnd();

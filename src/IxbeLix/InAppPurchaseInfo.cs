@@ -16,7 +16,7 @@ namespace IxbeLix
 		private string _des;
 		private string _afterByDesc;
 		private bool _recommend;
-		private int _currency;
+		private double _currency;
 		private double _ib;
 		private string _currencyType;
 		public Isset __isset;
@@ -169,7 +169,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Currency
+		public double Currency
 		{
 			get
 			{
@@ -326,9 +326,9 @@ namespace IxbeLix
 						}
 						break;
 					case 11:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.Double)
 						{
-							Currency = iprot.ReadI32();
+							Currency = iprot.ReadDouble();
 						}
 						else
 						{
@@ -462,10 +462,10 @@ namespace IxbeLix
 			if (__isset.currency)
 			{
 				field.Name = "currency";
-				field.Type = TType.I32;
+				field.Type = TType.Double;
 				field.ID = 11;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Currency);
+				oprot.WriteDouble(Currency);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.ib)

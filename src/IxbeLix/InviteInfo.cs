@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Thrift.Protocol;
 
 namespace IxbeLix
@@ -7,12 +8,14 @@ namespace IxbeLix
 	public class InviteInfo : TBase
 	{
 		private int _count;
+		private List<InvitePrizeStatus> _prizeStatus;
 		public Isset __isset;
 
 		[Serializable]
 		public struct Isset
 		{
 			public bool count;
+			public bool prizeStatus;
 		}
 
 		public int Count
@@ -25,6 +28,19 @@ namespace IxbeLix
 			{
 				this.__isset.count = true;
 				this._count = value;
+			}
+		}
+
+		public List<InvitePrizeStatus> PrizeStatus
+		{
+			get
+			{
+				return this._prizeStatus;
+			}
+			set
+			{
+				this.__isset.prizeStatus = true;
+				this._prizeStatus = value;
 			}
 		}
 
@@ -55,6 +71,24 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
+					case 2:
+						if (field.Type == TType.List)
+						{
+							PrizeStatus = new List<InvitePrizeStatus>();
+							TList _list0 = iprot.ReadListBegin();
+							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+							{
+								InvitePrizeStatus _elem0 = new InvitePrizeStatus();
+								_elem0.Read(iprot);
+								PrizeStatus.Add(_elem0);
+							}
+							iprot.ReadListEnd();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
 					default:
 						TProtocolUtil.Skip(iprot, field.Type);
 						break;
@@ -76,6 +110,20 @@ namespace IxbeLix
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(Count);
+				oprot.WriteFieldEnd();
+			}
+			if (PrizeStatus != null && __isset.prizeStatus)
+			{
+				field.Name = "prizeStatus";
+				field.Type = TType.List;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteListBegin(new TList(TType.Struct, PrizeStatus.Count));
+				foreach (InvitePrizeStatus _iter0 in PrizeStatus)
+				{
+					_iter0.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

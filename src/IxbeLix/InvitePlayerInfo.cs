@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Thrift.Protocol;
 
 namespace IxbeLix
@@ -7,7 +8,7 @@ namespace IxbeLix
 	public class InvitePlayerInfo : TBase
 	{
 		private long _charId;
-		private int _nameHeadFashionIds;
+		private Dictionary<byte, int> _nameHeadFashionIds;
 		private byte _sex;
 		private string _name;
 		private string _headIconId;
@@ -40,7 +41,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int NameHeadFashionIds
+		public Dictionary<byte, int> NameHeadFashionIds
 		{
 			get
 			{
@@ -146,9 +147,17 @@ namespace IxbeLix
 						}
 						break;
 					case 2:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.Map)
 						{
-							NameHeadFashionIds = iprot.ReadI32();
+							NameHeadFashionIds = new Dictionary<byte, int>();
+							TMap _map0 = iprot.ReadMapBegin();
+							for (int _i0 = 0; _i0 < _map0.Count; ++_i0)
+							{
+								byte _key0 = iprot.ReadByte();
+								int _val0 = iprot.ReadI32();
+								NameHeadFashionIds[_key0] = _val0;
+							}
+							iprot.ReadMapEnd();
 						}
 						else
 						{
@@ -228,13 +237,19 @@ namespace IxbeLix
 				oprot.WriteI64(CharId);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.nameHeadFashionIds)
+			if (NameHeadFashionIds != null && __isset.nameHeadFashionIds)
 			{
 				field.Name = "nameHeadFashionIds";
-				field.Type = TType.I32;
+				field.Type = TType.Map;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(NameHeadFashionIds);
+				oprot.WriteMapBegin(new TMap(TType.Byte, TType.I32, NameHeadFashionIds.Count));
+				foreach (KeyValuePair<byte, int> _iter0 in NameHeadFashionIds)
+				{
+					oprot.WriteByte(_iter0.Key);
+					oprot.WriteI32(_iter0.Value);
+				}
+				oprot.WriteMapEnd();
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.sex)

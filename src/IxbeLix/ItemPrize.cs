@@ -7,7 +7,6 @@ namespace IxbeLix
 	public class ItemPrize : TBase
 	{
 		private int _itemId;
-		private PrizeTypeBase _m_prizeType;
 		private int _validTimeType;
 		private int _count;
 		private int _remainTime;
@@ -20,7 +19,6 @@ namespace IxbeLix
 		public struct Isset
 		{
 			public bool itemId;
-			public bool m_prizeType;
 			public bool validTimeType;
 			public bool count;
 			public bool remainTime;
@@ -39,19 +37,6 @@ namespace IxbeLix
 			{
 				this.__isset.itemId = true;
 				this._itemId = value;
-			}
-		}
-
-		public PrizeTypeBase m_prizeType
-		{
-			get
-			{
-				return this._m_prizeType;
-			}
-			set
-			{
-				this.__isset.m_prizeType = true;
-				this._m_prizeType = value;
 			}
 		}
 
@@ -133,6 +118,10 @@ namespace IxbeLix
 			}
 		}
 
+		// Kept on the client only: the kind of prize this entry shows, so fashion, badge and number
+		// prizes can be listed as ItemPrize too. A prize read from the server is an item.
+		public PrizeTypeBase m_prizeType = PrizeTypeBase.ITEMPRIZE;
+
 		public ItemPrize()
 		{
 		}
@@ -163,7 +152,7 @@ namespace IxbeLix
 					case 2:
 						if (field.Type == TType.I32)
 						{
-							m_prizeType = (PrizeTypeBase)iprot.ReadI32();
+							ValidTimeType = iprot.ReadI32();
 						}
 						else
 						{
@@ -173,7 +162,7 @@ namespace IxbeLix
 					case 3:
 						if (field.Type == TType.I32)
 						{
-							ValidTimeType = iprot.ReadI32();
+							Count = iprot.ReadI32();
 						}
 						else
 						{
@@ -183,16 +172,6 @@ namespace IxbeLix
 					case 4:
 						if (field.Type == TType.I32)
 						{
-							Count = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 5:
-						if (field.Type == TType.I32)
-						{
 							RemainTime = iprot.ReadI32();
 						}
 						else
@@ -200,7 +179,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 6:
+					case 5:
 						if (field.Type == TType.Byte)
 						{
 							BindStatus = iprot.ReadByte();
@@ -210,7 +189,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 7:
+					case 6:
 						if (field.Type == TType.I32)
 						{
 							Weight = iprot.ReadI32();
@@ -220,7 +199,7 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
-					case 8:
+					case 7:
 						if (field.Type == TType.I32)
 						{
 							EffectId = iprot.ReadI32();
@@ -253,20 +232,11 @@ namespace IxbeLix
 				oprot.WriteI32(ItemId);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.m_prizeType)
-			{
-				field.Name = "m_prizeType";
-				field.Type = TType.I32;
-				field.ID = 2;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI32((int)m_prizeType);
-				oprot.WriteFieldEnd();
-			}
 			if (__isset.validTimeType)
 			{
 				field.Name = "validTimeType";
 				field.Type = TType.I32;
-				field.ID = 3;
+				field.ID = 2;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(ValidTimeType);
 				oprot.WriteFieldEnd();
@@ -275,7 +245,7 @@ namespace IxbeLix
 			{
 				field.Name = "count";
 				field.Type = TType.I32;
-				field.ID = 4;
+				field.ID = 3;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(Count);
 				oprot.WriteFieldEnd();
@@ -284,7 +254,7 @@ namespace IxbeLix
 			{
 				field.Name = "remainTime";
 				field.Type = TType.I32;
-				field.ID = 5;
+				field.ID = 4;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(RemainTime);
 				oprot.WriteFieldEnd();
@@ -293,7 +263,7 @@ namespace IxbeLix
 			{
 				field.Name = "bindStatus";
 				field.Type = TType.Byte;
-				field.ID = 6;
+				field.ID = 5;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteByte(BindStatus);
 				oprot.WriteFieldEnd();
@@ -302,7 +272,7 @@ namespace IxbeLix
 			{
 				field.Name = "weight";
 				field.Type = TType.I32;
-				field.ID = 7;
+				field.ID = 6;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(Weight);
 				oprot.WriteFieldEnd();
@@ -311,7 +281,7 @@ namespace IxbeLix
 			{
 				field.Name = "effectId";
 				field.Type = TType.I32;
-				field.ID = 8;
+				field.ID = 7;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(EffectId);
 				oprot.WriteFieldEnd();

@@ -6,7 +6,7 @@ namespace IxbeLix
 	[Serializable]
 	public class LimitSaleTime : TBase
 	{
-		private int _startTime;
+		private string _startTime;
 		public Isset __isset;
 
 		[Serializable]
@@ -15,7 +15,7 @@ namespace IxbeLix
 			public bool startTime;
 		}
 
-		public int StartTime
+		public string StartTime
 		{
 			get
 			{
@@ -46,9 +46,9 @@ namespace IxbeLix
 				switch (field.ID)
 				{
 					case 1:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							StartTime = iprot.ReadI32();
+							StartTime = iprot.ReadString();
 						}
 						else
 						{
@@ -69,13 +69,13 @@ namespace IxbeLix
 			TStruct struc = new TStruct("LimitSaleTime");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
-			if (__isset.startTime)
+			if (StartTime != null && __isset.startTime)
 			{
 				field.Name = "startTime";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(StartTime);
+				oprot.WriteString(StartTime);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -8,7 +8,7 @@ namespace IxbeLix
 	{
 		private PlayerBaseInfo _info;
 		private int _receiveAmount;
-		private int _receiveTime;
+		private long _receiveTime;
 		private bool _isBestLuck;
 		public Isset __isset;
 
@@ -47,7 +47,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int ReceiveTime
+		public long ReceiveTime
 		{
 			get
 			{
@@ -112,9 +112,9 @@ namespace IxbeLix
 						}
 						break;
 					case 3:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.I64)
 						{
-							ReceiveTime = iprot.ReadI32();
+							ReceiveTime = iprot.ReadI64();
 						}
 						else
 						{
@@ -166,10 +166,10 @@ namespace IxbeLix
 			if (__isset.receiveTime)
 			{
 				field.Name = "receiveTime";
-				field.Type = TType.I32;
+				field.Type = TType.I64;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(ReceiveTime);
+				oprot.WriteI64(ReceiveTime);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.isBestLuck)

@@ -8,13 +8,13 @@ namespace IxbeLix
 	{
 		private string _name;
 		private MailType _type;
-		private int _title;
-		private int _content;
+		private string _title;
+		private string _content;
 		private long _mailId;
 		private bool _hasRead;
 		private bool _hasAward;
 		private int _switchUIID;
-		private int _spriteParam;
+		private string _spriteParam;
 		public Isset __isset;
 
 		[Serializable]
@@ -57,7 +57,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Title
+		public string Title
 		{
 			get
 			{
@@ -70,7 +70,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Content
+		public string Content
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int SpriteParam
+		public string SpriteParam
 		{
 			get
 			{
@@ -186,9 +186,9 @@ namespace IxbeLix
 						}
 						break;
 					case 3:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							Title = iprot.ReadI32();
+							Title = iprot.ReadString();
 						}
 						else
 						{
@@ -196,9 +196,9 @@ namespace IxbeLix
 						}
 						break;
 					case 4:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							Content = iprot.ReadI32();
+							Content = iprot.ReadString();
 						}
 						else
 						{
@@ -246,9 +246,9 @@ namespace IxbeLix
 						}
 						break;
 					case 9:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							SpriteParam = iprot.ReadI32();
+							SpriteParam = iprot.ReadString();
 						}
 						else
 						{
@@ -287,22 +287,22 @@ namespace IxbeLix
 				oprot.WriteI32((int)Type);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.title)
+			if (Title != null && __isset.title)
 			{
 				field.Name = "title";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Title);
+				oprot.WriteString(Title);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.content)
+			if (Content != null && __isset.content)
 			{
 				field.Name = "content";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 4;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Content);
+				oprot.WriteString(Content);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.mailId)
@@ -341,13 +341,13 @@ namespace IxbeLix
 				oprot.WriteI32(SwitchUIID);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.spriteParam)
+			if (SpriteParam != null && __isset.spriteParam)
 			{
 				field.Name = "spriteParam";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 9;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(SpriteParam);
+				oprot.WriteString(SpriteParam);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

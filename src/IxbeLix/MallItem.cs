@@ -238,6 +238,47 @@ namespace IxbeLix
 			}
 		}
 
+		// The price of one term: the week, month or (any other term) forever price.
+		public int GetPrice(EValidTimeType type)
+		{
+			if (type == EValidTimeType.WEEK)
+			{
+				return this.WeekCurrencyCount;
+			}
+			if (type == EValidTimeType.MONTH)
+			{
+				return this.MonthCurrencyCount;
+			}
+			return this.ForeverCurrencyCount;
+		}
+
+		// The currency (NumberType) the term is paid in.
+		public int GetCurrencyType(EValidTimeType type)
+		{
+			if (type == EValidTimeType.WEEK)
+			{
+				return this.WeekCurrencyType;
+			}
+			if (type == EValidTimeType.MONTH)
+			{
+				return this.MonthCurrencyType;
+			}
+			return this.ForeverCurrencyType;
+		}
+
+		// The term is on sale when it has a price.
+		public bool HaveCurrencyType(EValidTimeType type)
+		{
+			return this.GetPrice(type) > 0;
+		}
+
+		// The sprite of the currency the term is paid in; the common currency sprites serve both the
+		// list and the detail views.
+		public string GetSpriteName(EValidTimeType type, bool bList)
+		{
+			return GlobalFunction.GetMoneyIcon(this.GetCurrencyType(type));
+		}
+
 		public MallItem()
 		{
 		}

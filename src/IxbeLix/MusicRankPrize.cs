@@ -6,8 +6,8 @@ namespace IxbeLix
 	[Serializable]
 	public class MusicRankPrize : TBase
 	{
-		private int _buyItemInfos;
-		private int _rankDesc;
+		private BuyItemInfos _buyItemInfos;
+		private string _rankDesc;
 		public Isset __isset;
 
 		[Serializable]
@@ -17,7 +17,7 @@ namespace IxbeLix
 			public bool rankDesc;
 		}
 
-		public int BuyItemInfos
+		public BuyItemInfos BuyItemInfos
 		{
 			get
 			{
@@ -30,7 +30,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int RankDesc
+		public string RankDesc
 		{
 			get
 			{
@@ -61,9 +61,10 @@ namespace IxbeLix
 				switch (field.ID)
 				{
 					case 1:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.Struct)
 						{
-							BuyItemInfos = iprot.ReadI32();
+							BuyItemInfos = new BuyItemInfos();
+							BuyItemInfos.Read(iprot);
 						}
 						else
 						{
@@ -71,9 +72,9 @@ namespace IxbeLix
 						}
 						break;
 					case 2:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							RankDesc = iprot.ReadI32();
+							RankDesc = iprot.ReadString();
 						}
 						else
 						{
@@ -94,22 +95,22 @@ namespace IxbeLix
 			TStruct struc = new TStruct("MusicRankPrize");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
-			if (__isset.buyItemInfos)
+			if (BuyItemInfos != null && __isset.buyItemInfos)
 			{
 				field.Name = "buyItemInfos";
-				field.Type = TType.I32;
+				field.Type = TType.Struct;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(BuyItemInfos);
+				BuyItemInfos.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.rankDesc)
+			if (RankDesc != null && __isset.rankDesc)
 			{
 				field.Name = "rankDesc";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(RankDesc);
+				oprot.WriteString(RankDesc);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

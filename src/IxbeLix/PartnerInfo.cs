@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Thrift.Protocol;
 
 namespace IxbeLix
@@ -10,7 +11,7 @@ namespace IxbeLix
 		private short _modelId;
 		private byte _stature;
 		private int _skinColor;
-		private int _avatarInfos;
+		private List<AvatarInfo> _avatarInfos;
 		public Isset __isset;
 
 		[Serializable]
@@ -75,7 +76,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int AvatarInfos
+		public List<AvatarInfo> AvatarInfos
 		{
 			get
 			{
@@ -147,9 +148,17 @@ namespace IxbeLix
 						}
 						break;
 					case 5:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.List)
 						{
-							AvatarInfos = iprot.ReadI32();
+							AvatarInfos = new List<AvatarInfo>();
+							TList _list0 = iprot.ReadListBegin();
+							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+							{
+								AvatarInfo _elem0 = new AvatarInfo();
+								_elem0.Read(iprot);
+								AvatarInfos.Add(_elem0);
+							}
+							iprot.ReadListEnd();
 						}
 						else
 						{
@@ -206,13 +215,18 @@ namespace IxbeLix
 				oprot.WriteI32(SkinColor);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.avatarInfos)
+			if (AvatarInfos != null && __isset.avatarInfos)
 			{
 				field.Name = "avatarInfos";
-				field.Type = TType.I32;
+				field.Type = TType.List;
 				field.ID = 5;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(AvatarInfos);
+				oprot.WriteListBegin(new TList(TType.Struct, AvatarInfos.Count));
+				foreach (AvatarInfo _iter0 in AvatarInfos)
+				{
+					_iter0.Write(oprot);
+				}
+				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

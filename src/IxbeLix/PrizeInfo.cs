@@ -7,36 +7,19 @@ namespace IxbeLix
 	[Serializable]
 	public class PrizeInfo : TBase
 	{
-		private List<ItemPrize> _mergeItemPrize;
 		private List<NumberPrize> _numberPrizes;
 		private List<ItemPrize> _itemPrizes;
 		private List<FashionPrize> _fashionPrizes;
 		private List<BadgePrize> _badgePrizes;
-		private List<ItemPrize> _mergeNumBadgeFashionPrize;
 		public Isset __isset;
 
 		[Serializable]
 		public struct Isset
 		{
-			public bool mergeItemPrize;
 			public bool numberPrizes;
 			public bool itemPrizes;
 			public bool fashionPrizes;
 			public bool badgePrizes;
-			public bool mergeNumBadgeFashionPrize;
-		}
-
-		public List<ItemPrize> mergeItemPrize
-		{
-			get
-			{
-				return this._mergeItemPrize;
-			}
-			set
-			{
-				this.__isset.mergeItemPrize = true;
-				this._mergeItemPrize = value;
-			}
 		}
 
 		public List<NumberPrize> NumberPrizes
@@ -91,16 +74,72 @@ namespace IxbeLix
 			}
 		}
 
+		// The item, fashion and badge prizes as one list of ItemPrize, each marked with its kind.
+		public List<ItemPrize> mergeItemPrize
+		{
+			get
+			{
+				List<ItemPrize> list = new List<ItemPrize>();
+				if (this.ItemPrizes != null)
+				{
+					list.AddRange(this.ItemPrizes);
+				}
+				this.AddFashionAndBadgePrizes(list);
+				return list;
+			}
+		}
+
+		// The number prizes, as the item of their currency, followed by the item, fashion and badge prizes.
 		public List<ItemPrize> mergeNumBadgeFashionPrize
 		{
 			get
 			{
-				return this._mergeNumBadgeFashionPrize;
+				List<ItemPrize> list = new List<ItemPrize>();
+				if (this.NumberPrizes != null)
+				{
+					foreach (NumberPrize number in this.NumberPrizes)
+					{
+						ItemPrize prize = new ItemPrize();
+						prize.ItemId = GlobalFunction.GetMoneyItemId(number.Numbertype);
+						prize.Count = number.Count;
+						prize.m_prizeType = PrizeTypeBase.NUMBERPRIZE;
+						list.Add(prize);
+					}
+				}
+				if (this.ItemPrizes != null)
+				{
+					list.AddRange(this.ItemPrizes);
+				}
+				this.AddFashionAndBadgePrizes(list);
+				return list;
 			}
-			set
+		}
+
+		private void AddFashionAndBadgePrizes(List<ItemPrize> list)
+		{
+			if (this.FashionPrizes != null)
 			{
-				this.__isset.mergeNumBadgeFashionPrize = true;
-				this._mergeNumBadgeFashionPrize = value;
+				foreach (FashionPrize fashion in this.FashionPrizes)
+				{
+					ItemPrize prize = new ItemPrize();
+					prize.ItemId = fashion.FashionId;
+					prize.Count = 0;
+					prize.ValidTimeType = fashion.ValidTimeType;
+					prize.m_prizeType = PrizeTypeBase.FASHIONPRIZE;
+					list.Add(prize);
+				}
+			}
+			if (this.BadgePrizes != null)
+			{
+				foreach (BadgePrize badge in this.BadgePrizes)
+				{
+					ItemPrize prize = new ItemPrize();
+					prize.ItemId = badge.BadgeId;
+					prize.Count = 0;
+					prize.ValidTimeType = badge.ValidTimeType;
+					prize.m_prizeType = PrizeTypeBase.BADGEPRIZE;
+					list.Add(prize);
+				}
 			}
 		}
 
@@ -124,13 +163,13 @@ namespace IxbeLix
 					case 1:
 						if (field.Type == TType.List)
 						{
-							mergeItemPrize = new List<ItemPrize>();
+							NumberPrizes = new List<NumberPrize>();
 							TList _list0 = iprot.ReadListBegin();
 							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
 							{
-								ItemPrize _elem0 = new ItemPrize();
+								NumberPrize _elem0 = new NumberPrize();
 								_elem0.Read(iprot);
-								mergeItemPrize.Add(_elem0);
+								NumberPrizes.Add(_elem0);
 							}
 							iprot.ReadListEnd();
 						}
@@ -142,13 +181,13 @@ namespace IxbeLix
 					case 2:
 						if (field.Type == TType.List)
 						{
-							NumberPrizes = new List<NumberPrize>();
+							ItemPrizes = new List<ItemPrize>();
 							TList _list1 = iprot.ReadListBegin();
 							for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
 							{
-								NumberPrize _elem1 = new NumberPrize();
+								ItemPrize _elem1 = new ItemPrize();
 								_elem1.Read(iprot);
-								NumberPrizes.Add(_elem1);
+								ItemPrizes.Add(_elem1);
 							}
 							iprot.ReadListEnd();
 						}
@@ -160,13 +199,13 @@ namespace IxbeLix
 					case 3:
 						if (field.Type == TType.List)
 						{
-							ItemPrizes = new List<ItemPrize>();
+							FashionPrizes = new List<FashionPrize>();
 							TList _list2 = iprot.ReadListBegin();
 							for (int _i2 = 0; _i2 < _list2.Count; ++_i2)
 							{
-								ItemPrize _elem2 = new ItemPrize();
+								FashionPrize _elem2 = new FashionPrize();
 								_elem2.Read(iprot);
-								ItemPrizes.Add(_elem2);
+								FashionPrizes.Add(_elem2);
 							}
 							iprot.ReadListEnd();
 						}
@@ -178,49 +217,13 @@ namespace IxbeLix
 					case 4:
 						if (field.Type == TType.List)
 						{
-							FashionPrizes = new List<FashionPrize>();
+							BadgePrizes = new List<BadgePrize>();
 							TList _list3 = iprot.ReadListBegin();
 							for (int _i3 = 0; _i3 < _list3.Count; ++_i3)
 							{
-								FashionPrize _elem3 = new FashionPrize();
+								BadgePrize _elem3 = new BadgePrize();
 								_elem3.Read(iprot);
-								FashionPrizes.Add(_elem3);
-							}
-							iprot.ReadListEnd();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 5:
-						if (field.Type == TType.List)
-						{
-							BadgePrizes = new List<BadgePrize>();
-							TList _list4 = iprot.ReadListBegin();
-							for (int _i4 = 0; _i4 < _list4.Count; ++_i4)
-							{
-								BadgePrize _elem4 = new BadgePrize();
-								_elem4.Read(iprot);
-								BadgePrizes.Add(_elem4);
-							}
-							iprot.ReadListEnd();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 6:
-						if (field.Type == TType.List)
-						{
-							mergeNumBadgeFashionPrize = new List<ItemPrize>();
-							TList _list5 = iprot.ReadListBegin();
-							for (int _i5 = 0; _i5 < _list5.Count; ++_i5)
-							{
-								ItemPrize _elem5 = new ItemPrize();
-								_elem5.Read(iprot);
-								mergeNumBadgeFashionPrize.Add(_elem5);
+								BadgePrizes.Add(_elem3);
 							}
 							iprot.ReadListEnd();
 						}
@@ -243,30 +246,16 @@ namespace IxbeLix
 			TStruct struc = new TStruct("PrizeInfo");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
-			if (mergeItemPrize != null && __isset.mergeItemPrize)
-			{
-				field.Name = "mergeItemPrize";
-				field.Type = TType.List;
-				field.ID = 1;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.Struct, mergeItemPrize.Count));
-				foreach (ItemPrize _iter0 in mergeItemPrize)
-				{
-					_iter0.Write(oprot);
-				}
-				oprot.WriteListEnd();
-				oprot.WriteFieldEnd();
-			}
 			if (NumberPrizes != null && __isset.numberPrizes)
 			{
 				field.Name = "numberPrizes";
 				field.Type = TType.List;
-				field.ID = 2;
+				field.ID = 1;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.Struct, NumberPrizes.Count));
-				foreach (NumberPrize _iter1 in NumberPrizes)
+				foreach (NumberPrize _iter0 in NumberPrizes)
 				{
-					_iter1.Write(oprot);
+					_iter0.Write(oprot);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
@@ -275,12 +264,12 @@ namespace IxbeLix
 			{
 				field.Name = "itemPrizes";
 				field.Type = TType.List;
-				field.ID = 3;
+				field.ID = 2;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.Struct, ItemPrizes.Count));
-				foreach (ItemPrize _iter2 in ItemPrizes)
+				foreach (ItemPrize _iter1 in ItemPrizes)
 				{
-					_iter2.Write(oprot);
+					_iter1.Write(oprot);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
@@ -289,12 +278,12 @@ namespace IxbeLix
 			{
 				field.Name = "fashionPrizes";
 				field.Type = TType.List;
-				field.ID = 4;
+				field.ID = 3;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.Struct, FashionPrizes.Count));
-				foreach (FashionPrize _iter3 in FashionPrizes)
+				foreach (FashionPrize _iter2 in FashionPrizes)
 				{
-					_iter3.Write(oprot);
+					_iter2.Write(oprot);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();
@@ -303,26 +292,12 @@ namespace IxbeLix
 			{
 				field.Name = "badgePrizes";
 				field.Type = TType.List;
-				field.ID = 5;
+				field.ID = 4;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteListBegin(new TList(TType.Struct, BadgePrizes.Count));
-				foreach (BadgePrize _iter4 in BadgePrizes)
+				foreach (BadgePrize _iter3 in BadgePrizes)
 				{
-					_iter4.Write(oprot);
-				}
-				oprot.WriteListEnd();
-				oprot.WriteFieldEnd();
-			}
-			if (mergeNumBadgeFashionPrize != null && __isset.mergeNumBadgeFashionPrize)
-			{
-				field.Name = "mergeNumBadgeFashionPrize";
-				field.Type = TType.List;
-				field.ID = 6;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.Struct, mergeNumBadgeFashionPrize.Count));
-				foreach (ItemPrize _iter5 in mergeNumBadgeFashionPrize)
-				{
-					_iter5.Write(oprot);
+					_iter3.Write(oprot);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();

@@ -26,8 +26,8 @@ namespace IxbeLix
 		private long _groundActionTargetCharId;
 		private List<long> _ridePartnerCharIds;
 		private bool _isReady;
-		private int _playerInRoomInfo;
-		private int _talkTime;
+		private PlayerInRoomInfo _playerInRoomInfo;
+		private long _talkTime;
 		private byte _prepareStatus;
 		private long _theOneCharId;
 		public Isset __isset;
@@ -307,7 +307,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int PlayerInRoomInfo
+		public PlayerInRoomInfo PlayerInRoomInfo
 		{
 			get
 			{
@@ -320,7 +320,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int TalkTime
+		public long TalkTime
 		{
 			get
 			{
@@ -599,9 +599,10 @@ namespace IxbeLix
 						}
 						break;
 					case 20:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.Struct)
 						{
-							PlayerInRoomInfo = iprot.ReadI32();
+							PlayerInRoomInfo = new PlayerInRoomInfo();
+							PlayerInRoomInfo.Read(iprot);
 						}
 						else
 						{
@@ -609,9 +610,9 @@ namespace IxbeLix
 						}
 						break;
 					case 21:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.I64)
 						{
-							TalkTime = iprot.ReadI32();
+							TalkTime = iprot.ReadI64();
 						}
 						else
 						{
@@ -844,22 +845,22 @@ namespace IxbeLix
 				oprot.WriteBool(IsReady);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.playerInRoomInfo)
+			if (PlayerInRoomInfo != null && __isset.playerInRoomInfo)
 			{
 				field.Name = "playerInRoomInfo";
-				field.Type = TType.I32;
+				field.Type = TType.Struct;
 				field.ID = 20;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(PlayerInRoomInfo);
+				PlayerInRoomInfo.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.talkTime)
 			{
 				field.Name = "talkTime";
-				field.Type = TType.I32;
+				field.Type = TType.I64;
 				field.ID = 21;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(TalkTime);
+				oprot.WriteI64(TalkTime);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.prepareStatus)

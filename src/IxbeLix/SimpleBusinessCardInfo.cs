@@ -21,9 +21,9 @@ namespace IxbeLix
 		private int _tagId;
 		private string _guildName;
 		private long _guildId;
+		private bool _isOnline;
 		private double _latitude;
 		private double _longitude;
-		private bool _isOnline;
 		public Isset __isset;
 
 		[Serializable]
@@ -43,9 +43,9 @@ namespace IxbeLix
 			public bool tagId;
 			public bool guildName;
 			public bool guildId;
+			public bool isOnline;
 			public bool latitude;
 			public bool longitude;
-			public bool isOnline;
 		}
 
 		public string MoodMessage
@@ -230,6 +230,19 @@ namespace IxbeLix
 			}
 		}
 
+		public bool IsOnline
+		{
+			get
+			{
+				return this._isOnline;
+			}
+			set
+			{
+				this.__isset.isOnline = true;
+				this._isOnline = value;
+			}
+		}
+
 		public double Latitude
 		{
 			get
@@ -253,19 +266,6 @@ namespace IxbeLix
 			{
 				this.__isset.longitude = true;
 				this._longitude = value;
-			}
-		}
-
-		public bool IsOnline
-		{
-			get
-			{
-				return this._isOnline;
-			}
-			set
-			{
-				this.__isset.isOnline = true;
-				this._isOnline = value;
 			}
 		}
 
@@ -434,9 +434,9 @@ namespace IxbeLix
 						}
 						break;
 					case 15:
-						if (field.Type == TType.Double)
+						if (field.Type == TType.Bool)
 						{
-							Latitude = iprot.ReadDouble();
+							IsOnline = iprot.ReadBool();
 						}
 						else
 						{
@@ -446,7 +446,7 @@ namespace IxbeLix
 					case 16:
 						if (field.Type == TType.Double)
 						{
-							Longitude = iprot.ReadDouble();
+							Latitude = iprot.ReadDouble();
 						}
 						else
 						{
@@ -454,9 +454,9 @@ namespace IxbeLix
 						}
 						break;
 					case 17:
-						if (field.Type == TType.Bool)
+						if (field.Type == TType.Double)
 						{
-							IsOnline = iprot.ReadBool();
+							Longitude = iprot.ReadDouble();
 						}
 						else
 						{
@@ -608,11 +608,20 @@ namespace IxbeLix
 				oprot.WriteI64(GuildId);
 				oprot.WriteFieldEnd();
 			}
+			if (__isset.isOnline)
+			{
+				field.Name = "isOnline";
+				field.Type = TType.Bool;
+				field.ID = 15;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteBool(IsOnline);
+				oprot.WriteFieldEnd();
+			}
 			if (__isset.latitude)
 			{
 				field.Name = "latitude";
 				field.Type = TType.Double;
-				field.ID = 15;
+				field.ID = 16;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteDouble(Latitude);
 				oprot.WriteFieldEnd();
@@ -621,18 +630,9 @@ namespace IxbeLix
 			{
 				field.Name = "longitude";
 				field.Type = TType.Double;
-				field.ID = 16;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteDouble(Longitude);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.isOnline)
-			{
-				field.Name = "isOnline";
-				field.Type = TType.Bool;
 				field.ID = 17;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(IsOnline);
+				oprot.WriteDouble(Longitude);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -14,7 +14,6 @@ namespace IxbeLix
 		private string _overHeadIconId;
 		private int _overTime;
 		private long _wishId;
-		private bool _isOver;
 		private int _createTime;
 		public Isset __isset;
 
@@ -28,7 +27,6 @@ namespace IxbeLix
 			public bool overHeadIconId;
 			public bool overTime;
 			public bool wishId;
-			public bool isOver;
 			public bool createTime;
 		}
 
@@ -123,19 +121,6 @@ namespace IxbeLix
 			}
 		}
 
-		public bool isOver
-		{
-			get
-			{
-				return this._isOver;
-			}
-			set
-			{
-				this.__isset.isOver = true;
-				this._isOver = value;
-			}
-		}
-
 		public int CreateTime
 		{
 			get
@@ -146,6 +131,15 @@ namespace IxbeLix
 			{
 				this.__isset.createTime = true;
 				this._createTime = value;
+			}
+		}
+
+		// A wish is over once another player has fulfilled it.
+		public bool isOver
+		{
+			get
+			{
+				return this.OverCharId != 0;
 			}
 		}
 
@@ -245,16 +239,6 @@ namespace IxbeLix
 						}
 						break;
 					case 8:
-						if (field.Type == TType.Bool)
-						{
-							isOver = iprot.ReadBool();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 9:
 						if (field.Type == TType.I32)
 						{
 							CreateTime = iprot.ReadI32();
@@ -346,20 +330,11 @@ namespace IxbeLix
 				oprot.WriteI64(WishId);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.isOver)
-			{
-				field.Name = "isOver";
-				field.Type = TType.Bool;
-				field.ID = 8;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteBool(isOver);
-				oprot.WriteFieldEnd();
-			}
 			if (__isset.createTime)
 			{
 				field.Name = "createTime";
 				field.Type = TType.I32;
-				field.ID = 9;
+				field.ID = 8;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(CreateTime);
 				oprot.WriteFieldEnd();
