@@ -201,7 +201,7 @@ public class InviteAwardItem
     /// Matches this tier in the server status list, records its claim count and sets the button:
     /// claimable once the count reaches the target, unless an award was already taken today.
     /// </summary>
-    private void AwardButtonState(InviteInfo inviteAward)
+    private void AwardButtonState(IxbeLix.InviteInfo inviteAward)
     {
         // Without status data the done icon is hidden and the button is left as it was.
         if (inviteAward.PrizeStatus == null)

@@ -58,6 +58,15 @@ namespace IxbeLix
 			}
 		}
 
+		// A copy of another avatar entry, with the same fields set.
+		public AvatarInfo(AvatarInfo other)
+		{
+			this._templateId = other._templateId;
+			this._diyAreas = other._diyAreas;
+			this._diyEffects = other._diyEffects;
+			this.__isset = other.__isset;
+		}
+
 		public AvatarInfo(int templateId)
 		{
 			this.TemplateId = templateId;
