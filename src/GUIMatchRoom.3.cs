@@ -374,8 +374,8 @@ public partial class GUIMatchRoom : GUIBase
 				if(item.__isset.templateId == false)
 					continue;
 
-				RoomPlayerInfo playerA = roomPalyerList.Find (po => po.Player == item.PlayerACharId);
-				RoomPlayerInfo playerB = roomPalyerList.Find(pp => pp.Player== item.PlayerBCharId);
+				RoomPlayerInfo playerA = roomPalyerList.Find (po => po.Player.CharId == item.PlayerACharId);
+				RoomPlayerInfo playerB = roomPalyerList.Find(pp => pp.Player.CharId== item.PlayerBCharId);
 				LoversAvatar lovers = DataLoader.GetInstance().GetLoversAvatarDataByID(item.TemplateId);
 
 				// An effect whose two players are not both in the room is neither shown nor

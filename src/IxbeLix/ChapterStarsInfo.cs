@@ -93,7 +93,29 @@ namespace IxbeLix
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			ClientLog.Instance.LogError("This function is deleted.");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ChapterStarsInfo");
+			oprot.WriteStructBegin(struc);
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.chapterId)
+			{
+				field.Name = "chapterId";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.ChapterId);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.stars)
+			{
+				field.Name = "stars";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.Stars);
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
 		}
 	}
 }

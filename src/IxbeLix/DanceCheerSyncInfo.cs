@@ -119,7 +119,38 @@ namespace IxbeLix
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			ClientLog.Instance.LogError("This function is deleted.");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("DanceCheerSyncInfo");
+			oprot.WriteStructBegin(struc);
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.totalCheerVal)
+			{
+				field.Name = "totalCheerVal";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.TotalCheerVal);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.npcTotalCheerVal)
+			{
+				field.Name = "npcTotalCheerVal";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.NpcTotalCheerVal);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.selfMatchExtraPassConds)
+			{
+				field.Name = "selfMatchExtraPassConds";
+				field.Type = Thrift.Protocol.TType.Bool;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteBool(this.SelfMatchExtraPassConds);
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
 		}
 	}
 }

@@ -101,7 +101,34 @@ namespace IxbeLix
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			ClientLog.Instance.LogError("This function is deleted.");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("GuildTaskRefreshInfo");
+			oprot.WriteStructBegin(struc);
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.tipId)
+			{
+				field.Name = "tipId";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.TipId);
+				oprot.WriteFieldEnd();
+			}
+			if (this.Argv != null && this.__isset.argv)
+			{
+				field.Name = "argv";
+				field.Type = Thrift.Protocol.TType.List;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.String, this.Argv.Count));
+				foreach (string _iter0 in this.Argv)
+				{
+					oprot.WriteString(_iter0);
+				}
+				oprot.WriteListEnd();
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace IxbeLix
 
 		private bool _result;
 		private DeposerScroller _scroller;
-		private ShowState _state;
+		private DeposerGoodsState _state;
 		private int _currentNumber;
 		private int _ibNumber;
 		private int _leftTimes;
@@ -43,7 +43,7 @@ namespace IxbeLix
 				this._scroller = value;
 			}
 		}
-		public ShowState State
+		public DeposerGoodsState State
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -149,7 +149,7 @@ namespace IxbeLix
 				case 3:
 					if (tField.Type == Thrift.Protocol.TType.I32)
 					{
-						this.State = (ShowState)iprot.ReadI32();
+						this.State = (DeposerGoodsState)iprot.ReadI32();
 					}
 					else
 					{

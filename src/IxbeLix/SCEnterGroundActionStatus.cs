@@ -12,7 +12,7 @@ namespace IxbeLix
 		private int _objParam;
 		private int _objId;
 		private long _charId;
-		private int _actionStatus;
+		private byte _actionStatus;
 		public int ObjParam
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -55,7 +55,7 @@ namespace IxbeLix
 				this._charId = value;
 			}
 		}
-		public int ActionStatus
+		public byte ActionStatus
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -124,9 +124,9 @@ namespace IxbeLix
 					}
 					break;
 				case 4:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Byte)
 					{
-						this.ActionStatus = iprot.ReadI32();
+						this.ActionStatus = iprot.ReadByte();
 					}
 					else
 					{

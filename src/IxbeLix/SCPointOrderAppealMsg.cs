@@ -10,7 +10,7 @@ namespace IxbeLix
 		}
 
 		private long _orderId;
-		private byte _status;
+		private int _status;
 		public long OrderId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,7 +25,7 @@ namespace IxbeLix
 				this._orderId = value;
 			}
 		}
-		public byte Status
+		public int Status
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -72,9 +72,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.Byte)
+					if (tField.Type == Thrift.Protocol.TType.I32)
 					{
-						this.Status = iprot.ReadByte();
+						this.Status = iprot.ReadI32();
 					}
 					else
 					{

@@ -10,7 +10,7 @@ namespace IxbeLix
 		}
 
 		private long _charId;
-		private byte _seatId;
+		private int _seatId;
 		public long CharId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,7 +25,7 @@ namespace IxbeLix
 				this._charId = value;
 			}
 		}
-		public byte SeatId
+		public int SeatId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -72,9 +72,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.Byte)
+					if (tField.Type == Thrift.Protocol.TType.I32)
 					{
-						this.SeatId = iprot.ReadByte();
+						this.SeatId = iprot.ReadI32();
 					}
 					else
 					{

@@ -11,7 +11,7 @@ namespace IxbeLix
 
 		private int _starLvl;
 		private byte _occupation;
-		private short _level;
+		private int _level;
 		private int _occuptionAddExp;
 		private int _critVal;
 		public int StarLvl
@@ -42,7 +42,7 @@ namespace IxbeLix
 				this._occupation = value;
 			}
 		}
-		public short Level
+		public int Level
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -130,9 +130,9 @@ namespace IxbeLix
 					}
 					break;
 				case 3:
-					if (tField.Type == Thrift.Protocol.TType.I16)
+					if (tField.Type == Thrift.Protocol.TType.I32)
 					{
-						this.Level = iprot.ReadI16();
+						this.Level = iprot.ReadI32();
 					}
 					else
 					{

@@ -11,16 +11,16 @@ namespace IxbeLix
 
 		private int _assistantCount;
 		private int _averageLevel;
-		private System.Collections.Generic.List<int> _byteDayLoopCounterList;
+		private System.Collections.Generic.List<byte> _byteDayLoopCounterList;
 		private System.Collections.Generic.List<int> _flags;
 		private int _guildExp;
-		private int _guildIcon;
+		private string _guildIcon;
 		private string _guildName;
 		private int _honorLevel;
 		private System.Collections.Generic.List<int> _intCounterList;
 		private System.Collections.Generic.List<int> _intDayLoopCounterList;
 		private GuildMemInfo _leaderInfo;
-		private short _level;
+		private int _level;
 		private int _limitCount;
 		private int _memberCount;
 		private string _noticeBoard;
@@ -55,7 +55,7 @@ namespace IxbeLix
 				this._averageLevel = value;
 			}
 		}
-		public System.Collections.Generic.List<int> ByteDayLoopCounterList
+		public System.Collections.Generic.List<byte> ByteDayLoopCounterList
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -97,7 +97,7 @@ namespace IxbeLix
 				this._guildExp = value;
 			}
 		}
-		public int GuildIcon
+		public string GuildIcon
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -181,7 +181,7 @@ namespace IxbeLix
 				this._leaderInfo = value;
 			}
 		}
-		public short Level
+		public int Level
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -340,12 +340,12 @@ namespace IxbeLix
 				case 3:
 					if (tField.Type == Thrift.Protocol.TType.List)
 					{
-						this.ByteDayLoopCounterList = new System.Collections.Generic.List<int>();
+						this.ByteDayLoopCounterList = new System.Collections.Generic.List<byte>();
 						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
 						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
 						{
-							int _elem0;
-							_elem0 = iprot.ReadI32();
+							byte _elem0;
+							_elem0 = iprot.ReadByte();
 							this.ByteDayLoopCounterList.Add(_elem0);
 						}
 						iprot.ReadListEnd();
@@ -384,9 +384,9 @@ namespace IxbeLix
 					}
 					break;
 				case 6:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.String)
 					{
-						this.GuildIcon = iprot.ReadI32();
+						this.GuildIcon = iprot.ReadString();
 					}
 					else
 					{
@@ -461,9 +461,9 @@ namespace IxbeLix
 					}
 					break;
 				case 12:
-					if (tField.Type == Thrift.Protocol.TType.I16)
+					if (tField.Type == Thrift.Protocol.TType.I32)
 					{
-						this.Level = iprot.ReadI16();
+						this.Level = iprot.ReadI32();
 					}
 					else
 					{

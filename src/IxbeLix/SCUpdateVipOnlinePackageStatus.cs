@@ -10,7 +10,7 @@ namespace IxbeLix
 		}
 
 		private int _onlinePackageId;
-		private int _recieveStatus;
+		private bool _recieveStatus;
 		public int OnlinePackageId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,7 +25,7 @@ namespace IxbeLix
 				this._onlinePackageId = value;
 			}
 		}
-		public int RecieveStatus
+		public bool RecieveStatus
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -72,9 +72,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Bool)
 					{
-						this.RecieveStatus = iprot.ReadI32();
+						this.RecieveStatus = iprot.ReadBool();
 					}
 					else
 					{

@@ -119,7 +119,38 @@ namespace IxbeLix
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			ClientLog.Instance.LogError("This function is deleted.");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("UseItemCondition");
+			oprot.WriteStructBegin(struc);
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.msgId)
+			{
+				field.Name = "msgId";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32((int)this.MsgId);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.currentValue)
+			{
+				field.Name = "currentValue";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.CurrentValue);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.conditionValue)
+			{
+				field.Name = "conditionValue";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.ConditionValue);
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
 		}
 	}
 }

@@ -68,7 +68,20 @@ namespace IxbeLix
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			ClientLog.Instance.LogError("This function is deleted.");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("UserPrize");
+			oprot.WriteStructBegin(struc);
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.PrizeInfos != null && this.__isset.prizeInfos)
+			{
+				field.Name = "prizeInfos";
+				field.Type = Thrift.Protocol.TType.Struct;
+				field.ID = 1;
+				oprot.WriteFieldBegin(field);
+				this.PrizeInfos.Write(oprot);
+				oprot.WriteFieldEnd();
+			}
+			oprot.WriteFieldStop();
+			oprot.WriteStructEnd();
 		}
 	}
 }
