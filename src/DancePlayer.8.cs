@@ -239,7 +239,7 @@ public partial class DancePlayer : MonoBehaviour
 		}
 	}
 
-	public void LoadPlayerAnim(int iId, DancePlayer.EAnimLayer iLayer)
+	public void LoadPlayerAnim(int iId, DancePlayer.EAnimLayer iLayer = DancePlayer.EAnimLayer.ANIM_LAYER_BODY)
 	{
 		this.LoadPlayerAnim(iId, iLayer, true);
 	}
@@ -399,7 +399,7 @@ public partial class DancePlayer : MonoBehaviour
 			this.PlayAnimation(iAnimId, bDoCrossFade ? this.GetCrossFadeTime(-1f, DancePlayer.EAnimLayer.ANIM_LAYER_BODY) : 0f, null);
 		}
 		// A mount being ridden gets its own idle animation alongside the rider's.
-		PlayerAspect playerAspect = this.m_PlayerAspects[(int)PlayerAspect.Aspect.CurMounts];
+		PlayerAspect playerAspect = this.m_PlayerAspects[(int)EAvatarParts.Ride];
 		if (playerAspect != null && null != playerAspect.RideObject)
 		{
 			playerAspect.PlayAttachIdleAnim();
@@ -414,7 +414,7 @@ public partial class DancePlayer : MonoBehaviour
 		{
 			this.PlayAnimation(iAnimId, bDoCrossFade ? this.GetCrossFadeTime(-1f, DancePlayer.EAnimLayer.ANIM_LAYER_BODY) : 0f, null);
 		}
-		PlayerAspect playerAspect = this.m_PlayerAspects[(int)PlayerAspect.Aspect.CurMounts];
+		PlayerAspect playerAspect = this.m_PlayerAspects[(int)EAvatarParts.Ride];
 		if (playerAspect != null && null != playerAspect.RideObject)
 		{
 			playerAspect.PlayAttachMoveAnim();
@@ -430,15 +430,15 @@ public partial class DancePlayer : MonoBehaviour
 	private int GetIdleAnimation(out bool bDoCrossFade)
 	{
 		bDoCrossFade = true;
-		// In the UI the relax set is used; in the scene the stand set is used.
-		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.Scene_Relax;
+		// In the UI the UI set is used; in the scene the stand set is used.
+		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.UI;
 		return this.GetTopSpecialAnimAttach(eTopType, 0, out bDoCrossFade);
 	}
 
 	public int GetRelaxAction()
 	{
 		bool flag = false;
-		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.Scene_Relax;
+		EAnimPlayType eTopType = (!this.IsPlayerInUI()) ? EAnimPlayType.Scene_Stand : EAnimPlayType.UI;
 		return this.GetTopSpecialAnimAttach(eTopType, 2, out flag);
 	}
 

@@ -1,115 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Thrift.Protocol;
+
 namespace IxbeLix
 {
-	[System.Serializable]
-	public class TourStarPrizeStatus : Thrift.Protocol.TBase
+	/// <summary>
+	/// A star prize of a tour chapter: the stars it needs, whether it was taken (GetStatus 1) and its prizes.
+	/// </summary>
+	[Serializable]
+	public class TourStarPrizeStatus : TBase
 	{
+		private int _stars;
+		private int _getStatus;
+		private PrizeInfo _prizeInfos;
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public Isset __isset;
+		[Serializable]
+		public struct Isset
+		{
+			public bool stars;
+			public bool getStatus;
+			public bool prizeInfos;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public TourStarPrizeStatus()
 		{
 		}
 
-		private PrizeInfo _prizeInfos;
-		private int _stars;
-		private int _getStatus;
-		public PrizeInfo PrizeInfos
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return this._prizeInfos;
-			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set
-			{
-				this.__isset.prizeInfos = true;
-				this._prizeInfos = value;
-			}
-		}
 		public int Stars
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return this._stars;
-			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set
-			{
-				this.__isset.stars = true;
-				this._stars = value;
-			}
-		}
-		public int GetStatus
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return this._getStatus;
-			}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set
-			{
-				this.__isset.getStatus = true;
-				this._getStatus = value;
-			}
-		}
-		public TourStarPrizeStatus.Isset __isset;
-		[System.Serializable]
-		public struct Isset
-		{
-			public bool prizeInfos;
-			public bool stars;
-			public bool getStatus;
+			get { return _stars; }
+			set { __isset.stars = true; _stars = value; }
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void Read(Thrift.Protocol.TProtocol iprot)
+		public int GetStatus
 		{
+			get { return _getStatus; }
+			set { __isset.getStatus = true; _getStatus = value; }
+		}
+
+		public PrizeInfo PrizeInfos
+		{
+			get { return _prizeInfos; }
+			set { __isset.prizeInfos = true; _prizeInfos = value; }
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Read(TProtocol iprot)
+		{
+			TField field;
 			iprot.ReadStructBegin();
-			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				tField = iprot.ReadFieldBegin();
-				if (tField.Type == Thrift.Protocol.TType.Stop)
+				field = iprot.ReadFieldBegin();
+				if (field.Type == TType.Stop)
 				{
 					break;
 				}
-				switch (tField.ID)
+				switch (field.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.Struct)
+					if (field.Type == TType.I32)
 					{
-						this.PrizeInfos = new PrizeInfo();
-						this.PrizeInfos.Read(iprot);
+						Stars = iprot.ReadI32();
 					}
 					else
 					{
-						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+						TProtocolUtil.Skip(iprot, field.Type);
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (field.Type == TType.I32)
 					{
-						this.Stars = iprot.ReadI32();
+						GetStatus = iprot.ReadI32();
 					}
 					else
 					{
-						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+						TProtocolUtil.Skip(iprot, field.Type);
 					}
 					break;
 				case 3:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (field.Type == TType.Struct)
 					{
-						this.GetStatus = iprot.ReadI32();
+						PrizeInfos = new PrizeInfo();
+						PrizeInfos.Read(iprot);
 					}
 					else
 					{
-						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+						TProtocolUtil.Skip(iprot, field.Type);
 					}
 					break;
 				default:
-					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					TProtocolUtil.Skip(iprot, field.Type);
 					break;
 				}
 				iprot.ReadFieldEnd();
@@ -117,37 +101,37 @@ namespace IxbeLix
 			iprot.ReadStructEnd();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void Write(Thrift.Protocol.TProtocol oprot)
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Write(TProtocol oprot)
 		{
-			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("TourStarPrizeStatus");
+			TStruct struc = new TStruct("TourStarPrizeStatus");
 			oprot.WriteStructBegin(struc);
-			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
-			if (this.PrizeInfos != null && this.__isset.prizeInfos)
-			{
-				field.Name = "prizeInfos";
-				field.Type = Thrift.Protocol.TType.Struct;
-				field.ID = 1;
-				oprot.WriteFieldBegin(field);
-				this.PrizeInfos.Write(oprot);
-				oprot.WriteFieldEnd();
-			}
-			if (this.__isset.stars)
+			TField field = new TField();
+			if (__isset.stars)
 			{
 				field.Name = "stars";
-				field.Type = Thrift.Protocol.TType.I32;
-				field.ID = 2;
+				field.Type = TType.I32;
+				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(this.Stars);
+				oprot.WriteI32(Stars);
 				oprot.WriteFieldEnd();
 			}
-			if (this.__isset.getStatus)
+			if (__isset.getStatus)
 			{
 				field.Name = "getStatus";
-				field.Type = Thrift.Protocol.TType.I32;
+				field.Type = TType.I32;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(GetStatus);
+				oprot.WriteFieldEnd();
+			}
+			if (__isset.prizeInfos && PrizeInfos != null)
+			{
+				field.Name = "prizeInfos";
+				field.Type = TType.Struct;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(this.GetStatus);
+				PrizeInfos.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

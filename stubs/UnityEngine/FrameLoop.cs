@@ -62,6 +62,9 @@ namespace UnityEngine
 			Animation.s_Live.RemoveAll(a => a.m_Destroyed);
 			foreach (Animation a in Animation.s_Live.ToArray())
 				a.Tick(Time.deltaTime);
+			AudioSource.s_Live.RemoveAll(a => a.m_Destroyed);
+			foreach (AudioSource a in AudioSource.s_Live.ToArray())
+				a.Tick(dt);
 			foreach (MonoBehaviour mb in live)
 				if (mb.m_Started && Runs(mb))
 					CallMessage(mb, Msg.LateUpdate);
@@ -307,6 +310,9 @@ namespace UnityEngine
 				return false;
 			if (wait is WaitForEndOfFrame)
 				return true;
+			// Whatever a routine yields, it goes on in a later frame at the earliest.
+			if (Time.frameCount < co.m_ResumeFrame)
+				return false;
 			if (wait is WaitForSeconds)
 				return Time.time >= co.m_ResumeTime;
 			CustomYieldInstruction custom = wait as CustomYieldInstruction;
@@ -315,7 +321,7 @@ namespace UnityEngine
 			AsyncOperation op = wait as AsyncOperation;
 			if (op != null)
 				return op.isDone;
-			return Time.frameCount >= co.m_ResumeFrame;
+			return true;
 		}
 
 		internal static void ScheduleDestroy(Object target, float delay)
