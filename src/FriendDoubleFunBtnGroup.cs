@@ -1,5 +1,4 @@
 using System;
-using Welsalor;
 
 /// <summary>
 /// Drives the button strip and the shared two-avatar view for the selected close friend or lover.
@@ -51,7 +50,7 @@ public  class FriendDoubleFunBtnGroup
     {
         get
         {
-            return Welsalor.FriendLogicMain.Instance.CurrentFriendType;
+            return FriendLogicMain.Instance.CurrentFriendType;
         }
     }
 
@@ -276,11 +275,11 @@ public  class FriendDoubleFunBtnGroup
         System.Collections.Generic.List<SocialAnimation> actionNameList = new System.Collections.Generic.List<SocialAnimation>();
         if (this.curUIPage == ERelationType.CloseFriend)
         {
-            actionNameList = Welsalor.FriendLogicMain.Instance.cFriendActionData;
+            actionNameList = FriendLogicMain.Instance.cFriendActionData;
         }
         else if (this.curUIPage == ERelationType.Lover)
         {
-            actionNameList = Welsalor.FriendLogicMain.Instance.loverActionData;
+            actionNameList = FriendLogicMain.Instance.loverActionData;
         }
         this.OnShowChangeActionUI(true, actionNameList);
     }
@@ -444,7 +443,7 @@ public  class FriendDoubleFunBtnGroup
         if (info != null)
         {
             ControlPlayer player = PlayerControl.GetInstance().ControlPlayer;
-            bool playerIsMale = (player.PlayerSex == (int)BODY_SEX_TYPE.BODY_SEX_MALE);
+            bool playerIsMale = (player.PlayerSex == (int)IxbeLix.Sex.MALE);
 
             // Only the close friend branch corrects playerIsMale. The lover branch fetches both
             // animations without using it.
@@ -806,7 +805,7 @@ public  class FriendDoubleFunBtnGroup
             //未设置姿态时，按性别（同性比较charid）取默认姿态
             if (info.PoseId == 0)
             {
-                bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)BODY_SEX_TYPE.BODY_SEX_MALE);
+                bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)IxbeLix.Sex.MALE);
                 IxbeLix.BusinessCardInfo cardInfo = this.curUIPage == ERelationType.CloseFriend
                     ? CloseFriendLogicMain.Instance.CurrBusinessCardInfo
                     : LoverLogicMain.Instance.CurrBusinessCardInfo;
@@ -869,7 +868,7 @@ public  class FriendDoubleFunBtnGroup
         int femaleSocialAnimationId = 0;
         // isPlayerMale says whether the friend goes in the first (male) slot. Same-sex pairs fall
         // back to a char id comparison against the card info.
-        bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)BODY_SEX_TYPE.BODY_SEX_MALE);
+        bool isPlayerMale = (info.PlayerBaseInfo.Sex == (int)IxbeLix.Sex.MALE);
         IxbeLix.BusinessCardInfo info1 = null;
         if (this.curUIPage == ERelationType.CloseFriend)
         {

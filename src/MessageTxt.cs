@@ -1,75 +1,76 @@
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
+using System.Text;
 using Thrift.Protocol;
 
-[Serializable]
+/// <summary>
+/// Thrift struct for one line of the message text table: the text and its level.
+/// </summary>
+[System.Serializable]
 public class MessageTxt : TBase
 {
 	private string _szMessage;
-	private int _level;
-
+	private int _Level;
 	public Isset __isset;
-	[Serializable]
-	public struct Isset
-	{
-		public bool szMessage;
-		public bool level;
-	}
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-	public MessageTxt()
-	{
-	}
 
 	public string SzMessage
 	{
-		get { return _szMessage; }
-		set { __isset.szMessage = true; _szMessage = value; }
+		get
+		{
+			return _szMessage;
+		}
+		set
+		{
+			__isset.szMessage = true;
+			_szMessage = value;
+		}
 	}
 
 	public int Level
 	{
-		get { return _level; }
-		set { __isset.level = true; _level = value; }
+		get
+		{
+			return _Level;
+		}
+		set
+		{
+			__isset.Level = true;
+			_Level = value;
+		}
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Read(TProtocol iprot)
 	{
-		TField field;
 		iprot.ReadStructBegin();
 		while (true)
 		{
-			field = iprot.ReadFieldBegin();
-			if (field.Type == TType.Stop)
+			TField tField = iprot.ReadFieldBegin();
+			if (tField.Type == TType.Stop)
 			{
 				break;
 			}
-			switch (field.ID)
+			switch (tField.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (tField.Type == TType.String)
 				{
 					SzMessage = iprot.ReadString();
 				}
 				else
 				{
-					TProtocolUtil.Skip(iprot, field.Type);
+					TProtocolUtil.Skip(iprot, tField.Type);
 				}
 				break;
 			case 2:
-				if (field.Type == TType.I32)
+				if (tField.Type == TType.I32)
 				{
 					Level = iprot.ReadI32();
 				}
 				else
 				{
-					TProtocolUtil.Skip(iprot, field.Type);
+					TProtocolUtil.Skip(iprot, tField.Type);
 				}
 				break;
 			default:
-				TProtocolUtil.Skip(iprot, field.Type);
+				TProtocolUtil.Skip(iprot, tField.Type);
 				break;
 			}
 			iprot.ReadFieldEnd();
@@ -77,12 +78,11 @@ public class MessageTxt : TBase
 		iprot.ReadStructEnd();
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Write(TProtocol oprot)
 	{
 		TStruct struc = new TStruct("MessageTxt");
 		oprot.WriteStructBegin(struc);
-		TField field = new TField();
+		TField field = default(TField);
 		if (SzMessage != null && __isset.szMessage)
 		{
 			field.Name = "szMessage";
@@ -92,9 +92,9 @@ public class MessageTxt : TBase
 			oprot.WriteString(SzMessage);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.level)
+		if (__isset.Level)
 		{
-			field.Name = "level";
+			field.Name = "Level";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
@@ -103,5 +103,23 @@ public class MessageTxt : TBase
 		}
 		oprot.WriteFieldStop();
 		oprot.WriteStructEnd();
+	}
+
+	public override string ToString()
+	{
+		StringBuilder stringBuilder = new StringBuilder("MessageTxt(");
+		stringBuilder.Append("SzMessage: ");
+		stringBuilder.Append(SzMessage);
+		stringBuilder.Append(",Level: ");
+		stringBuilder.Append(Level);
+		stringBuilder.Append(")");
+		return stringBuilder.ToString();
+	}
+
+	[System.Serializable]
+	public struct Isset
+	{
+		public bool szMessage;
+		public bool Level;
 	}
 }

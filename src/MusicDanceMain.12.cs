@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using Cfg;
-using SkillSystem;
-using SkillSystem.NewFrame;
-using SkillSystem.NewFrame.ClientFrame;
     
 public partial class MusicDanceMain
 {
@@ -435,7 +432,7 @@ public partial class MusicDanceMain
             }
 
             CharId = 0;
-            Sex = (byte)EActorSex.ActorSex_Man;
+            Sex = (byte)IxbeLix.Sex.MALE;
             IconPerfabId = string.Empty;
             RobotKeyResultCurIndex = 0;
             RobotFinalyMark = 0;

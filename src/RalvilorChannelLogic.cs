@@ -1,9 +1,9 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GamaSDK;
 using System;
 using LitJson;
 using System.Runtime.CompilerServices;
+using GUIDefines;
 
 class RalvilorChannelLogic{
     private static RalvilorChannelLogic s_Instance;

@@ -1,10 +1,9 @@
 using System;
-using Protocol;
 using UnityEngine;
 using System.Collections.Generic;
 using Thrift.Protocol;
-using UtilityTool;
 using IxbeLix;
+using GUIDefines;
 
 /// <summary>
 /// Singleton glue between the game and the channel SDK bridge: login token, account switch, product

@@ -1,8 +1,7 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using ZenvaLorLog;
-using MsgPacket;
+using GUIDefines;
 
 namespace BrivoRix.Unity3d
 {
