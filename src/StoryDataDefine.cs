@@ -36,6 +36,31 @@ public class StoryInfoItem : TBase
     /// Target index for SkipGuide; if it is not past the current index, skipping does nothing.
     /// </summary>
     public int SkipToSentence;
+    /// <summary>
+    /// Speaker of the step: 0 Npc1, 1 the player, 3 Npc2 (the wedding view also uses 2 for the side).
+    /// </summary>
+    public int Addresser;
+    public int PlayerPosition;
+    public int NPC1Position;
+    public int NPC2Position;
+    /// <summary>
+    /// 1 for an intro step, where the speaking NPC plays its show action.
+    /// </summary>
+    public int StoryType;
+    public int BoxSize;
+    public string BackGround;
+    /// <summary>
+    /// Milliseconds to wait before an automatic step advances.
+    /// </summary>
+    public int StoryEndTime;
+
+    /// <summary>
+    /// The step's text: the message table line that Text names.
+    /// </summary>
+    public string GetStoryMessage()
+    {
+        return DataLoader.GetInstance().GetMessageTxt(Text);
+    }
 
     /// <summary>
     /// Reads the story step from a Thrift struct: the fields in declaration order are ids 1, 2, 3 ...
@@ -232,6 +257,86 @@ public class StoryInfoItem : TBase
                         TProtocolUtil.Skip(iprot, field.Type);
                     }
                     break;
+                case 19:
+                    if (field.Type == TType.I32)
+                    {
+                        Addresser = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 20:
+                    if (field.Type == TType.I32)
+                    {
+                        PlayerPosition = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 21:
+                    if (field.Type == TType.I32)
+                    {
+                        NPC1Position = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 22:
+                    if (field.Type == TType.I32)
+                    {
+                        NPC2Position = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 23:
+                    if (field.Type == TType.I32)
+                    {
+                        StoryType = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 24:
+                    if (field.Type == TType.I32)
+                    {
+                        BoxSize = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 25:
+                    if (field.Type == TType.String)
+                    {
+                        BackGround = iprot.ReadString();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 26:
+                    if (field.Type == TType.I32)
+                    {
+                        StoryEndTime = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
                 default:
                     TProtocolUtil.Skip(iprot, field.Type);
                     break;
@@ -367,6 +472,57 @@ public class StoryInfoItem : TBase
         field.ID = 18;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(SkipToSentence);
+        oprot.WriteFieldEnd();
+        field.Name = "Addresser";
+        field.Type = TType.I32;
+        field.ID = 19;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(Addresser);
+        oprot.WriteFieldEnd();
+        field.Name = "PlayerPosition";
+        field.Type = TType.I32;
+        field.ID = 20;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(PlayerPosition);
+        oprot.WriteFieldEnd();
+        field.Name = "NPC1Position";
+        field.Type = TType.I32;
+        field.ID = 21;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(NPC1Position);
+        oprot.WriteFieldEnd();
+        field.Name = "NPC2Position";
+        field.Type = TType.I32;
+        field.ID = 22;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(NPC2Position);
+        oprot.WriteFieldEnd();
+        field.Name = "StoryType";
+        field.Type = TType.I32;
+        field.ID = 23;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(StoryType);
+        oprot.WriteFieldEnd();
+        field.Name = "BoxSize";
+        field.Type = TType.I32;
+        field.ID = 24;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(BoxSize);
+        oprot.WriteFieldEnd();
+        if (BackGround != null)
+        {
+            field.Name = "BackGround";
+            field.Type = TType.String;
+            field.ID = 25;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteString(BackGround);
+            oprot.WriteFieldEnd();
+        }
+        field.Name = "StoryEndTime";
+        field.Type = TType.I32;
+        field.ID = 26;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(StoryEndTime);
         oprot.WriteFieldEnd();
         oprot.WriteFieldStop();
         oprot.WriteStructEnd();
