@@ -18,7 +18,7 @@ public class AvatarEquip
     /// Leaves evolutionData unchanged, so a previous slot's effect data survives unless cleared
     /// first.
     /// </summary>
-    public void Set(int nID, IxbeLix.AvatarDiyArea diyData)
+    public void Set(int nID, IxbeLix.AvatarDiyArea diyData = null)
     {
         nAvatarID = nID;
         colorDiyData = diyData;

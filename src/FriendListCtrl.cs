@@ -19,7 +19,7 @@ public class FriendListCtrl : MonoBehaviour
     List<Codec.FriendInfo> listFriendInfo = new List<Codec.FriendInfo>();
     LinkedList<FriendInfoSummary> listFriendSummary = new LinkedList<FriendInfoSummary>();
     public OnFriendVisible onFriendVisibleCallBack;
-    public OnCtrlClickCallBack onCtrlClickCallBack;
+    public FriendInfoSummary.OnCtrlClickCallBack onCtrlClickCallBack;
     public long defSelId{
 		get;
 		set;
@@ -61,7 +61,7 @@ public class FriendListCtrl : MonoBehaviour
 		}
 	}
 
-	public void UpdateFriendList(List<Codec.FriendInfo> listInfo, OnCtrlClickCallBack clickCallBack)
+	public void UpdateFriendList(List<Codec.FriendInfo> listInfo, FriendInfoSummary.OnCtrlClickCallBack clickCallBack)
 	{
 		if(!gameObject.activeInHierarchy)
 		{

@@ -111,7 +111,7 @@ public class GuiFashionCenter : GUIBase
                 localPlayer.StatureStage, localPlayer.GetVipAvatarInfoList(),
                 localPlayer.CharId, localPlayer.badgeList, null);
 
-            int singleRWType = DataLoader.GetInstance().GetShowRideWingType(GUIDefines.UI_ASSET_ID.FashionCenter, 1);
+            EShowRideWingType singleRWType = DataLoader.GetInstance().GetShowRideWingType(GUIDefines.UI_ASSET_ID.FashionCenter, 1);
             m_UIData.playerAvtCtrl.SetPlayerShowRideWingType(singleRWType);
         }
 

@@ -618,6 +618,12 @@ public partial class MusicDanceMain
         private MusicDanceMain              m_DemoMain;
         private IxbeLix.SCStartPrepareDanceMsg m_Msg;
 
+        public LoadMusicDataParam(MusicDanceMain demoMain, IxbeLix.SCStartPrepareDanceMsg msg)
+        {
+            m_DemoMain = demoMain;
+            m_Msg = msg;
+        }
+
         public override void Handle()
         {
             if (m_DemoMain != null)

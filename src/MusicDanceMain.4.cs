@@ -79,7 +79,7 @@ public partial class MusicDanceMain
             }
             // musiceID stays -1 when neither the dynamic nor the traditional style applies, so
             // Find returns null and reading M_szName throws into the catch below.
-            return DataLoader.GetInstance().GetMusicList().Find(delegate(MusicListTabLine x) { return x.M_iMusicID == musiceID; }).M_szName;
+            return DataLoader.GetInstance().GetMusicList().Find(delegate(MusicListTabLine x) { return x.M_wId == musiceID; }).M_szName;
         }
         catch (Exception e)
         {

@@ -574,4 +574,70 @@ public partial class MusicDanceMain
 	{
 		m_bLoadMusicCacheOK = true;
 	}
+
+	/// <summary>
+	/// The server starts a round: song, level and mode, stage and light. The song's music is
+	/// preloaded and its chart loaded; once the chart is there LoadMusicDataParam sets the song
+	/// data and prepares the round (at once when the chart is already loaded).
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_StartPrepareDance(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCStartPrepareDanceMsg msg = _msg as IxbeLix.SCStartPrepareDanceMsg;
+		if (null == msg)
+		{
+			return;
+		}
+		EDanceMode eMode = (EDanceMode)msg.Mode;
+		EMusicLevel eLevel = (EMusicLevel)msg.SongLevel;
+		SongId = msg.SongId;
+		SongLevel = eLevel;
+		m_eLoadResState = EGAMEPLAY_LOADRES_STATE.Loading;
+
+		SoundTools.LoadCacheMusic(msg.SongId);
+		LoadMusicDataParam param = new LoadMusicDataParam(this, msg);
+		if (SelectMuscMgr.IsInputDataLoadDone(eMode, msg.SongId, eLevel, false))
+		{
+			param.Handle();
+		}
+		else
+		{
+			SelectMuscMgr.LoadMusicData(eMode, msg.SongId, eLevel, param);
+		}
+	}
+
+	// The chart is loaded: the dance stage and light of the round come up and the playing screen
+	// opens; that screen reports ready (InitPlayingMainUI).
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void PrepareDance(IxbeLix.SCStartPrepareDanceMsg msg)
+	{
+		RoomBegin(msg.StageId, msg.LightId);
+	}
+
+	/// <summary>
+	/// The server's view of each dancer's input (charId to DANCE_STATUS_ERROR or _RIGHT): another
+	/// dancer who failed plays the fail move, as SelfInputFail does for the player, who is not
+	/// played again here.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Recv_DanceInputStatusMsg(Thrift.Protocol.TBase _msg)
+	{
+		IxbeLix.SCDanceInputStatusMsg msg = _msg as IxbeLix.SCDanceInputStatusMsg;
+		if (null == msg || null == msg.StatusMap)
+		{
+			return;
+		}
+		foreach (System.Collections.Generic.KeyValuePair<long, byte> status in msg.StatusMap)
+		{
+			if (status.Value != CommonHeader.DANCE_STATUS_ERROR || m_PlayerControl.IsControlPlayer(status.Key))
+			{
+				continue;
+			}
+			DancePlayer player = MatchRoom.Instance.GetRoomPlayerFromId(status.Key);
+			if (null != player)
+			{
+				player.PlayInputFail();
+			}
+		}
+	}
 }
