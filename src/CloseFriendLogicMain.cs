@@ -655,7 +655,7 @@ public class CloseFriendLogicMain
 		}
 	}
 
-	public void SaveMoodWordsMsg(long charId, string text, string soundKey)
+	public void SaveMoodWordsMsg(long charId, string text, string soundKey = null)
 	{
 		CSSaveMoodWordsMsg cSSaveMoodWordsMsg = new CSSaveMoodWordsMsg();
 		cSSaveMoodWordsMsg.ToCharId = charId;

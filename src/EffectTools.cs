@@ -349,7 +349,7 @@ public partial class EffectTools
         return null;
     }
 
-    public int LoadAsset(string szAssetName, EFFECT_ID EffectId, string szParticleName, bool bClearExitDance)
+    public int LoadAsset(string szAssetName, EFFECT_ID EffectId, string szParticleName, bool bClearExitDance = true)
     {
         return this.LoadAsset(szAssetName, EffectId, szParticleName, bClearExitDance, string.Empty);
     }

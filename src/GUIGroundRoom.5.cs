@@ -60,7 +60,7 @@ public partial class GUIGroundRoom : GUIBase
 			string enterTips = StringFormat.Format(enterTipsMsgID, leftMinutes, addMoneyTime, addMoneyValue);
 			MessageBox.Instance.CreateTipBox(enterTips);
 			m_UIData.danceMoneyLabel_Text = "0";
-			m_UIData.danceTimeLabel_Text = MathUtility.Countdown((int)addMoneyLeftTotalTime, isShowDay: true);
+			m_UIData.danceTimeLabel_Text = MathUtility.Countdown((int)addMoneyLeftTotalTime, showDay: true);
 		}
 	}
 
@@ -103,7 +103,7 @@ public partial class GUIGroundRoom : GUIBase
 			string enterTips = StringFormat.Format(enterTipsMsgID, leftMinutes, addExpTime, addExpValue);
 			MessageBox.Instance.CreateTipBox(enterTips);
 			m_UIData.SpringExpLabel_Text = "0";
-			m_UIData.SpringTimeLabel_Text = MathUtility.Countdown((int)addExpLeftTotalTime, isShowDay: true);
+			m_UIData.SpringTimeLabel_Text = MathUtility.Countdown((int)addExpLeftTotalTime, showDay: true);
 		}
 	}
 

@@ -36,6 +36,24 @@ public class StoryInfoItem : TBase
     /// Target index for SkipGuide; if it is not past the current index, skipping does nothing.
     /// </summary>
     public int SkipToSentence;
+    /// <summary>
+    /// Who speaks: 0 Npc1, 1 the player, 2 the side text, 3 Npc2.
+    /// </summary>
+    public int Addresser;
+    public int PlayerPosition;
+    public int NPC1Position;
+    public int NPC2Position;
+    /// <summary>
+    /// 0 a plain line, 1 an NPC introduction.
+    /// </summary>
+    public int StoryType;
+    public int BoxSize;
+    public string BackGround;
+    /// <summary>
+    /// Milliseconds the step stays before the story moves on.
+    /// </summary>
+    public int StoryEndTime;
+
 
     /// <summary>
     /// Reads the story step from a Thrift struct: the fields in declaration order are ids 1, 2, 3 ...
@@ -232,6 +250,86 @@ public class StoryInfoItem : TBase
                         TProtocolUtil.Skip(iprot, field.Type);
                     }
                     break;
+                case 19:
+                    if (field.Type == TType.I32)
+                    {
+                        Addresser = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 20:
+                    if (field.Type == TType.I32)
+                    {
+                        PlayerPosition = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 21:
+                    if (field.Type == TType.I32)
+                    {
+                        NPC1Position = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 22:
+                    if (field.Type == TType.I32)
+                    {
+                        NPC2Position = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 23:
+                    if (field.Type == TType.I32)
+                    {
+                        StoryType = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 24:
+                    if (field.Type == TType.I32)
+                    {
+                        BoxSize = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 25:
+                    if (field.Type == TType.String)
+                    {
+                        BackGround = iprot.ReadString();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
+                case 26:
+                    if (field.Type == TType.I32)
+                    {
+                        StoryEndTime = iprot.ReadI32();
+                    }
+                    else
+                    {
+                        TProtocolUtil.Skip(iprot, field.Type);
+                    }
+                    break;
                 default:
                     TProtocolUtil.Skip(iprot, field.Type);
                     break;
@@ -368,25 +466,60 @@ public class StoryInfoItem : TBase
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(SkipToSentence);
         oprot.WriteFieldEnd();
+        field.Name = "Addresser";
+        field.Type = TType.I32;
+        field.ID = 19;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(Addresser);
+        oprot.WriteFieldEnd();
+        field.Name = "PlayerPosition";
+        field.Type = TType.I32;
+        field.ID = 20;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(PlayerPosition);
+        oprot.WriteFieldEnd();
+        field.Name = "NPC1Position";
+        field.Type = TType.I32;
+        field.ID = 21;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(NPC1Position);
+        oprot.WriteFieldEnd();
+        field.Name = "NPC2Position";
+        field.Type = TType.I32;
+        field.ID = 22;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(NPC2Position);
+        oprot.WriteFieldEnd();
+        field.Name = "StoryType";
+        field.Type = TType.I32;
+        field.ID = 23;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(StoryType);
+        oprot.WriteFieldEnd();
+        field.Name = "BoxSize";
+        field.Type = TType.I32;
+        field.ID = 24;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(BoxSize);
+        oprot.WriteFieldEnd();
+        if (BackGround != null)
+        {
+            field.Name = "BackGround";
+            field.Type = TType.String;
+            field.ID = 25;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteString(BackGround);
+            oprot.WriteFieldEnd();
+        }
+        field.Name = "StoryEndTime";
+        field.Type = TType.I32;
+        field.ID = 26;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(StoryEndTime);
+        oprot.WriteFieldEnd();
         oprot.WriteFieldStop();
         oprot.WriteStructEnd();
-    /// <summary>
-    /// Who speaks: 0 Npc1, 1 the player, 2 the side text, 3 Npc2.
-    /// </summary>
-    public int Addresser;
-    public int PlayerPosition;
-    public int NPC1Position;
-    public int NPC2Position;
-    /// <summary>
-    /// 0 a plain line, 1 an NPC introduction.
-    /// </summary>
-    public int StoryType;
-    public int BoxSize;
-    public string BackGround;
-    /// <summary>
-    /// Milliseconds the step stays before the story moves on.
-    /// </summary>
-    public int StoryEndTime;
+    }
 
     // The step's line: Text is its message id.
     public string GetStoryMessage()
