@@ -1,3 +1,5 @@
+using LitJson;
+
 /// <summary>
 /// The internal non-generic form writes an untyped object.
 /// </summary>

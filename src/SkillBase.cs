@@ -1,5 +1,6 @@
 using Thrift.Collections;
 using System.Collections.Generic;
+using IxbeLix;
 
 /// <summary>
 /// Timed skill with a warning phase then a play phase. Update drives Warning to Playing to End;

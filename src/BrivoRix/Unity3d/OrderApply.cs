@@ -4,6 +4,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using UnityEngine;
+using LitJson;
 
 namespace BrivoRix.Unity3d{
 	public class OrderApply : MonoBehaviour{

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using GUIDefines;
+using LitJson;
 
 namespace BrivoRix.Unity3d
 {

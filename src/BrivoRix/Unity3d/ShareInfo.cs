@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using LitJson;
 
 namespace BrivoRix.Unity3d
 {
