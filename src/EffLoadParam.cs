@@ -26,4 +26,42 @@ public class EffLoadParam : BaseLoadParam
     public delegate void InstantiateCallback(int iUniqueId, GameObject EffectInstObj);
     public InstantiateCallback InstantiateCall;
 
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans)
+        : this(fDurTime, b2Dlayer, RootTrans, Vector3.one, Vector3.zero)
+    {
+    }
+
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans, Vector3 vScale)
+        : this(fDurTime, b2Dlayer, RootTrans, vScale, Vector3.zero)
+    {
+    }
+
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans, Vector3 vScale, Vector3 vPos,
+        bool InitInvisible = false, PlayFinishCallBack finishCall = null, bool useConfigRootBone = true,
+        InstantiateCallback InstantiateCall = null, object instCBParam = null)
+        : this(fDurTime, b2Dlayer, RootTrans, vScale, vPos, Quaternion.identity, InitInvisible, finishCall, useConfigRootBone, InstantiateCall, instCBParam)
+    {
+    }
+
+    /// <summary>
+    /// The effect is placed under RootTrans with the given local scale, position and rotation, lives
+    /// fDurTime seconds, and with useConfigRootBone a 3D effect goes to the root bone its table line
+    /// names.
+    /// </summary>
+    public EffLoadParam(float fDurTime, bool b2Dlayer, Transform RootTrans, Vector3 vScale, Vector3 vPos, Quaternion rotation,
+        bool InitInvisible = false, PlayFinishCallBack finishCall = null, bool useConfigRootBone = true,
+        InstantiateCallback InstantiateCall = null, object instCBParam = null)
+    {
+        this.fDurTime = fDurTime;
+        this.b2Dlayer = b2Dlayer;
+        this.RootTrans = RootTrans;
+        this.vScale = vScale;
+        this.vPos = vPos;
+        this.rotation = rotation;
+        this.InitInvisible = InitInvisible;
+        this.finishCall = finishCall;
+        this.useConfigRootBone = useConfigRootBone;
+        this.InstantiateCall = InstantiateCall;
+        this.instCBParam = instCBParam;
+    }
 }

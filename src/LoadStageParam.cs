@@ -10,4 +10,10 @@ internal class LoadStageParam : BaseLoadParam
     public EStageType StageType => m_eType;
 
     public int StartIndex => m_nStartIndex;
+
+    public LoadStageParam(EStageType eType, int nStartIndex = 0)
+    {
+        m_eType = eType;
+        m_nStartIndex = nStartIndex;
+    }
 }

@@ -14,6 +14,15 @@ public partial class VipAssetLoadParam : BaseLoadParam
     public Vector3 _vScale;
     public Quaternion _qRot;
     public int _iLayer;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+    public VipAssetLoadParam(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion qRot)
+    {
+        _transRoot = Trans;
+        _vPos = vPos;
+        _vScale = vScale;
+        _qRot = qRot;
+    }
     
 	[MethodImpl(MethodImplOptions.NoInlining)]
     public void Handle()
@@ -145,10 +154,10 @@ public class VipAssetLoadParam_ChatFacade : VipAssetLoadParam
     public UISlicedSprite _spr;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public VipAssetLoadParam_ChatFacade(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion qRot, UISlicedSprite spr)
-        : base(Trans, vPos, vScale, qRot)
+    public VipAssetLoadParam_ChatFacade(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion vRot, UISlicedSprite targetSprite)
+        : base(Trans, vPos, vScale, vRot)
     {
-        _spr = spr;
+        _spr = targetSprite;
     }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
