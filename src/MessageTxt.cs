@@ -1,76 +1,75 @@
-using System.Text;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Thrift.Protocol;
 
-/// <summary>
-/// Thrift struct for one line of the message text table: the text and its level.
-/// </summary>
-[System.Serializable]
+[Serializable]
 public class MessageTxt : TBase
 {
 	private string _szMessage;
-	private int _Level;
+	private int _level;
+
 	public Isset __isset;
+	[Serializable]
+	public struct Isset
+	{
+		public bool szMessage;
+		public bool level;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public MessageTxt()
+	{
+	}
 
 	public string SzMessage
 	{
-		get
-		{
-			return _szMessage;
-		}
-		set
-		{
-			__isset.szMessage = true;
-			_szMessage = value;
-		}
+		get { return _szMessage; }
+		set { __isset.szMessage = true; _szMessage = value; }
 	}
 
 	public int Level
 	{
-		get
-		{
-			return _Level;
-		}
-		set
-		{
-			__isset.Level = true;
-			_Level = value;
-		}
+		get { return _level; }
+		set { __isset.level = true; _level = value; }
 	}
 
+	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Read(TProtocol iprot)
 	{
+		TField field;
 		iprot.ReadStructBegin();
 		while (true)
 		{
-			TField tField = iprot.ReadFieldBegin();
-			if (tField.Type == TType.Stop)
+			field = iprot.ReadFieldBegin();
+			if (field.Type == TType.Stop)
 			{
 				break;
 			}
-			switch (tField.ID)
+			switch (field.ID)
 			{
 			case 1:
-				if (tField.Type == TType.String)
+				if (field.Type == TType.String)
 				{
 					SzMessage = iprot.ReadString();
 				}
 				else
 				{
-					TProtocolUtil.Skip(iprot, tField.Type);
+					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
 			case 2:
-				if (tField.Type == TType.I32)
+				if (field.Type == TType.I32)
 				{
 					Level = iprot.ReadI32();
 				}
 				else
 				{
-					TProtocolUtil.Skip(iprot, tField.Type);
+					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
 			default:
-				TProtocolUtil.Skip(iprot, tField.Type);
+				TProtocolUtil.Skip(iprot, field.Type);
 				break;
 			}
 			iprot.ReadFieldEnd();
@@ -78,11 +77,12 @@ public class MessageTxt : TBase
 		iprot.ReadStructEnd();
 	}
 
+	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Write(TProtocol oprot)
 	{
 		TStruct struc = new TStruct("MessageTxt");
 		oprot.WriteStructBegin(struc);
-		TField field = default(TField);
+		TField field = new TField();
 		if (SzMessage != null && __isset.szMessage)
 		{
 			field.Name = "szMessage";
@@ -92,9 +92,9 @@ public class MessageTxt : TBase
 			oprot.WriteString(SzMessage);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.Level)
+		if (__isset.level)
 		{
-			field.Name = "Level";
+			field.Name = "level";
 			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
@@ -103,23 +103,5 @@ public class MessageTxt : TBase
 		}
 		oprot.WriteFieldStop();
 		oprot.WriteStructEnd();
-	}
-
-	public override string ToString()
-	{
-		StringBuilder stringBuilder = new StringBuilder("MessageTxt(");
-		stringBuilder.Append("SzMessage: ");
-		stringBuilder.Append(SzMessage);
-		stringBuilder.Append(",Level: ");
-		stringBuilder.Append(Level);
-		stringBuilder.Append(")");
-		return stringBuilder.ToString();
-	}
-
-	[System.Serializable]
-	public struct Isset
-	{
-		public bool szMessage;
-		public bool Level;
 	}
 }
