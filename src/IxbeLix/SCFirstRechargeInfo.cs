@@ -54,6 +54,21 @@ namespace IxbeLix
 				this._specialId = value;
 			}
 		}
+		private PrizeInfo _prizeInfo;
+		public PrizeInfo PrizeInfo
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._prizeInfo;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.prizeInfo = true;
+				this._prizeInfo = value;
+			}
+		}
 		public SCFirstRechargeInfo.Isset __isset;
 		[System.Serializable]
 		public struct Isset
@@ -61,6 +76,7 @@ namespace IxbeLix
 			public bool state;
 			public bool desc;
 			public bool specialId;
+			public bool prizeInfo;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -101,6 +117,17 @@ namespace IxbeLix
 					if (tField.Type == Thrift.Protocol.TType.I32)
 					{
 						this.SpecialId = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 4:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.PrizeInfo = new PrizeInfo();
+						this.PrizeInfo.Read(iprot);
 					}
 					else
 					{

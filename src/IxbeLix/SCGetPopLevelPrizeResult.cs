@@ -9,6 +9,44 @@ namespace IxbeLix
 		{
 		}
 
+		private int _level;
+		private bool _success;
+		public int Level
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._level;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.level = true;
+				this._level = value;
+			}
+		}
+		public bool Success
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._success;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.success = true;
+				this._success = value;
+			}
+		}
+		public SCGetPopLevelPrizeResult.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool level;
+			public bool success;
+		}
+
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +62,26 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Level = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.Bool)
+					{
+						this.Success = iprot.ReadBool();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;

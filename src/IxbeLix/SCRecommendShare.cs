@@ -9,6 +9,28 @@ namespace IxbeLix
 		{
 		}
 
+		private bool _shareStatus;
+		public bool ShareStatus
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._shareStatus;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.shareStatus = true;
+				this._shareStatus = value;
+			}
+		}
+		public SCRecommendShare.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool shareStatus;
+		}
+
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +46,16 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Bool)
+					{
+						this.ShareStatus = iprot.ReadBool();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;
