@@ -227,6 +227,11 @@ public class ShoppingCartItem
     private int m_nCount = 1;
     private IxbeLix.EValidTimeType m_eSelectTime = IxbeLix.EValidTimeType.eTIME_UNLIMITED;
 
+    public ShoppingCartItem(IxbeLix.MallItem item)
+    {
+        m_MallItem = item;
+    }
+
     public IxbeLix.MallItem MallItem
     {
         get { return m_MallItem; }
