@@ -659,7 +659,7 @@ public class GUITraditionMain : GUIBase
 	{
 		if(null != m_InputMissAnim)
 		{
-			m_InputMissAnim.Play( true, false, true );
+			m_InputMissAnim.Play( true, false, true, 0f );
 		}
 	}
 	
@@ -1378,15 +1378,15 @@ public class GUITraditionMain : GUIBase
 	private void SetTraditionModeKey( TraditionMode.ETrdtKeyMode Type )
 	{
 		if( null != m_objDownBtn
-			&& TraditionMode.ETrdtKeyMode.ETD_LEFT_RIGHT == Type )
+			&& TraditionMode.ETrdtKeyMode.ETrdtKeyMode_Two == Type )
 			m_objDownBtn.SetActive( false );
 		if( null != m_objUpBtn
-			&& TraditionMode.ETrdtKeyMode.ETD_LEFT_RIGHT == Type )
+			&& TraditionMode.ETrdtKeyMode.ETrdtKeyMode_Two == Type )
 			m_objUpBtn.SetActive( false );
 	}
 	
 	// 底部按钮组、进入初始动画、退出动画、子动画
-	public void MoveInputUI( bool bEnable, float Delay )
+	public void MoveInputUI( bool bEnable, float Delay = 0f )
 	{
 		// The state is recorded before the animation check, so repeating the same request never
 		// replays the slide, even when there is no animation.

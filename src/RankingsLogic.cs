@@ -447,7 +447,7 @@ public class RankingsLogic
     }
 
     /// <param name="isHide">Is hide.</param>
-    public void HideMainUI(bool isHide)
+    public void HideMainUI(bool isHide = true)
     {
         // Nothing happens when the main screen or its object does not exist.
         GUIRankingMain uiRankingMain = DynamicUI.GetInstance().RankingMain;
@@ -531,10 +531,10 @@ public class RankingsLogic
         {
             Return = ReturnToRankingSlongList;
         }
-        // Lover, close friend and wedding rankings use the RankingAll screen. Every other type
-        // uses RankingSingle.
+        // Lover, close friend and wedding rankings use the RankingDetailDouble screen. Every other type
+        // uses RankingDetailSingle.
         GUIDefines.UI_ASSET_ID RankingUIType = (!isSingleRanking(eType) ?
-            GUIDefines.UI_ASSET_ID.RankingAll : GUIDefines.UI_ASSET_ID.RankingSingle);
+            GUIDefines.UI_ASSET_ID.RankingDetailDouble : GUIDefines.UI_ASSET_ID.RankingDetailSingle);
         // The song ranking is opened from the song list, which is destroyed here. Other types hide
         // the main screen so it can be shown again on return.
         if(eType == ERankingType.SinglePointsTotal)
@@ -1237,8 +1237,8 @@ public class RankingsLogic
     /// no cache entry.
     /// </summary>
     private short mSelMusicId = -1;
-    private EDanceMode mSelMusicMode = EDanceMode.MODE_INVALID;
-    private EMusicLevel mSelMusicLevel = EMusicLevel.Unknown;
+    private EDanceMode mSelMusicMode = EDanceMode.DANCE_MODE_DEFAULT;
+    private EMusicLevel mSelMusicLevel = EMusicLevel.EMusicLevel_None;
     public Int16 CurrentSelMusicId { get { return mSelMusicId; } set { mSelMusicId = value; } }
     public EDanceMode CurrentSelMusicMode { get { return mSelMusicMode; } set { mSelMusicMode = value; } }
     public EMusicLevel CurrentSelMusicLevel { get { return mSelMusicLevel; } set { mSelMusicLevel = value; } }
