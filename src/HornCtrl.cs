@@ -1,24 +1,51 @@
 using UnityEngine;
 
 /// <summary>
-/// One lane of the floating horn (speaker) line on the chat screen: shows the sender and text of a
-/// speaker message for its show time, fades it out over the fade time, then hides and reports that
-/// it is done.
+/// One lane of the floating horn (speaker) line on the chat screen. It owns a text row and a voice
+/// row (PlayerChatCtrlNew) and shows a speaker message in the one that fits it for the show time,
+/// fades the lane's horn back out over the fade time, then hides and reports that it is done. The
+/// guild marker shows for guild recruiting lines.
 /// </summary>
 public class HornCtrl : MonoBehaviour
 {
 	public delegate void OnHornShowFinish();
 
-	private UILabel m_Label;
-	private ChatMsgRecord m_Msg;
+	private PlayerChatCtrlNew m_TextCtrl;
+	private PlayerChatCtrlNew m_VoiceCtrl;
+	private GameObject m_TxtOffset;
+	private UISlicedSprite m_HornBack;
+	private GameObject m_Guild;
+
 	private OnHornShowFinish m_OnFinish;
 	private float m_fFadeStart;
 	private float m_fFadeEnd;
 	private bool m_bShowing;
 
-	public ChatMsgRecord Msg
+	public void InitCtrl(PlayerChatCtrlNew textCtrl, PlayerChatCtrlNew voiceCtrl, UIPanel txtPanel, GameObject txtOffset, UISlicedSprite hornBack, GameObject guild)
 	{
-		get { return m_Msg; }
+		m_TextCtrl = textCtrl;
+		m_VoiceCtrl = voiceCtrl;
+		m_TxtOffset = txtOffset;
+		m_HornBack = hornBack;
+		m_Guild = guild;
+	}
+
+	public bool Visible
+	{
+		get { return gameObject.activeSelf; }
+		set
+		{
+			if (!value)
+			{
+				m_bShowing = false;
+				m_OnFinish = null;
+				if (null != m_TextCtrl)
+					m_TextCtrl.ClearToInit();
+				if (null != m_VoiceCtrl)
+					m_VoiceCtrl.ClearToInit();
+			}
+			gameObject.SetActive(value);
+		}
 	}
 
 	public void ShowHorn(ChatMsgRecord msg, float fShowTime, float fFadeTime, OnHornShowFinish onFinish)
@@ -26,21 +53,47 @@ public class HornCtrl : MonoBehaviour
 		if (msg == null)
 			return;
 
-		m_Msg = msg;
-		m_OnFinish = onFinish;
-		if (m_Label == null)
-			m_Label = GetComponentInChildren<UILabel>();
-		if (m_Label != null)
+		Visible = true;
+		PlayerChatCtrlNew ctrl = msg.isText ? m_TextCtrl : m_VoiceCtrl;
+		PlayerChatCtrlNew other = msg.isText ? m_VoiceCtrl : m_TextCtrl;
+		if (null != other)
+			other.ClearToInit();
+		if (null != ctrl)
 		{
-			m_Label.text = string.IsNullOrEmpty(msg.fromName) ? msg.content : msg.fromName + ": " + msg.content;
-			m_Label.alpha = 1f;
+			ctrl.SetMsg(msg, true);
+			ctrl.SetActive(true);
 		}
+		if (null != m_TxtOffset)
+			m_TxtOffset.SetActive(msg.isText);
+		if (null != m_HornBack)
+			m_HornBack.enabled = true;
+		if (null != m_Guild)
+			m_Guild.SetActive(msg.isGuildRecruit);
+		SetAlpha(1f);
 
+		m_OnFinish = onFinish;
 		float fNow = Time.realtimeSinceStartup;
 		m_fFadeStart = fNow + Mathf.Max(0f, fShowTime);
 		m_fFadeEnd = m_fFadeStart + Mathf.Max(0f, fFadeTime);
 		m_bShowing = true;
-		gameObject.SetActive(true);
+	}
+
+	// The row of this lane whose message object was clicked, or null.
+	public PlayerChatCtrlNew GetChatCtrlFromClickedObject(GameObject obj)
+	{
+		if (!m_bShowing || null == obj)
+			return null;
+		if (null != m_TextCtrl && m_TextCtrl.IsClickedMsgObject(obj))
+			return m_TextCtrl;
+		if (null != m_VoiceCtrl && m_VoiceCtrl.IsClickedMsgObject(obj))
+			return m_VoiceCtrl;
+		return null;
+	}
+
+	private void SetAlpha(float fAlpha)
+	{
+		if (null != m_HornBack)
+			m_HornBack.alpha = fAlpha;
 	}
 
 	void Update()
@@ -54,16 +107,13 @@ public class HornCtrl : MonoBehaviour
 
 		if (fNow < m_fFadeEnd)
 		{
-			if (m_Label != null)
-				m_Label.alpha = 1f - (fNow - m_fFadeStart) / (m_fFadeEnd - m_fFadeStart);
+			SetAlpha(1f - (fNow - m_fFadeStart) / (m_fFadeEnd - m_fFadeStart));
 			return;
 		}
 
-		m_bShowing = false;
-		m_Msg = null;
-		gameObject.SetActive(false);
 		OnHornShowFinish onFinish = m_OnFinish;
-		m_OnFinish = null;
+		Visible = false;
+		SetAlpha(1f);
 		if (onFinish != null)
 			onFinish();
 	}

@@ -8,7 +8,7 @@ public class SocialAnimation : TBase
 {
 	private int _animationLeft;
 	private int _animationRight;
-	private int _type;
+	private SocialAnimationType _type;
 	private int _cost;
 	private int _id;
 	private int _currencyType;
@@ -44,7 +44,7 @@ public class SocialAnimation : TBase
 		set { __isset.animationRight = true; _animationRight = value; }
 	}
 
-	public int Type
+	public SocialAnimationType Type
 	{
 		get { return _type; }
 		set { __isset.type = true; _type = value; }
@@ -111,7 +111,7 @@ public class SocialAnimation : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					Type = (SocialAnimationType)iprot.ReadI32();
 				}
 				else
 				{
@@ -197,7 +197,7 @@ public class SocialAnimation : TBase
 			field.Type = TType.I32;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteI32((int)Type);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.cost)

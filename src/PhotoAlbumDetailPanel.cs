@@ -1,0 +1,74 @@
+using UnityEngine;
+
+/// <summary>
+/// The album's single-photo view: which photo is shown (PhotoAlbum_ShowDetailPhoto gives its index
+/// in PhotoAlbumMgr's list) and whether its overlay controls are shown. Setting a photo of the own
+/// album as head icon ends in OnUploadHeadIconCallBack.
+/// </summary>
+public class PhotoAlbumDetailPanel : MonoBehaviour
+{
+	private string m_CurrPhotoId = string.Empty;
+	private bool m_bShowWidget = true;
+
+	public string CurrPhotoId
+	{
+		get { return m_CurrPhotoId; }
+	}
+
+	public bool showWidget
+	{
+		get { return m_bShowWidget; }
+		set { m_bShowWidget = value; }
+	}
+
+	void OnEnable()
+	{
+		EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_ShowDetailPhoto, OnShowDetailPhoto);
+		EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_PhotoActionDelete, OnPhotoDelete);
+	}
+
+	void OnDisable()
+	{
+		EventMgr.Instance.UnRegisterEvent(EEventType.PhotoAlbum_ShowDetailPhoto, OnShowDetailPhoto);
+		EventMgr.Instance.UnRegisterEvent(EEventType.PhotoAlbum_PhotoActionDelete, OnPhotoDelete);
+	}
+
+	void OnShowDetailPhoto(object param)
+	{
+		int nIdx = (int)param;
+		var list = PhotoAlbumMgr.Instance.PhotoAlbumInfoList;
+		if (list == null || nIdx < 0 || nIdx >= list.Count || list[nIdx] == null)
+			return;
+		m_CurrPhotoId = list[nIdx].Pic;
+		m_bShowWidget = true;
+	}
+
+	// The photo shown was deleted: the view closes.
+	void OnPhotoDelete(object param)
+	{
+		if (m_CurrPhotoId != (string)param)
+			return;
+		m_CurrPhotoId = string.Empty;
+		EventMgr.Instance.FireEvent(EEventType.PhotoAlbum_ShowPhotoDetailPanel, false);
+	}
+
+	public static void OnUploadHeadIconCallBack(UploadPicParam param)
+	{
+		if (param == null || param.UploadType != EUploadPicType.HeadIcon)
+			return;
+		if (param.CurrState == EUploadPicState.Failure)
+		{
+			MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.UPLOAD_HEAD_ICON_FAILED, 3.0f);
+			PhotoPickerMgr.Instance.CloseUI();
+		}
+		else if (param.CurrState == EUploadPicState.Success)
+		{
+			string file = param.GetSrvFileName(EUploadSubPicType.HeadIcon);
+			if (!string.IsNullOrEmpty(file))
+			{
+				BusinessCardMgr.Instance.SendResetHeadIcon(file);
+			}
+			PhotoPickerMgr.Instance.CloseUI();
+		}
+	}
+}
