@@ -79,7 +79,7 @@ public class GUITraining : GUIBase
 
                 // The confirm callback only sends the request. The new count arrives later through
                 // RefreshTrainingTimes.
-                MessageBox.Instance.CreateMsgBox(szDescription, OnBuyTimesBtn, null, cost.BuyTrainCost);
+                MessageBox.Instance.CreateMsgBox(szDescription, OnBuyTimesBtn, cost.BuyTrainCost);
             }
         }
     }
