@@ -491,7 +491,7 @@ public partial class MusicDanceMain
 	}
 
 	// The skill now running shows its icon on the skill bar.
-	public void SetSkillIcon(Skill skill)
+	public void SetSkillIcon(TourSkill skill)
 	{
 		GUIAthleticsPublic ui = DynamicUI.GetInstance().AthleticsPublicUI;
 		if (null != ui && null != skill)
