@@ -9,9 +9,9 @@ namespace IxbeLix
 		{
 		}
 
-		private int _currentLevel;
-		private int _sourceLevel;
-		public int CurrentLevel
+		private short _currentLevel;
+		private short _sourceLevel;
+		public short CurrentLevel
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -25,7 +25,7 @@ namespace IxbeLix
 				this._currentLevel = value;
 			}
 		}
-		public int SourceLevel
+		public short SourceLevel
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -62,9 +62,9 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.I16)
 					{
-						this.CurrentLevel = iprot.ReadI32();
+						this.CurrentLevel = iprot.ReadI16();
 					}
 					else
 					{
@@ -72,9 +72,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.I16)
 					{
-						this.SourceLevel = iprot.ReadI32();
+						this.SourceLevel = iprot.ReadI16();
 					}
 					else
 					{
