@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class AnimationKeyFrame : TBase
 {
-	private int _style;
+	private Legacy26.EKeyFrameStyle _style;
 	private string _param0;
 	private string _param1;
 	private int _time;
@@ -52,7 +52,7 @@ public class AnimationKeyFrame : TBase
 	{
 	}
 
-	public int Style
+	public Legacy26.EKeyFrameStyle Style
 	{
 		get { return _style; }
 		set { __isset.style = true; _style = value; }
@@ -171,7 +171,7 @@ public class AnimationKeyFrame : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Style = iprot.ReadI32();
+					Style = (Legacy26.EKeyFrameStyle)iprot.ReadI32();
 				}
 				else
 				{
@@ -359,7 +359,7 @@ public class AnimationKeyFrame : TBase
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Style);
+			oprot.WriteI32((int)Style);
 			oprot.WriteFieldEnd();
 		}
 		if (Param0 != null && __isset.param0)

@@ -8,7 +8,7 @@ public class AvatarAction : TBase
 {
 	private int _uIId;
 	private int _subType;
-	private EShowRideWingType _rideWingType;
+	private Legacy26.EShowRideWingType _rideWingType;
 
 	public Isset __isset;
 	[Serializable]
@@ -36,7 +36,7 @@ public class AvatarAction : TBase
 		set { __isset.subType = true; _subType = value; }
 	}
 
-	public EShowRideWingType RideWingType
+	public Legacy26.EShowRideWingType RideWingType
 	{
 		get { return _rideWingType; }
 		set { __isset.rideWingType = true; _rideWingType = value; }
@@ -79,7 +79,7 @@ public class AvatarAction : TBase
 			case 3:
 				if (field.Type == TType.I32)
 				{
-					RideWingType = (EShowRideWingType)iprot.ReadI32();
+					RideWingType = (Legacy26.EShowRideWingType)iprot.ReadI32();
 				}
 				else
 				{

@@ -12,7 +12,7 @@ public class BaseTask : TBase
 	private int _type;
 	private string _tips;
 	private string _name;
-	private int _line;
+	private byte _line;
 
 	public Isset __isset;
 	[Serializable]
@@ -68,7 +68,7 @@ public class BaseTask : TBase
 		set { __isset.name = true; _name = value; }
 	}
 
-	public int Line
+	public byte Line
 	{
 		get { return _line; }
 		set { __isset.line = true; _line = value; }
@@ -149,9 +149,9 @@ public class BaseTask : TBase
 				}
 				break;
 			case 7:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.Byte)
 				{
-					Line = iprot.ReadI32();
+					Line = iprot.ReadByte();
 				}
 				else
 				{
@@ -230,10 +230,10 @@ public class BaseTask : TBase
 		if (__isset.line)
 		{
 			field.Name = "line";
-			field.Type = TType.I32;
+			field.Type = TType.Byte;
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Line);
+			oprot.WriteByte(Line);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

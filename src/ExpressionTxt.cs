@@ -9,8 +9,8 @@ public class ExpressionTxt : TBase
 	private int _type;
 	private string _szExpression;
 	private int _groupID;
-	private float _showWidth;
-	private float _showHeight;
+	private int _showWidth;
+	private int _showHeight;
 	private string _textureRes;
 	private int _texWidth;
 	private int _texHeight;
@@ -58,13 +58,13 @@ public class ExpressionTxt : TBase
 		set { __isset.groupID = true; _groupID = value; }
 	}
 
-	public float ShowWidth
+	public int ShowWidth
 	{
 		get { return _showWidth; }
 		set { __isset.showWidth = true; _showWidth = value; }
 	}
 
-	public float ShowHeight
+	public int ShowHeight
 	{
 		get { return _showHeight; }
 		set { __isset.showHeight = true; _showHeight = value; }
@@ -151,9 +151,9 @@ public class ExpressionTxt : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					ShowWidth = (float)iprot.ReadDouble();
+					ShowWidth = iprot.ReadI32();
 				}
 				else
 				{
@@ -161,9 +161,9 @@ public class ExpressionTxt : TBase
 				}
 				break;
 			case 5:
-				if (field.Type == TType.Double)
+				if (field.Type == TType.I32)
 				{
-					ShowHeight = (float)iprot.ReadDouble();
+					ShowHeight = iprot.ReadI32();
 				}
 				else
 				{
@@ -275,19 +275,19 @@ public class ExpressionTxt : TBase
 		if (__isset.showWidth)
 		{
 			field.Name = "showWidth";
-			field.Type = TType.Double;
+			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(ShowWidth);
+			oprot.WriteI32(ShowWidth);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.showHeight)
 		{
 			field.Name = "showHeight";
-			field.Type = TType.Double;
+			field.Type = TType.I32;
 			field.ID = 5;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteDouble(ShowHeight);
+			oprot.WriteI32(ShowHeight);
 			oprot.WriteFieldEnd();
 		}
 		if (TextureRes != null && __isset.textureRes)

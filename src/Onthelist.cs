@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class Onthelist : TBase
 {
-	private int _type;
+	private Legacy26.ERankingType _type;
 	private int _topRank;
 	private int _bottomRank;
 	private int _check;
@@ -28,7 +28,7 @@ public class Onthelist : TBase
 	{
 	}
 
-	public int Type
+	public Legacy26.ERankingType Type
 	{
 		get { return _type; }
 		set { __isset.type = true; _type = value; }
@@ -75,7 +75,7 @@ public class Onthelist : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Type = iprot.ReadI32();
+					Type = (Legacy26.ERankingType)iprot.ReadI32();
 				}
 				else
 				{
@@ -143,7 +143,7 @@ public class Onthelist : TBase
 			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Type);
+			oprot.WriteI32((int)Type);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.topRank)

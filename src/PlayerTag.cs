@@ -6,9 +6,9 @@ using Thrift.Protocol;
 [Serializable]
 public class PlayerTag : TBase
 {
-	private int _fontColor;
+	private string _fontColor;
 	private string _title;
-	private int _bgColor;
+	private string _bgColor;
 	private string _word;
 	private int _type;
 	private int _sex;
@@ -32,7 +32,7 @@ public class PlayerTag : TBase
 	{
 	}
 
-	public int FontColor
+	public string FontColor
 	{
 		get { return _fontColor; }
 		set { __isset.fontColor = true; _fontColor = value; }
@@ -44,7 +44,7 @@ public class PlayerTag : TBase
 		set { __isset.title = true; _title = value; }
 	}
 
-	public int BgColor
+	public string BgColor
 	{
 		get { return _bgColor; }
 		set { __isset.bgColor = true; _bgColor = value; }
@@ -89,9 +89,9 @@ public class PlayerTag : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					FontColor = iprot.ReadI32();
+					FontColor = iprot.ReadString();
 				}
 				else
 				{
@@ -109,9 +109,9 @@ public class PlayerTag : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					BgColor = iprot.ReadI32();
+					BgColor = iprot.ReadString();
 				}
 				else
 				{
@@ -173,13 +173,13 @@ public class PlayerTag : TBase
 		TStruct struc = new TStruct("PlayerTag");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.fontColor)
+		if (FontColor != null && __isset.fontColor)
 		{
 			field.Name = "fontColor";
-			field.Type = TType.I32;
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FontColor);
+			oprot.WriteString(FontColor);
 			oprot.WriteFieldEnd();
 		}
 		if (Title != null && __isset.title)
@@ -191,13 +191,13 @@ public class PlayerTag : TBase
 			oprot.WriteString(Title);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.bgColor)
+		if (BgColor != null && __isset.bgColor)
 		{
 			field.Name = "bgColor";
-			field.Type = TType.I32;
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(BgColor);
+			oprot.WriteString(BgColor);
 			oprot.WriteFieldEnd();
 		}
 		if (Word != null && __isset.word)

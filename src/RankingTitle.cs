@@ -8,11 +8,11 @@ public class RankingTitle : TBase
 {
 	private int _record;
 	private string _describe;
-	private int _rankingIntro;
+	private string _rankingIntro;
 	private string _rankListSprite0;
 	private string _rankListSprite1;
 	private string _rankListSprite2;
-	private ERankingParentType _parentType;
+	private Legacy26.ERankingParentType _parentType;
 
 	public Isset __isset;
 	[Serializable]
@@ -44,7 +44,7 @@ public class RankingTitle : TBase
 		set { __isset.describe = true; _describe = value; }
 	}
 
-	public int RankingIntro
+	public string RankingIntro
 	{
 		get { return _rankingIntro; }
 		set { __isset.rankingIntro = true; _rankingIntro = value; }
@@ -68,7 +68,7 @@ public class RankingTitle : TBase
 		set { __isset.rankListSprite2 = true; _rankListSprite2 = value; }
 	}
 
-	public ERankingParentType ParentType
+	public Legacy26.ERankingParentType ParentType
 	{
 		get { return _parentType; }
 		set { __isset.parentType = true; _parentType = value; }
@@ -109,9 +109,9 @@ public class RankingTitle : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					RankingIntro = iprot.ReadI32();
+					RankingIntro = iprot.ReadString();
 				}
 				else
 				{
@@ -151,7 +151,7 @@ public class RankingTitle : TBase
 			case 7:
 				if (field.Type == TType.I32)
 				{
-					ParentType = (ERankingParentType)iprot.ReadI32();
+					ParentType = (Legacy26.ERankingParentType)iprot.ReadI32();
 				}
 				else
 				{
@@ -191,13 +191,13 @@ public class RankingTitle : TBase
 			oprot.WriteString(Describe);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.rankingIntro)
+		if (RankingIntro != null && __isset.rankingIntro)
 		{
 			field.Name = "rankingIntro";
-			field.Type = TType.I32;
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(RankingIntro);
+			oprot.WriteString(RankingIntro);
 			oprot.WriteFieldEnd();
 		}
 		if (RankListSprite0 != null && __isset.rankListSprite0)

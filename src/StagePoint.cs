@@ -13,8 +13,8 @@ public class StagePoint : TBase
 	private string _pointName5;
 	private string _pointName6;
 	private EStageType _stageType;
-	private int _gameModel;
-	private int _pointType;
+	private Legacy26.EGameModel _gameModel;
+	private Legacy26.EPointType _pointType;
 	private int _playerNumber;
 	private bool _isLovers;
 	private int _firstPoint;
@@ -86,13 +86,13 @@ public class StagePoint : TBase
 		set { __isset.stageType = true; _stageType = value; }
 	}
 
-	public int GameModel
+	public Legacy26.EGameModel GameModel
 	{
 		get { return _gameModel; }
 		set { __isset.gameModel = true; _gameModel = value; }
 	}
 
-	public int PointType
+	public Legacy26.EPointType PointType
 	{
 		get { return _pointType; }
 		set { __isset.pointType = true; _pointType = value; }
@@ -209,7 +209,7 @@ public class StagePoint : TBase
 			case 8:
 				if (field.Type == TType.I32)
 				{
-					GameModel = iprot.ReadI32();
+					GameModel = (Legacy26.EGameModel)iprot.ReadI32();
 				}
 				else
 				{
@@ -219,7 +219,7 @@ public class StagePoint : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					PointType = iprot.ReadI32();
+					PointType = (Legacy26.EPointType)iprot.ReadI32();
 				}
 				else
 				{
@@ -350,7 +350,7 @@ public class StagePoint : TBase
 			field.Type = TType.I32;
 			field.ID = 8;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(GameModel);
+			oprot.WriteI32((int)GameModel);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.pointType)
@@ -359,7 +359,7 @@ public class StagePoint : TBase
 			field.Type = TType.I32;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(PointType);
+			oprot.WriteI32((int)PointType);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.playerNumber)

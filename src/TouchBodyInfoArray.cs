@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class TouchBodyInfoArray : TBase
 {
-	private List<TouchListItem> _touchList;
+	private List<TouchBodyInfo> _touchList;
 
 	public Isset __isset;
 	[Serializable]
@@ -20,7 +20,7 @@ public class TouchBodyInfoArray : TBase
 	{
 	}
 
-	public List<TouchListItem> TouchList
+	public List<TouchBodyInfo> TouchList
 	{
 		get { return _touchList; }
 		set { __isset.touchList = true; _touchList = value; }
@@ -43,11 +43,11 @@ public class TouchBodyInfoArray : TBase
 			case 1:
 				if (field.Type == TType.List)
 				{
-					List<TouchListItem> _list0 = new List<TouchListItem>();
+					List<TouchBodyInfo> _list0 = new List<TouchBodyInfo>();
 					TList _tlist0 = iprot.ReadListBegin();
 					for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
 					{
-						TouchListItem _elem1 = new TouchListItem();
+						TouchBodyInfo _elem1 = new TouchBodyInfo();
 						_elem1.Read(iprot);
 						_list0.Add(_elem1);
 					}
@@ -81,7 +81,7 @@ public class TouchBodyInfoArray : TBase
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteListBegin(new TList(TType.Struct, TouchList.Count));
-			foreach (TouchListItem _iter2 in TouchList)
+			foreach (TouchBodyInfo _iter2 in TouchList)
 			{
 				_iter2.Write(oprot);
 			}

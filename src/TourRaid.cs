@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class TourRaid : TBase
 {
-	private ERaidStyle _style;
+	private Legacy26.ERaidStyle _style;
 	private int _bossNPCId;
 	private int _actionContent;
 	private int _actionPoseContent;
@@ -14,7 +14,7 @@ public class TourRaid : TBase
 	private string _newsContent;
 	private EDanceMode _mode;
 	private string _stageIntro;
-	private int _level;
+	private Legacy26.EMusicLevel _level;
 	private int _bOSSStartActionBOSS;
 	private int _bOSSStartActionPlayer1;
 	private int _bOSSStartActionPlayer2;
@@ -46,7 +46,7 @@ public class TourRaid : TBase
 	{
 	}
 
-	public ERaidStyle Style
+	public Legacy26.ERaidStyle Style
 	{
 		get { return _style; }
 		set { __isset.style = true; _style = value; }
@@ -94,7 +94,7 @@ public class TourRaid : TBase
 		set { __isset.stageIntro = true; _stageIntro = value; }
 	}
 
-	public int Level
+	public Legacy26.EMusicLevel Level
 	{
 		get { return _level; }
 		set { __isset.level = true; _level = value; }
@@ -147,7 +147,7 @@ public class TourRaid : TBase
 			case 1:
 				if (field.Type == TType.I32)
 				{
-					Style = (ERaidStyle)iprot.ReadI32();
+					Style = (Legacy26.ERaidStyle)iprot.ReadI32();
 				}
 				else
 				{
@@ -227,7 +227,7 @@ public class TourRaid : TBase
 			case 9:
 				if (field.Type == TType.I32)
 				{
-					Level = iprot.ReadI32();
+					Level = (Legacy26.EMusicLevel)iprot.ReadI32();
 				}
 				else
 				{
@@ -377,7 +377,7 @@ public class TourRaid : TBase
 			field.Type = TType.I32;
 			field.ID = 9;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Level);
+			oprot.WriteI32((int)Level);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.bOSSStartActionBOSS)

@@ -13,6 +13,13 @@ public class TourSkill : TBase
 	private string _skillIcon;
 	private string _skillName;
 	private string _skillDescribe;
+	private string _skillIconCircle;
+	private bool _isNotSkill;
+	private int _skillVirtual;
+	private string _skillIconSquare;
+	private string _skillNameIcon;
+	private string _skillIconCircle3D;
+	private int _hide;
 
 	public Isset __isset;
 	[Serializable]
@@ -25,6 +32,13 @@ public class TourSkill : TBase
 		public bool skillIcon;
 		public bool skillName;
 		public bool skillDescribe;
+		public bool skillIconCircle;
+		public bool isNotSkill;
+		public bool skillVirtual;
+		public bool skillIconSquare;
+		public bool skillNameIcon;
+		public bool skillIconCircle3D;
+		public bool hide;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -72,6 +86,48 @@ public class TourSkill : TBase
 	{
 		get { return _skillDescribe; }
 		set { __isset.skillDescribe = true; _skillDescribe = value; }
+	}
+
+	public string SkillIconCircle
+	{
+		get { return _skillIconCircle; }
+		set { __isset.skillIconCircle = true; _skillIconCircle = value; }
+	}
+
+	public bool IsNotSkill
+	{
+		get { return _isNotSkill; }
+		set { __isset.isNotSkill = true; _isNotSkill = value; }
+	}
+
+	public int SkillVirtual
+	{
+		get { return _skillVirtual; }
+		set { __isset.skillVirtual = true; _skillVirtual = value; }
+	}
+
+	public string SkillIconSquare
+	{
+		get { return _skillIconSquare; }
+		set { __isset.skillIconSquare = true; _skillIconSquare = value; }
+	}
+
+	public string SkillNameIcon
+	{
+		get { return _skillNameIcon; }
+		set { __isset.skillNameIcon = true; _skillNameIcon = value; }
+	}
+
+	public string SkillIconCircle3D
+	{
+		get { return _skillIconCircle3D; }
+		set { __isset.skillIconCircle3D = true; _skillIconCircle3D = value; }
+	}
+
+	public int Hide
+	{
+		get { return _hide; }
+		set { __isset.hide = true; _hide = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,6 +214,76 @@ public class TourSkill : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 8:
+				if (field.Type == TType.String)
+				{
+					SkillIconCircle = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 9:
+				if (field.Type == TType.Bool)
+				{
+					IsNotSkill = iprot.ReadBool();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 10:
+				if (field.Type == TType.I32)
+				{
+					SkillVirtual = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 11:
+				if (field.Type == TType.String)
+				{
+					SkillIconSquare = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 12:
+				if (field.Type == TType.String)
+				{
+					SkillNameIcon = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 13:
+				if (field.Type == TType.String)
+				{
+					SkillIconCircle3D = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 14:
+				if (field.Type == TType.I32)
+				{
+					Hide = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			default:
 				TProtocolUtil.Skip(iprot, field.Type);
 				break;
@@ -234,6 +360,69 @@ public class TourSkill : TBase
 			field.ID = 7;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(SkillDescribe);
+			oprot.WriteFieldEnd();
+		}
+		if (SkillIconCircle != null && __isset.skillIconCircle)
+		{
+			field.Name = "skillIconCircle";
+			field.Type = TType.String;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(SkillIconCircle);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.isNotSkill)
+		{
+			field.Name = "isNotSkill";
+			field.Type = TType.Bool;
+			field.ID = 9;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteBool(IsNotSkill);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.skillVirtual)
+		{
+			field.Name = "skillVirtual";
+			field.Type = TType.I32;
+			field.ID = 10;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(SkillVirtual);
+			oprot.WriteFieldEnd();
+		}
+		if (SkillIconSquare != null && __isset.skillIconSquare)
+		{
+			field.Name = "skillIconSquare";
+			field.Type = TType.String;
+			field.ID = 11;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(SkillIconSquare);
+			oprot.WriteFieldEnd();
+		}
+		if (SkillNameIcon != null && __isset.skillNameIcon)
+		{
+			field.Name = "skillNameIcon";
+			field.Type = TType.String;
+			field.ID = 12;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(SkillNameIcon);
+			oprot.WriteFieldEnd();
+		}
+		if (SkillIconCircle3D != null && __isset.skillIconCircle3D)
+		{
+			field.Name = "skillIconCircle3D";
+			field.Type = TType.String;
+			field.ID = 13;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(SkillIconCircle3D);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.hide)
+		{
+			field.Name = "hide";
+			field.Type = TType.I32;
+			field.ID = 14;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(Hide);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();
