@@ -526,28 +526,6 @@ public class StoryInfoItem : TBase
         oprot.WriteFieldEnd();
         oprot.WriteFieldStop();
         oprot.WriteStructEnd();
-    /// <summary>
-    /// Who speaks: 0 Npc1, 1 the player, 2 the side text, 3 Npc2.
-    /// </summary>
-    public int Addresser;
-    public int PlayerPosition;
-    public int NPC1Position;
-    public int NPC2Position;
-    /// <summary>
-    /// 0 a plain line, 1 an NPC introduction.
-    /// </summary>
-    public int StoryType;
-    public int BoxSize;
-    public string BackGround;
-    /// <summary>
-    /// Milliseconds the step stays before the story moves on.
-    /// </summary>
-    public int StoryEndTime;
-
-    // The step's line: Text is its message id.
-    public string GetStoryMessage()
-    {
-        return DataLoader.GetInstance().GetMessageTxt(Text);
     }
 }
 
