@@ -22,7 +22,7 @@ public class GuildMemberListCtrl : MonoBehaviour
 
     GameObject objHugeDummyBackground = null;
 
-    public OnGuildMemberCtrlClickCallBack onGuildMemberCtrlClickCallBack = null;
+    public GuildMemberInfoSummary.OnGuildMemberCtrlClickCallBack onGuildMemberCtrlClickCallBack = null;
 
     private LinkedList<GuildMemberInfoSummary> listGuildMemberSummary = new LinkedList<GuildMemberInfoSummary>();
     private int currFirstVisibleIndex = 0;
@@ -57,7 +57,7 @@ public class GuildMemberListCtrl : MonoBehaviour
     }
 
 
-    public void UpdateGuildMemberList(List<GuildMemInfo> listInfo, OnGuildMemberCtrlClickCallBack clickCallBack)
+    public void UpdateGuildMemberList(List<GuildMemInfo> listInfo, GuildMemberInfoSummary.OnGuildMemberCtrlClickCallBack clickCallBack)
     {
         // While the control is inactive, the new list and callback are dropped, not stored.
         if (!gameObject.activeInHierarchy)
