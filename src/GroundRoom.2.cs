@@ -528,6 +528,7 @@ public partial class GroundRoom
 
         UpdateDanceAreaPlayerAnim(fTime, deltaTime);
         CheckSpringAreaPlayerAnim();
+        UpdateChests();
 
         m_fPerformanceTime -= deltaTime;
         // The detail pass runs only once every m_fPerformanceCheckTime seconds, and only once the
