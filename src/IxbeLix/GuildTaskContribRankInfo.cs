@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
 using Thrift.Protocol;
 
 namespace IxbeLix
 {
-	/// <summary>
-	/// One row of the guild task contribution ranking: the player and the share in hundredths of a percent.
-	/// </summary>
 	[Serializable]
 	public class GuildTaskContribRankInfo : TBase
 	{
@@ -99,7 +95,7 @@ namespace IxbeLix
 			TStruct struc = new TStruct("GuildTaskContribRankInfo");
 			oprot.WriteStructBegin(struc);
 			TField field = new TField();
-			if (__isset.player && Player != null)
+			if (Player != null && __isset.player)
 			{
 				field.Name = "player";
 				field.Type = TType.Struct;

@@ -1,21 +1,61 @@
-using System;
-using System.Collections.Generic;
-using Thrift.Protocol;
-
 namespace IxbeLix
 {
-	/// <summary>
-	/// The prize of a range of ranks (StartRank to EndRank) in the guild task contribution ranking.
-	/// </summary>
-	[Serializable]
-	public class GuildTaskContribRankPrize : TBase
+	[System.Serializable]
+	public class GuildTaskContribRankPrize : Thrift.Protocol.TBase
 	{
-		private int _startRank;
-		private int _endRank;
-		private PrizeInfo _prizeInfo;
-		public Isset __isset;
 
-		[Serializable]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public GuildTaskContribRankPrize()
+		{
+		}
+
+		private short _startRank;
+		private short _endRank;
+		private PrizeInfo _prizeInfo;
+		public short StartRank
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._startRank;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.startRank = true;
+				this._startRank = value;
+			}
+		}
+		public short EndRank
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._endRank;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.endRank = true;
+				this._endRank = value;
+			}
+		}
+		public PrizeInfo PrizeInfo
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._prizeInfo;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.prizeInfo = true;
+				this._prizeInfo = value;
+			}
+		}
+		public GuildTaskContribRankPrize.Isset __isset;
+		[System.Serializable]
 		public struct Isset
 		{
 			public bool startRank;
@@ -23,132 +63,91 @@ namespace IxbeLix
 			public bool prizeInfo;
 		}
 
-		public int StartRank
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
 		{
-			get
-			{
-				return this._startRank;
-			}
-			set
-			{
-				this.__isset.startRank = true;
-				this._startRank = value;
-			}
-		}
-
-		public int EndRank
-		{
-			get
-			{
-				return this._endRank;
-			}
-			set
-			{
-				this.__isset.endRank = true;
-				this._endRank = value;
-			}
-		}
-
-		public PrizeInfo PrizeInfo
-		{
-			get
-			{
-				return this._prizeInfo;
-			}
-			set
-			{
-				this.__isset.prizeInfo = true;
-				this._prizeInfo = value;
-			}
-		}
-
-		public GuildTaskContribRankPrize()
-		{
-		}
-
-		public void Read(TProtocol iprot)
-		{
-			TField field;
 			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				field = iprot.ReadFieldBegin();
-				if (field.Type == TType.Stop)
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
 				{
 					break;
 				}
-				switch (field.ID)
+				switch (tField.ID)
 				{
-					case 1:
-						if (field.Type == TType.I32)
-						{
-							StartRank = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.I32)
-						{
-							EndRank = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 3:
-						if (field.Type == TType.Struct)
-						{
-							PrizeInfo = new PrizeInfo();
-							PrizeInfo.Read(iprot);
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
-						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I16)
+					{
+						this.StartRank = iprot.ReadI16();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I16)
+					{
+						this.EndRank = iprot.ReadI16();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 3:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.PrizeInfo = new PrizeInfo();
+						this.PrizeInfo.Read(iprot);
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
-		public void Write(TProtocol oprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			TStruct struc = new TStruct("GuildTaskContribRankPrize");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("GuildTaskContribRankPrize");
 			oprot.WriteStructBegin(struc);
-			TField field = new TField();
-			if (__isset.startRank)
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.startRank)
 			{
 				field.Name = "startRank";
-				field.Type = TType.I32;
+				field.Type = Thrift.Protocol.TType.I16;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(StartRank);
+				oprot.WriteI16(this.StartRank);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.endRank)
+			if (this.__isset.endRank)
 			{
 				field.Name = "endRank";
-				field.Type = TType.I32;
+				field.Type = Thrift.Protocol.TType.I16;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(EndRank);
+				oprot.WriteI16(this.EndRank);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.prizeInfo && PrizeInfo != null)
+			if (this.PrizeInfo != null && this.__isset.prizeInfo)
 			{
 				field.Name = "prizeInfo";
-				field.Type = TType.Struct;
+				field.Type = Thrift.Protocol.TType.Struct;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				PrizeInfo.Write(oprot);
+				this.PrizeInfo.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -1,17 +1,14 @@
 using System;
-using System.Collections.Generic;
 using Thrift.Protocol;
 
 namespace IxbeLix
 {
-	/// <summary>
-	/// State of one invite prize: 0 not reached, 1 can be taken, 2 taken.
-	/// </summary>
 	[Serializable]
 	public class InvitePrizeStatus : TBase
 	{
 		private int _id;
 		private int _status;
+		private long _targetVal;
 		public Isset __isset;
 
 		[Serializable]
@@ -19,6 +16,7 @@ namespace IxbeLix
 		{
 			public bool id;
 			public bool status;
+			public bool targetVal;
 		}
 
 		public int Id
@@ -44,6 +42,19 @@ namespace IxbeLix
 			{
 				this.__isset.status = true;
 				this._status = value;
+			}
+		}
+
+		public long TargetVal
+		{
+			get
+			{
+				return this._targetVal;
+			}
+			set
+			{
+				this.__isset.targetVal = true;
+				this._targetVal = value;
 			}
 		}
 
@@ -84,6 +95,16 @@ namespace IxbeLix
 							TProtocolUtil.Skip(iprot, field.Type);
 						}
 						break;
+					case 3:
+						if (field.Type == TType.I64)
+						{
+							TargetVal = iprot.ReadI64();
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
 					default:
 						TProtocolUtil.Skip(iprot, field.Type);
 						break;
@@ -114,6 +135,15 @@ namespace IxbeLix
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
 				oprot.WriteI32(Status);
+				oprot.WriteFieldEnd();
+			}
+			if (__isset.targetVal)
+			{
+				field.Name = "targetVal";
+				field.Type = TType.I64;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI64(TargetVal);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -1,171 +1,168 @@
-using System;
-using System.Collections.Generic;
-using Thrift.Protocol;
-
 namespace IxbeLix
 {
-	/// <summary>
-	/// Result of the lovers' question game: the mark, the rating and each player's chosen answer.
-	/// </summary>
-	[Serializable]
-	public class LoversAQGameResp : TBase
+	[System.Serializable]
+	public class LoversAQGameResp : Thrift.Protocol.TBase
 	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public LoversAQGameResp()
+		{
+		}
+
+		private System.Collections.Generic.Dictionary<long, byte> _indexMap;
 		private int _mark;
-		private byte _result;
-		private Dictionary<long, byte> _indexMap;
-		public Isset __isset;
-
-		[Serializable]
-		public struct Isset
+		private int _result;
+		public System.Collections.Generic.Dictionary<long, byte> IndexMap
 		{
-			public bool mark;
-			public bool result;
-			public bool indexMap;
-		}
-
-		public int Mark
-		{
-			get
-			{
-				return this._mark;
-			}
-			set
-			{
-				this.__isset.mark = true;
-				this._mark = value;
-			}
-		}
-
-		public byte Result
-		{
-			get
-			{
-				return this._result;
-			}
-			set
-			{
-				this.__isset.result = true;
-				this._result = value;
-			}
-		}
-
-		public Dictionary<long, byte> IndexMap
-		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._indexMap;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.indexMap = true;
 				this._indexMap = value;
 			}
 		}
-
-		public LoversAQGameResp()
+		public int Mark
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._mark;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.mark = true;
+				this._mark = value;
+			}
+		}
+		public int Result
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._result;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.result = true;
+				this._result = value;
+			}
+		}
+		public LoversAQGameResp.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool indexMap;
+			public bool mark;
+			public bool result;
 		}
 
-		public void Read(TProtocol iprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
 		{
-			TField field;
 			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				field = iprot.ReadFieldBegin();
-				if (field.Type == TType.Stop)
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
 				{
 					break;
 				}
-				switch (field.ID)
+				switch (tField.ID)
 				{
-					case 1:
-						if (field.Type == TType.I32)
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Map)
+					{
+						this.IndexMap = new System.Collections.Generic.Dictionary<long, byte>();
+						Thrift.Protocol.TMap _map0 = iprot.ReadMapBegin();
+						for (int _i0 = 0; _i0 < _map0.Count; ++_i0)
 						{
-							Mark = iprot.ReadI32();
+							long _key0;
+							byte _val0;
+							_key0 = iprot.ReadI64();
+							_val0 = iprot.ReadByte();
+							this.IndexMap[_key0] = _val0;
 						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.Byte)
-						{
-							Result = iprot.ReadByte();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 3:
-						if (field.Type == TType.Map)
-						{
-							{
-								IndexMap = new Dictionary<long, byte>();
-								TMap _map5 = iprot.ReadMapBegin();
-								for (int _i5 = 0; _i5 < _map5.Count; ++_i5)
-								{
-									long _key5;
-									byte _val5;
-									_key5 = iprot.ReadI64();
-									_val5 = iprot.ReadByte();
-									IndexMap[_key5] = _val5;
-								}
-								iprot.ReadMapEnd();
-							}
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
-						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+						iprot.ReadMapEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Mark = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 3:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Result = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
-		public void Write(TProtocol oprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			TStruct struc = new TStruct("LoversAQGameResp");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("LoversAQGameResp");
 			oprot.WriteStructBegin(struc);
-			TField field = new TField();
-			if (__isset.mark)
-			{
-				field.Name = "mark";
-				field.Type = TType.I32;
-				field.ID = 1;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Mark);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.result)
-			{
-				field.Name = "result";
-				field.Type = TType.Byte;
-				field.ID = 2;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteByte(Result);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.indexMap && IndexMap != null)
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.IndexMap != null && this.__isset.indexMap)
 			{
 				field.Name = "indexMap";
-				field.Type = TType.Map;
-				field.ID = 3;
+				field.Type = Thrift.Protocol.TType.Map;
+				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteMapBegin(new TMap(TType.I64, TType.Byte, IndexMap.Count));
-				foreach (long _iter6 in IndexMap.Keys)
+				oprot.WriteMapBegin(new Thrift.Protocol.TMap(Thrift.Protocol.TType.I64, Thrift.Protocol.TType.Byte, this.IndexMap.Count));
+				foreach (System.Collections.Generic.KeyValuePair<long, byte> _iter0 in this.IndexMap)
 				{
-					oprot.WriteI64(_iter6);
-					oprot.WriteByte(IndexMap[_iter6]);
+					oprot.WriteI64(_iter0.Key);
+					oprot.WriteByte(_iter0.Value);
 				}
 				oprot.WriteMapEnd();
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.mark)
+			{
+				field.Name = "mark";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.Mark);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.result)
+			{
+				field.Name = "result";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.Result);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

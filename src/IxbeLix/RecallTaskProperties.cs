@@ -1,119 +1,117 @@
-using System;
-using System.Collections.Generic;
-using Thrift.Protocol;
-
 namespace IxbeLix
 {
-	/// <summary>
-	/// One prize step of a recall task: the step's key in the prize map and its activation state.
-	/// </summary>
-	[Serializable]
-	public class RecallTaskProperties : TBase
+	[System.Serializable]
+	public class RecallTaskProperties : Thrift.Protocol.TBase
 	{
-		private int _limitParam;
-		private byte _activeStatues;
-		public Isset __isset;
 
-		[Serializable]
-		public struct Isset
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public RecallTaskProperties()
 		{
-			public bool limitParam;
-			public bool activeStatues;
 		}
 
+		private int _limitParam;
+		private byte _activeStatues;
 		public int LimitParam
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._limitParam;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.limitParam = true;
 				this._limitParam = value;
 			}
 		}
-
 		public byte ActiveStatues
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._activeStatues;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.activeStatues = true;
 				this._activeStatues = value;
 			}
 		}
-
-		public RecallTaskProperties()
+		public RecallTaskProperties.Isset __isset;
+		[System.Serializable]
+		public struct Isset
 		{
+			public bool limitParam;
+			public bool activeStatues;
 		}
 
-		public void Read(TProtocol iprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
 		{
-			TField field;
 			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				field = iprot.ReadFieldBegin();
-				if (field.Type == TType.Stop)
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
 				{
 					break;
 				}
-				switch (field.ID)
+				switch (tField.ID)
 				{
-					case 1:
-						if (field.Type == TType.I32)
-						{
-							LimitParam = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.Byte)
-						{
-							ActiveStatues = iprot.ReadByte();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
-						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.LimitParam = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.Byte)
+					{
+						this.ActiveStatues = iprot.ReadByte();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
-		public void Write(TProtocol oprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			TStruct struc = new TStruct("RecallTaskProperties");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("RecallTaskProperties");
 			oprot.WriteStructBegin(struc);
-			TField field = new TField();
-			if (__isset.limitParam)
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.limitParam)
 			{
 				field.Name = "limitParam";
-				field.Type = TType.I32;
+				field.Type = Thrift.Protocol.TType.I32;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(LimitParam);
+				oprot.WriteI32(this.LimitParam);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.activeStatues)
+			if (this.__isset.activeStatues)
 			{
 				field.Name = "activeStatues";
-				field.Type = TType.Byte;
+				field.Type = Thrift.Protocol.TType.Byte;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteByte(ActiveStatues);
+				oprot.WriteByte(this.ActiveStatues);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -1,169 +1,165 @@
-using System;
-using System.Collections.Generic;
-using Thrift.Protocol;
-
 namespace IxbeLix
 {
-	/// <summary>
-	/// Progress of one recalled friend's tasks for the recaller: the progress bar (task type and value)
-	/// and the activation state of each prize step.
-	/// </summary>
-	[Serializable]
-	public class RecallTaskTotal : TBase
+	[System.Serializable]
+	public class RecallTaskTotal : Thrift.Protocol.TBase
 	{
-		private long _charId;
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public RecallTaskTotal()
+		{
+		}
+
 		private RecallerPrizeInfo _bar;
-		private List<RecallTaskProperties> _tasks;
-		public Isset __isset;
-
-		[Serializable]
-		public struct Isset
-		{
-			public bool charId;
-			public bool bar;
-			public bool tasks;
-		}
-
-		public long CharId
-		{
-			get
-			{
-				return this._charId;
-			}
-			set
-			{
-				this.__isset.charId = true;
-				this._charId = value;
-			}
-		}
-
+		private long _charId;
+		private System.Collections.Generic.List<RecallTaskProperties> _tasks;
 		public RecallerPrizeInfo Bar
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._bar;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.bar = true;
 				this._bar = value;
 			}
 		}
-
-		public List<RecallTaskProperties> Tasks
+		public long CharId
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._charId;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.charId = true;
+				this._charId = value;
+			}
+		}
+		public System.Collections.Generic.List<RecallTaskProperties> Tasks
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._tasks;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.tasks = true;
 				this._tasks = value;
 			}
 		}
-
-		public RecallTaskTotal()
+		public RecallTaskTotal.Isset __isset;
+		[System.Serializable]
+		public struct Isset
 		{
+			public bool bar;
+			public bool charId;
+			public bool tasks;
 		}
 
-		public void Read(TProtocol iprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
 		{
-			TField field;
 			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				field = iprot.ReadFieldBegin();
-				if (field.Type == TType.Stop)
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
 				{
 					break;
 				}
-				switch (field.ID)
+				switch (tField.ID)
 				{
-					case 1:
-						if (field.Type == TType.I64)
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.Bar = new RecallerPrizeInfo();
+						this.Bar.Read(iprot);
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I64)
+					{
+						this.CharId = iprot.ReadI64();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 3:
+					if (tField.Type == Thrift.Protocol.TType.List)
+					{
+						this.Tasks = new System.Collections.Generic.List<RecallTaskProperties>();
+						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
 						{
-							CharId = iprot.ReadI64();
+							RecallTaskProperties _elem0;
+							_elem0 = new RecallTaskProperties();
+							_elem0.Read(iprot);
+							this.Tasks.Add(_elem0);
 						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.Struct)
-						{
-							Bar = new RecallerPrizeInfo();
-							Bar.Read(iprot);
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 3:
-						if (field.Type == TType.List)
-						{
-							{
-								Tasks = new List<RecallTaskProperties>();
-								TList _list1 = iprot.ReadListBegin();
-								for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
-								{
-									RecallTaskProperties _elem1;
-									_elem1 = new RecallTaskProperties();
-									_elem1.Read(iprot);
-									Tasks.Add(_elem1);
-								}
-								iprot.ReadListEnd();
-							}
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
-						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+						iprot.ReadListEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
-		public void Write(TProtocol oprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			TStruct struc = new TStruct("RecallTaskTotal");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("RecallTaskTotal");
 			oprot.WriteStructBegin(struc);
-			TField field = new TField();
-			if (__isset.charId)
-			{
-				field.Name = "charId";
-				field.Type = TType.I64;
-				field.ID = 1;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI64(CharId);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.bar && Bar != null)
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.Bar != null && this.__isset.bar)
 			{
 				field.Name = "bar";
-				field.Type = TType.Struct;
-				field.ID = 2;
+				field.Type = Thrift.Protocol.TType.Struct;
+				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				Bar.Write(oprot);
+				this.Bar.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.tasks && Tasks != null)
+			if (this.__isset.charId)
+			{
+				field.Name = "charId";
+				field.Type = Thrift.Protocol.TType.I64;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI64(this.CharId);
+				oprot.WriteFieldEnd();
+			}
+			if (this.Tasks != null && this.__isset.tasks)
 			{
 				field.Name = "tasks";
-				field.Type = TType.List;
+				field.Type = Thrift.Protocol.TType.List;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.Struct, Tasks.Count));
-				foreach (RecallTaskProperties _iter2 in Tasks)
+				oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, this.Tasks.Count));
+				foreach (RecallTaskProperties _iter0 in this.Tasks)
 				{
-					_iter2.Write(oprot);
+					_iter0.Write(oprot);
 				}
 				oprot.WriteListEnd();
 				oprot.WriteFieldEnd();

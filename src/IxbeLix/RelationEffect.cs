@@ -1,154 +1,187 @@
-using System;
-using System.Collections.Generic;
-using Thrift.Protocol;
-
 namespace IxbeLix
 {
-	/// <summary>
-	/// The lover effect shown between two players (A and B); TemplateId picks the loversavatar row.
-	/// A pair sent without TemplateId has its effect removed.
-	/// </summary>
-	[Serializable]
-	public class RelationEffect : TBase
+	[System.Serializable]
+	public class RelationEffect : Thrift.Protocol.TBase
 	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public RelationEffect()
+		{
+		}
+
 		private long _playerACharId;
 		private long _playerBCharId;
 		private int _templateId;
-		public Isset __isset;
-
-		[Serializable]
-		public struct Isset
-		{
-			public bool playerACharId;
-			public bool playerBCharId;
-			public bool templateId;
-		}
-
+		private int _specialId;
 		public long PlayerACharId
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._playerACharId;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.playerACharId = true;
 				this._playerACharId = value;
 			}
 		}
-
 		public long PlayerBCharId
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._playerBCharId;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.playerBCharId = true;
 				this._playerBCharId = value;
 			}
 		}
-
 		public int TemplateId
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._templateId;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.templateId = true;
 				this._templateId = value;
 			}
 		}
-
-		public RelationEffect()
+		public int SpecialId
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._specialId;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.specialId = true;
+				this._specialId = value;
+			}
+		}
+		public RelationEffect.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool playerACharId;
+			public bool playerBCharId;
+			public bool templateId;
+			public bool specialId;
 		}
 
-		public void Read(TProtocol iprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
 		{
-			TField field;
 			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				field = iprot.ReadFieldBegin();
-				if (field.Type == TType.Stop)
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
 				{
 					break;
 				}
-				switch (field.ID)
+				switch (tField.ID)
 				{
-					case 1:
-						if (field.Type == TType.I64)
-						{
-							PlayerACharId = iprot.ReadI64();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.I64)
-						{
-							PlayerBCharId = iprot.ReadI64();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 3:
-						if (field.Type == TType.I32)
-						{
-							TemplateId = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
-						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I64)
+					{
+						this.PlayerACharId = iprot.ReadI64();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I64)
+					{
+						this.PlayerBCharId = iprot.ReadI64();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 3:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.TemplateId = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 4:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.SpecialId = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
-		public void Write(TProtocol oprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			TStruct struc = new TStruct("RelationEffect");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("RelationEffect");
 			oprot.WriteStructBegin(struc);
-			TField field = new TField();
-			if (__isset.playerACharId)
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.__isset.playerACharId)
 			{
 				field.Name = "playerACharId";
-				field.Type = TType.I64;
+				field.Type = Thrift.Protocol.TType.I64;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI64(PlayerACharId);
+				oprot.WriteI64(this.PlayerACharId);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.playerBCharId)
+			if (this.__isset.playerBCharId)
 			{
 				field.Name = "playerBCharId";
-				field.Type = TType.I64;
+				field.Type = Thrift.Protocol.TType.I64;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI64(PlayerBCharId);
+				oprot.WriteI64(this.PlayerBCharId);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.templateId)
+			if (this.__isset.templateId)
 			{
 				field.Name = "templateId";
-				field.Type = TType.I32;
+				field.Type = Thrift.Protocol.TType.I32;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(TemplateId);
+				oprot.WriteI32(this.TemplateId);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.specialId)
+			{
+				field.Name = "specialId";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 4;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.SpecialId);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

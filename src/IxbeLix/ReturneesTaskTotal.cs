@@ -1,171 +1,168 @@
-using System;
-using System.Collections.Generic;
-using Thrift.Protocol;
-
 namespace IxbeLix
 {
-	/// <summary>
-	/// Progress of one task of a returning player: its value and the activation state per prize step.
-	/// </summary>
-	[Serializable]
-	public class ReturneesTaskTotal : TBase
+	[System.Serializable]
+	public class ReturneesTaskTotal : Thrift.Protocol.TBase
 	{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ReturneesTaskTotal()
+		{
+		}
+
+		private System.Collections.Generic.Dictionary<int, byte> _activeStatues;
 		private short _taskId;
 		private int _value;
-		private Dictionary<int, byte> _activeStatues;
-		public Isset __isset;
-
-		[Serializable]
-		public struct Isset
+		public System.Collections.Generic.Dictionary<int, byte> ActiveStatues
 		{
-			public bool taskId;
-			public bool value;
-			public bool activeStatues;
-		}
-
-		public short TaskId
-		{
-			get
-			{
-				return this._taskId;
-			}
-			set
-			{
-				this.__isset.taskId = true;
-				this._taskId = value;
-			}
-		}
-
-		public int Value
-		{
-			get
-			{
-				return this._value;
-			}
-			set
-			{
-				this.__isset.value = true;
-				this._value = value;
-			}
-		}
-
-		public Dictionary<int, byte> ActiveStatues
-		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._activeStatues;
 			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this.__isset.activeStatues = true;
 				this._activeStatues = value;
 			}
 		}
-
-		public ReturneesTaskTotal()
+		public short TaskId
 		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._taskId;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.taskId = true;
+				this._taskId = value;
+			}
+		}
+		public int Value
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.value = true;
+				this._value = value;
+			}
+		}
+		public ReturneesTaskTotal.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool activeStatues;
+			public bool taskId;
+			public bool value;
 		}
 
-		public void Read(TProtocol iprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Read(Thrift.Protocol.TProtocol iprot)
 		{
-			TField field;
 			iprot.ReadStructBegin();
+			Thrift.Protocol.TField tField;
 			while (true)
 			{
-				field = iprot.ReadFieldBegin();
-				if (field.Type == TType.Stop)
+				tField = iprot.ReadFieldBegin();
+				if (tField.Type == Thrift.Protocol.TType.Stop)
 				{
 					break;
 				}
-				switch (field.ID)
+				switch (tField.ID)
 				{
-					case 1:
-						if (field.Type == TType.I16)
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Map)
+					{
+						this.ActiveStatues = new System.Collections.Generic.Dictionary<int, byte>();
+						Thrift.Protocol.TMap _map0 = iprot.ReadMapBegin();
+						for (int _i0 = 0; _i0 < _map0.Count; ++_i0)
 						{
-							TaskId = iprot.ReadI16();
+							int _key0;
+							byte _val0;
+							_key0 = iprot.ReadI32();
+							_val0 = iprot.ReadByte();
+							this.ActiveStatues[_key0] = _val0;
 						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 2:
-						if (field.Type == TType.I32)
-						{
-							Value = iprot.ReadI32();
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					case 3:
-						if (field.Type == TType.Map)
-						{
-							{
-								ActiveStatues = new Dictionary<int, byte>();
-								TMap _map3 = iprot.ReadMapBegin();
-								for (int _i3 = 0; _i3 < _map3.Count; ++_i3)
-								{
-									int _key3;
-									byte _val3;
-									_key3 = iprot.ReadI32();
-									_val3 = iprot.ReadByte();
-									ActiveStatues[_key3] = _val3;
-								}
-								iprot.ReadMapEnd();
-							}
-						}
-						else
-						{
-							TProtocolUtil.Skip(iprot, field.Type);
-						}
-						break;
-					default:
-						TProtocolUtil.Skip(iprot, field.Type);
-						break;
+						iprot.ReadMapEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I16)
+					{
+						this.TaskId = iprot.ReadI16();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 3:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Value = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				default:
+					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					break;
 				}
 				iprot.ReadFieldEnd();
 			}
 			iprot.ReadStructEnd();
 		}
 
-		public void Write(TProtocol oprot)
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void Write(Thrift.Protocol.TProtocol oprot)
 		{
-			TStruct struc = new TStruct("ReturneesTaskTotal");
+			Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ReturneesTaskTotal");
 			oprot.WriteStructBegin(struc);
-			TField field = new TField();
-			if (__isset.taskId)
-			{
-				field.Name = "taskId";
-				field.Type = TType.I16;
-				field.ID = 1;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI16(TaskId);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.value)
-			{
-				field.Name = "value";
-				field.Type = TType.I32;
-				field.ID = 2;
-				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Value);
-				oprot.WriteFieldEnd();
-			}
-			if (__isset.activeStatues && ActiveStatues != null)
+			Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+			if (this.ActiveStatues != null && this.__isset.activeStatues)
 			{
 				field.Name = "activeStatues";
-				field.Type = TType.Map;
-				field.ID = 3;
+				field.Type = Thrift.Protocol.TType.Map;
+				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteMapBegin(new TMap(TType.I32, TType.Byte, ActiveStatues.Count));
-				foreach (int _iter4 in ActiveStatues.Keys)
+				oprot.WriteMapBegin(new Thrift.Protocol.TMap(Thrift.Protocol.TType.I32, Thrift.Protocol.TType.Byte, this.ActiveStatues.Count));
+				foreach (System.Collections.Generic.KeyValuePair<int, byte> _iter0 in this.ActiveStatues)
 				{
-					oprot.WriteI32(_iter4);
-					oprot.WriteByte(ActiveStatues[_iter4]);
+					oprot.WriteI32(_iter0.Key);
+					oprot.WriteByte(_iter0.Value);
 				}
 				oprot.WriteMapEnd();
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.taskId)
+			{
+				field.Name = "taskId";
+				field.Type = Thrift.Protocol.TType.I16;
+				field.ID = 2;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI16(this.TaskId);
+				oprot.WriteFieldEnd();
+			}
+			if (this.__isset.value)
+			{
+				field.Name = "value";
+				field.Type = Thrift.Protocol.TType.I32;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				oprot.WriteI32(this.Value);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();
