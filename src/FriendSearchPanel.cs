@@ -60,11 +60,11 @@ public class FriendSearchPanel : MonoBehaviour
 		cboFriendListCtrl.UpdateFriendList(listCharInfo, OnSearchPlayerClick);
 	}
 
-	private void OnSearchPlayerClick(FriendInfoSummary summary)
+	private void OnSearchPlayerClick(long charId, bool selected)
 	{
-		if (null != summary && summary.CharId > 0)
+		if (charId > 0 && selected)
 		{
-			FriendLogicMain.Instance.CheckoutFriendDetail(summary.CharId);
+			FriendLogicMain.Instance.CheckoutFriendDetail(charId);
 		}
 	}
 
