@@ -8,7 +8,7 @@ using System;
 public  class FriendDoubleFunBtnGroup
 {
     //-----------------------------------私有变量------------------------------//
-    private FriendDoubleFuncBtns_UIData m_uiData;
+    private FriendDoubleFuncBtns_UIData m_uiData = new FriendDoubleFuncBtns_UIData();
 
     private UnityEngine.GameObject m_panelGO;
 

@@ -32,9 +32,9 @@ public class GUIFriendMain : GUIBase
 
 	private FriendSearchPanel cboFriendSearchPanel;
 
-	private FriendSingleFunBtnGroup m_singleFunsBtns;
+	private FriendSingleFunBtnGroup m_singleFunsBtns = new FriendSingleFunBtnGroup();
 
-	private FriendDoubleFunBtnGroup m_doubleFunsBtns;
+	private FriendDoubleFunBtnGroup m_doubleFunsBtns = new FriendDoubleFunBtnGroup();
 
 	private PlayerTagSummary cboMyTag;
 
