@@ -14,6 +14,17 @@ public class InviteInfo
     public string headIconUrl; /**头像*/
     public string name; /**玩家名称*/
     public bool isInvited; //是否已经邀请
+
+    public InviteInfo()
+    {
+    }
+
+    public InviteInfo(RalvilorFacebookFriendInfo fbInfo)
+    {
+        this.fbId = fbInfo.ralvilor_fbid;
+        this.name = fbInfo.ralvilor_fb_name;
+        this.headIconUrl = fbInfo.ralvilor_fb_icon_uri;
+    }
     #region 本地限定
 
     /// <summary>

@@ -7,7 +7,7 @@ namespace IxbeLix
 	public class AddFriendNotify : TBase
 	{
 		private long _charId;
-		private int _name;
+		private string _name;
 		public Isset __isset;
 
 		[Serializable]
@@ -30,7 +30,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Name
+		public string Name
 		{
 			get
 			{
@@ -71,9 +71,9 @@ namespace IxbeLix
 						}
 						break;
 					case 2:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							Name = iprot.ReadI32();
+							Name = iprot.ReadString();
 						}
 						else
 						{
@@ -103,13 +103,13 @@ namespace IxbeLix
 				oprot.WriteI64(CharId);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.name)
+			if (Name != null && __isset.name)
 			{
 				field.Name = "name";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Name);
+				oprot.WriteString(Name);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -12,7 +12,7 @@ namespace IxbeLix
 		private int _count;
 		private int _validTime;
 		private bool _isBagItemUsing;
-		private int _type;
+		private ITEM_CATEGORY _type;
 		private AvatarDiyArea _diyAreas;
 		private AvatarDiyEquipSpecialEffects _specialEffects;
 		public Isset __isset;
@@ -109,7 +109,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Type
+		public ITEM_CATEGORY Type
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace IxbeLix
 					case 7:
 						if (field.Type == TType.I32)
 						{
-							Type = iprot.ReadI32();
+							Type = (ITEM_CATEGORY)iprot.ReadI32();
 						}
 						else
 						{
@@ -331,7 +331,7 @@ namespace IxbeLix
 				field.Type = TType.I32;
 				field.ID = 7;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Type);
+				oprot.WriteI32((int)Type);
 				oprot.WriteFieldEnd();
 			}
 			if (DiyAreas != null && __isset.diyAreas)

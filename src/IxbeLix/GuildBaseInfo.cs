@@ -9,7 +9,7 @@ namespace IxbeLix
 	{
 		private long _guildId;
 		private int _level;
-		private int _noticeBoard;
+		private string _noticeBoard;
 		private byte _applyFlag;
 		private string _guildName;
 		private GuildMemInfo _leaderInfo;
@@ -22,7 +22,7 @@ namespace IxbeLix
 		private int _popularityCount;
 		private int _honorLevel;
 		private int _assistantCount;
-		private List<int> _flags;
+		private byte[] _flags;
 		private List<byte> _byteDayLoopCounterList;
 		private List<short> _shortDayLoopCounterList;
 		private List<int> _intDayLoopCounterList;
@@ -80,7 +80,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int NoticeBoard
+		public string NoticeBoard
 		{
 			get
 			{
@@ -249,7 +249,7 @@ namespace IxbeLix
 			}
 		}
 
-		public List<int> Flags
+		public byte[] Flags
 		{
 			get
 			{
@@ -352,9 +352,9 @@ namespace IxbeLix
 						}
 						break;
 					case 3:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							NoticeBoard = iprot.ReadI32();
+							NoticeBoard = iprot.ReadString();
 						}
 						else
 						{
@@ -483,16 +483,9 @@ namespace IxbeLix
 						}
 						break;
 					case 16:
-						if (field.Type == TType.List)
+						if (field.Type == TType.String)
 						{
-							Flags = new List<int>();
-							TList _list0 = iprot.ReadListBegin();
-							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
-							{
-								int _elem0 = iprot.ReadI32();
-								Flags.Add(_elem0);
-							}
-							iprot.ReadListEnd();
+							Flags = iprot.ReadBinary();
 						}
 						else
 						{
@@ -599,13 +592,13 @@ namespace IxbeLix
 				oprot.WriteI32(Level);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.noticeBoard)
+			if (NoticeBoard != null && __isset.noticeBoard)
 			{
 				field.Name = "noticeBoard";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 3;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(NoticeBoard);
+				oprot.WriteString(NoticeBoard);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.applyFlag)
@@ -719,15 +712,10 @@ namespace IxbeLix
 			if (Flags != null && __isset.flags)
 			{
 				field.Name = "flags";
-				field.Type = TType.List;
+				field.Type = TType.String;
 				field.ID = 16;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.I32, Flags.Count));
-				foreach (int _iter0 in Flags)
-				{
-					oprot.WriteI32(_iter0);
-				}
-				oprot.WriteListEnd();
+				oprot.WriteBinary(Flags);
 				oprot.WriteFieldEnd();
 			}
 			if (ByteDayLoopCounterList != null && __isset.byteDayLoopCounterList)

@@ -9,9 +9,9 @@ namespace IxbeLix
 		{
 		}
 
-		private BriefCardInfo _cardInfo;
+		private SimpleBusinessCardInfo _cardInfo;
 		private bool _twoWay;
-		public BriefCardInfo CardInfo
+		public SimpleBusinessCardInfo CardInfo
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -64,7 +64,7 @@ namespace IxbeLix
 				case 1:
 					if (tField.Type == Thrift.Protocol.TType.Struct)
 					{
-						this.CardInfo = new BriefCardInfo();
+						this.CardInfo = new SimpleBusinessCardInfo();
 						this.CardInfo.Read(iprot);
 					}
 					else

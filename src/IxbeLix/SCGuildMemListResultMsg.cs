@@ -9,10 +9,10 @@ namespace IxbeLix
 		{
 		}
 
-		private GuildMemInfo _memList;
+		private System.Collections.Generic.List<GuildMemInfo> _memList;
 		private int _startIndex;
 		private int _totalCount;
-		public GuildMemInfo MemList
+		public System.Collections.Generic.List<GuildMemInfo> MemList
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -78,10 +78,18 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.Struct)
+					if (tField.Type == Thrift.Protocol.TType.List)
 					{
-						this.MemList = new GuildMemInfo();
-						this.MemList.Read(iprot);
+						this.MemList = new System.Collections.Generic.List<GuildMemInfo>();
+						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+						{
+							GuildMemInfo _elem0;
+							_elem0 = new GuildMemInfo();
+							_elem0.Read(iprot);
+							this.MemList.Add(_elem0);
+						}
+						iprot.ReadListEnd();
 					}
 					else
 					{

@@ -12,7 +12,7 @@ namespace IxbeLix
 		private int _assistantCount;
 		private int _averageLevel;
 		private System.Collections.Generic.List<byte> _byteDayLoopCounterList;
-		private System.Collections.Generic.List<int> _flags;
+		private byte[] _flags;
 		private int _guildExp;
 		private string _guildIcon;
 		private string _guildName;
@@ -69,7 +69,7 @@ namespace IxbeLix
 				this._byteDayLoopCounterList = value;
 			}
 		}
-		public System.Collections.Generic.List<int> Flags
+		public byte[] Flags
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -356,17 +356,9 @@ namespace IxbeLix
 					}
 					break;
 				case 4:
-					if (tField.Type == Thrift.Protocol.TType.List)
+					if (tField.Type == Thrift.Protocol.TType.String)
 					{
-						this.Flags = new System.Collections.Generic.List<int>();
-						Thrift.Protocol.TList _list1 = iprot.ReadListBegin();
-						for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
-						{
-							int _elem1;
-							_elem1 = iprot.ReadI32();
-							this.Flags.Add(_elem1);
-						}
-						iprot.ReadListEnd();
+						this.Flags = iprot.ReadBinary();
 					}
 					else
 					{
