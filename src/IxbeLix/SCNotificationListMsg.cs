@@ -9,6 +9,27 @@ namespace IxbeLix
 		{
 		}
 
+		private System.Collections.Generic.List<Notification> _notificationList;
+		public System.Collections.Generic.List<Notification> NotificationList
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._notificationList;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.notificationList = true;
+				this._notificationList = value;
+			}
+		}
+		public SCNotificationListMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool notificationList;
+		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +45,25 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.List)
+					{
+						this.NotificationList = new System.Collections.Generic.List<Notification>();
+						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
+						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+						{
+							Notification _elem0;
+							_elem0 = new Notification();
+							_elem0.Read(iprot);
+							this.NotificationList.Add(_elem0);
+						}
+						iprot.ReadListEnd();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;

@@ -9,6 +9,43 @@ namespace IxbeLix
 		{
 		}
 
+		private string _pic;
+		private PicAction _action;
+		public string Pic
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._pic;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.pic = true;
+				this._pic = value;
+			}
+		}
+		public PicAction Action
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._action;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.action = true;
+				this._action = value;
+			}
+		}
+		public SCPicActionResultMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool pic;
+			public bool action;
+		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +61,26 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.String)
+					{
+						this.Pic = iprot.ReadString();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.Action = (PicAction)iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;

@@ -9,6 +9,27 @@ namespace IxbeLix
 		{
 		}
 
+		private Picture _picture;
+		public Picture Picture
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._picture;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.picture = true;
+				this._picture = value;
+			}
+		}
+		public SCPicUploadOkMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool picture;
+		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +45,17 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.Picture = new Picture();
+						this.Picture.Read(iprot);
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;
