@@ -11,7 +11,7 @@ namespace IxbeLix
 		private int _targetId;
 		private int _curNum;
 		private string _targetInfo;
-		private List<string> _icon;
+		private string _icon;
 		private int _maxNum;
 		private PrizeInfo _prizeInfos;
 		private string _targetTitle;
@@ -82,7 +82,7 @@ namespace IxbeLix
 			}
 		}
 
-		public List<string> Icon
+		public string Icon
 		{
 			get
 			{
@@ -192,16 +192,9 @@ namespace IxbeLix
 						}
 						break;
 					case 5:
-						if (field.Type == TType.List)
+						if (field.Type == TType.String)
 						{
-							Icon = new List<string>();
-							TList _list0 = iprot.ReadListBegin();
-							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
-							{
-								string _elem0 = iprot.ReadString();
-								Icon.Add(_elem0);
-							}
-							iprot.ReadListEnd();
+							Icon = iprot.ReadString();
 						}
 						else
 						{
@@ -292,15 +285,10 @@ namespace IxbeLix
 			if (Icon != null && __isset.icon)
 			{
 				field.Name = "icon";
-				field.Type = TType.List;
+				field.Type = TType.String;
 				field.ID = 5;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.String, Icon.Count));
-				foreach (string _iter0 in Icon)
-				{
-					oprot.WriteString(_iter0);
-				}
-				oprot.WriteListEnd();
+				oprot.WriteString(Icon);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.maxNum)

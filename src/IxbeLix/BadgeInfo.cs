@@ -7,9 +7,9 @@ namespace IxbeLix
 	public class BadgeInfo : TBase
 	{
 		private bool _hasPutOn;
-		private int _position;
+		private short _position;
 		private int _badgeId;
-		private int _validTime;
+		private long _validTime;
 		private bool _isNew;
 		private int _createTime;
 		public Isset __isset;
@@ -38,7 +38,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Position
+		public short Position
 		{
 			get
 			{
@@ -64,7 +64,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int ValidTime
+		public long ValidTime
 		{
 			get
 			{
@@ -131,9 +131,9 @@ namespace IxbeLix
 						}
 						break;
 					case 2:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.I16)
 						{
-							Position = iprot.ReadI32();
+							Position = iprot.ReadI16();
 						}
 						else
 						{
@@ -151,9 +151,9 @@ namespace IxbeLix
 						}
 						break;
 					case 4:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.I64)
 						{
-							ValidTime = iprot.ReadI32();
+							ValidTime = iprot.ReadI64();
 						}
 						else
 						{
@@ -206,10 +206,10 @@ namespace IxbeLix
 			if (__isset.position)
 			{
 				field.Name = "position";
-				field.Type = TType.I32;
+				field.Type = TType.I16;
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Position);
+				oprot.WriteI16(Position);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.badgeId)
@@ -224,10 +224,10 @@ namespace IxbeLix
 			if (__isset.validTime)
 			{
 				field.Name = "validTime";
-				field.Type = TType.I32;
+				field.Type = TType.I64;
 				field.ID = 4;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(ValidTime);
+				oprot.WriteI64(ValidTime);
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.isNew)

@@ -9,9 +9,9 @@ namespace IxbeLix
 		{
 		}
 
-		private int _position;
+		private short _position;
 		private int _unlockMsgId;
-		public int Position
+		public short Position
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -62,9 +62,9 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.I16)
 					{
-						this.Position = iprot.ReadI32();
+						this.Position = iprot.ReadI16();
 					}
 					else
 					{

@@ -25,7 +25,7 @@ namespace IxbeLix
 		private int _cup;
 		private short _dailyLeftImproviseCount;
 		private int _fashionVal;
-		private System.Collections.Generic.List<int> _flags;
+		private byte[] _flags;
 		private int _friendType;
 		private int _improviseCoupon;
 		private int _incTouchLoveTimes;
@@ -262,7 +262,7 @@ namespace IxbeLix
 				this._fashionVal = value;
 			}
 		}
-		public System.Collections.Generic.List<int> Flags
+		public byte[] Flags
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -670,17 +670,9 @@ namespace IxbeLix
 					}
 					break;
 				case 17:
-					if (tField.Type == Thrift.Protocol.TType.List)
+					if (tField.Type == Thrift.Protocol.TType.String)
 					{
-						this.Flags = new System.Collections.Generic.List<int>();
-						Thrift.Protocol.TList _list2 = iprot.ReadListBegin();
-						for (int _i2 = 0; _i2 < _list2.Count; ++_i2)
-						{
-							int _elem2;
-							_elem2 = iprot.ReadI32();
-							this.Flags.Add(_elem2);
-						}
-						iprot.ReadListEnd();
+						this.Flags = iprot.ReadBinary();
 					}
 					else
 					{

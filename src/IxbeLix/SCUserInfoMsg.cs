@@ -18,7 +18,7 @@ namespace IxbeLix
 		private System.Collections.Generic.List<short> _shortCounterList;
 		private short _level;
 		private System.Collections.Generic.List<int> _byteDayLoopCounterList;
-		private System.Collections.Generic.List<int> _flags;
+		private byte[] _flags;
 		private int _gold;
 		private string _headIconId;
 		private System.Collections.Generic.List<int> _intDayLoopCounterList;
@@ -190,7 +190,7 @@ namespace IxbeLix
 				this._byteDayLoopCounterList = value;
 			}
 		}
-		public System.Collections.Generic.List<int> Flags
+		public byte[] Flags
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -1032,17 +1032,9 @@ namespace IxbeLix
 					}
 					break;
 				case 10:
-					if (tField.Type == Thrift.Protocol.TType.List)
+					if (tField.Type == Thrift.Protocol.TType.String)
 					{
-						this.Flags = new System.Collections.Generic.List<int>();
-						Thrift.Protocol.TList _list4 = iprot.ReadListBegin();
-						for (int _i4 = 0; _i4 < _list4.Count; ++_i4)
-						{
-							int _elem4;
-							_elem4 = iprot.ReadI32();
-							this.Flags.Add(_elem4);
-						}
-						iprot.ReadListEnd();
+						this.Flags = iprot.ReadBinary();
 					}
 					else
 					{

@@ -16,7 +16,7 @@ namespace IxbeLix
 		private long _charId;
 		private int _relationType;
 		private string _headIconId;
-		private List<long> _cardFashionIds;
+		private Dictionary<byte, long> _cardFashionIds;
 		private byte _sex;
 		private int _tagId;
 		private string _guildName;
@@ -165,7 +165,7 @@ namespace IxbeLix
 			}
 		}
 
-		public List<long> CardFashionIds
+		public Dictionary<byte, long> CardFashionIds
 		{
 			get
 			{
@@ -377,16 +377,17 @@ namespace IxbeLix
 						}
 						break;
 					case 10:
-						if (field.Type == TType.List)
+						if (field.Type == TType.Map)
 						{
-							CardFashionIds = new List<long>();
-							TList _list0 = iprot.ReadListBegin();
-							for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
+							CardFashionIds = new Dictionary<byte, long>();
+							TMap _map110 = iprot.ReadMapBegin();
+							for (int _i110 = 0; _i110 < _map110.Count; ++_i110)
 							{
-								long _elem0 = iprot.ReadI64();
-								CardFashionIds.Add(_elem0);
+								byte _key110 = iprot.ReadByte();
+								long _val110 = iprot.ReadI64();
+								CardFashionIds[_key110] = _val110;
 							}
-							iprot.ReadListEnd();
+							iprot.ReadMapEnd();
 						}
 						else
 						{
@@ -561,15 +562,16 @@ namespace IxbeLix
 			if (CardFashionIds != null && __isset.cardFashionIds)
 			{
 				field.Name = "cardFashionIds";
-				field.Type = TType.List;
+				field.Type = TType.Map;
 				field.ID = 10;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.I64, CardFashionIds.Count));
-				foreach (long _iter0 in CardFashionIds)
+				oprot.WriteMapBegin(new TMap(TType.Byte, TType.I64, CardFashionIds.Count));
+				foreach (KeyValuePair<byte, long> _iter110 in CardFashionIds)
 				{
-					oprot.WriteI64(_iter0);
+					oprot.WriteByte(_iter110.Key);
+					oprot.WriteI64(_iter110.Value);
 				}
-				oprot.WriteListEnd();
+				oprot.WriteMapEnd();
 				oprot.WriteFieldEnd();
 			}
 			if (__isset.sex)
