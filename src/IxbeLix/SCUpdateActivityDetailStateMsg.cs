@@ -10,7 +10,7 @@ namespace IxbeLix
 		}
 
 		private int _activityId;
-		private System.Collections.Generic.Dictionary<int, int> _stateMap;
+		private System.Collections.Generic.Dictionary<int, ActivityTargetStatus> _stateMap;
 		public int ActivityId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,7 +25,7 @@ namespace IxbeLix
 				this._activityId = value;
 			}
 		}
-		public System.Collections.Generic.Dictionary<int, int> StateMap
+		public System.Collections.Generic.Dictionary<int, ActivityTargetStatus> StateMap
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -74,14 +74,14 @@ namespace IxbeLix
 				case 2:
 					if (tField.Type == Thrift.Protocol.TType.Map)
 					{
-						this.StateMap = new System.Collections.Generic.Dictionary<int, int>();
+						this.StateMap = new System.Collections.Generic.Dictionary<int, ActivityTargetStatus>();
 						Thrift.Protocol.TMap _map0 = iprot.ReadMapBegin();
 						for (int _i0 = 0; _i0 < _map0.Count; ++_i0)
 						{
 							int _key0;
-							int _val0;
+							ActivityTargetStatus _val0;
 							_key0 = iprot.ReadI32();
-							_val0 = iprot.ReadI32();
+							_val0 = (ActivityTargetStatus)iprot.ReadI32();
 							this.StateMap[_key0] = _val0;
 						}
 						iprot.ReadMapEnd();
