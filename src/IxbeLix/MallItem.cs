@@ -598,43 +598,5 @@ namespace IxbeLix
 			oprot.WriteFieldStop();
 			oprot.WriteStructEnd();
 		}
-
-		// Price in the currency of a term (week, month, forever) before any discount; 0 for a term the item is not sold for.
-		public int GetPrice(EValidTimeType eTime)
-		{
-			switch (eTime)
-			{
-				case EValidTimeType.WEEK:
-					return WeekCurrencyCount;
-				case EValidTimeType.MONTH:
-					return MonthCurrencyCount;
-				case EValidTimeType.FOREVER:
-					return ForeverCurrencyCount;
-				default:
-					return 0;
-			}
-		}
-
-		// The currency (a NumberType value) a term is paid in.
-		public int GetCurrencyType(EValidTimeType eTime)
-		{
-			switch (eTime)
-			{
-				case EValidTimeType.WEEK:
-					return WeekCurrencyType;
-				case EValidTimeType.MONTH:
-					return MonthCurrencyType;
-				case EValidTimeType.FOREVER:
-					return ForeverCurrencyType;
-				default:
-					return 0;
-			}
-		}
-
-		// Whether the item is sold for a term at all.
-		public bool HaveCurrencyType(EValidTimeType eTime)
-		{
-			return GetPrice(eTime) > 0;
-		}
 	}
 }
