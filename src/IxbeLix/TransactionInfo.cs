@@ -11,7 +11,7 @@ namespace IxbeLix
 		private string _time;
 		private int _quantity;
 		private int _status;
-		private string _identifier;
+		private int _identifier;
 		public Isset __isset;
 
 		[Serializable]
@@ -90,7 +90,7 @@ namespace IxbeLix
 			}
 		}
 
-		public string Identifier
+		public int Identifier
 		{
 			get
 			{
@@ -171,9 +171,9 @@ namespace IxbeLix
 						}
 						break;
 					case 6:
-						if (field.Type == TType.String)
+						if (field.Type == TType.I32)
 						{
-							Identifier = iprot.ReadString();
+							Identifier = iprot.ReadI32();
 						}
 						else
 						{
@@ -239,13 +239,13 @@ namespace IxbeLix
 				oprot.WriteI32(Status);
 				oprot.WriteFieldEnd();
 			}
-			if (Identifier != null && __isset.identifier)
+			if (__isset.identifier)
 			{
 				field.Name = "identifier";
-				field.Type = TType.String;
+				field.Type = TType.I32;
 				field.ID = 6;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteString(Identifier);
+				oprot.WriteI32(Identifier);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();
