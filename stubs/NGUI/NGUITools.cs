@@ -10,7 +10,7 @@ public static class NGUITools
 	static Dictionary<string, Font> mExtraFonts = new Dictionary<string, Font>();
 
 	/// <summary>The object at a slash-separated path under parent, or null.</summary>
-	public static GameObject FindChild(GameObject parent, string path)
+	public static GameObject FindChild(this GameObject parent, string path)
 	{
 		if (parent == null || path == null) return null;
 		Transform t = parent.transform.Find(path);
@@ -18,7 +18,7 @@ public static class NGUITools
 	}
 
 	/// <summary>The T on the object at a path under parent, or null.</summary>
-	public static T FindChildComponent<T>(GameObject parent, string path) where T : Component
+	public static T FindChildComponent<T>(this GameObject parent, string path) where T : Component
 	{
 		GameObject go = FindChild(parent, path);
 		return go != null ? go.GetComponent<T>() : null;
