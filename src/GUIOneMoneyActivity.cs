@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using IxbeLix;
+using ShowState = IxbeLix.DeposerGoodsState;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using IxbeLix;
+using PlayerKinship = ControlPlayer;
 using UnityEngine;
 
 public class LoverPanel

@@ -635,7 +635,7 @@ using System.Runtime.CompilerServices;
 				DynamicUI.GetInstance().ShowLoadWaitUI(false);
 
 				//该场景包含退出本场景必须的制作的头顶发饰高度，在场景加载时强制计算一次
-				PlayerManager.Player self = PlayerControl.GetInstance().ControlPlayer;
+				DancePlayer self = PlayerControl.GetInstance().ControlPlayer;
 				if (null != self)
 					self.CalculateHeadwearAndNameHeight();
 				
