@@ -9,6 +9,28 @@ namespace IxbeLix
 		{
 		}
 
+		private int _leftTimes;
+		public int LeftTimes
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._leftTimes;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.leftTimes = true;
+				this._leftTimes = value;
+			}
+		}
+		public SCAddAnnounceTimesSucc.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool leftTimes;
+		}
+
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +46,16 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.LeftTimes = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;

@@ -9,6 +9,28 @@ namespace IxbeLix
 		{
 		}
 
+		private AnnounceData _announceInfo;
+		public AnnounceData AnnounceInfo
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._announceInfo;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.announceInfo = true;
+				this._announceInfo = value;
+			}
+		}
+		public SCChangeAnnounceInRoom.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool announceInfo;
+		}
+
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +46,17 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.AnnounceInfo = new AnnounceData();
+						this.AnnounceInfo.Read(iprot);
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;

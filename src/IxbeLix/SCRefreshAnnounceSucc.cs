@@ -9,6 +9,44 @@ namespace IxbeLix
 		{
 		}
 
+		private byte _announceIndex;
+		private AnnounceData _announceInfo;
+		public byte AnnounceIndex
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._announceIndex;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.announceIndex = true;
+				this._announceIndex = value;
+			}
+		}
+		public AnnounceData AnnounceInfo
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._announceInfo;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.announceInfo = true;
+				this._announceInfo = value;
+			}
+		}
+		public SCRefreshAnnounceSucc.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool announceIndex;
+			public bool announceInfo;
+		}
+
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +62,27 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.Byte)
+					{
+						this.AnnounceIndex = iprot.ReadByte();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
+				case 2:
+					if (tField.Type == Thrift.Protocol.TType.Struct)
+					{
+						this.AnnounceInfo = new AnnounceData();
+						this.AnnounceInfo.Read(iprot);
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;
