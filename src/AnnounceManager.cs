@@ -802,7 +802,7 @@ public class AnnounceManager
         {
             return null;
         }
-        return PlayerControl.GetInstance().CreateNpcPlayer(npc.ID);
+        return PlayerControl.GetInstance().CreateNpcPlayer((int)npc.ID);
     }
 
     public GameObject GetTestPlayer(int index)

@@ -185,11 +185,12 @@ public class RechargeSystem : Sington<RechargeSystem>
         return m_FirstRechargeIds.Contains(id);
     }
 
-    public GameProductData GetGameProductDataByID(int id)
+    /// <summary> The product by its store product id (itemId). </summary>
+    public GameProductData GetGameProductDataByID(string itemId)
     {
         for (int i = 0; i < m_ProductList.Count; i++)
         {
-            if (m_ProductList[i].id == id)
+            if (m_ProductList[i].itemId == itemId)
             {
                 return m_ProductList[i];
             }
@@ -280,7 +281,15 @@ public class RechargeSystem : Sington<RechargeSystem>
         {
             return;
         }
-        GameProductData data = GetGameProductDataByID(msg.PriceId);
+        GameProductData data = null;
+        for (int i = 0; i < m_ProductList.Count; i++)
+        {
+            if (m_ProductList[i].id == msg.PriceId)
+            {
+                data = m_ProductList[i];
+                break;
+            }
+        }
         if (data == null && m_CurProduct != null && m_CurProduct.id == msg.PriceId)
         {
             data = m_CurProduct;
@@ -309,15 +318,7 @@ public class RechargeSystem : Sington<RechargeSystem>
     /// </summary>
     public void PurchaseSuccessful(string productIdentifier, string receipt, int quantity, string transactionIdentifier, int status, long time)
     {
-        GameProductData data = null;
-        for (int i = 0; i < m_ProductList.Count; i++)
-        {
-            if (m_ProductList[i].itemId == productIdentifier)
-            {
-                data = m_ProductList[i];
-                break;
-            }
-        }
+        GameProductData data = GetGameProductDataByID(productIdentifier);
         AddTransaction(transactionIdentifier, data, TransactionStatus.Checking);
         CSCheckRechargeResultMsg msg = new CSCheckRechargeResultMsg();
         msg.Sn = transactionIdentifier;
@@ -392,7 +393,8 @@ public class RechargeSystem : Sington<RechargeSystem>
         updateOrderRecordState(info.TransactionIdentfier, TransactionStatus.Checking);
         CSCheckRechargeResultMsg msg = new CSCheckRechargeResultMsg();
         msg.Sn = info.TransactionIdentfier;
-        msg.GoodsId = info.Identifier;
+        GameProductData data = GetGameProductDataByID(info.Identifier);
+        msg.GoodsId = data != null ? data.id : 0;
         msg.IsSupplement = true;
         GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
     }
@@ -443,7 +445,7 @@ public class RechargeSystem : Sington<RechargeSystem>
                     ti.Time = (string)item["time"];
                     ti.Quantity = (int)item["quantity"];
                     ti.Status = (int)item["status"];
-                    ti.Identifier = (int)item["identifier"];
+                    ti.Identifier = (string)item["identifier"];
                     m_TransactionInfo.DicInfo.Add(ti);
                 }
             }
@@ -462,7 +464,7 @@ public class RechargeSystem : Sington<RechargeSystem>
         ti.Time = MathUtility.GetTimeStamp().ToString();
         ti.Quantity = data != null ? (int)data.price : 0;
         ti.Status = status;
-        ti.Identifier = data != null ? data.id : 0;
+        ti.Identifier = data != null ? data.itemId : string.Empty;
         m_TransactionInfo.DicInfo.Add(ti);
         SaveTransactionInfo();
     }
