@@ -2,9 +2,7 @@ using UnityEngine;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using DicInt3 = System.Collections.Generic.Dictionary<int, ZhuangBan>;
 using DicIntList = System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>;
-using DicIntCustomColorInfoList = System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<CustomColorInfo>>;
 /// <summary>
 /// State for one outfit slot; item is the slot's UI and may be null, in which case the visibility
 /// setters do nothing.
