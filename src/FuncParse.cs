@@ -1,4 +1,5 @@
 using UnityEngine;
+using IxbeLix;
 
 /// <summary>
 /// Filled only by ParseFunc(FuncData). Fields not set there keep their type defaults.
@@ -127,7 +128,7 @@ public static class FuncParse
                 param.NParam += fsp.NParam;
                 param.FParam += fsp.FParam;
             }
-            else if (fd.Operator == EFuncOperator.EFO_Assign)
+            else if (fd.Operator == EFuncOperator.EFO_Set)
             {
                 param.NParam = fsp.NParam;
                 param.FParam = fsp.FParam;

@@ -1441,6 +1441,28 @@ public class GUIAthleticsPublic : GUIBase
     /// 收到烟雾切换消息
     /// </summary>
     /// <param name="obj"></param>
+    // Where skill energy flies to: the fill of the player's own skill progress bar.
+    public Transform GetSkillPowerTarget()
+    {
+        return mUIData.TourSkillProgressFore == null ? null : mUIData.TourSkillProgressFore.transform;
+    }
+
+    public void SetSkillProgress(float fPercent)
+    {
+        mUIData.TourSkillProgressFore_fillAmount = fPercent;
+    }
+
+    public void SetSkillIcon(string szIcon)
+    {
+        mUIData.TourSkillProgressFore_spriteName = szIcon;
+    }
+
+    // The UI root that skill effects (the smoke and the flying energy) are put under.
+    public Transform GetSmokeSkillUIRoot()
+    {
+        return mUIData.SkillPlayEffect == null ? null : mUIData.SkillPlayEffect.transform;
+    }
+
     private void OnTourSkillSmoke(object obj)
     {
         if (obj != null)
@@ -1835,13 +1857,13 @@ public class GUIAthleticsPublic : GUIBase
     /// <param name="MonoParam"></param>
     private void OnClickBtnPerformance(MonoToScriptBase MonoParam)
     {
-        if (MusicDanceMain.GetInstance().HideType >= EHideType.HideCT)
+        if (MusicDanceMain.GetInstance().HideType >= EHideType.HideWing)
         {
             MusicDanceMain.GetInstance().HideType = EHideType.None;
         }
         else
         {
-            // This cycles through the hide states in enum order up to HideCT, then wraps back to
+            // This cycles through the hide states in enum order up to HideWing, then wraps back to
             // None.
             EHideType eNextState = ++MusicDanceMain.GetInstance().HideType;
             MusicDanceMain.GetInstance().HideType = eNextState;

@@ -138,12 +138,12 @@ public class InviteAwardItem
     /// </summary>
     public void VNUpdateDetail(int inviteSucceedCount)
     {
-        InviteInfo inviteAward = FBMgr.GetInstance().InviteAward;
-        InviteInfo inviteSuccessAward = FBMgr.GetInstance().InviteSuccessAward;
+        IxbeLix.InviteInfo inviteAward = FBMgr.GetInstance().InviteAward;
+        IxbeLix.InviteInfo inviteSuccessAward = FBMgr.GetInstance().InviteSuccessAward;
         AwardType awardType = FBMgr.GetInstance().M_awardType;
         if (m_uiData != null && m_uiData.m_GetAwardBtnCtrl != null)
         {
-            if (awardType == AwardType.secondTime)
+            if (awardType == AwardType.invited)
             {
                 AwardButtonState(inviteAward);
                 if (null != DataLoader.GetInstance().m_VNFBInviteArrayMap)
@@ -201,7 +201,7 @@ public class InviteAwardItem
     /// Matches this tier in the server status list, records its claim count and sets the button:
     /// claimable once the count reaches the target, unless an award was already taken today.
     /// </summary>
-    private void AwardButtonState(InviteInfo inviteAward)
+    private void AwardButtonState(IxbeLix.InviteInfo inviteAward)
     {
         // Without status data the done icon is hidden and the button is left as it was.
         if (inviteAward.PrizeStatus == null)
