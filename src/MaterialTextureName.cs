@@ -7,12 +7,14 @@ using Thrift.Protocol;
 public class MaterialTextureName : TBase
 {
 	private string _szTextureName;
+	private string _szPropertyName;
 
 	public Isset __isset;
 	[Serializable]
 	public struct Isset
 	{
 		public bool szTextureName;
+		public bool szPropertyName;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,6 +26,12 @@ public class MaterialTextureName : TBase
 	{
 		get { return _szTextureName; }
 		set { __isset.szTextureName = true; _szTextureName = value; }
+	}
+
+	public string SzPropertyName
+	{
+		get { return _szPropertyName; }
+		set { __isset.szPropertyName = true; _szPropertyName = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -44,6 +52,16 @@ public class MaterialTextureName : TBase
 				if (field.Type == TType.String)
 				{
 					SzTextureName = iprot.ReadString();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 2:
+				if (field.Type == TType.String)
+				{
+					SzPropertyName = iprot.ReadString();
 				}
 				else
 				{
@@ -72,6 +90,15 @@ public class MaterialTextureName : TBase
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(SzTextureName);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.szPropertyName && SzPropertyName != null)
+		{
+			field.Name = "szPropertyName";
+			field.Type = TType.String;
+			field.ID = 2;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteString(SzPropertyName);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

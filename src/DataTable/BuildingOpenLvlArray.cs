@@ -8,7 +8,7 @@ namespace DataTable
 	[Serializable]
 	public class BuildingOpenLvlArray : TBase
 	{
-		private List<int> _vBuildingOpenLvl;
+		private Dictionary<int, BuildingOpenLvl> _vBuildingOpenLvl;
 
 		public Isset __isset;
 		[Serializable]
@@ -22,7 +22,7 @@ namespace DataTable
 		{
 		}
 
-		public List<int> VBuildingOpenLvl
+		public Dictionary<int, BuildingOpenLvl> VBuildingOpenLvl
 		{
 			get { return _vBuildingOpenLvl; }
 			set { __isset.vBuildingOpenLvl = true; _vBuildingOpenLvl = value; }
@@ -43,16 +43,19 @@ namespace DataTable
 				switch (field.ID)
 				{
 				case 1:
-					if (field.Type == TType.List)
+					if (field.Type == TType.Map)
 					{
-						List<int> _list0 = new List<int>();
-						TList _tlist0 = iprot.ReadListBegin();
-						for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
+						Dictionary<int, BuildingOpenLvl> _map0 = new Dictionary<int, BuildingOpenLvl>();
+						TMap _tmap0 = iprot.ReadMapBegin();
+						for (int _i0 = 0; _i0 < _tmap0.Count; ++_i0)
 						{
-							_list0.Add(iprot.ReadI32());
+							int _key0 = iprot.ReadI32();
+							BuildingOpenLvl _elem1 = new BuildingOpenLvl();
+							_elem1.Read(iprot);
+							_map0[_key0] = _elem1;
 						}
-						iprot.ReadListEnd();
-						VBuildingOpenLvl = _list0;
+						iprot.ReadMapEnd();
+						VBuildingOpenLvl = _map0;
 					}
 					else
 					{
@@ -77,15 +80,16 @@ namespace DataTable
 			if (VBuildingOpenLvl != null && __isset.vBuildingOpenLvl)
 			{
 				field.Name = "vBuildingOpenLvl";
-				field.Type = TType.List;
+				field.Type = TType.Map;
 				field.ID = 1;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteListBegin(new TList(TType.I32, VBuildingOpenLvl.Count));
-				foreach (int _iter1 in VBuildingOpenLvl)
+				oprot.WriteMapBegin(new TMap(TType.I32, TType.Struct, VBuildingOpenLvl.Count));
+				foreach (int _iter2 in VBuildingOpenLvl.Keys)
 				{
-					oprot.WriteI32(_iter1);
+					oprot.WriteI32(_iter2);
+					VBuildingOpenLvl[_iter2].Write(oprot);
 				}
-				oprot.WriteListEnd();
+				oprot.WriteMapEnd();
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();
