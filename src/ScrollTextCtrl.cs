@@ -2,29 +2,36 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// A scrolling notice bar: queued texts run across the label from right to left one after
-/// another, each as many times as its repetCount; when the queue runs dry onScrollEndCallBack is
-/// called.
+/// A one-line marquee: queued notices scroll from the right edge of the view to the left at
+/// moveSpeedPixel pixels a second, each as often as its repetCount. When the queue runs out the
+/// control hides and calls onScrollEndCallBack.
 /// </summary>
 public class ScrollTextCtrl : MonoBehaviour
 {
 	public delegate void ScrollEndCallBack();
 
-	public UILabel label;
-	public UISprite icon;
+	/// <summary> The label that scrolls; the first label below the control when not set. </summary>
+	public UILabel label = null;
+
+	/// <summary> Width of the visible strip in pixels. </summary>
 	public float viewWidth = 600f;
+
 	public float moveSpeedPixel = 100f;
+
+	/// <summary> While set, an added notice replaces the queue and the notice scrolling now. </summary>
 	public bool breakWhenAddText = false;
-	public ScrollEndCallBack onScrollEndCallBack;
 
-	List<TopSystemNoticeFormatData> mTexts = new List<TopSystemNoticeFormatData>();
-	TopSystemNoticeFormatData mCurrent;
-	int mRepeatLeft;
-	float mOffset;
+	public ScrollEndCallBack onScrollEndCallBack = null;
 
+	private List<TopSystemNoticeFormatData> m_Texts = new List<TopSystemNoticeFormatData>();
+	private TopSystemNoticeFormatData m_Cur = null;
+	private int m_CurRepeat = 0;
+	private float m_PosX = 0f;
+
+	/// <summary> Notices queued or scrolling. </summary>
 	public int textCount
 	{
-		get { return mTexts.Count + (mCurrent != null ? 1 : 0); }
+		get { return m_Texts.Count + (m_Cur != null ? 1 : 0); }
 	}
 
 	public bool Visible
@@ -33,64 +40,79 @@ public class ScrollTextCtrl : MonoBehaviour
 		set { gameObject.SetActive(value); }
 	}
 
+	void Awake()
+	{
+		if (label == null)
+		{
+			label = GetComponentInChildren<UILabel>();
+		}
+	}
+
 	public void AddText(TopSystemNoticeFormatData data)
 	{
-		if (null == data) return;
+		if (data == null)
+		{
+			return;
+		}
 		if (breakWhenAddText)
 		{
-			mTexts.Clear();
-			mCurrent = null;
+			m_Texts.Clear();
+			m_Cur = null;
 		}
-		mTexts.Add(data);
-		if (mCurrent == null) Next();
+		m_Texts.Add(data);
 	}
 
 	public void Clear()
 	{
-		mTexts.Clear();
-		mCurrent = null;
-		if (label != null) label.text = string.Empty;
-	}
-
-	void Next()
-	{
-		mCurrent = null;
-		if (mTexts.Count == 0) return;
-		mCurrent = mTexts[0];
-		mTexts.RemoveAt(0);
-		mRepeatLeft = Mathf.Max(1, mCurrent.repetCount);
-		Begin();
-	}
-
-	void Begin()
-	{
-		if (label == null) label = GetComponentInChildren<UILabel>();
-		if (label != null) label.text = mCurrent.Notice;
-		if (icon != null && !string.IsNullOrEmpty(mCurrent.spriteName)) icon.spriteName = mCurrent.spriteName;
-		mOffset = 0f;
-		Place();
-	}
-
-	void Place()
-	{
-		if (label == null) return;
-		Vector3 pos = label.transform.localPosition;
-		label.transform.localPosition = new Vector3(viewWidth * 0.5f - mOffset, pos.y, pos.z);
+		m_Texts.Clear();
+		m_Cur = null;
+		if (label != null)
+		{
+			label.text = string.Empty;
+		}
 	}
 
 	void Update()
 	{
-		if (mCurrent == null) return;
-		mOffset += moveSpeedPixel * Time.deltaTime;
-		Place();
-		float textWidth = (label != null) ? label.relativeSize.x * label.transform.localScale.x : 0f;
-		if (mOffset < viewWidth + textWidth) return;
-		if (--mRepeatLeft > 0)
+		if (label == null)
 		{
-			Begin();
 			return;
 		}
-		Next();
-		if (mCurrent == null && null != onScrollEndCallBack) onScrollEndCallBack();
+		if (m_Cur == null)
+		{
+			if (m_Texts.Count == 0)
+			{
+				return;
+			}
+			m_Cur = m_Texts[0];
+			m_Texts.RemoveAt(0);
+			m_CurRepeat = 0;
+			label.text = m_Cur.Notice;
+			m_PosX = viewWidth;
+		}
+		m_PosX -= moveSpeedPixel * Time.deltaTime;
+		Vector3 pos = label.transform.localPosition;
+		label.transform.localPosition = new Vector3(m_PosX, pos.y, pos.z);
+		// A pass ends when the text's right end has left the strip's left edge.
+		if (m_PosX + label.realTextSize.x > 0f)
+		{
+			return;
+		}
+		m_CurRepeat++;
+		if (m_CurRepeat < Mathf.Max(1, m_Cur.repetCount))
+		{
+			m_PosX = viewWidth;
+			return;
+		}
+		m_Cur = null;
+		if (m_Texts.Count == 0)
+		{
+			label.text = string.Empty;
+			Visible = false;
+			if (onScrollEndCallBack != null)
+			{
+				onScrollEndCallBack();
+			}
+		}
 	}
 }
