@@ -30,6 +30,19 @@ public class SevenZipUtility
     {
     }
 
+    private SevenZipUtility()
+    {
+        // The 5 coder property bytes and the 8-byte length that follow the 6-byte marker.
+        LZMA_HEADER_SIZE = 13;
+        m_SevenZipEncoder = new Encoder();
+        m_SevenZipDecoder = new Decoder();
+        m_EncodeStream = new MemoryStream();
+        m_DecodeStream = new MemoryStream();
+        m_OriginStream = new MemoryStream();
+        m_bProperties = new byte[5];
+        m_LockObject = new object();
+    }
+
     public static SevenZipUtility Instance
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
