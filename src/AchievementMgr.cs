@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 using IxbeLix;
-using Data;
 using Thrift.Protocol;
 
 /// <summary>

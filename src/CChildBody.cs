@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Config;
 
 /// <summary>
 /// One row of the event list: a single goal with its text, icon, progress, status and reward rows.
@@ -693,7 +692,7 @@ public class CChildBody : CChildActivity
         // row is removed.
         if (null != mChildBodyTemplate && DefaultUIData.GetDefaultObject() != mChildBodyTemplate)
         {
-            DestroyImmediate(mChildBodyTemplate);
+            Object.DestroyImmediate(mChildBodyTemplate);
         }
     }
 

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using System.Net;
-using robot;
 using GUIDefines;
 
 public class ClientLogin : MonoBehaviour

@@ -7,7 +7,7 @@ using Thrift.Protocol;
 public class FixAwardData : TBase
 {
 	private int _uIPos;
-	private string _nameMsgId;
+	private int _nameMsgId;
 	private string _icon;
 
 	public Isset __isset;
@@ -30,7 +30,7 @@ public class FixAwardData : TBase
 		set { __isset.uIPos = true; _uIPos = value; }
 	}
 
-	public string NameMsgId
+	public int NameMsgId
 	{
 		get { return _nameMsgId; }
 		set { __isset.nameMsgId = true; _nameMsgId = value; }
@@ -67,9 +67,9 @@ public class FixAwardData : TBase
 				}
 				break;
 			case 2:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					NameMsgId = iprot.ReadString();
+					NameMsgId = iprot.ReadI32();
 				}
 				else
 				{
@@ -110,13 +110,13 @@ public class FixAwardData : TBase
 			oprot.WriteI32(UIPos);
 			oprot.WriteFieldEnd();
 		}
-		if (NameMsgId != null && __isset.nameMsgId)
+		if (__isset.nameMsgId)
 		{
 			field.Name = "nameMsgId";
-			field.Type = TType.String;
+			field.Type = TType.I32;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(NameMsgId);
+			oprot.WriteI32(NameMsgId);
 			oprot.WriteFieldEnd();
 		}
 		if (Icon != null && __isset.icon)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using IxbeLix;
-using IxbeLix.Game;
 
 public partial class GUIAthleticsGamePrivity : GUIBase
 {
@@ -686,7 +685,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
             // phase durations they cover.
             float fDelay = 10.0f;
             EffAtivity.SetActive(true);
-            Destroy(EffAtivity, fDelay);
+            GameObject.Destroy(EffAtivity, fDelay);
         }
 
         SoundTools.PlaySound(SOUND_ID.SOUND_ID_LOVERSMODE_002, 1.0f);
@@ -707,7 +706,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
             EffAtivity.transform.localScale = Vector3.one;
 
             EffAtivity.SetActive(true);
-            Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_BEGINTIME2);
+            GameObject.Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_BEGINTIME2);
             
         }
 
@@ -731,7 +730,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
             EffAtivity.SetActive(true);
             // Lives through both the reveal phase and the answer window, so it stays on screen
             // until answering ends.
-            Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_MIDDLETIME1 + CommonHeader.PRIVITY_GAME_MIDDLETIME2);
+            GameObject.Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_MIDDLETIME1 + CommonHeader.PRIVITY_GAME_MIDDLETIME2);
         }
         SoundTools.PlaySound(SOUND_ID.SOUND_ID_LOVERSMODE_004, 1.0f);
     }
@@ -752,7 +751,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
 
             EffAtivity.SetActive(true);
             // Covers the end-answer pause and the result display.
-            Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_RESULTTIME1 + CommonHeader.PRIVITY_GAME_RESULTTIME2);
+            GameObject.Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_RESULTTIME1 + CommonHeader.PRIVITY_GAME_RESULTTIME2);
         }
 
         SoundTools.PlaySound(SOUND_ID.SOUND_ID_LOVERSMODE_005, 1.0f);
@@ -793,7 +792,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
             EffAtivity.transform.localScale = Vector3.one;
 
             EffAtivity.SetActive(true);
-            Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_RESULTTIME2);
+            GameObject.Destroy(EffAtivity, CommonHeader.PRIVITY_GAME_RESULTTIME2);
         }
 
         SoundTools.PlaySound(SOUND_ID.SOUND_ID_LOVERSMODE_006, 1.0f);

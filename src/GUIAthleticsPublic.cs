@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using IxbeLix;
-using Codec;
 
 ///运动模式主界面///
 

@@ -156,7 +156,7 @@ public class GUIAwardBag : GUIBase
 
             // A null reward is skipped but its index is still used for the next name, so tile
             // names can have gaps, e.g. "0", "2".
-            GameObject newItem = Instantiate(m_GridItem) as GameObject;
+            GameObject newItem = Object.Instantiate(m_GridItem) as GameObject;
             if (null == newItem)
             {
                 continue;

@@ -899,6 +899,37 @@ public abstract class GUIBase
         return retComponent;
     }
 
+
+    // Tweens every widget under Obj (Obj's own included) from its present colour to toColor,
+    // once, starting after fDelay seconds.
+    protected void TweenColorRecursion(GameObject Obj, float fDuration, Color toColor)
+    {
+        TweenColorRecursion(Obj, fDuration, 0f, toColor);
+    }
+
+    protected void TweenColorRecursion(GameObject Obj, float fDuration, float fDelay, Color toColor)
+    {
+        foreach (UIWidget widget in Obj.GetComponentsInChildren<UIWidget>())
+        {
+            TweenColor tween = TweenColor.Begin(widget.gameObject, fDuration, fDelay, widget.color, toColor);
+            tween.style = UITweener.Style.Once;
+        }
+    }
+
+    protected void TweenColorRecursion(GameObject Obj, float fDuration, Color fromColor, Color toColor)
+    {
+        TweenColorRecursionStyle(Obj, fDuration, fromColor, toColor, UITweener.Style.Once);
+    }
+
+    // As above from fromColor to toColor, run in eStyle (Once, Loop or PingPong).
+    protected void TweenColorRecursionStyle(GameObject Obj, float fDuration, Color fromColor, Color toColor, UITweener.Style eStyle)
+    {
+        foreach (UIWidget widget in Obj.GetComponentsInChildren<UIWidget>())
+        {
+            TweenColor tween = TweenColor.Begin(widget.gameObject, fDuration, fromColor, toColor, false);
+            tween.style = eStyle;
+        }
+    }
     
     public class PreLoadParam : BaseLoadParam
     {

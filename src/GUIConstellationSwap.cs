@@ -135,7 +135,7 @@ public class GUIConstellationSwap : GUIBase
 
     public override void OnDestroyUI()
     {
-        ClearAllGiftData();
+        ClearSwapItems();
 
         UnLoadConsPageAll();
         ConstellationSwapLogicMain.Instance.ResetControlPlayer();
@@ -201,7 +201,7 @@ public class GUIConstellationSwap : GUIBase
         {
             if (null == itor)
                 continue;
-            Destroy(itor);
+            GameObject.Destroy(itor);
         }
 
         m_SwapItemList.Clear();
@@ -266,7 +266,7 @@ public class GUIConstellationSwap : GUIBase
                 if (null == m_SwapItemObj || goods == null)
                     continue;
 
-                GameObject newItem = Instantiate(m_SwapItemObj) as GameObject;
+                GameObject newItem = GameObject.Instantiate(m_SwapItemObj) as GameObject;
                 // If Instantiate fails, the method returns before the grid is repositioned. Items
                 // added before that point stay in m_SwapItemList and m_SwapItemListObj, so the
                 // next ClearSwapItems still removes them.

@@ -874,7 +874,7 @@ public class GUIFruitSlots : GUIBase
 
         foreach (GameObject obj in m_PropObj2)
         {
-            Destroy(obj);
+            GameObject.Destroy(obj);
         }
         m_PropObj2.Clear();
     }
@@ -915,7 +915,7 @@ public class GUIFruitSlots : GUIBase
 
                     // Each entry is a copy of the hidden template, placed at the template's local
                     // position and scale. The grid reposition below then lays them out.
-                    itemObj = Instantiate(m_SelectItem) as GameObject;
+                    itemObj = GameObject.Instantiate(m_SelectItem) as GameObject;
                     if (itemObj == null)
                     {
                         // A failed copy stops filling the list. The grid is still not repositioned

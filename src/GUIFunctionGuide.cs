@@ -6,7 +6,6 @@ using System;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Config;
 
 using System;
 using System.Collections.Generic;

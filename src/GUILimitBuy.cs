@@ -929,8 +929,8 @@ public class GUILimitBuy : GUIBase
         if(uiMallItem.IconObj == null)
             return;
 
-        GameObject flyObject = Instantiate(uiMallItem.IconObj) as GameObject;
-        GameObject flyObjectBack = Instantiate(uiMallItem.IconBack) as GameObject;
+        GameObject flyObject = Object.Instantiate(uiMallItem.IconObj) as GameObject;
+        GameObject flyObjectBack = Object.Instantiate(uiMallItem.IconBack) as GameObject;
 
         if(null == flyObject || null == flyObjectBack)
         {
@@ -954,12 +954,12 @@ public class GUILimitBuy : GUIBase
         // The scale tween lasts twice as long as the flight, so the clone is destroyed when it is
         // only about half shrunk.
         TweenScale.Begin( flyObject, fTimer * 2, Vector3.zero, false ); 
-        Destroy(flyObject, fTimer);
+        Object.Destroy(flyObject, fTimer);
 
         //实现飞行效果
         TweenPosition.Begin(flyObjectBack, fTimer, m_objShopCartParent.transform.localPosition, false);
         TweenScale.Begin(flyObjectBack, fTimer * 2, Vector3.zero, false);
-        Destroy(flyObjectBack, fTimer);
+        Object.Destroy(flyObjectBack, fTimer);
     }
 	
     /// <summary>

@@ -821,7 +821,7 @@ public class GUIMail : GUIBase
                 continue;
             
             //实例化礼物 显示礼物数目和礼物名字
-            GameObject outObj = Instantiate(m_GiftIconItemUI) as GameObject;
+            GameObject outObj = GameObject.Instantiate(m_GiftIconItemUI) as GameObject;
             outObj.transform.parent      = m_GiftIconItemParentUI.transform;
             outObj.transform.localPosition = m_GiftIconItemUI.transform.localPosition;
             outObj.transform.localScale   = m_GiftIconItemUI.transform.localScale;
@@ -921,7 +921,7 @@ public class GUIMail : GUIBase
                 continue;
 
             //实例化礼物 显示礼物数目和礼物名字
-            GameObject outObj = Instantiate(m_GiftIconItemUI) as GameObject;
+            GameObject outObj = GameObject.Instantiate(m_GiftIconItemUI) as GameObject;
             outObj.transform.parent      = m_GiftIconItemParentUI.transform;
             // Item clones start at zero; the grid Reposition in SetMailContentData places them.
             outObj.transform.localPosition = Vector3.zero;

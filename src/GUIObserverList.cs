@@ -224,7 +224,7 @@ public class GUIObserverList : GUIBase
             }
 
             // The grid is given no reposition call here; rows start at the parent origin.
-            GameObject obj = Instantiate(m_objClone) as GameObject;
+            GameObject obj = GameObject.Instantiate(m_objClone) as GameObject;
             if (null == obj)
             {
                 continue;

@@ -282,7 +282,7 @@ public class GUIRandomTask : GUIBase
 
         for (int i = 0; i < mTotalSubPanelList.Count; i++)
         {
-            Destroy(mTotalSubPanelList[i].mPanel);
+            GameObject.Destroy(mTotalSubPanelList[i].mPanel);
         }
         mTotalSubPanelList.Clear();
 
@@ -309,7 +309,7 @@ public class GUIRandomTask : GUIBase
 
         GameObject _object = null;
 
-        _object = Instantiate(mGUIRandomTaskData.mShowCopy) as GameObject;
+        _object = GameObject.Instantiate(mGUIRandomTaskData.mShowCopy) as GameObject;
 
         _object.SetActive(true);
 

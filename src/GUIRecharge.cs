@@ -49,12 +49,12 @@ public class GUIRecharge : GUIBase
 
     public override void OnInitMainUI()
     {
-        if (null == ((GUIBase)this).m_UIObject)
+        if (null == this.m_UIObject)
             return;
         // m_UIData must be initialised before anything below reads its panels. The clip ranges and
         // positions saved next are the baseline that showVipPrivilege restores on each level
         // change, which resets the scroll position of both panels.
-        m_UIData.Init(((GUIBase)this).m_UIObject);
+        m_UIData.Init(this.m_UIObject);
         Sington<GUIRechargeVIPLevelAward>.Instance.Init(m_UIData.VipAwardPanel);
 
         if (null != m_UIData.UIPrivilegeDragePanel)

@@ -194,7 +194,7 @@ public class GUIRoomListNew : GUIBase
 
     void InitFreeChannelSubTabList()
     {
-        FilterData freeChannelSubList = DataLoader.GetInstance().m_roomFilterMap;
+        DataTable.RoomFilterArray freeChannelSubList = DataLoader.GetInstance().m_roomFilterMap;
         for (int i = 0; i < freeChannelSubList.VRoomFilter.Count; ++i)
         {
             RoomFilter filterData = freeChannelSubList.VRoomFilter[i];

@@ -1320,11 +1320,11 @@ public class GUIShopMain : GUIBase
 
         if (null != m_objLv2TpyeClone)
         {
-            DestroyImmediate(m_objLv2TpyeClone);
+            GameObject.DestroyImmediate(m_objLv2TpyeClone);
             m_objLv2TpyeClone = null;
         }
 
-        m_objLv2TpyeClone = Instantiate(pObject) as GameObject;
+        m_objLv2TpyeClone = GameObject.Instantiate(pObject) as GameObject;
 
         m_objLv2TpyeClone.transform.parent = m_objSelectLv2Pos.transform;
         m_objLv2TpyeClone.transform.localScale = Vector3.one;
@@ -1630,7 +1630,7 @@ public class GUIShopMain : GUIBase
         {
             if (null != m_objLv2TpyeClone)
             {
-                DestroyImmediate(m_objLv2TpyeClone);
+                GameObject.DestroyImmediate(m_objLv2TpyeClone);
                 m_objLv2TpyeClone = null;
             }
             ResetLv3();
@@ -2375,8 +2375,8 @@ public class GUIShopMain : GUIBase
 
         // Copies of the icon and its background fly to the cart button. The real grid cell stays
         // in place.
-        GameObject objFlyIcon = Instantiate(mallItem.IconObj) as GameObject;
-        GameObject objFlyBackGround = Instantiate(mallItem.IconBack) as GameObject;
+        GameObject objFlyIcon = GameObject.Instantiate(mallItem.IconObj) as GameObject;
+        GameObject objFlyBackGround = GameObject.Instantiate(mallItem.IconBack) as GameObject;
 
         if (null == objFlyIcon)
         {
@@ -2403,11 +2403,11 @@ public class GUIShopMain : GUIBase
         // The scale tween runs twice as long as the move, so the copy is destroyed about halfway
         // through shrinking.
         TweenScale.Begin(objFlyIcon, time * 2.0f, Vector3.zero, false);
-        Destroy(objFlyIcon, time);
+        GameObject.Destroy(objFlyIcon, time);
 
         TweenPosition.Begin(objFlyBackGround, time, m_objShoppingCartBtn.transform.localPosition, false);
         TweenScale.Begin(objFlyBackGround, time * 2.0f, Vector3.zero, false);
-        Destroy(objFlyBackGround, time);
+        GameObject.Destroy(objFlyBackGround, time);
     }
 
     private void StroeAvatarInfos(object param)

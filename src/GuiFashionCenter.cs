@@ -228,7 +228,7 @@ public class GuiFashionCenter : GUIBase
         // Any card preview from the previous tab is removed when the grids switch.
         if (null != m_previewUIObject)
         {
-            Destroy(m_previewUIObject);
+            GameObject.Destroy(m_previewUIObject);
         }
     }
 
@@ -377,7 +377,7 @@ public class GuiFashionCenter : GUIBase
                 UIAssetManager.GetInstance().DeleteAsset(m_previewUISzname, true);
                 m_previewUISzname = string.Empty;
             }
-            Destroy(m_previewUIObject);             
+            GameObject.Destroy(m_previewUIObject);             
             m_previewUIObject = null;
         }
 
@@ -536,11 +536,11 @@ public class GuiFashionCenter : GUIBase
         // Only one preview instance exists at a time, and a late load replaces the one shown.
         if (null != m_previewUIObject)
         {
-            Destroy(m_previewUIObject);
+            GameObject.Destroy(m_previewUIObject);
         }
 
         m_UIData.FashionCenterPreview_Active = true;
-        m_previewUIObject = Instantiate(pInfo.ResObject) as GameObject;
+        m_previewUIObject = GameObject.Instantiate(pInfo.ResObject) as GameObject;
         Vector3 m_szPreviewScale = m_previewUIObject.transform.localScale;
         Vector3 m_szPreViewOffset = m_previewUIObject.transform.localPosition;
 

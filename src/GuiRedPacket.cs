@@ -38,7 +38,7 @@ public class GuiRedPacket : GUIBase
     private float m_RedLvBgHeight = 0;
 
     //红包帮助
-    private RedPacketHelpBook m_helpBook;
+    private RedPacketHelpBook m_helpBook = new RedPacketHelpBook();
     //////////////////////////////////////////////////////////
     //红包界面图标设置
     private BaseIconDisplay m_StarIcon;
@@ -827,7 +827,7 @@ public class GuiRedPacket : GUIBase
         {
             count = 1;
         }
-        ib = curMoney.ib;
+        ib = (float)curMoney.ib;
         average = (int)(ib / count);
         if (average < 1)
         {

@@ -8,7 +8,7 @@ public class InvitePlayerMgr
     List<InvitePlayerInfo> m_lstSearch = new List<InvitePlayerInfo>();
     List<InvitePersonInfo> playerInfoList;
 
-    public SimpleObjectPool<InvitePersonInfo> itemPool = new SimpleObjectPool<InvitePersonInfo>();
+    public SimpleObjectPool<InvitePersonInfo> itemPool = new SimpleObjectPool_DefaultCreateItemFunction<InvitePersonInfo>();
 
     static readonly InvitePlayerMgr s_Insance = new InvitePlayerMgr();
     public static InvitePlayerMgr Instance { get { return s_Insance; } }

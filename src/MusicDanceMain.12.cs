@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using Cfg;
     
 public partial class MusicDanceMain
 {

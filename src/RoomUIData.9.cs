@@ -1,5 +1,4 @@
 using UnityEngine;
-using template;
 public partial class RoomUIData
 {
 // ===== ThankItem1Bg (UISprite) ===== //

@@ -51,7 +51,7 @@ public class UnZip
 
         // Archives are deleted only after every file in the list unpacked, so a failure keeps them
         // for a later retry.
-        if( CSharpCodeZip.UnZipFile( fileNameList ) )
+        if( fileNameList.TrueForAll( CsharpDisposeFile.UnZipFile ) )
         {
             DeleteAllDirFiles( fileInfoArray.ToList() );
         }

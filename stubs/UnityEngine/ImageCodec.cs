@@ -58,8 +58,14 @@ namespace UnityEngine
 
 		internal static byte[] EncodeJpg(Texture2D tex)
 		{
+			return EncodeJpg(tex, 75);
+		}
+
+		// quality 1 (smallest) to 100 (best).
+		internal static byte[] EncodeJpg(Texture2D tex, int quality)
+		{
 			MemoryStream ms = new MemoryStream();
-			new ImageWriter().WriteJpg(Rgba(tex), tex.width, tex.height, StbImageWriteSharp.ColorComponents.RedGreenBlueAlpha, ms, 75);
+			new ImageWriter().WriteJpg(Rgba(tex), tex.width, tex.height, StbImageWriteSharp.ColorComponents.RedGreenBlueAlpha, ms, Mathf.Clamp(quality, 1, 100));
 			return ms.ToArray();
 		}
 	}

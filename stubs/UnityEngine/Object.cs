@@ -94,6 +94,11 @@ namespace UnityEngine
 			m_Destroyed = true;
 		}
 
+		// LoadLevel of this stand-in unloads no scene, so every object already outlives a load.
+		public static void DontDestroyOnLoad(Object target)
+		{
+		}
+
 		public static Object Instantiate(Object original)
 		{
 			return Cloner.Clone(original);

@@ -75,6 +75,11 @@ namespace UnityEngine
 			return ImageCodec.EncodeJpg(this);
 		}
 
+		public byte[] EncodeToJPG(int quality)
+		{
+			return ImageCodec.EncodeJpg(this, quality);
+		}
+
 		internal override Object CloneAsset()
 		{
 			Texture2D copy = (Texture2D)base.CloneAsset();
