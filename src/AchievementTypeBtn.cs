@@ -10,6 +10,19 @@ public class AchievementTypeBtn
     private UILabel m_progressLabel;
     private GameObject m_finishIcon;
     private string m_name;
+
+    public AchievementTypeBtn(GameObject btnGO, string name)
+    {
+        m_name = name;
+        m_nameLabel = NGUITools.FindChildComponent<UILabel>(btnGO, "NameLabel");
+        m_progressLabel = NGUITools.FindChildComponent<UILabel>(btnGO, "ProgressLabel");
+        m_finishIcon = NGUITools.FindChild(btnGO, "FinishIcon");
+        if (null != m_nameLabel)
+        {
+            m_nameLabel.text = name;
+        }
+    }
+
     //通过信息包更新btn
     public void Update(AchieveProcessInfo info)
     {

@@ -31,6 +31,14 @@ public class AnimKeyFrameEventHandler
 
     private string curAnimName;
     private bool m_canLoopTime = false;//可计算loop时间的动作  = true
+
+    public AnimKeyFrameEventHandler(Animation anim)
+    {
+        m_anim = anim;
+        m_playAnimStateList = new List<AnimKeyFrameState>();
+        m_loopStateList = new List<AnimKeyFrameState>();
+    }
+
     public float frameStopDuration
     {
         get

@@ -15,6 +15,15 @@ public class AnimPlayTimeData
     private bool m_PlayingCrossAnim;
     private float m_CrossFadeTime;
 
+    public AnimPlayTimeData(int iAnimId, int iCrossAnimId, bool bFinishCheckPlayAction, float fTimeLen)
+    {
+        m_AnimId = iAnimId;
+        m_CrossAnimId = iCrossAnimId;
+        m_FinishCheckPlayAction = bFinishCheckPlayAction;
+        m_TimeLen = fTimeLen;
+        m_CrossFadeTime = CommonHeader.CROSS_FADE_TIME;
+    }
+
     public bool IsFinishCheckPlayAction()
     {
         return m_FinishCheckPlayAction;

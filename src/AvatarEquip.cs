@@ -14,6 +14,17 @@ public class AvatarEquip
 
     public IxbeLix.AvatarDiyEquipSpecialEffects evolutionData;
 
+    public AvatarEquip()
+    {
+    }
+
+    public AvatarEquip(int nID, IxbeLix.AvatarDiyArea diyData, IxbeLix.AvatarDiyEquipSpecialEffects evoData)
+    {
+        nAvatarID = nID;
+        colorDiyData = diyData;
+        evolutionData = evoData;
+    }
+
     /// <summary>
     /// Leaves evolutionData unchanged, so a previous slot's effect data survives unless cleared
     /// first.

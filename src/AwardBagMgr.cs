@@ -25,6 +25,14 @@ public partial class AwardBagMgr
 		public int m_nId;
 		public string m_strInfo;
         public byte m_validTimeType;
+
+        public AwardInfo(EAwardType eAwardType, int nId, string strInfo, int validTimeType)
+        {
+            m_eAwardType = eAwardType;
+            m_nId = nId;
+            m_strInfo = strInfo;
+            m_validTimeType = (byte)validTimeType;
+        }
     }
 
     /// <summary>

@@ -742,6 +742,12 @@ public partial class BadgeMgr{
 	{
 		public DancePlayer dancePlayer;
 		public List<BadgeAssetBase> badgeAssetDataList;
+
+		public BadgeAssetLoadParam(DancePlayer player)
+		{
+			dancePlayer = player;
+			badgeAssetDataList = new List<BadgeAssetBase>();
+		}
 	}
 	
 	public class BadgeAssetBase

@@ -5,6 +5,12 @@ public class ColorBallInfoTips
     private ColorBallInfoTips_UIData m_uiData;
     private UIItemContent m_uiItemContent;
 
+    public ColorBallInfoTips(GameObject root)
+    {
+        m_uiData = new ColorBallInfoTips_UIData();
+        m_uiData.Init(root);
+    }
+
     /// <summary>
     /// Visibility is set before the null check, so hiding works even without content.
     /// </summary>

@@ -50,6 +50,18 @@ public partial class CommonDataCache
     private List<int> m_listLastQueryPage;
     private float m_fLastQueryPageTime;
     private bool m_bLastQueryMallLimit;
+
+	public CommonDataCache(ECacheDataType eDataType)
+	{
+		m_eDataType = eDataType;
+		m_dicAllCellData = new Dictionary<long, TBase>();
+		m_dicAllCellDataForLimit = new Dictionary<long, TBase>();
+		m_dicPageCache = new Dictionary<long, CommonPageCache>();
+		m_dicPageCacheForLimit = new Dictionary<long, CommonPageCache>();
+		m_dicQueryCellData = new Dictionary<short, List<TBase>>();
+		m_dicQueryCellDataForLimit = new Dictionary<short, List<TBase>>();
+		m_listLastQueryPage = new List<int>();
+	}
 	
 	public static CommonDataCache GetMallInstance()
 	{

@@ -65,6 +65,12 @@ public class SpeakerData : System.IEquatable<SpeakerData>
 	private static readonly char[] SOUND_FILE_INFO_SPLITTER = { '_', };
 
     static SpeakerData() { m_SplitNames = new System.Collections.Generic.List<NameSplitData>(); }
+
+    public SpeakerData(string szSoundNameKey, ESpeakerType eSpeakerType)
+    {
+        SoundNameKey = szSoundNameKey;
+        speakerType = eSpeakerType;
+    }
     /// <summary>
     /// The cache may reach MAX_NAME_KEY + 1 entries, because the oldest is removed only when the
     /// count is already above this.

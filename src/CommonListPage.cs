@@ -11,6 +11,50 @@ public class CommonListPage
 
     }
 
+    public CommonListPage(CommonDataCache pDataCache, UIDraggablePanel pPageDragPanel, UIPanel pPagePanel, UICenterOnChild pPageCenter,
+        UIGrid pPageListGrid, UIGrid pListCopyGrid, GetPageKeyFunc pPageKeyFunc, CreatePageCopyFunc pCreatePageCopyFunc,
+        CreateItemCopyFunc pCreateItemCopyFunc, CreatePageFinish pCreatePageFinishFunc, OnPagemoveFinish pOnPageMoveFinish, int iPageItemCount)
+    {
+        m_DataCache = pDataCache;
+        m_listPageCopy = new List<CommonListPageCopy>();
+        m_iPageItemCount = iPageItemCount;
+        m_iPreLoadPageCount = CommonHeader.COMMON_PRELOAD_PAGE_COUNT;
+        m_iPageInCache = CommonHeader.COMMON_PAGE_IN_CACHE;
+        m_PageDragPanel = pPageDragPanel;
+        m_PagePanel = pPagePanel;
+        m_PageCenter = pPageCenter;
+        m_PageListGrid = pPageListGrid;
+        m_ListCopyGrid = pListCopyGrid;
+        m_PageKeyFunc = pPageKeyFunc;
+        m_CreatePageCopyFunc = pCreatePageCopyFunc;
+        m_CreateItemCopyFunc = pCreateItemCopyFunc;
+        m_CreatePageFinishFunc = pCreatePageFinishFunc;
+        m_OnPageMoveFinish = pOnPageMoveFinish;
+
+        if (null != m_PageDragPanel)
+        {
+            m_PageDragPanel.SetBoundsCalcManual(true);
+            m_PageDragPanel.onSpringFinished = OnListSpringFinished;
+            m_PageDragPanel.onPanelMove = OnListPanelMove;
+        }
+
+        if (null != m_PageListGrid)
+        {
+            m_PageListGrid.SetChildAlwaysShowInView(true);
+        }
+
+        if (null != m_PagePanel)
+        {
+            m_PagePanelInitPos = m_PagePanel.transform.localPosition;
+            m_PagePanelClip = m_PagePanel.clipRange;
+        }
+
+        if (null != m_PageCenter)
+        {
+            m_PageCenter.onMoveFinished = OnPageMoveFinished;
+        }
+    }
+
     public delegate long GetPageKeyFunc();
     public delegate CommonListPageCopy CreatePageCopyFunc();
     public delegate CommonListItemCopy CreateItemCopyFunc(CommonListPageCopy pParentPage, string szName);

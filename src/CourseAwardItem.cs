@@ -27,6 +27,20 @@ public class CourseAwardItem : OptListCtrl.OptListItem
     private bool IsBonus    ;
     public bool isBonus     { get { return this.IsBonus     ; } set{ this.IsBonus   = value; } }
     private IxbeLix.NumberType eNumberType;
+
+    public CourseAwardItem()
+    {
+    }
+
+    public CourseAwardItem(int _index, IxbeLix.NumberPrize _numberPrize)
+    {
+        setNumberPrize(_index, _numberPrize);
+    }
+
+    public CourseAwardItem(int _index, IxbeLix.ItemPrize _itemPrize)
+    {
+        setItemPrize(_index, _itemPrize);
+    }
     
     
     /// <summary>

@@ -35,6 +35,17 @@ public partial class DancePlayer : MonoBehaviour
         public bool isDouble;
         public float mNextCrossFadeTime;
         public AnimPlayFinishCallBack FinishCall = null;
+
+        public AnimPlayInfo()
+        {
+            fSpeed = 1.0f;
+            mNextCrossFadeTime = -1f;
+        }
+
+        public AnimPlayInfo(int animId) : this()
+        {
+            iAnimId = animId;
+        }
     }
 
     /// <summary>

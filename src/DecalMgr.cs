@@ -453,6 +453,15 @@ public class LoadingPlayerParamEx : BaseLoadParam
     public bool                 bDeleted = false;              // LoadingPlayerParam对象已经被删除;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    public LoadingPlayerParamEx(DancePlayer player, LoadingPlayerParam mainParam, OnLoadDoneCallback loadDoneFunc, object param = null)
+    {
+        CreatedPlayer = player;
+        MainParam = mainParam;
+        LoadDoneFunc = loadDoneFunc;
+        objParam = param;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public bool IsParamValid()
     {
         if (null != CreatedPlayer && CreatedPlayer.IsParamInLoading(MainParam))

@@ -243,6 +243,14 @@ public partial class DynamicLogicMain
         NOTE_POOL_TYPE m_NOTE_POOL_TYPE;
         int m_Index;
 
+        public NotPool(NOTE_POOL_TYPE notePoolType, int index)
+        {
+            m_NOTE_POOL_TYPE = notePoolType;
+            m_Index = index;
+            m_AvaliableIndex = new List<int>();
+            m_TotalObjList = new List<GameObject>();
+        }
+
         public void ClearPool()
         {
             for (int i = 0; i < m_TotalObjList.Count; i++)

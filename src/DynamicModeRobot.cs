@@ -41,6 +41,16 @@ public partial class DynamicModeRobot
     private ERobotIntelligence eIntelligence = ERobotIntelligence.Everyman;
     private DynModeIntegrator dynModeIntegrator;
 
+    public DynamicModeRobot(long charId, string robotName, ERobotIntelligence intelligence)
+    {
+        InitRobotRaito();
+
+        lCharId = charId;
+        szRobotName = robotName;
+        eIntelligence = intelligence;
+        dynModeIntegrator = new DynModeIntegrator();
+    }
+
     private static bool bInit = false;
     /// <summary>
     /// One row per ERobotIntelligence in enum order. Column 0 is the threshold used when picking a

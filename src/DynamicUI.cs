@@ -2344,6 +2344,14 @@ public partial class DynamicUI {
         GameObject m_Object;
         GameObject m_3DObject;
         UIAssetListTabLine m_TableData;
+        public DelayDestroyUI(float fDelayTime, GUIBase BaseUI, GameObject UIObj, GameObject UIObj3D, UIAssetListTabLine TableData)
+        {
+            m_fDelayTime = fDelayTime;
+            m_BaseUI = BaseUI;
+            m_Object = UIObj;
+            m_3DObject = UIObj3D;
+            m_TableData = TableData;
+        }
         public bool DecTime()
         {
             m_fDelayTime -= Time.deltaTime;

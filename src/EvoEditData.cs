@@ -8,6 +8,12 @@ public class EvoEditData {
 
 	private AvatarItem m_avtItem;
 
+	public EvoEditData(AvatarItem avtItem){
+		m_avtItem = avtItem;
+		evoDIYData = new IxbeLix.AvatarDiyEquipSpecialEffects ();
+		InitEvoDiyData();
+	}
+
 	/// <summary>
 	/// Copies the item's saved evolution settings into the editable copy and resets the preview to
 	/// them. An item with no saved settings gets an empty settings object first.

@@ -27,6 +27,18 @@ public class FBGiftItem
     private FBHeadIconPanel headIconPanel;
 
     private UserHeadIconWidget m_HeadWidget;
+
+    public FBGiftItem(GameObject itemCopyGo, Transform parent)
+    {
+        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
+        m_itemGo.SetActive(true);
+        m_itemGo.transform.parent = parent;
+        m_itemGo.transform.localPosition = Vector3.zero;
+        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_uiData = new presItem_UIData();
+        m_uiData.Init(m_itemGo);
+    }
+
     private bool m_isGet = false;
     public bool m_isGetAward
     {

@@ -9,6 +9,22 @@ public class FBInviteItem
     FBHeadIconPanel headIconPanel;
     FBInviteDataItem inviteInfo;
 
+    public FBInviteItem(GameObject itemCopyGo, Transform parent)
+    {
+        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
+        m_itemGo.SetActive(true);
+        m_itemGo.transform.parent = parent;
+        m_itemGo.transform.localPosition = Vector3.zero;
+        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_uiData = new fbInvite_UIData();
+        m_uiData.Init(m_itemGo);
+        headIconPanel = new FBHeadIconPanel();
+        if (m_uiData.m_uiCheckBox != null)
+        {
+            m_uiData.m_uiCheckBox.onStateChange = ChangeState;
+        }
+    }
+
     /// <summary>
     /// 设置选中状态
     /// </summary>

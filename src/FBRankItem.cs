@@ -13,6 +13,17 @@ public class FBRankItem
 
     public FBRankInfo MyRankInfo;
 
+    public FBRankItem(GameObject itemCopyGo, Transform parent)
+    {
+        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
+        m_itemGo.SetActive(true);
+        m_itemGo.transform.parent = parent;
+        m_itemGo.transform.localPosition = Vector3.zero;
+        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_uiData = new RankItem_UIData();
+        m_uiData.Init(m_itemGo);
+    }
+
     /// <summary>
     /// 设置好友名.
     /// </summary>

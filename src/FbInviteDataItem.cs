@@ -6,4 +6,9 @@ public class FBInviteDataItem
     /// 是否被选中
     /// </summary>
     public bool isChecked;
+
+    public FBInviteDataItem(RalvilorFacebookFriendInfo info)
+    {
+        friendInfo = info;
+    }
 }

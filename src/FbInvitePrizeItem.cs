@@ -7,6 +7,14 @@ public class FbInvitePrizeItem
 {
     FbInvitePrize_UIData m_uiData;
     UnityEngine.GameObject m_itemGo;
+
+    public FbInvitePrizeItem(UnityEngine.GameObject parentGo, UnityEngine.GameObject prizeCopyGo)
+    {
+        m_itemGo = NGUITools.AddChild(parentGo, prizeCopyGo);
+        m_itemGo.SetActive(true);
+        m_uiData = new FbInvitePrize_UIData();
+        m_uiData.Init(m_itemGo);
+    }
    /// <summary>
    /// 更新奖品信息
    /// </summary>

@@ -903,6 +903,18 @@ public partial class GUIAthleticsGamePrivity : GUIBase
         private UISlicedSprite _Background;
         private BoxCollider _Box;
 
+        public AnswerInfo(GameObject MainObj)
+        {
+            _MainObj = MainObj;
+            _TextLab = NGUITools.FindChildComponent<UILabel>(MainObj, "Label");
+            _Background = NGUITools.FindChildComponent<UISlicedSprite>(MainObj, "Background");
+            if (null != MainObj)
+            {
+                _event = MainObj.GetComponent<AthleticsGamePrivityEvent>();
+                _Box = MainObj.GetComponent<BoxCollider>();
+            }
+        }
+
         public void SetText(string szText)
         {
             if (null == _MainObj || null == _TextLab)

@@ -1426,6 +1426,20 @@ public partial class GUISelMusic : GUIBase
         private string _BtnName = null;
         private EMusicType _eType;
         private SelectMusicEvent _event = null;
+
+        public FilterButtonUI(GameObject objBtn)
+        {
+            if (null == objBtn)
+            {
+                return;
+            }
+            _BtnName = objBtn.name;
+            _event = objBtn.GetComponent<SelectMusicEvent>();
+            if (null != _event)
+            {
+                _eType = _event.mFilter;
+            }
+        }
         public EMusicType Type { get { return _eType; } set { _eType = value; } }
 
         
@@ -1449,6 +1463,32 @@ public partial class GUISelMusic : GUIBase
         private UISprite _sprBackground = null;
         private GameObject _objLock = null; // 上锁
         private UILabel _labLv = null;
+
+        public DifficultyUI(GameObject objMain)
+        {
+            _objMain = objMain;
+            _sprBackground = NGUITools.FindChildComponent<UISprite>(objMain, "Background");
+            _objLock = NGUITools.FindChild(objMain, "Lock");
+            _labLv = NGUITools.FindChildComponent<UILabel>(objMain, "Label");
+
+            // The scale and colour tweens the object carries give the unselected (from) and
+            // selected (to) values and their times.
+            TweenScale ts = objMain.GetComponent<TweenScale>();
+            if (null != ts)
+            {
+                _vObjTSPosFrom = ts.from;
+                _vObjTSPosTo = ts.to;
+                _fObjTSTime = ts.duration;
+            }
+            TweenColor tc = null != _sprBackground ? _sprBackground.GetComponent<TweenColor>() : null;
+            if (null != tc)
+            {
+                _cObjFrom = tc.from;
+                _cObjTo = tc.to;
+                _cObjTime = tc.duration;
+            }
+        }
+
         public void VisObj(bool bVis)
         {
             if (null == _objMain)
@@ -1576,6 +1616,21 @@ public partial class GUISelMusic : GUIBase
         private VipHeadIcon _vipHead = null;
         private VipName _vipName = null;
         private UIPlayerTitle _PlayerTitle = null;
+
+        public RecordUI(GameObject objMain)
+        {
+            _objMain = objMain;
+            _objGroup = NGUITools.FindChild(objMain, "Group");
+            _texHeadIcon = NGUITools.FindChildComponent<UITexture>(objMain, "Group/HeadIcon");
+            _labPlayerName = NGUITools.FindChildComponent<UILabel>(objMain, "Group/Name");
+            _labPlayerScore = NGUITools.FindChildComponent<UILabel>(objMain, "Group/Score");
+            _objTip = NGUITools.FindChild(objMain, "Tip");
+            _objLoading = NGUITools.FindChild(objMain, "Loading");
+            _vipHead = NGUITools.FindChildComponent<VipHeadIcon>(objMain, "Group/VipHead");
+            _vipName = NGUITools.FindChildComponent<VipName>(objMain, "Group/Name");
+            _PlayerTitle = NGUITools.FindChildComponent<UIPlayerTitle>(objMain, "Group/Title");
+        }
+
         public void VisGroup(bool bVis)
         {
             if (null == _objGroup)

@@ -39,6 +39,32 @@ public class GuildInfoBoard
     /// </summary>
     private GameObject honorDetailObj;
 
+    public GuildInfoBoard(GameObject root, GUIGuildMain ui)
+    {
+        rootObj = root;
+        rootUI = ui;
+
+        lblName = NGUITools.FindChildComponent<UILabel>(rootObj, "Name");
+        lblLeader = NGUITools.FindChildComponent<UIPlayerTitle>(rootObj, "Leader");
+        lblLevel = NGUITools.FindChildComponent<UILabel>(rootObj, "Level");
+        lblLevelPercent = NGUITools.FindChildComponent<UILabel>(rootObj, "LevelPercent");
+
+        lblMemberCount = NGUITools.FindChildComponent<UILabel>(rootObj, "MemberCount");
+        lblHonor = NGUITools.FindChildComponent<UILabel>(rootObj, "Honor");
+        lblHonorPercent = NGUITools.FindChildComponent<UILabel>(rootObj, "HonorPercent");
+        lblMemberLevel = NGUITools.FindChildComponent<UILabel>(rootObj, "MemberLevel");
+        sprVipExp = NGUITools.FindChildComponent<UILabel>(rootObj, "VipExp");
+        lblNotice = NGUITools.FindChildComponent<UILabel>(rootObj, "Notice");
+        lblGold = NGUITools.FindChildComponent<UILabel>(rootObj, "Gold");
+        lblDonateValue = NGUITools.FindChildComponent<UILabel>(rootObj, "DonateValue");
+
+        sliderHonor = NGUITools.FindChildComponent<UISlider>(rootObj, "HonorSlider");
+        sliderLevel = NGUITools.FindChildComponent<UISlider>(rootObj, "LevelSlider");
+
+        photoTexture = NGUITools.FindChildComponent<UITexture>(rootObj, "Photo/PhotoTex");
+        honorDetailObj = NGUITools.FindChild(rootObj, "HonorDetail");
+    }
+
     /// <summary>
     /// 设置UI显示方法
     /// </summary>

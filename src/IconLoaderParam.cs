@@ -11,6 +11,12 @@ public class IconLoaderParam : ParamData
     // ID
     int          m_nID;
 
+    public IconLoaderParam(EBagItemType nType, int nID)
+    {
+        m_nType = nType;
+        m_nID = nID;
+    }
+
     // * ####################################################################################################   
     // * PROPERTY
 

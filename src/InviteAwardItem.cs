@@ -25,6 +25,19 @@ public class InviteAwardItem
     private int allCanGetCount;
     //已领取的人数
     private int haveGotCount;
+
+    public InviteAwardItem(GameObject itemCopyGo, Transform parent, GameObject prizeCopyGo)
+    {
+        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
+        m_itemGo.SetActive(true);
+        m_itemGo.transform.parent = parent;
+        m_itemGo.transform.localPosition = Vector3.zero;
+        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_uiData = new InviteAward_UIData();
+        m_uiData.Init(m_itemGo);
+        prizeGo = prizeCopyGo;
+    }
+
     /// <summary>
     /// 设定预设体
     /// </summary>

@@ -13,6 +13,15 @@ public class ItemIconLoaderWidget
     // 纹理控件
     UITexture TexCtrl;
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public ItemIconLoaderWidget(int itemId, UITexture texIcon)
+    {
+        this.itemId = itemId;
+        itemType = Item.GetBagType(itemId);
+        TexCtrl = texIcon;
+        ItemIconLoader.Instance.LoadIcon(itemType, itemId, TexCtrl);
+    }
+
     // 卸载图标
     // 主动删除用这个函数
     // ! 被动删除使用 ItemIconLoader.Instance.Delete(itemType, itemId, TexCtrl);

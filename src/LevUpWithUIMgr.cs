@@ -16,6 +16,12 @@ public partial class LevUpWithUIMgr
         object m_param = null;
         public ELevKind Type { get { return m_eType;}}
         public object Param { get {return m_param;} }
+
+        public LevItem(ELevKind eType, object param)
+        {
+            m_eType = eType;
+            m_param = param;
+        }
     }
 
     public void AddItem(ELevKind etype, object obj)

@@ -8,6 +8,12 @@ public partial class MatchRoom
 		float m_fProcess;
 		public DancePlayer Player{get{return m_Player;}}
 		public float Process{get{return m_fProcess;}}
+
+		public PlayerDownloadInfo(DancePlayer player, float fProcess)
+		{
+			m_Player = player;
+			m_fProcess = fProcess;
+		}
 	}
 
 	public enum ERoomState

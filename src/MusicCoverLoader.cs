@@ -281,6 +281,14 @@ public class LoadCoverParam : ParamData
     public UITexture Tex;
     public LoadCoverDone Callback;
     public AssetDownloadProgress ProgressCallback;
+
+    public LoadCoverParam(string name, UITexture tex, LoadCoverDone callback, AssetDownloadProgress progressCallback)
+    {
+        Name = name;
+        Tex = tex;
+        Callback = callback;
+        ProgressCallback = progressCallback;
+    }
 }
 
 public class LoadCoverItem

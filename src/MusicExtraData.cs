@@ -26,6 +26,19 @@ public enum EScoreRank
 
 public class MusicExtraData
 {
+    public MusicExtraData(EDanceMode eMode, MusicListTabLine data)
+    {
+        m_DicRecordInfo = new Dictionary<EMusicLevel, List<IxbeLix.MusicRecordInfo>>();
+
+        // The best score and rank of each level come from the records saved after each dance.
+        long lCharId = PlayerControl.GetInstance().GetControlPlayerCharId();
+        for (int i = 0; i < 4; i++)
+        {
+            bool bIsUnlock = false;
+            ConfigDB.ReadSelfBestData((int)eMode, data.M_wId, lCharId, i, ref m_nMaxScore[i], ref bIsUnlock, ref m_eRank[i]);
+        }
+    }
+
     public bool IsNeedDownload
     {
         get
@@ -42,7 +55,7 @@ public class MusicExtraData
     //»ñÈ¡¶ÔÓ¦ÄÑ¶ÈµÄ¼ÇÂ¼¼ÇÂ¼±í
     public List<IxbeLix.MusicRecordInfo> GetRecordInfoList(EMusicLevel eLevel)
     {
-        // The dictionary starts null, so this always returns null until something assigns it.
+        // Null until SetRecordInfoList has stored a list for the level.
         if(m_DicRecordInfo == null)
         {
             return null;

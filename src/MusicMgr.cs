@@ -24,10 +24,17 @@ public partial class MusicMgr
         private float m_fStartTime = 0;
         private int m_iErrorRetryTimes = 0;
         /// <summary>
-        /// Indexed as [mode, level] by casting the enums; it has to be allocated large enough for
-        /// modes 1 and 2 and levels 0 to 2 before CheckMusicData runs, or LoadMusicData throws.
+        /// Indexed as [mode, level] by casting the enums.
         /// </summary>
         private bool[,] m_bLoadMusicData = null;
+
+        public DownloadMusicItem(MusicListTabLine music, AssetDownloadCallback finishCallback, AssetDownloadProgress downloadProgress)
+        {
+            m_MusicData = music;
+            m_FinishCallback = finishCallback;
+            m_DownloadProgress = downloadProgress;
+            m_bLoadMusicData = new bool[(int)EDanceMode.DANCE_MODE_MAX, (int)EMusicLevel.EMusicLevel_Max];
+        }
 
         public EState ProcessState
         {

@@ -23,6 +23,21 @@ public class LineInfoBaseUI
     private UIStateContents _SelectedState;	//selected back texture state.
     private IxbeLix.GameLineStatusType _iState;	//line state.
 
+    public LineInfoBaseUI(GameObject MainObj, Transform tranRoot, GUILogin ParentUI)
+    {
+        _MainObj = MainObj;
+        _ParentUI = ParentUI;
+
+        if (null != _MainObj && null != tranRoot)
+        {
+            _MainObj.transform.parent = tranRoot;
+            _MainObj.transform.localPosition = Vector3.zero;
+            _MainObj.transform.localScale = Vector3.one;
+        }
+
+        FindMemberObject();
+    }
+
     void FindMemberObject()
     {
         // With no control object none of the children are looked up, and every later call skips
@@ -249,6 +264,26 @@ public class SrvInfoBaseUI
     private UILabel _labSrvName;				//sever name label
     private GameObject _objClosed;				//sever closed 
     private List<LineInfoBaseUI> _LineLst;		//line lst
+
+    public SrvInfoBaseUI(GameObject MainObj, GUILogin ParentUI)
+    {
+        _MainObj = MainObj;
+        _LineLst = new List<LineInfoBaseUI>();
+        if (null == _MainObj) return;
+
+        _labSrvName = NGUITools.FindChildComponent<UILabel>(_MainObj, "SrvName");
+        _objClosed = NGUITools.FindChild(_MainObj, "Closed");
+
+        // Every row under the line grid is one line slot; AddLine fills them in order.
+        GameObject objLineGrid = NGUITools.FindChild(_MainObj, "Panel/Grid");
+        if (null != objLineGrid)
+        {
+            for (int i = 0; i < objLineGrid.transform.childCount; ++i)
+            {
+                _LineLst.Add(new LineInfoBaseUI(objLineGrid.transform.GetChild(i).gameObject, null, ParentUI));
+            }
+        }
+    }
 
     //method
     public void SetRoot(Transform tranRoot)

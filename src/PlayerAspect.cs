@@ -26,6 +26,20 @@ public partial class PlayerAspect
     public List<string> ModelMaterials;      //使用到的材质实例第一次赋值
     public List<DecalAsset> DecalAssets;  //使用到的贴花，为了卸载的时候能删掉
     public List<SkinMeshObjInst> SkinMeshObjects;
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public PlayerAspect(DancePlayer player)
+    {
+        Player = player;
+        iUniqueId = MakeUniqueId();
+        CustomPicName = string.Empty;
+        ModelAssets = new List<string>();
+        AttachObjects = new List<AttachObjInst>();
+        ParticleAssets = new List<string>();
+        AttachParticles = new List<AttachObjInst>();
+        ModelMaterials = new List<string>();
+        DecalAssets = new List<DecalAsset>();
+        SkinMeshObjects = new List<SkinMeshObjInst>();
+    }
     static int UniqueIdCounter;
     [MethodImpl(MethodImplOptions.NoInlining)]
 	static int MakeUniqueId()

@@ -1480,6 +1480,12 @@ public partial class PlayerChat
     {
         public ECHAT_CHANNEL channel;
         public ChatMsgRecord msg;
+
+        public ChatMsgParam(ECHAT_CHANNEL channel, ChatMsgRecord msg)
+        {
+            this.channel = channel;
+            this.msg = msg;
+        }
     }
 
     #region 收到游戏跑马灯信息

@@ -8,4 +8,10 @@ public class PlayerIntimacy
     public long charId = 0;
 
     public int val = 0;
+
+    public PlayerIntimacy(long charId, int val)
+    {
+        this.charId = charId;
+        this.val = val;
+    }
 }

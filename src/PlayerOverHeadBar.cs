@@ -28,6 +28,13 @@ public class PlayerOverHeadBar
     private TransformCopyInfo textChatCopyInfo;
     private TransformCopyInfo voiceChatCopyInfo;
 
+    public PlayerOverHeadBar(DancePlayer player)
+    {
+        m_Player = player;
+        m_uiData = new PlayerOverHeadBar_UIData();
+        InitView();
+    }
+
     public UILabel NameLabel
     {
         get

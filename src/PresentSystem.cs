@@ -1181,6 +1181,12 @@ public partial class PresentSystem
 	{
 		private int timeMS = 0;
 		private int lastPlaySoundId = 0;
+
+		public SounDownDelay(int timeMS, int lastPlaySoundId)
+		{
+			this.timeMS = timeMS;
+			this.lastPlaySoundId = lastPlaySoundId;
+		}
 	
 		public override void Handle()
 		{

@@ -69,6 +69,12 @@ public partial class ScreenUIEffectMgr
         int TimeMS;
         int LastPlaySoundId;
 
+        public SounDownDelay(int timeMS, int lastPlaySoundId)
+        {
+            TimeMS = timeMS;
+            LastPlaySoundId = lastPlaySoundId;
+        }
+
         public override void Handle()
         {
             if (LastPlaySoundId != 0)

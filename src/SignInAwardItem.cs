@@ -33,6 +33,11 @@ public class SignInAwardItem : UIGridItem
     string m_redTagBg = "Anniversary_Tag_xd_zise";
     string m_greenTagBg = "Anniversary_Tag_xd_green";
 
+    public SignInAwardItem(SignInAwardItemType type)
+    {
+        m_curType = type;
+    }
+
     public void SetSigInUIData(SignIn_UIData UIData)
     {
         this.m_sigInUIData = UIData;

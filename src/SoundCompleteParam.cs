@@ -32,6 +32,14 @@ class SoundCompleteParam : BaseLoadParam
     private bool mIsPlay;
     private int mMaxWaitTimeID;
 
+    public SoundCompleteParam(string soundName, int maxWaitTime)
+    {
+        mSoundName = soundName;
+        mMaxWaitTime = maxWaitTime;
+        // Should the sound never start, the completion event still fires after the max wait.
+        mMaxWaitTimeID = TimeMgr.Instance.register(1, mMaxWaitTime, OnMaxWait, false);
+    }
+
     /// <summary>
     /// Fires the completion event only if Handle never ran, so waiters are not left hanging on a
     /// sound that did not start.

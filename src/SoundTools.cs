@@ -1037,6 +1037,12 @@ public static partial class SoundTools
         public AudioClip SoundObj; //音频资源里的 m_AudioClip 属性
         public AudioSource SoundPlayer; //实际播放的声源
         public MusicInfo_Type eMusicType;
+
+        public SoundPlayInfo(MusicInfo_Type eType)
+        {
+            eMusicType = eType;
+        }
+
         public void Clear()
         {
             szName = string.Empty;

@@ -10,6 +10,14 @@ public class SpeakerParam : System.IEquatable<SpeakerParam>
 
     public static string splitFlag = "SND:";
 
+    public SpeakerParam(int widgetIndex, UnityEngine.GameObject parent, UnityEngine.Vector3 pos, string szSoundNameKey, ESpeakerType eSpeakerType)
+    {
+        nWidgetIndex = widgetIndex;
+        objParent = parent;
+        vPos = pos;
+        data = new SpeakerData(szSoundNameKey, eSpeakerType);
+    }
+
     public bool Equals(SpeakerParam p)
 	{
         if (p == null)

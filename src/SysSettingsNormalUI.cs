@@ -19,6 +19,35 @@ public class SysSettingsNormalUI
     private GameObject m_ExfVolumeLabelGroup = null;        //<! 音效音量文字
     private GameObject m_GraphicsSettingTip = null;         //<! 图形详细度设置提示
 
+    public SysSettingsNormalUI(string strUIRoot)
+    {
+        m_MainObj = GameObject.Find(strUIRoot + "/MainUI/BaseSettingGroup/NormalPanel");
+        if (null == m_MainObj)
+        {
+            return;
+        }
+
+        m_SliGameVolume = NGUITools.FindChildComponent<UISlider>(m_MainObj, "GameVolume");
+        m_SliEfxVolume = NGUITools.FindChildComponent<UISlider>(m_MainObj, "EfxVolume");
+        m_SliGraphics = NGUITools.FindChildComponent<UISlider>(m_MainObj, "Graphics");
+        m_TitleLabel = NGUITools.FindChildComponent<UILabel>(m_MainObj, "Title");
+        m_InfoLabel = NGUITools.FindChildComponent<UILabel>(m_MainObj, "Info");
+        m_GameVolumeThumber = NGUITools.FindChild(m_MainObj, "GameVolume/Thumb");
+        m_EfxVolumeThumber = NGUITools.FindChild(m_MainObj, "EfxVolume/Thumb");
+        m_GameVolumeLabelGroup = NGUITools.FindChild(m_MainObj, "GameVolume/LabelGroup");
+        m_ExfVolumeLabelGroup = NGUITools.FindChild(m_MainObj, "EfxVolume/LabelGroup");
+        m_GameVolumePercent = NGUITools.FindChildComponent<UILabel>(m_MainObj, "GameVolume/LabelGroup/Percent");
+        m_EfxVolumePercent = NGUITools.FindChildComponent<UILabel>(m_MainObj, "EfxVolume/LabelGroup/Percent");
+        m_GraphicsSettingTip = NGUITools.FindChild(m_MainObj, "GraphicsTip");
+
+        // One switch sprite per ESysBaseSwitch, found as Switch0, Switch1 ...
+        m_UISwitch = new UISlicedSprite[(int)ESysBaseSwitch.Max];
+        for (int i = 0; i < m_UISwitch.Length; ++i)
+        {
+            m_UISwitch[i] = NGUITools.FindChildComponent<UISlicedSprite>(m_MainObj, "Switch" + i);
+        }
+    }
+
     public void SetSwitch(ESysBaseSwitch eSwitch, bool bSet)
     {
         if (m_UISwitch == null)

@@ -81,6 +81,16 @@ public partial class TraditionMode
         public bool    bBomb        ;
 	    public bool    bFeverNote   ;
         public bool    bInverseKey  ;
+
+        public KeyNoteInfo(EKeyValue eKeyValue, bool bHeart, bool bBurst, bool bBomb, bool bFeverNote, bool bInverseKey)
+        {
+            this.eKeyValue = eKeyValue;
+            this.bHeart = bHeart;
+            this.bBurst = bBurst;
+            this.bBomb = bBomb;
+            this.bFeverNote = bFeverNote;
+            this.bInverseKey = bInverseKey;
+        }
     }
 
     public TrdInputData TrdtData

@@ -10,6 +10,16 @@ public class UIMallSmallPage
         private GameObject m_objLoading;
         private UIGrid m_Grid;
 
+        public UIMallSmallPage(GameObject objSmallPage)
+        {
+            m_lstMallItem = new List<UIMallItem>();
+            m_objSmallPage = objSmallPage;
+            // -1 lets the first SetPageIndexNameForGridSort name the page, page 0 included.
+            m_iPageIndex = -1;
+            m_objLoading = NGUITools.FindChild(objSmallPage, "Loading");
+            m_Grid = NGUITools.FindChildComponent<UIGrid>(objSmallPage, "Grid");
+        }
+
         public UIGrid GetGrid()
         {
             return m_Grid;

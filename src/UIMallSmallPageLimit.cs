@@ -13,6 +13,26 @@ public class UIMallSmallPageLimit
 
 {
 
+	public UIMallSmallPageLimit(GameObject objSmallPage)
+
+	{
+
+		m_lstMallItem = new List<UIMallItemLimit>();
+
+		m_objSmallPage = objSmallPage;
+
+		// -1 lets the first SetPageIndexNameForGridSort name the page, page 0 included.
+
+		m_iPageIndex = -1;
+
+		m_objLoading = NGUITools.FindChild(objSmallPage, "Loading");
+
+		m_Grid = NGUITools.FindChildComponent<UIGrid>(objSmallPage, "Grid");
+
+	}
+
+
+
 	public UIGrid GetGrid()
 
 	{

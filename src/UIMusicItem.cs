@@ -42,6 +42,34 @@ public class UIMusicItem
     UITabcrtlContents m_TabContent;
 
     bool m_bGroupShow = false;
+    public UIMusicItem(GameObject objItem, GameObject objFar, GameObject objItemParent)
+    {
+        m_objItem = objItem;
+        m_objFar = objFar;
+        m_objItemParent = objItemParent;
+        // The item is created shown, under its parent.
+        m_bShow = null != objItem && objItem.activeSelf;
+        m_bGroupShow = m_bShow;
+
+        m_objGroup = NGUITools.FindChild(objItem, "Group");
+        m_objNew = NGUITools.FindChild(objItem, "Group/New");
+        m_objLock = NGUITools.FindChild(objItem, "Group/Lock");
+        m_LockObj = NGUITools.FindChild(objItem, "Group/LockObj");
+        m_Back = NGUITools.FindChild(objItem, "Group/Back");
+        m_StarGrid = NGUITools.FindChildComponent<UIGrid>(objItem, "Group/StarGrid");
+        m_MusicNameLabel = NGUITools.FindChildComponent<UILabel>(objItem, "Group/MusicName");
+        m_SingerNameLabel = NGUITools.FindChildComponent<UILabel>(objItem, "Group/SingerName");
+        m_BMPLabel = NGUITools.FindChildComponent<UILabel>(objItem, "Group/BPM");
+        m_MaxScoreLabel = NGUITools.FindChildComponent<UILabel>(objItem, "Group/MaxScore");
+        m_CoverSprite = NGUITools.FindChildComponent<UITexture>(objItem, "Group/Cover");
+        m_DifficultSprite = NGUITools.FindChildComponent<UIFilledSprite>(objItem, "Group/DifficultProgress/Foreground");
+        if (null != objItem)
+        {
+            m_Event = objItem.GetComponent<SelectMusicEvent>();
+            m_TabContent = objItem.GetComponent<UITabcrtlContents>();
+        }
+    }
+
     public bool isGroupShow
     {
         get

@@ -8,6 +8,18 @@ using AnimationOrTween;
 public class UIRankingMusicItem : UIMusicItem
 {
     GameObject objLookBtn;
+
+    public UIRankingMusicItem(GameObject objItem, GameObject objFar, GameObject objItemParent)
+        : base(objItem, objFar, objItemParent)
+    {
+        objLookBtn = NGUITools.FindChild(objItem, "Group/LookBtn");
+        m_lookBtnEvtParam = NGUITools.FindChildComponent<MonoToScriptNoParamEvent>(objItem, "Group/LookBtn");
+        if (null != objItem)
+        {
+            m_evtParam = objItem.GetComponent<MonoToScriptNoParamEvent>();
+        }
+    }
+
     public void SetInfoRanking(MusicListTabLine MusicData, bool bNeedunlock)
     {
         // Event parameters are set before SetInfo so clicks report the new song.

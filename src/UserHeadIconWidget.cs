@@ -12,6 +12,18 @@ public partial class UserHeadIconWidget
     //pic 加载回调
     private UserHeadIconWidget.PicLoadCallBack loadCallBack;
 
+    public UserHeadIconWidget()
+    {
+    }
+
+    public UserHeadIconWidget(string iconId, UITexture texHead, PicLoadCallBack callBack)
+    {
+        szHeadIconId = iconId;
+        texHeadIcon = texHead;
+        loadCallBack = callBack;
+        UserHeadIconLoader.LoadIcon(szHeadIconId, texHeadIcon, loadCallBack);
+    }
+
     /// <summary>
     /// Releases this widget's picture through the loader. Both fields are then null, so a second
     /// call does nothing.

@@ -20,4 +20,15 @@ public class UserPicData
 	public Texture2D texture2D;
 
 	public PictureUploadWWW UploadWWW;
+
+	public UserPicData(EUploadSubPicType subType, string name, byte[] data, Texture2D texture2D, int quality)
+	{
+		this.subType = subType;
+		this.name = name;
+		this.data = data;
+		this.texture2D = texture2D;
+		this.quality = quality;
+		UploadWWW = new PictureUploadWWW();
+		UploadWWW.SetName(name);
+	}
 }

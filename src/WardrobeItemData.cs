@@ -12,6 +12,13 @@ public partial class WardrobeItemData
     private bool m_IsGiftKey;    
     private bool m_canEvolution;
 
+    public WardrobeItemData(Item pItem, bool bEquiped, int nIndex)
+    {
+        m_Item = pItem;
+        m_bEquiped = bEquiped;
+        m_nIndex = nIndex;
+    }
+
 
     public bool IsOverDue 
     {
