@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using GUIDefines;
-using Network;
 using IxbeLix;
 
 // 名片信息界面

@@ -9,6 +9,28 @@ namespace IxbeLix
 		{
 		}
 
+		private int _posId;
+		public int PosId
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._posId;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				this.__isset.posId = true;
+				this._posId = value;
+			}
+		}
+		public SCOpenBoxBroadcastMsg.Isset __isset;
+		[System.Serializable]
+		public struct Isset
+		{
+			public bool posId;
+		}
+
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Read(Thrift.Protocol.TProtocol iprot)
@@ -24,6 +46,16 @@ namespace IxbeLix
 				}
 				switch (tField.ID)
 				{
+				case 1:
+					if (tField.Type == Thrift.Protocol.TType.I32)
+					{
+						this.PosId = iprot.ReadI32();
+					}
+					else
+					{
+						Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+					}
+					break;
 				default:
 					Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
 					break;
