@@ -13,11 +13,7 @@ public class AchievementDetailItem
     [MethodImpl(MethodImplOptions.NoInlining)]
     public AchievementDetailItem(UnityEngine.GameObject itemTemplate, UnityEngine.Transform parent)
     {
-        m_itemGO = UnityEngine.Object.Instantiate(itemTemplate) as UnityEngine.GameObject;
-        m_itemGO.SetActive(true);
-        m_itemGO.transform.parent = parent;
-        m_itemGO.transform.localPosition = UnityEngine.Vector3.zero;
-        m_itemGO.transform.localScale = itemTemplate.transform.localScale;
+        m_itemGO = NGUITools.AddCloneChild(parent.gameObject, itemTemplate, true);
         m_uiData = new AchievementAward_UIData();
         m_uiData.Init(m_itemGO);
     }

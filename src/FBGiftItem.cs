@@ -30,11 +30,7 @@ public class FBGiftItem
 
     public FBGiftItem(GameObject itemCopyGo, Transform parent)
     {
-        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
-        m_itemGo.SetActive(true);
-        m_itemGo.transform.parent = parent;
-        m_itemGo.transform.localPosition = Vector3.zero;
-        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
         m_uiData = new presItem_UIData();
         m_uiData.Init(m_itemGo);
     }

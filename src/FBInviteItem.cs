@@ -11,11 +11,7 @@ public class FBInviteItem
 
     public FBInviteItem(GameObject itemCopyGo, Transform parent)
     {
-        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
-        m_itemGo.SetActive(true);
-        m_itemGo.transform.parent = parent;
-        m_itemGo.transform.localPosition = Vector3.zero;
-        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
         m_uiData = new fbInvite_UIData();
         m_uiData.Init(m_itemGo);
         headIconPanel = new FBHeadIconPanel();

@@ -15,11 +15,7 @@ public class FBRankItem
 
     public FBRankItem(GameObject itemCopyGo, Transform parent)
     {
-        m_itemGo = GameObject.Instantiate(itemCopyGo) as GameObject;
-        m_itemGo.SetActive(true);
-        m_itemGo.transform.parent = parent;
-        m_itemGo.transform.localPosition = Vector3.zero;
-        m_itemGo.transform.localScale = itemCopyGo.transform.localScale;
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
         m_uiData = new RankItem_UIData();
         m_uiData.Init(m_itemGo);
     }
