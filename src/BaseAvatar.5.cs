@@ -137,6 +137,873 @@ public partial class BaseAvatar : TBase
     public bool InstallStyle;
   }
 
+  #region Read
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  public void Read(TProtocol iprot)
+  {
+    TField field;
+    iprot.ReadStructBegin();
+    while (true)
+    {
+      field = iprot.ReadFieldBegin();
+      if (field.Type == TType.Stop) {
+        break;
+      }
+      switch (field.ID)
+      {
+        case 1:
+          if (field.Type == TType.I32) {
+            NId = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 2:
+          if (field.Type == TType.String) {
+            SzName = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 3:
+          if (field.Type == TType.String) {
+            SzDescription = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 4:
+          if (field.Type == TType.String) {
+            SzIcon = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 5:
+          if (field.Type == TType.I32) {
+            ESex = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 6:
+          if (field.Type == TType.I32) {
+            Attribute = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 7:
+          if (field.Type == TType.I32) {
+            ThirdType = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 10:
+          if (field.Type == TType.String) {
+            SzModel01 = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 11:
+          if (field.Type == TType.List) {
+            {
+              Model_01_Material = new List<SModelMaterial>();
+              TList _list0 = iprot.ReadListBegin();
+              for (int _i1 = 0; _i1 < _list0.Count; ++_i1)
+              {
+                SModelMaterial _elem2 = new SModelMaterial();
+                _elem2.Read(iprot);
+                Model_01_Material.Add(_elem2);
+              }
+              iprot.ReadListEnd();
+            }
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 12:
+          if (field.Type == TType.String) {
+            Model_01_Install = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 13:
+          if (field.Type == TType.Struct) {
+            Model_01_Install_Transform = new SInstallTransform();
+            Model_01_Install_Transform.Read(iprot);
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 14:
+          if (field.Type == TType.String) {
+            SzModel02 = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 15:
+          if (field.Type == TType.List) {
+            {
+              Model_02_Material = new List<SModelMaterial>();
+              TList _list3 = iprot.ReadListBegin();
+              for (int _i4 = 0; _i4 < _list3.Count; ++_i4)
+              {
+                SModelMaterial _elem5 = new SModelMaterial();
+                _elem5.Read(iprot);
+                Model_02_Material.Add(_elem5);
+              }
+              iprot.ReadListEnd();
+            }
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 16:
+          if (field.Type == TType.String) {
+            Model_02_Install = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 17:
+          if (field.Type == TType.Struct) {
+            Model_02_Install_Transform = new SInstallTransform();
+            Model_02_Install_Transform.Read(iprot);
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 18:
+          if (field.Type == TType.String) {
+            SzModel03 = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 19:
+          if (field.Type == TType.List) {
+            {
+              Model_03_Material = new List<SModelMaterial>();
+              TList _list6 = iprot.ReadListBegin();
+              for (int _i7 = 0; _i7 < _list6.Count; ++_i7)
+              {
+                SModelMaterial _elem8 = new SModelMaterial();
+                _elem8.Read(iprot);
+                Model_03_Material.Add(_elem8);
+              }
+              iprot.ReadListEnd();
+            }
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 20:
+          if (field.Type == TType.String) {
+            Model_03_Install = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 21:
+          if (field.Type == TType.Struct) {
+            Model_03_Install_Transform = new SInstallTransform();
+            Model_03_Install_Transform.Read(iprot);
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 22:
+          if (field.Type == TType.String) {
+            SzModel04 = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 23:
+          if (field.Type == TType.List) {
+            {
+              Model_04_Material = new List<SModelMaterial>();
+              TList _list9 = iprot.ReadListBegin();
+              for (int _i10 = 0; _i10 < _list9.Count; ++_i10)
+              {
+                SModelMaterial _elem11 = new SModelMaterial();
+                _elem11.Read(iprot);
+                Model_04_Material.Add(_elem11);
+              }
+              iprot.ReadListEnd();
+            }
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 24:
+          if (field.Type == TType.String) {
+            Model_04_Install = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 25:
+          if (field.Type == TType.Struct) {
+            Model_04_Install_Transform = new SInstallTransform();
+            Model_04_Install_Transform.Read(iprot);
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 26:
+          if (field.Type == TType.I32) {
+            InstallStyle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 40:
+          if (field.Type == TType.I32) {
+            Part = (EAvatarParts)iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 41:
+          if (field.Type == TType.I32) {
+            SpecialBoneIndex = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 42:
+          if (field.Type == TType.I32) {
+            LegModel = (ELegModel)iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 43:
+          if (field.Type == TType.I32) {
+            LegType = (ELegType)iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 44:
+          if (field.Type == TType.I32) {
+            UpperValue = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 45:
+          if (field.Type == TType.I32) {
+            HeelType = (EHeelTypes)iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 46:
+          if (field.Type == TType.I32) {
+            ShoesHeight = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 47:
+          if (field.Type == TType.I32) {
+            AvatarExchange = (EAvatarExchanges)iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 48:
+          if (field.Type == TType.I32) {
+            NoExpression = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 50:
+          if (field.Type == TType.I32) {
+            BuyLimit = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 51:
+          if (field.Type == TType.I32) {
+            BuyFunc = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 52:
+          if (field.Type == TType.I32) {
+            UseLimit = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 53:
+          if (field.Type == TType.I32) {
+            UseFunc = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 54:
+          if (field.Type == TType.I32) {
+            SendGiftFunc = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 55:
+          if (field.Type == TType.I32) {
+            PutOnLimit = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 56:
+          if (field.Type == TType.I32) {
+            PutOnFunc = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 57:
+          if (field.Type == TType.I32) {
+            TakeOffLimit = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 58:
+          if (field.Type == TType.I32) {
+            TakeOffFunc = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 59:
+          if (field.Type == TType.I32) {
+            DIYStatus = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 60:
+          if (field.Type == TType.I32) {
+            EvoLevelMax = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 61:
+          if (field.Type == TType.I32) {
+            DIYGoldCost = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 62:
+          if (field.Type == TType.I32) {
+            DIYLevel = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 63:
+          if (field.Type == TType.I32) {
+            ExpressionAnim = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 64:
+          if (field.Type == TType.I32) {
+            DIYItem = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 65:
+          if (field.Type == TType.I32) {
+            DIYItemCount = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 66:
+          if (field.Type == TType.I32) {
+            SpecilEvoID = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 67:
+          if (field.Type == TType.I32) {
+            EvoValue = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 68:
+          if (field.Type == TType.I32) {
+            EvoCost = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 69:
+          if (field.Type == TType.I32) {
+            EvoAvatarNextID = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 70:
+          if (field.Type == TType.I32) {
+            SuitGroup = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 71:
+          if (field.Type == TType.I32) {
+            DecomposeBasicsFuncID = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 72:
+          if (field.Type == TType.I32) {
+            DecomposeItemFuncID = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 73:
+          if (field.Type == TType.String) {
+            GenDesc = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 90:
+          if (field.Type == TType.I32) {
+            AvatarLoopAct = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 91:
+          if (field.Type == TType.I32) {
+            AvatarRandomAct = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 92:
+          if (field.Type == TType.I32) {
+            SpouseRingEffect = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 93:
+          if (field.Type == TType.String) {
+            SpouseRingRoot = iprot.ReadString();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 99:
+          if (field.Type == TType.List) {
+            {
+              LevelEffectGroup = new List<SAvatarEffect>();
+              TList _list12 = iprot.ReadListBegin();
+              for (int _i13 = 0; _i13 < _list12.Count; ++_i13)
+              {
+                SAvatarEffect _elem14 = new SAvatarEffect();
+                _elem14.Read(iprot);
+                LevelEffectGroup.Add(_elem14);
+              }
+              iprot.ReadListEnd();
+            }
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 100:
+          if (field.Type == TType.List) {
+            {
+              EffectGroup = new List<SAvatarEffect>();
+              TList _list15 = iprot.ReadListBegin();
+              for (int _i16 = 0; _i16 < _list15.Count; ++_i16)
+              {
+                SAvatarEffect _elem17 = new SAvatarEffect();
+                _elem17.Read(iprot);
+                EffectGroup.Add(_elem17);
+              }
+              iprot.ReadListEnd();
+            }
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 200:
+          if (field.Type == TType.I32) {
+            UI_StandSingleIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 201:
+          if (field.Type == TType.I32) {
+            UI_StandSingleShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 202:
+          if (field.Type == TType.I32) {
+            UI_StandDouobleSelfIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 203:
+          if (field.Type == TType.I32) {
+            UI_StandDouobleOtherIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 204:
+          if (field.Type == TType.I32) {
+            UI_StandDouobleSelfShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 205:
+          if (field.Type == TType.I32) {
+            UI_StandDouobleOtherShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 206:
+          if (field.Type == TType.I32) {
+            UI_StandAvatarIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 207:
+          if (field.Type == TType.I32) {
+            UI_StandAvatarShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 220:
+          if (field.Type == TType.I32) {
+            UI_ExhibitSingleIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 221:
+          if (field.Type == TType.I32) {
+            UI_ExhibitDoubleSelfIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 222:
+          if (field.Type == TType.I32) {
+            UI_ExhibitDoubleOtherIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 223:
+          if (field.Type == TType.I32) {
+            UI_ExhibitAvatarIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 240:
+          if (field.Type == TType.I32) {
+            UI_ChangeClothesSingleShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 241:
+          if (field.Type == TType.I32) {
+            UI_ChangeClothesDoubleSelfShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 242:
+          if (field.Type == TType.I32) {
+            UI_ChangeClothesDoubleOtherShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 243:
+          if (field.Type == TType.I32) {
+            UI_ChangeClothesAvatarShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 300:
+          if (field.Type == TType.I32) {
+            Scene_StandSingleIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 301:
+          if (field.Type == TType.I32) {
+            Scene_StandSingleShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 302:
+          if (field.Type == TType.I32) {
+            Scene_StandDoubleSelfIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 303:
+          if (field.Type == TType.I32) {
+            Scene_StandDoubleOtherIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 304:
+          if (field.Type == TType.I32) {
+            Scene_StandDoubleSelfShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 305:
+          if (field.Type == TType.I32) {
+            Scene_StandDoubleOtherShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 306:
+          if (field.Type == TType.I32) {
+            Scene_StandAvatarIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 307:
+          if (field.Type == TType.I32) {
+            Scene_StandAvatarShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 320:
+          if (field.Type == TType.I32) {
+            Scene_MoveSingle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 321:
+          if (field.Type == TType.I32) {
+            Scene_MoveSingleShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 322:
+          if (field.Type == TType.I32) {
+            Scene_MoveDoubleSelf = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 323:
+          if (field.Type == TType.I32) {
+            Scene_MoveDoubleOther = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 324:
+          if (field.Type == TType.I32) {
+            Scene_MoveDoubleSelfShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 325:
+          if (field.Type == TType.I32) {
+            Scene_MoveDoubleOtherShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 326:
+          if (field.Type == TType.I32) {
+            Scene_MoveAvatar = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 327:
+          if (field.Type == TType.I32) {
+            Scene_MoveAvatarShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 340:
+          if (field.Type == TType.I32) {
+            Scene_EnterSingleIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 343:
+          if (field.Type == TType.I32) {
+            Scene_EnterDoubleOtherIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 344:
+          if (field.Type == TType.I32) {
+            Scene_EnterDoubleSelfShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 345:
+          if (field.Type == TType.I32) {
+            Scene_EnterDoubleOtherShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 346:
+          if (field.Type == TType.I32) {
+            Scene_EnterAvatarIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 347:
+          if (field.Type == TType.I32) {
+            Scene_EnterAvatarShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 351:
+          if (field.Type == TType.I32) {
+            Scene_EnterSingleShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 352:
+          if (field.Type == TType.I32) {
+            Scene_EnterDoubleSelfIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 360:
+          if (field.Type == TType.I32) {
+            Scene_WinSingleIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 361:
+          if (field.Type == TType.I32) {
+            Scene_WinSingleShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 362:
+          if (field.Type == TType.I32) {
+            Scene_WinDoubleSelfIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 363:
+          if (field.Type == TType.I32) {
+            Scene_WinDoubleOtherIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 364:
+          if (field.Type == TType.I32) {
+            Scene_WinDoubleSelfShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 365:
+          if (field.Type == TType.I32) {
+            Scene_WinDoubleOtherShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 366:
+          if (field.Type == TType.I32) {
+            Scene_WinAvatarIdle = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        case 367:
+          if (field.Type == TType.I32) {
+            Scene_WinAvatarShow = iprot.ReadI32();
+          } else {
+            TProtocolUtil.Skip(iprot, field.Type);
+          }
+          break;
+        default:
+          TProtocolUtil.Skip(iprot, field.Type);
+          break;
+      }
+      iprot.ReadFieldEnd();
+    }
+    iprot.ReadStructEnd();
+  }
+
+  #endregion
+
   #region Write
 
   [MethodImpl(MethodImplOptions.NoInlining)]

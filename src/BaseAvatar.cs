@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Thrift.Protocol;
 using UnityEngine;
 
-[Serializable]
 public partial class BaseAvatar : TBase {
     /// <summary>
     /// The fields below are the serialized state. They are written through the matching properties
@@ -399,6 +398,22 @@ public partial class BaseAvatar : TBase {
     public bool IsGuildAvatar()
     {
         return this.isAttrSet(EItemAttr.GuildAvatar);
+    }
+
+    /// <summary>
+    /// True when the avatar carries particle effects (its EffectGroup is not empty).
+    /// </summary>
+    public bool IsHaveEffect()
+    {
+        return this.EffectGroup != null && this.EffectGroup.Count > 0;
+    }
+
+    /// <summary>
+    /// True when the avatar allows at least one evolution level.
+    /// </summary>
+    public bool IsEvolve()
+    {
+        return this.EvoLevelMax > 0;
     }
 
     private bool isAttrSet(EItemAttr attr)

@@ -9,6 +9,7 @@ public class BaseGuild : TBase
 	private int _level;
 	private List<int> _allGoods;
 	private string _nameSuffix;
+	private List<GuildMissionData> _allMission;
 
 	public Isset __isset;
 	[Serializable]
@@ -17,6 +18,7 @@ public class BaseGuild : TBase
 		public bool level;
 		public bool allGoods;
 		public bool nameSuffix;
+		public bool allMission;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,6 +42,12 @@ public class BaseGuild : TBase
 	{
 		get { return _nameSuffix; }
 		set { __isset.nameSuffix = true; _nameSuffix = value; }
+	}
+
+	public List<GuildMissionData> AllMission
+	{
+		get { return _allMission; }
+		set { __isset.allMission = true; _allMission = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -93,6 +101,25 @@ public class BaseGuild : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 4:
+				if (field.Type == TType.List)
+				{
+					List<GuildMissionData> _list1 = new List<GuildMissionData>();
+					TList _tlist1 = iprot.ReadListBegin();
+					for (int _i1 = 0; _i1 < _tlist1.Count; ++_i1)
+					{
+						GuildMissionData _elem2 = new GuildMissionData();
+						_elem2.Read(iprot);
+						_list1.Add(_elem2);
+					}
+					iprot.ReadListEnd();
+					AllMission = _list1;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			default:
 				TProtocolUtil.Skip(iprot, field.Type);
 				break;
@@ -138,6 +165,20 @@ public class BaseGuild : TBase
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteString(NameSuffix);
+			oprot.WriteFieldEnd();
+		}
+		if (AllMission != null && __isset.allMission)
+		{
+			field.Name = "allMission";
+			field.Type = TType.List;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteListBegin(new TList(TType.Struct, AllMission.Count));
+			foreach (GuildMissionData _iter2 in AllMission)
+			{
+				_iter2.Write(oprot);
+			}
+			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -18,7 +18,7 @@ public class ClientCfg : TBase
     private TutorialConfig _tutorialConfig;
     private ColorConfig _colorConfig;
     private OfflineRobot _robot;
-    private Constellation _constellation;
+    private ConstellationClient _constellation;
     private StagePointClient _stagePoint;
     private TimeSetting _timeSetting;
     private ClientCourseEffect _clientCourseEffect;
@@ -76,7 +76,7 @@ public class ClientCfg : TBase
                     break;
                 case 7:
                     if (field.Type == TType.Struct) {
-                        this.Constellation = new Constellation();
+                        this.Constellation = new ConstellationClient();
                         this.Constellation.Read(iprot);
                     } else { 
                         TProtocolUtil.Skip(iprot, field.Type);
@@ -296,7 +296,7 @@ public class ClientCfg : TBase
             this._robot = value;
         }
     }
-    public Constellation Constellation
+    public ConstellationClient Constellation
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get

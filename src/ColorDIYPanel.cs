@@ -1114,6 +1114,19 @@ public partial class ColorDIYPanel
         return colorData;
     }
     /// <summary>
+    /// The dye's colour as the dye boxes show it: the table's 0 to 255 components scaled to 0 to 1,
+    /// opaque. An unknown id leaves colorData as it was.
+    /// </summary>
+    private void GetColorDataById(int colorId, ref Vector4 colorData)
+    {
+        AvatarDIY colorDiyConf = DataLoader.GetInstance().GetAvatarDIY(colorId);
+        if (colorDiyConf == null)
+        {
+            return;
+        }
+        colorData.Set(colorDiyConf.RMeasure / 255.0f, colorDiyConf.GMeasure / 255.0f, colorDiyConf.BMeasure / 255.0f, 1.0f);
+    }
+    /// <summary>
     /// 从服务器端数据拷贝到客户端染色数据
     /// </summary>
     /// <param name="sourceAreaItemData">服务端染色数据</param>

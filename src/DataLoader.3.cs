@@ -61,7 +61,7 @@ public partial class DataLoader
 			// The creation cost is read from the function data group that NewGuildCfg points to,
 			// taking the first parameter of its first entry.
 			funcID = newBaseCfg.NewGuildCfg.CreatGuildFunction;
-			FuncDataGroup funcData = this.GetInstance().GetFuncDataGroup(funcID);
+			FuncDataGroup funcData = GetInstance().GetFuncDataGroup(funcID);
 			if (funcData != null && funcData.VFuncData != null)
 			{
 				// Only VParam is null-checked; an empty VFuncData or VParam list makes the [0]

@@ -186,6 +186,9 @@ public partial class DataLoader {
     public RobotOfflineName GetRobotOfflineName() { return this.robotOfflineName; }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    public RobotCfg GetRobotCfg() { return this.newBaseCfg != null ? this.newBaseCfg.RobotCfg : null; }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     //获得裸体模型地址
     public string GetNudePlayerModel(byte bSex, int iAvatarPart, int iModelIndex)
     {
@@ -470,6 +473,35 @@ public partial class DataLoader {
 			mTourSkillMap.VTourSkill.ContainsKey(_id) ? 
 				mTourSkillMap.VTourSkill[_id] :
 					null;
+	}
+
+	// A non-skill entry names a real skill by its type (SkillVirtual); the first real skill of
+	// that type gives the sprites.
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private TourSkill GetTourSkillByType(ETourSkillType skillType)
+	{
+		foreach (TourSkill skill in mTourSkillMap.VTourSkill.Values)
+		{
+			if (skill != null && !skill.IsNotSkill && skill.Type == skillType)
+			{
+				return skill;
+			}
+		}
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string GetSkillIconByTyte(ETourSkillType skillType)
+	{
+		TourSkill skill = GetTourSkillByType(skillType);
+		return skill != null ? skill.SkillIconSquare : string.Empty;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string GetSkillNameIconBySkilltype(ETourSkillType skillType)
+	{
+		TourSkill skill = GetTourSkillByType(skillType);
+		return skill != null ? skill.SkillNameIcon : string.Empty;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

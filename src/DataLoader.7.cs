@@ -390,6 +390,24 @@ public partial class DataLoader
 
         return null;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public GroundRoomBox GetGroundRoomBox(int boxType)
+    {
+        if (null != m_groundRoomBoxMap && null != m_groundRoomBoxMap.VGroundRoomBox)
+        {
+            List<GroundRoomBox> vGroundRoomBox = m_groundRoomBoxMap.VGroundRoomBox;
+            for (int i = 0; i < vGroundRoomBox.Count; ++i)
+            {
+                GroundRoomBox box = vGroundRoomBox[i];
+                if (null != box && box.ID == boxType)
+                {
+                    return box;
+                }
+            }
+        }
+
+        return null;
+    }
     #endregion
 
     [MethodImpl(MethodImplOptions.NoInlining)]

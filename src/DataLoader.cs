@@ -128,6 +128,7 @@ public partial class DataLoader
 	public DataTable.BaseNPCArray mBaseNpcList;
 	public DataTable.TourBossArray mTourBossMap;
 	public DataTable.TourSkillArray mTourSkillMap;
+	public DataTable.SkillEnergyArray m_SkillEnergyMap;
 	public DataTable.TourRaidMap m_TourRaidMap;
 	public DataTable.TourChapterMap m_TourChapterMap;
 	public DataTable.NudeLegConfigArray m_NudeLegMap;
@@ -202,6 +203,7 @@ public partial class DataLoader
 	public DataTable.OptionsFunctionalityArray m_OptionsFunctionalityMap;
 	public DataTable.PublicroomArray  m_groundRoomMap;
 	public DataTable.GroundRoomCoordinateArray  m_groundRoomCoordMap;
+	public GroundRoomBoxArray m_groundRoomBoxMap;
 	public DataTable.RefreshTimeArray m_refreshTimeMap;
 	public DataTable.LoverHeartPrizeArray m_LoverHeartPrizeMap;
 	public DataTable.HeartTaskArray m_LoverTaskMap ;

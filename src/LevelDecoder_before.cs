@@ -6,14 +6,14 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 [Serializable]
-public class Level
+public partial class Level
 {
 	public int NLevel = 0;
 	public int NGroupId = 0;
 }
 
 [Serializable,XmlRoot("r")]
-public class LevelArray
+public partial class LevelArray
 {
 	[XmlElement("o")]
 	public List<Level> VLevel;

@@ -6,14 +6,14 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 [Serializable]
-public class LimitDataGroup
+public partial class LimitDataGroup
 {
 	public int NId = 0;
 	public int NGroupId = 0;
 }
 
 [Serializable,XmlRoot("r")]
-public class LimitDataGroupArray
+public partial class LimitDataGroupArray
 {
 	[XmlElement("o")]
 	public List<LimitDataGroup> VLimitDataGroup;

@@ -12,6 +12,8 @@ public class LoversAvatar : TBase
 	private int _showRangeScene;
 	private List<int> _maleAvatar;
 	private List<int> _femaleAvatar;
+	private int _cameraOffsetScene;
+	private int _scaleScene;
 
 	public Isset __isset;
 	[Serializable]
@@ -23,6 +25,8 @@ public class LoversAvatar : TBase
 		public bool showRangeScene;
 		public bool maleAvatar;
 		public bool femaleAvatar;
+		public bool cameraOffsetScene;
+		public bool scaleScene;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,6 +68,18 @@ public class LoversAvatar : TBase
 	{
 		get { return _femaleAvatar; }
 		set { __isset.femaleAvatar = true; _femaleAvatar = value; }
+	}
+
+	public int CameraOffsetScene
+	{
+		get { return _cameraOffsetScene; }
+		set { __isset.cameraOffsetScene = true; _cameraOffsetScene = value; }
+	}
+
+	public int ScaleScene
+	{
+		get { return _scaleScene; }
+		set { __isset.scaleScene = true; _scaleScene = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -154,6 +170,26 @@ public class LoversAvatar : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 7:
+				if (field.Type == TType.I32)
+				{
+					CameraOffsetScene = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			case 8:
+				if (field.Type == TType.I32)
+				{
+					ScaleScene = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			default:
 				TProtocolUtil.Skip(iprot, field.Type);
 				break;
@@ -231,6 +267,24 @@ public class LoversAvatar : TBase
 				oprot.WriteI32(_iter3);
 			}
 			oprot.WriteListEnd();
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.cameraOffsetScene)
+		{
+			field.Name = "cameraOffsetScene";
+			field.Type = TType.I32;
+			field.ID = 7;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(CameraOffsetScene);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.scaleScene)
+		{
+			field.Name = "scaleScene";
+			field.Type = TType.I32;
+			field.ID = 8;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(ScaleScene);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -8,8 +8,8 @@ public class MarryStory : TBase
 {
 	private int _type;
 	private string _editorID;
-	private int _maleID;
-	private int _femaleID;
+	private string _maleID;
+	private string _femaleID;
 
 	public Isset __isset;
 	[Serializable]
@@ -38,13 +38,13 @@ public class MarryStory : TBase
 		set { __isset.editorID = true; _editorID = value; }
 	}
 
-	public int MaleID
+	public string MaleID
 	{
 		get { return _maleID; }
 		set { __isset.maleID = true; _maleID = value; }
 	}
 
-	public int FemaleID
+	public string FemaleID
 	{
 		get { return _femaleID; }
 		set { __isset.femaleID = true; _femaleID = value; }
@@ -85,9 +85,9 @@ public class MarryStory : TBase
 				}
 				break;
 			case 3:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					MaleID = iprot.ReadI32();
+					MaleID = iprot.ReadString();
 				}
 				else
 				{
@@ -95,9 +95,9 @@ public class MarryStory : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					FemaleID = iprot.ReadI32();
+					FemaleID = iprot.ReadString();
 				}
 				else
 				{
@@ -137,22 +137,22 @@ public class MarryStory : TBase
 			oprot.WriteString(EditorID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.maleID)
+		if (MaleID != null && __isset.maleID)
 		{
 			field.Name = "maleID";
-			field.Type = TType.I32;
+			field.Type = TType.String;
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(MaleID);
+			oprot.WriteString(MaleID);
 			oprot.WriteFieldEnd();
 		}
-		if (__isset.femaleID)
+		if (FemaleID != null && __isset.femaleID)
 		{
 			field.Name = "femaleID";
-			field.Type = TType.I32;
+			field.Type = TType.String;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(FemaleID);
+			oprot.WriteString(FemaleID);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

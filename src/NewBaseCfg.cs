@@ -61,6 +61,7 @@ public class NewBaseCfg : TBase
 	private RandomMainTaskCfg _randomMainTaskCfg;
 	private ScaleBtnGroupCfg _scaleBtnGroupCfg;
 	private RechargeCfg _rechargeCfg;
+	private RobotCfg _robotCfg;
 
 	public Isset __isset;
 	[Serializable]
@@ -121,6 +122,7 @@ public class NewBaseCfg : TBase
 		public bool randomMainTaskCfg;
 		public bool scaleBtnGroupCfg;
 		public bool rechargeCfg;
+		public bool robotCfg;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -456,6 +458,12 @@ public class NewBaseCfg : TBase
 	{
 		get { return _rechargeCfg; }
 		set { __isset.rechargeCfg = true; _rechargeCfg = value; }
+	}
+
+	public RobotCfg RobotCfg
+	{
+		get { return _robotCfg; }
+		set { __isset.robotCfg = true; _robotCfg = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1137,6 +1145,18 @@ public class NewBaseCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 56:
+				if (field.Type == TType.Struct)
+				{
+					RobotCfg _elem55 = new RobotCfg();
+					_elem55.Read(iprot);
+					RobotCfg = _elem55;
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			default:
 				TProtocolUtil.Skip(iprot, field.Type);
 				break;
@@ -1650,6 +1670,15 @@ public class NewBaseCfg : TBase
 			field.ID = 55;
 			oprot.WriteFieldBegin(field);
 			RechargeCfg.Write(oprot);
+			oprot.WriteFieldEnd();
+		}
+		if (RobotCfg != null && __isset.robotCfg)
+		{
+			field.Name = "robotCfg";
+			field.Type = TType.Struct;
+			field.ID = 56;
+			oprot.WriteFieldBegin(field);
+			RobotCfg.Write(oprot);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Thrift.Protocol;
+
+[Serializable]
+public class ShortCounterIndex : TBase
+{
+	public Isset __isset;
+	[Serializable]
+	public struct Isset
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public ShortCounterIndex()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Read(TProtocol iprot)
+	{
+		TField field;
+		iprot.ReadStructBegin();
+		while (true)
+		{
+			field = iprot.ReadFieldBegin();
+			if (field.Type == TType.Stop)
+			{
+				break;
+			}
+			switch (field.ID)
+			{
+			default:
+				TProtocolUtil.Skip(iprot, field.Type);
+				break;
+			}
+			iprot.ReadFieldEnd();
+		}
+		iprot.ReadStructEnd();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Write(TProtocol oprot)
+	{
+		TStruct struc = new TStruct("ShortCounterIndex");
+		oprot.WriteStructBegin(struc);
+		TField field = new TField();
+		oprot.WriteFieldStop();
+		oprot.WriteStructEnd();
+	}
+}
