@@ -51,11 +51,11 @@ public class AssetDownloader
         DownloadAsset(szName, Type, Callback, null, paramData);
     }
 
-    public void DownloadAsset(string szName, EAssetType Type, AssetDownloadCallback Callback, AssetDownloadProgress DownProgress, ParamData paramData)
+    public bool DownloadAsset(string szName, EAssetType Type, AssetDownloadCallback Callback, AssetDownloadProgress DownProgress, ParamData paramData)
     {
         if (string.IsNullOrEmpty(szName))
         {
-            return;
+            return false;
         }
         // Names are lower-cased for the same asset types as AssetLoader does.
         if ((int)Type < 10)
@@ -63,6 +63,7 @@ public class AssetDownloader
             szName = szName.ToLower();
         }
         AddDownload(szName, AssetPath.GetInstance().GetAssetDownloadServer(szName, Type), Type, Callback, DownProgress, paramData);
+        return true;
     }
 
     /// <summary>

@@ -456,9 +456,9 @@ public class ChurchItem : CommonListItemCopy
         WeddingNotice ActivityData = pData as WeddingNotice;
         // Exactly one of the three state markers is shown when WeddingState is Ready, Begin or
         // Finish. Any other value leaves all three hidden.
-        ReadyState_Active = ActivityData.WeddingState == EActitivyState.Ready;
-        BeginState_Active = (ActivityData.WeddingState == EActitivyState.Begin);
-        FinishState_Active = (ActivityData.WeddingState == EActitivyState.Finish);
+        ReadyState_Active = (EActitivyState)ActivityData.WeddingState == EActitivyState.Ready;
+        BeginState_Active = ((EActitivyState)ActivityData.WeddingState == EActitivyState.Begin);
+        FinishState_Active = ((EActitivyState)ActivityData.WeddingState == EActitivyState.Finish);
         // A positive TopTime marks the wedding as pinned. Zero or a negative value hides the pin
         // marker.
         ChurchItemTop_Active = ActivityData.TopTime > 0;

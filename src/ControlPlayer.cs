@@ -339,7 +339,7 @@ public class ControlPlayer : DancePlayer
 			return;
 		}
 		MonoToScriptParam2Event component3 = other.GetComponent<MonoToScriptParam2Event>();
-		if (null != component3 && component3.GetProgramParam1() == 1)
+		if (null != component3 && component3.GetProgramParam1Int() == 1)
 		{
 			GroundRoom.GetInstance().SelfEnterBoxObject(component3);
 		}
@@ -366,7 +366,7 @@ public class ControlPlayer : DancePlayer
 			return;
 		}
 		MonoToScriptParam2Event component3 = other.GetComponent<MonoToScriptParam2Event>();
-		if (null != component3 && component3.GetProgramParam1() == 1)
+		if (null != component3 && component3.GetProgramParam1Int() == 1)
 		{
 			GroundRoom.GetInstance().SelfLeaveBoxObject(component3);
 		}

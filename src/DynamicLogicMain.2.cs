@@ -288,7 +288,7 @@ public partial class DynamicLogicMain {
                         m_MusicDemoMain.PerfectMaxCombo = m_MusicDemoMain.PerfectCombo;
                     }
                     m_MusicDemoMain.SelfInputSuccess();
-                    fExactMulti = m_ScoreData.DYNExactPerfectBonus;
+                    fExactMulti = (float)m_ScoreData.DYNExactPerfectBonus;
                     break;
                 }
             // A None judgement scores 0 and changes no counters.

@@ -446,7 +446,7 @@ public partial class DynamicLogicMain
                         break;
 
                     // BPM转换对齐为节拍单位
-                    int nBeat = 60000 / Mathf.Max(1, NextInfo.nBPM);
+                    int nBeat = (int)(60000f / Mathf.Max(1f, NextInfo.nBPM));
                     int nOffset = _TotalTime % nBeat;
                     // nInsert is the wait up to the next beat: at 1,230 ms with a 500 ms beat the
                     // offset is 230 and the wait is 270.
@@ -480,7 +480,7 @@ public partial class DynamicLogicMain
                                     case EActiveInputType.EAIT_ConsecutiveHits: nPointTime += (info.nPointNumber * nBeat); break;
                                     case EActiveInputType.EAIT_Click:
                                     case EActiveInputType.EAIT_Slide: nPointTime += nBeat; break;
-                                    case EActiveInputType.EAIT_Press: nPointTime += (Mathf.Max(1, point.nTime) * nBeat); break;
+                                    case EActiveInputType.EAIT_Press: nPointTime += (int)(Mathf.Max(1f, point.nTime) * nBeat); break;
                                 }
 
                                 if (nPointTime > iCountTime)

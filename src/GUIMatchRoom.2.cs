@@ -128,7 +128,7 @@ public partial class GUIMatchRoom : GUIBase
             if (m_aniWeddingStart)
             {
                 bEnableWeddingStartObj(false);
-                m_aniWeddingStart.SetTweenerFinishFunc(OnWeddingStartTweenerFinish);
+                m_aniWeddingStart.SetTweenerFinishFunc(OnWeddingStartAnimationFinish);
             }
 
             m_objEffectFlower = GetChildObject(m_UIObject.transform, "Main/WeddingGroup/FlowerGroup");
@@ -319,8 +319,8 @@ public partial class GUIMatchRoom : GUIBase
                 }
             }
             // The timer is started with the remaining seconds and ticks once a second into
-            // processWeddingTimer. The handle is kept so the timer can be released later.
-            m_weddingTimer = TimeMgr.Instance.register((float)weddingdTime, 1f, processWeddingTimer, true);
+            // OnWeddingWaitTimeUpdate. The handle is kept so the timer can be released later.
+            m_weddingTimer = TimeMgr.Instance.register((float)weddingdTime, 1f, OnWeddingWaitTimeUpdate, true);
 
             //烟花显示
             {

@@ -490,7 +490,7 @@ public partial class GUIMatchRoom : GUIBase
 			ps.Emit(1);
 			// Re-registers a 2.6 second timer with id 1 after each launch; the diamond branch uses
 			// the same id with another callback.
-			TimeMgr.Instance.register(1, 2.6f, pm);
+			TimeMgr.Instance.register(1, 2.6f, OnEndGoldFireSound);
         }
         else // 烟花
         {
@@ -507,7 +507,7 @@ public partial class GUIMatchRoom : GUIBase
 			}
 			
 			ps.Emit(1);
-			TimeMgr.Instance.register(1, 2.6f, pn);
+			TimeMgr.Instance.register(1, 2.6f, OnEndDiamondFireSound);
 		}
 	}
 	

@@ -66,7 +66,7 @@ public partial class GroundRoom
         if (needSendReq && PlayerControl.GetInstance().IsControlPlayer(iCharId))
         {
 			CSEnterGroundActionStatus actionReq = new CSEnterGroundActionStatus();
-			actionReq.ActionStatus = (sbyte)GroundActionStatus.ActionInSpring;
+			actionReq.ActionStatus = (byte)GroundActionStatus.ActionInSpring;
             actionReq.ObjParam = stateId;
             GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(actionReq);
         }	
@@ -80,7 +80,7 @@ public partial class GroundRoom
 	public void Send_ClearGroundActionStatusReq()
 	{
 		CSEnterGroundActionStatus actionReq = new CSEnterGroundActionStatus();
-		actionReq.ActionStatus = (sbyte)GroundActionStatus.None;
+		actionReq.ActionStatus = (byte)GroundActionStatus.None;
 		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(actionReq);
 	}
 	

@@ -5,10 +5,10 @@ using System.Collections.Generic;
 //地面房间逻辑类
 public partial class GroundRoom
 {
-	// Marks a chest's model in ProgramParam1 of its click event.
+	// Marks a chest's model in ProgramParam1 of its click event; ControlPlayer's trigger takes 1 for a box.
 	public enum ERoomBoxType
 	{
-		RoomBox,
+		RoomBox = 1,
 	}
 
 	#region 静态

@@ -56,7 +56,7 @@ public partial class GroundRoom
             pInfo.GetPlayer().PlayIdleAnimation();
             // The position is set last, after the idle animation, so the player appears standing
             // at the server's coordinates.
-            pInfo.GetPlayer().PlayerWorldPos = new Vector3(msg.PosX, msg.PosY, msg.PosZ);
+            pInfo.GetPlayer().PlayerWorldPos = new Vector3((float)msg.PosX, (float)msg.PosY, (float)msg.PosZ);
         }
     }
 

@@ -471,7 +471,7 @@ public partial class MusicDanceMain
     //爆发特效对象
     GameObject m_BurstEffObj = null;
     //为了防止残留特效，这个用来做记录
-    byte m_bTouchHeartLastPartenerIndex = INDEX_CONST.INDEX_INVALID;
+    byte m_bTouchHeartLastPartenerIndex = unchecked((byte)INDEX_CONST.INDEX_INVALID);
     //脚部的特效
     int m_iBurstFootEffUniqueId = INDEX_CONST.INDEX_INVALID;
     //全身的特效

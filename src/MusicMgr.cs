@@ -92,6 +92,13 @@ public partial class MusicMgr
             SysSettingsLogic.Instance.UpdateDownloadInfo();
         }
 
+        // The one who asked for the song (its finish callback) learns that its download ended.
+        private void OnDownloadFinish(bool bDownloadError, ParamData Param)
+        {
+            if (m_FinishCallback != null)
+                m_FinishCallback(bDownloadError, Param);
+        }
+
 
         //视频下载进度回调
         public void AssetAniDownloadCallback(bool bDownloadError, ParamData Param)

@@ -260,6 +260,34 @@ public partial class PlayerAspect
         }
     }
     /// <summary>
+    /// Stops and removes the clips AddAttachAnim put on an attach object's Animation (each state is
+    /// named after its clip's asset) and releases those assets, as the chest does with its clips.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    void DeleteAttachAnimClip(Animation pAnimation)
+    {
+        if (null == pAnimation)
+        {
+            return;
+        }
+
+        List<string> listName = new List<string>();
+        foreach (AnimationState pState in pAnimation)
+        {
+            if (null != pState)
+            {
+                listName.Add(pState.name);
+            }
+        }
+
+        for (int i = 0; i < listName.Count; ++i)
+        {
+            pAnimation.Stop(listName[i]);
+            pAnimation.RemoveClip(listName[i]);
+            PlayerAssetMgr.DeleteAsset(listName[i], true, true);
+        }
+    }
+    /// <summary>
     /// The result is 0 when there is no BaseAvatar for iAvatarId or the play type has no case.
     /// PlayAttachAnim treats 0 as nothing to play.
     /// </summary>

@@ -3,8 +3,9 @@ using UnityEngine;
 
 /// <summary>
 /// Timers on the real-time clock. register(count, interval, handler) calls the handler every
-/// interval seconds, count times (a huge count repeats for good), with the timer as its argument,
-/// and returns the timer's id for unRegister. With bImmediately the first call happens at once.
+/// interval seconds, count times (a huge count repeats for good), with the calls still to come as
+/// its argument (a boxed long, 0 on the last call: a countdown reads its seconds left from it), and
+/// returns the timer's id for unRegister. With bImmediately the first call happens at once.
 /// MainLoopScript calls Update once a frame.
 /// </summary>
 public class TimeMgr
@@ -80,7 +81,7 @@ public class TimeMgr
         }
         if (null != item.Handler)
         {
-            item.Handler(item);
+            item.Handler((long)item.fCount);
         }
         if (null != item.UidHandler)
         {

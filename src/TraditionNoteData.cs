@@ -7,7 +7,7 @@ using Thrift.Protocol;
 public class TraditionNoteData : TBase
 {
 	private int _level;
-	private List<int> _inputData;
+	private List<byte> _inputData;
 
 	public Isset __isset;
 	[Serializable]
@@ -28,7 +28,7 @@ public class TraditionNoteData : TBase
 		set { __isset.level = true; _level = value; }
 	}
 
-	public List<int> InputData
+	public List<byte> InputData
 	{
 		get { return _inputData; }
 		set { __isset.inputData = true; _inputData = value; }
@@ -61,11 +61,11 @@ public class TraditionNoteData : TBase
 			case 2:
 				if (field.Type == TType.List)
 				{
-					List<int> _list0 = new List<int>();
+					List<byte> _list0 = new List<byte>();
 					TList _tlist0 = iprot.ReadListBegin();
 					for (int _i0 = 0; _i0 < _tlist0.Count; ++_i0)
 					{
-						_list0.Add(iprot.ReadI32());
+						_list0.Add(iprot.ReadByte());
 					}
 					iprot.ReadListEnd();
 					InputData = _list0;
@@ -105,10 +105,10 @@ public class TraditionNoteData : TBase
 			field.Type = TType.List;
 			field.ID = 2;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteListBegin(new TList(TType.I32, InputData.Count));
-			foreach (int _iter1 in InputData)
+			oprot.WriteListBegin(new TList(TType.Byte, InputData.Count));
+			foreach (byte _iter1 in InputData)
 			{
-				oprot.WriteI32(_iter1);
+				oprot.WriteByte(_iter1);
 			}
 			oprot.WriteListEnd();
 			oprot.WriteFieldEnd();

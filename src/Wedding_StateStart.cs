@@ -105,7 +105,7 @@ public class Wedding_StateStart : Wedding_BaseState
             {
                 // Same-sex couples get Femina or Male. Mixed couples, or player data that fails
                 // the check, stay General.
-                type = players.women.PlayerSex == IxbeLix.Sex.FEMALE ? WeddingPlayerType.Femina : WeddingPlayerType.Male;
+                type = players.women.PlayerSex == (int)IxbeLix.Sex.FEMALE ? WeddingPlayerType.Femina : WeddingPlayerType.Male;
             }
         }
         return type;
