@@ -67,7 +67,7 @@ public class AchievementDetailItem
                 countString = rewardCount.ToString();
             }
         }
-        Item realItem = Item.GetRealItem(itemId);//根据道具物品配置获得实际的装备或更新配置
+        object realItem = Item.GetRealItem(itemId);//根据道具物品配置获得实际的装备或更新配置
         if (realItem != null)
         {
             itemName = Item.GetItemName(realItem);

@@ -283,6 +283,8 @@ public partial class AthleticsUIData
 	private UISlider _SongTimeProgressBar;
 	private string SprLoverModeTipsBG_Name;
 	private UISlicedSprite _SprLoverModeTipsBG;
+	private string SwHaveLoverTips_Name;
+	private UISwitch _SwHaveLoverTips;
 	private string ThumbPartical_1_Name;
 	private GameObject _ThumbPartical_1;
 	private string ThumbPartical_2_Name;

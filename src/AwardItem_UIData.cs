@@ -727,7 +727,7 @@ public class AwardItem_UIData
 		finishGroup_Active = false;
 		// With no running activity the state is ignored. The bar stays empty and the label shows
 		// the opening instructions in place of progress.
-		if(OneMoneyMgr.GetInstance().ActivityState == DeposerActivityState.PREPARE){
+		if(OneMoneyMgr.GetInstance().ActivityState == IxbeLix.DeposerActivityState.PREPARE){
 			// set starting progress bar
 			awardProgressSprite.fillAmount = 0.0f;
 			// 没有数据的时候，要求领取物品的说明

@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class BindPhone : TBase
 {
-	private int _message;
+	private string _message;
 
 	public Isset __isset;
 	[Serializable]
@@ -20,7 +20,7 @@ public class BindPhone : TBase
 	{
 	}
 
-	public int Message
+	public string Message
 	{
 		get { return _message; }
 		set { __isset.message = true; _message = value; }
@@ -41,9 +41,9 @@ public class BindPhone : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.I32)
+				if (field.Type == TType.String)
 				{
-					Message = iprot.ReadI32();
+					Message = iprot.ReadString();
 				}
 				else
 				{
@@ -65,13 +65,13 @@ public class BindPhone : TBase
 		TStruct struc = new TStruct("BindPhone");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (__isset.message)
+		if (Message != null && __isset.message)
 		{
 			field.Name = "message";
-			field.Type = TType.I32;
+			field.Type = TType.String;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteI32(Message);
+			oprot.WriteString(Message);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

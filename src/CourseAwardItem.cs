@@ -69,7 +69,7 @@ public class CourseAwardItem : OptListCtrl.OptListItem
             itemPrize.Count = this.Count;
             // Items rebuilt here are always permanent with no remaining time, whatever was set
             // through itemLimitType.
-            itemPrize.ValidTimeType = IxbeLix.EValidTimeType.FOREVER;
+            itemPrize.ValidTimeType = (int)IxbeLix.EValidTimeType.FOREVER;
             itemPrize.RemainTime = 0;
             return itemPrize;
         }

@@ -973,7 +973,7 @@ public partial class DynamicUI {
 			case GUIDefines.UI_ASSET_ID.ESHOP: m_UIBase[(int)id] = new GUIShopMain(); break;
 			case GUIDefines.UI_ASSET_ID.Recharge: m_UIBase[(int)id] = new GUIRecharge(); break;
 			case GUIDefines.UI_ASSET_ID.ASSIST_MAIN: m_UIBase[(int)id] = new GUIAssistMain(); break;
-            case GUIDefines.UI_ASSET_ID.PcUserUI: m_UIBase[(int)id] = new GUIPcUser(); break;
+            case GUIDefines.UI_ASSET_ID.PcUserUI: m_UIBase[(int)id] = GUIPcUser.GetInstance(); break;
             case GUIDefines.UI_ASSET_ID.TopSystemNoticeUI: m_UIBase[(int)id] = new GUITopSystemNotice(); break;
             case GUIDefines.UI_ASSET_ID.Renew: m_UIBase[(int)id] = new GUIRenew(); break;
 			case GUIDefines.UI_ASSET_ID.WARDROBE_MENU_NEW: m_UIBase[(int)id] = new GUIWardrobeNew(); break;

@@ -1,4 +1,8 @@
-public enum EUpdatePlayerAvtShowTempID
+/// <summary>
+/// The tid under which the single-player ranking detail asks for the player's appearance; it asks
+/// as BusinessCardQueryType.Ranking (RankingSinglePlayerPhotoSummary).
+/// </summary>
+public static class EUpdatePlayerAvtShowTempID
 {
-	DETAIL,
+	public const short DETAIL = (short)BusinessCardQueryType.Ranking;
 }

@@ -1348,7 +1348,7 @@ public class FBMgr
 
             // Boy and girl prize maps are kept apart, and the one used depends on the controlled
             // player's sex.
-            if (PlayerControl.GetInstance().GetControlPlayerSex() == (int)PlayerSex.Male)
+            if (PlayerControl.GetInstance().GetControlPlayerSex() == (int)Sex.MALE)
             {
                 SetInviteSucceedAwards(msg.VietnamBoyPrizesMap);
             }

@@ -113,6 +113,28 @@ using UnityEngine;
 		return nCount - num;
 	}
 
+    // Collects the top-right buttons (main row, second row, then the pool) and keys those with a
+    // state by button name.
+    void InitTopRightBtnList()
+    {
+        m_listBtn = new List<Transform>();
+        m_dicNameToBtnState.Clear();
+        Transform[] parents = { m_UIData.mGridBtnGroup.transform, m_UIData.mGridSubBtnGroup.transform, m_UIData.mBtnPool.transform };
+        for (int p = 0; p < parents.Length; ++p)
+        {
+            for (int i = 0; i < parents[p].childCount; ++i)
+            {
+                Transform btn = parents[p].GetChild(i);
+                m_listBtn.Add(btn);
+                ActivityBtnState state = btn.GetComponent<ActivityBtnState>();
+                if (null != state)
+                {
+                    m_dicNameToBtnState[btn.name] = state;
+                }
+            }
+        }
+    }
+
     void OnClickShareBtn(MonoToScriptBase MonoParam)
     {
         // The move plays with the negated flag, so the first click plays the tween in reverse.
@@ -451,7 +473,7 @@ using UnityEngine;
             MusicPlayerMgr.Instance.PlayRandMusic();
         }
 
-        GameObject objTipParent = GUIBase.GetChildObject(m_UIObject.transform, "GameMainUI/TIP");
+        GameObject objTipParent = base.GetChildObject(m_UIObject.transform, "GameMainUI/TIP");
         if (null != objTipParent)
         {
             m_LabTip = objTipParent.GetComponent<UILabel>();

@@ -85,6 +85,36 @@ public partial class GUIInviteFriend : GUIBase
         DisableEmptyType(true);
     }
     
+    // Greys out the relation tabs with nobody in them and picks the first one that has someone.
+    // The guild tab counts as empty until the guild member list is back (bGuildDataBack).
+    void DisableEmptyType(bool bGuildDataBack)
+    {
+        Transform grid = uiData.typeGrid.transform;
+        for (int i = 0; i < grid.childCount; ++i)
+        {
+            SelectTargetEventScript eventScript = grid.GetChild(i).GetComponent<SelectTargetEventScript>();
+            if (null == eventScript)
+            {
+                continue;
+            }
+            bool bEmpty = false;
+            if (eventScript.Type != ERelationType.Search)
+            {
+                List<ChatContactInfo> list = ChatContactInfoMgr.Instance.GetContactInfoList(eventScript.Type);
+                bEmpty = null == list || list.Count == 0 || (eventScript.Type == ERelationType.Company && !bGuildDataBack);
+            }
+            UITabcrtlContents tabCont = eventScript.GetComponent<UITabcrtlContents>();
+            if (null != tabCont)
+            {
+                tabCont.OnDisableState(bEmpty);
+            }
+            if (!bEmpty)
+            {
+                SelectFirstType(eventScript, tabCont);
+            }
+        }
+    }
+
     void SelectFirstType(SelectTargetEventScript eventScript, UITabcrtlContents tabCont)
     {
         if (firstCanClickType == ERelationType.Max)

@@ -775,7 +775,7 @@ public class GUIPublic : GUIBase
         }
         // During a dance, share prompts wait until the athletics state reaches the countdown or a
         // later state, so they never pop up over the earlier phases.
-        if (MusicDanceMain.GetInstance().isDancing && (MusicDanceMain.GetInstance().GetAthleticsState() < EMusicDanceState.MUSIC_ATHLETICS_STATE_COUNTDOWN))
+        if (MusicDanceMain.GetInstance().isDancing && (MusicDanceMain.GetInstance().GetAthleticsState() < EAthleticsState.BEGIN_STATE_COUNTDOWN))
         {
             return;
         }

@@ -98,7 +98,7 @@ public class GUIShareNew : GUIBase
 		ShareManager.m_Instance.DeleteLocalPngAll();
 		#endregion
 
-        if (ShareManager.m_Instance.GetShareType() == EPngType.Bitmap)
+        if (ShareManager.m_Instance.GetShareType() == IxbeLix.ShareType.InfoCard)
         {
             m_picDisplay.Init(m_UIData.mainbg);
             if (CommonDefines.IsRALVILORVersion())
@@ -261,7 +261,7 @@ public class GUIShareNew : GUIBase
     bool GetUIWidgetChangedState()
     {
         // Only bitmap sharing has a background widget whose changes must settle before capture.
-        return ShareManager.m_Instance.GetShareType() == EPngType.Bitmap 
+        return ShareManager.m_Instance.GetShareType() == IxbeLix.ShareType.InfoCard 
             && m_UIData.mainbg != null 
             && m_UIData.mainbg.GetMChanged();
     }

@@ -484,9 +484,9 @@ public class GUISweetChurch : GUIBase
 
 		// The head-show fashion slot value is stored as a long and turned into an int id with
 		// longTo2int. If the slot is absent, the VIP head frame is left as it was.
-		if (null != pPlayerInfo.BaseFashionIds && pPlayerInfo.BaseFashionIds.ContainsKey((byte)Constants.EFashionSlotType.headShow))
+		if (null != pPlayerInfo.BaseFashionIds && pPlayerInfo.BaseFashionIds.ContainsKey((byte)FashionSubType.HEAD_ICON_FRAME))
 		{
-			long func = (long)pPlayerInfo.BaseFashionIds[(byte)Constants.EFashionSlotType.headShow];
+			long func = (long)pPlayerInfo.BaseFashionIds[(byte)FashionSubType.HEAD_ICON_FRAME];
 			int funcId = FashionCenterMgr.longTo2int(func);
 
 			pVipHeadIcon.Reset(funcId);

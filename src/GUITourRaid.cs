@@ -1322,7 +1322,7 @@ public class GUITourRaid : GUIBase
         // cached.
         if (tourUI.Style == ERaidStyle.Present)
         {
-            List<byte> lstGetedStar = TourRaidMgr.GetInstance().GetChapterSLevelAwardList(iChapterId);
+            List<TourRaidMgr.TourStarAward> lstGetedStar = TourRaidMgr.GetInstance().GetChapterSLevelAwardList(iChapterId);
             if (null == lstGetedStar)
             {
                 TourRaidMgr.GetInstance().Send_CSGetTourStarPrizeStatus(iChapterId);

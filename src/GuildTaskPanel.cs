@@ -281,7 +281,7 @@ public class GuildTaskPanel : Sington<GuildTaskPanel>
         }
         else
         {
-            m_UIData.FinishMyRankValueLabel_MsgId = MESSAGE_ID.Guild_No_Task_Rank;
+            m_UIData.FinishMyRankValueLabel_MsgId = (int)MESSAGE_ID.Guild_No_Task_Rank;
         }
 
         ShowPrizeInfo(m_UIData.GuildAwardGrid, m_UIData.GuildAwardCopy.gameObject, msg.GuildBasePrizeInfos, SetAwardIsDoubleUp, msg.IsDoublePrize);
@@ -655,7 +655,7 @@ public class GuildTaskPanel : Sington<GuildTaskPanel>
         }
         else
         {
-            m_UIData.MyRankValueLabel_MsgId = MESSAGE_ID.Guild_No_Task_Rank;
+            m_UIData.MyRankValueLabel_MsgId = (int)MESSAGE_ID.Guild_No_Task_Rank;
         }
 
         if (Msg != null && Msg.TaskContribPageInfos != null)

@@ -1,7 +1,7 @@
 /// <summary>
 /// The widget kinds take implicit values from 0.
 /// </summary>
-enum ELabelExtWidgetType
+public enum ELabelExtWidgetType
 {
     Emotion,
 	GuildWar,

@@ -14,7 +14,6 @@ public partial class OneMoneyWin_UIData
 	/// return false, an empty string, 0 or null, and setters do nothing, so callers never need
 	/// their own null checks.
 	/// </summary>
-	[HideInInspector]
 	public System.Boolean MonoHideAwardEvent_enabled
 	{
 		// Unity overrides == for destroyed objects, so a widget destroyed at runtime also reads as
@@ -33,7 +32,6 @@ public partial class OneMoneyWin_UIData
 	/// only on the component; hiding the object also stops its children, but disabling the
 	/// component leaves the object and its children active.
 	/// </summary>
-	[HideInInspector]
 	public System.Boolean MonoSHowAwardEvent_Active
 	{
 		// activeSelf reports only this object's own flag, so it can be true while a parent is
@@ -47,7 +45,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean MonoSHowAwardEvent_enabled
 	{
 		get { return null != this.MonoSHowAwardEvent && this.MonoSHowAwardEvent.enabled; }
@@ -59,7 +56,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean MonoShowPlayerInfoEvent_Active
 	{
 		get { return null != this.MonoShowPlayerInfoEvent && this.MonoShowPlayerInfoEvent.gameObject.activeSelf; }
@@ -71,7 +67,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean MonoShowPlayerInfoEvent_enabled
 	{
 		get { return null != this.MonoShowPlayerInfoEvent && this.MonoShowPlayerInfoEvent.enabled; }
@@ -83,7 +78,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean myDiamondTxt_Active
 	{
 		get { return null != this.myDiamondTxt && this.myDiamondTxt.gameObject.activeSelf; }
@@ -95,7 +89,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean myDiamondTxt_enabled
 	{
 		get { return null != this.myDiamondTxt && this.myDiamondTxt.enabled; }
@@ -107,7 +100,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.String myDiamondTxt_Text
 	{
 		// A missing label reads as an empty string, not null, so callers can use the result
@@ -125,7 +117,6 @@ public partial class OneMoneyWin_UIData
 	/// A missing label reads as MsgId 0, which cannot be told apart from a label whose MsgId really
 	/// is 0.
 	/// </summary>
-	[HideInInspector]
 	public System.Int32 myDiamondTxt_MsgId
 	{
 		get { return (null != this.myDiamondTxt) ? this.myDiamondTxt.MsgId : 0; }
@@ -137,7 +128,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean nowAwardTxt_Active
 	{
 		get { return null != this.nowAwardTxt && this.nowAwardTxt.gameObject.activeSelf; }
@@ -149,7 +139,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean nowAwardTxt_enabled
 	{
 		get { return null != this.nowAwardTxt && this.nowAwardTxt.enabled; }
@@ -161,7 +150,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.String nowAwardTxt_Text
 	{
 		get { return (null != this.nowAwardTxt) ? this.nowAwardTxt.text : string.Empty; }
@@ -173,7 +161,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Int32 nowAwardTxt_MsgId
 	{
 		get { return (null != this.nowAwardTxt) ? this.nowAwardTxt.MsgId : 0; }
@@ -185,7 +172,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean nowDateTxt_Active
 	{
 		get { return null != this.nowDateTxt && this.nowDateTxt.gameObject.activeSelf; }
@@ -197,7 +183,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean nowDateTxt_enabled
 	{
 		get { return null != this.nowDateTxt && this.nowDateTxt.enabled; }
@@ -209,7 +194,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.String nowDateTxt_Text
 	{
 		get { return (null != this.nowDateTxt) ? this.nowDateTxt.text : string.Empty; }
@@ -221,7 +205,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Int32 nowDateTxt_MsgId
 	{
 		get { return (null != this.nowDateTxt) ? this.nowDateTxt.MsgId : 0; }
@@ -236,7 +219,6 @@ public partial class OneMoneyWin_UIData
 	/// <summary>
 	/// numberStep is a plain GameObject, so it has only an Active accessor and no enabled toggle.
 	/// </summary>
-	[HideInInspector]
 	public System.Boolean numberStep_Active
 	{
 		get { return null != this.numberStep && this.numberStep.activeSelf; }
@@ -248,7 +230,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean OneMoneyBuyPanel_Active
 	{
 		get { return null != this.OneMoneyBuyPanel && this.OneMoneyBuyPanel.activeSelf; }
@@ -260,7 +241,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean OneMoneyRankGrid_Active
 	{
 		get { return null != this.OneMoneyRankGrid && this.OneMoneyRankGrid.gameObject.activeSelf; }
@@ -272,7 +252,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean OneMoneyRankGrid_enabled
 	{
 		get { return null != this.OneMoneyRankGrid && this.OneMoneyRankGrid.enabled; }
@@ -288,7 +267,6 @@ public partial class OneMoneyWin_UIData
 	/// A missing grid makes Reposition a no-op, so rows added to a grid that is absent are never
 	/// laid out.
 	/// </summary>
-	[HideInInspector]
 	public void OneMoneyRankGrid_Reposition()
 	{
 		if (null != this.OneMoneyRankGrid)
@@ -300,7 +278,6 @@ public partial class OneMoneyWin_UIData
 	/// The template row is a GameObject; toggling it here changes the source object, so any copies
 	/// made while it is inactive start out inactive too.
 	/// </summary>
-	[HideInInspector]
 	public System.Boolean OneMoneyRankItemTemplate_Active
 	{
 		get { return null != this.OneMoneyRankItemTemplate && this.OneMoneyRankItemTemplate.activeSelf; }
@@ -312,7 +289,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean OneMoneyRankPanel_Active
 	{
 		get { return null != this.OneMoneyRankPanel && this.OneMoneyRankPanel.activeSelf; }
@@ -324,7 +300,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean OneMoneyTipPanel_Active
 	{
 		get { return null != this.OneMoneyTipPanel && this.OneMoneyTipPanel.activeSelf; }
@@ -336,7 +311,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean pageCountLabel_Active
 	{
 		get { return null != this.pageCountLabel && this.pageCountLabel.gameObject.activeSelf; }
@@ -348,7 +322,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean pageCountLabel_enabled
 	{
 		get { return null != this.pageCountLabel && this.pageCountLabel.enabled; }
@@ -360,7 +333,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.String pageCountLabel_Text
 	{
 		get { return (null != this.pageCountLabel) ? this.pageCountLabel.text : string.Empty; }
@@ -372,7 +344,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Int32 pageCountLabel_MsgId
 	{
 		get { return (null != this.pageCountLabel) ? this.pageCountLabel.MsgId : 0; }
@@ -384,7 +355,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean photo_UITexture_Active
 	{
 		get { return null != this.photo_UITexture && this.photo_UITexture.gameObject.activeSelf; }
@@ -396,7 +366,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean photo_UITexture_enabled
 	{
 		get { return null != this.photo_UITexture && this.photo_UITexture.enabled; }
@@ -412,7 +381,6 @@ public partial class OneMoneyWin_UIData
 	/// Setting the texture when the widget is missing drops the value silently, and a later read
 	/// returns null, not the texture that was passed in.
 	/// </summary>
-	[HideInInspector]
 	public UnityEngine.Texture photo_UITexture_mainTexture
 	{
 		get { return null != this.photo_UITexture ? this.photo_UITexture.mainTexture : null; }
@@ -427,7 +395,6 @@ public partial class OneMoneyWin_UIData
 	/// <summary>
 	/// Works like mainTexture but on the alpha texture; a missing widget reads as null.
 	/// </summary>
-	[HideInInspector]
 	public UnityEngine.Texture photo_UITexture_mainTextureAlpha
 	{
 		get { return null != this.photo_UITexture ? this.photo_UITexture.mainTextureAlpha : null; }
@@ -439,7 +406,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean playInfo_Active
 	{
 		get { return null != this.playInfo && this.playInfo.gameObject.activeSelf; }
@@ -451,7 +417,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean playInfo_enabled
 	{
 		get { return null != this.playInfo && this.playInfo.enabled; }
@@ -463,7 +428,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean progressSprite_Active
 	{
 		get { return null != this.progressSprite && this.progressSprite.gameObject.activeSelf; }
@@ -475,7 +439,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean progressSprite_enabled
 	{
 		get { return null != this.progressSprite && this.progressSprite.enabled; }
@@ -491,7 +454,6 @@ public partial class OneMoneyWin_UIData
 	/// A missing sprite reads as an empty name, so a caller cannot tell a missing widget from a
 	/// sprite with no name set.
 	/// </summary>
-	[HideInInspector]
 	public System.String progressSprite_spriteName
 	{
 		get { return (null != this.progressSprite) ? this.progressSprite.spriteName : string.Empty; }
@@ -507,7 +469,6 @@ public partial class OneMoneyWin_UIData
 	/// A missing sprite reads as a fill of 0, the same value as an empty bar, so a missing progress
 	/// bar looks like zero progress.
 	/// </summary>
-	[HideInInspector]
 	public System.Single progressSprite_fillAmount
 	{
 		get { return (null != this.progressSprite) ? this.progressSprite.fillAmount : 0; }
@@ -519,7 +480,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean ResultDragPanel_Active
 	{
 		get { return null != this.ResultDragPanel && this.ResultDragPanel.gameObject.activeSelf; }
@@ -531,7 +491,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean ResultDragPanel_enabled
 	{
 		get { return null != this.ResultDragPanel && this.ResultDragPanel.enabled; }
@@ -547,7 +506,6 @@ public partial class OneMoneyWin_UIData
 	/// resultFailGO and resultFailGroup are separate GameObjects with separate flags; showing one
 	/// does not change the other.
 	/// </summary>
-	[HideInInspector]
 	public System.Boolean resultFailGO_Active
 	{
 		get { return null != this.resultFailGO && this.resultFailGO.activeSelf; }
@@ -559,7 +517,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean resultFailGroup_Active
 	{
 		get { return null != this.resultFailGroup && this.resultFailGroup.activeSelf; }
@@ -571,7 +528,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean resultItemInfo_Active
 	{
 		get { return null != this.resultItemInfo && this.resultItemInfo.gameObject.activeSelf; }
@@ -583,7 +539,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean resultItemInfo_enabled
 	{
 		get { return null != this.resultItemInfo && this.resultItemInfo.enabled; }
@@ -595,7 +550,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean ResultItemPanel_Active
 	{
 		get { return null != this.ResultItemPanel && this.ResultItemPanel.gameObject.activeSelf; }
@@ -607,7 +561,6 @@ public partial class OneMoneyWin_UIData
 			}
 		}
 	}
-	[HideInInspector]
 	public System.Boolean ResultItemPanel_enabled
 	{
 		get { return null != this.ResultItemPanel && this.ResultItemPanel.enabled; }
@@ -622,7 +575,6 @@ public partial class OneMoneyWin_UIData
 	/// <summary>
 	/// The result row template is a plain GameObject and has only an Active accessor.
 	/// </summary>
-	[HideInInspector]
 	public System.Boolean ResultItemTemplate_Active
 	{
 		get { return null != this.ResultItemTemplate && this.ResultItemTemplate.activeSelf; }

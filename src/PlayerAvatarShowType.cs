@@ -1,4 +1,4 @@
 public enum PlayerAvatarShowType
 {
-	Present,
+	Present = (int)BusinessCardQueryType.Present,
 }

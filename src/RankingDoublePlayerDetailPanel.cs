@@ -228,7 +228,7 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
             if (info1.PlayerBaseInfo.Sex == info2.PlayerBaseInfo.Sex)
                 sort = info1.PlayerBaseInfo.CharId < info2.PlayerBaseInfo.CharId;
             else
-                sort = info1.PlayerBaseInfo.Sex == IxbeLix.Sex.MALE;
+                sort = info1.PlayerBaseInfo.Sex == (int)IxbeLix.Sex.MALE;
 
             if (sort)
             {

@@ -192,8 +192,8 @@ public class RankingDoublePlayerPhotoSummary : MonoBehaviour
 	{
 		if (this.rankingInfo == null || null == this.rankingInfo.PlayerBaseInfos || 2 > this.rankingInfo.PlayerBaseInfos.Count)
 		{
-			this.playerTitle1.ResetInfo(null);
-			this.playerTitle2.ResetInfo(null);
+			this.playerTitle1.ResetInfo((IxbeLix.PlayerBaseInfo)null);
+			this.playerTitle2.ResetInfo((IxbeLix.PlayerBaseInfo)null);
 		}
 		else
 		{

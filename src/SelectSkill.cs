@@ -166,7 +166,7 @@ public class SelectSkill
 
     public void OpenSelectSkill()
     {
-        MatchRoom.Instance.SelectMusic(SelectMuscMgr.ESelectMusicFuncType.SELECTSKILL);
+        MatchRoom.Instance.SelectMusic();
     }
 
     // 更新技能设置（本地）

@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class SharePush : TBase
 {
-	private string _messageTitle;
+	private int _messageTitle;
 	private int _messageID;
 
 	public Isset __isset;
@@ -22,7 +22,7 @@ public class SharePush : TBase
 	{
 	}
 
-	public string MessageTitle
+	public int MessageTitle
 	{
 		get { return _messageTitle; }
 		set { __isset.messageTitle = true; _messageTitle = value; }
@@ -49,9 +49,9 @@ public class SharePush : TBase
 			switch (field.ID)
 			{
 			case 1:
-				if (field.Type == TType.String)
+				if (field.Type == TType.I32)
 				{
-					MessageTitle = iprot.ReadString();
+					MessageTitle = iprot.ReadI32();
 				}
 				else
 				{
@@ -83,13 +83,13 @@ public class SharePush : TBase
 		TStruct struc = new TStruct("SharePush");
 		oprot.WriteStructBegin(struc);
 		TField field = new TField();
-		if (MessageTitle != null && __isset.messageTitle)
+		if (__isset.messageTitle)
 		{
 			field.Name = "messageTitle";
-			field.Type = TType.String;
+			field.Type = TType.I32;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteString(MessageTitle);
+			oprot.WriteI32(MessageTitle);
 			oprot.WriteFieldEnd();
 		}
 		if (__isset.messageID)

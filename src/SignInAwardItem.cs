@@ -199,7 +199,7 @@ public class SignInAwardItem : UIGridItem
         }
         // When no item is found, name, icon and description keep their old values; m_descInfo may
         // still hold the previous reward's text.
-        Item item = Item.GetRealItem(itemId);
+        object item = Item.GetRealItem(itemId);
         if (item != null)
         {
             name = Item.GetItemName(item);

@@ -202,7 +202,7 @@ public class SignInMgr
                 item.iconId = itemIcon;
                 item.count = itemCount;
                 itemList.Add(item);
-                MessageTxt data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtData((int)RandomMsg.SignInSucc);
+                MessageTxt data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtData((int)MESSAGE_ID.SignIn_GetAwards_Success_Tips);
                 string extraMsg = (data != null) ? data.SzMessage : string.Empty;
                 PublicUIMgr.Instance.UpdateAwardsList(PublicAwardPanel.AwardsType.None, itemList, false, extraMsg);
             }

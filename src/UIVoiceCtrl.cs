@@ -72,7 +72,7 @@ public class UIVoiceCtrl : MonoBehaviour
         }
 
         // Without the expression-pack fashion entry the current chat background is left untouched.
-        if (baseInfo.BaseFashionIds.ContainsKey(IxbeLix.FashionSubType.CHAT_EXPRESSION_PKG))
+        if (baseInfo.BaseFashionIds.ContainsKey((byte)IxbeLix.FashionSubType.CHAT_EXPRESSION_PKG))
         {
             int decalId = DiamondMemberMgr.Instance.GetVipDecalId(baseInfo, IxbeLix.FashionSubType.CHAT_EXPRESSION_PKG);
             m_SprVipChat.Reset(decalId);

@@ -11,7 +11,7 @@ namespace IxbeLix
 		private string _time;
 		private int _quantity;
 		private int _status;
-		private int _identifier;
+		private string _identifier;
 		public Isset __isset;
 
 		[Serializable]
@@ -90,7 +90,7 @@ namespace IxbeLix
 			}
 		}
 
-		public int Identifier
+		public string Identifier
 		{
 			get
 			{
@@ -171,9 +171,9 @@ namespace IxbeLix
 						}
 						break;
 					case 6:
-						if (field.Type == TType.I32)
+						if (field.Type == TType.String)
 						{
-							Identifier = iprot.ReadI32();
+							Identifier = iprot.ReadString();
 						}
 						else
 						{
@@ -239,13 +239,13 @@ namespace IxbeLix
 				oprot.WriteI32(Status);
 				oprot.WriteFieldEnd();
 			}
-			if (__isset.identifier)
+			if (Identifier != null && __isset.identifier)
 			{
 				field.Name = "identifier";
-				field.Type = TType.I32;
+				field.Type = TType.String;
 				field.ID = 6;
 				oprot.WriteFieldBegin(field);
-				oprot.WriteI32(Identifier);
+				oprot.WriteString(Identifier);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

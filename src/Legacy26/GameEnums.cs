@@ -257,17 +257,6 @@ public enum EKeyValue : int
     EKeyType_Max = 6,
 }
 
-public enum ELabelExtWidgetType : int
-{
-    Sprite = 0,
-    Tex = 1,
-    AnimTex = 2,
-    AnimSprite = 3,
-    Link = 4,
-    Voice = 5,
-    URL = 6,
-}
-
 public enum ELayer : int
 {
     Default = 0,

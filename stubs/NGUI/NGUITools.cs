@@ -118,7 +118,7 @@ public static class NGUITools
 	}
 
 	/// <summary>A copy of prefab under parent, on parent's layer.</summary>
-	public static GameObject AddChild(GameObject parent, GameObject prefab)
+	public static GameObject AddChild(GameObject parent, UnityEngine.Object prefab)
 	{
 		GameObject go = UnityEngine.Object.Instantiate(prefab) as GameObject;
 		if (go != null) Attach(parent, go);
@@ -235,7 +235,7 @@ public static class NGUITools
 	}
 
 	/// <summary>Stable in-place sort.</summary>
-	public static void InsertionSort<T>(IList<T> list, Comparison<T> comparer)
+	public static void InsertionSort<T>(this IList<T> list, Comparison<T> comparer)
 	{
 		if (list == null) return;
 		for (int i = 1; i < list.Count; i++)

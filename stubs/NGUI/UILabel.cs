@@ -226,6 +226,14 @@ public class UILabel : UIWidget
 		spacingY = other.spacingY;
 	}
 
+	/// <summary>Gives another label this label's look and text.</summary>
+	public void CopyTo(UILabel target)
+	{
+		if (target == null) return;
+		target.CopyLabelSetting(this);
+		target.text = text;
+	}
+
 	/// <summary>Receives an extension widget (icon, link …) built for this label's text and hangs it under the label.</summary>
 	internal void OnExtWidgetBuildCallBack(GameObject objWidget, ELabelExtWidgetType eType)
 	{

@@ -147,6 +147,13 @@ public abstract class UITweener : MonoBehaviour
 		enabled = true;
 	}
 
+	/// <summary>Play, with the callback called when the run ends.</summary>
+	public void Play(bool forward, OnFinished finished)
+	{
+		onFinished = finished;
+		Play(forward);
+	}
+
 	/// <summary>Puts the tween back at the start of its current direction.</summary>
 	public void Reset()
 	{

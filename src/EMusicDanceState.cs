@@ -1,4 +1,0 @@
-public enum EMusicDanceState
-{
-	MUSIC_ATHLETICS_STATE_COUNTDOWN,
-}
