@@ -7,8 +7,8 @@ using System.Collections.Generic;
 public partial class AssetLoader
 {
     private static AssetLoader s_Instance;
-    private List<AssetLoadInfo> m_AssetLoadFromFile; //正在下载的资源队列
-    private List<AssetLoadInfo> m_AssetLoadFromMem;  //已从文件加载并等待加载的资源队列
+    private List<AssetLoadInfo> m_AssetLoadFromFile = new List<AssetLoadInfo>(); //正在下载的资源队列
+    private List<AssetLoadInfo> m_AssetLoadFromMem = new List<AssetLoadInfo>();  //已从文件加载并等待加载的资源队列
 
     public static AssetLoader GetInstance()
     {

@@ -19,7 +19,25 @@ public class AssetPath
         // Both arrays are indexed by asset type, so ASSET_TYPE_END must stay the last enum value.
         m_AssetTypePath = new string[(int)EAssetType.ASSET_TYPE_END];
         m_AssetTypeName = new string[(int)EAssetType.ASSET_TYPE_END];
-       
+        // Folder of each asset type under the download root and on the data server (DownConfig
+        // as in the server paths of ConfigUpdate; user pictures and sounds as in their upload
+        // URLs). ASSET_DATA_MAX only counts the data types, and ASSET_EXT_UI gets no folder of
+        // its own (StartLoadData skips it too).
+        m_AssetTypeName[(int)EAssetType.ASSET_PLAYER] = "Player";
+        m_AssetTypeName[(int)EAssetType.ASSET_STAGE] = "Stage";
+        m_AssetTypeName[(int)EAssetType.ASSET_MUSIC] = "Music";
+        m_AssetTypeName[(int)EAssetType.ASSET_SOUND] = "Sound";
+        m_AssetTypeName[(int)EAssetType.ASSET_UI] = "UI";
+        m_AssetTypeName[(int)EAssetType.ASSET_FONT] = "Font";
+        m_AssetTypeName[(int)EAssetType.ASSET_PARTICLE] = "Particle";
+        m_AssetTypeName[(int)EAssetType.ASSET_TXTDATA] = "TxtData";
+        m_AssetTypeName[(int)EAssetType.ASSET_ICON] = "Icon";
+        m_AssetTypeName[(int)EAssetType.ASSET_MUSICINFO] = "MusicInfo";
+        m_AssetTypeName[(int)EAssetType.ASSET_USERSOUND] = "UserSound";
+        m_AssetTypeName[(int)EAssetType.ASSET_USERPIC] = "UserPicture";
+        m_AssetTypeName[(int)EAssetType.ASSET_DOWNCONFIG] = "DownConfig";
+        m_AssetTypeName[(int)EAssetType.ASSET_CHATRECORD] = "ChatRecord";
+        m_AssetTypeName[(int)EAssetType.ASSET_EXT] = "Ext";
     }
     /// <summary>
     /// Lazy singleton with no locking; it assumes calls come from a single thread.

@@ -449,7 +449,7 @@ public class ConfigUpdate
     [MethodImpl(MethodImplOptions.NoInlining)]
 	string GetVersionsTxtFileName()
     {
-        return m_szVersionTxtURL;
+        return m_szVersionTxtURL + GetVersionName(false);
     }
 
 

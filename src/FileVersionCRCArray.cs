@@ -6,7 +6,7 @@ using Thrift.Protocol;
 [Serializable]
 public class FileVersionCRCArray : TBase
 {
-	private Dictionary<string, int> _mapVersionCRC;
+	private Dictionary<string, s_VersionCRC> _mapVersionCRC;
 
 	public Isset __isset;
 	[Serializable]
@@ -20,7 +20,7 @@ public class FileVersionCRCArray : TBase
 	{
 	}
 
-	public Dictionary<string, int> MapVersionCRC
+	public Dictionary<string, s_VersionCRC> MapVersionCRC
 	{
 		get { return _mapVersionCRC; }
 		set { __isset.mapVersionCRC = true; _mapVersionCRC = value; }
@@ -43,12 +43,14 @@ public class FileVersionCRCArray : TBase
 			case 1:
 				if (field.Type == TType.Map)
 				{
-					Dictionary<string, int> _map0 = new Dictionary<string, int>();
+					Dictionary<string, s_VersionCRC> _map0 = new Dictionary<string, s_VersionCRC>();
 					TMap _tmap0 = iprot.ReadMapBegin();
 					for (int _i0 = 0; _i0 < _tmap0.Count; ++_i0)
 					{
 						string _key0 = iprot.ReadString();
-						_map0[_key0] = iprot.ReadI32();
+						s_VersionCRC _val0 = new s_VersionCRC();
+						_val0.Read(iprot);
+						_map0[_key0] = _val0;
 					}
 					iprot.ReadMapEnd();
 					MapVersionCRC = _map0;
@@ -79,11 +81,11 @@ public class FileVersionCRCArray : TBase
 			field.Type = TType.Map;
 			field.ID = 1;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteMapBegin(new TMap(TType.String, TType.I32, MapVersionCRC.Count));
+			oprot.WriteMapBegin(new TMap(TType.String, TType.Struct, MapVersionCRC.Count));
 			foreach (string _iter1 in MapVersionCRC.Keys)
 			{
 				oprot.WriteString(_iter1);
-				oprot.WriteI32(MapVersionCRC[_iter1]);
+				MapVersionCRC[_iter1].Write(oprot);
 			}
 			oprot.WriteMapEnd();
 			oprot.WriteFieldEnd();

@@ -61,7 +61,7 @@ public static class Program
 			}
 			else if (path.StartsWith(s_DataDir) && path.EndsWith(".bytes") && File.Exists(description))
 			{
-				bytes = ThriftJson.Encode(JsonDocument.Parse(File.ReadAllText(description)).RootElement);
+				bytes = ThriftJson.EncodeFile(JsonDocument.Parse(File.ReadAllText(description)).RootElement);
 			}
 			Log("http " + context.Request.Url.AbsolutePath + (bytes == null ? " 404" : " " + bytes.Length + " bytes"));
 			context.Response.StatusCode = bytes == null ? 404 : 200;

@@ -2,11 +2,15 @@
 // Thrift binary encoding (the server's replies and the data tables), and the binary encoding back into text
 // (the log of each client message). A description is a list of fields {"id", "type", "value"}: type is bool,
 // byte, i16, i32, i64, double, string, struct (value: a list of fields), list or set (with "elem", the element
-// type; value: a list), map (with "key" and "val"; value: a list of [key, value] pairs).
+// type; value: a list), map (with "key" and "val"; value: a list of [key, value] pairs). A data file described
+// as { "lzma": [fields] } is packed as the client's SevenZipUtility.DecompressData reads it: the 6-byte marker of
+// CommonHeader.LZMA_HEADER_CONTENT, the 5 LZMA property bytes, the 8-byte length of the Thrift bytes, the LZMA stream.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
 using System.Text.Json;
+using SharpCompress.Compressors.LZMA;
 using Thrift.Protocol;
 using Thrift.Transport;
 
@@ -24,6 +28,27 @@ public static class ThriftJson
 		TMemoryBuffer buffer = new TMemoryBuffer();
 		WriteStruct(new TBinaryProtocol(buffer), fields);
 		return buffer.GetBuffer();
+	}
+
+	public static byte[] EncodeFile(JsonElement description)
+	{
+		if (description.ValueKind != JsonValueKind.Object)
+		{
+			return Encode(description);
+		}
+		byte[] plain = Encode(description.GetProperty("lzma"));
+		MemoryStream packed = new MemoryStream();
+		packed.Write(new byte[] { 100, 168, 210, 99, 88, 66 }, 0, 6);
+		MemoryStream stream = new MemoryStream();
+		using (LzmaStream lzma = LzmaStream.Create(LzmaEncoderProperties.Default, false, stream))
+		{
+			packed.Write(lzma.Properties, 0, lzma.Properties.Length);
+			lzma.Write(plain, 0, plain.Length);
+		}
+		packed.Write(BitConverter.GetBytes((long)plain.Length), 0, 8);
+		byte[] body = stream.ToArray();
+		packed.Write(body, 0, body.Length);
+		return packed.ToArray();
 	}
 
 	static TType TypeOf(JsonElement e, string name)
