@@ -452,6 +452,9 @@ public class ConfigUpdate
         return m_szVersionTxtURL;
     }
 
+    // The bootstrap address of the version file, which the code leaves empty: a setting, given by the host.
+    public string VersionTxtURL { set { m_szVersionTxtURL = value; } }
+
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     string GetServerVersionFile(bool isUpdateData)

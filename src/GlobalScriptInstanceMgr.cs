@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Plain singleton, not a MonoBehaviour. The references are filled elsewhere; the getters only
-/// return them.
+/// Plain singleton, not a MonoBehaviour. Init fills the references once the scene stands; the
+/// getters only return them.
 /// </summary>
 [ExecuteInEditMode]
 public class GlobalScriptInstanceMgr
@@ -83,6 +83,38 @@ public class GlobalScriptInstanceMgr
     public GlobalUIParams UISetting
     {
         get { return m_GlobalUIParams; }
+    }
+
+    /// <summary>
+    /// Fills the references from the scene's objects, found by their paths as ReloadUISetting does.
+    /// </summary>
+    public void Init()
+    {
+        GameObject goTmp = GameObject.Find("/CommonScript/ClientNetwork");
+        if (null != goTmp)
+        {
+            m_ClientNetwork = goTmp.GetComponent<ClientNetwork>();
+            m_ClientLogin = goTmp.GetComponent<ClientLogin>();
+        }
+        goTmp = GameObject.Find("/CommonScript/GameLogic");
+        if (null != goTmp)
+        {
+            m_ClientLoader = goTmp.GetComponent<ClientDataLoader>();
+            m_UserPicUploaderTools = goTmp.GetComponent<UserPicUploaderTools>();
+        }
+        goTmp = GameObject.Find("/UI Root (2D)");
+        if (null != goTmp)
+        {
+            m_UIRoot = goTmp.GetComponent<UIRoot>();
+            m_UIAutoAlignRoot = goTmp.GetComponent<UIAutoAlignRoot>();
+        }
+        goTmp = GameObject.Find("/UI Root (2D)/UICamera");
+        if (null != goTmp)
+        {
+            m_UI2dCamera = goTmp.GetComponent<Camera>();
+            m_UICameraScript = goTmp.GetComponent<UICamera>();
+        }
+        ReloadUISetting();
     }
 
     /// <summary>

@@ -4,6 +4,21 @@
 /// </summary>
 public partial class MainLoopScript
 {
+    /// <summary>
+    /// The game's start, once the scene's objects stand: the global references, the UI lists, the
+    /// plain managers' Start, then the data load (version file, config, tables, login screen).
+    /// </summary>
+    void Start()
+    {
+        GlobalScriptInstanceMgr.Instance.Init();
+        DynamicUI.GetInstance().InitUI();
+        MusicDanceMain.GetInstance().Start();
+        PlayerChat.Instance.Start();
+        MailLogic.Instance.Init();
+        NewModuleMgr.instance.Start();
+        DataManager.Instance.StartLoadData();
+    }
+
     partial void UpdateSingletons()
     {
         ConfigUpdate.Instance.Update();
