@@ -449,8 +449,11 @@ public class ConfigUpdate
     [MethodImpl(MethodImplOptions.NoInlining)]
 	string GetVersionsTxtFileName()
     {
-        return m_szVersionTxtURL;
+        return m_szVersionTxtURL + GetVersionName(false);
     }
+
+    // The bootstrap address of the version file, which the code leaves empty: a setting, given by the host.
+    public string VersionTxtURL { set { m_szVersionTxtURL = value; } }
 
 
     [MethodImpl(MethodImplOptions.NoInlining)]

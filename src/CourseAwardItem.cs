@@ -27,6 +27,20 @@ public class CourseAwardItem : OptListCtrl.OptListItem
     private bool IsBonus    ;
     public bool isBonus     { get { return this.IsBonus     ; } set{ this.IsBonus   = value; } }
     private IxbeLix.NumberType eNumberType;
+
+    public CourseAwardItem()
+    {
+    }
+
+    public CourseAwardItem(int _index, IxbeLix.NumberPrize _numberPrize)
+    {
+        setNumberPrize(_index, _numberPrize);
+    }
+
+    public CourseAwardItem(int _index, IxbeLix.ItemPrize _itemPrize)
+    {
+        setItemPrize(_index, _itemPrize);
+    }
     
     
     /// <summary>
@@ -69,7 +83,7 @@ public class CourseAwardItem : OptListCtrl.OptListItem
             itemPrize.Count = this.Count;
             // Items rebuilt here are always permanent with no remaining time, whatever was set
             // through itemLimitType.
-            itemPrize.ValidTimeType = IxbeLix.EValidTimeType.FOREVER;
+            itemPrize.ValidTimeType = (int)IxbeLix.EValidTimeType.FOREVER;
             itemPrize.RemainTime = 0;
             return itemPrize;
         }

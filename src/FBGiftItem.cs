@@ -27,6 +27,14 @@ public class FBGiftItem
     private FBHeadIconPanel headIconPanel;
 
     private UserHeadIconWidget m_HeadWidget;
+
+    public FBGiftItem(GameObject itemCopyGo, Transform parent)
+    {
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
+        m_uiData = new presItem_UIData();
+        m_uiData.Init(m_itemGo);
+    }
+
     private bool m_isGet = false;
     public bool m_isGetAward
     {

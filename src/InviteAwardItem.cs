@@ -25,6 +25,15 @@ public class InviteAwardItem
     private int allCanGetCount;
     //已领取的人数
     private int haveGotCount;
+
+    public InviteAwardItem(GameObject itemCopyGo, Transform parent, GameObject prizeCopyGo)
+    {
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
+        m_uiData = new InviteAward_UIData();
+        m_uiData.Init(m_itemGo);
+        prizeGo = prizeCopyGo;
+    }
+
     /// <summary>
     /// 设定预设体
     /// </summary>

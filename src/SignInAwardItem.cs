@@ -33,6 +33,11 @@ public class SignInAwardItem : UIGridItem
     string m_redTagBg = "Anniversary_Tag_xd_zise";
     string m_greenTagBg = "Anniversary_Tag_xd_green";
 
+    public SignInAwardItem(SignInAwardItemType type)
+    {
+        m_curType = type;
+    }
+
     public void SetSigInUIData(SignIn_UIData UIData)
     {
         this.m_sigInUIData = UIData;
@@ -199,7 +204,7 @@ public class SignInAwardItem : UIGridItem
         }
         // When no item is found, name, icon and description keep their old values; m_descInfo may
         // still hold the previous reward's text.
-        Item item = Item.GetRealItem(itemId);
+        object item = Item.GetRealItem(itemId);
         if (item != null)
         {
             name = Item.GetItemName(item);
