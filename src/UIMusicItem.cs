@@ -47,9 +47,9 @@ public class UIMusicItem
         m_objItem = objItem;
         m_objFar = objFar;
         m_objItemParent = objItemParent;
-        // The item is created shown, under its parent.
-        m_bShow = null != objItem && objItem.activeSelf;
-        m_bGroupShow = m_bShow;
+        // The item comes in shown under its parent.
+        m_bShow = true;
+        m_bGroupShow = true;
 
         m_objGroup = NGUITools.FindChild(objItem, "Group");
         m_objNew = NGUITools.FindChild(objItem, "Group/New");
@@ -68,6 +68,9 @@ public class UIMusicItem
             m_Event = objItem.GetComponent<SelectMusicEvent>();
             m_TabContent = objItem.GetComponent<UITabcrtlContents>();
         }
+
+        // Parked under the far object until a list shows it.
+        ShowObj(false, true);
     }
 
     public bool isGroupShow
