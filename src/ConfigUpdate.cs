@@ -31,10 +31,10 @@ public class ConfigUpdate
     private int m_iGateWayIndex = 0;
 
     // 区服分支
-    private Dictionary<string, string> m_dicUpPicURL;  // 上传图片区服分支
-    private Dictionary<string, string> m_dicDownPicURL;  // 下载图片区服分支
-    private Dictionary<string, string> m_dicUpVocURL;  // 上传录音区服分支
-    private Dictionary<string, string> m_dicDownVocURL;  // 下载录音区服分支
+    private Dictionary<string, string> m_dicUpPicURL = new Dictionary<string, string>();  // 上传图片区服分支
+    private Dictionary<string, string> m_dicDownPicURL = new Dictionary<string, string>();  // 下载图片区服分支
+    private Dictionary<string, string> m_dicUpVocURL = new Dictionary<string, string>();  // 上传录音区服分支
+    private Dictionary<string, string> m_dicDownVocURL = new Dictionary<string, string>();  // 下载录音区服分支
 
     // 设定RealtimeSinceStartup开始时间
     private float m_fBeginTime;
