@@ -128,6 +128,7 @@ public partial class DataLoader
 	public DataTable.BaseNPCArray mBaseNpcList = new DataTable.BaseNPCArray();
 	public DataTable.TourBossArray mTourBossMap = new DataTable.TourBossArray();
 	public DataTable.TourSkillArray mTourSkillMap = new DataTable.TourSkillArray();
+	public DataTable.SkillEnergyArray m_SkillEnergyMap;
 	public DataTable.TourRaidMap m_TourRaidMap = new DataTable.TourRaidMap();
 	public DataTable.TourChapterMap m_TourChapterMap = new DataTable.TourChapterMap();
 	public DataTable.NudeLegConfigArray m_NudeLegMap = new DataTable.NudeLegConfigArray();
@@ -202,6 +203,7 @@ public partial class DataLoader
 	public DataTable.OptionsFunctionalityArray m_OptionsFunctionalityMap = new DataTable.OptionsFunctionalityArray();
 	public DataTable.PublicroomArray m_groundRoomMap = new DataTable.PublicroomArray();
 	public DataTable.GroundRoomCoordinateArray m_groundRoomCoordMap = new DataTable.GroundRoomCoordinateArray();
+	public GroundRoomBoxArray m_groundRoomBoxMap;
 	public DataTable.RefreshTimeArray m_refreshTimeMap = new DataTable.RefreshTimeArray();
 	public DataTable.LoverHeartPrizeArray m_LoverHeartPrizeMap = new DataTable.LoverHeartPrizeArray();
 	public DataTable.HeartTaskArray m_LoverTaskMap = new DataTable.HeartTaskArray();

@@ -9,6 +9,18 @@ public class FBInviteItem
     FBHeadIconPanel headIconPanel;
     FBInviteDataItem inviteInfo;
 
+    public FBInviteItem(GameObject itemCopyGo, Transform parent)
+    {
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
+        m_uiData = new fbInvite_UIData();
+        m_uiData.Init(m_itemGo);
+        headIconPanel = new FBHeadIconPanel();
+        if (m_uiData.m_uiCheckBox != null)
+        {
+            m_uiData.m_uiCheckBox.onStateChange = ChangeState;
+        }
+    }
+
     /// <summary>
     /// 设置选中状态
     /// </summary>

@@ -26,6 +26,20 @@ public partial class PlayerAspect
     public List<string> ModelMaterials;      //使用到的材质实例第一次赋值
     public List<DecalAsset> DecalAssets;  //使用到的贴花，为了卸载的时候能删掉
     public List<SkinMeshObjInst> SkinMeshObjects;
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public PlayerAspect(DancePlayer player)
+    {
+        Player = player;
+        iUniqueId = MakeUniqueId();
+        CustomPicName = string.Empty;
+        ModelAssets = new List<string>();
+        AttachObjects = new List<AttachObjInst>();
+        ParticleAssets = new List<string>();
+        AttachParticles = new List<AttachObjInst>();
+        ModelMaterials = new List<string>();
+        DecalAssets = new List<DecalAsset>();
+        SkinMeshObjects = new List<SkinMeshObjInst>();
+    }
     static int UniqueIdCounter;
     [MethodImpl(MethodImplOptions.NoInlining)]
 	static int MakeUniqueId()
@@ -257,6 +271,34 @@ public partial class PlayerAspect
                 Obj.LastAnimName = paramData.szAssetName;
                 animation.Play(paramData.szAssetName);
             }
+        }
+    }
+    /// <summary>
+    /// Stops and removes the clips AddAttachAnim put on an attach object's Animation (each state is
+    /// named after its clip's asset) and releases those assets, as the chest does with its clips.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    void DeleteAttachAnimClip(Animation pAnimation)
+    {
+        if (null == pAnimation)
+        {
+            return;
+        }
+
+        List<string> listName = new List<string>();
+        foreach (AnimationState pState in pAnimation)
+        {
+            if (null != pState)
+            {
+                listName.Add(pState.name);
+            }
+        }
+
+        for (int i = 0; i < listName.Count; ++i)
+        {
+            pAnimation.Stop(listName[i]);
+            pAnimation.RemoveClip(listName[i]);
+            PlayerAssetMgr.DeleteAsset(listName[i], true, true);
         }
     }
     /// <summary>
