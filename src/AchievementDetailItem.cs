@@ -11,6 +11,14 @@ public class AchievementDetailItem
     private bool m_isFinish;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    public AchievementDetailItem(UnityEngine.GameObject itemTemplate, UnityEngine.Transform parent)
+    {
+        m_itemGO = NGUITools.AddCloneChild(parent.gameObject, itemTemplate, true);
+        m_uiData = new AchievementAward_UIData();
+        m_uiData.Init(m_itemGO);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public void Update( AchieveDetailInfo info)
     {
         if (info == null)
@@ -67,7 +75,7 @@ public class AchievementDetailItem
                 countString = rewardCount.ToString();
             }
         }
-        Item realItem = Item.GetRealItem(itemId);//根据道具物品配置获得实际的装备或更新配置
+        object realItem = Item.GetRealItem(itemId);//根据道具物品配置获得实际的装备或更新配置
         if (realItem != null)
         {
             itemName = Item.GetItemName(realItem);

@@ -449,7 +449,7 @@ public class ConfigUpdate
     [MethodImpl(MethodImplOptions.NoInlining)]
 	string GetVersionsTxtFileName()
     {
-        return m_szVersionTxtURL;
+        return m_szVersionTxtURL + GetVersionName(false);
     }
 
     // The bootstrap address of the version file, which the code leaves empty: a setting, given by the host.
