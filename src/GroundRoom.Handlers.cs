@@ -84,6 +84,50 @@ public partial class GroundRoom
 		DeleteChest(msg.PosId);
 	}
 
+	/// <summary>
+	/// The own player starts opening the box whose click event this is (the chest's id rides in
+	/// its ProgramParam2): the server is asked, the player stands at the chest facing it with the
+	/// opening action, and the progress bar runs for the box's open time (seconds, as the chest's
+	/// other times). A full bar reports the opening finished; a refusal or cancel stops it.
+	/// </summary>
+	public void SendBeginOpenBox(MonoToScriptParam2Event pBoxEvent)
+	{
+		ChestInteractionParam param = (null != pBoxEvent) ? pBoxEvent.GetProgramParam2() as ChestInteractionParam : null;
+		GroundRoomChest chest;
+		if (null == param || !m_dictChest.TryGetValue(param.ChestId, out chest) || null == chest)
+			return;
+
+		m_OnLastSpringBox = pBoxEvent;
+		IxbeLix.CSOpenBoxMsg msg = new IxbeLix.CSOpenBoxMsg();
+		msg.PosId = param.ChestId;
+		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
+
+		if (null != m_selfPlayer)
+		{
+			m_selfPlayer.PlayerWorldPos = chest.GetPlayerOpenPosition(m_selfPlayer.PlayerWorldPos);
+			m_selfPlayer.transform.rotation = chest.GetPlayerOpenRotation(m_selfPlayer.PlayerWorldPos);
+			m_selfPlayer.PlayAnimation(chest.GetPlayerOpenBoxAnim(), m_selfPlayer.GetCrossFadeTime());
+		}
+		EventMgr.Instance.FireEvent(EEventType.PublicUI_ShowProgressBar,
+			new ProgressBarPanel.ProgressBarParam(UnityEngine.Vector3.zero, chest.GetOpenTime(), param.ChestId, OnOpenBoxProgressOver));
+	}
+
+	// The progress bar of an opening ended: with the box's id when it filled, with -1 when it was
+	// cancelled, and the player stops the opening action.
+	private void OnOpenBoxProgressOver(int iBoxId)
+	{
+		m_OnLastSpringBox = null;
+		if (iBoxId < 0)
+		{
+			if (null != m_selfPlayer)
+				m_selfPlayer.PlayIdleAnimation();
+			return;
+		}
+		IxbeLix.CSOpenBoxFinishMsg msg = new IxbeLix.CSOpenBoxFinishMsg();
+		msg.PosId = iBoxId;
+		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
+	}
+
 	public void DeleteChest(int iPosId)
 	{
 		GroundRoomChest chest;

@@ -445,6 +445,92 @@ public partial class MusicDanceMain
 	}
 
 	/// <summary>
+	/// The server's running marks. In the lovers modes each team takes its energy, heart and rank
+	/// and the teams' boards are refreshed; in the other modes each dancer takes its mark and rank
+	/// (matched by name, as the final result is) and the player list shows them in rank order.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdatePlayerMarkInfo(IxbeLix.SCSyncMarkInfoMsg msg)
+	{
+		if (IsLoversMode())
+		{
+			bool bChangeRank = UpdateLoverMarkInfoDate(msg.Marks);
+			if (m_DynamicUI.AthleticsPublicUI != null)
+			{
+				m_DynamicUI.AthleticsPublicUI.UpdateLoversInfo(m_LoverMarkInfos, bChangeRank);
+			}
+			return;
+		}
+		for (int i = 0; i < msg.Marks.Count; i++)
+		{
+			IxbeLix.DanceMarkInfo markInfo = (null != msg.Marks[i]) ? msg.Marks[i].MarkInfo : null;
+			if (null == markInfo)
+			{
+				continue;
+			}
+			DancePlayerData playerData = GetDancePlayerDataByName(markInfo.Name);
+			if (playerData != null)
+			{
+				playerData.MarkInfo = markInfo;
+			}
+		}
+		if (m_DynamicUI.AthleticsPublicUI == null)
+		{
+			return;
+		}
+		MatchRoom matchRoom = MatchRoom.Instance;
+		for (int index = 0; index < matchRoom.GetRoomPlayerCount(); index++)
+		{
+			DancePlayer player = matchRoom.GetRoomPlayerByIndex(index);
+			if ((UnityEngine.Object)null == (UnityEngine.Object)player)
+			{
+				continue;
+			}
+			DancePlayerData playerData = player.GetDancePlayerDataBase();
+			if (playerData == null || playerData.MarkInfo == null)
+			{
+				continue;
+			}
+			m_DynamicUI.AthleticsPublicUI.UpdatePlayerInfo(player, playerData.MarkInfo.Rank, playerData.MarkInfo.Mark, playerData.CheerValuePercent);
+		}
+		m_DynamicUI.AthleticsPublicUI.RepositionPlayerListGrid();
+	}
+
+	/// <summary>
+	/// The dancer ranked first becomes the one the show-time camera and observers follow
+	/// (MatchRoom.GetMiddlePlayer). With bShowEffect, a new first gets the best-player effect and
+	/// the one on the former first goes; the round's start clears what is left.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdatFirstRankAndEffect(bool bShowEffect)
+	{
+		DancePlayerData firstData = GetDancePlayerDatabyRank(1);
+		if (firstData == null)
+		{
+			return;
+		}
+		MatchRoom matchRoom = MatchRoom.Instance;
+		DancePlayer firstPlayer = matchRoom.GetRoomPlayerByCharId(firstData.CharId);
+		if ((UnityEngine.Object)null == (UnityEngine.Object)firstPlayer)
+		{
+			return;
+		}
+		bool bNewFirst = matchRoom.GetMiddlePlayer(true) != firstPlayer || m_iRankEffUniqueIdLst.Count == 0;
+		matchRoom.SetFirstPlayerCharId(firstData.CharId);
+		if (!bShowEffect || !bNewFirst)
+		{
+			return;
+		}
+		for (int i = 0; i < m_iRankEffUniqueIdLst.Count; i++)
+		{
+			EffectTools.Instance.Delete(m_iRankEffUniqueIdLst[i]);
+		}
+		m_iRankEffUniqueIdLst.Clear();
+		EffLoadParam loadParm = new EffLoadParam(1000.0f, false, firstPlayer.transform, Vector3.one, Vector3.zero);
+		m_iRankEffUniqueIdLst.Add(EffectTools.Instance.AutoPlayAndDel((EFFECT_ID)m_iBestPlayerEffId, loadParm));
+	}
+
+	/// <summary>
 	/// The player's answer (privity) or tapped heart (touch heart) in the current lovers game. The
 	/// request struct stays empty: its field, 1 or 2, tells the server which game it is for.
 	/// </summary>
@@ -543,6 +629,72 @@ public partial class MusicDanceMain
 	{
 		IxbeLix.CSPrepareDanceFinishMsg msg = new IxbeLix.CSPrepareDanceFinishMsg();
 		m_ClientNetwork.StartSendMsg(msg);
+	}
+
+	/// <summary>
+	/// Sends the inputs gathered since the last sync (the rhythm inputs, the traditional result or
+	/// their lovers forms, as the mode gathers them) and gathers anew; the lovers' input numbering
+	/// runs on. Observers dance nothing and send nothing.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Send_SyncDanceInfo()
+	{
+		if (MatchRoom.Instance.IsSelfObserver())
+		{
+			return;
+		}
+		IxbeLix.CSSyncDanceInfoMsg msg = new IxbeLix.CSSyncDanceInfoMsg();
+		if (null != DynInputResultLst)
+		{
+			msg.DynInputs = DynInputResultLst;
+		}
+		if (null != TraInputResultLst)
+		{
+			msg.TraInput = TraInputResultLst;
+		}
+		if (null != LoversDynInput)
+		{
+			msg.LoversDynInput = LoversDynInput;
+		}
+		if (null != LoversTrdInput)
+		{
+			msg.LoversTrdInput = LoversTrdInput;
+		}
+		m_ClientNetwork.StartSendMsg(msg);
+		DynInputResultLst = null;
+		TraInputResultLst = null;
+		LoversDynInput = null;
+		LoversTrdInput = null;
+	}
+
+	// Tells the server this dancer's round is over; observers send nothing.
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Send_DanceFinish()
+	{
+		if (!MatchRoom.Instance.IsSelfObserver())
+		{
+			IxbeLix.CSDanceFinishMsg msg = new IxbeLix.CSDanceFinishMsg();
+			m_ClientNetwork.StartSendMsg(msg);
+		}
+	}
+
+	/// <summary>
+	/// The traditional screen hands its judge-word atlas to the word over every dancer's head
+	/// (SetHeadInputResult picks the sprite by name), and null when it closes.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetAllPlayerHeadAtlas(UIAtlas atlas)
+	{
+		MatchRoom matchRoom = MatchRoom.Instance;
+		for (int index = 0; index < matchRoom.GetRoomPlayerCount(); index++)
+		{
+			DancePlayer player = matchRoom.GetRoomPlayerByIndex(index);
+			if ((UnityEngine.Object)null == (UnityEngine.Object)player || null == player.HeadSprite)
+			{
+				continue;
+			}
+			player.HeadSprite.atlas = atlas;
+		}
 	}
 
 	/// <summary>

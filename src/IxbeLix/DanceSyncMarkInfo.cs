@@ -6,13 +6,15 @@ using Thrift.Protocol;
 namespace IxbeLix
 {
 	/// <summary>
-	/// A synced mark of a lovers round, in the rhythm (Dyn) or the traditional (Trd) form.
+	/// A synced mark of a lovers round, in the rhythm (Dyn) or the traditional (Trd) form, or in the
+	/// other modes a dancer's mark and rank (MarkInfo).
 	/// </summary>
 	[Serializable]
 	public class DanceSyncMarkInfo : TBase
 	{
 		private LoversSyncMarkInfo _loversDynSyncMarkInfo;
 		private LoversSyncMarkInfo _loversTrdSyncMarkInfo;
+		private DanceMarkInfo _markInfo;
 
 		public Isset __isset;
 		[Serializable]
@@ -20,6 +22,7 @@ namespace IxbeLix
 		{
 			public bool loversDynSyncMarkInfo;
 			public bool loversTrdSyncMarkInfo;
+			public bool markInfo;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -37,6 +40,12 @@ namespace IxbeLix
 		{
 			get { return _loversTrdSyncMarkInfo; }
 			set { __isset.loversTrdSyncMarkInfo = true; _loversTrdSyncMarkInfo = value; }
+		}
+
+		public DanceMarkInfo MarkInfo
+		{
+			get { return _markInfo; }
+			set { __isset.markInfo = true; _markInfo = value; }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,6 +84,17 @@ namespace IxbeLix
 						TProtocolUtil.Skip(iprot, field.Type);
 					}
 					break;
+				case 3:
+					if (field.Type == TType.Struct)
+					{
+						MarkInfo = new DanceMarkInfo();
+						MarkInfo.Read(iprot);
+					}
+					else
+					{
+						TProtocolUtil.Skip(iprot, field.Type);
+					}
+					break;
 				default:
 					TProtocolUtil.Skip(iprot, field.Type);
 					break;
@@ -106,6 +126,15 @@ namespace IxbeLix
 				field.ID = 2;
 				oprot.WriteFieldBegin(field);
 				LoversTrdSyncMarkInfo.Write(oprot);
+				oprot.WriteFieldEnd();
+			}
+			if (__isset.markInfo && MarkInfo != null)
+			{
+				field.Name = "markInfo";
+				field.Type = TType.Struct;
+				field.ID = 3;
+				oprot.WriteFieldBegin(field);
+				MarkInfo.Write(oprot);
 				oprot.WriteFieldEnd();
 			}
 			oprot.WriteFieldStop();

@@ -9,8 +9,8 @@ namespace IxbeLix
 		{
 		}
 
-		private System.Collections.Generic.List<DanceMarkInfo> _marks;
-		public System.Collections.Generic.List<DanceMarkInfo> Marks
+		private System.Collections.Generic.List<DanceSyncMarkInfo> _marks;
+		public System.Collections.Generic.List<DanceSyncMarkInfo> Marks
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -48,12 +48,12 @@ namespace IxbeLix
 				case 1:
 					if (tField.Type == Thrift.Protocol.TType.List)
 					{
-						this.Marks = new System.Collections.Generic.List<DanceMarkInfo>();
+						this.Marks = new System.Collections.Generic.List<DanceSyncMarkInfo>();
 						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
 						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
 						{
-							DanceMarkInfo _elem0;
-							_elem0 = new DanceMarkInfo();
+							DanceSyncMarkInfo _elem0;
+							_elem0 = new DanceSyncMarkInfo();
 							_elem0.Read(iprot);
 							this.Marks.Add(_elem0);
 						}
