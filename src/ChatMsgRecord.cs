@@ -15,7 +15,7 @@ public class ChatMsgRecord
 	public string fromName = string.Empty;
 	public byte fromSex;
 	public string fromHeaderIcon = string.Empty;
-	public Dictionary<byte, int> fromChatFashionIds;
+	public List<int> fromChatFashionIds;
 	public long guildId;
 	public long TargetCharId;
 
@@ -76,7 +76,7 @@ public class ChatMsgRecord
 		this.fromSex = msg.FromSex;
 		this.fromHeaderIcon = msg.FromHeaderIcon;
 		if (msg.FromChatFashionIds != null)
-			this.fromChatFashionIds = msg.FromChatFashionIds;
+			this.fromChatFashionIds = new List<int>(msg.FromChatFashionIds.Values);
 		this.InRoom = msg.IsInRoom;
 		this.self = IsSelf(this.fromCharId);
 		this.TargetCharId = this.self ? PlayerChat.Instance.CurrChatToCharID : this.fromCharId;
@@ -92,7 +92,7 @@ public class ChatMsgRecord
 		this.fromName = player.Name;
 		this.fromSex = player.Sex;
 		this.fromHeaderIcon = player.HeadIcon;
-		this.fromChatFashionIds = player.BaseFashionIds;
+		this.fromChatFashionIds = player.BaseFashionIds != null ? new List<int>(player.BaseFashionIds.Values) : null;
 		this.guildId = player.GuildId;
 	}
 
