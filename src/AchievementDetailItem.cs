@@ -11,6 +11,14 @@ public class AchievementDetailItem
     private bool m_isFinish;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    public AchievementDetailItem(UnityEngine.GameObject itemTemplate, UnityEngine.Transform parent)
+    {
+        m_itemGO = NGUITools.AddCloneChild(parent.gameObject, itemTemplate, true);
+        m_uiData = new AchievementAward_UIData();
+        m_uiData.Init(m_itemGO);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public void Update( AchieveDetailInfo info)
     {
         if (info == null)

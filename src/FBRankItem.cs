@@ -13,6 +13,13 @@ public class FBRankItem
 
     public FBRankInfo MyRankInfo;
 
+    public FBRankItem(GameObject itemCopyGo, Transform parent)
+    {
+        m_itemGo = NGUITools.AddCloneChild(parent.gameObject, itemCopyGo, true);
+        m_uiData = new RankItem_UIData();
+        m_uiData.Init(m_itemGo);
+    }
+
     /// <summary>
     /// 设置好友名.
     /// </summary>
