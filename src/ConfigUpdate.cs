@@ -452,7 +452,7 @@ public class ConfigUpdate
         return m_szVersionTxtURL + GetVersionName(false);
     }
 
-    // The bootstrap address of the version file, which the code leaves empty: a setting, given by the host.
+    // The bootstrap address of the version file's server, which the code leaves empty: a setting, given by the host.
     public string VersionTxtURL { set { m_szVersionTxtURL = value; } }
 
 
