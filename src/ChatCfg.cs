@@ -9,6 +9,7 @@ public class ChatCfg : TBase
 	private int _longPressOpenChatTime;
 	private int _chatShowContinuedTime;
 	private int _offlineChatSaveNumber;
+	private int _voiceSoundMultiple;
 
 	public Isset __isset;
 	[Serializable]
@@ -17,6 +18,7 @@ public class ChatCfg : TBase
 		public bool longPressOpenChatTime;
 		public bool chatShowContinuedTime;
 		public bool offlineChatSaveNumber;
+		public bool voiceSoundMultiple;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,6 +42,12 @@ public class ChatCfg : TBase
 	{
 		get { return _offlineChatSaveNumber; }
 		set { __isset.offlineChatSaveNumber = true; _offlineChatSaveNumber = value; }
+	}
+
+	public int VoiceSoundMultiple
+	{
+		get { return _voiceSoundMultiple; }
+		set { __isset.voiceSoundMultiple = true; _voiceSoundMultiple = value; }
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -86,6 +94,16 @@ public class ChatCfg : TBase
 					TProtocolUtil.Skip(iprot, field.Type);
 				}
 				break;
+			case 4:
+				if (field.Type == TType.I32)
+				{
+					VoiceSoundMultiple = iprot.ReadI32();
+				}
+				else
+				{
+					TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
 			default:
 				TProtocolUtil.Skip(iprot, field.Type);
 				break;
@@ -126,6 +144,15 @@ public class ChatCfg : TBase
 			field.ID = 3;
 			oprot.WriteFieldBegin(field);
 			oprot.WriteI32(OfflineChatSaveNumber);
+			oprot.WriteFieldEnd();
+		}
+		if (__isset.voiceSoundMultiple)
+		{
+			field.Name = "voiceSoundMultiple";
+			field.Type = TType.I32;
+			field.ID = 4;
+			oprot.WriteFieldBegin(field);
+			oprot.WriteI32(VoiceSoundMultiple);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

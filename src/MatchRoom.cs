@@ -61,7 +61,7 @@ public partial class MatchRoom
     /// </summary>
     private int[] m_AthleticProps;
 
-    private List<RoomPlayerInfo> m_listRoomPlayerInfo;
+    private List<RoomPlayerInfo> m_listRoomPlayerInfo = new List<RoomPlayerInfo>();
     private List<RoomPlayerInfo> m_listObserverPlayer;
 
     private List<int> m_listPlayerPosEffect;
