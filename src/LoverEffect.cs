@@ -5,10 +5,10 @@ using Thrift.Protocol;
 
 public class LoverEffect : Sington< LoverEffect > 
 {
-	private Dictionary< LoverEffectData, EffectObj > loverEffects;
+	private Dictionary< LoverEffectData, EffectObj > loverEffects = new Dictionary< LoverEffectData, EffectObj >();
 	private int lastObjID;
-    private Dictionary<int , SimpleObjectPool< EffectObj > > poolMap;
-	public List< RelationEffect > relationEffectList;
+    private Dictionary<int , SimpleObjectPool< EffectObj > > poolMap = new Dictionary<int , SimpleObjectPool< EffectObj > >();
+	public List< RelationEffect > relationEffectList = new List< RelationEffect >();
 
 	/// <summary>
 	/// Each frame, places every full pair's effect at the midpoint of the two players on the ground

@@ -22,7 +22,7 @@ public partial class MatchRoom
     }
 
     private PlayerControl m_PlayerControl;
-    private List<string> m_lstTip;
+    private List<string> m_lstTip = new List<string>();
     private byte m_bLock;
     private EDanceMode m_eDanceMode;
     private int m_nMusicID;
@@ -62,10 +62,10 @@ public partial class MatchRoom
     private int[] m_AthleticProps;
 
     private List<RoomPlayerInfo> m_listRoomPlayerInfo = new List<RoomPlayerInfo>();
-    private List<RoomPlayerInfo> m_listObserverPlayer;
+    private List<RoomPlayerInfo> m_listObserverPlayer = new List<RoomPlayerInfo>();
 
-    private List<int> m_listPlayerPosEffect;
-    private List<int> m_listPlayerPosEffectLeader;
+    private List<int> m_listPlayerPosEffect = new List<int>();
+    private List<int> m_listPlayerPosEffectLeader = new List<int>();
 
     private long m_FirstPlayerCharId;
 
