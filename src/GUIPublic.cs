@@ -10,17 +10,17 @@ using UnityEngine;
 /// </summary>
 public class GUIPublic : GUIBase
 {
-    private PublicUIData m_UIData;
-    private DestopSystip m_SysTip;
-    private LoadingWaitUI m_LoadingWaitUI;
-    private PlayWaitUI m_PlayWaitUI;
-    private PlayerPosition m_PlayerPosition;
-    private AttrTip m_AttrTip;
-    private CoursePublic m_CoursePublic;
-    private PublicAwardPanel m_awardPanel;
-    private PublicItemDescPanel m_itemDescPanel;
-    private PublicSerialNoPanel m_SerialNoPanel;
-    private ProgressBarPanel m_ProgressBarPanel;
+    private PublicUIData m_UIData = new PublicUIData();
+    private DestopSystip m_SysTip = new DestopSystip();
+    private LoadingWaitUI m_LoadingWaitUI = new LoadingWaitUI();
+    private PlayWaitUI m_PlayWaitUI = new PlayWaitUI();
+    private PlayerPosition m_PlayerPosition = new PlayerPosition();
+    private AttrTip m_AttrTip = new AttrTip();
+    private CoursePublic m_CoursePublic = new CoursePublic();
+    private PublicAwardPanel m_awardPanel = new PublicAwardPanel();
+    private PublicItemDescPanel m_itemDescPanel = new PublicItemDescPanel();
+    private PublicSerialNoPanel m_SerialNoPanel = new PublicSerialNoPanel();
+    private ProgressBarPanel m_ProgressBarPanel = new ProgressBarPanel();
     private GameObject m_objLevelUpGroup;
     private UILabel m_LevTitleLabel;
     private UILabel m_LevUpLabel;
