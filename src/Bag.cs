@@ -40,7 +40,7 @@ public class Bag
     private ClientDataLoader m_DataLoader = null;
 
     private AvatarEquip[] m_VipAvatars = null;
-    private AvatarItem[] m_EquipsAvatars = null;
+    private AvatarItem[] m_EquipsAvatars = new AvatarItem[52];
     private List<PropsItem> m_lstProps = null;
     private List<AvatarItem> m_lstAvatar = null;
     private List<AvatarItem> m_lstDefaultAvatar = null;

@@ -15,7 +15,7 @@ public class LevelUpLogic {
     /// <summary>
     /// Each entry ties a required level to a UI path and a tutorial id.
     /// </summary>
-    private List<LevelUpData> m_LevelUpData;    //升级后需要干预的-等级-对应路径
+    private List<LevelUpData> m_LevelUpData = new List<LevelUpData>();    //升级后需要干预的-等级-对应路径
 
     private List<int> m_alreadyPlayTutoIdLst;
 

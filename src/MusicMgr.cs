@@ -530,11 +530,11 @@ public partial class MusicMgr
     private bool m_bBatchDownloadAll;
 
     //已经存在的音乐链表
-    private List<MusicListTabLine> m_lstExist;
+    private List<MusicListTabLine> m_lstExist = new List<MusicListTabLine>();
     //所有的音乐链表
-    private List<MusicListTabLine> m_lstAll;
+    private List<MusicListTabLine> m_lstAll = new List<MusicListTabLine>();
     //需要下载的音乐列表
-    private List<MusicListTabLine> m_lstNeedDownload;   
+    private List<MusicListTabLine> m_lstNeedDownload = new List<MusicListTabLine>();
     //下载列表
     private List<DownloadMusicItem> m_lstDownloading;
     private float m_fStartTime;

@@ -19,7 +19,7 @@ public class SysSettingsLogic
     public Single GroundShowCountMin;
     #endregion
     #region internal
-    private SettingData m_SetttingData;
+    private SettingData m_SetttingData = new SettingData();
     private bool m_bInit;
     private MESSAGE_ID m_eTitleID;
     private MESSAGE_ID m_eInfoID;
