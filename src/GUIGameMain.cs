@@ -6,7 +6,7 @@ using UnityEngine;
 
   public partial class GUIGameMain : GUIBase
 {
-    private GameMainUIData m_UIData;
+    private GameMainUIData m_UIData = new GameMainUIData();
     private static bool m_bLoadFirst = true;
 
     private UIGrid mTopButtonGrid;                      // 上部一级按钮的排版

@@ -38,7 +38,7 @@ public class SysSettingsLogic
         private Int32 m_iGraphicsQuality;
         private Single m_iGroundShowCount;
 
-        private System.Collections.BitArray m_SettingArray;
+        private System.Collections.BitArray m_SettingArray = new System.Collections.BitArray((Int32)ESysBaseSwitch.Max);
         #region External
         public Single MusicVolume
         {
