@@ -16,6 +16,8 @@ public partial class MainLoopScript
         PlayerChat.Instance.Start();
         MailLogic.Instance.Init();
         NewModuleMgr.instance.Start();
+        SysSettingsLogic.Instance.Init();
+        SoundTools.Init();
         DataManager.Instance.StartLoadData();
     }
 
