@@ -13,8 +13,8 @@ public class AwardExchangMgr
 	private int m_countdownTime;
 	private int m_showedViewIndex;
 
-	private Dictionary<int, int> m_costItemNumDict;
-	private List<ChangeItem> m_changeItemList;
+	private Dictionary<int, int> m_costItemNumDict = new Dictionary<int, int>();
+	private List<ChangeItem> m_changeItemList = new List<ChangeItem>();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static AwardExchangMgr GetInstance()
