@@ -50,6 +50,7 @@ public class FashionCenterMgr
 
     private FashionCenterMgr()
     {
+        ClearCache();
     }
 
     public static FashionCenterMgr GetInstance()
