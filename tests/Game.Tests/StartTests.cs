@@ -67,6 +67,8 @@ namespace Game.Tests
 					Assert.True(FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && login.CanClickLogin(), 10f));
 					login.SelectServerLogin("Local", "Line 1", "1");
 					Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI != null && DynamicUI.GetInstance().GameMainUI.IsActive(), 30f));
+					Assert.Equal("Dancer", ControlPlayer.UserInfo.Name);
+					Assert.NotNull(Sington<EventTipsMgr>.Instance.curUITips);
 				}
 				finally
 				{
