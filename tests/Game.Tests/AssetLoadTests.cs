@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -75,6 +76,24 @@ namespace Game.Tests
 
 			Assert.False(called);
 			Assert.Null(AssetInfoMgr.Instance.FindAssetInfo(url));
+		}
+
+		[Fact]
+		public void AuToStartUnZip_UnpacksTheZippedBundlesOfEachTypeFolderAndDropsTheArchives()
+		{
+			string root = Directory.CreateTempSubdirectory("caller-unzip").FullName;
+			string folder = Path.Combine(root, AssetPath.GetInstance().GetAssetTypeName(EAssetType.ASSET_UI));
+			Directory.CreateDirectory(folder);
+			string bundle = Path.Combine(folder, "login_uipkg.bytes");
+			File.WriteAllText(bundle, "UnityStandInBundle\n");
+			CsharpDisposeFile.CreatZipFile(new List<string> { bundle }, Path.Combine(folder, "zip_ui.bytes"));
+			File.Delete(bundle);
+
+			Assert.True(UnZip.AuToStartUnZip(root));
+
+			Assert.Equal("UnityStandInBundle\n", File.ReadAllText(bundle));
+			Assert.False(File.Exists(Path.Combine(folder, "zip_ui.bytes")));
+			Assert.False(UnZip.AuToStartUnZip(""));
 		}
 	}
 }
