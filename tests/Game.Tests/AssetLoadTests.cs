@@ -10,8 +10,6 @@ using Xunit;
 namespace Game.Tests
 {
 	// Bundles downloaded from the stand-in server's data/ over http://127.0.0.1 and loaded through AssetLoader.
-	// AssetLoader is one queue for the program: the start and the bundle loads don't drive it at the same time.
-	[Collection("AssetLoader")]
 	public class AssetLoadTests : IDisposable
 	{
 		private static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));

@@ -7,8 +7,6 @@ using Xunit;
 namespace Game.Tests
 {
 	// The program's start: the host's scene and the game's own start, against the stand-in server spawned on data/.
-	// AssetLoader is one queue for the program: the start and the bundle loads don't drive it at the same time.
-	[Collection("AssetLoader")]
 	public class StartTests
 	{
 		static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
