@@ -7,20 +7,20 @@ public partial class EffectTools
     /// Loaded effect templates keyed by the unique id returned from LoadAsset or AutoPlayAndDel;
     /// each holds the asset name used to release it.
     /// </summary>
-    public Dictionary<int, EffectBaseInfo> EffectList;
+    public Dictionary<int, EffectBaseInfo> EffectList = new Dictionary<int, EffectBaseInfo>();
 
     /// <summary>
     /// Live timed instances; OnUpdate deletes each once Time.realtimeSinceStartup reaches its
     /// fEndTime.
     /// </summary>
-    public List<DelEffInfo> DelEffLst;
+    public List<DelEffInfo> DelEffLst = new List<DelEffInfo>();
 
 
     /// <summary>
     /// Requests whose asset has not arrived yet; Delete and Clear mark them AlreadyDeleted so a
     /// late load releases the asset instead of registering it.
     /// </summary>
-    private List<EffLoadParam> LoadingEffectList;
+    private List<EffLoadParam> LoadingEffectList = new List<EffLoadParam>();
 
     /// <summary>
     /// Shared counter for unique ids; the first id is 1, so 0 is free to mean "nothing started" and

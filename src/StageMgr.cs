@@ -37,6 +37,12 @@ using System.Runtime.CompilerServices;
                 return s_Instance;
             }
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        StageMgr()
+        {
+            m_ClinetLoader = GlobalScriptInstanceMgr.Instance._DataLoader;
+        }
         public StageCfg                         CurStage                            { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         #endregion
 
