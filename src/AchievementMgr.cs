@@ -13,8 +13,8 @@ public class AchievementMgr
     public int getAwardAchieveId = 0;
     private int m_achieveVersion;
     private List<AchieveProcessInfo> m_processInfosCache;
-    private Dictionary<EAchieveType, int> m_reqVerDic;
-    private Dictionary<EAchieveType, List<AchieveDetailInfo>> m_detailInfoCacheDic;
+    private Dictionary<EAchieveType, int> m_reqVerDic = new Dictionary<EAchieveType, int>();
+    private Dictionary<EAchieveType, List<AchieveDetailInfo>> m_detailInfoCacheDic = new Dictionary<EAchieveType, List<AchieveDetailInfo>>();
     private int m_iCompleteCount;
     private bool m_isGetAward;
     static AchievementMgr _instance;

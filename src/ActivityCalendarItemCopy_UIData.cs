@@ -7,7 +7,7 @@ public class ActivityCalendarItemCopy_UIData
 	/// Must be assigned by the owner before Init or Delete is called, since both dereference it
 	/// without a null check.
 	/// </summary>
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 	string activityItemBtn_Name="activityItemBtn";
 	MonoToScriptParam1Event _activityItemBtn;
 	/// <summary>first attachment:activityItemBtn</summary>

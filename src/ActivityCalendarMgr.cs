@@ -14,7 +14,7 @@ public class ActivityCalendarMgr
 {
     private static ActivityCalendarMgr m_instance;
 
-    private Dictionary<int, List<ActivityTimeWeekData>> m_activeTimeDataDic;
+    private Dictionary<int, List<ActivityTimeWeekData>> m_activeTimeDataDic = new Dictionary<int, List<ActivityTimeWeekData>>();
 
     private int m_dayInWeek;
 
@@ -29,7 +29,7 @@ public class ActivityCalendarMgr
     // 主界面活动日历按钮红点状态
     private bool m_bMainUIActivityCalendarBtnStatus;
 
-    private List<int> m_acitivityIdList;
+    private List<int> m_acitivityIdList = new List<int>();
     //------------------------------------------------------
 
     public static ActivityCalendarMgr GetInstance()

@@ -21,9 +21,9 @@ public class BusinessCardJewelryBoxPanel
     /// </summary>
     private string m_otherTitleSpriteName = "I-Title-ZB";
 
-    private List<JewelryInfo> m_infosCache;
+    private List<JewelryInfo> m_infosCache = new List<JewelryInfo>();
 
-    private List<JewelryBoxPageItem> m_pageList;
+    private List<JewelryBoxPageItem> m_pageList = new List<JewelryBoxPageItem>();
     private int m_pageNum;
     // --------------------- UI组建 ---------------------
     /// <summary>

@@ -20,7 +20,7 @@ public class BusinessCardRelationPanel
     /// Every received entry, unsorted, across pages. Its count decides whether a further page is
     /// requested.
     /// </summary>
-    private List<SimpleBusinessCardInfo> m_infosCache;
+    private List<SimpleBusinessCardInfo> m_infosCache = new List<SimpleBusinessCardInfo>();
 
     private CardRelationGridItem m_recordItem = null;
 

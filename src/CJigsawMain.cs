@@ -34,7 +34,7 @@ public class CJigsawMain
 
 	private string m_szAssetName;
 
-	private Dictionary<int, CJigsawItem> m_dicJigsawItems;
+	private Dictionary<int, CJigsawItem> m_dicJigsawItems = new Dictionary<int, CJigsawItem>();
 
 	/// <summary>
 	/// Lazily replaces a missing widget with the default object, so setters below act on a

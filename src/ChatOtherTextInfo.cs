@@ -5,7 +5,7 @@ public class ChatOtherTextInfo
 	/// <summary>
 	/// Must be assigned by the owner before Init or Delete, which both call into it unguarded.
 	/// </summary>
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 	
 	/// <summary>
 	/// These names must equal the VariableName values exported on the prefab. Renaming either side

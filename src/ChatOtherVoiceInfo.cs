@@ -2,7 +2,7 @@ public class ChatOtherVoiceInfo
 {
     #region Variable
     //音声他人情報
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
     #endregion
 
     

@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class ChatSelfTextInfo
 {
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 	
 	string SelfTextInfo_Name = "SelfTextInfo";
 	GameObject _SelfTextInfo;

@@ -12,7 +12,7 @@ public class ChatSelfVoiceInfo
 	/// This field is never assigned in this class, so the caller must set it before Init or Delete;
 	/// both call into it without a null check.
 	/// </summary>
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
 	string SelfVoiceInfo_Name = "SelfVoiceInfo";
 	GameObject _SelfVoiceInfo;

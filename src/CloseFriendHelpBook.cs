@@ -9,7 +9,7 @@ using UnityEngine;
 public class CloseFriendHelpBook
 {
     private GameObject m_panelGO;
-    private CloseFriendHelpBook_UIData m_uiData;
+    private CloseFriendHelpBook_UIData m_uiData = new CloseFriendHelpBook_UIData();
     private List<GameObject> m_itemList;
 
     private bool m_visible;

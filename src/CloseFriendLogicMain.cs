@@ -9,7 +9,7 @@ public class CloseFriendLogicMain
 
 	private long currShowCharId;
 
-	private List<SCAddCloseFriendRequestMsg> listAddFriendRequest;
+	private List<SCAddCloseFriendRequestMsg> listAddFriendRequest = new List<SCAddCloseFriendRequestMsg>();
 
 	private bool bPostAddCloseFriendRequest;
 
@@ -17,13 +17,13 @@ public class CloseFriendLogicMain
 
 	private Dictionary<long, PlayerBaseInfo> m_curCFriendIdDic;
 
-	private Dictionary<long, CloseFriendInfo> m_cFriendInfoCacheDic;
+	private Dictionary<long, CloseFriendInfo> m_cFriendInfoCacheDic = new Dictionary<long, CloseFriendInfo>();
 
-	private Dictionary<long, float> m_reqDic;
+	private Dictionary<long, float> m_reqDic = new Dictionary<long, float>();
 
 	private float m_reqInterval;
 
-	private CloseFriendPanel m_panelUI;
+	private CloseFriendPanel m_panelUI = new CloseFriendPanel();
 
 	public CloseFriendInfo currentShowInfo;
 

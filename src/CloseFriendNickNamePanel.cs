@@ -320,7 +320,7 @@ public class CloseFriendNickNamePanel
 		}
 	}
 
-	private CloseFriendNickNamePanel_UIData m_uiData;
+	private CloseFriendNickNamePanel_UIData m_uiData = new CloseFriendNickNamePanel_UIData();
 
 	private List<NickNameItem> m_itemList;
 

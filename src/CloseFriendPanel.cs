@@ -11,16 +11,16 @@ public class CloseFriendPanel
     #region 变量
     private GameObject m_panelGO;                       //密友界面gameobject
     private GameObject m_OfflineMask;                   //离线遮罩
-    private CloseFriendPanel_UIData m_uiData;           //UIData
-    private CloseFriendHelpBook m_helpBook;            //密友小书
-    private CloseFriendNickNamePanel m_nickNamePanel;   //修改昵称
+    private CloseFriendPanel_UIData m_uiData = new CloseFriendPanel_UIData();           //UIData
+    private CloseFriendHelpBook m_helpBook = new CloseFriendHelpBook();            //密友小书
+    private CloseFriendNickNamePanel m_nickNamePanel = new CloseFriendNickNamePanel();   //修改昵称
     private bool m_visible;                             //界面隐藏显示状态           
     private UserHeadIconWidget m_myHeadWidget;          //头像
     private UserHeadIconWidget m_cFriendHeadWidget;     //密友头像
     private CloseFriendInfo m_curCFriendInfo;           //当前好友的信息
     private int m_curCloseLevel;                        //当前密友等级
     private string m_focusInputMsg;                     //获取焦点的那个输入框文本
-    private List<CloseFriendListItem> m_friendItemList; //好友列表
+    private List<CloseFriendListItem> m_friendItemList = new List<CloseFriendListItem>(); //好友列表
 
     #endregion
     #region 属性

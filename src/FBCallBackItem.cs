@@ -7,12 +7,12 @@ using IxbeLix;
 /// </summary>
 public class FBCallBackItem
 {
-    fbCallBackItem_UIData m_uiData;
+    fbCallBackItem_UIData m_uiData = new fbCallBackItem_UIData();
     public GameObject m_itemGo;
     //FB好友信息
     public FBCallBackInfo callBackInfo;
 
-    FBHeadIconPanel headIconPanel;
+    FBHeadIconPanel headIconPanel = new FBHeadIconPanel();
 
     /// <summary>
     /// There is no check box here: reading always logs an error and returns false, and setting does

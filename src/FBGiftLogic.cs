@@ -29,7 +29,7 @@ public class FBGiftLogic
 
     FBInviteUI_UIData m_UIData;
 
-    List<GameObject> awardObjs;
+    List<GameObject> awardObjs = new List<GameObject>();
 
     long key;
 

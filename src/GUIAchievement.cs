@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class GUIAchievement : GUIBase
 {
-    private Achievement_UIData m_uiData;
+    private Achievement_UIData m_uiData = new Achievement_UIData();
 
     private Dictionary<EAchieveType, AchievementTypeBtn> m_btnDic;
     private List<AchievementDetailItem> m_detailItemList;

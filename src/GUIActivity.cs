@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 public class GUIActivity : GUIBase
 {
-    private CActivityUIData m_UIData;
+    private CActivityUIData m_UIData = new CActivityUIData();
     private Dictionary<int, CActivityIndex> m_ActivityIndexDic = new Dictionary<int, CActivityIndex>();
     private int m_iCurActivityID;
     public static int m_switchId = -1;

@@ -9,7 +9,7 @@ using ProtoBuf;
 /// </summary>
 public class GUIActivityPreview : GUIBase
 {
-    ActivityPreview_UIData m_UIData;
+    ActivityPreview_UIData m_UIData = new ActivityPreview_UIData();
     ActiveItemXML m_ActiveItem;
     static float[] m_WebOffset = new float[4];
 

@@ -3,7 +3,7 @@ using Thrift.Protocol;
 
 public class GUICamera : GUIBase
 {
-    CameraUIData m_uiData;
+    CameraUIData m_uiData = new CameraUIData();
 	ImagePickerAndroid mImagePickerAndroid = null;
 	ImagePickerIOS mImagePickerIOS = null;
 

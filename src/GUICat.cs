@@ -5,8 +5,8 @@ using IxbeLix;
 
 public class GUICat : GUIBase
 {
-    public List<GameObject> m_listGoMsg;
-    LuckyCatUIData m_UIData;
+    public List<GameObject> m_listGoMsg = new List<GameObject>();
+    LuckyCatUIData m_UIData = new LuckyCatUIData();
     private static GUICat m_Instance = null;
 
     private int _timerTag = 0;

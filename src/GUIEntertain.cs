@@ -6,26 +6,26 @@ using IxbeLix;
 
 public class GUIEntertain : GUIBase 
 {
-	private Entertain_UIData m_UIData;
+	private Entertain_UIData m_UIData = new Entertain_UIData();
 
 	private List<AwardInfo> awardInfos;
-	private List<GameObject> allAwardItemObj;
-	private List<EntertainAwardItemCopyUIData> allAwardItem;
+	private List<GameObject> allAwardItemObj = new List<GameObject>();
+	private List<EntertainAwardItemCopyUIData> allAwardItem = new List<EntertainAwardItemCopyUIData>();
 
-	private List<GameObject> allCountAwardItemObj;
-	private List<CountAwardItemCopyUIData> allCountAwardItem;
+	private List<GameObject> allCountAwardItemObj = new List<GameObject>();
+	private List<CountAwardItemCopyUIData> allCountAwardItem = new List<CountAwardItemCopyUIData>();
 
-	private List<GameObject> allLevelAwardItemObj;
-	private List<LevelAwardItemCopyUIData> allLevelAwardItem;
+	private List<GameObject> allLevelAwardItemObj = new List<GameObject>();
+	private List<LevelAwardItemCopyUIData> allLevelAwardItem = new List<LevelAwardItemCopyUIData>();
 
-	private List<GameObject> allVipAwardItemObj;
-	private List<VipAwardItemCopyUIData> allVipAwardItem;
+	private List<GameObject> allVipAwardItemObj = new List<GameObject>();
+	private List<VipAwardItemCopyUIData> allVipAwardItem = new List<VipAwardItemCopyUIData>();
 
 	// 帮助
 	private List<GameObject> m_helpItemList;
 
-	List<FriendListItemCopyUIData> 	allFriendListItem;
-	List<GameObject> 				allFriendListItemObj;
+	List<FriendListItemCopyUIData> 	allFriendListItem = new List<FriendListItemCopyUIData>();
+	List<GameObject> 				allFriendListItemObj = new List<GameObject>();
 
 	private UIItemContent m_uiItemContent;
 

@@ -8,7 +8,7 @@ using IxbeLix;
 /// </summary>
 public class GUIFBInvite : GUIBase
 {
-	public FBInviteUI_UIData m_uiData;
+	public FBInviteUI_UIData m_uiData = new FBInviteUI_UIData();
 
     private bool isGetFBShareAward
     {
@@ -26,20 +26,20 @@ public class GUIFBInvite : GUIBase
         }
     }
 
-    private List<InviteAwardItem> m_inviteAwardItemList;
+    private List<InviteAwardItem> m_inviteAwardItemList = new List<InviteAwardItem>();
     private List<FBInviteDataItem> m_ShowInviteList;    //當前分頁內可顯示數據
-	private List<FBInviteItem> m_FBInviteList;			//可邀請好友列表
-	private List<FBCallBackItem> m_FBCallbackList;		//召回好友列表
-	private List<FBGiftItem> m_FBGiftList;				//禮物好友列表
-	private List<FBRankItem> m_FBRankList;				//好友列表
+	private List<FBInviteItem> m_FBInviteList = new List<FBInviteItem>();			//可邀請好友列表
+	private List<FBCallBackItem> m_FBCallbackList = new List<FBCallBackItem>();		//召回好友列表
+	private List<FBGiftItem> m_FBGiftList = new List<FBGiftItem>();				//禮物好友列表
+	private List<FBRankItem> m_FBRankList = new List<FBRankItem>();				//好友列表
 
-    private List<FBGiftInfo> m_giftList;                //禮物列表（玩過遊戲的人）
-    private List<FBCallBackInfo> m_recallList;          //召回列表（未來玩過遊戲的人）
+    private List<FBGiftInfo> m_giftList = new List<FBGiftInfo>();                //禮物列表（玩過遊戲的人）
+    private List<FBCallBackInfo> m_recallList = new List<FBCallBackInfo>();          //召回列表（未來玩過遊戲的人）
 
 	private ERankingType m_rankType;					//當前排行榜類型
     private FriendType m_friendType;
 
-    private List<GameObject> awardObjs;                 //獎勵物品
+    private List<GameObject> awardObjs = new List<GameObject>();                 //獎勵物品
 
     private float inviteFinishProgress = 0f;            //完成進度（0.0f~1.0f）
 

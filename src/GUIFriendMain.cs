@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class GUIFriendMain : GUIBase
 {
-	private FriendsMainUIData m_UIData;
+	private FriendsMainUIData m_UIData = new FriendsMainUIData();
 
 	private GameObject cboMainUI;
 

@@ -46,9 +46,9 @@ public partial class GUIGroundRoom : GUIBase
     private IxbeLix.SCFingerGuessResult m_FingerGuessResult;  // 爆骰子结果
     private SOUND_ID[] m_OnRandomSoundID;
     private SOUND_ID[] m_OffRandomSoundID;
-    private List<GroundUIDoubleActCopy> m_listDoubleActionList;
-    private List<GroundUISingleActCopy> m_listSingleActionList;
-    private List<GroundUIPlayerCopy> m_listPlayerUI;
+    private List<GroundUIDoubleActCopy> m_listDoubleActionList = new List<GroundUIDoubleActCopy>();
+    private List<GroundUISingleActCopy> m_listSingleActionList = new List<GroundUISingleActCopy>();
+    private List<GroundUIPlayerCopy> m_listPlayerUI = new List<GroundUIPlayerCopy>();
     private BoxCollider m_OperateAddFriendCol;
     private BoxCollider m_OperatePresentCol;
     private BoxCollider m_OperateCardCol;
@@ -61,14 +61,14 @@ public partial class GUIGroundRoom : GUIBase
     private Vector3 m_lookAtFireworksPosOffeset;
     private Vector3 m_lookAtFireworksRotationOffeset;
     private int m_TimerID;
-    private Dictionary<int, List<Firework>> m_fwTypeDic;
-    private List<FireworksBarItem> m_fwBarItemList;
+    private Dictionary<int, List<Firework>> m_fwTypeDic = new Dictionary<int, List<Firework>>();
+    private List<FireworksBarItem> m_fwBarItemList = new List<FireworksBarItem>();
     private SceneObjectInteractive m_fwActEvt;
     private int m_selectFwType;
     private float m_fwDefaultCDTime;
     private float m_fwCDTime;
     private bool m_isFWCDTime;
-    private List<int> m_timerUidList;
+    private List<int> m_timerUidList = new List<int>();
 
     // 旋转视角相关
     private Vector3 m_cameraDefaultPos;
@@ -81,7 +81,7 @@ public partial class GUIGroundRoom : GUIBase
 
     private bool m_canPlaySpringAction;
 
-    private List<SpringActionItem> m_springActionList;
+    private List<SpringActionItem> m_springActionList = new List<SpringActionItem>();
 
     private GameObject m_CameraAxis;
     private CameraFollow m_CameraFollow;
@@ -94,15 +94,15 @@ public partial class GUIGroundRoom : GUIBase
     private bool m_isHideSideBar;
 
     private bool m_hasOpenedWardrobe;
-    private GroundRoom m_groundMgr;
+    private GroundRoom m_groundMgr = GroundRoom.GetInstance();
     private float curTime;
-    private List<GroundRoomSongItem> m_songItemList;
-    private List<GroundRoomChooseSongItem> m_chooseSongItemList;
+    private List<GroundRoomSongItem> m_songItemList = new List<GroundRoomSongItem>();
+    private List<GroundRoomChooseSongItem> m_chooseSongItemList = new List<GroundRoomChooseSongItem>();
     private GroundRoomChooseSongItem m_lastChooseSongItem;
     private MusicListTabLine m_lastChooseSongData;
     private short m_lastChooseSongId;
     private EMusicType m_curMusicType;
-    private List<string> m_downloadMusicNameList;
+    private List<string> m_downloadMusicNameList = new List<string>();
 
     static GUIGroundRoom()
     {

@@ -6,7 +6,7 @@ using IxbeLix;
 
 public class GUIGuildMain : GUIBase
 {
-    public GuildMainUIData m_UIData;          //界面数据
+    public GuildMainUIData m_UIData = new GuildMainUIData();          //界面数据
     CommonListPage m_ListPage;                // 公会列表的页面
     GuildMemberListCtrlNew cboGuildMemberListCtrlNew;           //下拉列表控件
     GuildInfoBoard m_GuildListInfo;
@@ -2405,7 +2405,7 @@ public class GUIGuildMain : GUIBase
     {
     }
 
-    IxbeLix.AvatarInfo mShopAvatarInfo; // 玩家头像
+    IxbeLix.AvatarInfo mShopAvatarInfo = new IxbeLix.AvatarInfo(); // 玩家头像
 
     void AddShopEvent()
     {

@@ -6,9 +6,9 @@ using UnityEngine;
 /// </summary>
 public class GUILevUp : GUIBase
 {
-    public LevView m_LevView;
-    public VipView m_VipView;
-    public PopView m_PopView;
+    public LevView m_LevView = new LevView();
+    public VipView m_VipView = new VipView();
+    public PopView m_PopView = new PopView();
     public int m_nLevUpEffect;
     public int m_nVipEffect;
     public int m_nPopEffect;

@@ -5,7 +5,7 @@ using IxbeLix;
 
 public class GUIMail : GUIBase
 {
-    private MailUIData m_UIData;
+    private MailUIData m_UIData = new MailUIData();
     
     private MailListPanelCtrl     cboMailListCtrl;
     private UIDraggablePanel     m_MailDragPanel;
@@ -21,7 +21,7 @@ public class GUIMail : GUIBase
     private UIPanel                     m_GiftIconPanel;
     private UIDraggablePanel         m_GiftIconDragPanel;
 
-    private List<int>                 m_IconIDlst;
+    private List<int>                 m_IconIDlst = new List<int>();
     
     private GameObject                 m_ReayTakeUI;
     
@@ -53,7 +53,7 @@ public class GUIMail : GUIBase
     
     //右侧边隧道的拖动面板
     SpringPanel                      m_RightSpring;
-    List<BaseIconDisplay>           m_BaseIconDisplayList;
+    List<BaseIconDisplay>           m_BaseIconDisplayList = new List<BaseIconDisplay>();
 
     //////////////////////////////////////
     //初始化UI

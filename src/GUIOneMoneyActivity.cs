@@ -10,7 +10,7 @@ using UnityEngine;
 /// </summary>
 public class GUIOneMoneyActivity:GUIBase
 {
-	private OneMoneyWin_UIData m_UIData;
+	private OneMoneyWin_UIData m_UIData = new OneMoneyWin_UIData();
 	//活动主UI
 	private System.Collections.Generic.List<OneMoneyTipItem_UIData> _itemList; //帮助项
 	private Dictionary<int,CommonListPage> m_listListPage;//各页详情列表
@@ -27,9 +27,9 @@ public class GUIOneMoneyActivity:GUIBase
 		return m_Instance;
 	}
 	
-	private List<OneMoneyRankItem_UIData> _luckList;         //幸运排行榜
-	private List<OneMoneyTipItem_UIData> m_helpItemList;    //帮助项
-	private List<ResultItem_UIData> m_ResultItemList;    //我的奖励项
+	private List<OneMoneyRankItem_UIData> _luckList = new List<OneMoneyRankItem_UIData>();         //幸运排行榜
+	private List<OneMoneyTipItem_UIData> m_helpItemList = new List<OneMoneyTipItem_UIData>();    //帮助项
+	private List<ResultItem_UIData> m_ResultItemList = new List<ResultItem_UIData>();    //我的奖励项
 	private int _timerTag = 0;
 	
 	

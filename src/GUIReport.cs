@@ -3,7 +3,7 @@ using UnityEngine;
 
 public class GUIReport : GUIBase {
 
-    private Report_UIData m_UIData;
+    private Report_UIData m_UIData = new Report_UIData();
 
     //来自聊天界面的数据
     public static int m_uiPosition;

@@ -6,7 +6,7 @@ using IxbeLix;
 
 public class GUISearchPlayer : GUIBase
 {
-	public SearchPlayer_UIData m_UIData;
+	public SearchPlayer_UIData m_UIData = new SearchPlayer_UIData();
 
 	private IxbeLix.PlayerAppearanceInfo m_ShowAppearanceInfo;
 

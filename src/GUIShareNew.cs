@@ -4,11 +4,11 @@ using System;
 
 public class GUIShareNew : GUIBase
 {
-    public ShareUIData m_UIData;
+    public ShareUIData m_UIData = new ShareUIData();
     UserHeadIconWidget m_headIconWidget;
     private Vector2 m_savaPngSize;
     private float   m_zoom;
-    private BaseIconDisplay m_picDisplay;
+    private BaseIconDisplay m_picDisplay = new BaseIconDisplay();
     private GameObject m_buffClone;
     private UITexture m_buffTexture;
     private bool m_isPlayTweenAnimationFinish = false;

@@ -4,10 +4,10 @@ using UnityEngine;
 
 public class GUISignIn : GUIBase
 {
-    private SignIn_UIData m_uiData;
-    private List<SignInAwardItem> m_itemList;
-    private SignInDetailPanel m_detailPanel;
-    private SignInHelpBook m_helpBook;
+    private SignIn_UIData m_uiData = new SignIn_UIData();
+    private List<SignInAwardItem> m_itemList = new List<SignInAwardItem>();
+    private SignInDetailPanel m_detailPanel = new SignInDetailPanel();
+    private SignInHelpBook m_helpBook = new SignInHelpBook();
 
     private void OnClickSignInBtn(MonoToScriptBase MonoParam)
     {

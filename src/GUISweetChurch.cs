@@ -12,7 +12,7 @@ public class GUISweetChurch : GUIBase
 		finised = 2,
 	}
 
-	private SweetChurchUIData m_UIData;
+	private SweetChurchUIData m_UIData = new SweetChurchUIData();
 
 	private long m_maleID;
 	private long m_femaleID;

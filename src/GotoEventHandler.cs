@@ -11,7 +11,7 @@ public class GotoEventHandler
 {
     private static GotoEventHandler m_instance;
     private Dictionary<int, Level> m_lvOpenDic;
-    private Dictionary<int, object> m_gotoParamters;
+    private Dictionary<int, object> m_gotoParamters = new Dictionary<int, object>();
 
     /// <summary>
     /// Created lazily on first use and not guarded against threads. The level map is built once, at

@@ -76,20 +76,20 @@ public partial class GroundRoom
 	private object m_LastEnterBoxEvent;
 
 	//-------------------------
-	private List<GroundRoomPlayer> m_listRoomPlayer;   //队伍成员列表
-	private List<int> m_listExtraAnim;
-	private List<Transform> m_listSpringCopy;
-	private List<SpringPoint> m_listSpringInst;
-	private List<AnimListTabLine> m_listDanceAreaAnim;
+	private List<GroundRoomPlayer> m_listRoomPlayer = new List<GroundRoomPlayer>();   //队伍成员列表
+	private List<int> m_listExtraAnim = new List<int>();
+	private List<Transform> m_listSpringCopy = new List<Transform>();
+	private List<SpringPoint> m_listSpringInst = new List<SpringPoint>();
+	private List<AnimListTabLine> m_listDanceAreaAnim = new List<AnimListTabLine>();
 	private List<SceneObjectInteractive> m_listActEvent;
-	private Dictionary<int, bool> m_actionLockDic;
+	private Dictionary<int, bool> m_actionLockDic = new Dictionary<int, bool>();
 
-	private List<IxbeLix.SCFingerGuessFinish> m_listFingerGuessFinish;
+	private List<IxbeLix.SCFingerGuessFinish> m_listFingerGuessFinish = new List<IxbeLix.SCFingerGuessFinish>();
 	private EGroundEntryType m_curEntryType;
 	private List<GameObject> m_fireworksEffectRootList;
-	private List<long> m_otherFingerGuessInviteCharIdList;
+	private List<long> m_otherFingerGuessInviteCharIdList = new List<long>();
 
-	private Dictionary<int, IxbeLix.BoxData> m_SpringBoxDict;
+	private Dictionary<int, IxbeLix.BoxData> m_SpringBoxDict = new Dictionary<int, IxbeLix.BoxData>();
 	private MonoToScriptParam2Event m_OnLastSpringBox;
 
 	//-------------------------

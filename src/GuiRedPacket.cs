@@ -26,8 +26,8 @@ public class GuiRedPacket : GUIBase
 
     private RedPacketUIData m_UIData;
 
-    private List<InfoItem> m_InfoItemList;
-    private List<RedPackageLv> m_totalMoneyList;
+    private List<InfoItem> m_InfoItemList = new List<InfoItem>();
+    private List<RedPackageLv> m_totalMoneyList = new List<RedPackageLv>();
 
     private GameProductData curMoney;
 
@@ -41,7 +41,7 @@ public class GuiRedPacket : GUIBase
     private RedPacketHelpBook m_helpBook = new RedPacketHelpBook();
     //////////////////////////////////////////////////////////
     //红包界面图标设置
-    private BaseIconDisplay m_StarIcon;
+    private BaseIconDisplay m_StarIcon = new BaseIconDisplay();
 
     //当前聊天频道
     private ECHAT_CHANNEL m_saveCahtChannel;
@@ -63,10 +63,10 @@ public class GuiRedPacket : GUIBase
     private long curInfoRedId = 0;
 
     // 历史界面：发出的红包列表
-    private List<HistorySendItem> hisSendList;
+    private List<HistorySendItem> hisSendList = new List<HistorySendItem>();
 
     // 历史界面：收到的红包列表
-    private List<HistoryRecvItem> hisRecvList;
+    private List<HistoryRecvItem> hisRecvList = new List<HistoryRecvItem>();
 
     // 红包初始化
     public override void OnInitMainUI()

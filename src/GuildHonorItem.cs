@@ -149,7 +149,7 @@ public class GuildHonorItem
         }
     }
 
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
     private string GuildHonorItemIcon_Name = @"GuildHonorItemIcon";
     private UITexture _GuildHonorItemIcon;
     private string GuildHonorItemTemplate_Name = @"GuildHonorItemTemplate";

@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class GuildListItemCopy : CommonListItemCopy
 {
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
     //export variables
     private string ApplyJoinEvent_Name;

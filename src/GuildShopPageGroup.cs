@@ -8,7 +8,7 @@ using IxbeLix;
 public class GuildShopPageGroup : UIGridItem
 {
     //一个商城页一组两个商品
-    List<GuildShopListItem> m_shopItemList;
+    List<GuildShopListItem> m_shopItemList = new List<GuildShopListItem>();
 
     //公会商城ui数据
     GuildShopPage_UIdata m_uiData;

@@ -11,7 +11,7 @@ public class GuildTaskPanel : Sington<GuildTaskPanel>
     /// <summary>
     /// 任务面板
     /// </summary>
-    private GuildTask_UIData m_UIData;
+    private GuildTask_UIData m_UIData = new GuildTask_UIData();
 
     /// <summary>
     /// 左侧头像

@@ -414,7 +414,7 @@ public class GuildTaskRankItemCopy : CommonListItemCopy
 	{
 		RankItemCopy_Active = false;
 	}
-    BaseIconDisplay icon;
+    BaseIconDisplay icon = new BaseIconDisplay();
 	/// <summary>
 	/// The row is made visible before the checks, so a null or non-matching record still shows the
 	/// row with whatever it displayed last.

@@ -16,7 +16,7 @@ public class HistoryRecvItem
     /// Init configures this with the item's icon texture, and Delete releases it. The object must
     /// be assigned before either call.
     /// </summary>
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
     /// <summary>
     /// Each *_Name string is compared with ExportData.VariableName in Init. A binding whose name
     /// matches no entry stays null until its property returns the shared fallback.

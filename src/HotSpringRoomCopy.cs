@@ -9,7 +9,7 @@ using UnityEngine;
 public class HotSpringRoomCopy : CommonListItemCopy
 {
     //---------系统代码--禁止改动--自动生成---开始---------
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
     private string roomCardGrid_Name = "roomCardGrid";
     private UIGrid _roomCardGrid;
 

@@ -9,7 +9,7 @@ public class LoverHelpBook
 {
 	private GameObject m_panelGO;
 
-	private LoverHelpBook_UIData m_uiData;
+	private LoverHelpBook_UIData m_uiData = new LoverHelpBook_UIData();
 
 	private List<GameObject> m_itemList;
 

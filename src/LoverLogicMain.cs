@@ -148,7 +148,7 @@ public class LoverLogicMain
     //是否提示添加请求，跳舞时不提示
     private bool bPostAddLoverRequest = false;
 
-    private LoverPanel m_panelUI;
+    private LoverPanel m_panelUI = new LoverPanel();
     public bool m_isShowUI;
     public bool m_isHaveCanGetAward = false;
     private int m_getAwardLevel = 0;

@@ -13,7 +13,7 @@ public class LoverNickNamePanel  {
     private GameObject m_panelGO;
 
     // ui数据
-    private LoverNickNamePanel_UIData m_uiData;
+    private LoverNickNamePanel_UIData m_uiData = new LoverNickNamePanel_UIData();
 
     // item列表
     private List<NickNameItem> m_itemList;

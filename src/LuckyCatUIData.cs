@@ -8,7 +8,7 @@ public class LuckyCatUIData
     /// Filled only by InitList, in the fixed order num0 to num4, so index 0 is always num0. It must
     /// be assigned before InitList is called, because InitList clears it without a null check.
     /// </summary>
-    public List<UISpinSprite> m_listSS;
+    public List<UISpinSprite> m_listSS = new List<UISpinSprite>();
 
     #region ExportData
         public GameObject ObjectRoot;

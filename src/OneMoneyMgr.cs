@@ -17,8 +17,8 @@ public class OneMoneyMgr
 
     private int m_iQueryType;
     
-    private List<int> _itemVersionList;
-    private Dictionary<byte, DeposerVersionInfo> m_dicVersion;
+    private List<int> _itemVersionList = new List<int>();
+    private Dictionary<byte, DeposerVersionInfo> m_dicVersion = new Dictionary<byte, DeposerVersionInfo>();
 
     //currly screoller info
     public DeposerScroller CurScroller = null;
@@ -35,7 +35,7 @@ public class OneMoneyMgr
     public DateTime _lastOpenDate;//上一次开启的时间
     public int _lastTimes; //上次期号
     public List<DeposerResult> _rewardList; //上次中奖列表 
-    public Dictionary<int, DeposerInfo> _oneMoneyList;
+    public Dictionary<int, DeposerInfo> _oneMoneyList = new Dictionary<int, DeposerInfo>();
     public DeposerActivityState ActivityState = DeposerActivityState.GOING;
 
 

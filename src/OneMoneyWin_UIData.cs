@@ -895,5 +895,5 @@ public partial class OneMoneyWin_UIData {
 	/// Plain public field with no fallback. Unlike the parts above, it can be null until something
 	/// assigns it.
 	/// </summary>
-	public List<AwardItem_UIData> _itemList;
+	public List<AwardItem_UIData> _itemList = new List<AwardItem_UIData>();
 }

@@ -9,7 +9,7 @@ using Thrift.Protocol;
 public class RankItem_UIData : CommonListItemCopy
 {
     #region FB和HeadIcon的初始化
-    private FBHeadIconPanel mFBIcon;
+    private FBHeadIconPanel mFBIcon = new FBHeadIconPanel();
     private BaseIconDisplay mIcon;
     #endregion
 

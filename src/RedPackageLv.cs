@@ -21,7 +21,7 @@ public class RedPackageLv
     /// Caller must assign this before Init, because Init calls IconDisplay.Init and Delete calls
     /// IconDisplay.Delete with no null check, so leaving it null throws in both.
     /// </summary>
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
 	/// <summary>
 	/// Each *_Name string must match an exported VariableName exactly; a mismatch leaves that part

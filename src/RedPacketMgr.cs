@@ -20,7 +20,7 @@ public class RedPacketMgr
     public int OnlineRoom;
     public int OnlineGuild;
     public int GuildCount;
-    private Dictionary<IxbeLix.LuckyMoneyType, LastSendRedpacketData> m_lastSendDataDic;
+    private Dictionary<IxbeLix.LuckyMoneyType, LastSendRedpacketData> m_lastSendDataDic = new Dictionary<IxbeLix.LuckyMoneyType, LastSendRedpacketData>();
     private IxbeLix.LuckyMoneyType defaultTarget;
     public IxbeLix.LuckyMoneyType CurMoneyType;
     public IxbeLix.LuckyMoneyType CurSelectType;

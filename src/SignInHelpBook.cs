@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// </summary>
 public class SignInHelpBook
 {
-    signInHelpBook_UIData m_uiData;
+    signInHelpBook_UIData m_uiData = new signInHelpBook_UIData();
     List<GameObject> m_itemList;
     GameObject m_panelGO;
     bool m_visible = false;

@@ -14,8 +14,8 @@ public class TaskManager
 
     private int m_iCompleteCount = 0;
     private int m_iSocialComplateCount = 0;
-    private List<CourseTaskData> m_curMainTaskDataArray;
-    private List<CourseTaskData> m_curSocialTaskDataArray;
+    private List<CourseTaskData> m_curMainTaskDataArray = new List<CourseTaskData>();
+    private List<CourseTaskData> m_curSocialTaskDataArray = new List<CourseTaskData>();
     private int m_appointedTaskType = -1; //指定打开的TaskUI的二级界面  
     private float m_reqInterval = 0;
     private float m_InteractionreqInterval = 0;

@@ -51,7 +51,7 @@ public class TouchBodyMgr
     /// Names of the cursor assets that finished loading, kept so the unload step deletes only what
     /// was actually loaded.
     /// </summary>
-    private List<string> m_touchAssetDataList;
+    private List<string> m_touchAssetDataList = new List<string>();
     private GameObject m_touchHand;
     private GameObject m_touchHandMovie;
     ParticleSystem m_handParticle;

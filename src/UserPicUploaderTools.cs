@@ -55,7 +55,7 @@ public class UserPicUploaderTools : MonoBehaviour
     /// </summary>
     private UploadCoroutine tempAddUploadCoroutine = null;    // 单线程运行在同一帧
 
-    private List<UploadCoroutine> listUploadCoroutine;
+    private List<UploadCoroutine> listUploadCoroutine = new List<UploadCoroutine>();
 
     Jpeg JpegProcessor = null;
     #endregion

@@ -32,8 +32,8 @@ public class WishingSystem
     long inviteAchieveWishId;
     EWishUIPage currPage;
     Wish achieveWish;
-    List<Wish> listRealizedWishing;
-    List<Wish> listUnRealizedWishing;
+    List<Wish> listRealizedWishing = new List<Wish>();
+    List<Wish> listUnRealizedWishing = new List<Wish>();
 
     public long CurrShowCharId { [MethodImpl(MethodImplOptions.NoInlining)] get { return currShowCharId; } }
     public bool isSelf { [MethodImpl(MethodImplOptions.NoInlining)] get { return currShowCharId == selfCharId; } }

@@ -215,7 +215,7 @@ public class fbCallBackItem_UIData : CommonListItemCopy
         m_callBItemGo_Active = false;
     }
 
-    private FBHeadIconPanel mFBIcon;
+    private FBHeadIconPanel mFBIcon = new FBHeadIconPanel();
     private BaseIconDisplay mIcon;
     private IxbeLix.FBFriendBaseInfo friendInfo;
     public override void OnSetCellData(Thrift.Protocol.TBase pData)
