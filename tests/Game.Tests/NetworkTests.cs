@@ -50,6 +50,16 @@ namespace Game.Tests
 			return !Server.Poll(300000, SelectMode.SelectRead);
 		}
 
+		// Drops what an earlier test left unread.
+		public void Drain()
+		{
+			byte[] rest = new byte[4096];
+			while (Server.Poll(100000, SelectMode.SelectRead))
+			{
+				Server.Receive(rest);
+			}
+		}
+
 		private byte[] Receive(int size)
 		{
 			byte[] data = new byte[size];
@@ -82,6 +92,7 @@ namespace Game.Tests
 		public NetworkTests(NetworkLink link)
 		{
 			m_Link = link;
+			m_Link.Drain();
 		}
 
 		private static byte[] Body(byte[] frame)
