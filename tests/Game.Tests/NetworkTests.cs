@@ -18,11 +18,13 @@ namespace Game.Tests
 		public ClientNetwork Network;
 		public Socket Server;
 		private TcpListener m_Listener;
+		private GameObject m_Scene;
 
 		public NetworkLink()
 		{
-			GameObject common = GameObject.Find("/CommonScript") ?? new GameObject("CommonScript");
+			GameObject common = GameObject.Find("/CommonScript");
 			GameObject go = new GameObject("ClientNetwork");
+			m_Scene = common == null ? (common = new GameObject("CommonScript")) : go;
 			go.transform.parent = common.transform;
 			Network = go.AddComponent<ClientNetwork>();
 			go.AddComponent<ClientLogin>();
@@ -82,6 +84,8 @@ namespace Game.Tests
 			Network.CloseConnect();
 			Server.Close();
 			m_Listener.Stop();
+			// The scene objects go, so that a later start of the program makes its own.
+			UnityEngine.Object.DestroyImmediate(m_Scene);
 		}
 	}
 
