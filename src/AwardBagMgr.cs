@@ -45,7 +45,7 @@ public partial class AwardBagMgr
     /// Never assigned in the shown code, so while it stays null ClearAwardBag and AddAwardInfo do
     /// nothing and the bag stays empty.
     /// </summary>
-    private List<AwardInfo> m_lstAwardInfo;
+    private List<AwardInfo> m_lstAwardInfo = new List<AwardInfo>();
     private IxbeLix.PrizeType m_eAwardType;
     private AwardCallbackParam m_CallbackData;
     private string m_strInfo;

@@ -13,7 +13,7 @@ public class AwardExchangMgr
 	private int m_countdownTime;
 	private int m_showedViewIndex;
 
-	private Dictionary<int, int> m_costItemNumDict;
+	private Dictionary<int, int> m_costItemNumDict = new Dictionary<int, int>();
 	private List<ChangeItem> m_changeItemList;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

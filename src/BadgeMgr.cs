@@ -13,7 +13,7 @@ public partial class BadgeMgr{
 	private Dictionary<int, string> m_unlockMsgDic;
 	private List<IxbeLix.BadgeInfo> m_nowBadgeListCache;
 	private List<IxbeLix.BadgeInfo> m_bagBadgeListCache;
-	private List<int> m_newBadgesList;
+	private List<int> m_newBadgesList = new List<int>();
 
 	private bool m_hasInitData;
 	private bool m_hasGetNewBadge;

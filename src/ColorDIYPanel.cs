@@ -15,7 +15,7 @@ public partial class ColorDIYPanel
     /// <summary>
     /// 染色面板组件管理
     /// </summary>
-    private ColorDIY_UIData m_uiData;
+    private ColorDIY_UIData m_uiData = new ColorDIY_UIData();
     /// <summary>
     /// 染色试穿舞者对象 
     /// </summary>
@@ -27,7 +27,7 @@ public partial class ColorDIYPanel
     /// <summary>
     /// 染色细节面板
     /// </summary>
-    private ColorDIYDetailPanel m_detailPanel;
+    private ColorDIYDetailPanel m_detailPanel = new ColorDIYDetailPanel();
     /// <summary>
     /// 染色道具提示面板
     /// </summary>
@@ -35,11 +35,11 @@ public partial class ColorDIYPanel
     /// <summary>
     /// 染色盒子物品链表
     /// </summary>
-    private List<ColorBoxItem> m_colorItemList;
+    private List<ColorBoxItem> m_colorItemList = new List<ColorBoxItem>();
     /// <summary>
     /// 染色物品链表
     /// </summary>
-    private List<ColorDIYAvtItem> m_diyAvtItemList;
+    private List<ColorDIYAvtItem> m_diyAvtItemList = new List<ColorDIYAvtItem>();
     /// <summary>
     /// 选中的染色物品
     /// </summary>
@@ -74,7 +74,7 @@ public partial class ColorDIYPanel
     /// <summary>
     /// 染色需要消耗的道具数量
     /// </summary>
-    private ColorBallCost m_colorBallCost;
+    private ColorBallCost m_colorBallCost = new ColorBallCost();
     /// <summary>
     /// 玩家身上拥有的彩球数量
     /// </summary>

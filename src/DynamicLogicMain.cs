@@ -558,7 +558,7 @@ public partial class DynamicLogicMain
 
     private int m_iNoteMaxCount;
 
-    private BetterList<DynamicLogicMain.BaseNote> m_DynNoteList;
+    private BetterList<DynamicLogicMain.BaseNote> m_DynNoteList = new BetterList<DynamicLogicMain.BaseNote>();
 
     private int m_NoteIndex;
 

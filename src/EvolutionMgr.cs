@@ -22,9 +22,9 @@ public class EvolutionMgr
     /// <summary>
     /// Index by GroupID, then by part, then the entries in config order.
     /// </summary>
-    Dictionary<int, Dictionary<EAvatarParts, List<NewEvolve>>> m_evoConfDic;
-    List<AvatarItem> m_suitBagItemList;
-    List<AvatarItem> m_decoBagItemList;
+    Dictionary<int, Dictionary<EAvatarParts, List<NewEvolve>>> m_evoConfDic = new Dictionary<int, Dictionary<EAvatarParts, List<NewEvolve>>>();
+    List<AvatarItem> m_suitBagItemList = new List<AvatarItem>();
+    List<AvatarItem> m_decoBagItemList = new List<AvatarItem>();
 
     public static EvolutionMgr GetInstance()
     {

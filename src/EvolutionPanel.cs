@@ -55,9 +55,9 @@ public class EvolutionPanel
 
 	private long m_lastSelectedId;
 
-	private BaseIconDisplay m_nowEvoIcon;
+	private BaseIconDisplay m_nowEvoIcon = new BaseIconDisplay();
 
-	private BaseIconDisplay m_nextEvoIcon;
+	private BaseIconDisplay m_nextEvoIcon = new BaseIconDisplay();
 
 	private bool m_isHSBValueChanged;
 

@@ -35,10 +35,10 @@ public class GUIAthleticsPublic : GUIBase
     private GameObject m_objTrdtParent;
     private GameObject m_ojDyParent;
     
-    private BaseIconDisplay m_SelfHeadIcon;
-    private BaseIconDisplay m_BossHeadIcon;
-    private BaseIconDisplay m_BattleInfoSelfIcon;
-    private BaseIconDisplay m_BattleInfoOtherIcon;
+    private BaseIconDisplay m_SelfHeadIcon = new BaseIconDisplay();
+    private BaseIconDisplay m_BossHeadIcon = new BaseIconDisplay();
+    private BaseIconDisplay m_BattleInfoSelfIcon = new BaseIconDisplay();
+    private BaseIconDisplay m_BattleInfoOtherIcon = new BaseIconDisplay();
 
     private float m_ChatButtonMoveX;
 
@@ -64,7 +64,7 @@ public class GUIAthleticsPublic : GUIBase
     // 打榜赛逻辑 //
     private AnnounceCheerBar mAnnounceCheerBar = null ;
     // 打榜赛主播头像
-    private BaseIconDisplay mAnnounceIcon;
+    private BaseIconDisplay mAnnounceIcon = new BaseIconDisplay();
 
 
     public Vector3 mPrintScreenSignCenterSrcPos;

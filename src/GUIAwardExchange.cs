@@ -8,10 +8,10 @@ using UnityEngine;
 /// </summary>
 public class GUIAwardExchange : GUIBase
 {
-    private AwardExchange_UIData m_uiData;
-    private Dictionary<int, AwardExchangeItemPage> m_itemPageDict; 
-    private Dictionary<int, AwardExchangeChangeItem> m_changeItemDict;
-    private Dictionary<int, AwardExchangeCostItem> m_costItemDict; 
+    private AwardExchange_UIData m_uiData = new AwardExchange_UIData();
+    private Dictionary<int, AwardExchangeItemPage> m_itemPageDict = new Dictionary<int, AwardExchangeItemPage>(); 
+    private Dictionary<int, AwardExchangeChangeItem> m_changeItemDict = new Dictionary<int, AwardExchangeChangeItem>();
+    private Dictionary<int, AwardExchangeCostItem> m_costItemDict = new Dictionary<int, AwardExchangeCostItem>(); 
     private List<IxbeLix.ChangeItem> m_changItems;
     private int m_timer;
     private int m_countdown;

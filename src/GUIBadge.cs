@@ -22,7 +22,7 @@ public class GUIBadge : GUIBase
     private List<UIBadgeItem>  m_nowBadgeList = null;
     private List<UIBadgeItem>  m_bagBadgeList = null;
 
-    private Dictionary<int, IxbeLix.BadgeInfo> m_tryOnListDic;
+    private Dictionary<int, IxbeLix.BadgeInfo> m_tryOnListDic = new Dictionary<int, IxbeLix.BadgeInfo>();
 
    
     private BadgeCfg m_badgeCfg = null;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 public class GUIConstellationSwap : GUIBase
 {
     private int m_nConstellationIndex;
-    private Hashtable m_listStarGroups;
+    private Hashtable m_listStarGroups = new Hashtable();
     private UICenterOnChild m_StarGroupCenterScript;
     private UIGrid m_StarGroupGrid;
 
@@ -15,12 +15,12 @@ public class GUIConstellationSwap : GUIBase
     private GameObject m_TipReceiveBtnObj;
 
     private Hashtable m_ItemList;
-    private List<int> m_consUiList;
+    private List<int> m_consUiList = new List<int>();
     private UIGrid m_ItemPanelGrid;
     private UIPanel m_ItemPanel;
     private GameObject m_SwapItemObj;
-    private List<int> m_SwapItemList;
-    private List<GameObject> m_SwapItemListObj;
+    private List<int> m_SwapItemList = new List<int>();
+    private List<GameObject> m_SwapItemListObj = new List<GameObject>();
     private UISprite m_SexSprite;
     private GameObject m_SelSwapItemObj;
     private GameObject m_PlayerInfoObj;
@@ -28,9 +28,9 @@ public class GUIConstellationSwap : GUIBase
     private PlayerRotationSliderEvent m_RotaScript;
     private GameObject m_PlayerMale;
     private GameObject m_PlayerFemale;
-    private Hashtable m_ConsUIObjTable;
+    private Hashtable m_ConsUIObjTable = new Hashtable();
 
-    private List<GameObject> m_PlayerConflictObjs;
+    private List<GameObject> m_PlayerConflictObjs = new List<GameObject>();
 
 
     public override void OnInitMainUI()

@@ -7,9 +7,9 @@ using UnityEngine;
 /// </summary>
 public class GUIDecompose : GUIBase
 {
-    public Decompose_UIData m_UIData;  //uiData
+    public Decompose_UIData m_UIData = new Decompose_UIData();  //uiData
 
-    public DecomposeBackResCopy m_rsultData;
+    public DecomposeBackResCopy m_rsultData = new DecomposeBackResCopy();
     private DeComposeAwardShow m_DecomUIShow;
 
     #region 生命周期函数

@@ -10,10 +10,10 @@ using IxbeLix;
 
 public class GUIFirstRecharge : GUIBase
 {
-	private FirstRecharge_UIData m_UIData;
+	private FirstRecharge_UIData m_UIData = new FirstRecharge_UIData();
 	private int awardEffId;
-	private List<ItemCopyUIData> allAwardItem;
-	private List<GameObject> allAwardItemObj;
+	private List<ItemCopyUIData> allAwardItem = new List<ItemCopyUIData>();
+	private List<GameObject> allAwardItemObj = new List<GameObject>();
 	private int minWaitTime;
 	private int maxWaitTime;
 	private int idleActionID;

@@ -5,7 +5,7 @@ using IxbeLix;
 
 public class GUILimitBuy : GUIBase 
 {
-    public LimitSaleUIData m_uiData;
+    public LimitSaleUIData m_uiData = new LimitSaleUIData();
     private GameObject m_objItemDetail;
     private UIDraggablePanel	m_MallPageDragPanel	 = null; 
     private UIMallItemDetailLimit	m_UIMallItemDetail = new UIMallItemDetailLimit();

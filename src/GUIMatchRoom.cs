@@ -16,13 +16,13 @@ public partial class GUIMatchRoom : GUIBase
     /// </summary>
     private int m_iLastMusicDownProgress;
     private int m_RoomId;
-    private List<RoomPlayerUIInfo> m_listRoomPlayer;
-    private List<RoomPlayerUIInfo> m_listRoomObserver;
-    private RoomUIData m_UIData;
+    private List<RoomPlayerUIInfo> m_listRoomPlayer = new List<RoomPlayerUIInfo>();
+    private List<RoomPlayerUIInfo> m_listRoomObserver = new List<RoomPlayerUIInfo>();
+    private RoomUIData m_UIData = new RoomUIData();
     private bool m_ShowBtnTweenForward;
-    private SOUND_ID[] m_OnRandomSoundID;
-    private SOUND_ID[] m_OffRandomSoundID;
-    private List<RoomUIActCopy> m_listSingleAction;
+    private SOUND_ID[] m_OnRandomSoundID = new SOUND_ID[3];
+    private SOUND_ID[] m_OffRandomSoundID = new SOUND_ID[3];
+    private List<RoomUIActCopy> m_listSingleAction = new List<RoomUIActCopy>();
     private UITexture m_ModeTex;
     private UserHeadIconWidget m_ModeWidget;
     private UILabel m_ModeLabel;
@@ -41,7 +41,7 @@ public partial class GUIMatchRoom : GUIBase
     private UILabel m_RoomStyleLabel;
     private UILabel m_RoomChannelLabel;
     private UISprite m_RoomChannelSprite;
-    private BaseIconDisplay m_SceneIconDisplay;
+    private BaseIconDisplay m_SceneIconDisplay = new BaseIconDisplay();
     private UISlicedSprite m_PerformanceSprite;
     private UILabel m_PerformanceLabel;
     private TweenPosition m_BottomTweenPosition;
@@ -106,13 +106,13 @@ public partial class GUIMatchRoom : GUIBase
     private GameObject m_ReadyBtnCancelObject;
     private UILabel m_ReadyBtnOKLabel;
     private UILabel m_ReadyBtnCancelLabel;
-    private BaseIconDisplay maleIcon;
-    private BaseIconDisplay femaleIcon;
+    private BaseIconDisplay maleIcon = new BaseIconDisplay();
+    private BaseIconDisplay femaleIcon = new BaseIconDisplay();
     private float curTime;
-    private List<UITexture> m_PhotoTextureList;
-    private List<UISlicedSprite> m_PhotoSideList;
+    private List<UITexture> m_PhotoTextureList = new List<UITexture>();
+    private List<UISlicedSprite> m_PhotoSideList = new List<UISlicedSprite>();
     private bool m_roomNameVisible;
-    private List<CreateRoomNameItem> m_nameItemList;
+    private List<CreateRoomNameItem> m_nameItemList = new List<CreateRoomNameItem>();
     private bool isToMax;
     private MarryThanking selectedThank;
     private GameObject m_objCloneStageTex;

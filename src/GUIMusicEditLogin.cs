@@ -12,7 +12,7 @@ public class GUIMusicEditLogin : GUIBase
     private UISlider m_ProgressBar;
 
     private UILabel m_UDIDLabel;
-    private List<string> m_ValidIds;
+    private List<string> m_ValidIds = new List<string>();
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void OnInitMainUI() 

@@ -82,7 +82,7 @@ public partial class GUIPlayStat
 
 	#region 挑战赛 通告 成功与失败面板
 	public StatComplete mAnnounceSuccessPanel;
-	public StatFail mAnnounceFailPanel;
+	public StatFail mAnnounceFailPanel = new StatFail();
 	#endregion
 
 	private PlayStat_UIData m_uiData;

@@ -468,7 +468,7 @@ public class GUIPreview : GUIBase
 	}
 
 	// Fields
-    private GUIPreviewData m_UIData;
+    private GUIPreviewData m_UIData = new GUIPreviewData();
     private static GUICat m_Instance;
     private Int32 m_id;
     private IxbeLix.PrizeTypeBase m_type;
@@ -476,5 +476,5 @@ public class GUIPreview : GUIBase
     private List<BaseAvatar> m_listBaseAvatart;
     private String m_previewUISzname;
     private GameObject m_previewUIObject;
-    private List<PreviewSuitItem_UIData> m_listSuitItem;
+    private List<PreviewSuitItem_UIData> m_listSuitItem = new List<PreviewSuitItem_UIData>();
 }

@@ -26,11 +26,11 @@ public class GUIRandomTask : GUIBase
 
     public RandomTaskSubPanel mRandomTaskSubPanel;
 
-    public List<RandomTaskSubPanel> mSubPanelList;
+    public List<RandomTaskSubPanel> mSubPanelList = new List<RandomTaskSubPanel>();
 
-    public List<RandomTaskSubPanel> mTotalSubPanelList;
+    public List<RandomTaskSubPanel> mTotalSubPanelList = new List<RandomTaskSubPanel>();
 
-    public GUIRandomTaskData mGUIRandomTaskData;
+    public GUIRandomTaskData mGUIRandomTaskData = new GUIRandomTaskData();
 
     private Vector2 mDelta;
 

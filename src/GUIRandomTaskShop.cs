@@ -10,11 +10,11 @@ public class GUIRandomTaskShop : GUIBase
 {
 	private PlayerAvatarBodyCtrl mPlayerAvatarBodyCtrl;
 	public GameObject mPanelCopy;
-	public List<ShopSubPanel> mPanelList;
+	public List<ShopSubPanel> mPanelList = new List<ShopSubPanel>();
 	public UIGrid mGrid;
 
     public UILabel mPerfCouponLabel;
-    public GUIRandomTaskShopData mGUIRandomTaskShopData;
+    public GUIRandomTaskShopData mGUIRandomTaskShopData = new GUIRandomTaskShopData();
 	public static string SC_SHADER_GRAY = "Unlit/Gray Transparent2";
 	public static string SC_SHADER_NORMAL = "Unlit/Transparent Colored2";
 

@@ -5,10 +5,10 @@ using UnityEngine;
 
 public class GUIRecharge : GUIBase
 {
-    private RechargeUIData m_UIData;
-    private List<RechargeItem> m_lstRechargeItem;
-    private List<VipPrivilegeItem> m_PrivilegeList;
-    private List<RecordItem> m_recordLstItems;
+    private RechargeUIData m_UIData = new RechargeUIData();
+    private List<RechargeItem> m_lstRechargeItem = new List<RechargeItem>();
+    private List<VipPrivilegeItem> m_PrivilegeList = new List<VipPrivilegeItem>();
+    private List<RecordItem> m_recordLstItems = new List<RecordItem>();
     private int _showVipNowlv;
     private int showVipNowLv
     {
@@ -122,7 +122,7 @@ public class GUIRecharge : GUIBase
     {
         public GameObject obj;
     }
-    List<FirstAwardItemStruct> awardItemList;
+    List<FirstAwardItemStruct> awardItemList = new List<FirstAwardItemStruct>();
     private void DestoryAllAwardItem()
     {
         for (int i = 0; i < awardItemList.Count; i++)

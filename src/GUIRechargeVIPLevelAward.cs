@@ -19,15 +19,15 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
     private int curSelWeek;
     private int curDayPackageID;
 
-    private VIPAwardPanelUIData uiData;
+    private VIPAwardPanelUIData uiData = new VIPAwardPanelUIData();
     public int TotalTime;
     public int maxTotalTime;//最大时间
     private int vipLvMax;
 
     private SCVipOnlinePackageMsg lastShowOnLineAwardInfo;
-    private List<GameObject> awardObjs;
-    private List<GameObject> timeObjs;
-    private Dictionary<string, SCVipDayPackage> vipDayInfoMap;
+    private List<GameObject> awardObjs = new List<GameObject>();
+    private List<GameObject> timeObjs = new List<GameObject>();
+    private Dictionary<string, SCVipDayPackage> vipDayInfoMap = new Dictionary<string, SCVipDayPackage>();
     private VipOnlinePackage theFirstCanGetAwardInfo;
     private OnLineAwardItemCopy theFirstCountDownItem;
 

@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class GUIRenew : GUIBase
 {
-    private Renew_UIData m_uiData;
+    private Renew_UIData m_uiData = new Renew_UIData();
     private UIItemContent m_uiItemContent;
 
     private IxbeLix.EValidTimeType m_selectTime;

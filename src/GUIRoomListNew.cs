@@ -21,7 +21,7 @@ public class GUIRoomListNew : GUIBase
 
     GameObject m_objSelectMode = null;
 
-    public RoomListUIData m_UIData;
+    public RoomListUIData m_UIData = new RoomListUIData();
 
     CommonListPage m_ListPage = null;
 

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 public class GUIStory : GUIBase {
 	// UI布局数据
-	GUIStoryData m_UIData;
-	BaseIconDisplay m_BgIconDisplay;
+	GUIStoryData m_UIData = new GUIStoryData();
+	BaseIconDisplay m_BgIconDisplay = new BaseIconDisplay();
 
 	// UI默认位置
 	Vector3 m_SrcPos;

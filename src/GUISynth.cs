@@ -31,9 +31,9 @@ public class GUISynth : GUIBase
     public AvatarTryOn avatar => m_avtTryOn;
     private SynthSystem_UIData m_uiData = null;
     private GameObject m_mainPanel = null;
-    private SynthPanel m_synthPanel;
-    private EvolutionPanel m_evolutionPanel;
-    private ColorDIYPanel m_diyPanel;
+    private SynthPanel m_synthPanel = new SynthPanel();
+    private EvolutionPanel m_evolutionPanel = new EvolutionPanel();
+    private ColorDIYPanel m_diyPanel = new ColorDIYPanel();
     private GameObject mReturnBtn;
 
     private UIAnimation m_ComposeBtnAnim;

@@ -7,7 +7,7 @@ public class GUITourRaid : GUIBase
 {
     public static int MAX_LEVEL_PLANE = 24;
 
-    private TourRaidUIData      m_UIData;
+    private TourRaidUIData      m_UIData = new TourRaidUIData();
     private int                 m_ShowEffectRaidId = 0;
     private int                 m_NowRaidEffectId = 0;
     private int                 m_selectRaidEffectID = 0;

@@ -4,8 +4,8 @@ using IxbeLix;
 
 public class GUITraining : GUIBase
 {
-    TrainingUIData m_uiData;
-    TrainingHelpBook m_helpBook;
+    TrainingUIData m_uiData = new TrainingUIData();
+    TrainingHelpBook m_helpBook = new TrainingHelpBook();
 
     int m_timerID;
     int m_starLvUpEffectUId;
@@ -20,7 +20,7 @@ public class GUITraining : GUIBase
     int m_startLightLv = 0;
     int m_animId;
 
-    int[] m_courseAnimIDArr;
+    int[] m_courseAnimIDArr = new int[6];
 
     float m_defaultCDTime;
     float m_singerCDTime;

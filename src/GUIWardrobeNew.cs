@@ -5,7 +5,7 @@ using ProtoBuf;
 
 public class GUIWardrobeNew : GUIBase
 {
-	private GUIWardrobeNewData mGUIWardrobeNewData;
+	private GUIWardrobeNewData mGUIWardrobeNewData = new GUIWardrobeNewData();
 	private SuitPanel m_suitPanel = new SuitPanel();
 	GameObject m_shopBtn;
 	private GameObject m_returnBtn;

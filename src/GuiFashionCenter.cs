@@ -5,8 +5,8 @@ using IxbeLix;
 
 public class GuiFashionCenter : GUIBase
 {
-    FashionCenterUIData m_UIData;
-    List<FashionResourceItem> m_listResource;
+    FashionCenterUIData m_UIData = new FashionCenterUIData();
+    List<FashionResourceItem> m_listResource = new List<FashionResourceItem>();
     ItemDetailInfo m_itemDetailInfo = null;
     FashionItemData m_choosedItem;
     FashionItemData m_usedItem;

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class GuiTutorialDynamic : GUIBase
 {
-    private TutorialDynamicUIData m_UIData;
+    private TutorialDynamicUIData m_UIData = new TutorialDynamicUIData();
 
     /// <summary>
     /// Static so a step can be queued through SetStepParam before the UI exists; consumed once in

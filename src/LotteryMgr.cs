@@ -43,8 +43,8 @@ public class LotteryMgr
     int defaultMaleID = 0;
     int defaultfeMaleID = 0;
 
-    Dictionary<int, IxbeLix.LotteryItemInfo> CanSelectLotteryInfos;
-    public List<int> m_selectedIDs; // 已经预览穿上的装备
+    Dictionary<int, IxbeLix.LotteryItemInfo> CanSelectLotteryInfos = new Dictionary<int, IxbeLix.LotteryItemInfo>();
+    public List<int> m_selectedIDs = new List<int>(); // 已经预览穿上的装备
     public int m_currentSelect;
 
     public bool isRefreshSelectPanelUI = false;

@@ -59,13 +59,13 @@ public partial class MatchRoom
     /// Fixed slots of MAX_ATHLETIC_COUNT prop ids. A value of 0 marks an empty slot, so 0 can never
     /// be stored as a real prop id.
     /// </summary>
-    private int[] m_AthleticProps;
+    private int[] m_AthleticProps = new int[MAX_ATHLETIC_COUNT];
 
-    private List<RoomPlayerInfo> m_listRoomPlayerInfo;
-    private List<RoomPlayerInfo> m_listObserverPlayer;
+    private List<RoomPlayerInfo> m_listRoomPlayerInfo = new List<RoomPlayerInfo>();
+    private List<RoomPlayerInfo> m_listObserverPlayer = new List<RoomPlayerInfo>();
 
-    private List<int> m_listPlayerPosEffect;
-    private List<int> m_listPlayerPosEffectLeader;
+    private List<int> m_listPlayerPosEffect = new List<int>();
+    private List<int> m_listPlayerPosEffectLeader = new List<int>();
 
     private long m_FirstPlayerCharId;
 

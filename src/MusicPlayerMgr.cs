@@ -34,7 +34,7 @@ public class MusicPlayerMgr
     }
 
     private bool m_bPlay = false;
-    private List<MusicListTabLine> m_lstMusic;
+    private List<MusicListTabLine> m_lstMusic = new List<MusicListTabLine>();
     private MusicListTabLine m_CurrMusicData;
     private bool m_bLastPlay = false;
     /// <summary>

@@ -27,18 +27,18 @@ public class SelectMuscMgr
     EMusicLevel m_eDifficulty;
     EDanceMode m_eMusicMode;
     MusicListTabLine m_SelectMusicData;
-    Dictionary<int, MusicExtraData> m_dicTradMusicExtraData;
-    Dictionary<int, MusicExtraData> m_dicDynaMusicExtraData;
-    Dictionary<int, MusicExtraData> m_dicBattleMusicExtraData;
-    Dictionary<int, MusicExtraData> m_dicTradLoversMusicExtraData;
-    Dictionary<int, MusicExtraData> m_dicDynaLoversMusicExtraData;
-    Dictionary<Int16, byte> m_dicMusicUnlockData;
+    Dictionary<int, MusicExtraData> m_dicTradMusicExtraData = new Dictionary<int, MusicExtraData>();
+    Dictionary<int, MusicExtraData> m_dicDynaMusicExtraData = new Dictionary<int, MusicExtraData>();
+    Dictionary<int, MusicExtraData> m_dicBattleMusicExtraData = new Dictionary<int, MusicExtraData>();
+    Dictionary<int, MusicExtraData> m_dicTradLoversMusicExtraData = new Dictionary<int, MusicExtraData>();
+    Dictionary<int, MusicExtraData> m_dicDynaLoversMusicExtraData = new Dictionary<int, MusicExtraData>();
+    Dictionary<Int16, byte> m_dicMusicUnlockData = new Dictionary<Int16, byte>();
     ESelectMusic_StartStyle m_eCurSelectMusicStyle;
-    List<MusicListTabLine> m_lstDefauleUnlockMusic;
-    List<string> m_lstDownloadingMusic;
+    List<MusicListTabLine> m_lstDefauleUnlockMusic = new List<MusicListTabLine>();
+    List<string> m_lstDownloadingMusic = new List<string>();
     float m_fTickLoadingMusicLstEndTime;
     bool m_bQueryedLockMusic;
-    DownloadMusicCallbackData DownCallbackData;
+    DownloadMusicCallbackData DownCallbackData = new DownloadMusicCallbackData();
 
     public static bool NewUI = true;
 

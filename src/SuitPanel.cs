@@ -24,7 +24,7 @@ public class SuitPanel
     /// </summary>
     private float m_tryOnEndTime;       // 试穿截止时间
     private int m_oldUsedSuitId;
-    private List<byte> m_suitIndexSaveList;  // 已经保存过的
+    private List<byte> m_suitIndexSaveList = new List<byte>();  // 已经保存过的
     private PlayerControl m_playerControl;
     private DancePlayer m_dancePlayer;
 
@@ -36,7 +36,7 @@ public class SuitPanel
     /// deep copies when a suit is put on. SaveSuit and ResetAvt use it as the outfit to fall back
     /// to.
     /// </summary>
-    private List<AvatarItem> m_avtInitList;     // Suit刚打开时当前默认装备
+    private List<AvatarItem> m_avtInitList = new List<AvatarItem>();     // Suit刚打开时当前默认装备
     private List<AvatarItem> m_tryOnList;
 
     private PlayerWardrobeEquip m_PlayerWardrobeEquip;

@@ -21,10 +21,10 @@ public class TourRaidMgr
     private int m_buyTourTimes;    // 当天已经购买次数
 
     // 关卡的奖励信息
-    private Dictionary<int, List<TourStarAward>> m_chapterAwardListDic;
+    private Dictionary<int, List<TourStarAward>> m_chapterAwardListDic = new Dictionary<int, List<TourStarAward>>();
 
-    private Dictionary<int, TourChapterInfo> m_chapterInfoDic;
-    private Dictionary<int, int> m_chapterStarsDic;
+    private Dictionary<int, TourChapterInfo> m_chapterInfoDic = new Dictionary<int, TourChapterInfo>();
+    private Dictionary<int, int> m_chapterStarsDic = new Dictionary<int, int>();
 
     public static TourRaidMgr GetInstance()
     {

@@ -99,10 +99,10 @@ public partial class TraditionMode
     }
 
 
-    List<byte[]>            m_LstNoteData       ;     //all notes
+    List<byte[]>            m_LstNoteData = new List<byte[]>();     //all notes
 
-    Queue<KeyNoteInfo> m_queNote           ;
-	Queue<KeyNoteInfo> m_queNoteBackup     ;
+    Queue<KeyNoteInfo> m_queNote = new Queue<KeyNoteInfo>();
+	Queue<KeyNoteInfo> m_queNoteBackup = new Queue<KeyNoteInfo>();
 
     public TrdInputData GetTrdInputData
     {
@@ -114,7 +114,7 @@ public partial class TraditionMode
 
     ETrdtKeyMode            m_eTrdtKeyMode      ;
 
-	bool[]      m_bKeyState         ;           //The key state
+	bool[]      m_bKeyState = new bool[(int)EKeyValue.EKeyType_Max];           //The key state
 
 	TrdInputData		m_TrdtData			;
 
@@ -271,11 +271,11 @@ public partial class TraditionMode
 
    
 
-    TrdCurrentNoteState m_CurNoteState;
+    TrdCurrentNoteState m_CurNoteState = new TrdCurrentNoteState();
 
     bool m_bIsEnd = false;
 
-    List<TrdNewInputTimerShaftData> ListNewTimerShatf;
+    List<TrdNewInputTimerShaftData> ListNewTimerShatf = new List<TrdNewInputTimerShaftData>();
 
     int CurBossSkillIndex = 0;
 

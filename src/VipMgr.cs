@@ -425,7 +425,7 @@ public class VMIPMgr
 	private	int					m_iSelLivenessId;
 	private int					m_iSelVipResId;
 	
-	private Dictionary<IxbeLix.FashionSubType, int> m_dicSelRes;
+	private Dictionary<IxbeLix.FashionSubType, int> m_dicSelRes = new Dictionary<IxbeLix.FashionSubType, int>();
 	
 	public int SelResId
 	{
