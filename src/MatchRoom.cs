@@ -22,7 +22,7 @@ public partial class MatchRoom
     }
 
     private PlayerControl m_PlayerControl;
-    private List<string> m_lstTip;
+    private List<string> m_lstTip = new List<string>();
     private byte m_bLock;
     private EDanceMode m_eDanceMode;
     private int m_nMusicID;
