@@ -11,7 +11,7 @@ public class AvatarTryOn
     private DancePlayer m_avtPlayer;
     private LoadingWaitEvent m_loadingWaitEvt;
     private float m_fVisableLoadAssetTimeOut;
-    private List<int> m_tryOnList;
+    private List<int> m_tryOnList = new List<int>();
     private PlayerWardrobeEquip m_PlayerWardrobeEquip;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DancePlayer getDancePlayer()

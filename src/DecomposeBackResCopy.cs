@@ -10,7 +10,7 @@ public class DecomposeBackResCopy
 	/// <summary>
 	/// Must be assigned before Init, which dereferences it without a null check.
 	/// </summary>
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
 	private string back_ResCopy_Name = "back_ResCopy";
 

@@ -15,13 +15,13 @@ public class EvolutionDetailPanel {
 	private AvatarItem m_avtItem;
 	private IxbeLix.AvatarDiyEquipSpecialEffects m_evoDIYData;
 
-	private List<SynthGridItem> m_itemList;
+	private List<SynthGridItem> m_itemList = new List<SynthGridItem>();
 
 	/// <summary>
 	/// Cost previews keyed by effect ID, so choosing an effect again reuses the earlier reply
 	/// instead of asking the server again.
 	/// </summary>
-	private Dictionary<int,IxbeLix.SCEvolveCostPreView> m_materialCache;
+	private Dictionary<int,IxbeLix.SCEvolveCostPreView> m_materialCache = new Dictionary<int,IxbeLix.SCEvolveCostPreView>();
 
 
 	public SynthGridItem GetClickMaterialItem(GameObject go){

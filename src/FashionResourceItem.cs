@@ -8,7 +8,7 @@ public class FashionResourceItem
 	/// <summary>
 	/// Init passes this the icon texture, and Delete releases it before the template is destroyed.
 	/// </summary>
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 	
 	/// <summary>
 	/// Each *_Name string is compared with UIExportData.VariableName in Init. Its paired field

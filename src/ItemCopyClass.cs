@@ -9,7 +9,7 @@ using UnityEngine;
 /// </summary>
 public class ItemCopyClass
 {
-    private CourseAwardItem mCourseAwardItem;
+    private CourseAwardItem mCourseAwardItem = new CourseAwardItem();
     private string itemBg_Name;
     private GameObject _itemBg;
     private string itemBgTabCtrl_Name;

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class ItemDetailInfo
 {
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
 	private string ItemDetailInfoContent_Name;
 

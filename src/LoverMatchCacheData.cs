@@ -8,15 +8,15 @@ public class LoverMatchCacheData
     public int Round;
     public bool isLuckySucceed;
 
-    public List<Int64> ResultAniAgreePlayers;
+    public List<Int64> ResultAniAgreePlayers = new List<Int64>();
     public List<Int64> ResultAniDisagreePlayers;
-    public List<Int64> ResultAniStandUpPlayers;
+    public List<Int64> ResultAniStandUpPlayers = new List<Int64>();
 
     public List<LoverMatchCacheStagePoint> TempMatchCharIDs;
     public List<Int64> TempSingleCharIDs;
 
-    public List<LoverMatchCacheStagePoint> MatchCharIDs;
-    public List<Int64> SingleCharIDs;
+    public List<LoverMatchCacheStagePoint> MatchCharIDs = new List<LoverMatchCacheStagePoint>();
+    public List<Int64> SingleCharIDs = new List<Int64>();
 
     /// <summary>
     /// One standing character with the characters kneeling to them in a round.

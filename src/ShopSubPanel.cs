@@ -9,9 +9,9 @@ public class ShopSubPanel
 	public GameObject mItemCopy;
 	public UIGrid mGrid;
 
-	public List<GameObject> mItemList;
-	public List< ShopSubItem > mShopSubItemList;
-	public CourseAwardItem mCourseAwardItem;
+	public List<GameObject> mItemList = new List<GameObject>();
+	public List< ShopSubItem > mShopSubItemList = new List< ShopSubItem >();
+	public CourseAwardItem mCourseAwardItem = new CourseAwardItem();
 
 
 	public void init(GameObject _panel)

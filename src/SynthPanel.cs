@@ -21,7 +21,7 @@ public class SynthPanel
     /// <summary>
     /// 合成详情面板
     /// </summary>
-    private SynthDetailPanel m_detailPanel;
+    private SynthDetailPanel m_detailPanel = new SynthDetailPanel();
 
     /// <summary>
     /// 日常合成组列表

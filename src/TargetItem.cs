@@ -13,7 +13,7 @@ public class TargetItem : OptListCtrl.OptListSummary
 
 	long m_iCharId;	//玩家ID
 
-	SelectTargetPlayerInfo m_targetInfo;
+	SelectTargetPlayerInfo m_targetInfo = new SelectTargetPlayerInfo();
 
 	UIPlayerTitle m_PlayerTitle;
 	UITexture m_HeadTex;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 public class TrainingHelpBook
 {
-	private TrainingHelpBook_UIData m_uiData;
+	private TrainingHelpBook_UIData m_uiData = new TrainingHelpBook_UIData();
 	private GameObject m_panelGO;
 	private bool m_visible;
 	private List<GameObject> m_itemList;
