@@ -59,7 +59,7 @@ public partial class MatchRoom
     /// Fixed slots of MAX_ATHLETIC_COUNT prop ids. A value of 0 marks an empty slot, so 0 can never
     /// be stored as a real prop id.
     /// </summary>
-    private int[] m_AthleticProps;
+    private int[] m_AthleticProps = new int[MAX_ATHLETIC_COUNT];
 
     private List<RoomPlayerInfo> m_listRoomPlayerInfo = new List<RoomPlayerInfo>();
     private List<RoomPlayerInfo> m_listObserverPlayer = new List<RoomPlayerInfo>();
