@@ -11,7 +11,7 @@ public class GuiFashionCenter : GUIBase
     FashionItemData m_choosedItem;
     FashionItemData m_usedItem;
 
-    PlayerControl m_PlayerControl;
+    PlayerControl m_PlayerControl = PlayerControl.GetInstance();
     string m_previewUISzname;
     GameObject m_previewUIObject;
     TweenScale m_detailPanelScale;

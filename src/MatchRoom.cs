@@ -21,7 +21,7 @@ public partial class MatchRoom
         }
     }
 
-    private PlayerControl m_PlayerControl;
+    private PlayerControl m_PlayerControl = PlayerControl.GetInstance();
     private List<string> m_lstTip = new List<string>();
     private byte m_bLock;
     private EDanceMode m_eDanceMode;
