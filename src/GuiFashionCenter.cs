@@ -5,13 +5,13 @@ using IxbeLix;
 
 public class GuiFashionCenter : GUIBase
 {
-    FashionCenterUIData m_UIData;
-    List<FashionResourceItem> m_listResource;
+    FashionCenterUIData m_UIData = new FashionCenterUIData();
+    List<FashionResourceItem> m_listResource = new List<FashionResourceItem>();
     ItemDetailInfo m_itemDetailInfo = null;
     FashionItemData m_choosedItem;
     FashionItemData m_usedItem;
 
-    PlayerControl m_PlayerControl;
+    PlayerControl m_PlayerControl = PlayerControl.GetInstance();
     string m_previewUISzname;
     GameObject m_previewUIObject;
     TweenScale m_detailPanelScale;
