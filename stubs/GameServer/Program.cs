@@ -1,10 +1,12 @@
 // Plain stand-in of the game's server, not a game server: it computes no game rule. It listens on 127.0.0.1,
 // serves the data folder over HTTP (a table asked for as X.bytes is written as Thrift bytes from its readable
 // description X.json), logs each client message with its fields, answers CS_CLIENT_PING with SC_SERVER_PING,
-// and answers any other request with the replies that the reply file names for its type:
+// and answers any other request with the replies that the reply files name for its type (a later file's entry
+// takes the place of an earlier one's):
 //   { "CS_USER_PASSWD": [ { "type": "SC_USER_INFO", "fields": [ { "id": 1, "type": "i32", "value": 7 } ] } ] }
-// Usage: GameServer <socket port> <http port> <data folder> <reply file>
+// Usage: GameServer <socket port> <http port> <data folder> <reply file> [<reply file> ...]
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -15,17 +17,23 @@ using IxbeLix;
 public static class Program
 {
 	static string s_DataDir;
-	static JsonElement s_Replies;
+	static readonly Dictionary<string, JsonElement> s_Replies = new Dictionary<string, JsonElement>();
 
 	public static void Main(string[] args)
 	{
 		if (args.Length < 4)
 		{
-			Console.WriteLine("usage: GameServer <socket port> <http port> <data folder> <reply file>");
+			Console.WriteLine("usage: GameServer <socket port> <http port> <data folder> <reply file> [<reply file> ...]");
 			Environment.Exit(2);
 		}
 		s_DataDir = Path.GetFullPath(args[2]);
-		s_Replies = JsonDocument.Parse(File.ReadAllText(args[3])).RootElement;
+		for (int i = 3; i < args.Length; i++)
+		{
+			foreach (JsonProperty entry in JsonDocument.Parse(File.ReadAllText(args[i])).RootElement.EnumerateObject())
+			{
+				s_Replies[entry.Name] = entry.Value;
+			}
+		}
 
 		HttpListener http = new HttpListener();
 		http.Prefixes.Add("http://127.0.0.1:" + args[1] + "/");
@@ -95,7 +103,7 @@ public static class Program
 				{
 					Send(stream, MessageType.SC_SERVER_PING, new byte[] { 0 });
 				}
-				else if (s_Replies.TryGetProperty(type.ToString(), out JsonElement replies))
+				else if (s_Replies.TryGetValue(type.ToString(), out JsonElement replies))
 				{
 					foreach (JsonElement reply in replies.EnumerateArray())
 					{

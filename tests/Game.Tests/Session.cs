@@ -1,0 +1,116 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using UnityEngine;
+
+namespace Game.Tests
+{
+	// The game's session across the job tests: the host's scene is loaded once a process, and one stand-in server on
+	// data/ runs at a time. A test names the reply files it needs; a change of them brings the client back to the
+	// login screen by the game's switch-account path before the server is replaced.
+	static class Session
+	{
+		public static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
+		static Process s_Server;
+		static string s_Replies;
+		static StringWriter s_Log = new StringWriter();
+		static float s_LastConnect = -10f;
+
+		// The server's log (one line a message it received or sent) since it was started.
+		public static string ServerLog
+		{
+			get { lock (s_Log) { return s_Log.ToString(); } }
+		}
+
+		// Runs the stand-in server answering from the given reply files, unless it already does.
+		public static void Server(params string[] replies)
+		{
+			string key = string.Join(" ", replies);
+			if (s_Server != null && !s_Server.HasExited && key == s_Replies)
+			{
+				return;
+			}
+			if (s_Server != null)
+			{
+				ToLoginScreen();
+				s_Server.Kill();
+				s_Server.WaitForExit();
+			}
+			string server = Path.Combine(Root, "stubs/GameServer/bin/Debug/net10.0/GameServer.dll");
+			string args = "\"" + server + "\" 18811 18810 \"" + Path.Combine(Root, "data") + "\"";
+			foreach (string file in replies)
+			{
+				args += " \"" + Path.Combine(Root, file) + "\"";
+			}
+			s_Log = new StringWriter();
+			s_Server = Process.Start(new ProcessStartInfo("dotnet", args) { RedirectStandardOutput = true });
+			StringWriter log = s_Log;
+			s_Server.OutputDataReceived += (sender, e) => { lock (log) { log.WriteLine(e.Data); } };
+			s_Server.BeginOutputReadLine();
+			s_Replies = key;
+			AppDomain.CurrentDomain.ProcessExit += (sender, e) => { if (!s_Server.HasExited) s_Server.Kill(); };
+			FrameLoop.Run(() => ServerLog.Contains("listening"), 10f);
+		}
+
+		// Waits for a line of the server's log that holds the given text.
+		public static bool ServerLogged(string text, float seconds = 10f)
+		{
+			return FrameLoop.Run(() => ServerLog.Contains(text), seconds);
+		}
+
+		// The host's start (once a process), run until both data phases are loaded and the login screen stands; from
+		// the lobby, the game's switch account (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) leads back.
+		public static bool ToLoginScreen()
+		{
+			if (GameObject.Find("/CommonScript/GameLogic") == null)
+			{
+				Application.rootFolder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+				ConfigUpdate.Instance.VersionTxtURL = "http://127.0.0.1:18810/";
+				Program.LoadScene();
+			}
+			else if (InLobby())
+			{
+				ZenvaLorChannelLogic.Instance.Send_CSChangeAccountMsg();
+				FrameLoop.Run(() => DynamicUI.GetInstance().isOnLoginUI && !InLobby(), 10f);
+			}
+			return FrameLoop.Run(() => DynamicUI.GetInstance().LoginUI != null && DynamicUI.GetInstance().LoginUI.IsLoaded()
+				&& GlobalScriptInstanceMgr.Instance._DataLoader.IsSecondDataLoad(), 30f);
+		}
+
+		// From the login screen, the account login of job 2: the gateway's server list, the server's choice, the
+		// socket login, then the lobby (GUIGameMain) once the server's user, bag and body info are in.
+		public static bool LogIn(string account = "dancer", string password = "secret")
+		{
+			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
+			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, account, password, 0);
+			if (!FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && login.CanClickLogin(), 10f))
+			{
+				return false;
+			}
+			// ClientLogin.OnLogin takes one connect each 5 s (the tip OPERATION_TOO_FREQUENCY otherwise).
+			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
+			s_LastConnect = Time.realtimeSinceStartup;
+			login.SelectServerLogin("Local", "Line 1", "1");
+			return InLobby(30f);
+		}
+
+		public static bool InLobby(float seconds = 0f)
+		{
+			return FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI != null && DynamicUI.GetInstance().GameMainUI.IsActive(), seconds);
+		}
+
+		// The lobby with a server answering from data/replies-login.json and the given further reply files.
+		public static bool ToLobby(params string[] replies)
+		{
+			string[] files = new string[replies.Length + 1];
+			files[0] = "data/replies-login.json";
+			replies.CopyTo(files, 1);
+			Server(files);
+			if (InLobby())
+			{
+				return true;
+			}
+			return ToLoginScreen() && LogIn();
+		}
+	}
+}
