@@ -90,7 +90,7 @@ public class ConfigUpdate
 
     private bool m_bAllowNoWifiDown = false;
 
-    IxbeLix.VersionUpdateType m_VersionUpdateType = IxbeLix.VersionUpdateType.NoForce;
+    IxbeLix.VersionUpdateType m_VersionUpdateType = IxbeLix.VersionUpdateType.None;
     string m_szVersionPKGURL = "";
 
     uint m_CheckServerCRCBaseVersion = 0;
