@@ -112,5 +112,21 @@ namespace Game.Tests
 			}
 			return ToLoginScreen() && LogIn();
 		}
+
+		// The server choice once the login screen shows the gateway's server list (its Main/SelectServer group): the
+		// line of data/gateway's server, as the list's login button sends it (ClientLogin.SelectServerLogin).
+		public static bool SelectServer()
+		{
+			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
+			GameObject list = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/SelectServer").gameObject;
+			if (!FrameLoop.Run(() => list.activeSelf && login.CanClickLogin(), 10f))
+			{
+				return false;
+			}
+			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
+			s_LastConnect = Time.realtimeSinceStartup;
+			login.SelectServerLogin("Local", "Line 1", "1");
+			return true;
+		}
 	}
 }

@@ -1,0 +1,87 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The login's other ways: the channel SDK's sign-in from the start button and the switch back, and the wrong
+	// password, against the stand-in server on data/.
+	public class LoginTests
+	{
+		// Job 3: the start button of the SDK build signs in through the VN SDK; its callback asks the gateway for
+		// the server list, the server's choice connects, CS_TOKEN_LOGIN carries the gateway's session and the SDK's
+		// login type, and the server's user, bag and body info lead to the lobby. The switch account
+		// (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) closes the connection and goes back to the login screen.
+		[Fact]
+		public void ChannelLogin_FromTheStartButton_EntersTheLobby_AndSwitchAccountReturns()
+		{
+			Session.Server("data/replies-login.json");
+			Assert.True(Session.ToLoginScreen());
+			// The login screen's start view (where the server list's back button leads after an earlier login).
+			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_START);
+			int mark = Session.ServerLog.Length;
+			GameObject loginUI = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN);
+			GameObject startButton = loginUI.transform.Find("Main/Start/StartButton").gameObject;
+			Assert.NotNull(startButton.GetComponent<AllChannelScriptEvent>());
+			Assert.True(startButton.activeInHierarchy);
+			startButton.SendMessage("OnChannelLoginBtnClick");
+			Assert.Equal("10001", ConfigDB.GetUserName());
+			Assert.True(Session.SelectServer());
+			Assert.True(Session.InLobby(30f));
+			string log = Session.ServerLog.Substring(mark);
+			string tokenLogin = log.Substring(log.IndexOf("recv CS_TOKEN_LOGIN"));
+			tokenLogin = tokenLogin.Substring(0, tokenLogin.IndexOf('\n'));
+			Assert.Contains(" 8:\"VNG\"", tokenLogin);
+			Assert.Contains(" 12:\"vn-session-10001\"", tokenLogin);
+			Assert.Contains(" 23:\"GU_VN\"", tokenLogin);
+			Assert.DoesNotContain("recv CS_USER_PASSWD", log);
+			Assert.Equal("Dancer", ControlPlayer.UserInfo.Name);
+
+			mark = Session.ServerLog.Length;
+			Assert.True(Session.ToLoginScreen());
+			Assert.True(FrameLoop.Run(() => Session.ServerLog.Substring(mark).Contains("client left"), 5f));
+			log = Session.ServerLog.Substring(mark);
+			Assert.Contains("recv CS_CHANGE_ACCOUNT", log);
+			Assert.Contains("send SC_CHANGE_ACCOUNT_SUCC", log);
+			Assert.True(DynamicUI.GetInstance().isOnLoginUI);
+			Assert.False(Session.InLobby());
+			Assert.False(GlobalScriptInstanceMgr.Instance._NetWork.IsConnected());
+		}
+
+		// The wrong password: the server's SC_SYSTEM_INFO 1001 (ERR_PASSWD_INVALID) resets the connection, the
+		// client stays on the login screen and shows the message table's text for it.
+		[Fact]
+		public void Login_WithWrongPassword_StaysOnTheLoginScreenWithItsMessage()
+		{
+			Session.Server("data/replies-wrongpass.json");
+			Assert.True(Session.ToLoginScreen());
+			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_START);
+			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
+			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, "dancer", "wrong", 0);
+			Assert.True(Session.SelectServer());
+			Assert.True(Session.ServerLogged("send SC_SYSTEM_INFO"));
+			Assert.True(Session.ServerLogged("client left"));
+			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
+			Assert.True(FrameLoop.Run(() => box.GetUIObject().activeSelf, 5f));
+			MessageBox_UIData boxData = (MessageBox_UIData)typeof(GUIMessageBox).GetField("m_uiData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+			Assert.Equal("Incorrect account or password.", boxData.msgLabel_txtMode_Text);
+			Assert.False(GlobalScriptInstanceMgr.Instance._NetWork.IsConnected());
+			Assert.True(login.CanClickLogin());
+			Assert.True(DynamicUI.GetInstance().LoginUI.IsLoaded());
+			Assert.False(Session.InLobby(2f));
+		}
+
+		// After the login the client pings the server each 30 s (CS_CLIENT_PING, answered by SC_SERVER_PING) and
+		// keeps the connection.
+		[Fact]
+		public void Lobby_PingsTheServerAfter30Seconds()
+		{
+			Assert.True(Session.ToLobby());
+			int mark = Session.ServerLog.Length;
+			Assert.True(FrameLoop.Run(() => Session.ServerLog.Substring(mark).Contains("send SC_SERVER_PING"), 32f));
+			Assert.Contains("recv CS_CLIENT_PING", Session.ServerLog.Substring(mark));
+			Assert.True(GlobalScriptInstanceMgr.Instance._NetWork.IsConnected());
+			Assert.True(Session.InLobby());
+		}
+	}
+}
