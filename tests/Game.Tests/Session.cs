@@ -83,6 +83,13 @@ namespace Game.Tests
 		{
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
 			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, account, password, 0);
+			return ChooseServer();
+		}
+
+		// After the login click: the gateway's server list, the server's choice, the socket login, the lobby.
+		public static bool ChooseServer()
+		{
+			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
 			if (!FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && login.CanClickLogin(), 10f))
 			{
 				return false;
@@ -111,6 +118,22 @@ namespace Game.Tests
 				return true;
 			}
 			return ToLoginScreen() && LogIn();
+		}
+
+		// A click as NGUI's UICamera delivers it to the object under the pointer: press, release, then click.
+		public static void Click(GameObject button)
+		{
+			button.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+			button.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+			button.SendMessage("OnClick", null, SendMessageOptions.DontRequireReceiver);
+		}
+
+		// Typing into an NGUI input: selected by the press, its old text erased and the new typed (OnInput), then left.
+		public static void Type(GameObject input, string text)
+		{
+			input.SendMessage("OnSelect", true, SendMessageOptions.DontRequireReceiver);
+			input.SendMessage("OnInput", new string('\b', input.GetComponent<UIInput>().text.Length) + text, SendMessageOptions.DontRequireReceiver);
+			input.SendMessage("OnSelect", false, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using GUIDefines;
 using UnityEngine;
 using Xunit;
 
@@ -16,15 +17,25 @@ namespace Game.Tests
 			Assert.True(GlobalScriptInstanceMgr.Instance._DataLoader.IsFirstDataLoad());
 		}
 
-		// Job 2: the login click with account and password fetches the server list from the gateway; the choice of
-		// its server connects the socket and logs in; the server's user, bag and body info lead to the lobby.
+		// Job 2: on the login screen's account group the user types account and password into its inputs and clicks
+		// its login button (UIButtonMessage to LoginEvent's OnClick_LoginStart); the gateway's server list, the choice
+		// of its server and the socket login follow, and the server's user, bag and body info lead to the lobby. The
+		// screen's version label, bound through LoginPhoneUIData, shows the version GUILogin set.
 		[Fact]
 		public void Login_WithAccountAndPassword_EntersTheLobby()
 		{
 			Session.Server("data/replies-login.json");
 			Assert.True(Session.ToLoginScreen());
-			Assert.True(Session.LogIn());
+			GUILogin screen = DynamicUI.GetInstance().LoginUI;
+			Transform main = screen.GetUIObject().transform.Find("Main");
+			Assert.StartsWith("Version 1.2.5", main.Find("VersionLabel").GetComponent<UILabel>().text);
+			screen.SwitchGroup(GUILogin.GROUP_TYPE.GROUP_TYPE_ACCOUNT);
+			Session.Type(main.Find("AccountManage/Login/Account/AccountInput").gameObject, "dancer");
+			Session.Type(main.Find("AccountManage/Login/Password/PasswordInput").gameObject, "secret");
+			Session.Click(main.Find("AccountManage/Login/LoginButton").gameObject);
+			Assert.True(Session.ChooseServer());
 			Assert.True(Session.ServerLogged("recv CS_USER_PASSWD"));
+			Assert.Matches("recv CS_USER_PASSWD.*dancer.*secret", Session.ServerLog);
 			Assert.Equal("Dancer", ControlPlayer.UserInfo.Name);
 			Assert.NotNull(Sington<EventTipsMgr>.Instance.curUITips);
 		}
