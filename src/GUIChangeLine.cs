@@ -5,7 +5,7 @@ using Thrift.Protocol;
 
 public class GUIChangeLine : GUIBase
 {
-    protected ChangeLineUIData m_UIData;
+    protected ChangeLineUIData m_UIData = new ChangeLineUIData();
 
     /// <summary>
     /// Static so the last line list from the server survives while the screen is closed;
@@ -24,6 +24,11 @@ public class GUIChangeLine : GUIBase
         m_ServerName = string.Empty;
         m_listGameLineInfos = new List<GameLineInfo>();
         m_iQueryVersion = 0;
+    }
+
+    public GUIChangeLine()
+    {
+        RegisterButtonMessage();
     }
 	
 
