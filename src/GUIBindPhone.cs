@@ -185,7 +185,7 @@ public class GUIBindPhone : GUIBase
 		MessageBox.Instance.CreateTipBox(bindPhone.Message, null);
 	}
 
-	private BindPhoneUIData m_UIData;
+	private BindPhoneUIData m_UIData = new BindPhoneUIData();
 
 	private string m_PhoneNumber;
 

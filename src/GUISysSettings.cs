@@ -11,7 +11,7 @@ public class GUISysSettings : GUIBase
 
 	private GameObject m_Main;
 	
-	SysSettingsUIData m_UIData = null;
+	SysSettingsUIData m_UIData = new SysSettingsUIData();
 
 	string mGroundPlayerTip;
 	
