@@ -1,32 +1,79 @@
+using System.Collections.Generic;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// Job 8: the lobby (main hub screen) and what it shows from the server's answers to its start.
+	// Job 8: the lobby (main hub screen), laid out from its prefab, and what it shows from the server's answers to the
+	// requests of its start (data/replies-lobby.json).
 	public class LobbyTests
 	{
-		// The lobby's start asks for the activity icon states and the game lines; the icon states from the server's
-		// answer are kept by their button names (hot, new, countdown), the line is the one the login named, and the
-		// player's avatar stands in the lobby's avatar slot.
+		const string TopRight = "GameMainUI/TopRight/";
+
+		static Transform Lobby(string path)
+		{
+			return DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find(path);
+		}
+
+		static List<string> Row(string path)
+		{
+			List<string> names = new List<string>();
+			foreach (Transform button in Lobby(path))
+			{
+				names.Add(button.name);
+			}
+			return names;
+		}
+
+		// The lobby's start asks for the activity icon states and the game lines. Each button shows its state from
+		// the answer (hot, new, a countdown), the line label the line of the login, and the top-right buttons are
+		// laid out: of the 15 shown, the 14 without a countdown fill the main row and the counting one is pushed to
+		// the second row.
 		[Fact]
-		public void Lobby_ShowsActivityIconStatesLineAndAvatar()
+		public void Lobby_ShowsIconStatesLineAndButtonRows()
 		{
 			Assert.True(Session.ToLobby("data/replies-lobby.json"));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_GAME_LINE_INFO"));
 			Assert.True(Session.ServerLogged("recv CS_ACTIVITY_ICON_STATE_LIST"));
-			Assert.True(FrameLoop.Run(() => MainBtnStateMgr.Instance.DicInfo.ContainsKey("ActivityBtn"), 5f));
+			Assert.True(FrameLoop.Run(() => MainBtnStateMgr.Instance.DicInfo.ContainsKey("LimitBuyBtn"), 5f));
+			FrameLoop.Step();
 
-			ActivityIconState hot = MainBtnStateMgr.Instance.DicInfo["ActivityBtn"];
-			Assert.Equal(2, hot.ButtonState);
-			Assert.Equal(0, hot.CountDown);
-			ActivityIconState counting = MainBtnStateMgr.Instance.DicInfo["LimitBuyBtn"];
-			Assert.Equal(1, counting.ButtonState);
-			Assert.Equal(1, counting.CountDown);
-			Assert.Equal(3600f, counting.RemainSeconds);
-			Assert.Equal("Local", GUIChangeLine.GetServerName());
+			Transform activity = Lobby(TopRight + "BtnGroup/ActivityBtn");
+			Assert.True(activity.Find("Hot").gameObject.activeSelf);
+			Assert.False(activity.Find("New").gameObject.activeSelf);
+			Assert.False(activity.Find("TimeCount").gameObject.activeSelf);
+			Transform limitBuy = Lobby(TopRight + "SecondRow/SubBtnGroup/LimitBuyBtn");
+			Assert.NotNull(limitBuy);
+			Assert.True(limitBuy.GetComponent<ActivityBtnState>().BCounting);
+			Assert.True(limitBuy.Find("New").gameObject.activeSelf);
+			Assert.Equal("1h 29m", limitBuy.Find("TimeCount").GetComponent<UILabel>().text);
+
+			List<string> main = Row(TopRight + "BtnGroup");
+			Assert.Equal(14, main.Count);
+			Assert.DoesNotContain("LimitBuyBtn", main);
+			Assert.Equal(new List<string> { "LimitBuyBtn" }, Row(TopRight + "SecondRow/SubBtnGroup"));
+			Assert.True(Lobby(TopRight + "SecondRow").gameObject.activeSelf);
+
+			Assert.Equal("Local", Lobby("GameMainUI/Line/LineLabel").GetComponent<UILabel>().text);
 			Assert.Equal("AvatarObject", PlayerControl.GetInstance().ControlPlayer.gameObject.transform.parent.name);
+		}
+
+		// The lobby's start asks for the puzzles too; a puzzle whose pieces are all in the bag puts the red dot on the
+		// jigsaw button, and while the red dot shows, the button's hot mark from the icon states stays hidden.
+		[Fact]
+		public void Lobby_PuzzleWithPrize_ShowsRedDotInsteadOfHotMark()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json"));
+			Assert.True(Session.ServerLogged("send SC_GET_ALL_PUZZLE_INFO"));
+			Assert.True(FrameLoop.Run(() => MainBtnStateMgr.Instance.DicInfo.ContainsKey("JigsawBtn"), 5f));
+			FrameLoop.Step();
+
+			Assert.Equal(2, MainBtnStateMgr.Instance.DicInfo["JigsawBtn"].ButtonState);
+			Transform jigsaw = Lobby(TopRight + "BtnGroup/JigsawBtn");
+			Assert.True(jigsaw.Find("Tips").gameObject.activeSelf);
+			Assert.False(jigsaw.Find("Hot").gameObject.activeSelf);
+			Assert.True(jigsaw.GetComponent<ActivityBtnState>().BHasAnyTip);
 		}
 	}
 }
