@@ -36,6 +36,12 @@ public class PushGradeManager
     /// </summary>
     private Dictionary<PushGradeType, AbsPushGrade> allEventType;
 
+    private PushGradeManager()
+    {
+        allEventType = new Dictionary<PushGradeType, AbsPushGrade>();
+        InitData();
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InitData()
     {
