@@ -24,7 +24,8 @@ namespace Game.Tests
 			GameObject startButton = loginUI.transform.Find("Main/Start/StartButton").gameObject;
 			Assert.NotNull(startButton.GetComponent<AllChannelScriptEvent>());
 			Assert.True(startButton.activeInHierarchy);
-			startButton.SendMessage("OnChannelLoginBtnClick");
+			Assert.Equal("OnChannelLoginBtnClick", startButton.GetComponent<UIButtonMessage>().functionName);
+			Session.Click(startButton);
 			Assert.Equal("10001", ConfigDB.GetUserName());
 			Assert.True(Session.SelectServer());
 			Assert.True(Session.InLobby(30f));
