@@ -6,7 +6,7 @@ using IxbeLix;
 public class CreatePlayerLogic 
 {
     private bool m_bCreatedPlayer;
-	private CSCreateNewCharMsg m_CreatePlayerData;
+	private CSCreateNewCharMsg m_CreatePlayerData = new CSCreateNewCharMsg();
 
 	private System.Single m_fToNextAnimTime;
 
@@ -119,8 +119,8 @@ public class CreatePlayerLogic
         set { mPanel = value; }
     }
 
-    private List<CreatePlayerVO> m_boysPlayerVOList;
-    private List<CreatePlayerVO> m_girlsPlayerVOList;
+    private List<CreatePlayerVO> m_boysPlayerVOList = new List<CreatePlayerVO>();
+    private List<CreatePlayerVO> m_girlsPlayerVOList = new List<CreatePlayerVO>();
 
     /// <summary>
     /// Avatars with Sex 0 go to the boy list and every other value to the girl list; null entries

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class GUICreatePlayerMain : GUIBase
 {
-	private CreatePlayerUIData m_UIData = null;
+	private CreatePlayerUIData m_UIData = new CreatePlayerUIData();
 
 	private CreatePlayerVO m_curCreateVO = null;
 

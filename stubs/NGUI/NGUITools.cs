@@ -9,11 +9,11 @@ public static class NGUITools
 {
 	static Dictionary<string, Font> mExtraFonts = new Dictionary<string, Font>();
 
-	/// <summary>The object at a slash-separated path under parent, or null.</summary>
+	/// <summary>The object at a slash-separated path under parent (a path starting with '/' is a full path, as GUIBase.m_strUIRoot gives), or null.</summary>
 	public static GameObject FindChild(this GameObject parent, string path)
 	{
 		if (parent == null || path == null) return null;
-		Transform t = parent.transform.Find(path);
+		Transform t = path.StartsWith("/") ? GameObject.Find(path)?.transform : parent.transform.Find(path);
 		return t != null ? t.gameObject : null;
 	}
 

@@ -112,5 +112,20 @@ namespace Game.Tests
 			}
 			return ToLoginScreen() && LogIn();
 		}
+
+		// LogIn up to the server's choice, for a server whose answer to the login leads elsewhere than the lobby.
+		public static bool ChooseServer(string account = "dancer", string password = "secret")
+		{
+			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
+			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, account, password, 0);
+			if (!FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && login.CanClickLogin(), 10f))
+			{
+				return false;
+			}
+			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
+			s_LastConnect = Time.realtimeSinceStartup;
+			login.SelectServerLogin("Local", "Line 1", "1");
+			return true;
+		}
 	}
 }
