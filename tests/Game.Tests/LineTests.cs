@@ -12,6 +12,14 @@ namespace Game.Tests
 			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
 		}
 
+		// The character screen's list (a grid) once the screen stands.
+		static Transform Grid()
+		{
+			GUISeverBand screen = DynamicUI.GetInstance().SeverBandUI;
+			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
+			return root == null ? null : root.transform.Find("MainUI/AccountListPanel/AccountListInfo/Offset");
+		}
+
 		// The character screen's row of a character (named after its id under the list's grid).
 		static GameObject Row(long charId)
 		{
@@ -65,6 +73,28 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => GUIChangeLine.GetServerLineId() == "2", 10f));
 			Assert.Equal("Line 2", GUIChangeLine.GetServerName());
 			Assert.False(screen.IsCreate());
+		}
+
+		// The rule of the character choice: a list from the server that leaves no character keeps the character
+		// chosen before (here the first of the earlier list); the screen shows no rows and its login button logs in
+		// with the kept character.
+		[Fact]
+		public void CharacterList_WithNoneLeft_KeepsTheCharacterChosenBefore()
+		{
+			Session.Server("data/replies-login.json", "data/replies-lines.json", "data/replies-lines-nochar.json");
+			Assert.True(Session.ToLoginScreen());
+			int lists = Count("send SC_USER_CHAR_LIST { 1:[] 2:0 }");
+			Assert.True(Session.ChooseServer());
+			Assert.True(FrameLoop.Run(() => Count("send SC_USER_CHAR_LIST { 1:[] 2:0 }") > lists, 10f));
+			Assert.True(FrameLoop.Run(() => Grid() != null, 20f));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Grid().childCount);
+			Assert.Equal(10001, SeverBandLogin.Instance.CurSelectCharId);
+
+			int selects = Count("recv CS_SELECT_CHAR { 1:10001 }");
+			DynamicUI.GetInstance().SeverBandUI.GetUIObject().transform.Find("MainUI/AccountListPanel/ButtonGroup/ButtonLogin").gameObject.SendMessage("OnClickLoginGame");
+			Assert.True(FrameLoop.Run(() => Count("recv CS_SELECT_CHAR { 1:10001 }") > selects, 10f));
+			Assert.True(Session.InLobby(30f));
 		}
 	}
 }
