@@ -71,7 +71,7 @@ namespace Game.Tests
 		public void BindPhone_AsksCodeAndVerifies_ServerConfirmsTheBinding()
 		{
 			GUIBindPhone screen = OpenScreen(out Widgets widgets);
-			Assert.True(FrameLoop.Run(() => widgets.Fill.fillAmount == 0f, 31f));
+			Assert.True(FrameLoop.Run(() => widgets.Fill.fillAmount == 0f, 11f));
 			int asked = Logged("recv CS_GET_PHONE_CODE { 1:\"" + Number + "\" }");
 			int verified = Logged("recv CS_VERIFY_PHONE_CODE { 1:\"1234\" 2:\"" + Number + "\" }");
 
@@ -79,7 +79,7 @@ namespace Game.Tests
 			Click(screen, "OnClickGetCodeBtn");
 			Assert.True(FrameLoop.Run(() => Logged("recv CS_GET_PHONE_CODE { 1:\"" + Number + "\" }") == asked + 1, 10f));
 			Assert.True(FrameLoop.Run(() => DefaultUIData.GetDefaultObject<UILabel>().text == "A verification code has been sent to your phone.", 10f));
-			Assert.InRange(widgets.Fill.fillAmount, 0.5f, 0.9999f);
+			Assert.InRange(widgets.Fill.fillAmount, 0.1f, 0.9999f);
 
 			widgets.Code.text = "1234";
 			Click(screen, "OnClickIdentifyBtn");
@@ -88,7 +88,7 @@ namespace Game.Tests
 			Assert.False(GUIBindPhone.GetBindstateOnce());
 		}
 
-		// The rule: a code request during the resend cooldown (30 s, the ini's bindPhoneCoolDown) is dropped, and the
+		// The rule: a code request during the resend cooldown (10 s here, the ini's bindPhoneCoolDown) is dropped, and the
 		// button's bar shows the remaining share of the cooldown.
 		[Fact]
 		public void GetCode_DuringTheCooldown_IsDroppedAndTheBarIsRemainingOverTotal()
@@ -112,9 +112,10 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 
 			Assert.Equal(asked, Logged("recv CS_GET_PHONE_CODE"));
-			Assert.InRange(widgets.Fill.fillAmount, fill - (Time.time - start) / 30f - 0.001f, fill - (Time.time - start) / 30f + 0.001f);
+			Assert.InRange(widgets.Fill.fillAmount, fill - (Time.time - start) / 10f - 0.001f, fill - (Time.time - start) / 10f + 0.001f);
 			Assert.InRange(widgets.Fill.fillAmount, 0.001f, 0.99f);
 			Click(screen, "OnClickClose");
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}
 }

@@ -117,6 +117,7 @@ namespace Game.Tests
 			Assert.Equal(1f, graphics.sliderValue);
 			Assert.Equal(2, data.GraphicsQuality);
 			events.SendMessage("OnClose");
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}
 }
