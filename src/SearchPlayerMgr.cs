@@ -18,7 +18,7 @@ public class SearchPlayerMgr
     private GameObject m_CopyParent;
     private int m_timeSearchFunc;
     private PlayerAppearanceInfo m_currentShowPlayer;
-    private List<SimpleBusinessCardInfo> m_searchList;
+    private List<SimpleBusinessCardInfo> m_searchList = new List<SimpleBusinessCardInfo>();
     private float m_lastRandomQueryCharacterMsgTime;
     private SearchCfg m_searchCfg;
     /// <summary>
@@ -81,8 +81,7 @@ public class SearchPlayerMgr
         set
         {
             // Null is replaced with an empty list so the getter and Clear calls never see null.
-            // The field starts out null until this setter or nothing else assigns it. ClearData
-            // and AddSearchPlayersToCache both call Clear on it directly.
+            // ClearData and AddSearchPlayersToCache both call Clear on it directly.
             if (value == null)
             {
                 m_searchList = new List<SimpleBusinessCardInfo>();

@@ -4,6 +4,7 @@
 // and answers any other request with the replies that the reply files name for its type (a later file's entry
 // takes the place of an earlier one's):
 //   { "CS_USER_PASSWD": [ { "type": "SC_USER_INFO", "fields": [ { "id": 1, "type": "i32", "value": 7 } ] } ] }
+// A reply with "when" is sent only if the request's logged fields hold that text ("when": "{ 1:1 }").
 // Usage: GameServer <socket port> <http port> <data folder> <reply file> [<reply file> ...]
 using System;
 using System.Collections.Generic;
@@ -98,7 +99,8 @@ public static class Program
 				{
 					break;
 				}
-				Log("recv " + type + " " + ThriftJson.Describe(frame, 4));
+				string fields = ThriftJson.Describe(frame, 4);
+				Log("recv " + type + " " + fields);
 				if (type == MessageType.CS_CLIENT_PING)
 				{
 					Send(stream, MessageType.SC_SERVER_PING, new byte[] { 0 });
@@ -107,6 +109,10 @@ public static class Program
 				{
 					foreach (JsonElement reply in replies.EnumerateArray())
 					{
+						if (reply.TryGetProperty("when", out JsonElement when) && !fields.Contains(when.GetString()))
+						{
+							continue;
+						}
 						Send(stream, Enum.Parse<MessageType>(reply.GetProperty("type").GetString()), ThriftJson.Encode(reply.GetProperty("fields")));
 					}
 				}
