@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using IxbeLix;
 using UnityEngine;
 using Xunit;
 
@@ -32,8 +34,34 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => signIn.hasSigninToday, 10f));
 			Assert.Equal(3, signIn.dayCount);
 			CourseAwardItem award = Assert.Single(ShownAwards());
-			Assert.Equal(GlobalFunction.GetMoneyItemId(IxbeLix.NumberType.FREE_IB), award.itemId);
+			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.FREE_IB), award.itemId);
 			Assert.Equal(30, award.count);
+		}
+
+		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks that the task
+		// table names (claimable ones first); the task screen's claim of a finished main task shows its prize.
+		[Fact]
+		public void Tasks_KeepsTheServersTasksAndClaimsAFinishedOne()
+		{
+			Assert.True(Session.ToLobby("data/replies-rewards.json"));
+			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:0 2:"));
+			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:1 2:"));
+			TaskManager tasks = TaskManager.getInstance();
+			Assert.True(FrameLoop.Run(() => tasks.GetMainTaskArray(ETaskType.MAIN).Count == 2 && DailyTaskMgr.GetInstance().HasInit(), 10f));
+			Assert.Equal(new int[] { 101, 102 }, tasks.GetMainTaskArray(ETaskType.MAIN).Select(t => t.CourseId));
+			Assert.Equal(1, tasks.taskCompleteCount);
+			Assert.Equal(201, Assert.Single(DailyTaskMgr.GetInstance().getdailytask()).CourseId);
+
+			tasks.ShowUI();
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TaskUI != null && DynamicUI.GetInstance().TaskUI.IsActive(), 10f));
+			CourseTaskData finished = tasks.GetMainTaskArray(ETaskType.MAIN)[0];
+			tasks.SetCurrentGetAwardTaskData(finished);
+			tasks.Send_CSCompleteCourseTaskMsg(finished);
+			Assert.True(Session.ServerLogged("recv CS_COMPLETE_COURSE_TASK { 1:101 }"));
+			Assert.True(FrameLoop.Run(() => tasks.GetCurTaskById(101).State == CourseTaskState.PRIZED, 10f));
+			CourseAwardItem award = Assert.Single(ShownAwards());
+			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.COUPON), award.itemId);
+			Assert.Equal(50, award.count);
 		}
 	}
 }
