@@ -12,7 +12,7 @@ public class Achievement_UIData
     /// </summary>
     public UnityEngine.GameObject ObjectRoot;
     // Start auto code id[0]
-    private string achieveItemGO_Name;
+    private string achieveItemGO_Name = "achieveItemGO";
     private UnityEngine.GameObject _achieveItemGO;
     public UnityEngine.GameObject achieveItemGO
     {
@@ -49,7 +49,7 @@ public class Achievement_UIData
     // End auto code id[0]
 
     // Start auto code id[1]
-    private string achieveNameLabel_Name;
+    private string achieveNameLabel_Name = "achieveNameLabel";
     private UILabel _achieveNameLabel;
     public UILabel achieveNameLabel
     {
@@ -125,7 +125,7 @@ public class Achievement_UIData
     // End auto code id[1]
 
     // Start auto code id[2]
-    private string achieveTitleLabel_Name;
+    private string achieveTitleLabel_Name = "achieveTitleLabel";
     private UILabel _achieveTitleLabel;
     public UILabel achieveTitleLabel
     {
@@ -189,7 +189,7 @@ public class Achievement_UIData
     // End auto code id[2]
 
     // Start auto code id[3]
-    private string aDesc_Name;
+    private string aDesc_Name = "aDesc";
     private UILabel _aDesc;
     /// <summary>
     /// The name stays as it is in the export data. Init binds it by comparing against its _Name
@@ -257,7 +257,7 @@ public class Achievement_UIData
     // End auto code id[3]
 
     // Start auto code id[4]
-    private string aNameLabel_Name;
+    private string aNameLabel_Name = "aNameLabel";
     private UILabel _aNameLabel;
     public UILabel aNameLabel
     {
@@ -321,7 +321,7 @@ public class Achievement_UIData
     // End auto code id[4]
 
     // Start auto code id[5]
-    private string aPointLabel_Name;
+    private string aPointLabel_Name = "aPointLabel";
     private UILabel _aPointLabel;
     public UILabel aPointLabel
     {
@@ -384,7 +384,7 @@ public class Achievement_UIData
     // End auto code id[5]
 
     // Start auto code id[6]
-    private string aProgressLabel_Name;
+    private string aProgressLabel_Name = "aProgressLabel";
     private UILabel _aProgressLabel;
     public UILabel aProgressLabel
     {
@@ -447,7 +447,7 @@ public class Achievement_UIData
     // End auto code id[6]
 
     // Start auto code id[7]
-    private string aProgressSlider_Name;
+    private string aProgressSlider_Name = "aProgressSlider";
     private UISlider _aProgressSlider;
     public UISlider aProgressSlider
     {
@@ -504,7 +504,7 @@ public class Achievement_UIData
     // End auto code id[7]
 
     // Start auto code id[8]
-    private string awardItemContent_Name;
+    private string awardItemContent_Name = "awardItemContent";
     private UIItemContent _awardItemContent;
     /// <summary>
     /// Only visibility and enabled state are wrapped here. Item data has to be set on the component
@@ -548,7 +548,7 @@ public class Achievement_UIData
     // End auto code id[8]
 
     // Start auto code id[9]
-    private string finishBg_Name;
+    private string finishBg_Name = "finishBg";
     private UnityEngine.GameObject _finishBg;
     /// <summary>
     /// GameObject slots are bound to the GameObject that carries the UIProgramData, not to an
@@ -581,7 +581,7 @@ public class Achievement_UIData
     // End auto code id[9]
 
     // Start auto code id[10]
-    private string finishTag_Name;
+    private string finishTag_Name = "finishTag";
     private UnityEngine.GameObject _finishTag;
     /// <summary>
     /// This slot is filled in the same way as finishBg, from the UIProgramData's own GameObject.
@@ -611,7 +611,7 @@ public class Achievement_UIData
     // End auto code id[10]
 
     // Start auto code id[11]
-    private string finishValueLabel_Name;
+    private string finishValueLabel_Name = "finishValueLabel";
     private UILabel _finishValueLabel;
     public UILabel finishValueLabel
     {
@@ -674,7 +674,7 @@ public class Achievement_UIData
     // End auto code id[11]
 
     // Start auto code id[12]
-    private string getAllAwardsBtn_Name;
+    private string getAllAwardsBtn_Name = "getAllAwardsBtn";
     private UnityEngine.GameObject _getAllAwardsBtn;
     /// <summary>
     /// This holds the GameObject only. Click handling has to be attached by other code.
@@ -704,7 +704,7 @@ public class Achievement_UIData
     // End auto code id[12]
 
     // Start auto code id[13]
-    private string getAwardTag_Name;
+    private string getAwardTag_Name = "getAwardTag";
     private UnityEngine.GameObject _getAwardTag;
     /// <summary>
     /// This holds the GameObject of the UIProgramData that exported this name.
@@ -734,7 +734,7 @@ public class Achievement_UIData
     // End auto code id[13]
 
     // Start auto code id[14]
-    private string itemListGrid_Name;
+    private string itemListGrid_Name = "itemListGrid";
     private UIGrid _itemListGrid;
     public UIGrid itemListGrid
     {
@@ -783,7 +783,7 @@ public class Achievement_UIData
     // End auto code id[14]
 
     // Start auto code id[15]
-    private string listDragPanel_Name;
+    private string listDragPanel_Name = "listDragPanel";
     private UIDraggablePanel _listDragPanel;
     public UIDraggablePanel listDragPanel
     {
@@ -823,7 +823,7 @@ public class Achievement_UIData
     // End auto code id[15]
 
     // Start auto code id[16]
-    private string starRoadTabGO_Name;
+    private string starRoadTabGO_Name = "starRoadTabGO";
     private UnityEngine.GameObject _starRoadTabGO;
     /// <summary>
     /// This holds the GameObject of the UIProgramData that exported this name.
@@ -853,7 +853,7 @@ public class Achievement_UIData
     // End auto code id[16]
 
     // Start auto code id[17]
-    private string topTabBtn_UITabCtrl_Name;
+    private string topTabBtn_UITabCtrl_Name = "topTabBtn_UITabCtrl";
     private UITabCrtl _topTabBtn_UITabCtrl;
     /// <summary>
     /// UITabCrtl is used under that spelling. The slot name keeps the UITabCtrl spelling, and the

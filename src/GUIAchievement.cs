@@ -52,6 +52,7 @@ public class GUIAchievement : GUIBase
     /// 星路を選ばれた
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAchievement.ShowStarRoadDetail")]
     void ShowStarRoadDetail(MonoToScriptBase MonoParam)
     {
         // Clicking the tab that is already selected does nothing, so the list is not reloaded. The

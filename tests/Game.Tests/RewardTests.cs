@@ -17,6 +17,51 @@ namespace Game.Tests
 			return (List<CourseAwardItem>)typeof(PublicAwardPanel).GetField("m_awardsDataList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
 		}
 
+		// Whether a tip box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
+		static bool TipShown(string text)
+		{
+			MessageBox box = MessageBox.Instance;
+			List<object> items = new List<object> { typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) };
+			foreach (object item in (System.Collections.IList)typeof(MessageBox).GetField("m_lstBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box))
+			{
+				items.Add(item);
+			}
+			return items.Exists(item => item != null && (string)item.GetType().GetField("szInfo").GetValue(item) == text);
+		}
+
+		// Job 53: the lobby's activity button opens the screen, which asks for the list (with the first activity's
+		// details); a click on another activity asks for its details; a target prize claim moves the target to
+		// claimed, the progress update moves the count, and with no claimable target left the lobby's prize mark
+		// goes off; an activation code is sent and the server's success shown.
+		[Fact]
+		public void Activities_ListDetailsTargetPrizeAndActivationCode()
+		{
+			Assert.True(Session.ToLobby("data/replies-rewards.json"));
+			ActivityMgr activities = ActivityMgr.GetInstance();
+			activities.ShowActivityUI();
+			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_LIST { 1:"));
+			Assert.True(FrameLoop.Run(() => activities.GetActivityDetailInfo(7) != null, 10f));
+			Assert.Equal(new int[] { 7, 8 }, activities.GetActivityTypeInfos().Select(a => a.ActivityId));
+			Assert.Equal("Log in 7 days", activities.GetFirstActivityDetailInfo().ActivityTitle);
+			Assert.True(activities.GetMainUIActivityBtnHasPrize());
+
+			activities.Send_CSGetActivityDetailMsg(8);
+			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_DETAIL { 1:8 }"));
+			Assert.True(FrameLoop.Run(() => activities.GetActivityDetailInfo(8) != null, 10f));
+			Assert.Equal(10, Assert.Single(activities.GetActivityDetailInfo(8).TargetInfos).MaxNum);
+
+			activities.Send_CSGetActivityTargetPrizeMsg(7, 1);
+			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_TARGET_PRIZE { 1:5 2:7 3:1 }"));
+			List<ActivityTargetInfo> targets = activities.GetActivityDetailInfo(7).TargetInfos;
+			Assert.True(FrameLoop.Run(() => targets[1].CurNum == 4, 10f));
+			Assert.Equal(ActivityTargetStatus.STATUS_PRIZED, targets[0].TargetStatus);
+			Assert.False(activities.GetMainUIActivityBtnHasPrize());
+
+			activities.Send_CSUseActiveCodeMsg("DANCE2026");
+			Assert.True(Session.ServerLogged("recv CS_USE_ACTIVE_CODE { 1:\"DANCE2026\" }"));
+			Assert.True(FrameLoop.Run(() => TipShown("The activation code's rewards are yours."), 10f));
+		}
+
 		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state; the sign-in sends the
 		// next day (signed + 1) and the server's day picks that day's reward from the sign table (list[day - 1]).
 		[Fact]
@@ -62,6 +107,29 @@ namespace Game.Tests
 			CourseAwardItem award = Assert.Single(ShownAwards());
 			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.COUPON), award.itemId);
 			Assert.Equal(50, award.count);
+		}
+
+		// Job 57: the achievement screen asks for the progress and opens on its star-road tab, which asks for that
+		// tab's details; the tab's progress rate (1/100 %) is shown as a percentage; a prize claim updates both.
+		[Fact]
+		public void Achievements_ShowsTheProgressRateAsPercentAndClaimsAPrize()
+		{
+			Assert.True(Session.ToLobby("data/replies-rewards.json"));
+			AchievementMgr achievements = AchievementMgr.GetInstance();
+			achievements.ShowAchievementUI();
+			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_PROCESS_INFO { 1:"));
+			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_DETAIL_INFO { 1:1 2:"));
+			GUIAchievement screen = DynamicUI.GetInstance().AchievementUI;
+			UILabel finishValue = screen.GetUIObject().transform.Find("Main/FinishValue").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%", 10f));
+			Assert.Equal(EAchieveType.STAR, screen.curType);
+			Assert.Equal(1, achievements.GetCompleteAchievementCount());
+
+			achievements.Send_CSGetAchievePrize(1001);
+			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));
+			Assert.True(FrameLoop.Run(() => finishValue.text == "50.00%", 10f));
+			Assert.Equal(5000f, achievements.GetAchieveFromType((byte)EAchieveType.STAR).ProcessRate);
+			Assert.Equal(0, achievements.GetCompleteAchievementCount());
 		}
 	}
 }
