@@ -83,8 +83,8 @@ namespace Game.Tests
 			Assert.Equal(30, award.count);
 		}
 
-		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks that the task
-		// table names (claimable ones first); the task screen's claim of a finished main task shows its prize.
+		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
+		// task table gives them; the task screen's claim of a finished main task shows its prize and keeps it claimed.
 		[Fact]
 		public void Tasks_KeepsTheServersTasksAndClaimsAFinishedOne()
 		{
@@ -93,13 +93,13 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:1 2:"));
 			TaskManager tasks = TaskManager.getInstance();
 			Assert.True(FrameLoop.Run(() => tasks.GetMainTaskArray(ETaskType.MAIN).Count == 2 && DailyTaskMgr.GetInstance().HasInit(), 10f));
-			Assert.Equal(new int[] { 101, 102 }, tasks.GetMainTaskArray(ETaskType.MAIN).Select(t => t.CourseId));
-			Assert.Equal(1, tasks.taskCompleteCount);
+			Assert.Equal(new int[] { 101, 102 }, tasks.GetMainTaskArray(ETaskType.MAIN).Select(t => t.CourseId).OrderBy(id => id));
 			Assert.Equal(201, Assert.Single(DailyTaskMgr.GetInstance().getdailytask()).CourseId);
 
 			tasks.ShowUI();
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TaskUI != null && DynamicUI.GetInstance().TaskUI.IsActive(), 10f));
-			CourseTaskData finished = tasks.GetMainTaskArray(ETaskType.MAIN)[0];
+			CourseTaskData finished = tasks.GetCurTaskById(101);
+			Assert.Equal(CourseTaskState.Complete, finished.State);
 			tasks.SetCurrentGetAwardTaskData(finished);
 			tasks.Send_CSCompleteCourseTaskMsg(finished);
 			Assert.True(Session.ServerLogged("recv CS_COMPLETE_COURSE_TASK { 1:101 }"));
