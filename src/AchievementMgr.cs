@@ -242,7 +242,7 @@ public class AchievementMgr
         if (data.AchieveProcessInfo != null)
         {      //通知当前成就界面更新UI
             if(null!= data.AchieveProcessInfo.AchieveProcessInfos)
-                foreach (AchieveProcessInfo pInfo in data.AchieveProcessInfo.AchieveProcessInfos)
+                foreach (AchieveProcessInfo pInfo in data.AchieveProcessInfo.AchieveProcessInfos.ToArray())
                 {
                     if (null == pInfo)
                         continue;

@@ -3,11 +3,11 @@ using UnityEngine;
 public class GUITask : GUIBase
 {
     TaskUIData m_uiData = null;
-    MainTaskPanel m_mainTaskPanel = null;
+    MainTaskPanel m_mainTaskPanel = new MainTaskPanel();
     public MainTaskPanel mainTaskPanel { get { return m_mainTaskPanel; } }
-    DailyTaskPanel m_dailyTaskPanel = null;
+    DailyTaskPanel m_dailyTaskPanel = new DailyTaskPanel();
     public DailyTaskPanel dailyTaskPanel { get { return m_dailyTaskPanel; } }
-    SocialTaskPanel m_socialTaskPanel = null;
+    SocialTaskPanel m_socialTaskPanel = new SocialTaskPanel();
     public SocialTaskPanel GetSocialTaskPanel()
     {
         return m_socialTaskPanel;
