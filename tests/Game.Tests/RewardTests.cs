@@ -84,7 +84,8 @@ namespace Game.Tests
 		}
 
 		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
-		// task table gives them; the task screen's claim of a finished main task shows its prize and keeps it claimed.
+		// task table gives them, and a line not open yet as its placeholder; the task screen's claim of a finished
+		// main task shows its prize and keeps it claimed.
 		[Fact]
 		public void Tasks_KeepsTheServersTasksAndClaimsAFinishedOne()
 		{
@@ -92,8 +93,13 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:0 2:"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:1 2:"));
 			TaskManager tasks = TaskManager.getInstance();
-			Assert.True(FrameLoop.Run(() => tasks.GetMainTaskArray(ETaskType.MAIN).Count == 2 && DailyTaskMgr.GetInstance().HasInit(), 10f));
-			Assert.Equal(new int[] { 101, 102 }, tasks.GetMainTaskArray(ETaskType.MAIN).Select(t => t.CourseId).OrderBy(id => id));
+			Assert.True(FrameLoop.Run(() => tasks.GetMainTaskArray(ETaskType.MAIN).Count == 3 && DailyTaskMgr.GetInstance().HasInit(), 10f));
+			List<CourseTaskData> main = tasks.GetMainTaskArray(ETaskType.MAIN);
+			Assert.Equal(new int[] { 101, 102 }, main.Where(t => !t.m_LineType).Select(t => t.CourseId).OrderBy(id => id));
+			CourseTaskData line = Assert.Single(main, t => t.m_LineType);
+			Assert.Equal(2, line.m_Line);
+			Assert.Equal(501, line.m_Lime_message);
+			Assert.Equal("line_locked", line.m_inactiveSprite);
 			Assert.Equal(201, Assert.Single(DailyTaskMgr.GetInstance().getdailytask()).CourseId);
 
 			tasks.ShowUI();
