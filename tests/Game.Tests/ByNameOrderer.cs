@@ -3,8 +3,9 @@ using System.Linq;
 using Xunit;
 using Xunit.Abstractions;
 
-// The game's managers are process-wide singletons and the frame loop is one: the test classes run one at a time,
-// in the order of their names, so that a class that runs the program's start comes after those that load parts of it.
+// The game's managers are process-wide singletons and the frame loop is one: the test classes run one at a time.
+// Those that build parts of the program on their own (their own root folder, loaders or ClientNetwork) come first,
+// then those that start it through Session, whose scene stays for the process; each group in the order of names.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 [assembly: TestCollectionOrderer("Game.Tests.ByNameOrderer", "Game.Tests")]
 
@@ -12,9 +13,11 @@ namespace Game.Tests
 {
 	public class ByNameOrderer : ITestCollectionOrderer
 	{
+		static readonly string[] OwnParts = { "AssetLoadTests", "DataTests", "MessageTests", "NetworkTests", "SevenZipTests", "ThriftTests" };
+
 		public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
 		{
-			return testCollections.OrderBy(c => c.DisplayName);
+			return testCollections.OrderBy(c => OwnParts.Any(p => c.DisplayName.EndsWith("." + p)) ? 0 : 1).ThenBy(c => c.DisplayName);
 		}
 	}
 }

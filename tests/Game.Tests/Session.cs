@@ -15,6 +15,7 @@ namespace Game.Tests
 		static string s_Replies;
 		static StringWriter s_Log = new StringWriter();
 		static float s_LastConnect = -10f;
+		static GameServerInfo s_UsedServer;
 
 		// The server's log (one line a message it received or sent) since it was started.
 		public static string ServerLog
@@ -59,7 +60,8 @@ namespace Game.Tests
 		}
 
 		// The host's start (once a process), run until both data phases are loaded and the login screen stands; from
-		// the lobby, the game's switch account (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) leads back.
+		// the lobby or any screen of a connected client, the game's switch account (CS_CHANGE_ACCOUNT answered by
+		// SC_CHANGE_ACCOUNT_SUCC) leads back.
 		public static bool ToLoginScreen()
 		{
 			if (GameObject.Find("/CommonScript/GameLogic") == null)
@@ -68,10 +70,10 @@ namespace Game.Tests
 				ConfigUpdate.Instance.VersionTxtURL = "http://127.0.0.1:18810/";
 				Program.LoadScene();
 			}
-			else if (InLobby())
+			else if (InLobby() || GlobalScriptInstanceMgr.Instance._NetWork.IsConnected())
 			{
 				ZenvaLorChannelLogic.Instance.Send_CSChangeAccountMsg();
-				FrameLoop.Run(() => DynamicUI.GetInstance().isOnLoginUI && !InLobby(), 10f);
+				FrameLoop.Run(() => DynamicUI.GetInstance().isOnLoginUI && !InLobby() && !GlobalScriptInstanceMgr.Instance._NetWork.IsConnected(), 10f);
 			}
 			return FrameLoop.Run(() => DynamicUI.GetInstance().LoginUI != null && DynamicUI.GetInstance().LoginUI.IsLoaded()
 				&& GlobalScriptInstanceMgr.Instance._DataLoader.IsSecondDataLoad(), 30f);
@@ -90,10 +92,12 @@ namespace Game.Tests
 		public static bool ChooseServer()
 		{
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
-			if (!FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && login.CanClickLogin(), 10f))
+			// The gateway's answer to this click lists new server entries; the last login's stay listed until then.
+			if (!FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && ClientLogin.GetGameServerInfo("Local") != s_UsedServer && login.CanClickLogin(), 10f))
 			{
 				return false;
 			}
+			s_UsedServer = ClientLogin.GetGameServerInfo("Local");
 			// ClientLogin.OnLogin takes one connect each 5 s (the tip OPERATION_TOO_FREQUENCY otherwise).
 			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
 			s_LastConnect = Time.realtimeSinceStartup;
