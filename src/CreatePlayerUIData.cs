@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 public class CreatePlayerUIData
 {
   public GameObject ObjectRoot;
-  protected string boyBtn1_Name;
+  protected string boyBtn1_Name = "boyBtn1";
   /// <summary>
   /// Runtime references are kept out of Unity serialization, so they only exist after Init (or
   /// after a getter substitutes the default).
@@ -26,11 +26,11 @@ public class CreatePlayerUIData
   /// the default on the next read.
   /// </summary>
   public GameObject boyBtn1 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _boyBtn1){ _boyBtn1 = DefaultUIData.GetDefaultObject();} return _boyBtn1;}}
-  protected string boyModelBtnsGO_Name;
+  protected string boyModelBtnsGO_Name = "boyModelBtnsGO";
   [NonSerialized]
   protected GameObject _boyModelBtnsGO;
   public GameObject boyModelBtnsGO { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _boyModelBtnsGO){ _boyModelBtnsGO = DefaultUIData.GetDefaultObject();} return _boyModelBtnsGO;}}
-  protected string boyModelBtnsTabCtrl_Name;
+  protected string boyModelBtnsTabCtrl_Name = "boyModelBtnsTabCtrl";
   [NonSerialized]
   protected UITabCrtl _boyModelBtnsTabCtrl;
   /// <summary>
@@ -38,91 +38,91 @@ public class CreatePlayerUIData
   /// UITabCrtl-shaped object rather than a GameObject.
   /// </summary>
   public UITabCrtl boyModelBtnsTabCtrl { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _boyModelBtnsTabCtrl){ _boyModelBtnsTabCtrl = DefaultUIData.GetDefaultObject<UITabCrtl>();} return _boyModelBtnsTabCtrl;}}
-  protected string BoyParent01_Name;
+  protected string BoyParent01_Name = "BoyParent01";
   [NonSerialized]
   protected GameObject _BoyParent01;
   public GameObject BoyParent01 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _BoyParent01){ _BoyParent01 = DefaultUIData.GetDefaultObject();} return _BoyParent01;}}
-  protected string BoyParent02_Name;
+  protected string BoyParent02_Name = "BoyParent02";
   [NonSerialized]
   protected GameObject _BoyParent02;
   public GameObject BoyParent02 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _BoyParent02){ _BoyParent02 = DefaultUIData.GetDefaultObject();} return _BoyParent02;}}
-  protected string BoyParent03_Name;
+  protected string BoyParent03_Name = "BoyParent03";
   [NonSerialized]
   protected GameObject _BoyParent03;
   public GameObject BoyParent03 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _BoyParent03){ _BoyParent03 = DefaultUIData.GetDefaultObject();} return _BoyParent03;}}
-  protected string BoyRotationSlider01_Name;
+  protected string BoyRotationSlider01_Name = "BoyRotationSlider01";
   [NonSerialized]
   protected PlayerRotationSliderEvent _BoyRotationSlider01;
   public PlayerRotationSliderEvent BoyRotationSlider01 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _BoyRotationSlider01){ _BoyRotationSlider01 = DefaultUIData.GetDefaultObject<PlayerRotationSliderEvent>();} return _BoyRotationSlider01;}}
-  protected string BoyRotationSlider02_Name;
+  protected string BoyRotationSlider02_Name = "BoyRotationSlider02";
   [NonSerialized]
   protected PlayerRotationSliderEvent _BoyRotationSlider02;
   public PlayerRotationSliderEvent BoyRotationSlider02 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _BoyRotationSlider02){ _BoyRotationSlider02 = DefaultUIData.GetDefaultObject<PlayerRotationSliderEvent>();} return _BoyRotationSlider02;}}
-  protected string BoyRotationSlider03_Name;
+  protected string BoyRotationSlider03_Name = "BoyRotationSlider03";
   [NonSerialized]
   protected PlayerRotationSliderEvent _BoyRotationSlider03;
   public PlayerRotationSliderEvent BoyRotationSlider03 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _BoyRotationSlider03){ _BoyRotationSlider03 = DefaultUIData.GetDefaultObject<PlayerRotationSliderEvent>();} return _BoyRotationSlider03;}}
-  protected string boySexGO_Name;
+  protected string boySexGO_Name = "boySexGO";
   [NonSerialized]
   protected GameObject _boySexGO;
   public GameObject boySexGO { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _boySexGO){ _boySexGO = DefaultUIData.GetDefaultObject();} return _boySexGO;}}
-  protected string girlBtn1_Name;
+  protected string girlBtn1_Name = "girlBtn1";
   [NonSerialized]
   protected GameObject _girlBtn1;
   public GameObject girlBtn1 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _girlBtn1){ _girlBtn1 = DefaultUIData.GetDefaultObject();} return _girlBtn1;}}
-  protected string girlModelBtnsGO_Name;
+  protected string girlModelBtnsGO_Name = "girlModelBtnsGO";
   [NonSerialized]
   protected GameObject _girlModelBtnsGO;
   public GameObject girlModelBtnsGO { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _girlModelBtnsGO){ _girlModelBtnsGO = DefaultUIData.GetDefaultObject();} return _girlModelBtnsGO;}}
-  protected string girlModelBtnsTabCtrl_Name;
+  protected string girlModelBtnsTabCtrl_Name = "girlModelBtnsTabCtrl";
   [NonSerialized]
   protected UITabCrtl _girlModelBtnsTabCtrl;
   public UITabCrtl girlModelBtnsTabCtrl { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _girlModelBtnsTabCtrl){ _girlModelBtnsTabCtrl = DefaultUIData.GetDefaultObject<UITabCrtl>();} return _girlModelBtnsTabCtrl;}}
-  protected string GirlParent01_Name;
+  protected string GirlParent01_Name = "GirlParent01";
   [NonSerialized]
   protected GameObject _GirlParent01;
   public GameObject GirlParent01 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _GirlParent01){ _GirlParent01 = DefaultUIData.GetDefaultObject();} return _GirlParent01;}}
-  protected string GirlParent02_Name;
+  protected string GirlParent02_Name = "GirlParent02";
   [NonSerialized]
   protected GameObject _GirlParent02;
   public GameObject GirlParent02 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _GirlParent02){ _GirlParent02 = DefaultUIData.GetDefaultObject();} return _GirlParent02;}}
-  protected string GirlParent03_Name;
+  protected string GirlParent03_Name = "GirlParent03";
   [NonSerialized]
   protected GameObject _GirlParent03;
   public GameObject GirlParent03 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _GirlParent03){ _GirlParent03 = DefaultUIData.GetDefaultObject();} return _GirlParent03;}}
-  protected string GirlRotationSlider01_Name;
+  protected string GirlRotationSlider01_Name = "GirlRotationSlider01";
   [NonSerialized]
   protected PlayerRotationSliderEvent _GirlRotationSlider01;
   public PlayerRotationSliderEvent GirlRotationSlider01 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _GirlRotationSlider01){ _GirlRotationSlider01 = DefaultUIData.GetDefaultObject<PlayerRotationSliderEvent>();} return _GirlRotationSlider01;}}
-  protected string GirlRotationSlider02_Name;
+  protected string GirlRotationSlider02_Name = "GirlRotationSlider02";
   [NonSerialized]
   protected PlayerRotationSliderEvent _GirlRotationSlider02;
   public PlayerRotationSliderEvent GirlRotationSlider02 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _GirlRotationSlider02){ _GirlRotationSlider02 = DefaultUIData.GetDefaultObject<PlayerRotationSliderEvent>();} return _GirlRotationSlider02;}}
-  protected string GirlRotationSlider03_Name;
+  protected string GirlRotationSlider03_Name = "GirlRotationSlider03";
   [NonSerialized]
   protected PlayerRotationSliderEvent _GirlRotationSlider03;
   public PlayerRotationSliderEvent GirlRotationSlider03 { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _GirlRotationSlider03){ _GirlRotationSlider03 = DefaultUIData.GetDefaultObject<PlayerRotationSliderEvent>();} return _GirlRotationSlider03;}}
-  protected string girlSexGO_Name;
+  protected string girlSexGO_Name = "girlSexGO";
   [NonSerialized]
   protected GameObject _girlSexGO;
   public GameObject girlSexGO { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _girlSexGO){ _girlSexGO = DefaultUIData.GetDefaultObject();} return _girlSexGO;}}
-  protected string inputName_Name;
+  protected string inputName_Name = "inputName";
   [NonSerialized]
   protected UIInput _inputName;
   public UIInput inputName { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _inputName){ _inputName = DefaultUIData.GetDefaultObject<UIInput>();} return _inputName;}}
-  protected string inputNameLabel_Name;
+  protected string inputNameLabel_Name = "inputNameLabel";
   [NonSerialized]
   protected UILabel _inputNameLabel;
   public UILabel inputNameLabel { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _inputNameLabel){ _inputNameLabel = DefaultUIData.GetDefaultObject<UILabel>();} return _inputNameLabel;}}
-  protected string nameRandom_Name;
+  protected string nameRandom_Name = "nameRandom";
   [NonSerialized]
   protected GameObject _nameRandom;
   public GameObject nameRandom { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _nameRandom){ _nameRandom = DefaultUIData.GetDefaultObject();} return _nameRandom;}}
-  protected string playerDescAnim_Name;
+  protected string playerDescAnim_Name = "playerDescAnim";
   [NonSerialized]
   protected UIFadeInOutLabel _playerDescAnim;
   public UIFadeInOutLabel playerDescAnim { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _playerDescAnim){ _playerDescAnim = DefaultUIData.GetDefaultObject<UIFadeInOutLabel>();} return _playerDescAnim;}}
-  protected string SelectSexTabCtrl_Name;
+  protected string SelectSexTabCtrl_Name = "SelectSexTabCtrl";
   [NonSerialized]
   protected UITabCrtl _SelectSexTabCtrl;
   public UITabCrtl SelectSexTabCtrl { [MethodImpl(MethodImplOptions.NoInlining)] get{ if(null == _SelectSexTabCtrl){ _SelectSexTabCtrl = DefaultUIData.GetDefaultObject<UITabCrtl>();} return _SelectSexTabCtrl;}}
