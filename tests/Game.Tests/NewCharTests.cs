@@ -5,7 +5,8 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 5: a new account's first character, created on the create-character screen the server sends it to.
-	public class CharacterTests
+	// (Named so that it runs after DataTests: the classes run in name order, the program's start after the loaders' parts.)
+	public class NewCharTests
 	{
 		static int Count(string text)
 		{
