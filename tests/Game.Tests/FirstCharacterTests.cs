@@ -5,8 +5,9 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 5: a new account's first character, created on the create-character screen the server sends it to.
-	// (Named so that it runs after DataTests: the classes run in name order, the program's start after the loaders' parts.)
-	public class NewCharTests
+	// (Named to run after DataTests, whose loaders come before the program's start, and before NetworkTests, which adds a
+	// second ClientNetwork to the scene: the classes run in name order.)
+	public class FirstCharacterTests
 	{
 		static int Count(string text)
 		{
