@@ -27,7 +27,7 @@ namespace Game.Tests
 			Session.Server("data/replies-login.json", "data/replies-newchar.json");
 			Assert.True(Session.ToLoginScreen());
 			int names = Count("send SC_NEW_CHAR_RAND_NAME");
-			Assert.True(Session.LogInToServer());
+			Assert.True(Session.LogIn(lobby: false));
 			Assert.True(FrameLoop.Run(() => CreatePlayerLogic.Instance.panel != null && Count("send SC_NEW_CHAR_RAND_NAME") > names, 20f));
 			GUICreatePlayerMain screen = CreatePlayerLogic.Instance.panel;
 			Assert.True(FrameLoop.Run(() => Find(screen, "Main/Name/InputName/Label").GetComponent<UILabel>().text == "LuckyStar", 5f));

@@ -45,7 +45,7 @@ namespace Game.Tests
 		{
 			Session.Server("data/replies-login.json", "data/replies-lines.json");
 			Assert.True(Session.ToLoginScreen());
-			Assert.True(Session.LogInToServer());
+			Assert.True(Session.LogIn(lobby: false));
 			Assert.True(FrameLoop.Run(() => Row(10002) != null, 20f));
 			Assert.Equal(10001, SeverBandLogin.Instance.CurSelectCharId);
 			Assert.Equal(2, Grid().childCount);
@@ -99,7 +99,7 @@ namespace Game.Tests
 			Session.Server("data/replies-login.json", "data/replies-lines.json", "data/replies-lines-nochar.json");
 			Assert.True(Session.ToLoginScreen());
 			int lists = Count("send SC_USER_CHAR_LIST { 1:[] 2:0 }");
-			Assert.True(Session.LogInToServer());
+			Assert.True(Session.LogIn(lobby: false));
 			Assert.True(FrameLoop.Run(() => Count("send SC_USER_CHAR_LIST { 1:[] 2:0 }") > lists, 10f));
 			Assert.True(FrameLoop.Run(() => Grid() != null, 20f));
 			FrameLoop.Run(() => false, 0.5f);

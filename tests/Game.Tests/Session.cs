@@ -79,14 +79,14 @@ namespace Game.Tests
 
 		// From the login screen, the account login of job 2: the gateway's server list, the server's choice, the
 		// socket login, then the lobby (GUIGameMain) once the server's user, bag and body info are in.
-		public static bool LogIn(string account = "dancer", string password = "secret")
+		public static bool LogIn(string account = "dancer", string password = "secret", bool lobby = true)
 		{
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
 			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, account, password, 0);
-			return ChooseServer();
+			return ChooseServer() && (!lobby || InLobby(30f));
 		}
 
-		// After the login click: the gateway's server list, the server's choice, the socket login, the lobby.
+		// After the login click: the gateway's server list, the server's choice and the socket login.
 		public static bool ChooseServer()
 		{
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
@@ -98,7 +98,7 @@ namespace Game.Tests
 			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
 			s_LastConnect = Time.realtimeSinceStartup;
 			login.SelectServerLogin("Local", "Line 1", "1");
-			return InLobby(30f);
+			return true;
 		}
 
 		public static bool InLobby(float seconds = 0f)
@@ -120,6 +120,15 @@ namespace Game.Tests
 			return ToLoginScreen() && LogIn();
 		}
 
+		// The server choice once the login screen shows the gateway's server list (its Main/SelectServer group): the
+		// line of data/gateway's server, as the list's login button sends it (ClientLogin.SelectServerLogin).
+		public static bool SelectServer()
+		{
+			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
+			GameObject list = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/SelectServer").gameObject;
+			return FrameLoop.Run(() => list.activeSelf && login.CanClickLogin(), 10f) && ChooseServer();
+		}
+
 		// A click as NGUI's UICamera delivers it to the object under the pointer: press, release, then click.
 		public static void Click(GameObject button)
 		{
@@ -134,21 +143,6 @@ namespace Game.Tests
 			input.SendMessage("OnSelect", true, SendMessageOptions.DontRequireReceiver);
 			input.SendMessage("OnInput", new string('\b', input.GetComponent<UIInput>().text.Length) + text, SendMessageOptions.DontRequireReceiver);
 			input.SendMessage("OnSelect", false, SendMessageOptions.DontRequireReceiver);
-		}
-
-		// LogIn up to the server's choice, for a server whose answer to the login leads elsewhere than the lobby.
-		public static bool LogInToServer(string account = "dancer", string password = "secret")
-		{
-			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
-			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, account, password, 0);
-			if (!FrameLoop.Run(() => ClientLogin.GetGameServerInfo("Local") != null && login.CanClickLogin(), 10f))
-			{
-				return false;
-			}
-			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
-			s_LastConnect = Time.realtimeSinceStartup;
-			login.SelectServerLogin("Local", "Line 1", "1");
-			return true;
 		}
 	}
 }

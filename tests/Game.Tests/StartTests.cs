@@ -34,6 +34,7 @@ namespace Game.Tests
 			Session.Type(main.Find("AccountManage/Login/Password/PasswordInput").gameObject, "secret");
 			Session.Click(main.Find("AccountManage/Login/LoginButton").gameObject);
 			Assert.True(Session.ChooseServer());
+			Assert.True(Session.InLobby(30f));
 			Assert.True(Session.ServerLogged("recv CS_USER_PASSWD"));
 			Assert.Matches("recv CS_USER_PASSWD.*dancer.*secret", Session.ServerLog);
 			Assert.Equal("Dancer", ControlPlayer.UserInfo.Name);
