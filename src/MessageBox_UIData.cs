@@ -7,29 +7,29 @@ using UnityEngine;
 public class MessageBox_UIData
 {
     public GameObject ObjectRoot;
-    string cancelBtn_Name;
+    string cancelBtn_Name = "cancelBtn";
     GameObject _cancelBtn;
-    string checkBoxGO_Name;
+    string checkBoxGO_Name = "checkBoxGO";
     GameObject _checkBoxGO;
-    string moneyCount_Name;
+    string moneyCount_Name = "moneyCount";
     UILabel _moneyCount;
-    string moneyIcon_Name;
+    string moneyIcon_Name = "moneyIcon";
     UISlicedSprite _moneyIcon;
-    string moneyMode_Name;
+    string moneyMode_Name = "moneyMode";
     GameObject _moneyMode;
-    string moneyModeUIParam_Name;
+    string moneyModeUIParam_Name = "moneyModeUIParam";
     UIParams _moneyModeUIParam;
-    string msgLabel_moneyMode_Name;
+    string msgLabel_moneyMode_Name = "msgLabel_moneyMode";
     UILabel _msgLabel_moneyMode;
-    string msgLabel_txtMode_Name;
+    string msgLabel_txtMode_Name = "msgLabel_txtMode";
     UILabel _msgLabel_txtMode;
-    string OKBtn_Name;
+    string OKBtn_Name = "OKBtn";
     GameObject _OKBtn;
-    string txtMode_Name;
+    string txtMode_Name = "txtMode";
     GameObject _txtMode;
-    string txtModeUIParam_Name;
+    string txtModeUIParam_Name = "txtModeUIParam";
     UIParams _txtModeUIParam;
-    string UICheckBox_Name;
+    string UICheckBox_Name = "UICheckBox";
     UICheckbox _UICheckBox;
 
     public GameObject cancelBtn

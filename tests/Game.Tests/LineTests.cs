@@ -12,21 +12,28 @@ namespace Game.Tests
 			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
 		}
 
-		// The character screen's list (a grid) once the screen stands.
+		// An object of a screen's prefab, once the screen stands.
+		static Transform Find(GUIBase screen, string path)
+		{
+			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
+			return root == null ? null : root.transform.Find(path);
+		}
+
 		static Transform Grid()
 		{
-			GUISeverBand screen = DynamicUI.GetInstance().SeverBandUI;
-			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
-			return root == null ? null : root.transform.Find("MainUI/AccountListPanel/AccountListInfo/Offset");
+			return Find(DynamicUI.GetInstance().SeverBandUI, "MainUI/AccountListPanel/AccountListInfo/Offset");
 		}
 
 		// The character screen's row of a character (named after its id under the list's grid).
-		static GameObject Row(long charId)
+		static Transform Row(long charId)
 		{
-			GUISeverBand screen = DynamicUI.GetInstance().SeverBandUI;
-			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
-			Transform row = root == null ? null : root.transform.Find("MainUI/AccountListPanel/AccountListInfo/Offset/" + charId);
-			return row == null ? null : row.gameObject;
+			Transform grid = Grid();
+			return grid == null ? null : grid.Find("" + charId);
+		}
+
+		static void ClickLogin()
+		{
+			Session.Click(Find(DynamicUI.GetInstance().SeverBandUI, "MainUI/AccountListPanel/ButtonGroup/ButtonLogin").gameObject);
 		}
 
 		// The server answers the login with the account's characters: the character screen lists them with the
@@ -40,38 +47,46 @@ namespace Game.Tests
 			Assert.True(Session.ToLoginScreen());
 			Assert.True(Session.LogIn(lobby: false));
 			Assert.True(FrameLoop.Run(() => Row(10002) != null, 20f));
-			GUISeverBand characters = DynamicUI.GetInstance().SeverBandUI;
 			Assert.Equal(10001, SeverBandLogin.Instance.CurSelectCharId);
-			Assert.NotNull(Row(10001));
-			GameObject row = Row(10002);
-			Assert.Equal("30", row.transform.Find("Level/Label").GetComponent<UILabel>().text);
+			Assert.Equal(2, Grid().childCount);
+			Assert.Equal("12", Row(10001).Find("Level/Label").GetComponent<UILabel>().text);
+			Assert.Equal("30", Row(10002).Find("Level/Label").GetComponent<UILabel>().text);
 
-			row.SendMessage("OnClickItem");
+			Session.Click(Row(10002).gameObject);
 			Assert.Equal(10002, SeverBandLogin.Instance.CurSelectCharId);
-			characters.GetUIObject().transform.Find("MainUI/AccountListPanel/ButtonGroup/ButtonLogin").gameObject.SendMessage("OnClickLoginGame");
+			ClickLogin();
 			Assert.True(Session.ServerLogged("recv CS_SELECT_CHAR { 1:10002 }"));
 			Assert.True(Session.InLobby(30f));
 			Assert.Equal("Singer", ControlPlayer.UserInfo.Name);
+			GUIGameMain lobby = DynamicUI.GetInstance().GameMainUI;
+			UILabel lineLabel = Find(lobby, "GameMainUI/Line/LineLabel").GetComponent<UILabel>();
+			Assert.Equal("Local", lineLabel.text);
 
 			// The login's own line query is answered first; the lobby's button sends again after 2 s.
 			Assert.True(Session.ServerLogged("send SC_GAME_LINE_INFO"));
 			FrameLoop.Run(() => false, 2.1f);
 			int queries = Count("recv CS_QUERY_GAME_LINE_INFO");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnGameLine", null);
+			Session.Click(Find(lobby, "GameMainUI/Line").gameObject);
+			Assert.True(FrameLoop.Run(() => Count("recv CS_QUERY_GAME_LINE_INFO") > queries, 10f));
 			GUIChangeLine screen = DynamicUI.GetInstance().ChangeLineUI;
-			Assert.True(FrameLoop.Run(() => Count("recv CS_QUERY_GAME_LINE_INFO") > queries && screen.IsLoaded(), 10f));
-			// The screen keeps the list's version for the next query, and binds each line's click to its id (the
-			// blank prefab binds no rows of its own, so the lines share the UI data's placeholder; the last one stays).
-			Assert.True(FrameLoop.Run(() => GUIChangeLine.GetQueryVersion() == 7, 10f));
-			MonoToScriptNoParamEvent line = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>();
-			Assert.True(FrameLoop.Run(() => line.GetProgramParam1String() == "2", 5f));
+			Assert.True(FrameLoop.Run(() => Find(screen, "Main/LineGrid") != null && Find(screen, "Main/LineGrid").childCount == 2, 10f));
+			Transform lines = Find(screen, "Main/LineGrid");
+			Assert.Equal("Local", lines.GetChild(0).Find("LineName").GetComponent<UILabel>().text);
+			Assert.Equal("Line 2", lines.GetChild(1).Find("LineName").GetComponent<UILabel>().text);
+			// The screen keeps the list's version for the next query.
+			Assert.Equal(7, GUIChangeLine.GetQueryVersion());
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIChangeLine.ClickChangeGameLine", line);
+			int changes = Count("recv CS_CHANGE_GAME_LINE");
+			Session.Click(lines.GetChild(1).gameObject);
+			Transform box = Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
-			MessageBox.Instance.OK();
+			Assert.Equal("Change to this line?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Assert.Equal(changes, Count("recv CS_CHANGE_GAME_LINE"));
+			Session.Click(box.Find("OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_GAME_LINE { 1:\"2\" }"));
 			Assert.True(FrameLoop.Run(() => GUIChangeLine.GetServerLineId() == "2", 10f));
 			Assert.Equal("Line 2", GUIChangeLine.GetServerName());
+			Assert.Equal("Line 2", lineLabel.text);
 			Assert.False(screen.IsCreate());
 		}
 
@@ -92,7 +107,7 @@ namespace Game.Tests
 			Assert.Equal(10001, SeverBandLogin.Instance.CurSelectCharId);
 
 			int selects = Count("recv CS_SELECT_CHAR { 1:10001 }");
-			DynamicUI.GetInstance().SeverBandUI.GetUIObject().transform.Find("MainUI/AccountListPanel/ButtonGroup/ButtonLogin").gameObject.SendMessage("OnClickLoginGame");
+			ClickLogin();
 			Assert.True(FrameLoop.Run(() => Count("recv CS_SELECT_CHAR { 1:10001 }") > selects, 10f));
 			Assert.True(Session.InLobby(30f));
 		}

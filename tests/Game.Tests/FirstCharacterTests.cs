@@ -5,11 +5,19 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 5: a new account's first character, created on the create-character screen the server sends it to.
-	public class CharacterTests
+	// (Named to run after DataTests, whose loaders come before the program's start, and before NetworkTests, which adds a
+	// second ClientNetwork to the scene: the classes run in name order.)
+	public class FirstCharacterTests
 	{
 		static int Count(string text)
 		{
 			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
+		}
+
+		static Transform Find(GUIBase screen, string path)
+		{
+			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
+			return root == null ? null : root.transform.Find(path);
 		}
 
 		// The login of an account without a character, answered with SC_CREATE_NEW_CHAR: the create-character
@@ -22,27 +30,38 @@ namespace Game.Tests
 			Assert.True(Session.LogIn(lobby: false));
 			Assert.True(FrameLoop.Run(() => CreatePlayerLogic.Instance.panel != null && Count("send SC_NEW_CHAR_RAND_NAME") > names, 20f));
 			GUICreatePlayerMain screen = CreatePlayerLogic.Instance.panel;
-			Assert.True(FrameLoop.Run(() => screen.InputName == "LuckyStar", 5f));
+			Assert.True(FrameLoop.Run(() => Find(screen, "Main/Name/InputName/Label").GetComponent<UILabel>().text == "LuckyStar", 5f));
+			Assert.Equal("LuckyStar", screen.InputName);
 			Assert.False(Session.InLobby());
 			return screen;
 		}
 
-		// The random button asks for another name; the user types one and confirms; the server creates the
-		// character and its user info leads to the lobby with the typed name.
+		// The name typed into the screen's input, then its confirm button and the message box's OK.
+		static void TypeAndConfirm(GUICreatePlayerMain screen, string name)
+		{
+			Session.Type(Find(screen, "Main/Name/InputName").gameObject, name);
+			Assert.Equal(name, screen.InputName);
+			Session.Click(Find(screen, "Main/Sure").gameObject);
+			Transform box = Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Assert.Equal("Create this character?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Click(box.Find("OKBtn").gameObject);
+		}
+
+		// The random button asks for another name and shows it; the user types a name and confirms; the server
+		// creates the character and its user info leads to the lobby with the typed name.
 		[Fact]
 		public void CreateCharacter_WithRandomThenTypedName_EntersTheLobbyWithTheName()
 		{
 			GUICreatePlayerMain screen = ToCreateScreen();
 			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:2 }", Session.ServerLog);
 			int asks = Count("recv CS_RAND_CHAR_NAME");
-			screen.InputName = string.Empty;
-			screen.GetUIObject().SendMessage("CreatePlayerEvent_OnClickRandom");
+			Session.Type(Find(screen, "Main/Name/InputName").gameObject, "x");
+			Session.Click(Find(screen, "Main/Name/Random").gameObject);
 			Assert.True(FrameLoop.Run(() => screen.InputName == "LuckyStar" && Count("recv CS_RAND_CHAR_NAME") > asks, 10f));
 			Assert.Equal("LuckyStar", CreatePlayerLogic.Instance.CreateData.Name);
 
-			// The name typed into the screen's input; the confirm box's OK sends the request.
-			screen.InputName = "Moonwalker";
-			CreatePlayerLogic.Instance.Send_CreatePlayer();
+			TypeAndConfirm(screen, "Moonwalker");
 			Assert.True(Session.ServerLogged("recv CS_CREATE_NEW_CHAR"));
 			Assert.Matches("recv CS_CREATE_NEW_CHAR \\{ 1:2 .*4:\"Moonwalker\" \\}", Session.ServerLog);
 			Assert.True(Session.InLobby(30f));
@@ -50,26 +69,22 @@ namespace Game.Tests
 			Assert.Equal("Moonwalker", ControlPlayer.UserInfo.Name);
 		}
 
-		// A name that holds a word of the badname table is refused on the client with ACCOUNT_ERROR's text; no
-		// request goes to the server and the screen stays.
+		// A name that holds a word of the badname table is refused on the client with ACCOUNT_ERROR's text in a tip
+		// box; no request goes to the server and the screen stays, until its back button returns to the login.
 		[Fact]
 		public void CreateCharacter_WithABadName_IsRefusedWithTheMessageAndNotSent()
 		{
 			GUICreatePlayerMain screen = ToCreateScreen();
 			int creates = Count("recv CS_CREATE_NEW_CHAR");
 
-			screen.InputName = "TheAdmin";
-			CreatePlayerLogic.Instance.Send_CreatePlayer();
-			// The tip box shows the text in its label (the blank prefab's box binds the UI data's placeholder label).
-			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
-			Assert.True(FrameLoop.Run(() => box.GetUIObject().activeSelf, 5f));
-			Assert.Equal("This name cannot be used.", DefaultUIData.GetDefaultObject<UILabel>().text);
+			TypeAndConfirm(screen, "TheAdmin");
+			UILabel text = Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => text.text == "This name cannot be used.", 5f));
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(creates, Count("recv CS_CREATE_NEW_CHAR"));
 			Assert.Same(screen, CreatePlayerLogic.Instance.panel);
 
-			// The screen's back button returns to the login screen.
-			screen.GetUIObject().SendMessage("OnClickBack");
+			Session.Click(Find(screen, "Main/Back").gameObject);
 			Assert.True(Session.ToLoginScreen());
 		}
 	}
