@@ -56,12 +56,14 @@ public class GUIBindPhone : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIBindPhone.OnClickClose")]
 	private void OnClickClose(MonoToScriptBase MonoParam)
 	{
 		DynamicUI.GetInstance().ReturnToRootUI();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIBindPhone.OnClickIdentifyBtn")]
 	private void OnClickIdentifyBtn(MonoToScriptBase MonoParam)
 	{
 		string b = this.m_UIData.IdentifyNumberLabel_Text;
@@ -82,6 +84,7 @@ public class GUIBindPhone : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIBindPhone.OnClickGetCodeBtn")]
 	private void OnClickGetCodeBtn(MonoToScriptBase MonoParam)
 	{
 		string text = this.m_UIData.PhoneNumberLabel_Text;

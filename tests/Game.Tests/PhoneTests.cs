@@ -1,62 +1,40 @@
-using System.Reflection;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// Job 6: binding a phone number by SMS code, from the lobby's entry to the bind-phone screen, against the stand-in
-	// server answering from data/replies-phone.json (a code request with result 201, the code's check with 200).
+	// Job 6: binding a phone number by SMS code, from the lobby's entry to the bind-phone screen (its prefab: the
+	// number and code inputs, the code button with its cooldown bar, the verify and close buttons), against the
+	// stand-in server answering from data/replies-phone.json (the code request with result 201, the check with 200).
 	public class PhoneTests
 	{
 		const string Number = "13800138000";
 
-		// The screen's widgets. The blank stand-in bundle holds none, so the test adds the ones its prefab exports
-		// (the number and code inputs' labels, the code button's cooldown bar) and runs the screen's own binding of them.
-		class Widgets
-		{
-			public UILabel Phone, Code;
-			public UIFilledSprite Fill;
-		}
-
 		// The lobby's bind-phone entry (GUIGameMain.BindphoneEntry) opens the screen.
-		static GUIBindPhone OpenScreen(out Widgets widgets)
+		static GUIBindPhone OpenScreen()
 		{
 			Assert.True(Session.ToLobby("data/replies-phone.json"));
 			MonoToScript.GetInstance().CallFunctionNoParam("BindphoneEntry", null);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().BindPhoneUI != null && DynamicUI.GetInstance().BindPhoneUI.IsActive(), 10f));
 			FrameLoop.Step();
-			GUIBindPhone screen = DynamicUI.GetInstance().BindPhoneUI;
-			GameObject root = screen.GetUIObject();
-			UIProgramData exports = root.AddComponent<UIProgramData>();
-			widgets = new Widgets();
-			widgets.Phone = Export<UILabel>(root, exports, "PhoneNumberLabel");
-			widgets.Code = Export<UILabel>(root, exports, "IdentifyNumberLabel");
-			widgets.Fill = Export<UIFilledSprite>(root, exports, "CodePhoneBtnStatus");
-			widgets.Fill.fillAmount = 0f;
-			BindPhoneUIData data = (BindPhoneUIData)typeof(GUIBindPhone).GetField("m_UIData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
-			data.Init(root);
-			// A code asked for earlier in this process (the screen keeps its cooldown while closed) shows on the bar.
-			FrameLoop.Step();
-			return screen;
+			return DynamicUI.GetInstance().BindPhoneUI;
 		}
 
-		static T Export<T>(GameObject root, UIProgramData exports, string name) where T : MonoBehaviour
+		static GameObject Find(GUIBindPhone screen, string path)
 		{
-			GameObject go = new GameObject(name);
-			go.transform.parent = root.transform;
-			T widget = go.AddComponent<T>();
-			UIExportData[] list = exports.ExportData ?? new UIExportData[0];
-			System.Array.Resize(ref list, list.Length + 1);
-			list[list.Length - 1] = new UIExportData { UIComponent = widget, VariableName = name };
-			exports.ExportData = list;
-			return widget;
+			return screen.GetUIObject().transform.Find(path).gameObject;
 		}
 
-		// The screen's button handlers, as its buttons call them.
-		static void Click(GUIBindPhone screen, string handler)
+		static UIFilledSprite Bar(GUIBindPhone screen)
 		{
-			typeof(GUIBindPhone).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null });
+			return Find(screen, "Main/GetCodeBtn/CodePhoneBtnStatus").GetComponent<UIFilledSprite>();
+		}
+
+		// The bar runs down while a code asked for earlier is cooling down (the screen keeps it while closed).
+		static bool CoolingDown(GUIBindPhone screen)
+		{
+			return Bar(screen).fillAmount > 0f && Bar(screen).fillAmount < 1f;
 		}
 
 		static int Logged(string text)
@@ -65,56 +43,59 @@ namespace Game.Tests
 		}
 
 		// Job 6: the number typed in asks the server for a code (its answer is shown as the bindphone table's tip and
-		// the code button starts its cooldown); the code typed in is checked with the number, and the server's
+		// the code button's bar starts running down); the code typed in is sent with the number, and the server's
 		// success closes the screen and clears the lobby's bind notice.
 		[Fact]
 		public void BindPhone_AsksCodeAndVerifies_ServerConfirmsTheBinding()
 		{
-			GUIBindPhone screen = OpenScreen(out Widgets widgets);
-			Assert.True(FrameLoop.Run(() => widgets.Fill.fillAmount == 0f, 11f));
-			int asked = Logged("recv CS_GET_PHONE_CODE { 1:\"" + Number + "\" }");
-			int verified = Logged("recv CS_VERIFY_PHONE_CODE { 1:\"1234\" 2:\"" + Number + "\" }");
+			GUIBindPhone screen = OpenScreen();
+			Assert.True(FrameLoop.Run(() => !CoolingDown(screen), 11f));
+			string asked = "recv CS_GET_PHONE_CODE { 1:\"" + Number + "\" }";
+			string verified = "recv CS_VERIFY_PHONE_CODE { 1:\"1234\" 2:\"" + Number + "\" }";
+			int askedCount = Logged(asked);
+			int verifiedCount = Logged(verified);
 
-			widgets.Phone.text = Number;
-			Click(screen, "OnClickGetCodeBtn");
-			Assert.True(FrameLoop.Run(() => Logged("recv CS_GET_PHONE_CODE { 1:\"" + Number + "\" }") == asked + 1, 10f));
+			Session.Type(Find(screen, "Main/PhoneInput"), Number);
+			Session.Click(Find(screen, "Main/GetCodeBtn"));
+			Assert.True(FrameLoop.Run(() => Logged(asked) == askedCount + 1, 10f));
 			Assert.True(FrameLoop.Run(() => DefaultUIData.GetDefaultObject<UILabel>().text == "A verification code has been sent to your phone.", 10f));
-			Assert.InRange(widgets.Fill.fillAmount, 0.1f, 0.9999f);
+			Assert.True(CoolingDown(screen));
 
-			widgets.Code.text = "1234";
-			Click(screen, "OnClickIdentifyBtn");
-			Assert.True(FrameLoop.Run(() => Logged("recv CS_VERIFY_PHONE_CODE { 1:\"1234\" 2:\"" + Number + "\" }") == verified + 1, 10f));
+			Session.Type(Find(screen, "Main/CodeInput"), "1234");
+			Session.Click(Find(screen, "Main/IdentifyBtn"));
+			Assert.True(FrameLoop.Run(() => Logged(verified) == verifiedCount + 1, 10f));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 			Assert.False(GUIBindPhone.GetBindstateOnce());
 		}
 
-		// The rule: a code request during the resend cooldown (10 s here, the ini's bindPhoneCoolDown) is dropped, and the
-		// button's bar shows the remaining share of the cooldown.
+		// The rule: a code request during the resend cooldown (10 s here, the ini's bindPhoneCoolDown) is dropped, and
+		// the code button's bar shows the remaining share of the cooldown.
 		[Fact]
 		public void GetCode_DuringTheCooldown_IsDroppedAndTheBarIsRemainingOverTotal()
 		{
-			GUIBindPhone screen = OpenScreen(out Widgets widgets);
-			widgets.Phone.text = Number;
+			GUIBindPhone screen = OpenScreen();
+			Session.Type(Find(screen, "Main/PhoneInput"), Number);
 			int asked = Logged("recv CS_GET_PHONE_CODE");
-			if (widgets.Fill.fillAmount == 0f)
+			if (!CoolingDown(screen))
 			{
 				// No earlier request is cooling down: this one goes out and starts the cooldown.
-				Click(screen, "OnClickGetCodeBtn");
+				Session.Click(Find(screen, "Main/GetCodeBtn"));
 				Assert.True(FrameLoop.Run(() => Logged("recv CS_GET_PHONE_CODE") == asked + 1, 10f));
 				asked++;
 			}
 			FrameLoop.Step();
-			float fill = widgets.Fill.fillAmount;
+			float fill = Bar(screen).fillAmount;
 			float start = Time.time;
 
 			FrameLoop.Run(() => false, 1f);
-			Click(screen, "OnClickGetCodeBtn");
+			Session.Click(Find(screen, "Main/GetCodeBtn"));
 			FrameLoop.Run(() => false, 1f);
 
 			Assert.Equal(asked, Logged("recv CS_GET_PHONE_CODE"));
-			Assert.InRange(widgets.Fill.fillAmount, fill - (Time.time - start) / 10f - 0.001f, fill - (Time.time - start) / 10f + 0.001f);
-			Assert.InRange(widgets.Fill.fillAmount, 0.001f, 0.99f);
-			Click(screen, "OnClickClose");
+			float remaining = fill - (Time.time - start) / 10f;
+			Assert.InRange(Bar(screen).fillAmount, remaining - 0.001f, remaining + 0.001f);
+			Assert.True(CoolingDown(screen));
+			Session.Click(Find(screen, "Main/CloseBtn"));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Text.RegularExpressions;
 using IxbeLix;
 using UnityEngine;
@@ -6,46 +5,33 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 7: the settings screen from the lobby, its controls and the save on closing, against the stand-in server
-	// (the settings messages have no answer).
+	// Job 7: the settings screen from the lobby (its prefab: the music and graphics sliders with the graphics arrows,
+	// the world-chat switch, a high-level switch and the close button, each sending to the screen's event scripts),
+	// its controls and the save on closing, against the stand-in server (the settings messages have no answer).
 	public class SettingsTests
 	{
-		// The lobby's settings button (GUIGameMain.OnClickSystemSetting) opens the screen. Its controls are not in the
-		// blank stand-in bundle: the test adds them under the screen as its prefab holds them, each sending to the
-		// screen's event script (SysSettingsEvent) as NGUI's sliders and buttons do.
-		static GUISysSettings OpenScreen(out GameObject events)
+		const string Normal = "MainUI/BaseSettingGroup/NormalPanel/";
+
+		// The lobby's settings button (GUIGameMain.OnClickSystemSetting) opens the screen.
+		static GUISysSettings OpenScreen()
 		{
 			Assert.True(Session.ToLobby());
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSystemSetting", null);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
 			FrameLoop.Step();
-			GUISysSettings screen = DynamicUI.GetInstance().SysSettingsUI;
-			events = Child(screen.GetUIObject(), "Events");
-			events.AddComponent<SysSettingsEvent>();
-			return screen;
+			return DynamicUI.GetInstance().SysSettingsUI;
 		}
 
-		static GameObject Child(GameObject parent, string path)
+		static GameObject Find(GUISysSettings screen, string path)
 		{
-			foreach (string name in path.Split('/'))
-			{
-				Transform child = parent.transform.Find(name);
-				if (child == null)
-				{
-					child = new GameObject(name).transform;
-					child.parent = parent.transform;
-				}
-				parent = child.gameObject;
-			}
-			return parent;
+			return screen.GetUIObject().transform.Find(path).gameObject;
 		}
 
-		static UISlider Slider(GameObject parent, string path, GameObject events, string handler)
+		// A click on a button after its click limit (the ini's default, 0.5 s) has passed.
+		static void Press(GameObject button)
 		{
-			UISlider slider = Child(parent, path).AddComponent<UISlider>();
-			slider.eventReceiver = events;
-			slider.functionName = handler;
-			return slider;
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(button);
 		}
 
 		static int Logged(string text)
@@ -53,35 +39,32 @@ namespace Game.Tests
 			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
 		}
 
-		// Job 7: the music slider, the world-chat switch (sent at once as CS_SETTINGS) and a high-level switch (the
-		// stranger gift effect, sent as the packed options of CS_OPTION_SET_SAVE when the screen closes); the game
-		// keeps the values and saves the base settings to PlayerPrefs.
+		// Job 7: the music slider (its percent shown), the world-chat switch (sent at once as CS_SETTINGS) and the
+		// stranger-gift-effect switch (sent in the packed options of CS_OPTION_SET_SAVE when the screen closes); the
+		// game keeps the values and saves the base settings to PlayerPrefs.
 		[Fact]
 		public void Settings_ChangedAndClosed_AreSentAndKept()
 		{
-			GUISysSettings screen = OpenScreen(out GameObject events);
-			UISlider music = Slider(screen.GetUIObject(), "MusicSlider", events, "OnMusicSliderChange");
-			SysHighLvSwitchEvent gift = Child(screen.GetUIObject(), "GiftSwitch").AddComponent<SysHighLvSwitchEvent>();
-			gift.highLvSwitchType = OptionsType.STRANGER_GIFT_EFFECT;
-			gift.switchBack = gift.gameObject.AddComponent<UISprite>();
-			bool web = SysSettingsLogic.Instance.SysSettingData.IsSwitch(ESysBaseSwitch.Web);
-			bool giftOn = Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT);
+			GUISysSettings screen = OpenScreen();
+			bool web = SysSettingsLogic.Instance.LimitWeb;
+			bool gift = Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT);
 			string chatSent = "recv CS_SETTINGS { 1:" + (web ? 0 : 1) + " }";
-			string saved = "recv CS_OPTION_SET_SAVE { 1:" + (giftOn ? 0 : 1 << (int)OptionsType.STRANGER_GIFT_EFFECT) + " }";
+			string saved = "recv CS_OPTION_SET_SAVE { 1:" + (gift ? 0 : 1 << (int)OptionsType.STRANGER_GIFT_EFFECT) + " }";
 			int chatCount = Logged(chatSent);
 			int savedCount = Logged(saved);
 
-			music.sliderValue = 0.3f;
-			events.SendMessage("OnClickWeb");
-			gift.OnClickSwitchButton();
+			Find(screen, Normal + "GameVolume").GetComponent<UISlider>().sliderValue = 0.3f;
+			Assert.Equal("30", Find(screen, Normal + "GameVolume/LabelGroup/Percent").GetComponent<UILabel>().text);
+			Session.Click(Find(screen, Normal + "Switch7"));
 			Assert.True(FrameLoop.Run(() => Logged(chatSent) == chatCount + 1, 10f));
-			events.SendMessage("OnClose");
+			Session.Click(Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift"));
+			Session.Click(Find(screen, "MainUI/CloseBtn"));
 
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 			Assert.True(FrameLoop.Run(() => Logged(saved) == savedCount + 1, 10f));
 			Assert.Equal(0.3f, SysSettingsLogic.Instance.SysSettingData.MusicVolume);
 			Assert.Equal(!web, SysSettingsLogic.Instance.LimitWeb);
-			Assert.Equal(!giftOn, Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT));
+			Assert.Equal(!gift, Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT));
 			Assert.StartsWith("0:0.3;", ConfigDB.ReadSysSetting());
 		}
 
@@ -90,10 +73,10 @@ namespace Game.Tests
 		[Fact]
 		public void GraphicsSlider_MapsToLevels_AndTheArrowsStepByHalf()
 		{
-			GUISysSettings screen = OpenScreen(out GameObject events);
-			UISlider graphics = Slider(screen.GetUIObject(), "MainUI/BaseSettingGroup/NormalPanel/Graphics", events, "OnGraphicSliderChange");
-			// The screen finds its normal panel's sliders when it is set up; with the slider added it is set up again.
-			typeof(GUISysSettings).GetField("m_NormalUI", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, new SysSettingsNormalUI(screen.getRootUI()));
+			GUISysSettings screen = OpenScreen();
+			UISlider graphics = Find(screen, Normal + "Graphics").GetComponent<UISlider>();
+			GameObject left = Find(screen, Normal + "Graphics/Left");
+			GameObject right = Find(screen, Normal + "Graphics/Right");
 			SysSettingsLogic.SettingData data = SysSettingsLogic.Instance.SysSettingData;
 
 			graphics.sliderValue = 0.2f;
@@ -103,20 +86,20 @@ namespace Game.Tests
 			graphics.sliderValue = 0.8f;
 			Assert.Equal(2, data.GraphicsQuality);
 
-			events.SendMessage("OnGraphicsSliderButtonLeft");
+			Press(left);
 			Assert.Equal(0.5f, graphics.sliderValue);
 			Assert.Equal(1, data.GraphicsQuality);
-			events.SendMessage("OnGraphicsSliderButtonLeft");
+			Press(left);
 			Assert.Equal(0f, graphics.sliderValue);
 			Assert.Equal(0, data.GraphicsQuality);
-			events.SendMessage("OnGraphicsSliderButtonLeft");
+			Press(left);
 			Assert.Equal(0f, graphics.sliderValue);
-			events.SendMessage("OnGraphicsSliderButtonRight");
-			events.SendMessage("OnGraphicsSliderButtonRight");
-			events.SendMessage("OnGraphicsSliderButtonRight");
+			Press(right);
+			Press(right);
+			Press(right);
 			Assert.Equal(1f, graphics.sliderValue);
 			Assert.Equal(2, data.GraphicsQuality);
-			events.SendMessage("OnClose");
+			Session.Click(Find(screen, "MainUI/CloseBtn"));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}
