@@ -14,7 +14,9 @@ namespace Game.Tests
 		// The lobby's bind-phone entry (GUIGameMain.BindphoneEntry) opens the screen.
 		static GUIBindPhone OpenScreen()
 		{
-			Assert.True(Session.ToLobby("data/replies-phone.json"));
+			// After a change of server the game's own login from the login screen may still be on its way when
+			// Session's login gives up; it reaches the lobby.
+			Assert.True(Session.ToLobby("data/replies-phone.json") || Session.InLobby(30f));
 			MonoToScript.GetInstance().CallFunctionNoParam("BindphoneEntry", null);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().BindPhoneUI != null && DynamicUI.GetInstance().BindPhoneUI.IsActive(), 10f));
 			FrameLoop.Step();

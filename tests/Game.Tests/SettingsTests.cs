@@ -15,7 +15,9 @@ namespace Game.Tests
 		// The lobby's settings button (GUIGameMain.OnClickSystemSetting) opens the screen.
 		static GUISysSettings OpenScreen()
 		{
-			Assert.True(Session.ToLobby());
+			// After a change of server the game's own login from the login screen may still be on its way when
+			// Session's login gives up; it reaches the lobby.
+			Assert.True(Session.ToLobby() || Session.InLobby(30f));
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSystemSetting", null);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
 			FrameLoop.Step();
