@@ -70,6 +70,9 @@ namespace Game.Tests
 			Assert.True(login.CanClickLogin());
 			Assert.True(DynamicUI.GetInstance().LoginUI.IsLoaded());
 			Assert.False(Session.InLobby(2f));
+			// The user's OK closes the box.
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
 
 		// After the login the client pings the server each 30 s (CS_CLIENT_PING, answered by SC_SERVER_PING) and

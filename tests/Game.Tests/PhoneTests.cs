@@ -60,7 +60,7 @@ namespace Game.Tests
 			Session.Type(Find(screen, "Main/PhoneInput"), Number);
 			Session.Click(Find(screen, "Main/GetCodeBtn"));
 			Assert.True(FrameLoop.Run(() => Logged(asked) == askedCount + 1, 10f));
-			Assert.True(FrameLoop.Run(() => DefaultUIData.GetDefaultObject<UILabel>().text == "A verification code has been sent to your phone.", 10f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text == "A verification code has been sent to your phone.", 10f));
 			Assert.True(CoolingDown(screen));
 
 			Session.Type(Find(screen, "Main/CodeInput"), "1234");

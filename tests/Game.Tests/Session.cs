@@ -74,6 +74,8 @@ namespace Game.Tests
 			{
 				ZenvaLorChannelLogic.Instance.Send_CSChangeAccountMsg();
 				FrameLoop.Run(() => DynamicUI.GetInstance().isOnLoginUI && !InLobby() && !GlobalScriptInstanceMgr.Instance._NetWork.IsConnected(), 10f);
+				// A user's next login comes later than the game's per-message send limits (the lobby's line query: 2 s).
+				s_LastConnect = Time.realtimeSinceStartup;
 			}
 			return FrameLoop.Run(() => DynamicUI.GetInstance().LoginUI != null && DynamicUI.GetInstance().LoginUI.IsLoaded()
 				&& GlobalScriptInstanceMgr.Instance._DataLoader.IsSecondDataLoad(), 30f);

@@ -5,9 +5,7 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 5: a new account's first character, created on the create-character screen the server sends it to.
-	// (Named to run after DataTests, whose loaders come before the program's start, and before NetworkTests, which adds a
-	// second ClientNetwork to the scene: the classes run in name order.)
-	public class FirstCharacterTests
+	public class CharacterTests
 	{
 		static int Count(string text)
 		{
