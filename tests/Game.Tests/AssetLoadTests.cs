@@ -12,7 +12,6 @@ namespace Game.Tests
 	// Bundles downloaded from the stand-in server's data/ over http://127.0.0.1 and loaded through AssetLoader.
 	public class AssetLoadTests : IDisposable
 	{
-		private static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
 		private readonly Process m_Server;
 		private readonly string m_UIFolder;
 
@@ -22,7 +21,7 @@ namespace Game.Tests
 			string replies = Path.GetTempFileName();
 			File.WriteAllText(replies, "{}");
 			ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
-			foreach (string arg in new[] { Path.Combine(Root, "stubs/GameServer/bin/Debug/net10.0/GameServer.dll"), FreePort().ToString(), http.ToString(), Path.Combine(Root, "data"), replies })
+			foreach (string arg in new[] { Path.Combine(Session.Root, "stubs/GameServer/bin/Debug/net10.0/GameServer.dll"), FreePort().ToString(), http.ToString(), Path.Combine(Session.Root, "data"), replies })
 				start.ArgumentList.Add(arg);
 			m_Server = Process.Start(start);
 			m_Server.StandardOutput.ReadLine(); // "listening on ..."

@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -7,28 +6,17 @@ namespace Game.Tests
 	// Job 5: a new account's first character, created on the create-character screen the server sends it to.
 	public class CharacterTests
 	{
-		static int Count(string text)
-		{
-			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
-		}
-
-		static Transform Find(GUIBase screen, string path)
-		{
-			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
-			return root == null ? null : root.transform.Find(path);
-		}
-
 		// The login of an account without a character, answered with SC_CREATE_NEW_CHAR: the create-character
 		// screen instead of the lobby. It asks the server for a random name as it opens and shows the answer.
 		static GUICreatePlayerMain ToCreateScreen()
 		{
 			Session.Server("data/replies-login.json", "data/replies-newchar.json");
 			Assert.True(Session.ToLoginScreen());
-			int names = Count("send SC_NEW_CHAR_RAND_NAME");
+			int names = Session.ServerLogCount("send SC_NEW_CHAR_RAND_NAME");
 			Assert.True(Session.LogIn(lobby: false));
-			Assert.True(FrameLoop.Run(() => CreatePlayerLogic.Instance.panel != null && Count("send SC_NEW_CHAR_RAND_NAME") > names, 20f));
+			Assert.True(FrameLoop.Run(() => CreatePlayerLogic.Instance.panel != null && Session.ServerLogCount("send SC_NEW_CHAR_RAND_NAME") > names, 20f));
 			GUICreatePlayerMain screen = CreatePlayerLogic.Instance.panel;
-			Assert.True(FrameLoop.Run(() => Find(screen, "Main/Name/InputName/Label").GetComponent<UILabel>().text == "LuckyStar", 5f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Name/InputName/Label").GetComponent<UILabel>().text == "LuckyStar", 5f));
 			Assert.Equal("LuckyStar", screen.InputName);
 			Assert.False(Session.InLobby());
 			return screen;
@@ -37,10 +25,10 @@ namespace Game.Tests
 		// The name typed into the screen's input, then its confirm button and the message box's OK.
 		static void TypeAndConfirm(GUICreatePlayerMain screen, string name)
 		{
-			Session.Type(Find(screen, "Main/Name/InputName").gameObject, name);
+			Session.Type(Session.Find(screen, "Main/Name/InputName").gameObject, name);
 			Assert.Equal(name, screen.InputName);
-			Session.Click(Find(screen, "Main/Sure").gameObject);
-			Transform box = Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Session.Click(Session.Find(screen, "Main/Sure").gameObject);
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
 			Assert.Equal("Create this character?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
 			Session.Click(box.Find("OKBtn").gameObject);
@@ -53,10 +41,10 @@ namespace Game.Tests
 		{
 			GUICreatePlayerMain screen = ToCreateScreen();
 			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:2 }", Session.ServerLog);
-			int asks = Count("recv CS_RAND_CHAR_NAME");
-			Session.Type(Find(screen, "Main/Name/InputName").gameObject, "x");
-			Session.Click(Find(screen, "Main/Name/Random").gameObject);
-			Assert.True(FrameLoop.Run(() => screen.InputName == "LuckyStar" && Count("recv CS_RAND_CHAR_NAME") > asks, 10f));
+			int asks = Session.ServerLogCount("recv CS_RAND_CHAR_NAME");
+			Session.Type(Session.Find(screen, "Main/Name/InputName").gameObject, "x");
+			Session.Click(Session.Find(screen, "Main/Name/Random").gameObject);
+			Assert.True(FrameLoop.Run(() => screen.InputName == "LuckyStar" && Session.ServerLogCount("recv CS_RAND_CHAR_NAME") > asks, 10f));
 			Assert.Equal("LuckyStar", CreatePlayerLogic.Instance.CreateData.Name);
 
 			TypeAndConfirm(screen, "Moonwalker");
@@ -73,16 +61,16 @@ namespace Game.Tests
 		public void CreateCharacter_WithABadName_IsRefusedWithTheMessageAndNotSent()
 		{
 			GUICreatePlayerMain screen = ToCreateScreen();
-			int creates = Count("recv CS_CREATE_NEW_CHAR");
+			int creates = Session.ServerLogCount("recv CS_CREATE_NEW_CHAR");
 
 			TypeAndConfirm(screen, "TheAdmin");
-			UILabel text = Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>();
+			UILabel text = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => text.text == "This name cannot be used.", 5f));
 			FrameLoop.Run(() => false, 1f);
-			Assert.Equal(creates, Count("recv CS_CREATE_NEW_CHAR"));
+			Assert.Equal(creates, Session.ServerLogCount("recv CS_CREATE_NEW_CHAR"));
 			Assert.Same(screen, CreatePlayerLogic.Instance.panel);
 
-			Session.Click(Find(screen, "Main/Back").gameObject);
+			Session.Click(Session.Find(screen, "Main/Back").gameObject);
 			Assert.True(Session.ToLoginScreen());
 		}
 	}

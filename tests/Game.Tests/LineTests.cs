@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -7,21 +6,10 @@ namespace Game.Tests
 	// Job 4: the account's character and the server line, chosen by the user against the stand-in server.
 	public class LineTests
 	{
-		static int Count(string text)
-		{
-			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
-		}
-
 		// An object of a screen's prefab, once the screen stands.
-		static Transform Find(GUIBase screen, string path)
-		{
-			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
-			return root == null ? null : root.transform.Find(path);
-		}
-
 		static Transform Grid()
 		{
-			return Find(DynamicUI.GetInstance().SeverBandUI, "MainUI/AccountListPanel/AccountListInfo/Offset");
+			return Session.Find(DynamicUI.GetInstance().SeverBandUI, "MainUI/AccountListPanel/AccountListInfo/Offset");
 		}
 
 		// The character screen's row of a character (named after its id under the list's grid).
@@ -33,7 +21,7 @@ namespace Game.Tests
 
 		static void ClickLogin()
 		{
-			Session.Click(Find(DynamicUI.GetInstance().SeverBandUI, "MainUI/AccountListPanel/ButtonGroup/ButtonLogin").gameObject);
+			Session.Click(Session.Find(DynamicUI.GetInstance().SeverBandUI, "MainUI/AccountListPanel/ButtonGroup/ButtonLogin").gameObject);
 		}
 
 		// The server answers the login with the account's characters: the character screen lists them with the
@@ -59,29 +47,29 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(30f));
 			Assert.Equal("Singer", ControlPlayer.UserInfo.Name);
 			GUIGameMain lobby = DynamicUI.GetInstance().GameMainUI;
-			UILabel lineLabel = Find(lobby, "GameMainUI/Line/LineLabel").GetComponent<UILabel>();
+			UILabel lineLabel = Session.Find(lobby, "GameMainUI/Line/LineLabel").GetComponent<UILabel>();
 			Assert.Equal("Local", lineLabel.text);
 
 			// The login's own line query is answered first; the lobby's button sends again after 2 s.
 			Assert.True(Session.ServerLogged("send SC_GAME_LINE_INFO"));
 			FrameLoop.Run(() => false, 2.1f);
-			int queries = Count("recv CS_QUERY_GAME_LINE_INFO");
-			Session.Click(Find(lobby, "GameMainUI/Line").gameObject);
-			Assert.True(FrameLoop.Run(() => Count("recv CS_QUERY_GAME_LINE_INFO") > queries, 10f));
+			int queries = Session.ServerLogCount("recv CS_QUERY_GAME_LINE_INFO");
+			Session.Click(Session.Find(lobby, "GameMainUI/Line").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_GAME_LINE_INFO") > queries, 10f));
 			GUIChangeLine screen = DynamicUI.GetInstance().ChangeLineUI;
-			Assert.True(FrameLoop.Run(() => Find(screen, "Main/LineGrid") != null && Find(screen, "Main/LineGrid").childCount == 2, 10f));
-			Transform lines = Find(screen, "Main/LineGrid");
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/LineGrid") != null && Session.Find(screen, "Main/LineGrid").childCount == 2, 10f));
+			Transform lines = Session.Find(screen, "Main/LineGrid");
 			Assert.Equal("Local", lines.GetChild(0).Find("LineName").GetComponent<UILabel>().text);
 			Assert.Equal("Line 2", lines.GetChild(1).Find("LineName").GetComponent<UILabel>().text);
 			// The screen keeps the list's version for the next query.
 			Assert.Equal(7, GUIChangeLine.GetQueryVersion());
 
-			int changes = Count("recv CS_CHANGE_GAME_LINE");
+			int changes = Session.ServerLogCount("recv CS_CHANGE_GAME_LINE");
 			Session.Click(lines.GetChild(1).gameObject);
-			Transform box = Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
 			Assert.Equal("Change to this line?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
-			Assert.Equal(changes, Count("recv CS_CHANGE_GAME_LINE"));
+			Assert.Equal(changes, Session.ServerLogCount("recv CS_CHANGE_GAME_LINE"));
 			Session.Click(box.Find("OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_GAME_LINE { 1:\"2\" }"));
 			Assert.True(FrameLoop.Run(() => GUIChangeLine.GetServerLineId() == "2", 10f));
@@ -98,17 +86,17 @@ namespace Game.Tests
 		{
 			Session.Server("data/replies-login.json", "data/replies-lines.json", "data/replies-lines-nochar.json");
 			Assert.True(Session.ToLoginScreen());
-			int lists = Count("send SC_USER_CHAR_LIST { 1:[] 2:0 }");
+			int lists = Session.ServerLogCount("send SC_USER_CHAR_LIST { 1:[] 2:0 }");
 			Assert.True(Session.LogIn(lobby: false));
-			Assert.True(FrameLoop.Run(() => Count("send SC_USER_CHAR_LIST { 1:[] 2:0 }") > lists, 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("send SC_USER_CHAR_LIST { 1:[] 2:0 }") > lists, 10f));
 			Assert.True(FrameLoop.Run(() => Grid() != null, 20f));
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(0, Grid().childCount);
 			Assert.Equal(10001, SeverBandLogin.Instance.CurSelectCharId);
 
-			int selects = Count("recv CS_SELECT_CHAR { 1:10001 }");
+			int selects = Session.ServerLogCount("recv CS_SELECT_CHAR { 1:10001 }");
 			ClickLogin();
-			Assert.True(FrameLoop.Run(() => Count("recv CS_SELECT_CHAR { 1:10001 }") > selects, 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SELECT_CHAR { 1:10001 }") > selects, 10f));
 			Assert.True(Session.InLobby(30f));
 		}
 	}

@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -23,25 +22,15 @@ namespace Game.Tests
 			return DynamicUI.GetInstance().BindPhoneUI;
 		}
 
-		static GameObject Find(GUIBindPhone screen, string path)
-		{
-			return screen.GetUIObject().transform.Find(path).gameObject;
-		}
-
 		static UIFilledSprite Bar(GUIBindPhone screen)
 		{
-			return Find(screen, "Main/GetCodeBtn/CodePhoneBtnStatus").GetComponent<UIFilledSprite>();
+			return Session.Find(screen, "Main/GetCodeBtn/CodePhoneBtnStatus").gameObject.GetComponent<UIFilledSprite>();
 		}
 
 		// The bar runs down while a code asked for earlier is cooling down (the screen keeps it while closed).
 		static bool CoolingDown(GUIBindPhone screen)
 		{
 			return Bar(screen).fillAmount > 0f && Bar(screen).fillAmount < 1f;
-		}
-
-		static int Logged(string text)
-		{
-			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
 		}
 
 		// Job 6: the number typed in asks the server for a code (its answer is shown as the bindphone table's tip and
@@ -54,18 +43,18 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !CoolingDown(screen), 11f));
 			string asked = "recv CS_GET_PHONE_CODE { 1:\"" + Number + "\" }";
 			string verified = "recv CS_VERIFY_PHONE_CODE { 1:\"1234\" 2:\"" + Number + "\" }";
-			int askedCount = Logged(asked);
-			int verifiedCount = Logged(verified);
+			int askedCount = Session.ServerLogCount(asked);
+			int verifiedCount = Session.ServerLogCount(verified);
 
-			Session.Type(Find(screen, "Main/PhoneInput"), Number);
-			Session.Click(Find(screen, "Main/GetCodeBtn"));
-			Assert.True(FrameLoop.Run(() => Logged(asked) == askedCount + 1, 10f));
+			Session.Type(Session.Find(screen, "Main/PhoneInput").gameObject, Number);
+			Session.Click(Session.Find(screen, "Main/GetCodeBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(asked) == askedCount + 1, 10f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text == "A verification code has been sent to your phone.", 10f));
 			Assert.True(CoolingDown(screen));
 
-			Session.Type(Find(screen, "Main/CodeInput"), "1234");
-			Session.Click(Find(screen, "Main/IdentifyBtn"));
-			Assert.True(FrameLoop.Run(() => Logged(verified) == verifiedCount + 1, 10f));
+			Session.Type(Session.Find(screen, "Main/CodeInput").gameObject, "1234");
+			Session.Click(Session.Find(screen, "Main/IdentifyBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(verified) == verifiedCount + 1, 10f));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 			Assert.False(GUIBindPhone.GetBindstateOnce());
 		}
@@ -76,13 +65,13 @@ namespace Game.Tests
 		public void GetCode_DuringTheCooldown_IsDroppedAndTheBarIsRemainingOverTotal()
 		{
 			GUIBindPhone screen = OpenScreen();
-			Session.Type(Find(screen, "Main/PhoneInput"), Number);
-			int asked = Logged("recv CS_GET_PHONE_CODE");
+			Session.Type(Session.Find(screen, "Main/PhoneInput").gameObject, Number);
+			int asked = Session.ServerLogCount("recv CS_GET_PHONE_CODE");
 			if (!CoolingDown(screen))
 			{
 				// No earlier request is cooling down: this one goes out and starts the cooldown.
-				Session.Click(Find(screen, "Main/GetCodeBtn"));
-				Assert.True(FrameLoop.Run(() => Logged("recv CS_GET_PHONE_CODE") == asked + 1, 10f));
+				Session.Click(Session.Find(screen, "Main/GetCodeBtn").gameObject);
+				Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_PHONE_CODE") == asked + 1, 10f));
 				asked++;
 			}
 			FrameLoop.Step();
@@ -90,14 +79,14 @@ namespace Game.Tests
 			float start = Time.time;
 
 			FrameLoop.Run(() => false, 1f);
-			Session.Click(Find(screen, "Main/GetCodeBtn"));
+			Session.Click(Session.Find(screen, "Main/GetCodeBtn").gameObject);
 			FrameLoop.Run(() => false, 1f);
 
-			Assert.Equal(asked, Logged("recv CS_GET_PHONE_CODE"));
+			Assert.Equal(asked, Session.ServerLogCount("recv CS_GET_PHONE_CODE"));
 			float remaining = fill - (Time.time - start) / 10f;
 			Assert.InRange(Bar(screen).fillAmount, remaining - 0.001f, remaining + 0.001f);
 			Assert.True(CoolingDown(screen));
-			Session.Click(Find(screen, "Main/CloseBtn"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}

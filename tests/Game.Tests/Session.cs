@@ -150,5 +150,24 @@ namespace Game.Tests
 			input.SendMessage("OnInput", new string('\b', input.GetComponent<UIInput>().text.Length) + text, SendMessageOptions.DontRequireReceiver);
 			input.SendMessage("OnSelect", false, SendMessageOptions.DontRequireReceiver);
 		}
+
+		// How many times the server's log holds the given text.
+		public static int ServerLogCount(string text)
+		{
+			string log = ServerLog;
+			int count = 0;
+			for (int at = log.IndexOf(text); at >= 0; at = log.IndexOf(text, at + 1))
+			{
+				count++;
+			}
+			return count;
+		}
+
+		// The object at a path of a screen's UI, or null while the screen is not created.
+		public static Transform Find(GUIBase screen, string path)
+		{
+			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
+			return root == null ? null : root.transform.Find(path);
+		}
 	}
 }

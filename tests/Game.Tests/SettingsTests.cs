@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
@@ -24,21 +23,11 @@ namespace Game.Tests
 			return DynamicUI.GetInstance().SysSettingsUI;
 		}
 
-		static GameObject Find(GUISysSettings screen, string path)
-		{
-			return screen.GetUIObject().transform.Find(path).gameObject;
-		}
-
 		// A click on a button after its click limit (the ini's default, 0.5 s) has passed.
 		static void Press(GameObject button)
 		{
 			FrameLoop.Run(() => false, 0.6f);
 			Session.Click(button);
-		}
-
-		static int Logged(string text)
-		{
-			return Regex.Matches(Session.ServerLog, Regex.Escape(text)).Count;
 		}
 
 		// Job 7: the music slider (its percent shown), the world-chat switch (sent at once as CS_SETTINGS) and the
@@ -52,18 +41,18 @@ namespace Game.Tests
 			bool gift = Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT);
 			string chatSent = "recv CS_SETTINGS { 1:" + (web ? 0 : 1) + " }";
 			string saved = "recv CS_OPTION_SET_SAVE { 1:" + (gift ? 0 : 1 << (int)OptionsType.STRANGER_GIFT_EFFECT) + " }";
-			int chatCount = Logged(chatSent);
-			int savedCount = Logged(saved);
+			int chatCount = Session.ServerLogCount(chatSent);
+			int savedCount = Session.ServerLogCount(saved);
 
-			Find(screen, Normal + "GameVolume").GetComponent<UISlider>().sliderValue = 0.3f;
-			Assert.Equal("30", Find(screen, Normal + "GameVolume/LabelGroup/Percent").GetComponent<UILabel>().text);
-			Session.Click(Find(screen, Normal + "Switch7"));
-			Assert.True(FrameLoop.Run(() => Logged(chatSent) == chatCount + 1, 10f));
-			Session.Click(Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift"));
-			Session.Click(Find(screen, "MainUI/CloseBtn"));
+			Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>().sliderValue = 0.3f;
+			Assert.Equal("30", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, Normal + "Switch7").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(chatSent) == chatCount + 1, 10f));
+			Session.Click(Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").gameObject);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
-			Assert.True(FrameLoop.Run(() => Logged(saved) == savedCount + 1, 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(saved) == savedCount + 1, 10f));
 			Assert.Equal(0.3f, SysSettingsLogic.Instance.SysSettingData.MusicVolume);
 			Assert.Equal(!web, SysSettingsLogic.Instance.LimitWeb);
 			Assert.Equal(!gift, Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT));
@@ -76,9 +65,9 @@ namespace Game.Tests
 		public void GraphicsSlider_MapsToLevels_AndTheArrowsStepByHalf()
 		{
 			GUISysSettings screen = OpenScreen();
-			UISlider graphics = Find(screen, Normal + "Graphics").GetComponent<UISlider>();
-			GameObject left = Find(screen, Normal + "Graphics/Left");
-			GameObject right = Find(screen, Normal + "Graphics/Right");
+			UISlider graphics = Session.Find(screen, Normal + "Graphics").gameObject.GetComponent<UISlider>();
+			GameObject left = Session.Find(screen, Normal + "Graphics/Left").gameObject;
+			GameObject right = Session.Find(screen, Normal + "Graphics/Right").gameObject;
 			SysSettingsLogic.SettingData data = SysSettingsLogic.Instance.SysSettingData;
 
 			graphics.sliderValue = 0.2f;
@@ -101,7 +90,7 @@ namespace Game.Tests
 			Press(right);
 			Assert.Equal(1f, graphics.sliderValue);
 			Assert.Equal(2, data.GraphicsQuality);
-			Session.Click(Find(screen, "MainUI/CloseBtn"));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}

@@ -16,17 +16,6 @@ namespace Game.Tests
 			return (List<ChatMsgRecord>)field.GetValue(PlayerChat.Instance);
 		}
 
-		static int Count(string text)
-		{
-			string log = Session.ServerLog;
-			int count = 0;
-			for (int at = log.IndexOf(text); at >= 0; at = log.IndexOf(text, at + 1))
-			{
-				count++;
-			}
-			return count;
-		}
-
 		// Job 62: a world chat line as the chat panel sends it goes out as CS_BROADCAST_CHAT; the server's echo
 		// (SC_CHAT) lands in the world chat list with its sender.
 		[Fact]
@@ -62,7 +51,7 @@ namespace Game.Tests
 			PlayerChat.Instance.OnChatInputOver("second", PlayerChat.Instance.ChatChannel);
 			FrameLoop.Run(() => false, 1f);
 
-			Assert.Equal(0, Count("2:\"second\""));
+			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
 		}
 
@@ -99,19 +88,19 @@ namespace Game.Tests
 		public void Search_ByName_AfterTheSharedCooldown_ListsTheFoundPlayer()
 		{
 			Assert.True(Session.ToLobby("data/replies-social.json"));
-			int searches = Count("recv CS_SEARCH_PLAYER");
-			int nearQueries = Count("recv CS_NEAR_QUERY_CHARACTER");
+			int searches = Session.ServerLogCount("recv CS_SEARCH_PLAYER");
+			int nearQueries = Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER");
 			typeof(GUIGameMain).GetMethod("OnClickSearchBtn", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(DynamicUI.GetInstance().GameMainUI, new object[] { null });
 			GUISearchPlayer screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = (GUISearchPlayer)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SearchPlayerUI)) != null && screen.IsLoaded(), 10f));
-			Assert.True(FrameLoop.Run(() => Count("recv CS_NEAR_QUERY_CHARACTER") > nearQueries, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER") > nearQueries, 5f));
 			MethodInfo searchByName = typeof(GUISearchPlayer).GetMethod("OnSearchByNameOrID", BindingFlags.NonPublic | BindingFlags.Instance);
 			screen.m_UIData.searchNameInput.text = "Rina";
 
 			searchByName.Invoke(screen, new object[] { null });
 			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(searches, Count("recv CS_SEARCH_PLAYER"));
+			Assert.Equal(searches, Session.ServerLogCount("recv CS_SEARCH_PLAYER"));
 
 			FrameLoop.Run(() => false, SearchPlayerMgr.GetInstance().SearchPlayerOffSetTime);
 			searchByName.Invoke(screen, new object[] { null });
