@@ -5,8 +5,6 @@ using Thrift.Protocol;
 /// <summary>
 /// Singleton that owns the song-selection state: per-category song lists, the current mode,
 /// difficulty and song, per-mode extra data (best rank, rankings) and the per-song unlock flags.
-/// Many fields have no initializer here; every public entry point null-checks them, so methods bail
-/// out quietly while they are null.
 /// </summary>
 public class SelectMuscMgr
 {
@@ -21,7 +19,7 @@ public class SelectMuscMgr
     }
 
     #region MemberFiled
-    Dictionary<EMusicType, List<MusicListTabLine>> m_DicMusicData;
+    Dictionary<EMusicType, List<MusicListTabLine>> m_DicMusicData = new Dictionary<EMusicType, List<MusicListTabLine>>();
     List<MusicListTabLine> m_lstShowMusicData;
     EMusicType m_eType;
     EMusicLevel m_eDifficulty;
