@@ -8,6 +8,12 @@ using Thrift.Protocol;
 /// </summary>
 public class SelectMuscMgr
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    SelectMuscMgr()
+    {
+        EventMgr.Instance.RegisterEvent(EEventType.SelectMusic_ShowRankingList, OnMusicRecordInfo);
+    }
+
     /// <summary>
     /// The finalizer removes the ranking-list handler. Because the only instance is held in a
     /// static field, this runs no earlier than domain teardown.

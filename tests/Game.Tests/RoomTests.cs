@@ -40,5 +40,26 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_BUY_UNLOCK_MUSIC { 1:2 2:0 3:100 }"));
 			Assert.True(FrameLoop.Run(() => !music.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy), 5f));
 		}
+
+		// Job 9's high-score list: the song screen's record query for the selected song and level (rank type 39,
+		// ranks 0 to RECORD_NUM - 1, tagged for this screen) is answered with the song's ranking, which lands in that
+		// song's records for the mode and level the reply names.
+		[Fact]
+		public void SelectMusic_RecordQuery_FillsTheSongsRanking()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			SelectMuscMgr music = SelectMuscMgr.Instance;
+			music.MusicMode = EDanceMode.DANCE_MODE_DYNAMIC;
+			music.InitData(EMusicType.All);
+
+			music.SendQueryMusicRecord(1, 0, CommonHeader.RECORD_NUM - 1);
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:0 5:1 } }"));
+			Assert.True(FrameLoop.Run(() => music.GetMusicExtraData(1).GetRecordInfoList(EMusicLevel.EMusicLevel_Easy) != null, 5f));
+			List<IxbeLix.MusicRecordInfo> records = music.GetMusicExtraData(1).GetRecordInfoList(EMusicLevel.EMusicLevel_Easy);
+			Assert.Equal(2, records.Count);
+			Assert.Equal("Mika", records[0].PlayerBaseInfo.Name);
+			Assert.Equal(987654, records[0].MaxScore);
+		}
 	}
 }
