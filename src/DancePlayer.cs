@@ -618,7 +618,7 @@ public partial class DancePlayer : MonoBehaviour
 	int m_iVipLivenessLvl;
 	int m_iVipLivenessExp;
 	int m_nVipDiamond;
-	MusicDanceMain.DancePlayerData m_DancePlayerDataBase;
+	MusicDanceMain.DancePlayerData m_DancePlayerDataBase = new MusicDanceMain.DancePlayerData();
 	Dictionary<byte, int> m_dicVipDecal = new Dictionary<byte, int>(5);	// VIP领取模型列表
 	int m_iVipLvl;
 	int m_iTotalRecharge;

@@ -827,7 +827,7 @@ public class RoomListMgrNew
     public int maxPageCount;
     float m_fReqRoomListTime;
     bool m_bVisiableCreateRoomSelectChannel;
-    TCreateRoom m_CreateRoomData;
+    TCreateRoom m_CreateRoomData = new TCreateRoom();
     bool m_bCreateWeddingRoom;
     int itemID;
     public System.Action callback_InitCreateRoom;

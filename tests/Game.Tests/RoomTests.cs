@@ -61,5 +61,115 @@ namespace Game.Tests
 			Assert.Equal("Mika", records[0].PlayerBaseInfo.Name);
 			Assert.Equal(987654, records[0].MaxScore);
 		}
+
+		// Job 10: the room list's start prepares the create-room data (first unlocked song, free channel) and the
+		// create screen's OK sends CS_CREATE_DANCE_ROOM; the server's SC_JOIN_DANCE_ROOM puts the player in the
+		// room as its leader.
+		[Fact]
+		public void RoomList_CreateRoom_EntersItAsLeader()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			RoomListMgrNew rooms = RoomListMgrNew.Instance;
+			rooms.InitCreateRoom();
+
+			rooms.SureCreateRoom();
+
+			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 2:1 3:"));
+			Assert.Contains(" 4:0 5:0 6:False 8:0 }", Session.ServerLog);
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 101, 5f));
+			Assert.Equal("Dance Hall", MatchRoom.Instance.RoomName);
+			Assert.True(MatchRoom.Instance.IsLeader(10001));
+			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
+		}
+
+		// Job 10's password rule: joining a locked room from the list is answered with SC_INPUT_ROOM_PASSWORD, whose
+		// popup takes the password; its OK (once the 2 s limit on joins has passed) sends the join again with it, and
+		// the server lets the player in.
+		[Fact]
+		public void RoomList_JoinLockedRoom_AsksForThePassword()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+
+			RoomListMgrNew.Instance.JoinRoom(new IxbeLix.DanceRoomInfo { RoomId = 102 });
+
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:102 2:\"\" 3:0 }"));
+			GUIBase popup = null;
+			Assert.True(FrameLoop.Run(() => (popup = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.PasswordInputUI)) != null && popup.IsLoaded(), 10f));
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Type(Session.Find(popup, "Main/Input").gameObject, "4321");
+			Session.Click(Session.Find(popup, "Main/OK").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:102 2:\"4321\" 3:0 }"));
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 102, 5f));
+			Assert.Equal("Mika's Room", MatchRoom.Instance.RoomName);
+			Assert.True(MatchRoom.Instance.IsLeader(20002));
+			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
+		}
+
+		// Job 10's quick match: the song screen's quick start first asks for the players to roll through; the
+		// server's list is kept without the player's own entry.
+		[Fact]
+		public void QuickMatch_RandomList_LeavesOutThePlayer()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+
+			RandMatchPlayer.Instance.SendReqRandList();
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_QUICK_MATCH_CHAR_LIST { }"));
+			Assert.True(FrameLoop.Run(() => RandMatchPlayer.Instance.GetNextData() != null, 5f));
+			HashSet<string> names = new HashSet<string>();
+			for (int i = 0; i < 4; i++)
+			{
+				names.Add(RandMatchPlayer.Instance.GetNextData().PlayerBaseInfo.Name);
+			}
+			Assert.Equal(new HashSet<string> { "Mika", "Toru" }, names);
+		}
+
+		// Job 12: the room's invite button opens the invite list, whose start asks for the players to invite
+		// (strangers); the server's list is the list shown, and a row's invite button sends CS_INVITE_JOIN_DANCE_ROOM
+		// for that player.
+		[Fact]
+		public void Invite_ListFromTheServer_AndInviteAPlayer()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			int invites = Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM");
+
+			InvitePlayerMgr.Instance.OpenInviteUI();
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_INVITE_PLAYER_INFOS { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => InvitePlayerMgr.Instance.GetShowList().Count == 2, 5f));
+			Assert.Equal("Rina", InvitePlayerMgr.Instance.GetShowList()[0].Name);
+			Assert.Equal(20003L, InvitePlayerMgr.Instance.GetShowList()[1].CharId);
+
+			InvitePlayerMgr.Instance.InvitePlayer(new InvitePlayerInfoStructure(), 20004);
+
+			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_DANCE_ROOM { 1:20004 }"));
+			Assert.Equal(invites + 1, Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM"));
+		}
+
+		// Job 12's answer: an invitation (SC_INVITED_JOIN_DANCE_ROOM; the stand-in server sends Toru's as its answer
+		// to inviting him) shows a box with the inviter and the seconds left of its 15 s; its OK answers yes
+		// (CS_INVITE_JOIN_ROOM_RESP) and the server puts the player in the inviter's room.
+		[Fact]
+		public void Invite_Received_ShowsTheCountdownAndOkJoinsTheRoom()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+
+			InvitePlayerMgr.Instance.InvitePlayer(new InvitePlayerInfoStructure(), 20003);
+
+			Assert.True(Session.ServerLogged("send SC_INVITED_JOIN_DANCE_ROOM"));
+			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
+			UILabel label = null;
+			Assert.True(FrameLoop.Run(() => box != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+				&& (label = box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>()).text.StartsWith("Toru invites you to dance (1"), 10f));
+			int seconds = int.Parse(label.text.Substring("Toru invites you to dance (".Length).Split(' ')[0]);
+			Assert.InRange(seconds, 10, 14);
+
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_ROOM_RESP { 1:1 2:20003 3:103 }"));
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 103, 5f));
+			Assert.Equal("Toru's Room", MatchRoom.Instance.RoomName);
+		}
 	}
 }
