@@ -171,5 +171,46 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 103, 5f));
 			Assert.Equal("Toru's Room", MatchRoom.Instance.RoomName);
 		}
+
+		// Job 87: the hot-spring list's random join asks for a room of the ground channel; the server's
+		// SC_JOIN_DANCE_ROOM of a ground room puts the player in that public room (not a dance room).
+		[Fact]
+		public void HotSpring_RandomJoin_EntersAPublicRoom()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+
+			HotSpringListMgr.GetInstance().Send_RandJoinRoomMsg();
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 2:5 }"));
+			Assert.True(FrameLoop.Run(() => GroundRoom.GetInstance().GetRoomId() == 201, 5f));
+			Assert.True(GroundRoom.GetInstance().IsInGroundRoom());
+		}
+
+		// Job 11: in the room the player created, the leader picks Mika on her seat and hands the room over
+		// (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER makes her the leader, who counts as ready.
+		// The player, now a member, gets ready (CS_SET_ROOM_READY_STATUS) and the server's ready state shows on the
+		// player's seat.
+		[Fact]
+		public void DanceRoom_HandOverLeaderThenGetReady()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			RoomListMgrNew.Instance.InitCreateRoom();
+			RoomListMgrNew.Instance.SureCreateRoom();
+			MatchRoom room = MatchRoom.Instance;
+			Assert.True(FrameLoop.Run(() => room.RoomID == 101 && room.GetRoomPlayerInfoFromId(20002) != null, 10f));
+
+			room.ClickPlayerById(20002);
+			room.TransferById();
+
+			Assert.True(Session.ServerLogged("recv CS_TRANSFER_ROOM_LEADER { 1:20002 }"));
+			Assert.True(FrameLoop.Run(() => room.LeaderID == 20002, 5f));
+			Assert.False(room.IsLeader(10001));
+			Assert.True(room.GetRoomPlayerInfoFromId(20002).MemInfo.IsReady);
+
+			room.SendCSSetRoomReadyStatus(true);
+
+			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_READY_STATUS { 1:True }"));
+			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(10001).MemInfo.IsReady, 5f));
+		}
 	}
 }
