@@ -13,7 +13,7 @@ namespace Game.Tests
 {
 	public class ByNameOrderer : ITestCollectionOrderer
 	{
-		static readonly string[] OwnParts = { "AssetLoadTests", "DataTests", "MessageTests", "NetworkTests", "SevenZipTests", "ThriftTests" };
+		static readonly string[] OwnParts = { "AssetLoadTests", "DataTests", "MessageTests", "NetworkTests", "ReceiveTests", "SevenZipTests", "ThriftTests" };
 
 		public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
 		{

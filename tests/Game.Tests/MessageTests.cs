@@ -16,13 +16,15 @@ namespace Game.Tests
 {
 	// Issue 7: every CS message class written after the first commit puts each set field on the wire, sent through
 	// ClientNetwork.StartSendMsg (its own framing) to the loopback listener of NetworkLink. The CS classes' Read only
-	// logs "This function is deleted.", so the frame is read with the server's ThriftJson.Describe.
+	// logs "This function is deleted.", so the frame is read with the server's ThriftJson.Describe. The classes of
+	// NoMessageType can't be sent (getMessageType throws): their body is written to memory by the serialization
+	// StartSendMsg uses for it (ThriftCSMessage.Encode: ClientThriftSerialize.Serialize) and checked the same way.
 	public class MessageTests : IClassFixture<NetworkLink>
 	{
 		// Senders whose message MessageType has no member for (its numbering is the wire protocol, so none is
 		// made up): the returnee / recaller event of CallBackLogic (neither these requests nor its SC replies
 		// are in the enum), the robot requests of RobotMgr and the skill requests of SelectSkill and
-		// PlayerOwnSkillManager (no ROBOT or SKILL member).
+		// PlayerOwnSkillManager (no ROBOT or SKILL member). Their Write is checked without the send.
 		static readonly string[] NoMessageType =
 		{
 			"CSAddRecallerCodeMsg", "CSGetRecallTaskRewardMsg", "CSGetReturneesTaskRewardMsg", "CSGetReturneesTotalTaskRewardMsg",
@@ -31,7 +33,7 @@ namespace Game.Tests
 		};
 
 		private NetworkLink m_Link;
-		private int m_Next;
+		private static int s_Next;
 		private byte[] m_Frame;
 
 		public MessageTests(NetworkLink link)
@@ -43,7 +45,7 @@ namespace Game.Tests
 		[Fact]
 		public void EveryCSMessageAddedAfterTheFirstCommit_PutsEachSetFieldOnTheWire()
 		{
-			List<Type> types = AddedCSMessages();
+			List<Type> types = AddedMessages("CS");
 			Assert.True(types.Count > 150, "classes found: " + types.Count);
 			List<string> faults = new List<string>();
 			foreach (Type type in types)
@@ -72,10 +74,7 @@ namespace Game.Tests
 			}
 			catch (KeyNotFoundException)
 			{
-				if (!NoMessageType.Contains(type.Name))
-				{
-					faults.Add(type.Name + ": no MessageType member (getMessageType throws)");
-				}
+				faults.Add(type.Name + ": no MessageType member (getMessageType throws)");
 				return;
 			}
 			catch (Exception e)
@@ -167,6 +166,11 @@ namespace Game.Tests
 		// Sends through the program's send path and reads the frame as it arrived.
 		private string Send(TBase message)
 		{
+			if (NoMessageType.Contains(message.GetType().Name))
+			{
+				m_Frame = new byte[4].Concat(ClientThriftSerialize.Serialize(message)).ToArray();
+				return ThriftJson.Describe(m_Frame, 4);
+			}
 			m_Link.Network.StartSendMsg(message);
 			byte[] frame = m_Frame = m_Link.ReceiveFrame();
 			Assert.Equal(frame.Length, (frame[0] << 8) | frame[1]);
@@ -175,7 +179,7 @@ namespace Game.Tests
 		}
 
 		// The properties that stand for wire fields: those with a flag of the same name in the class's Isset.
-		private static IEnumerable<PropertyInfo> WireProperties(Type type)
+		internal static IEnumerable<PropertyInfo> WireProperties(Type type)
 		{
 			FieldInfo isset = type.GetField("__isset");
 			HashSet<string> flags = isset == null ? null : new HashSet<string>(isset.FieldType.GetFields().Select(f => f.Name.ToLowerInvariant()));
@@ -185,9 +189,9 @@ namespace Game.Tests
 
 		// A value of the type that is not its default and differs from the other values of the message (lists
 		// with one element, structs filled the same way); each leaf goes into leaves as the text Describe shows.
-		private object Value(Type type, string path, List<KeyValuePair<string, string>> leaves)
+		internal static object Value(Type type, string path, List<KeyValuePair<string, string>> leaves)
 		{
-			int n = ++m_Next;
+			int n = ++s_Next;
 			object value;
 			string text;
 			if (type == typeof(bool)) { value = true; text = "True"; }
@@ -280,8 +284,8 @@ namespace Game.Tests
 			return fields;
 		}
 
-		// The CS classes of src/IxbeLix whose files came after the first (root) commit.
-		private static List<Type> AddedCSMessages()
+		// The classes of src/IxbeLix named with the prefix (CS, SC) whose files came after the first (root) commit.
+		internal static List<Type> AddedMessages(string prefix)
 		{
 			string roots = string.Join(" ", Git("rev-list --max-parents=0 HEAD").Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(r => "^" + r.Trim()));
 			List<Type> types = new List<Type>();
@@ -289,7 +293,7 @@ namespace Game.Tests
 			{
 				string name = Path.GetFileNameWithoutExtension(file.Trim());
 				Type type = typeof(CSMessageHelper).Assembly.GetType("IxbeLix." + name);
-				if (name.StartsWith("CS") && type != null && typeof(TBase).IsAssignableFrom(type) && !types.Contains(type))
+				if (name.StartsWith(prefix) && type != null && typeof(TBase).IsAssignableFrom(type) && !types.Contains(type))
 				{
 					types.Add(type);
 				}
