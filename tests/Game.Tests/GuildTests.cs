@@ -62,5 +62,64 @@ namespace Game.Tests
 
 			Assert.Equal(sent, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
 		}
+			// The player's guild as the guild screen's start asks for it (CS_QUERY_MY_GUILD_INFO): the server's
+		// guild info is the game's guild, its leader the player.
+		static GuildLogicMain InMyGuild()
+		{
+			GuildLogicMain guild = GuildLogicMain.Instance;
+			guild.Send_CSQueryMyGuildInfoMsg();
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo != null && guild.MyGuildInfo.GuildId == 5001, 5f));
+			return guild;
+		}
+
+		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), creating a guild sends
+		// its name and notice (CS_GUILD_CREATE); the server's player guild info and guild info make the player the
+		// leader of the new guild. The guild sign-in (CS_GUILD_SIGN_IN) is
+		// answered with the guild property that marks it done and counts the day.
+		[Fact]
+		public void Guild_CreateAndSignIn_MakeThePlayerTheSignedInLeader()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			GuildLogicMain guild = GuildLogicMain.Instance;
+			guild.Send_CSQuitGuildMsg();
+			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
+
+			guild.Send_CSGuildCreateMsg("Moonwalkers", "Dance every day");
+
+			Assert.True(Session.ServerLogged("recv CS_GUILD_CREATE { 1:\"Moonwalkers\" 2:\"Dance every day\" }"));
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo != null && guild.MyGuildInfo.GuildId == 5001, 5f));
+			Assert.Equal("Moonwalkers", PlayerControl.GetInstance().ControlPlayer.GuildName);
+			Assert.True(guild.isInGuild);
+			Assert.True(guild.IsGuildLeader());
+			Assert.Equal(GuildDegree.DegreeLeader, guild.MyGuildProperty.Degree);
+			Assert.Equal(1, guild.MyGuildMemberCount);
+
+			guild.OnSigninClick();
+
+			Assert.True(Session.ServerLogged("recv CS_GUILD_SIGN_IN"));
+			Assert.True(FrameLoop.Run(() => guild.IsSigned(), 5f));
+			Assert.Equal(1, guild.SignDay);
+		}
+
+		// Job 75's rename: an empty name is refused without a request; a good one goes out as CS_CHANGE_GUILD_NAME
+		// and the server's operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild.
+		[Fact]
+		public void Guild_Rename_EmptyIsRefused_AndTheServersYesRenames()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			GuildLogicMain guild = InMyGuild();
+			int sent = Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME");
+
+			guild.Send_ChangeName("");
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(sent, Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME"));
+
+			guild.Send_ChangeName("Starlight");
+
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_GUILD_NAME { 1:\"Starlight\" }"));
+			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight", 5f));
+			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
+		}
 	}
 }
