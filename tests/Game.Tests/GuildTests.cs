@@ -121,5 +121,38 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight", 5f));
 			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
 		}
+			// Job 76: the guild shop's query (CS_QUERY_GUILD_SHOP) fills the shop, the guild's own items first and six
+		// a page; a purchase (CS_BUY_GUILD_ITEM, as the buy box's yes sends it) takes the server's next price
+		// and amount left; the refresh (CS_REFRESH_GUILD_SHOP) drops the removed item and adds the new one.
+		[Fact]
+		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			GuildLogicMain guild = InMyGuild();
+
+			guild.Send_CSGuilShopInfo();
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_SHOP"));
+			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(106) != null, 5f));
+			Assert.Equal(2, guild.GetShopPageCount());
+			List<GuildShopItemInfo> first = guild.GetShopPageItemInfos(0);
+			Assert.Equal(new[] { 201, 101, 102, 103, 104, 105 }, first.ConvertAll(i => i.Id));
+			Assert.Equal(106, guild.GetShopPageItemInfos(1)[0].Id);
+			int bought = guild.GetShopItemInfo(103).BuyTimes;
+
+			guild.Send_CSBuyGuildItem(103);
+
+			Assert.True(Session.ServerLogged("recv CS_BUY_GUILD_ITEM { 1:103 }"));
+			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(103).Price == 120, 5f));
+			Assert.Equal(4, guild.GetShopItemInfo(103).AmountLeft);
+			Assert.Equal(bought + 1, guild.GetShopItemInfo(103).BuyTimes);
+
+			guild.send_CSRefreshGuildShop();
+
+			Assert.True(Session.ServerLogged("recv CS_REFRESH_GUILD_SHOP { 1:0 2:30 }"));
+			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(107) != null, 5f));
+			Assert.Null(guild.GetShopItemInfo(106));
+			Assert.Equal(107, guild.GetShopPageItemInfos(1)[0].Id);
+		}
 	}
 }
