@@ -41,7 +41,7 @@ public class Bag
 
     private AvatarEquip[] m_VipAvatars = null;
     private AvatarItem[] m_EquipsAvatars = new AvatarItem[52];
-    private List<PropsItem> m_lstProps = null;
+    private List<PropsItem> m_lstProps = new List<PropsItem>();
     private List<AvatarItem> m_lstAvatar = null;
     private List<AvatarItem> m_lstDefaultAvatar = null;
     private int m_nMaxWrap = 0;		//堆叠数量上限
@@ -225,8 +225,6 @@ public class Bag
             oNewItem.ValidTime = Info.ValidTime;
             oNewItem.IsBagUsing = Info.IsBagItemUsing;
             oNewItem.Type = EBagItemType.EBagItemType_BaseItem;
-            // m_lstProps must already be allocated; ClearProps and PropsCount tolerate null, but
-            // this line and the lookups do not.
             m_lstProps.Add(oNewItem);
         }
         else

@@ -8,7 +8,7 @@ public class GuildTaskManager : Sington<GuildTaskManager>
     /// Holds the last server message per task state; ClearCache replaces it with an empty instance,
     /// and handlers assume it is not null.
     /// </summary>
-    GuildTaskCacheInfo cacheMsgInfo;
+    GuildTaskCacheInfo cacheMsgInfo = new GuildTaskCacheInfo();
     int canAcceptTime = 0;
     int timerID = -1;
     int taskId = 0;//只是用来临时记录当前任务

@@ -154,5 +154,65 @@ namespace Game.Tests
 			Assert.Null(guild.GetShopItemInfo(106));
 			Assert.Equal(107, guild.GetShopPageItemInfos(1)[0].Id);
 		}
+			// Job 77: the task panel's query (CS_REQ_GUILD_TASK_PANEL_INFO) brings the task to accept; the accept
+		// button sends it (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) and the server's doing info follows.
+		// The contribution rank prizes are asked for once a task (CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES) and
+		// then shown from the cache; the member prize's success asks for the panel again.
+		[Fact]
+		public void GuildTasks_AcceptAndPrizes_FollowTheServersTaskState()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			InMyGuild();
+			GuildTaskManager tasks = Sington<GuildTaskManager>.Instance;
+			SCGuildTaskBeginAcceptInfo toAccept = null;
+			SCGuildTaskDoingInfo doing = null;
+			SCGuildTaskContribRankPrizes prizes = null;
+			System.Action<SCGuildTaskBeginAcceptInfo> onAccept = m => toAccept = m;
+			System.Action<SCGuildTaskDoingInfo> onDoing = m => doing = m;
+			System.Action<SCGuildTaskContribRankPrizes> onPrizes = m => prizes = m;
+			Frame.Instance.RegisterEvent(onAccept);
+			Frame.Instance.RegisterEvent(onDoing);
+			Frame.Instance.RegisterEvent(onPrizes);
+			try
+			{
+				tasks.SendOrRefresh_CS_REQ_GUILD_TASK_PANEL_INFO();
+
+				Assert.True(Session.ServerLogged("recv CS_REQ_GUILD_TASK_PANEL_INFO"));
+				Assert.True(FrameLoop.Run(() => toAccept != null && toAccept.GuildTaskId == 301, 5f));
+				Assert.Equal(7, tasks.mainVer);
+				Assert.Equal(3, toAccept.OnlineMembers);
+
+				tasks.OnGuildTaskAcceptClick(null);
+
+				Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
+				Assert.True(FrameLoop.Run(() => doing != null, 5f));
+				Assert.Equal("Dancer", doing.TaskReceiverInfo.Name);
+				Assert.Equal(8, tasks.mainVer);
+
+				tasks.Send_CSGuildTaskContribRankPrizes();
+
+				Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES { 1:8 }"));
+				Assert.True(FrameLoop.Run(() => prizes != null, 5f));
+				Assert.Equal(2, prizes.ContribRankPrizes.Count);
+				Assert.Equal(4, prizes.ContribRankPrizes[1].StartRank);
+				prizes = null;
+				tasks.Send_CSGuildTaskContribRankPrizes();
+				Assert.NotNull(prizes);
+				FrameLoop.Run(() => false, 0.5f);
+				Assert.Equal(1, Session.ServerLogCount("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES"));
+
+				int panelQueries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
+				tasks.OnClickGetAwardBtn(null);
+
+				Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
+				Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") > panelQueries, 5f));
+			}
+			finally
+			{
+				Frame.Instance.RemoveEventCallBack(onAccept);
+				Frame.Instance.RemoveEventCallBack(onDoing);
+				Frame.Instance.RemoveEventCallBack(onPrizes);
+			}
+		}
 	}
 }
