@@ -214,5 +214,29 @@ namespace Game.Tests
 				Frame.Instance.RemoveEventCallBack(onPrizes);
 			}
 		}
+			// Job 78: the public screen's click on a flying red packet asks for the next one
+		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet is the current one (id, packets left, sender,
+		// words, kind). Grabbing it (CS_REQ_GET_LUCKY_MONEY, as the packet screen's open button sends it) counts
+		// one packet less.
+		[Fact]
+		public void RedPacket_NextAndGrab_TakeTheServersPacketAndCountDown()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			RedPacketMgr packets = RedPacketMgr.instance;
+
+			packets.OpenNextRed();
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
+			Assert.True(FrameLoop.Run(() => packets.RedPacketID == 9001, 5f));
+			Assert.Equal(3, packets.RedPacketCount);
+			Assert.Equal("Mika", packets.CurRedSender.Name);
+			Assert.Equal("Happy dancing", packets.CurRedWords);
+			Assert.Equal(LuckyMoneyType.GUILD, packets.CurMoneyType);
+
+			packets.Send_openRedPacket(packets.RedPacketID);
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
+			Assert.True(FrameLoop.Run(() => packets.RedPacketCount == 2, 5f));
+		}
 	}
 }
