@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using IxbeLix;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The lobby's mail, presents, wishes, close friends, lovers, business card, levels, super-star plan, recommend and
+	// wedding (jobs 58, 59, 61, 65 to 68, 70 to 72), answered from data/replies-relations.json.
+	public class RelationTests
+	{
+		// Job 70: the mail screen's start asks for a page of mails (the page size from the login's user info); the
+		// server's page is kept newest first with the unread count; opening a mail asks for its details (marking it
+		// read, its attachments counted), and claiming the attachment marks it taken.
+		[Fact]
+		public void Mail_ListReadAndClaimTheAttachment()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			MailLogic mail = MailLogic.Instance;
+			mail.CloseUI();
+			int queries = Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL");
+
+			mail.QueryMailListMsg();
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }"));
+			Assert.True(FrameLoop.Run(() => mail.bQueryMailLst && mail.m_MailDataInfoLst.Count == 2, 10f));
+			Assert.Equal(new long[] { 502, 501 }, mail.m_MailDataInfoLst.Select(m => m.mailItem.MailId));
+			Assert.Equal((int)MailLogic.ClientMailStateEm.UNREAD, mail.GetClientMailStateById(502));
+			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(501));
+			Assert.True(mail.getMailDataInfo(502).isHavePrize);
+			Assert.Equal(2, mail.MaxMailCount());
+			Assert.Equal(1, mail.ReadMailCount());
+
+			mail.CurSelectMailItemID = 502;
+			mail.QueryShowMailinfoMsg(502);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
+			Assert.True(FrameLoop.Run(() => mail.getMailDataInfo(502).mailInfoItem != null, 10f));
+			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(502));
+			Assert.Equal(0, mail.ReadMailCount());
+			Assert.Equal("Welcome", mail.getMailDataInfo(502).mailInfoItem.Title);
+			Assert.Equal(2, mail.GetCurMainInfoGiftCount(502));
+			Assert.True(mail.CheckMailIsHavePrize(mail.getMailDataInfo(502).mailInfoItem));
+
+			mail.QueryRewardMailMsg(502);
+			Assert.True(Session.ServerLogged("recv CS_GET_REWARD_BY_MAIL { 1:502 }"));
+			Assert.True(FrameLoop.Run(() => mail.GetClientMailStateById(502) == (int)MailLogic.ClientMailStateEm.READYTAKE, 10f));
+			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(501));
+		}
+	}
+}
