@@ -17,18 +17,6 @@ namespace Game.Tests
 			return (List<CourseAwardItem>)typeof(PublicAwardPanel).GetField("m_awardsDataList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
 		}
 
-		// Whether a tip box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
-		static bool TipShown(string text)
-		{
-			MessageBox box = MessageBox.Instance;
-			List<object> items = new List<object> { typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) };
-			foreach (object item in (System.Collections.IList)typeof(MessageBox).GetField("m_lstBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box))
-			{
-				items.Add(item);
-			}
-			return items.Exists(item => item != null && (string)item.GetType().GetField("szInfo").GetValue(item) == text);
-		}
-
 		// Job 53: the lobby's activity button opens the screen, which asks for the list (with the first activity's
 		// details); a click on another activity asks for its details; a target prize claim moves the target to
 		// claimed, the progress update moves the count, and with no claimable target left the lobby's prize mark
@@ -59,7 +47,7 @@ namespace Game.Tests
 
 			activities.Send_CSUseActiveCodeMsg("DANCE2026");
 			Assert.True(Session.ServerLogged("recv CS_USE_ACTIVE_CODE { 1:\"DANCE2026\" }"));
-			Assert.True(FrameLoop.Run(() => TipShown("The activation code's rewards are yours."), 10f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("The activation code's rewards are yours."), 10f));
 		}
 
 		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state; the sign-in sends the

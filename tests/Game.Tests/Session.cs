@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 
 namespace Game.Tests
@@ -168,6 +170,18 @@ namespace Game.Tests
 		{
 			GameObject root = screen == null || !screen.IsCreate() ? null : screen.GetUIObject();
 			return root == null ? null : root.transform.Find(path);
+		}
+
+		// Whether a tip box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
+		public static bool TipShown(string text)
+		{
+			MessageBox box = MessageBox.Instance;
+			List<object> items = new List<object> { typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) };
+			foreach (object item in (System.Collections.IList)typeof(MessageBox).GetField("m_lstBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box))
+			{
+				items.Add(item);
+			}
+			return items.Exists(item => item != null && (string)item.GetType().GetField("szInfo").GetValue(item) == text);
 		}
 	}
 }
