@@ -11,7 +11,7 @@ public class ItemIconLoader
     private UITexture m_DefaultTex;
 
     // 加载列表
-    private List<IconLoaderItem> m_lstLoaderItem;
+    private List<IconLoaderItem> m_lstLoaderItem = new List<IconLoaderItem>();
 
     private static readonly ItemIconLoader s_Instance = new ItemIconLoader();
 
@@ -24,7 +24,7 @@ public class ItemIconLoader
     }
 
     // 隐藏刷新对象
-    private List<GameObject> m_lstRefreshObj;
+    private List<GameObject> m_lstRefreshObj = new List<GameObject>();
     public void AddRefreshObj(GameObject obj)
     {
         if (null == m_lstRefreshObj)

@@ -83,5 +83,62 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Your present has been sent."), 10f));
 			presents.ClosePresentUI();
 		}
+
+		// Job 72: the wish screen opens on the player's open wishes (CS_QUERY_WISH, type NOT_OVER, the first 300); a
+		// wish made from the cart goes out as CS_MAKE_WISH and joins them, a deleted one (CS_DEL_WISH) leaves them.
+		[Fact]
+		public void Wishes_OwnListMakeAndDelete()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			WishingSystem wishes = WishingSystem.Instance;
+			wishes.CloseWishingUI();
+
+			wishes.OpenWishingUI(PresentSystem.Instance.selfCharId);
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_WISH { 1:10001 2:0 3:0 4:300 }"));
+			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 1 && DynamicUI.GetInstance().WishingUI != null && DynamicUI.GetInstance().WishingUI.IsActive(), 10f));
+			Assert.True(wishes.isSelf);
+
+			MallItem chocolate = new MallItem();
+			chocolate.ItemId = 60002;
+			chocolate.Discount = 100;
+			ShoppingCartItem cart = new ShoppingCartItem(chocolate);
+			cart.Count = 2;
+			wishes.MakeWish(new List<ShoppingCartItem> { cart });
+			Assert.True(Session.ServerLogged("recv CS_MAKE_WISH { 1:[{ 1:60002 2:2 3:"));
+			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 2, 10f));
+
+			wishes.DelWishing(7001);
+			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7001 }"));
+			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 1, 10f));
+			wishes.CloseWishingUI();
+		}
+
+		// Job 72's rule: fulfilling another player's wish opens its screen with the wish's total per currency
+		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1); CS_OVER_WISH fulfils it and moves it to the realized list.
+		[Fact]
+		public void Wishes_FulfilAnothersWish_ShowsTheTotalPerCurrency()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			WishingSystem wishes = WishingSystem.Instance;
+			wishes.CloseWishingUI();
+			wishes.CloseAchieveWishingUI();
+
+			wishes.ShowAchieveWishingUI(20002, 7101);
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_WISH { 1:20002 2:0 3:0 4:300 }"));
+			GUIAchieveWishing screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().AchieveWishingUI) != null && screen.IsActive(), 10f));
+			Assert.Equal("80", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
+			Assert.Equal("100", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
+			Assert.Equal("0", Session.Find(screen, "Main/Bottom/MoneyArea/Charm/Label").GetComponent<UILabel>().text);
+
+			wishes.AchieveWishing(20002, 7101);
+			Assert.True(Session.ServerLogged("recv CS_OVER_WISH { 1:20002 2:7101 }"));
+			Assert.True(FrameLoop.Run(() => wishes.RealizedWishCount == 1, 10f));
+			Assert.Equal(0, wishes.UnRealizedWishCount);
+			wishes.CloseAchieveWishingUI();
+			wishes.CloseWishingUI();
+		}
 	}
 }
