@@ -417,10 +417,9 @@ public partial class DataLoader {
             else
                 times = 1;
 
-            // VTourCost is indexed by the clamped count, so valid lookups run from 1 to Count.
-            // With Count 5, times 9 becomes 5 and times 0 or -3 becomes 1. Index Count only exists
-            // if VTourCost is keyed by number rather than a zero-based list.
-            return mTourCostMap.VTourCost[times];
+            // The clamped count runs from 1 to Count: the row of the n-th purchase. With Count 5,
+            // times 9 becomes 5 and times 0 or -3 becomes 1.
+            return mTourCostMap.VTourCost[times - 1];
         }
         return null;
     }

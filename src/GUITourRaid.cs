@@ -99,6 +99,12 @@ public class GUITourRaid : GUIBase
         m_UIData.StarHelpPanel_Active = false;
         UpdateTourLeftTimes();
 
+        m_BGPlane = new TourBGPlane[MAX_LEVEL_PLANE];
+        for (int i = 0; i < MAX_LEVEL_PLANE; i++)
+        {
+            m_BGPlane[i] = new TourBGPlane();
+        }
+
         m_SLevelAwardPanel = new TourSLevelAwardPanel();
         m_SLevelAwardPanel.InitView(m_UIData.tourSLevelAwardPanelGO);
         // Add Chapter nodes
@@ -227,8 +233,6 @@ public class GUITourRaid : GUIBase
             }
         }
 
-        // Every one of the 24 planes is deleted, so the array must be filled before this UI is
-        // destroyed.
         for (int i = 0; i < MAX_LEVEL_PLANE; i++)
         {
             m_BGPlane[i].Delete();
@@ -1298,6 +1302,7 @@ public class GUITourRaid : GUIBase
 
     #region Button CallBack
 
+    [MonoToScriptFunAttribute("GUITourRaid.ClickLevel")]
     void OnClickLevel(MonoToScriptBase MonoParam)
     {
         int iChapterId;

@@ -375,8 +375,6 @@ public class TourRaidMgr
     // 获取章节的S级奖励
     public List<TourStarAward> GetChapterSLevelAwardList(int chapterId)
     {
-        // m_chapterAwardListDic, m_chapterStarsDic and m_chapterInfoDic are never created in this
-        // class. They must be assigned before these lookups run.
         if (m_chapterAwardListDic.ContainsKey(chapterId))
         {
             return m_chapterAwardListDic[chapterId];

@@ -7,24 +7,19 @@ using System.Runtime.CompilerServices;
 /// </summary>
 public class TourSLevelAwardPanel_UIData
 {
-    /// <summary>
-    /// The *_Name fields are never assigned in this class, so they stay null unless set elsewhere.
-    /// Init compares them with each export's VariableName, so a null name matches only an export
-    /// whose VariableName is also null.
-    /// </summary>
-    private string awardGroupGrid_Name;
+    private string awardGroupGrid_Name = "awardGroupGrid";
     private UIGrid _awardGroupGrid;
-    private string awardItemGO_Name;
+    private string awardItemGO_Name = "awardItemGO";
     private GameObject _awardItemGO;
-    private string S_slider_Name;
+    private string S_slider_Name = "S_slider";
     private UIFilledSprite _S_slider;
-    private string S_TipsLabel_Name;
+    private string S_TipsLabel_Name = "S_TipsLabel";
     private UILabel _S_TipsLabel;
-    private string starCountLabel_Name;
+    private string starCountLabel_Name = "starCountLabel";
     private UILabel _starCountLabel;
-    private string tourAwardGroupGO_Name;
+    private string tourAwardGroupGO_Name = "tourAwardGroupGO";
     private GameObject _tourAwardGroupGO;
-    private string tourSLevelAwardPanelGO_Name;
+    private string tourSLevelAwardPanelGO_Name = "tourSLevelAwardPanelGO";
     private GameObject _tourSLevelAwardPanelGO;
     public UIGrid awardGroupGrid {
         [MethodImpl]
