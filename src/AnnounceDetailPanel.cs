@@ -8,7 +8,7 @@ public class AnnounceDetailPanel {
     GameObject m_panelGO = null;
 
     private bool m_visible = false;
-    AnnounceDetailPanel_UIData m_uiData = null;
+    AnnounceDetailPanel_UIData m_uiData = new AnnounceDetailPanel_UIData();
 
     List<AnnounceAwardItem> m_awardList = null;
 
@@ -39,8 +39,6 @@ public class AnnounceDetailPanel {
         }
 
         m_panelGO = panelGO;
-        // m_uiData is never assigned in this class, so it must be set before InitView is called,
-        // or this line throws.
         m_uiData.Init(panelGO);
         m_uiData.awardItemCopy_Active = false;
         m_uiData.limitLabel_Text = string.Empty;

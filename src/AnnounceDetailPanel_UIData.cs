@@ -9,10 +9,7 @@ using UnityEngine;
 public class AnnounceDetailPanel_UIData
 {
 	#region UI组件
-	/// <summary>
-	/// Set by the owner. Init and Delete both call into it without a null check.
-	/// </summary>
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 	/// <summary>
 	/// Each control getter below follows the same pattern: it lazily replaces a null or destroyed
 	/// reference with a fallback object and caches it. Later calls then keep returning that
@@ -291,53 +288,53 @@ public class AnnounceDetailPanel_UIData
 	/// Each _Name string is the key Init compares against UIExportData.VariableName. A field whose
 	/// key matches no entry stays unbound.
 	/// </summary>
-	private string announceAwardPerLabel_Name;
+	private string announceAwardPerLabel_Name = "announceAwardPerLabel";
 	private UILabel _announceAwardPerLabel;
-	private string announceAwardPerState_Name;
+	private string announceAwardPerState_Name = "announceAwardPerState";
 	private UIStateContents _announceAwardPerState;
-	private string announceIcon_Name;
+	private string announceIcon_Name = "announceIcon";
 	private UIFilledTexture _announceIcon;
-	private string announceNameLabel_Name;
+	private string announceNameLabel_Name = "announceNameLabel";
 	private UILabel _announceNameLabel;
-	private string announceSymbolLabel_Name;
+	private string announceSymbolLabel_Name = "announceSymbolLabel";
 	private UILabel _announceSymbolLabel;
-	private string announceSymbolState_Name;
+	private string announceSymbolState_Name = "announceSymbolState";
 	private UIStateContents _announceSymbolState;
-	private string awardItemContent_Name;
+	private string awardItemContent_Name = "awardItemContent";
 	private UIItemContent _awardItemContent;
-	private string awardItemCopy_Name;
+	private string awardItemCopy_Name = "awardItemCopy";
 	private GameObject _awardItemCopy;
-	private string awardsGrid_Name;
+	private string awardsGrid_Name = "awardsGrid";
 	private UIGrid _awardsGrid;
-	private string BossSkillDesc_Name;
+	private string BossSkillDesc_Name = "BossSkillDesc";
 	private GameObject _BossSkillDesc;
-	private string BossSkillPanel_Name;
+	private string BossSkillPanel_Name = "BossSkillPanel";
 	private GameObject _BossSkillPanel;
-	private string descLabel_Name;
+	private string descLabel_Name = "descLabel";
 	private UILabel _descLabel;
-	private string detailPanelGO_Name;
+	private string detailPanelGO_Name = "detailPanelGO";
 	private GameObject _detailPanelGO;
-	private string detailTitleLabel_Name;
+	private string detailTitleLabel_Name = "detailTitleLabel";
 	private UILabel _detailTitleLabel;
-	private string dragPanel_detailPanel_Name;
+	private string dragPanel_detailPanel_Name = "dragPanel_detailPanel";
 	private UIDraggablePanel _dragPanel_detailPanel;
-	private string FreeCountsCreateRoom_Name;
+	private string FreeCountsCreateRoom_Name = "FreeCountsCreateRoom";
 	private UILabel _FreeCountsCreateRoom;
-	private string goBtn_Name;
+	private string goBtn_Name = "goBtn";
 	private GameObject _goBtn;
-	private string levelAwardPerLabel_Name;
+	private string levelAwardPerLabel_Name = "levelAwardPerLabel";
 	private UILabel _levelAwardPerLabel;
-	private string limitLabel_Name;
+	private string limitLabel_Name = "limitLabel";
 	private UILabel _limitLabel;
-	private string PanelBossTog_Name;
+	private string PanelBossTog_Name = "PanelBossTog";
 	private GameObject _PanelBossTog;
-	private string quickPlayBtn_Name;
+	private string quickPlayBtn_Name = "quickPlayBtn";
 	private GameObject _quickPlayBtn;
-	private string starLightValue_Name;
+	private string starLightValue_Name = "starLightValue";
 	private UILabel _starLightValue;
-	private string starLightValueEnoughAnim_Name;
+	private string starLightValueEnoughAnim_Name = "starLightValueEnoughAnim";
 	private UIAnimation _starLightValueEnoughAnim;
-	private string starLightValueWarningAnim_Name;
+	private string starLightValueWarningAnim_Name = "starLightValueWarningAnim";
 	private UIAnimation _starLightValueWarningAnim;
 	#endregion
 	#region 组件导出
@@ -481,13 +478,11 @@ public class AnnounceDetailPanel_UIData
 			}
 		}
 		// This goes through the announceIcon getter, so IconDisplay receives the fallback texture
-		// when no icon was exported. IconDisplay is a public field that Init never assigns, so it
-		// must be set before Init is called.
+		// when no icon was exported.
 		IconDisplay.Init(announceIcon);
 	}
 	/// <summary>
-	/// Tears down the icon display and then the detail panel object. IconDisplay must still be
-	/// assigned here, because it is dereferenced without a check.
+	/// Tears down the icon display and then the detail panel object.
 	/// </summary>
 	public void Delete()
 	{

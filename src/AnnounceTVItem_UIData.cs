@@ -7,11 +7,7 @@ using UnityEngine;
 /// </summary>
 public class AnnounceTVItem_UIData
 {
-    /// <summary>
-    /// Must be assigned by the owner before Init or Delete runs, because both methods call it
-    /// without a null check.
-    /// </summary>
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
     private UILabel _awardPerLabel;
     private UIStateContents _awardPerState;
     private GameObject _CDTag;
@@ -272,8 +268,7 @@ public class AnnounceTVItem_UIData
         }
 
         // Runs after the loop so the icon display receives the bound TVIcon, or the default
-        // texture if none was exported. IconDisplay is a public field that is never assigned here.
-        // The caller must set it before Init, and the early returns above skip this call entirely.
+        // texture if none was exported. The early returns above skip this call entirely.
         IconDisplay.Init(TVIcon);
     }
 

@@ -6,9 +6,9 @@ using DataTable;
 
 public class GUIAnnounce : GUIBase
 {
-    public AnnounceUIData mUIData = null;
+    public AnnounceUIData mUIData = new AnnounceUIData();
 
-    public AnnounceShopItemDetailInfo m_UIShopDetail = null;
+    public AnnounceShopItemDetailInfo m_UIShopDetail = new AnnounceShopItemDetailInfo();
 
 
     List<AnnounceTVItem> m_TVList = new List<AnnounceTVItem>();

@@ -23,13 +23,13 @@ public class StoryManager
 
     private StoryInfoItem m_CurStoryInfoItem = null;
 
-    private Dictionary<long, StoryPlayerInfo> m_dicAllPlayer = null;
+    private Dictionary<long, StoryPlayerInfo> m_dicAllPlayer = new Dictionary<long, StoryPlayerInfo>();
 
     /// <summary>
     /// Handlers held back while a story plays and run once, in insertion order, when the story UI
     /// closes.
     /// </summary>
-    private List<DelayCallMsg> m_listDelayCallMsg = null;
+    private List<DelayCallMsg> m_listDelayCallMsg = new List<DelayCallMsg>();
     /// <summary>
     /// Story id held until the current song ends; 0 means nothing is waiting.
     /// </summary>

@@ -9,11 +9,11 @@ namespace IxbeLix
 		{
 		}
 
-		private int _chapterId;
+		private short _chapterId;
 		private System.Collections.Generic.List<TourStarPrizeStatus> _prizedStatuss;
 		private int _curStars;
 		private int _version;
-		public int ChapterId
+		public short ChapterId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -94,9 +94,9 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.I16)
 					{
-						this.ChapterId = iprot.ReadI32();
+						this.ChapterId = iprot.ReadI16();
 					}
 					else
 					{

@@ -14,6 +14,8 @@ namespace Game.Tests
 		static GUITourRaid OpenTourRaid()
 		{
 			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			// The chapters the game keeps until the next login (released as a relogin does), so that the screen asks.
+			TourRaidMgr.GetInstance().ClearCacheData();
 			GUITourRaid.OpenTourRaidUI(false);
 			GUITourRaid screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().TourRaidUI) != null && screen.IsActive(), 10f));
@@ -56,6 +58,135 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Label(screen, "Detail/Name") == "Big Stage", 10f));
 			Assert.Equal("Stand-in Song", Label(screen, "Detail/Music/Name"));
 			Assert.True(Session.Find(screen, "Detail").gameObject.activeSelf);
+		}
+
+		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
+		// claimed, claimable where the chapter's stars reach them and not yet reached above, and the star panel shows
+		// the stars against the top prize's. A claim marks the prize claimed.
+		[Fact]
+		public void TourRaid_StarsGiveStarPrizes()
+		{
+			GUITourRaid screen = OpenTourRaid();
+			TourRaidMgr tour = TourRaidMgr.GetInstance();
+			Assert.True(FrameLoop.Run(() => tour.GetTourChapterInfo(1) != null, 10f));
+			Session.Click(LevelIcon(screen, 3));
+			Assert.True(Session.ServerLogged("recv CS_GET_TOUR_STAR_PRIZE_STATUS { 1:0 2:1 }"));
+			Assert.True(FrameLoop.Run(() => tour.GetChapterSLevelAwardList(1) != null, 10f));
+			List<TourRaidMgr.TourStarAward> awards = tour.GetChapterSLevelAwardList(1);
+			Assert.Equal(new int[] { 1, 3, 9 }, awards.Select(a => a.Prize.Stars));
+			Assert.Equal(5, tour.GetChapterStars(1));
+			Assert.True(awards[0].IsReceivedAward());
+			Assert.True(awards[1].CanShowAwardBtn());
+			Assert.True(awards[2].CannotGetAward());
+			Assert.True(FrameLoop.Run(() => Label(screen, "StarAward/Count") == "5/9", 10f));
+
+			tour.Send_CSGetTourStarPrizeMsg(3, 1);
+			Assert.True(Session.ServerLogged("recv CS_GET_TOUR_STAR_PRIZE { 1:3 2:1 }"));
+			Assert.True(FrameLoop.Run(() => tour.GetTourStarAward(1, 3).IsReceivedAward(), 10f));
+			Assert.False(tour.GetAllAwardOK(1));
+		}
+
+		// Job 22: with no tries left the buy button shows; its check asks for the cost of the day's first purchase
+		// from the tour cost table, and the user's OK buys: the server's new tries and stars are kept and shown.
+		[Fact]
+		public void TourRaid_BuysATryAtTheCostTablesPrice()
+		{
+			GUITourRaid screen = OpenTourRaid();
+			TourRaidMgr tour = TourRaidMgr.GetInstance();
+			Assert.True(FrameLoop.Run(() => tour.GetTourChapterInfo(1) != null, 10f));
+			Assert.Equal(0, tour.tourLeftTimes);
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/LeftTimes/Value") == "0/5", 10f));
+			Assert.True(Session.Find(screen, "Main/LeftTimes/BuyTimes").gameObject.activeSelf);
+
+			Assert.True(tour.CheckTourLeftTimes());
+			FieldInfo current = typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance);
+			object box = null;
+			Assert.True(FrameLoop.Run(() => (box = current.GetValue(MessageBox.Instance)) != null && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Assert.Equal(20, (int)box.GetType().GetField("iMoneyCount").GetValue(box));
+			Assert.Equal(NumberType.IB, (NumberType)box.GetType().GetField("eMoneyType").GetValue(box));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_BUY_TOUR_TIMES"));
+			Assert.True(FrameLoop.Run(() => tour.tourLeftTimes == 1, 10f));
+			Assert.Equal(1, tour.buyTourTimes);
+			Assert.Equal(10, tour.GetChapterStars(1));
+			Assert.Equal("1/5", Label(screen, "Main/LeftTimes/Value"));
+			Assert.False(Session.Find(screen, "Main/LeftTimes/BuyTimes").gameObject.activeSelf);
+			// With a try left, the start goes ahead without a purchase.
+			Assert.False(tour.CheckTourLeftTimes());
+		}
+
+		// Job 23: a tour stage's start (the start button's room request) is answered with the stage's story; the
+		// story screen shows its first line with the player's name in place of the "me" mark, the user's click shows
+		// the next, which moves on by itself after its end time, and the story closes after its last line.
+		[Fact]
+		public void Story_PlaysTheServersStoryLineByLine()
+		{
+			GUITourRaid screen = OpenTourRaid();
+			TourRaidMgr tour = TourRaidMgr.GetInstance();
+			Session.Click(LevelIcon(screen, 2));
+			Assert.True(FrameLoop.Run(() => tour.currentTourRaidDetail != null && tour.currentTourRaidDetail.RaidId == 102, 10f));
+			tour.CreateTourRaidRoom();
+			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM"));
+			StoryManager story = StoryManager.GetInstance();
+			GUIStory storyScreen = null;
+			Assert.True(FrameLoop.Run(() => (storyScreen = (GUIStory)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.StoryUI)) != null && storyScreen.IsActive(), 10f));
+			Assert.True(story.IsPlayingStory());
+			UILabel line = Session.Find(storyScreen, "Down/Story").GetComponent<UILabel>();
+			string me = PlayerControl.GetInstance().GetControlPlayerName();
+			Assert.True(FrameLoop.Run(() => line.text == me + ", the lights are on you.", 10f));
+			Assert.Equal("Narrator", Session.Find(storyScreen, "Down/Name").GetComponent<UILabel>().text);
+
+			story.ShowNext();
+			Assert.Equal("The crowd cheers.", line.text);
+			Assert.True(FrameLoop.Run(() => !story.IsPlayingStory(), 10f));
+			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.StoryUI));
+		}
+
+		// The text of the message box shown or waiting to be shown.
+		static string BoxText()
+		{
+			FieldInfo current = typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance);
+			object box = current.GetValue(MessageBox.Instance);
+			return box == null ? null : (string)box.GetType().GetField("szInfo").GetValue(box);
+		}
+
+		// Job 24: the lobby's announcement button opens the screen, which asks for the gigs; the plays left and the
+		// refresh time (hhmm) are shown. A gig's entry opens its details: the reward percentage is picked by the gap
+		// between the job level the player's level asks for and the gig's, clamped to 0..the table's largest gap,
+		// and the free rooms show used/total. A refresh asks its cost, and the user's OK replaces the gig.
+		[Fact]
+		public void Announce_RewardByJobLevelGapAndRefresh()
+		{
+			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			AnnounceManager announce = AnnounceManager.getInstance();
+			announce.open(0, false);
+			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_INFO"));
+			GUIAnnounce screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = (GUIAnnounce)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.AnnounceUI)) != null && screen.IsActive(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "3", 10f));
+			Assert.Equal("09:30", Session.Find(screen, "Main/RefreshTime").GetComponent<UILabel>().text);
+			Assert.Equal(1, announce.GetFreeCountsCreateRoom());
+			UILabel title = Session.Find(screen, "Detail/Title").GetComponent<UILabel>();
+			UILabel percent = Session.Find(screen, "Detail/Percent").GetComponent<UILabel>();
+
+			// Job level 4 against 10: a gap of 6, clamped to the table's largest gap 3.
+			Session.Click(screen.GetUIItemForGuide(0));
+			Assert.Equal("Rooftop Show", title.text);
+			Assert.Equal("40%", percent.text);
+			Assert.Equal("1/3", Session.Find(screen, "Detail/FreeRooms").GetComponent<UILabel>().text);
+			// Job level 9: a gap of 1.
+			Session.Click(screen.GetUIItemForGuide(1));
+			Assert.Equal("Mall Opening", title.text);
+			Assert.Equal("80%", percent.text);
+
+			Session.Click(screen.GetUIItemForGuide(0));
+			Session.Click(Session.Find(screen, "Detail/Refresh").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_COST { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh this gig for 30 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "Park Concert", 10f));
+			Assert.Equal("60%", percent.text);
 		}
 	}
 }
