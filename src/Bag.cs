@@ -37,13 +37,13 @@ public class Bag
 
     #region member 
 
-    private ClientDataLoader m_DataLoader = null;
+    private ClientDataLoader m_DataLoader { get { return GlobalScriptInstanceMgr.Instance._DataLoader; } }
 
     private AvatarEquip[] m_VipAvatars = null;
     private AvatarItem[] m_EquipsAvatars = new AvatarItem[52];
-    private List<PropsItem> m_lstProps = null;
-    private List<AvatarItem> m_lstAvatar = null;
-    private List<AvatarItem> m_lstDefaultAvatar = null;
+    private List<PropsItem> m_lstProps = new List<PropsItem>();
+    private List<AvatarItem> m_lstAvatar = new List<AvatarItem>();
+    private List<AvatarItem> m_lstDefaultAvatar = new List<AvatarItem>();
     private int m_nMaxWrap = 0;		//堆叠数量上限
     private int m_nGlod = 0;
     private int m_nDiamond = 0;
@@ -199,7 +199,7 @@ public class Bag
     public EBagError AddProps(IxbeLix.BaseItemInfo Info)
     {
         // m_DataLoader is only tested for null here, while the lookup goes through
-        // DataLoader.GetInstance(); while the field stays null this returns UnKnow for every call.
+        // DataLoader.GetInstance().
         if (null == m_DataLoader)
             return EBagError.BagError_UnKnow;
 
@@ -225,8 +225,6 @@ public class Bag
             oNewItem.ValidTime = Info.ValidTime;
             oNewItem.IsBagUsing = Info.IsBagItemUsing;
             oNewItem.Type = EBagItemType.EBagItemType_BaseItem;
-            // m_lstProps must already be allocated; ClearProps and PropsCount tolerate null, but
-            // this line and the lookups do not.
             m_lstProps.Add(oNewItem);
         }
         else

@@ -9,10 +9,10 @@ namespace IxbeLix
 		{
 		}
 
-		private int _instanceId;
+		private long _instanceId;
 		private int _count;
 		private int _currencyType;
-		public int InstanceId
+		public long InstanceId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -78,9 +78,9 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.I64)
 					{
-						this.InstanceId = iprot.ReadI32();
+						this.InstanceId = iprot.ReadI64();
 					}
 					else
 					{
