@@ -41,7 +41,7 @@ public class Bag
 
     private AvatarEquip[] m_VipAvatars = null;
     private AvatarItem[] m_EquipsAvatars = new AvatarItem[52];
-    private List<PropsItem> m_lstProps = null;
+    private List<PropsItem> m_lstProps = new List<PropsItem>();
     private List<AvatarItem> m_lstAvatar = null;
     private List<AvatarItem> m_lstDefaultAvatar = null;
     private int m_nMaxWrap = 0;		//堆叠数量上限
