@@ -219,5 +219,26 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_READY_STATUS { 1:True }"));
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(10001).MemInfo.IsReady, 5f));
 		}
+
+		// Job 11's kick: the leader picks Mika on her seat and kicks her out (CS_KICK_OUT_ROOM_MEMBER); the server's
+		// SC_EXIT_ROOM for her takes her seat away while the player stays in the room.
+		[Fact]
+		public void DanceRoom_LeaderKicksAMember()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			FrameLoop.Run(() => false, 2.1f);
+			RoomListMgrNew.Instance.InitCreateRoom();
+			RoomListMgrNew.Instance.SureCreateRoom();
+			MatchRoom room = MatchRoom.Instance;
+			Assert.True(FrameLoop.Run(() => room.RoomID == 101 && room.GetRoomPlayerInfoFromId(20002) != null, 10f));
+
+			room.ClickPlayerById(20002);
+			room.KickPlayerById();
+
+			Assert.True(Session.ServerLogged("recv CS_KICK_OUT_ROOM_MEMBER { 1:20002 }"));
+			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(20002) == null, 5f));
+			Assert.Equal(101, room.RoomID);
+			Assert.NotNull(room.GetRoomPlayerInfoFromId(10001));
+		}
 	}
 }
