@@ -93,6 +93,7 @@ public class GUICat : GUIBase
         return true;
     }
 
+    [MonoToScriptFunAttribute("GUICat.OnCloseActivity")]
     private void OnCloseActivity(MonoToScriptBase pMonoParam)
     {
         // Closing is refused while the reward spin or its follow-up check is still running.
@@ -153,6 +154,7 @@ public class GUICat : GUIBase
         return false;
     }
 
+    [MonoToScriptFunAttribute("GUICat.OnCallMoney")]
     private void OnCallMoney(MonoToScriptBase pMonoParam)
     {
         if (IsPlayingAni())

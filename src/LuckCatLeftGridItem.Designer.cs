@@ -10,9 +10,9 @@ using UnityEngine;
 public partial class LuckCatLeftGridItem
 {
     #region Field
-    private string gridItem_Name;
+    private string gridItem_Name = "gridItem";
     private GameObject _gridItem;
-    private string lblLog_Name;
+    private string lblLog_Name = "lblLog";
     private UILabel _lblLog;
     #endregion
 

@@ -78,5 +78,39 @@ namespace Game.Tests
 			Assert.Equal(0, Session.ServerLogCount("recv CS_LOTTERY { 1:30001 2:10"));
 			LotteryMgr.Instance.CloseLotteryUI();
 		}
+
+		// Job 50: the lobby's lucky cat asks for its panel; the server's price, prize range, calls left (total −
+		// used), winners and end time (server seconds less the real time since the reply) are shown; a call sends the
+		// draw's id (CS_DRAW_MONEY), the won diamonds spin onto the counter digit by digit and a box tells the sum.
+		[Fact]
+		public void LuckyCat_ShowsThePanelAndSpinsTheWonDiamonds()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_LUCK_CAT_PANEL");
+			CatMgr.GetInstance().ShowUI();
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LUCK_CAT_PANEL") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI) != null, 10f));
+			Transform screen = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI).transform;
+			UILabel cost = screen.Find("Main/Cost").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => cost.text == "20", 10f));
+			Assert.Equal("10 - 200", screen.Find("Main/GetRange").GetComponent<UILabel>().text);
+			Assert.Equal("Calls left: 3", screen.Find("Main/CallCnt").GetComponent<UILabel>().text);
+			Assert.Equal("1h 23m", screen.Find("Main/TimeLeft").GetComponent<UILabel>().text);
+			Assert.Equal("Star paid 30, got 90", screen.Find("Main/Log/Grid/item0/Log").GetComponent<UILabel>().text);
+
+			Session.Click(screen.Find("Main/CallButton").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_DRAW_MONEY { 1:7 }"));
+			Assert.True(FrameLoop.Run(() => BoxShown("You got 123 diamonds!"), 10f));
+			string[] digits = new string[5];
+			for (int i = 0; i < 5; i++)
+			{
+				digits[i] = screen.Find("Main/Number/num" + i).GetComponent<UISprite>().spriteName;
+			}
+			Assert.Equal(new[] { "3", "2", "1", "0", "0" }, digits);
+			Assert.Equal(2, CatMgr.GetInstance().m_leftCnt);
+			Assert.Equal(8, CatMgr.GetInstance().m_curId);
+			Session.Click(screen.Find("Main/CloseButton").gameObject);
+		}
 	}
 }
