@@ -6,7 +6,7 @@ using UnityEngine;
 public class CJigsawUIData
 {
   public UnityEngine.GameObject ObjectRoot;
-  string dragPanel_helpBook_Name;
+  string dragPanel_helpBook_Name = "dragPanel_helpBook";
   UIDraggablePanel _dragPanel_helpBook;
   /// <summary>
   /// Unity overloads == null, so a destroyed component also counts as null here and the getter
@@ -17,17 +17,17 @@ public class CJigsawUIData
     // then replaces it with the fallback rather than failing.
     get{ if(_dragPanel_helpBook == null){_dragPanel_helpBook = DefaultUIData.GetDefaultObject<UIDraggablePanel>();} return _dragPanel_helpBook;}
   }
-  string grid_award_Name;
+  string grid_award_Name = "grid_award";
   UIGrid _grid_award;
   public UIGrid grid_award {
     get{ if(_grid_award == null){_grid_award = DefaultUIData.GetDefaultObject<UIGrid>();} return _grid_award;}
   }
-  string grid_helpBook_Name;
+  string grid_helpBook_Name = "grid_helpBook";
   UIGrid _grid_helpBook;
   public UIGrid grid_helpBook {
     get{ if(_grid_helpBook == null){_grid_helpBook = DefaultUIData.GetDefaultObject<UIGrid>();} return _grid_helpBook;}
   }
-  string itemGO_award_Name;
+  string itemGO_award_Name = "itemGO_award";
   UnityEngine.GameObject _itemGO_award;
   /// <summary>
   /// Entries bound to a GameObject take the object that holds the UIProgramData, not the exported
@@ -36,42 +36,42 @@ public class CJigsawUIData
   public UnityEngine.GameObject itemGO_award {
     get{ if(_itemGO_award == null){_itemGO_award = DefaultUIData.GetDefaultObject();} return _itemGO_award;}
   }
-  string itemGO_helpBook_Name;
+  string itemGO_helpBook_Name = "itemGO_helpBook";
   UnityEngine.GameObject _itemGO_helpBook;
   public UnityEngine.GameObject itemGO_helpBook {
     get{ if(_itemGO_helpBook == null){_itemGO_helpBook = DefaultUIData.GetDefaultObject();} return _itemGO_helpBook;}
   }
-  string jigsawAwardGO_Name;
+  string jigsawAwardGO_Name = "jigsawAwardGO";
   UnityEngine.GameObject _jigsawAwardGO;
   public UnityEngine.GameObject jigsawAwardGO {
     get{ if(_jigsawAwardGO == null){_jigsawAwardGO = DefaultUIData.GetDefaultObject();} return _jigsawAwardGO;}
   }
-  string jigsawHelpBookGO_Name;
+  string jigsawHelpBookGO_Name = "jigsawHelpBookGO";
   UnityEngine.GameObject _jigsawHelpBookGO;
   public UnityEngine.GameObject jigsawHelpBookGO {
     get{ if(_jigsawHelpBookGO == null){_jigsawHelpBookGO = DefaultUIData.GetDefaultObject();} return _jigsawHelpBookGO;}
   }
-  string JigsawMainObject_Name;
+  string JigsawMainObject_Name = "JigsawMainObject";
   UnityEngine.GameObject _JigsawMainObject;
   public UnityEngine.GameObject JigsawMainObject {
     get{ if(_JigsawMainObject == null){_JigsawMainObject = DefaultUIData.GetDefaultObject();} return _JigsawMainObject;}
   }
-  string mCurNum_Name;
+  string mCurNum_Name = "mCurNum";
   UILabel _mCurNum;
   public UILabel mCurNum {
     get{ if(_mCurNum == null){_mCurNum = DefaultUIData.GetDefaultObject<UILabel>();} return _mCurNum;}
   }
-  string mDetailInfo_Name;
+  string mDetailInfo_Name = "mDetailInfo";
   UnityEngine.GameObject _mDetailInfo;
   public UnityEngine.GameObject mDetailInfo {
     get{ if(_mDetailInfo == null){_mDetailInfo = DefaultUIData.GetDefaultObject();} return _mDetailInfo;}
   }
-  string mExchangeBtn_Name;
+  string mExchangeBtn_Name = "mExchangeBtn";
   UIButtonScale _mExchangeBtn;
   public UIButtonScale mExchangeBtn {
     get{ if(_mExchangeBtn == null){_mExchangeBtn = DefaultUIData.GetDefaultObject<UIButtonScale>();} return _mExchangeBtn;}
   }
-  string mHelpBtn_Name;
+  string mHelpBtn_Name = "mHelpBtn";
   UIButtonScale _mHelpBtn;
   public UIButtonScale mHelpBtn {
     get{ if(_mHelpBtn == null){_mHelpBtn = DefaultUIData.GetDefaultObject<UIButtonScale>();} return _mHelpBtn;}
@@ -80,22 +80,22 @@ public class CJigsawUIData
   /// The three Copy objects are bound by separate names and are toggled one at a time through their
   /// own _Active properties.
   /// </summary>
-  string mIndexIconCopy1_Name;
+  string mIndexIconCopy1_Name = "mIndexIconCopy1";
   UnityEngine.GameObject _mIndexIconCopy1;
   public UnityEngine.GameObject mIndexIconCopy1 {
     get{ if(_mIndexIconCopy1 == null){_mIndexIconCopy1 = DefaultUIData.GetDefaultObject();} return _mIndexIconCopy1;}
   }
-  string mIndexIconCopy2_Name;
+  string mIndexIconCopy2_Name = "mIndexIconCopy2";
   UnityEngine.GameObject _mIndexIconCopy2;
   public UnityEngine.GameObject mIndexIconCopy2 {
     get{ if(_mIndexIconCopy2 == null){_mIndexIconCopy2 = DefaultUIData.GetDefaultObject();} return _mIndexIconCopy2;}
   }
-  string mIndexIconCopy3_Name;
+  string mIndexIconCopy3_Name = "mIndexIconCopy3";
   UnityEngine.GameObject _mIndexIconCopy3;
   public UnityEngine.GameObject mIndexIconCopy3 {
     get{ if(_mIndexIconCopy3 == null){_mIndexIconCopy3 = DefaultUIData.GetDefaultObject();} return _mIndexIconCopy3;}
   }
-  string mJigsawItemEvent_Name;
+  string mJigsawItemEvent_Name = "mJigsawItemEvent";
   /// <summary>
   /// Bound from the exported component like the labels, so it falls back the same way when the cast
   /// fails.
@@ -104,27 +104,27 @@ public class CJigsawUIData
   public MonoToScriptParam1Event mJigsawItemEvent {
     get{ if(_mJigsawItemEvent == null){_mJigsawItemEvent = DefaultUIData.GetDefaultObject<MonoToScriptParam1Event>();} return _mJigsawItemEvent;}
   }
-  string mJigsawItemSprite_Name;
+  string mJigsawItemSprite_Name = "mJigsawItemSprite";
   UIFilledSprite _mJigsawItemSprite;
   public UIFilledSprite mJigsawItemSprite {
     get{ if(_mJigsawItemSprite == null){_mJigsawItemSprite = DefaultUIData.GetDefaultObject<UIFilledSprite>();} return _mJigsawItemSprite;}
   }
-  string mJigsawItemTemplate_Name;
+  string mJigsawItemTemplate_Name = "mJigsawItemTemplate";
   UnityEngine.GameObject _mJigsawItemTemplate;
   public UnityEngine.GameObject mJigsawItemTemplate {
     get{ if(_mJigsawItemTemplate == null){_mJigsawItemTemplate = DefaultUIData.GetDefaultObject();} return _mJigsawItemTemplate;}
   }
-  string mJigsawTemplate_Name;
+  string mJigsawTemplate_Name = "mJigsawTemplate";
   UnityEngine.GameObject _mJigsawTemplate;
   public UnityEngine.GameObject mJigsawTemplate {
     get{ if(_mJigsawTemplate == null){_mJigsawTemplate = DefaultUIData.GetDefaultObject();} return _mJigsawTemplate;}
   }
-  string mLeftGrid_Name;
+  string mLeftGrid_Name = "mLeftGrid";
   UIGrid _mLeftGrid;
   public UIGrid mLeftGrid {
     get{ if(_mLeftGrid == null){_mLeftGrid = DefaultUIData.GetDefaultObject<UIGrid>();} return _mLeftGrid;}
   }
-  string mLeftGridTabCtrl_Name;
+  string mLeftGridTabCtrl_Name = "mLeftGridTabCtrl";
   /// <summary>
   /// Type name used as it stands.
   /// </summary>
@@ -132,42 +132,42 @@ public class CJigsawUIData
   public UITabCrtl mLeftGridTabCtrl {
     get{ if(_mLeftGridTabCtrl == null){_mLeftGridTabCtrl = DefaultUIData.GetDefaultObject<UITabCrtl>();} return _mLeftGridTabCtrl;}
   }
-  string mMainContent_Name;
+  string mMainContent_Name = "mMainContent";
   UILabel _mMainContent;
   public UILabel mMainContent {
     get{ if(_mMainContent == null){_mMainContent = DefaultUIData.GetDefaultObject<UILabel>();} return _mMainContent;}
   }
-  string mMainContentGroup_Name;
+  string mMainContentGroup_Name = "mMainContentGroup";
   UnityEngine.GameObject _mMainContentGroup;
   public UnityEngine.GameObject mMainContentGroup {
     get{ if(_mMainContentGroup == null){_mMainContentGroup = DefaultUIData.GetDefaultObject();} return _mMainContentGroup;}
   }
-  string mMainJigsawGroup_Name;
+  string mMainJigsawGroup_Name = "mMainJigsawGroup";
   UnityEngine.GameObject _mMainJigsawGroup;
   public UnityEngine.GameObject mMainJigsawGroup {
     get{ if(_mMainJigsawGroup == null){_mMainJigsawGroup = DefaultUIData.GetDefaultObject();} return _mMainJigsawGroup;}
   }
-  string mMainTime_Name;
+  string mMainTime_Name = "mMainTime";
   UILabel _mMainTime;
   public UILabel mMainTime {
     get{ if(_mMainTime == null){_mMainTime = DefaultUIData.GetDefaultObject<UILabel>();} return _mMainTime;}
   }
-  string mMainTimeGroup_Name;
+  string mMainTimeGroup_Name = "mMainTimeGroup";
   UnityEngine.GameObject _mMainTimeGroup;
   public UnityEngine.GameObject mMainTimeGroup {
     get{ if(_mMainTimeGroup == null){_mMainTimeGroup = DefaultUIData.GetDefaultObject();} return _mMainTimeGroup;}
   }
-  string mMainTitle_Name;
+  string mMainTitle_Name = "mMainTitle";
   UILabel _mMainTitle;
   public UILabel mMainTitle {
     get{ if(_mMainTitle == null){_mMainTitle = DefaultUIData.GetDefaultObject<UILabel>();} return _mMainTitle;}
   }
-  string mMainTitleGroup_Name;
+  string mMainTitleGroup_Name = "mMainTitleGroup";
   UnityEngine.GameObject _mMainTitleGroup;
   public UnityEngine.GameObject mMainTitleGroup {
     get{ if(_mMainTitleGroup == null){_mMainTitleGroup = DefaultUIData.GetDefaultObject();} return _mMainTitleGroup;}
   }
-  string mViewBtn_Name;
+  string mViewBtn_Name = "mViewBtn";
   UIButtonScale _mViewBtn;
   public UIButtonScale mViewBtn {
     get{ if(_mViewBtn == null){_mViewBtn = DefaultUIData.GetDefaultObject<UIButtonScale>();} return _mViewBtn;}

@@ -8,11 +8,11 @@ using System;
 /// </summary>
 public class GUIActivityCalendar : GUIBase
 {
-	private ActivityCalendar_UIData m_UIData = null;
-	private List<GameObject> allActivityItemObjList = null;
-	private Dictionary<int, ActivityCalendarItemCopy_UIData> allActivityItemCopyDic = null;
-	private Dictionary<int, List<IxbeLix.ActivityTimeWeekData>> m_activeTimeDataDic = null;
-	private Dictionary<int, int> m_downLoadCount = null;
+	private ActivityCalendar_UIData m_UIData = new ActivityCalendar_UIData();
+	private List<GameObject> allActivityItemObjList = new List<GameObject>();
+	private Dictionary<int, ActivityCalendarItemCopy_UIData> allActivityItemCopyDic = new Dictionary<int, ActivityCalendarItemCopy_UIData>();
+	private Dictionary<int, List<IxbeLix.ActivityTimeWeekData>> m_activeTimeDataDic = new Dictionary<int, List<IxbeLix.ActivityTimeWeekData>>();
+	private Dictionary<int, int> m_downLoadCount = new Dictionary<int, int>();
 	private int todayOfWeek = 1;
 	private int preNextDayOfWeek = 1;
 
@@ -155,6 +155,7 @@ public class GUIActivityCalendar : GUIBase
 		MarkWeekHighlightTag (preNextDayOfWeek);
 		ShowActivityCalendar (preNextDayOfWeek, m_activeTimeDataDic);
 	}
+	[MonoToScriptFunAttribute("GUIActivityCalendar.OnClickNextDay")]
 	private void OnClickNextDay(MonoToScriptBase MonoParam)
 	{
 		// Sunday is the last day here, so next from Sunday does nothing and Saturday wraps to
@@ -623,6 +624,7 @@ public class GUIActivityCalendar : GUIBase
 		}
 	}
 
+	[MonoToScriptFunAttribute("GUIActivityCalendar.OnClickClose")]
 	private void OnClickClose(MonoToScriptBase MonoParam)
 	{
 		DynamicUI.GetInstance ().ReturnToRootUI ();

@@ -6,12 +6,12 @@ using System;
 
 public class GUIJigsaw : GUIBase
 {
-    private CJigsawUIData m_UIData = null;
-    private CJigsawMain m_JigsawMain = null;
-    private JigsawHelpBook m_helpBook = null;
-    private JigsawDetailPanel m_itemDetail = null;
-    private JigsawAwardPanel m_awardPanel = null;
-    private Dictionary<int, CJigsawIndex> m_JigsawIndexDic = null;
+    private CJigsawUIData m_UIData = new CJigsawUIData();
+    private CJigsawMain m_JigsawMain = new CJigsawMain();
+    private JigsawHelpBook m_helpBook = new JigsawHelpBook();
+    private JigsawDetailPanel m_itemDetail = new JigsawDetailPanel();
+    private JigsawAwardPanel m_awardPanel = new JigsawAwardPanel();
+    private Dictionary<int, CJigsawIndex> m_JigsawIndexDic = new Dictionary<int, CJigsawIndex>();
     private int m_iCurJigsawID = -1;
 
     private static GUIJigsaw m_Instance = null;
@@ -321,6 +321,7 @@ public class GUIJigsaw : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIJigsaw.OnCloseJigsaw")]
     void OnCloseJigsaw(MonoToScriptBase pMonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();
@@ -354,6 +355,7 @@ public class GUIJigsaw : GUIBase
         JigsawMgr.GetInstance().Send_CSGetPuzzleRewardMsg(m_iCurJigsawID);
     }
 
+    [MonoToScriptFunAttribute("GUIJigsaw.OnClickViewBtn")]
     void OnClickViewBtn(MonoToScriptBase pMonoParam)
     {
         if (m_iCurJigsawID == -1)

@@ -7,15 +7,15 @@ using UnityEngine;
 /// </summary>
 public class jigsawAward_UIData
 {
-	private string grid_award_Name;
+	private string grid_award_Name = "grid_award";
 
 	private UIGrid _grid_award;
 
-	private string itemGO_award_Name;
+	private string itemGO_award_Name = "itemGO_award";
 
 	private GameObject _itemGO_award;
 
-	private string jigsawAwardGO_Name;
+	private string jigsawAwardGO_Name = "jigsawAwardGO";
 
 	private GameObject _jigsawAwardGO;
 

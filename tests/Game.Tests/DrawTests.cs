@@ -112,5 +112,57 @@ namespace Game.Tests
 			Assert.Equal(8, CatMgr.GetInstance().m_curId);
 			Session.Click(screen.Find("Main/CloseButton").gameObject);
 		}
+
+		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's puzzle
+		// is listed by name and its end (server milliseconds) is counted down in days, hours and minutes from the
+		// server's time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
+		// lists the server's prize.
+		[Fact]
+		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
+			JigsawMgr.GetInstance().ShowJigsawUI();
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().JigsawUI, "Main/Left/Grid/Index000/Label") != null, 10f));
+			Transform screen = DynamicUI.GetInstance().JigsawUI.GetUIObject().transform;
+			Assert.Equal("Star puzzle", screen.Find("Main/Left/Grid/Index000/Label").GetComponent<UILabel>().text);
+			Assert.False(screen.Find("Main/Left/Grid/Index000/Tips").gameObject.activeSelf);
+			UILabel time = screen.Find("Main/Time").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
+			Assert.Matches("^2d 5h [0-5]?[0-9]m$", time.text);
+
+			Session.Click(screen.Find("Main/ViewBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_PUZZLE_REWARD_INFO { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_00") != null, 10f));
+			Assert.True(screen.Find("Main/Award").gameObject.activeSelf);
+			Assert.Null(screen.Find("Main/Award/Grid/AwardPanelItem_01"));
+			Session.Click(screen.Find("Main/CloseBtn").gameObject);
+		}
+
+		// Job 54: the lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
+		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
+		// total; the next day's button shows Thursday's, whose unlimited joins read as such.
+		[Fact]
+		public void ActivityCalendar_ListsTheServersDayAndTheNextOne()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickActivityCalendar", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().ActivityCalendarUI, "Main/List/Grid/ActivityCalendarItem_00") != null, 10f));
+			Transform grid = DynamicUI.GetInstance().ActivityCalendarUI.GetUIObject().transform.Find("Main/List/Grid");
+			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			Assert.Equal("2/5", grid.Find("ActivityCalendarItem_00/Count").GetComponent<UILabel>().text);
+			Assert.Null(grid.Find("ActivityCalendarItem_01"));
+
+			Session.Click(grid.parent.parent.Find("NextBtn").gameObject);
+
+			Transform item = grid.Find("ActivityCalendarItem_00");
+			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
+			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
+			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
+		}
 	}
 }
