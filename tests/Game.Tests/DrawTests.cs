@@ -25,7 +25,7 @@ namespace Game.Tests
 		static GUILottery OpenLottery()
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
-			int asked = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT");
+			int asked = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }");
 			LotteryMgr.Instance.RamdonItemOpenLotteryUI();
 			Assert.True(Session.ServerLogged("recv CS_QUERY_DEFAULT_LOTTERY_ID"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }") > asked, 10f));
@@ -163,6 +163,59 @@ namespace Game.Tests
 			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
 			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
+		}
+
+		// The fruit slot machine as a fruit token from the bag opens it (Bag's use of the token calls
+		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown.
+		static Transform OpenFruitSlots()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
+			FruitSlotsMgr.Instance.UseItemOpenUI(50001);
+			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:0 2:50001 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().FruitSlotsUI, "Main/RightArea/AwardArea/Award1/Label") != null, 10f));
+			Transform screen = DynamicUI.GetInstance().FruitSlotsUI.GetUIObject().transform;
+			UILabel diamonds = screen.Find("Main/RightArea/AwardArea/Award1/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => diamonds.text == "5000", 10f));
+			Assert.Equal("800", screen.Find("Main/RightArea/AwardArea/Award2/Label").GetComponent<UILabel>().text);
+			UILabel free = screen.Find("Main/RightArea/Select/LabelTimesObj/LabelTimes").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => free.text == "1", 10f));
+			return screen;
+		}
+
+		// Job 49: with two fruit tokens a roll starts (the machine's start, FruitSlotsMgr.StartSlotClick) and after
+		// the spin-up asks the server (CS_SLOT_DO_DRAW, token and one roll); the light runs round until it stops on
+		// the server's slot, which then stays lit, and the prize is taken (CS_TAKE_SLOT_PRIZE).
+		[Fact]
+		public void FruitSlots_RollStopsOnTheServersSlotAndTakesThePrize()
+		{
+			Transform screen = OpenFruitSlots();
+			int taken = Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE");
+
+			FruitSlotsMgr.Instance.StartSlotClick();
+
+			Assert.True(Session.ServerLogged("recv CS_SLOT_DO_DRAW { 1:50001 2:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE") > taken, 15f));
+			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon05/SliceBack").GetComponent<UISprite>().spriteName);
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
+		// Job 49's rule: ten rolls need ten tokens or free draws; two tokens and one free draw are refused (the
+		// buy-tokens box) and nothing is sent.
+		[Fact]
+		public void FruitSlots_TenRollsWithThreeDraws_AreRefused()
+		{
+			Transform screen = OpenFruitSlots();
+			int rolls = Session.ServerLogCount("recv CS_SLOT_DO_DRAW");
+			Session.Click(screen.Find("Main/RightArea/Select/Checkbox").gameObject);
+
+			FruitSlotsMgr.Instance.StartSlotClick();
+
+			Assert.True(FrameLoop.Run(() => BoxShown("Not enough fruit tokens."), 5f));
+			FrameLoop.Run(() => false, 3f);
+			Assert.Equal(rolls, Session.ServerLogCount("recv CS_SLOT_DO_DRAW"));
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
 }
