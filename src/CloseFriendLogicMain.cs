@@ -31,7 +31,7 @@ public class CloseFriendLogicMain
 
 	public bool m_isHaveCanGetAward;
 
-	private bool isFirstQueryOnlineState;
+	private bool isFirstQueryOnlineState = true;
 
 	public static CloseFriendLogicMain Instance
 	{

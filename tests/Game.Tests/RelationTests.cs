@@ -140,5 +140,40 @@ namespace Game.Tests
 			wishes.CloseAchieveWishingUI();
 			wishes.CloseWishingUI();
 		}
+
+		// Job 65: the lobby's start asks for the close-friend list (CS_GET_CLOSE_FRIEND_INFOS for the player) and then
+		// for each friend's fresh info (CS_GET_CLOSE_FRIEND_INFO: online state, intimacy); a player added as a close
+		// friend (CS_ADD_CLOSE_FRIEND, accepted) joins the list; a third is refused by the limit (newbasecfg's
+		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off.
+		[Fact]
+		public void CloseFriends_ListAddUpToTheLimitAndDelete()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			CloseFriendLogicMain close = CloseFriendLogicMain.Instance;
+			if (close.HaveThisCloseFriend(20003))
+			{
+				close.DeleteCloseFriendByCharId(20003);
+			}
+
+			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }"));
+			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
+			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.IsOnline(20002), 10f));
+			Assert.Equal(1, close.MyCloseFreiendCount);
+			Assert.Equal(520, close.GetCloseFriendCacheInfo(20002).IntimacyVal);
+
+			close.AddCloseFriend(20003, "Toru");
+			Assert.True(Session.ServerLogged("recv CS_ADD_CLOSE_FRIEND { 1:20003 2:\"Toru\" }"));
+			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20003), 10f));
+			Assert.Equal(2, close.MyCloseFreiendCount);
+
+			close.AddCloseFriend(20004, "Rina");
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You cannot add more close friends."), 5f));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND { 1:20004"));
+
+			close.Send_CSReqDeleteCloseFriend(20003);
+			Assert.True(Session.ServerLogged("recv CS_REQ_DELETE_CLOSE_FRIEND { 1:20003 }"));
+			Assert.True(FrameLoop.Run(() => !close.HaveThisCloseFriend(20003), 10f));
+			Assert.Equal(1, close.MyCloseFreiendCount);
+		}
 	}
 }
