@@ -7,12 +7,12 @@ public class LoverPanel
 {
     private GameObject m_panelGO;
     private GameObject m_OfflineMask;
-    private LoverPanel_UIData m_uiData = null;
-    private LoverHelpBook m_helpBook = null;
-    private LoverNickNamePanel m_nickNamePanel = null;
+    private LoverPanel_UIData m_uiData = new LoverPanel_UIData();
+    private LoverHelpBook m_helpBook = new LoverHelpBook();
+    private LoverNickNamePanel m_nickNamePanel = new LoverNickNamePanel();
     private UserHeadIconWidget m_myHeadWidget = null;
     private UserHeadIconWidget m_loverHeadWidget = null;
-    private BaseIconDisplay m_background = null;
+    private BaseIconDisplay m_background = new BaseIconDisplay();
     private CloseFriendInfo m_curLoverInfo = null;
     private int m_curLoverLevel = 0;
     private string m_focusInputMsg = null;

@@ -175,5 +175,119 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !close.HaveThisCloseFriend(20003), 10f));
 			Assert.Equal(1, close.MyCloseFreiendCount);
 		}
+
+		// Job 66: the lobby's start asks for the lover and the taken-rings mask (CS_YEARS_OF_MARRIED: 5, rings of levels
+		// 1 and 3 taken, bit level - 1); a proposal (CS_BE_MY_LOVER) accepted by the server's SC_BE_LOVERS_RESULT makes
+		// the player the lover; taking a ring (CS_TAKE_RING) asks for the mask again; breaking up
+		// (CS_REQ_DELETE_CLOSE_FRIEND for the lover) leaves no lover.
+		[Fact]
+		public void Lovers_ProposeTakeARingAndBreakUp()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			LoverLogicMain lovers = LoverLogicMain.Instance;
+			Assert.True(Session.ServerLogged("recv CS_LOVER_INFO { 1:10001 }"));
+			Assert.True(FrameLoop.Run(() => lovers.MyWeddingAge == 5, 10f));
+			Assert.True(lovers.IsWeddingRingTake(1));
+			Assert.False(lovers.IsWeddingRingTake(2));
+			Assert.True(lovers.IsWeddingRingTake(3));
+			Assert.False(lovers.IsHaveLover);
+
+			lovers.AddLover(20004, "Rina");
+			Assert.True(Session.ServerLogged("recv CS_BE_MY_LOVER { 1:20004 2:\"Rina\" }"));
+			Assert.True(FrameLoop.Run(() => lovers.IsLover(20004), 10f));
+			Assert.Equal("Rina", lovers.MyLoverInfo.PlayerBaseInfo.Name);
+			Assert.True(lovers.IsOnline(20004));
+			Assert.Equal(10001L, lovers.CurrLoverMsg.CharId);
+
+			int queries = Session.ServerLogCount("recv CS_YEARS_OF_MARRIED");
+			lovers.TakeWeddingRing(2);
+			Assert.True(Session.ServerLogged("recv CS_TAKE_RING { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_YEARS_OF_MARRIED") > queries, 10f));
+
+			lovers.Send_CSReqDeleteCloseFriend();
+			Assert.True(Session.ServerLogged("recv CS_REQ_DELETE_CLOSE_FRIEND { 1:20004 }"));
+			Assert.True(FrameLoop.Run(() => !lovers.IsHaveLover, 10f));
+		}
+
+		// Job 68: another player's card asked for (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) is
+		// cached under the player's id and name with the server's version; asked again within the 5 s window it is
+		// drawn from the cache without a request. Saving the own card sends only the changed fields
+		// (CS_SAVE_BUSINESS_CARD_INFO) and the server's OK copies them into the own card.
+		[Fact]
+		public void BusinessCard_OthersCardCachedAndOwnCardSaved()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			BusinessCardMgr cards = BusinessCardMgr.Instance;
+
+			cards.QueryBusinessCardInfo(20002, BusinessCardQueryType.Friend);
+
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:0 3:1 }"));
+			Assert.True(FrameLoop.Run(() => cards.GetCardCacheData(20002) != null, 10f));
+			BusinessCardMgr.BusinessCardCacheInfo cached = cards.GetCardCacheData(20002);
+			Assert.Equal("Mika", cached.cardInfo.Name);
+			Assert.Equal("Let's dance!", cached.cardInfo.MoodMessage);
+			Assert.Equal(4, cached.ver);
+			Assert.Null(cached.loverInfo);
+
+			cards.QueryBusinessCardInfo(20002, BusinessCardQueryType.Friend);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
+
+			cards.SendSaveBusinessCardInfoMsg(null, "2000-02-29", 255, null, null, 165, 0, true, short.MaxValue);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 8:\"2000-02-29\" 22:165 } }"));
+			BusinessCardInfo own = PlayerControl.GetInstance().GetSelfBusinessCardInfo();
+			Assert.True(FrameLoop.Run(() => own.Birthday == "2000-02-29", 10f));
+			Assert.Equal(165, own.Height);
+			Assert.True(own.Open);
+		}
+
+		// Job 58: the popularity screen asks which level prizes are claimed (CS_POP_LEVEL_PRIZED_STATUS); a level's
+		// prize claimed (CS_GET_POP_LEVEL_PRIZE) and granted is kept as claimed, and a claimed level is not asked again.
+		[Fact]
+		public void Popularity_ClaimedLevelsAndALevelPrize()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			PopularityLogic popularity = PopularityLogic.Instance;
+
+			popularity.Send_CSPopLevelPrizedStatus();
+
+			Assert.True(Session.ServerLogged("recv CS_POP_LEVEL_PRIZED_STATUS { }"));
+			Assert.True(FrameLoop.Run(() => popularity.hasGetAward(1) && popularity.hasGetAward(2), 10f));
+			Assert.False(popularity.hasGetAward(3));
+
+			popularity.Send_CSGetPopLevelPrize(3);
+			Assert.True(Session.ServerLogged("recv CS_GET_POP_LEVEL_PRIZE { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => popularity.hasGetAward(3), 10f));
+
+			popularity.Send_CSGetPopLevelPrize(2);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));
+		}
+
+		// Job 59: the super-star plan's steps are the opensystemguide rows, open from their level (the player is level
+		// 1: step 1 open, step 2 at 10 not); a step's prize is asked for (CS_REQ_SUPER_STAR_PRIZE) and claimed
+		// (CS_SUPER_STAR_RECIEVE_PRIZE), after which no open step is left unclaimed.
+		[Fact]
+		public void StarPlan_StepPrizeAndClaim()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			StarPlanMgr plan = StarPlanMgr.Instance;
+			List<OpenSystemGuide> steps = plan.GetAllGuide();
+			Assert.Equal(2, steps.Count);
+			Assert.True(plan.IsOpen(steps.Find(s => s.ID == 1)));
+			Assert.False(plan.IsOpen(steps.Find(s => s.ID == 2)));
+			Assert.True(plan.mNewInfo());
+
+			plan.Send_ReqSuperStarPrize(1);
+			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => plan.GetPrize(1) != null, 10f));
+			Assert.Equal(100, Assert.Single(plan.GetPrize(1).NumberPrizes).Count);
+
+			plan.Send_RecieveSuperStarPrize(1);
+			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => plan.GetRecieveStatus(1), 10f));
+			Assert.True(Session.TipShown("The super-star prize is yours."));
+			Assert.False(plan.mNewInfo());
+		}
 	}
 }
