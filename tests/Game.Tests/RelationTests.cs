@@ -289,5 +289,55 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("The super-star prize is yours."));
 			Assert.False(plan.mNewInfo());
 		}
+
+		// Job 67: the church's newlyweds card asks for the couple (CS_QUERY_NEWLY_WEDS_INFO, groom then bride) and keeps
+		// the server's bless count and rank; joining a wedding room sends CS_JOIN_DANCE_ROOM on the wedding channel, and
+		// a second join within 2 s is dropped.
+		[Fact]
+		public void Wedding_NewlywedsInfoAndJoinRateLimit()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			SweetChurchMgr church = SweetChurchMgr.instance;
+
+			church.send_CSQueryNewlyWedsInfo(20002, 20004);
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_NEWLY_WEDS_INFO { 1:20002 2:20004 }"));
+			Assert.True(FrameLoop.Run(() => church.ChooseSCNewlyWedsInfo != null && church.ChooseSCNewlyWedsInfo.BridegroomId == 20002, 10f));
+			Assert.Equal(20004L, church.ChooseSCNewlyWedsInfo.BrideId);
+			Assert.Equal(77, church.ChooseSCNewlyWedsInfo.Weddingbless);
+			Assert.Equal(5, church.ChooseSCNewlyWedsInfo.WeddingblessRank);
+
+			int joins = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM");
+			church.JoinRoom(5001);
+			church.JoinRoom(5002);
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:5001 2:\"\" 3:1 }"));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(joins + 1, Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM"));
+		}
+
+		// Job 61: the lobby's recommend button opens the screen, whose start asks for its data (CS_REQ_RECOMMEND_INFO):
+		// the player's own code is shown and, with no recommender yet, the enter-a-code group; a friend's code accepted
+		// (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) switches to the recommender group with that code.
+		[Fact]
+		public void Recommend_OwnCodeAndAFriendsCodeAccepted()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			typeof(GUIGameMain).GetMethod("OnClickEntertain", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(DynamicUI.GetInstance().GameMainUI, new object[] { null });
+			GUIEntertain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().EntertainUI) != null && screen.IsActive(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_REQ_RECOMMEND_INFO { }"));
+			UILabel code = Session.Find(screen, "Main/Before/Code").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => code.text == "DANCER01", 10f));
+			Assert.True(Session.Find(screen, "Main/Before").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/After").gameObject.activeSelf);
+
+			EntertainMgr.Instance.Send_QueryRecommend("MIKA0202");
+			Assert.True(Session.ServerLogged("recv CS_RECOMMEND { 1:\"MIKA0202\" }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/After").gameObject.activeSelf, 10f));
+			Assert.False(Session.Find(screen, "Main/Before").gameObject.activeSelf);
+			Assert.Equal("MIKA0202", Session.Find(screen, "Main/After/Code").GetComponent<UILabel>().text);
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
 	}
 }
