@@ -40,7 +40,7 @@ public class GUIEntertain : GUIBase
 	private RecommendInfo vipRecommendList = null;
 
 	private UserHeadIconWidget headIconWidget;
-	private BaseIconDisplay picDisplay = null;
+	private BaseIconDisplay picDisplay = new BaseIconDisplay();
 
 	private string friendEntertainCode;
 	private bool m_shareStatus = false;
