@@ -10,11 +10,11 @@ public class TopSystemNotice_UIData
 {
     public GameObject ObjectRoot; //根组件
 
-    private string gameNotice_Name;
+    private string gameNotice_Name = "gameNotice";
     private ScrollTextCtrl _gameNotice;
-    private string MainObj_Name;
+    private string MainObj_Name = "MainObj";
     private GameObject _MainObj;
-    private string worldNotice_Name;
+    private string worldNotice_Name = "worldNotice";
     private ScrollTextCtrl _worldNotice;
 
     /// <summary>

@@ -238,5 +238,51 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
 			Assert.True(FrameLoop.Run(() => packets.RedPacketCount == 2, 5f));
 		}
+			// Job 73: opening the notifications asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices
+		// are the feed, newest first, all unread, on the notice screen. Answering a friend request removes its
+		// notice here and on the server (CS_DELETE_NOTIFICATION).
+		[Fact]
+		public void Notices_FeedNewestFirst_AndAnAnsweredRequestIsDeleted()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			NoticeSystem notices = NoticeSystem.Instance;
+
+			notices.OpenUI();
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_NOTIFICATION_LIST"));
+			Assert.True(FrameLoop.Run(() => notices.NoticeList.Count == 2, 5f));
+			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+			Assert.Equal(20002L, notices.NoticeList[1].charId);
+			Assert.False(notices.NoticeList[1].read);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().NoticeUI != null && DynamicUI.GetInstance().NoticeUI.IsCreate(), 5f));
+
+			notices.DeleteDynamic(20002, NotificationType.ADD_FRIEND);
+
+			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
+			Assert.Single(notices.NoticeList);
+			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+		}
+
+		// Job 73's top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world
+		// recruit CS_GUILD_WORLD_INVITE) opens the top notice screen, whose world marquee shows the notice's text
+		// from the message table; once it has scrolled past (clientcfg's notice speed) the marquee hides.
+		[Fact]
+		public void TopNotice_WorldNotice_ScrollsOnTheTopNoticeScreen()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+
+			GuildLogicMain.Instance.Send_CSGuildWorldInviteMsg();
+
+			Assert.True(Session.ServerLogged("recv CS_GUILD_WORLD_INVITE"));
+			GUITopSystemNotice screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().TopSystemNoticeUI) != null && screen.IsCreate(), 5f));
+			UILabel text = Session.Find(screen, "Main/WorldNotice/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => text.text == "Guild Moonwalkers is looking for dancers!", 5f));
+			ScrollTextCtrl marquee = Session.Find(screen, "Main/WorldNotice").GetComponent<ScrollTextCtrl>();
+			Assert.True(marquee.Visible);
+
+			Assert.True(FrameLoop.Run(() => !marquee.Visible, 10f));
+			Assert.Equal(0, marquee.textCount);
+		}
 	}
 }
