@@ -6,7 +6,7 @@ public class GUIPhotoAlbum : GUIBase
 
     private Vector3 vShowBackgroundPos;
 
-    private PhotoAlbum_UIData m_uiData = null;
+    private PhotoAlbum_UIData m_uiData = new PhotoAlbum_UIData();
     public PhotoAlbumDetailPanel photoAlbumDetailPanel
     {
         get
@@ -20,7 +20,6 @@ public class GUIPhotoAlbum : GUIBase
     public override void OnInitMainUI()
     {
         AddEvent();
-        // m_uiData is never assigned in this class, so it must be set before this runs.
         m_uiData.Init(m_UIObject);
         m_uiData.photoDetailPanelGO_Active = false;
         // Keeps the previous public-UI return handler so OnDestroyUI can put it back; the return

@@ -131,6 +131,7 @@ public class GUIReport : GUIBase {
     {
     }
 
+    [MonoToScriptFunAttribute("GUIReport.OnClickSendReport")]
     private void OnClickSendReport(MonoToScriptBase MonoParam)
     {
         if(MonoParam == null)

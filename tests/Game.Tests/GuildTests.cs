@@ -284,5 +284,107 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !marquee.Visible, 10f));
 			Assert.Equal(0, marquee.textCount);
 		}
+			// Job 69: a player's photo album opens on the album screen, whose start asks for the photos
+		// (CS_PIC_SHOW); a like (CS_PIC_ACTION UP) counts on the photo and is remembered. The album's report
+		// button opens the report screen (invalid picture ticked); its send button reports the album's first
+		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
+		// report screen.
+		[Fact]
+		public void PhotoAlbum_LikeAndReport_GoOutForTheAlbumsPhotos()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			PhotoAlbumMgr album = PhotoAlbumMgr.Instance;
+
+			album.ShowUI(20002);
+
+			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:20002 2:0"));
+			Assert.True(FrameLoop.Run(() => album.PhotoCount == 2, 5f));
+			Assert.Equal("photos/20002/a.jpg", album.PhotoAlbumInfoList[0].Pic);
+
+			album.PhotoActionUp("photos/20002/a.jpg");
+
+			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:0 2:\"photos/20002/a.jpg\" 3:20002 }"));
+			Assert.True(FrameLoop.Run(() => album.PhotoAlbumInfoList[0].UpCount == 5, 5f));
+			Assert.True(album.photoAlbumLikeHateRecord.hasClickLike("photos/20002/a.jpg"));
+
+			Session.Click(Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/ReportBtn").gameObject);
+			GUIBase report = null;
+			Assert.True(FrameLoop.Run(() => (report = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ReportUI)) != null && report.IsCreate(), 5f));
+			Assert.True(Session.Find(report, "Main/Reasons/InvalidPic").GetComponent<UICheckbox>().isChecked);
+			Session.Type(Session.Find(report, "Main/Input").gameObject, "Not a dance photo");
+			Session.Click(Session.Find(report, "Main/SendBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_PICTURE_REPORT"));
+			string sent = Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_PICTURE_REPORT"));
+			sent = sent.Substring(0, sent.IndexOf('\n'));
+			foreach (string field in new[] { " 19:[\"2\"] ", " 20:20002 ", " 22:\"Not a dance photo\" ", " 24:1 ", " 30:\"photos/20002/a.jpg\" " })
+			{
+				Assert.True(sent.Contains(field), sent);
+			}
+			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
+		}
+			// Job 79: the invite screen's award info request (CS_FB_FRIEND_AWARD_INFO) brings the count of friends
+		// invited and the awards already taken; claiming the next award on the invited-success tab
+		// (CS_GET_FB_INVITE_AWARD) records it when the server grants it, and the next info request carries the
+		// server's version.
+		[Fact]
+		public void Facebook_InviteAwards_CountAndClaim()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			FBMgr fb = FBMgr.GetInstance();
+
+			fb.Send_CSFBFriendAwardInfoMsg(new CSFBFriendAwardInfoMsg());
+
+			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_AWARD_INFO"));
+			Assert.True(FrameLoop.Run(() => fb.HaveInvitedSuccessCount == 3, 5f));
+			Assert.Contains(1, fb.ReceivedAwardIdList);
+			Assert.DoesNotContain(2, fb.ReceivedAwardIdList);
+
+			fb.M_awardType = AwardType.invitedSuccess;
+			fb.SendFriendNumber(2);
+
+			Assert.True(Session.ServerLogged("recv CS_GET_FB_INVITE_AWARD { 1:2 "));
+			Assert.True(FrameLoop.Run(() => fb.ReceivedAwardIdList.Contains(2), 5f));
+
+			fb.Send_CSFBFriendAwardInfoMsg(new CSFBFriendAwardInfoMsg());
+
+			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_AWARD_INFO { 1:5 }"));
+		}
+
+		// Job 80: a share the share SDK reports done is told to the server (CS_CLICK_SHARE_BUTTON with the share's
+		// kind); the server's share trigger (SC_RALVILOR_TRIGGER_SHARE) is what the next successful Facebook
+		// share reports (CS_RALVILOR_SHARE_SUCC with its id).
+		[Fact]
+		public void Share_DoneShare_IsReportedAndTheServersTriggerIsCredited()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			ShareManager share = ShareManager.m_Instance;
+			share.SetShareType(ShareType.Friend);
+
+			share.ShareCallBack(true);
+
+			Assert.True(Session.ServerLogged("recv CS_CLICK_SHARE_BUTTON { 1:1"));
+			Assert.True(Session.ServerLogged("send SC_RALVILOR_TRIGGER_SHARE"));
+			FrameLoop.Run(() => false, 0.5f);
+
+			share.FBShareCallBack(true);
+
+			Assert.True(Session.ServerLogged("recv CS_RALVILOR_SHARE_SUCC { 1:12 }"));
+		}
+
+		// Job 80's rule: a recommendation share is not reported to the server.
+		[Fact]
+		public void Share_RecommendShare_IsNotReported()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			ShareManager share = ShareManager.m_Instance;
+			int reported = Session.ServerLogCount("recv CS_CLICK_SHARE_BUTTON");
+			share.SetShareType(ShareType.Recommend);
+
+			share.ShareCallBack(true);
+			FrameLoop.Run(() => false, 0.5f);
+
+			Assert.Equal(reported, Session.ServerLogCount("recv CS_CLICK_SHARE_BUTTON"));
+		}
 	}
 }
