@@ -1,7 +1,7 @@
 public enum ReportUIPosType
 {
 	ChatUI,
-	RhythmPlay,
-	SignatureUI,
 	SpaceUI,
+	SignatureUI,
+	RhythmPlay,
 }
