@@ -329,6 +329,9 @@ public class GUIShopMain : GUIBase
         EventMgr.Instance.RegisterEvent(EEventType.Item_Store, StroeAvatarInfos);
         EventMgr.Instance.RegisterEvent(EEventType.UpdateSystemSwitch, CheckSystemSwitch);
         EventMgr.Instance.RegisterEvent(EEventType.Mall_RefreshDes, OnReceiveActivityDes);
+        MonoToScript.GetInstance().RegisterFunction("GUIShopMain::OnSelectItem", OnSelectItem);
+        MonoToScript.GetInstance().RegisterFunction("GUIShopMain::ShowDetailPanel", ShowDetailPanel);
+        MonoToScript.GetInstance().RegisterFunction("GUIShopMain::HideDetailPanel", HideDetailPanel);
 
         // A client config timeout overrides the 8-second default when the config and its
         // TimeSetting are present.
@@ -526,6 +529,9 @@ public class GUIShopMain : GUIBase
         EventMgr.Instance.UnRegisterEvent(EEventType.Item_Store, StroeAvatarInfos);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch, CheckSystemSwitch);
         EventMgr.Instance.UnRegisterEvent(EEventType.Mall_RefreshDes, OnReceiveActivityDes);
+        MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::OnSelectItem");
+        MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::ShowDetailPanel");
+        MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::HideDetailPanel");
 
         Mall.Instance.ClearPutOnAndBuySuccessAvatar();
         SetNextTimeAddButton(true);

@@ -25,15 +25,15 @@ public class Mall
     //玩家类
     private DancePlayer m_ShopPlayer = null;
     //商城拿着玩家
-    private PlayerControl m_PlayerControl = null;
+    private PlayerControl m_PlayerControl = PlayerControl.GetInstance();
 
-    private List<MallItem> m_lstPayingAvatar = null;
+    private List<MallItem> m_lstPayingAvatar = new List<MallItem>();
     private List<EThirdCategory> m_lstLv3 = null;
 
     private int m_nShowSmallPage = 0;            // 当前显示页
     private long m_lLastKey = -1;
     private short m_iVersion = -2000;
-    private List<BaseAvatar> m_lstCopyAvatar;
+    private List<BaseAvatar> m_lstCopyAvatar = new List<BaseAvatar>();
 
     private EValidTimeType  m_eBuyType = EValidTimeType.FOREVER; //默认永久
 

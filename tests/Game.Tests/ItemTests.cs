@@ -1,0 +1,50 @@
+using System.Linq;
+using IxbeLix;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The lobby's item screens (jobs 36 to 41 and 46), answered from data/replies-items.json.
+	public class ItemTests
+	{
+		// Job 41: the mall asks for its version and the first page of the selected category; the page's item is kept in
+		// the mall cache; picked and bought at once, the buy dialog prices it (int)(discount rate × cost + 0.001) ×
+		// count; the buy sends the item, term and count, and the server's success takes it out of the cart.
+		[Fact]
+		public void Shop_BrowsesTheMallAndBuysAnItem()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json"));
+			Mall.Instance.OpenMallUI();
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION"));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL {"));
+			// The page's item is shown in the grid; its add button puts it in the cart and selects it.
+			GUIShopMain shop = DynamicUI.GetInstance().ShopMainUI;
+			ShopMainUIEvent add = null;
+			Assert.True(FrameLoop.Run(() => (add = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.FirstOrDefault(e => e.gameObject.name == "BackGround" && e.mMallItem != null)) != null, 10f));
+			MallItem item = add.mMallItem;
+			Assert.Same(item, CommonDataCache.GetMallInstance().GetMallItemData(5001));
+			Assert.Equal("150", add.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			add.SendMessage("OnAdd");
+			Assert.Equal(1, Assert.Single(ShoppingCart.Instance.Items, i => i.MallItem.ItemId == 5001).Count);
+			Assert.Same(item, Mall.Instance.GetSelectedMallItem());
+
+			// A click on the item shows its details, whose buy button opens the buy dialog.
+			Session.Click(add.transform.parent.parent.parent.Find("Back").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(shop, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
+			Session.Click(Session.Find(shop, "Main/ItemSlot/DetailInfo/BuyButton").gameObject);
+			GUIBuyshopItem dialog = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(dialog = DynamicUI.GetInstance().GetUIBase<GUIBuyshopItem>(GUIDefines.UI_ASSET_ID.ShopBuyItem), "Main/InfoArea/BuyButton") != null, 10f));
+			UILabel price = Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/Label").GetComponent<UILabel>();
+			Assert.Equal("120", price.text);
+			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
+			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
+			Assert.Equal("360", price.text);
+
+			Session.Click(Session.Find(dialog, "Main/InfoArea/BuyButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:4 2:5001 3:3 }"));
+			Assert.True(FrameLoop.Run(() => !ShoppingCart.Instance.Items.Any(i => i.MallItem.ItemId == 5001), 10f));
+		}
+	}
+}
