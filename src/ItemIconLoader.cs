@@ -24,7 +24,7 @@ public class ItemIconLoader
     }
 
     // 隐藏刷新对象
-    private List<GameObject> m_lstRefreshObj;
+    private List<GameObject> m_lstRefreshObj = new List<GameObject>();
     public void AddRefreshObj(GameObject obj)
     {
         if (null == m_lstRefreshObj)
