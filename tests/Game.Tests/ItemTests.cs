@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using IxbeLix;
 using UnityEngine;
@@ -45,6 +46,53 @@ namespace Game.Tests
 			Session.Click(Session.Find(dialog, "Main/InfoArea/BuyButton").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:4 2:5001 3:3 }"));
 			Assert.True(FrameLoop.Run(() => !ShoppingCart.Instance.Items.Any(i => i.MallItem.ItemId == 5001), 10f));
+		}
+
+		// Job 46: the exchange screen asks for the exchange list; an exchange is affordable when the bag holds at least
+		// its cost (5 shards: the 3-shard one is, the 6-shard one not); the exchange sends its id, and the server's
+		// success takes the cost off the held count (5 - 3 = 2) and one off the exchanges left.
+		[Fact]
+		public void Exchange_TradesCollectedItemsItCanAfford()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json"));
+			AwardExchangMgr exchange = AwardExchangMgr.GetInstance();
+			GUIAwardExchange.ShowUI();
+			Assert.True(Session.ServerLogged("recv CS_GET_CHANGE_ITEM_LIST"));
+			Assert.True(FrameLoop.Run(() => exchange.ChangeItemList.Count == 2, 10f));
+			Assert.Equal(3600, exchange.CountdownTime);
+			ChangeItem cheap = exchange.ChangeItemList.Single(c => c.Id == 11);
+			ChangeItem dear = exchange.ChangeItemList.Single(c => c.Id == 12);
+			Assert.Equal(5, exchange.GetCostItemNum(70001));
+			Assert.True(exchange.CanExchange(cheap));
+			Assert.False(exchange.CanExchange(dear));
+			Assert.True(exchange.HasNotify());
+
+			exchange.ExchangeItem(cheap);
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_ITEM_CHANGE { 1:11 }"));
+			Assert.True(FrameLoop.Run(() => exchange.GetCostItemNum(70001) == 2, 10f));
+			Assert.Equal(1, cheap.LeftCount);
+			Assert.False(exchange.CanExchange(cheap));
+			Assert.False(exchange.HasNotify());
+		}
+
+		// Job 40: using a gift box from the bag asks what the box holds; the server's prizes are listed numbered on from
+		// the number prizes into the items, and the box screen's use button uses that very bag item.
+		[Fact]
+		public void GiftBox_ShowsTheBoxsPrizesAndOpensIt()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json"));
+			int used = Session.ServerLogCount("recv CS_USE_ITEM");
+			Bag.Instance.UseItem(802, 1);
+			Assert.True(Session.ServerLogged("recv CS_LOOK_TREA_BOX { 1:70002 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GiftBoxUI, "MainUI/UseButton") != null, 10f));
+			List<CourseAwardItem> awards = GiftBoxMgr.Instance.GetGiftBoxAward();
+			Assert.Equal(new long[] { 1, 2 }, awards.Select(a => a.UniqueId));
+			Assert.Equal(new int[] { 100, 2 }, awards.Select(a => a.count));
+			Assert.Equal(70001, awards[1].itemId);
+
+			Session.Click(Session.Find(DynamicUI.GetInstance().GiftBoxUI, "MainUI/UseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_USE_ITEM") > used, 10f));
+			Assert.Contains("802", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_USE_ITEM")).Split('\n')[0]);
 		}
 	}
 }
