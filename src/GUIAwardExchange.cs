@@ -12,7 +12,7 @@ public class GUIAwardExchange : GUIBase
     private Dictionary<int, AwardExchangeItemPage> m_itemPageDict = new Dictionary<int, AwardExchangeItemPage>(); 
     private Dictionary<int, AwardExchangeChangeItem> m_changeItemDict = new Dictionary<int, AwardExchangeChangeItem>();
     private Dictionary<int, AwardExchangeCostItem> m_costItemDict = new Dictionary<int, AwardExchangeCostItem>(); 
-    private List<IxbeLix.ChangeItem> m_changItems;
+    private List<IxbeLix.ChangeItem> m_changItems = new List<IxbeLix.ChangeItem>();
     private int m_timer;
     private int m_countdown;
     private int m_currentPage;

@@ -9,9 +9,9 @@ namespace IxbeLix
 		{
 		}
 
-		private System.Collections.Generic.List<ItemPrize> _fixPrizeInfo;
-		private System.Collections.Generic.List<ItemPrize> _randPrizeInfo;
-		public System.Collections.Generic.List<ItemPrize> FixPrizeInfo
+		private PrizeInfo _fixPrizeInfo;
+		private PrizeInfo _randPrizeInfo;
+		public PrizeInfo FixPrizeInfo
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -25,7 +25,7 @@ namespace IxbeLix
 				this._fixPrizeInfo = value;
 			}
 		}
-		public System.Collections.Generic.List<ItemPrize> RandPrizeInfo
+		public PrizeInfo RandPrizeInfo
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -62,18 +62,10 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.List)
+					if (tField.Type == Thrift.Protocol.TType.Struct)
 					{
-						this.FixPrizeInfo = new System.Collections.Generic.List<ItemPrize>();
-						Thrift.Protocol.TList _list0 = iprot.ReadListBegin();
-						for (int _i0 = 0; _i0 < _list0.Count; ++_i0)
-						{
-							ItemPrize _elem0;
-							_elem0 = new ItemPrize();
-							_elem0.Read(iprot);
-							this.FixPrizeInfo.Add(_elem0);
-						}
-						iprot.ReadListEnd();
+						this.FixPrizeInfo = new PrizeInfo();
+						this.FixPrizeInfo.Read(iprot);
 					}
 					else
 					{
@@ -81,18 +73,10 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.List)
+					if (tField.Type == Thrift.Protocol.TType.Struct)
 					{
-						this.RandPrizeInfo = new System.Collections.Generic.List<ItemPrize>();
-						Thrift.Protocol.TList _list1 = iprot.ReadListBegin();
-						for (int _i1 = 0; _i1 < _list1.Count; ++_i1)
-						{
-							ItemPrize _elem1;
-							_elem1 = new ItemPrize();
-							_elem1.Read(iprot);
-							this.RandPrizeInfo.Add(_elem1);
-						}
-						iprot.ReadListEnd();
+						this.RandPrizeInfo = new PrizeInfo();
+						this.RandPrizeInfo.Read(iprot);
 					}
 					else
 					{

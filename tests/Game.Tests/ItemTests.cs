@@ -94,5 +94,32 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_USE_ITEM") > used, 10f));
 			Assert.Contains("802", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_USE_ITEM")).Split('\n')[0]);
 		}
+
+		// Job 38: from the wardrobe, the decompose button on a bag item opens the decompose screen, which asks what the
+		// item returns; decomposing sends that one instance, and the server's returned materials are shown as the award
+		// while the item leaves the bag.
+		[Fact]
+		public void Decompose_BreaksAnItemIntoTheServersMaterials()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json"));
+			Wardrobe.Instance.open();
+			WardrobeItemData hat = null;
+			Assert.True(FrameLoop.Run(() => Wardrobe.Instance.WardrobeItemList != null
+				&& (hat = Wardrobe.Instance.WardrobeItemList.Find(cell => cell != null && cell.BagItem != null && cell.BagItem.ID == 803)) != null, 10f));
+			Wardrobe.Instance.ClickSlot(hat);
+			DeComposeMgr.GetInstance().DecomposeItem(Wardrobe.Instance.SelectItem);
+			Assert.True(Session.ServerLogged("recv CS_GET_DECOMPOSE_ITEMS { 1:[70003] }"));
+			Assert.Same(hat, DeComposeMgr.GetInstance().GetCurrentWardrobeItemData());
+
+			DeComposeMgr.GetInstance().Send_CSDecomposeItems();
+			Assert.True(Session.ServerLogged("recv CS_DECOMPOSE_ITEMS { 1:[{ 1:803 2:1 }] }"));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.GetPropItem(803) == null, 10f));
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.DecomposeUI), 10f));
+			PublicAwardPanel panel = DynamicUI.GetInstance().PublicUI.awardPanel;
+			List<CourseAwardItem> shown = (List<CourseAwardItem>)typeof(PublicAwardPanel).GetField("m_awardsDataList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
+			CourseAwardItem award = Assert.Single(shown);
+			Assert.Equal(70001, award.itemId);
+			Assert.Equal(2, award.count);
+		}
 	}
 }
