@@ -54,8 +54,8 @@ public class Bag
     private int m_nUnlockCose = Constants.Unlock_Cells_Gold;
     private PropsItem m_CurrProp = null;
     private int m_nFuncIndex = 0;
-    private List<long> m_lstTarget = null;
-    private List<IxbeLix.FuncParam> m_lstParam = null;
+    private List<long> m_lstTarget = new List<long>();
+    private List<IxbeLix.FuncParam> m_lstParam = new List<IxbeLix.FuncParam>();
     private int m_nUseItemCount = 1;
     private List<int> mDefaultAvartList = null;
 
