@@ -14,7 +14,7 @@ public class GUIBadge : GUIBase
     private ChannelType m_curChannel = ChannelType.All;
     private int m_curSubTab = 0;
 
-    private Badge_UIData           m_uiData       = null;
+    private Badge_UIData           m_uiData       = new Badge_UIData();
     private UIBadgeDetailPanel     m_detailPanel  = null;
 
     private UIBadgeItem m_selectNowBadge = null;

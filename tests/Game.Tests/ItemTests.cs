@@ -121,5 +121,24 @@ namespace Game.Tests
 			Assert.Equal(70001, award.itemId);
 			Assert.Equal(2, award.count);
 		}
+
+		// Job 39: the badge screen asks for the worn and saved badges; a badge never worn before is put on free (no cost
+		// box), its position sent, and the server's update fills the worn slot and takes it out of the saved ones.
+		[Fact]
+		public void Badges_WearsASavedBadge()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json"));
+			BadgeMgr badges = BadgeMgr.GetInstance();
+			badges.ShowUI();
+			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
+			Assert.True(FrameLoop.Run(() => badges.bagBadgeInfoList != null && badges.bagBadgeInfoList.Count == 1, 10f));
+			BadgeInfo saved = badges.bagBadgeInfoList[0];
+			Assert.Equal(9001, saved.BadgeId);
+
+			badges.ValidPutOnBadge(new List<BadgeInfo> { saved });
+			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
+			Assert.True(FrameLoop.Run(() => badges.nowBadgeInfoList[0].BadgeId == 9001, 10f));
+			Assert.Empty(badges.bagBadgeInfoList);
+		}
 	}
 }
