@@ -110,6 +110,10 @@ namespace Game.Tests
 			DeComposeMgr.GetInstance().DecomposeItem(Wardrobe.Instance.SelectItem);
 			Assert.True(Session.ServerLogged("recv CS_GET_DECOMPOSE_ITEMS { 1:[70003] }"));
 			Assert.Same(hat, DeComposeMgr.GetInstance().GetCurrentWardrobeItemData());
+			// The server's fixed and random materials are listed in the screen's two grids.
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase<GUIDecompose>(GUIDefines.UI_ASSET_ID.DecomposeUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Fix/Grid") != null && Session.Find(screen, "Main/Fix/Grid").childCount == 1, 10f));
+			Assert.Equal(1, Session.Find(screen, "Main/Random/Grid").childCount);
 
 			DeComposeMgr.GetInstance().Send_CSDecomposeItems();
 			Assert.True(Session.ServerLogged("recv CS_DECOMPOSE_ITEMS { 1:[{ 1:803 2:1 }] }"));
