@@ -53,7 +53,7 @@ public class UIItemContent : MonoBehaviour
     public bool SetBack = true;
 
     private BaseIconDisplay m_IconDisplay = new BaseIconDisplay();
-    private BaseIconDisplay m_MaterialIconDisplay;
+    private BaseIconDisplay m_MaterialIconDisplay = new BaseIconDisplay();
 
     private bool m_bIconDisplayInited = false;
     private bool m_bMatIconDisplayInited = false;
