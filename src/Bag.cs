@@ -54,8 +54,8 @@ public class Bag
     private int m_nUnlockCose = Constants.Unlock_Cells_Gold;
     private PropsItem m_CurrProp = null;
     private int m_nFuncIndex = 0;
-    private List<long> m_lstTarget = null;
-    private List<IxbeLix.FuncParam> m_lstParam = null;
+    private List<long> m_lstTarget = new List<long>();
+    private List<IxbeLix.FuncParam> m_lstParam = new List<IxbeLix.FuncParam>();
     private int m_nUseItemCount = 1;
     private List<int> mDefaultAvartList = null;
 
@@ -994,8 +994,7 @@ public class Bag
         }
 
         // A caller's target list is kept by reference, not copied, so a later CancelUseItem clears
-        // the caller's list too. Passing null clears the list already held, which must not be
-        // null.
+        // the caller's list too. Passing null clears the list already held.
         if (null != lstTarget)
             m_lstTarget = lstTarget;
         else

@@ -15,7 +15,7 @@ public class FashionCenterMgr
     public Dictionary<int, List<FashionItemData>> FashionItemDataListDic;
     static FashionCenterMgr s_Instance = null;
 
-    private ClientNetwork m_ClientNetwork = null;
+    private ClientNetwork m_ClientNetwork { get { return GlobalScriptInstanceMgr.Instance._NetWork; } }
 
     private Dictionary<int, int> m_usingIDDic;
 
@@ -225,8 +225,7 @@ public class FashionCenterMgr
 
     #region Send Network Msg
     /// <summary>
-    /// Sends nothing while m_ClientNetwork is null, and this class never assigns it, so both
-    /// senders rely on it being set elsewhere.
+    /// Sends nothing while the game's network (m_ClientNetwork) is not created.
     /// </summary>
     public void Send_QueryApplyFashion(int in_id)
     {

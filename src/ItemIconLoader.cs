@@ -11,7 +11,7 @@ public class ItemIconLoader
     private UITexture m_DefaultTex;
 
     // 加载列表
-    private List<IconLoaderItem> m_lstLoaderItem;
+    private List<IconLoaderItem> m_lstLoaderItem = new List<IconLoaderItem>();
 
     private static readonly ItemIconLoader s_Instance = new ItemIconLoader();
 

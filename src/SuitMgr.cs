@@ -8,19 +8,19 @@ public class SuitMgr
 {
 	private static SuitMgr m_instance;
 
-	public List<AvatarItem> tryOnList;
+	public List<AvatarItem> tryOnList = new List<AvatarItem>();
 
 	public bool hasShow;
 
 	private bool m_hasInitData;
 
-	private Dictionary<byte, AvatarSuitInfo> m_suitInfosDic;
+	private Dictionary<byte, AvatarSuitInfo> m_suitInfosDic = new Dictionary<byte, AvatarSuitInfo>();
 
-	private Dictionary<byte, int> m_unlockInfoDic;
+	private Dictionary<byte, int> m_unlockInfoDic = new Dictionary<byte, int>();
 
 	private byte m_curSuitId;
 
-	private List<AvatarSuitItem> m_suitItems;
+	private List<AvatarSuitItem> m_suitItems = new List<AvatarSuitItem>();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static SuitMgr GetInstance()

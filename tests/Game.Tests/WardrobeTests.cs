@@ -96,5 +96,131 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_EXPAND_BAG { 1:31 }"));
 			Assert.True(FrameLoop.Run(() => Bag.Instance.CellCount == 31, 10f));
 		}
+
+		// Job 31: the wardrobe's use of the selected flowers (three owned) opens the count input; its plus button stops
+		// at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the server's update
+		// leaves one.
+		[Fact]
+		public void UseItem_CapsTheCountAtTheBatchLimitAndSendsIt()
+		{
+			OpenWardrobe();
+			Wardrobe.Instance.ClickSlot(Cell(601));
+			Wardrobe.Instance.UseItem();
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.InputNumber), "Main/OKBtn") != null, 10f));
+			GUIBase input = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.InputNumber);
+			UILabel count = Session.Find(input, "Main/InfoArea/Number/Number/Input/Label").GetComponent<UILabel>();
+			Assert.Equal("1", count.text);
+			for (int i = 0; i < 3; i++)
+			{
+				Session.Click(Session.Find(input, "Main/InfoArea/Number/Number/Add").gameObject);
+				FrameLoop.Step();
+			}
+			Assert.Equal("2", count.text);
+			Session.Click(Session.Find(input, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_USE_ITEM { 1:601"));
+			Assert.Contains("4:2 }", Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_USE_ITEM { 1:601")));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.GetPropItem(601L).Count == 1, 10f));
+			Assert.True(Shows("Item used."));
+		}
+
+		// Job 33: the suit panel asks for the suit slots (1 and 2 open, 3 locked by a message); saving the worn cloth in
+		// slot 1, wearing slot 1 and dropping it go through SuitMgr as the panel sends them, and the server's answers
+		// set the slot's items and the worn suit.
+		[Fact]
+		public void Suits_SaveWearAndDropASuit()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			SuitMgr suits = SuitMgr.GetInstance();
+			suits.Send_CSReqAvatarSuitMsg();
+			Assert.True(Session.ServerLogged("recv CS_REQ_AVATAR_SUIT"));
+			Assert.True(FrameLoop.Run(() => suits.suitInfosDic.Count == 2, 10f));
+			Assert.False(suits.hasSuitAvt(1));
+			Assert.Equal(5001, suits.GetUnlockMsgId(3));
+
+			AvatarSuitItem item = new AvatarSuitItem();
+			item.InstanceId = 501;
+			item.ItemId = 10001;
+			suits.Send_CSSaveAvatarSuitMsg(1, new List<long> { 501 }, new List<AvatarSuitItem> { item });
+			Assert.True(Session.ServerLogged("recv CS_SAVE_AVATAR_SUIT { 1:1 2:[501] }"));
+			Assert.True(FrameLoop.Run(() => suits.hasSuitAvt(1), 10f));
+			Assert.Equal(10001, Assert.Single(suits.suitInfosDic[1].SuitItems).ItemId);
+
+			suits.Send_CSPutOnAvatarSuitMsg(1);
+			Assert.True(Session.ServerLogged("recv CS_PUT_ON_AVATAR_SUIT { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => suits.curSuitID == 1, 10f));
+
+			suits.Send_CSDropAvatarSuitMsg(1);
+			Assert.True(Session.ServerLogged("recv CS_DROP_AVATAR_SUIT { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => suits.curSuitID == 0, 10f));
+			Assert.False(suits.hasSuitAvt(1));
+		}
+
+		// Job 28: the training screen's info request keeps the server's version (sent back on the next request), the
+		// jobs' levels and the day's counts; a training takes the result's star level onto the player and the
+		// day's count down; a bought training raises the counts.
+		[Fact]
+		public void Training_TrainsAJobAndBuysATraining()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			TrainingMgr training = TrainingMgr.GetInstance();
+			training.Send_CSReqTrainInfo();
+			Assert.True(Session.ServerLogged("recv CS_REQ_TRAIN_INFO { 1:"));
+			Assert.True(FrameLoop.Run(() => training.trainingTimes == 2, 10f));
+			Assert.Equal(3, training.GetJobData((ETrainOccupation)1).Level);
+
+			training.Send_CSReqStartTrain(1);
+			Assert.True(Session.ServerLogged("recv CS_REQ_START_TRAIN { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => training.trainingTimes == 1, 10f));
+			Assert.Equal(2, PlayerControl.GetInstance().ControlPlayer.GetStarLightLevel());
+
+			training.Send_CSBuyTrainCount();
+			Assert.True(Session.ServerLogged("recv CS_BUY_TRAIN_COUNT"));
+			Assert.True(FrameLoop.Run(() => training.trainingTimes == 2, 10f));
+			Assert.Equal(1, training.buyTimes);
+			training.Send_CSReqTrainInfo();
+			Assert.True(Session.ServerLogged("recv CS_REQ_TRAIN_INFO { 1:7 }"));
+		}
+
+		// Job 34: the fashion center's request for a style's bag unlocks the server's fashion with its end time, shown
+		// as the time left from the server's clock (2 days 2 hours: "2 days left"); a delete locks it again and a
+		// renewal unlocks it with the new end time.
+		[Fact]
+		public void FashionCenter_ShowsTimeLeftDeletesAndRenews()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			FashionCenterMgr fashion = FashionCenterMgr.GetInstance();
+			fashion.Send_CSReqFashionBagInfo(FashionSubType.BUSINESS_CARD_FRAME);
+			Assert.True(Session.ServerLogged("recv CS_REQ_FASHION_BAG_INFO { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => fashion.FashionItemDataDic.ContainsKey(301) && !fashion.FashionItemDataDic[301].IsLock, 10f));
+			FashionItemData frame = fashion.FashionItemDataDic[301];
+			Assert.InRange(fashion.getValidSecond(frame.time), 2 * 86400 + 7200 - 60, 2 * 86400 + 7200);
+			Assert.Equal("2 days left", frame.getTimeDes());
+			Assert.Contains(frame, fashion.GetFashionCenterList(3));
+
+			fashion.Send_CSDelFashionInfo(301);
+			Assert.True(Session.ServerLogged("recv CS_DEL_FASHION_INFO { 1:301 }"));
+			Assert.True(FrameLoop.Run(() => !fashion.FashionItemDataDic.ContainsKey(301), 10f));
+
+			fashion.Send_CSRenewFashionInfo(301, (byte)EValidTimeType.WEEK);
+			Assert.True(Session.ServerLogged("recv CS_RENEW_FASHION_INFO { 1:301 2:" + (int)EValidTimeType.WEEK + " }"));
+			Assert.True(FrameLoop.Run(() => fashion.FashionItemDataDic.ContainsKey(301) && !fashion.FashionItemDataDic[301].IsLock, 10f));
+			Assert.Equal("7 days left", fashion.FashionItemDataDic[301].getTimeDes());
+		}
+
+		// Job 35: the dye panel's save sends the cloth's instance and its changed areas with their colours; the
+		// server's refusal shows its message.
+		[Fact]
+		public void Dye_SendsTheChangedAreasAndShowsTheServersRefusal()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			AvatarDiyAreaItem area = new AvatarDiyAreaItem();
+			area.Area = 1;
+			area.ColorId = 4;
+			AvatarDiyArea areas = new AvatarDiyArea();
+			areas.DiyAreas = new List<AvatarDiyAreaItem> { area };
+			ColorDIYManager.GetInstance().Send_CSDiyAvatarMsg(501, areas);
+			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:501 2:{ 2:[{ 1:1 2:4"));
+			Assert.True(Shows("Not enough gold, recharge?"));
+		}
 	}
 }
