@@ -33,11 +33,11 @@ namespace Game.Tests
 			return Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>().text;
 		}
 
-		// Whether the message box's label shows the text (a tip box is shown in it too) within a few seconds.
+		// Whether the message box's label shows the text (a tip box is shown in it too, after the tips before it).
 		static bool Shows(string text)
 		{
 			return FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label") != null
-				&& Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>().text == text, 5f);
+				&& Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>().text == text, 12f);
 		}
 
 		static void ClickOK()
