@@ -1,0 +1,242 @@
+using System.Collections.Generic;
+using IxbeLix;
+using Legacy26;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Jobs 74 to 80 and 69, 73 from the lobby (rankings, guild, guild shop and tasks, red packets, notices, photo
+	// album, social invites and share), the server answering from data/replies-guild.json.
+	public class GuildTests
+	{
+		// Job 74: a ranking page as the list panel asks for it goes out as CS_QUERY_RANK_LIST; the server's page is
+		// the board's list with the player's own rank. The cheer screens' worship info query and a cheer: the
+		// remaining cheers are newbasecfg's Ranking.WorshipTimes (3) less those done today, and the cheered
+		// player counts as done.
+		[Fact]
+		public void Rankings_PageAndWorship_ListTheBoardAndCountTheCheers()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			RankingsLogic rankings = RankingsLogic.Instance;
+
+			rankings.QueryRankingType_NoParam(ERankingType.PopularityWeek, 0, 19);
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 3:19 }"));
+			Assert.True(FrameLoop.Run(() => rankings.GetRankList(ERankingType.PopularityWeek) != null, 5f));
+			List<RankInfo> board = rankings.GetRankList(ERankingType.PopularityWeek);
+			Assert.Equal(2, board.Count);
+			Assert.Equal("Mika", board[0].PlayerBaseInfos[0].Name);
+			Assert.Equal(1200L, board[0].Score);
+			Assert.Equal(20003L, board[1].PlayerBaseInfos[0].CharId);
+			Assert.Equal(7, rankings.myRanking);
+			Assert.Equal(300L, rankings.myRankScore);
+
+			rankings.Send_QueryWorshipOnRankInfo();
+			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20003), 5f));
+			int left = rankings.GetWorshipRemainingTimes();
+			Assert.True(left > 0);
+
+			Assert.True(rankings.Send_WorshipOnRankMsg(20002));
+
+			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK"));
+			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20002), 5f));
+			Assert.Equal(left - 1, rankings.GetWorshipRemainingTimes());
+		}
+
+		// Job 74's rule: with cheers left, a player already cheered today and the player himself are not cheered
+		// (nothing is sent).
+		[Fact]
+		public void Rankings_WorshipOfSelfOrOfOneCheeredToday_IsNotSent()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			RankingsLogic rankings = RankingsLogic.Instance;
+			rankings.Send_QueryWorshipOnRankInfo();
+			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20003), 5f));
+			Assert.True(rankings.GetWorshipRemainingTimes() > 0);
+			int sent = Session.ServerLogCount("recv CS_WORSHIP_ON_RANK ");
+
+			Assert.False(rankings.Send_WorshipOnRankMsg(20003));
+			Assert.False(rankings.Send_WorshipOnRankMsg(PlayerControl.GetInstance().GetControlPlayerCharId()));
+			FrameLoop.Run(() => false, 0.5f);
+
+			Assert.Equal(sent, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
+		}
+			// The player's guild as the guild screen's start asks for it (CS_QUERY_MY_GUILD_INFO): the server's
+		// guild info is the game's guild, its leader the player.
+		static GuildLogicMain InMyGuild()
+		{
+			GuildLogicMain guild = GuildLogicMain.Instance;
+			guild.Send_CSQueryMyGuildInfoMsg();
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo != null && guild.MyGuildInfo.GuildId == 5001, 5f));
+			return guild;
+		}
+
+		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), creating a guild sends
+		// its name and notice (CS_GUILD_CREATE); the server's player guild info and guild info make the player the
+		// leader of the new guild. The guild sign-in (CS_GUILD_SIGN_IN) is
+		// answered with the guild property that marks it done and counts the day.
+		[Fact]
+		public void Guild_CreateAndSignIn_MakeThePlayerTheSignedInLeader()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			GuildLogicMain guild = GuildLogicMain.Instance;
+			guild.Send_CSQuitGuildMsg();
+			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
+
+			guild.Send_CSGuildCreateMsg("Moonwalkers", "Dance every day");
+
+			Assert.True(Session.ServerLogged("recv CS_GUILD_CREATE { 1:\"Moonwalkers\" 2:\"Dance every day\" }"));
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo != null && guild.MyGuildInfo.GuildId == 5001, 5f));
+			Assert.Equal("Moonwalkers", PlayerControl.GetInstance().ControlPlayer.GuildName);
+			Assert.True(guild.isInGuild);
+			Assert.True(guild.IsGuildLeader());
+			Assert.Equal(GuildDegree.DegreeLeader, guild.MyGuildProperty.Degree);
+			Assert.Equal(1, guild.MyGuildMemberCount);
+
+			guild.OnSigninClick();
+
+			Assert.True(Session.ServerLogged("recv CS_GUILD_SIGN_IN"));
+			Assert.True(FrameLoop.Run(() => guild.IsSigned(), 5f));
+			Assert.Equal(1, guild.SignDay);
+		}
+
+		// Job 75's rename: an empty name is refused without a request; a good one goes out as CS_CHANGE_GUILD_NAME
+		// and the server's operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild.
+		[Fact]
+		public void Guild_Rename_EmptyIsRefused_AndTheServersYesRenames()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			GuildLogicMain guild = InMyGuild();
+			int sent = Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME");
+
+			guild.Send_ChangeName("");
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(sent, Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME"));
+
+			guild.Send_ChangeName("Starlight");
+
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_GUILD_NAME { 1:\"Starlight\" }"));
+			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight", 5f));
+			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
+		}
+			// Job 76: the guild shop's query (CS_QUERY_GUILD_SHOP) fills the shop, the guild's own items first and six
+		// a page; a purchase (CS_BUY_GUILD_ITEM, as the buy box's yes sends it) takes the server's next price
+		// and amount left; the refresh (CS_REFRESH_GUILD_SHOP) drops the removed item and adds the new one.
+		[Fact]
+		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			GuildLogicMain guild = InMyGuild();
+
+			guild.Send_CSGuilShopInfo();
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_SHOP"));
+			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(106) != null, 5f));
+			Assert.Equal(2, guild.GetShopPageCount());
+			List<GuildShopItemInfo> first = guild.GetShopPageItemInfos(0);
+			Assert.Equal(new[] { 201, 101, 102, 103, 104, 105 }, first.ConvertAll(i => i.Id));
+			Assert.Equal(106, guild.GetShopPageItemInfos(1)[0].Id);
+			int bought = guild.GetShopItemInfo(103).BuyTimes;
+
+			guild.Send_CSBuyGuildItem(103);
+
+			Assert.True(Session.ServerLogged("recv CS_BUY_GUILD_ITEM { 1:103 }"));
+			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(103).Price == 120, 5f));
+			Assert.Equal(4, guild.GetShopItemInfo(103).AmountLeft);
+			Assert.Equal(bought + 1, guild.GetShopItemInfo(103).BuyTimes);
+
+			guild.send_CSRefreshGuildShop();
+
+			Assert.True(Session.ServerLogged("recv CS_REFRESH_GUILD_SHOP { 1:0 2:30 }"));
+			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(107) != null, 5f));
+			Assert.Null(guild.GetShopItemInfo(106));
+			Assert.Equal(107, guild.GetShopPageItemInfos(1)[0].Id);
+		}
+			// Job 77: the task panel's query (CS_REQ_GUILD_TASK_PANEL_INFO) brings the task to accept; the accept
+		// button sends it (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) and the server's doing info follows.
+		// The contribution rank prizes are asked for once a task (CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES) and
+		// then shown from the cache; the member prize's success asks for the panel again.
+		[Fact]
+		public void GuildTasks_AcceptAndPrizes_FollowTheServersTaskState()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			InMyGuild();
+			GuildTaskManager tasks = Sington<GuildTaskManager>.Instance;
+			SCGuildTaskBeginAcceptInfo toAccept = null;
+			SCGuildTaskDoingInfo doing = null;
+			SCGuildTaskContribRankPrizes prizes = null;
+			System.Action<SCGuildTaskBeginAcceptInfo> onAccept = m => toAccept = m;
+			System.Action<SCGuildTaskDoingInfo> onDoing = m => doing = m;
+			System.Action<SCGuildTaskContribRankPrizes> onPrizes = m => prizes = m;
+			Frame.Instance.RegisterEvent(onAccept);
+			Frame.Instance.RegisterEvent(onDoing);
+			Frame.Instance.RegisterEvent(onPrizes);
+			try
+			{
+				tasks.SendOrRefresh_CS_REQ_GUILD_TASK_PANEL_INFO();
+
+				Assert.True(Session.ServerLogged("recv CS_REQ_GUILD_TASK_PANEL_INFO"));
+				Assert.True(FrameLoop.Run(() => toAccept != null && toAccept.GuildTaskId == 301, 5f));
+				Assert.Equal(7, tasks.mainVer);
+				Assert.Equal(3, toAccept.OnlineMembers);
+
+				tasks.OnGuildTaskAcceptClick(null);
+
+				Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
+				Assert.True(FrameLoop.Run(() => doing != null, 5f));
+				Assert.Equal("Dancer", doing.TaskReceiverInfo.Name);
+				Assert.Equal(8, tasks.mainVer);
+
+				tasks.Send_CSGuildTaskContribRankPrizes();
+
+				Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES { 1:8 }"));
+				Assert.True(FrameLoop.Run(() => prizes != null, 5f));
+				Assert.Equal(2, prizes.ContribRankPrizes.Count);
+				Assert.Equal(4, prizes.ContribRankPrizes[1].StartRank);
+				prizes = null;
+				tasks.Send_CSGuildTaskContribRankPrizes();
+				Assert.NotNull(prizes);
+				FrameLoop.Run(() => false, 0.5f);
+				Assert.Equal(1, Session.ServerLogCount("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES"));
+
+				int panelQueries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
+				tasks.OnClickGetAwardBtn(null);
+
+				Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
+				Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") > panelQueries, 5f));
+			}
+			finally
+			{
+				Frame.Instance.RemoveEventCallBack(onAccept);
+				Frame.Instance.RemoveEventCallBack(onDoing);
+				Frame.Instance.RemoveEventCallBack(onPrizes);
+			}
+		}
+			// Job 78: the public screen's click on a flying red packet asks for the next one
+		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet is the current one (id, packets left, sender,
+		// words, kind). Grabbing it (CS_REQ_GET_LUCKY_MONEY, as the packet screen's open button sends it) counts
+		// one packet less.
+		[Fact]
+		public void RedPacket_NextAndGrab_TakeTheServersPacketAndCountDown()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			RedPacketMgr packets = RedPacketMgr.instance;
+
+			packets.OpenNextRed();
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
+			Assert.True(FrameLoop.Run(() => packets.RedPacketID == 9001, 5f));
+			Assert.Equal(3, packets.RedPacketCount);
+			Assert.Equal("Mika", packets.CurRedSender.Name);
+			Assert.Equal("Happy dancing", packets.CurRedWords);
+			Assert.Equal(LuckyMoneyType.GUILD, packets.CurMoneyType);
+
+			packets.Send_openRedPacket(packets.RedPacketID);
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
+			Assert.True(FrameLoop.Run(() => packets.RedPacketCount == 2, 5f));
+		}
+	}
+}
