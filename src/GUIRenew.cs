@@ -10,7 +10,7 @@ public class GUIRenew : GUIBase
     private Renew_UIData m_uiData = new Renew_UIData();
     private UIItemContent m_uiItemContent;
 
-    private IxbeLix.EValidTimeType m_selectTime;
+    private IxbeLix.EValidTimeType m_selectTime = IxbeLix.EValidTimeType.MAX;
     private Dictionary<IxbeLix.EValidTimeType, GameObject> m_checkBoxDic = new Dictionary<IxbeLix.EValidTimeType, GameObject>();
     private RenewData m_panelData;
     private bool m_isVisible = false;

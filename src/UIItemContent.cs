@@ -52,7 +52,7 @@ public class UIItemContent : MonoBehaviour
     public bool SetFontColor = true;
     public bool SetBack = true;
 
-    private BaseIconDisplay m_IconDisplay;
+    private BaseIconDisplay m_IconDisplay = new BaseIconDisplay();
     private BaseIconDisplay m_MaterialIconDisplay;
 
     private bool m_bIconDisplayInited = false;

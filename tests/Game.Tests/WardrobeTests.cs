@@ -222,5 +222,29 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:501 2:{ 2:[{ 1:1 2:4"));
 			Assert.True(Shows("Not enough gold, recharge?"));
 		}
+
+		// Job 32: the wardrobe's renew on a cloth opens the renew panel, which asks the mall for the cloth's term prices;
+		// opened again once they are in, it picks the first priced term (a week), shows its price and offers no
+		// permanent term, which the mall gives no price; the panel's confirm sends the renewal with that term.
+		[Fact]
+		public void Renew_OffersThePricedTermsAndSendsTheChosenOne()
+		{
+			OpenWardrobe();
+			WardrobeItemData cloth = Cell(501);
+			Wardrobe.Instance.OpenRenewUI(cloth);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_BY_IDS"));
+			Assert.True(FrameLoop.Run(() => CommonDataCache.GetMallInstance().GetMallItemData(10001) != null, 10f));
+			Wardrobe.Instance.OpenRenewUI(cloth);
+			GUIRenew renew = DynamicUI.GetInstance().RenewUI;
+			FrameLoop.Run(() => Session.Find(renew, "Main/Money/Count") != null
+				&& Session.Find(renew, "Main/Money/Count").GetComponent<UILabel>().text == "10", 10f);
+			Assert.Equal("10", Session.Find(renew, "Main/Money/Count").GetComponent<UILabel>().text);
+			Assert.Equal(EValidTimeType.WEEK, renew.renewTimeType);
+			Assert.True(Session.Find(renew, "Main/Time30").gameObject.activeSelf);
+			Assert.False(Session.Find(renew, "Main/TimeForever").gameObject.activeSelf);
+
+			RenewMgr.GetInstance().ExcuteRenewCall();
+			Assert.True(Session.ServerLogged("recv CS_ITEM_RENEW { 1:501 2:" + (int)EValidTimeType.WEEK + " }"));
+		}
 	}
 }
