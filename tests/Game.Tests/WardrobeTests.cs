@@ -6,18 +6,17 @@ using Xunit;
 namespace Game.Tests
 {
 	// The wardrobe and the item jobs from it (jobs 30-35, 28), answered from data/replies-wardrobe.json: the login
-	// there brings a bag of two clothes (instances 501, 502) and three flowers (601).
+	// there brings a bag of three clothes (instances 501, 502, 503) and three flowers (601).
 	public class WardrobeTests
 	{
 		// The lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth) opens the wardrobe screen, whose grid is filled
 		// a frame later (GUIWardrobeNew.OnInitMainUIResources).
-		static GUIWardrobeNew OpenWardrobe()
+		static void OpenWardrobe()
 		{
 			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
 			Wardrobe.Instance.open();
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WardrobeNewMainUI != null && DynamicUI.GetInstance().WardrobeNewMainUI.IsShow()
 				&& Wardrobe.Instance.WardrobeItemList != null, 10f));
-			return DynamicUI.GetInstance().WardrobeNewMainUI;
 		}
 
 		// The wardrobe grid's cell of a bag item.
@@ -26,7 +25,7 @@ namespace Game.Tests
 			return Wardrobe.Instance.WardrobeItemList.Find(cell => cell != null && cell.BagItem != null && cell.BagItem.ID == id);
 		}
 
-		// The message box's text once it shows one, then the user's OK.
+		// The message box's text once it shows one.
 		static string BoxText()
 		{
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 10f));
@@ -40,6 +39,7 @@ namespace Game.Tests
 				&& Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>().text == text, 12f);
 		}
 
+		// The user's OK on the message box.
 		static void ClickOK()
 		{
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
