@@ -994,8 +994,7 @@ public class Bag
         }
 
         // A caller's target list is kept by reference, not copied, so a later CancelUseItem clears
-        // the caller's list too. Passing null clears the list already held, which must not be
-        // null.
+        // the caller's list too. Passing null clears the list already held.
         if (null != lstTarget)
             m_lstTarget = lstTarget;
         else
