@@ -88,12 +88,12 @@ public class RandomTaskShopManager
 			return;
 		}
 
-		// A buy request is sent only for an item in the current list whose mCost is below 1. Ids
-		// not in the list are ignored.
+		// A buy request is sent only for an item in the current list that is still in stock (mCost
+		// at least 1; a sold-out one shows grey). Ids not in the list are ignored.
 		int id = (int)obj;
 		for(int i = 0; i < mItemList.Count; i++)
 		{
-			if(mItemList[i].mId == id && mItemList[i].mCost < 1)
+			if(mItemList[i].mId == id && mItemList[i].mCost >= 1)
 			{
 				SendCSBuyImproviseShopItem(id);
 				break;

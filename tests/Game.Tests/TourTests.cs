@@ -10,6 +10,14 @@ namespace Game.Tests
 	// The tour raid, story, announcement and improvise jobs (22 to 27), answered from data/replies-tour.json.
 	public class TourTests
 	{
+		// The screen of the id once the game has created and shown it.
+		static T Shown<T>(GUIDefines.UI_ASSET_ID id) where T : GUIBase
+		{
+			T screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GetUIBase(id) as T) != null && screen.IsActive(), 10f));
+			return screen;
+		}
+
 		// The lobby's tour button (GUIGameMain.OnTourRaid) opens the tour raid screen, which asks for its chapters.
 		static GUITourRaid OpenTourRaid()
 		{
@@ -17,8 +25,7 @@ namespace Game.Tests
 			// The chapters the game keeps until the next login (released as a relogin does), so that the screen asks.
 			TourRaidMgr.GetInstance().ClearCacheData();
 			GUITourRaid.OpenTourRaidUI(false);
-			GUITourRaid screen = null;
-			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().TourRaidUI) != null && screen.IsActive(), 10f));
+			GUITourRaid screen = Shown<GUITourRaid>(GUIDefines.UI_ASSET_ID.TOURRAID);
 			Assert.True(Session.ServerLogged("recv CS_REQ_TOUR_CHAPTER_INFO { 1:0 2:[0] }"));
 			return screen;
 		}
@@ -128,8 +135,7 @@ namespace Game.Tests
 			tour.CreateTourRaidRoom();
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM"));
 			StoryManager story = StoryManager.GetInstance();
-			GUIStory storyScreen = null;
-			Assert.True(FrameLoop.Run(() => (storyScreen = (GUIStory)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.StoryUI)) != null && storyScreen.IsActive(), 10f));
+			GUIStory storyScreen = Shown<GUIStory>(GUIDefines.UI_ASSET_ID.StoryUI);
 			Assert.True(story.IsPlayingStory());
 			UILabel line = Session.Find(storyScreen, "Down/Story").GetComponent<UILabel>();
 			string me = PlayerControl.GetInstance().GetControlPlayerName();
@@ -150,6 +156,16 @@ namespace Game.Tests
 			return box == null ? null : (string)box.GetType().GetField("szInfo").GetValue(box);
 		}
 
+		// The lobby's announcement button (GUIGameMain.OnClickAnnounce) opens the screen, which asks for the gigs.
+		static GUIAnnounce OpenAnnounce()
+		{
+			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			AnnounceManager.getInstance().open(0, false);
+			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_INFO"));
+			GUIAnnounce screen = Shown<GUIAnnounce>(GUIDefines.UI_ASSET_ID.AnnounceUI);
+			return screen;
+		}
+
 		// Job 24: the lobby's announcement button opens the screen, which asks for the gigs; the plays left and the
 		// refresh time (hhmm) are shown. A gig's entry opens its details: the reward percentage is picked by the gap
 		// between the job level the player's level asks for and the gig's, clamped to 0..the table's largest gap,
@@ -157,12 +173,8 @@ namespace Game.Tests
 		[Fact]
 		public void Announce_RewardByJobLevelGapAndRefresh()
 		{
-			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			GUIAnnounce screen = OpenAnnounce();
 			AnnounceManager announce = AnnounceManager.getInstance();
-			announce.open(0, false);
-			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_INFO"));
-			GUIAnnounce screen = null;
-			Assert.True(FrameLoop.Run(() => (screen = (GUIAnnounce)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.AnnounceUI)) != null && screen.IsActive(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "3", 10f));
 			Assert.Equal("09:30", Session.Find(screen, "Main/RefreshTime").GetComponent<UILabel>().text);
 			Assert.Equal(1, announce.GetFreeCountsCreateRoom());
@@ -182,11 +194,103 @@ namespace Game.Tests
 			Session.Click(screen.GetUIItemForGuide(0));
 			Session.Click(Session.Find(screen, "Detail/Refresh").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_COST { 1:0 }"));
-			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh this gig for 30 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 30 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => title.text == "Park Concert", 10f));
 			Assert.Equal("60%", percent.text);
+		}
+
+		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
+		// table, with the day's free refreshes left against the config's. A free refresh is sent at once; with none
+		// left, the refresh asks the user to confirm the server's cost first.
+		[Fact]
+		public void AnnounceShop_ItemsAndFreeThenPaidRefresh()
+		{
+			GUIAnnounce screen = OpenAnnounce();
+			AnnounceShopManager shop = AnnounceShopManager.getInstance();
+			shop.openAndCloseHandler();
+			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_SHOP_ITEMS { 1:-1 }"));
+			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 2, 10f));
+			Assert.Equal(new string[] { "Star Cap", "Glow Shoes" }, shop.mItemList.Select(i => i.itemName));
+			Assert.Equal(new int[] { 120, 80 }, shop.mItemList.Select(i => i.mCost));
+			Assert.Equal(5, shop.mItemList[0].itemCount);
+			Assert.Equal("1/2", Session.Find(screen, "Shop/FreeTimes").GetComponent<UILabel>().text);
+
+			GameObject refresh = Session.Find(screen, "Shop/Refresh").gameObject;
+			Session.Click(refresh);
+			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_SHOP"));
+			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 1 && shop.mItemList[0].itemName == "Neon Jacket", 10f));
+			Assert.Equal("50", Session.Find(screen, "Shop/Cost").GetComponent<UILabel>().text);
+			Assert.False(MessageBox.Instance.IsShowingMsgBox());
+
+			Session.Click(refresh);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 50 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP"));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP") == 2, 10f));
+		}
+
+		// Job 26: the improvise screen opens on the server's task info (plays left, coupons, the current task with
+		// its table name); the skip button asks to pay the first config row's price and the user's OK passes the
+		// task; the buy button asks the server's price for more plays, and the user's OK buys them.
+		[Fact]
+		public void Improvise_QuickPassAtTheFirstRowsPriceAndBuyPlays()
+		{
+			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			RandomTaskManager tasks = RandomTaskManager.getInstance();
+			tasks.open();
+			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_INFO"));
+			GUIRandomTask screen = Shown<GUIRandomTask>(GUIDefines.UI_ASSET_ID.RandomTaskUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Num").GetComponent<UILabel>().text == "2", 10f));
+			Assert.Equal("150", Session.Find(screen, "Main/Coupon").GetComponent<UILabel>().text);
+			Assert.Equal(2001, tasks.mCurrSelectTaskData.mCourTaskData.CourseId);
+			Assert.Equal("Crowd pleaser", screen.mRandomTaskSubPanel.mName.text);
+
+			Session.Click(Session.Find(screen, "Main/QuickPass").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Skip this task for 25 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUICK_PASS_IMPROVISE_TASK"));
+			Assert.True(FrameLoop.Run(() => tasks.mCurrSelectTaskData == null, 10f));
+
+			Session.Click(Session.Find(screen, "Main/BuyTimes").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_PLAY_COUNT { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Buy 2 plays for 30 coins? Bought today: 1" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_PLAY_COUNT { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Num").GetComponent<UILabel>().text == "4", 10f));
+		}
+
+		// Job 27: the improvise screen's shop button asks for the shop, whose items are named and priced by the
+		// item table; an item in stock is bought and then shows sold out, a sold-out one is not sent. The reset
+		// first asks its price (status 0), the user's OK pays (status 1), and every item is back in stock.
+		[Fact]
+		public void ImproviseShop_BuysAnItemInStockAndResetsAtTheServersPrice()
+		{
+			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			RandomTaskShopManager shop = RandomTaskShopManager.getInstance();
+			shop.openAndCloseHandler();
+			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_SHOP"));
+			GUIRandomTaskShop screen = Shown<GUIRandomTaskShop>(GUIDefines.UI_ASSET_ID.RandomTaskShopUI);
+			Assert.True(FrameLoop.Run(() => screen.mPanelList.Count > 0, 10f));
+			Assert.Equal(new int[] { 701, 702 }, shop.mItemList.Select(i => i.mId));
+			List<ShopSubItem> items = screen.mPanelList[0].mShopSubItemList;
+			Assert.Equal("Spark Badge", items[0].mItemNameLabel.text);
+			Assert.Equal("30", items[0].mPriceLabel.text);
+			Assert.Equal("Echo Mic", items[1].mItemNameLabel.text);
+
+			Session.Click(items[1].mEvent.gameObject);
+			Session.Click(items[0].mEvent.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_SHOP_ITEM { 1:4 2:701 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_BUY_IMPROVISE_SHOP_ITEM"));
+			Assert.True(FrameLoop.Run(() => shop.mItemList[0].mCost == 0, 10f));
+
+			Session.Click(Session.Find(screen, "Main/Refresh").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_RESET_IMPROVISE_SHOP { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 70 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_RESET_IMPROVISE_SHOP { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => shop.mItemList.All(i => i.mCost == 1), 10f));
 		}
 	}
 }
