@@ -20,7 +20,8 @@ public class GUIAnnounce : GUIBase
 
     List<ItemPageClass> mItemPageList = new List<ItemPageClass>();
     List<ItemCopyClass> mItemList = new List<ItemCopyClass>();
-    int mPerPageItemMax;
+    // Six items a page, as the improvise shop's pages hold (GUIRandomTaskShop.showPanel).
+    int mPerPageItemMax = 6;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void OnInitMainUI()

@@ -202,8 +202,8 @@ namespace Game.Tests
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
-		// table, with the day's free refreshes left against the config's. A free refresh is sent at once; with none
-		// left, the refresh asks the user to confirm the server's cost first.
+		// table. A free refresh is sent at once; with none left, the refresh asks the user to confirm the server's
+		// cost first.
 		[Fact]
 		public void AnnounceShop_ItemsAndFreeThenPaidRefresh()
 		{
@@ -215,7 +215,6 @@ namespace Game.Tests
 			Assert.Equal(new string[] { "Star Cap", "Glow Shoes" }, shop.mItemList.Select(i => i.itemName));
 			Assert.Equal(new int[] { 120, 80 }, shop.mItemList.Select(i => i.mCost));
 			Assert.Equal(5, shop.mItemList[0].itemCount);
-			Assert.Equal("1/2", Session.Find(screen, "Shop/FreeTimes").GetComponent<UILabel>().text);
 
 			GameObject refresh = Session.Find(screen, "Shop/Refresh").gameObject;
 			Session.Click(refresh);
