@@ -202,8 +202,8 @@ namespace Game.Tests
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
-		// table. A free refresh is sent at once; with none left, the refresh asks the user to confirm the server's
-		// cost first.
+		// table. A free refresh is sent at once; with none left, the refresh first asks the user to confirm the
+		// server's cost.
 		[Fact]
 		public void AnnounceShop_ItemsAndFreeThenPaidRefresh()
 		{
@@ -223,6 +223,9 @@ namespace Game.Tests
 			Assert.Equal("50", Session.Find(screen, "Shop/Cost").GetComponent<UILabel>().text);
 			Assert.False(MessageBox.Instance.IsShowingMsgBox());
 
+			// No free refresh left: the user's next click (after the button's click limit) asks to confirm the server's
+			// cost first, and the OK refreshes.
+			FrameLoop.Run(() => false, CommonHeader.DEFAULT_CLICK_LIMIT_TIME + 0.1f);
 			Session.Click(refresh);
 			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 50 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
 			Assert.Equal(1, Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP"));
