@@ -25,7 +25,7 @@ namespace Game.Tests
 		static GUILottery OpenLottery()
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
-			int asked = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT");
+			int asked = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }");
 			LotteryMgr.Instance.RamdonItemOpenLotteryUI();
 			Assert.True(Session.ServerLogged("recv CS_QUERY_DEFAULT_LOTTERY_ID"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }") > asked, 10f));
@@ -77,6 +77,145 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_LOTTERY { 1:30001 2:10"));
 			LotteryMgr.Instance.CloseLotteryUI();
+		}
+
+		// Job 50: the lobby's lucky cat asks for its panel; the server's price, prize range, calls left (total −
+		// used), winners and end time (server seconds less the real time since the reply) are shown; a call sends the
+		// draw's id (CS_DRAW_MONEY), the won diamonds spin onto the counter digit by digit and a box tells the sum.
+		[Fact]
+		public void LuckyCat_ShowsThePanelAndSpinsTheWonDiamonds()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_LUCK_CAT_PANEL");
+			CatMgr.GetInstance().ShowUI();
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LUCK_CAT_PANEL") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI) != null, 10f));
+			Transform screen = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI).transform;
+			UILabel cost = screen.Find("Main/Cost").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => cost.text == "20", 10f));
+			Assert.Equal("10 - 200", screen.Find("Main/GetRange").GetComponent<UILabel>().text);
+			Assert.Equal("Calls left: 3", screen.Find("Main/CallCnt").GetComponent<UILabel>().text);
+			Assert.Equal("1h 23m", screen.Find("Main/TimeLeft").GetComponent<UILabel>().text);
+			Assert.Equal("Star paid 30, got 90", screen.Find("Main/Log/Grid/item0/Log").GetComponent<UILabel>().text);
+
+			Session.Click(screen.Find("Main/CallButton").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_DRAW_MONEY { 1:7 }"));
+			Assert.True(FrameLoop.Run(() => BoxShown("You got 123 diamonds!"), 10f));
+			string[] digits = new string[5];
+			for (int i = 0; i < 5; i++)
+			{
+				digits[i] = screen.Find("Main/Number/num" + i).GetComponent<UISprite>().spriteName;
+			}
+			Assert.Equal(new[] { "3", "2", "1", "0", "0" }, digits);
+			Assert.Equal(2, CatMgr.GetInstance().m_leftCnt);
+			Assert.Equal(8, CatMgr.GetInstance().m_curId);
+			Session.Click(screen.Find("Main/CloseButton").gameObject);
+		}
+
+		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's puzzle
+		// is listed by name and its end (server milliseconds) is counted down in days, hours and minutes from the
+		// server's time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
+		// lists the server's prize.
+		[Fact]
+		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
+			JigsawMgr.GetInstance().ShowJigsawUI();
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().JigsawUI, "Main/Left/Grid/Index000/Label") != null, 10f));
+			Transform screen = DynamicUI.GetInstance().JigsawUI.GetUIObject().transform;
+			Assert.Equal("Star puzzle", screen.Find("Main/Left/Grid/Index000/Label").GetComponent<UILabel>().text);
+			Assert.False(screen.Find("Main/Left/Grid/Index000/Tips").gameObject.activeSelf);
+			UILabel time = screen.Find("Main/Time").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
+			Assert.Matches("^2d 5h [0-5]?[0-9]m$", time.text);
+
+			Session.Click(screen.Find("Main/ViewBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_PUZZLE_REWARD_INFO { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_00") != null, 10f));
+			Assert.True(screen.Find("Main/Award").gameObject.activeSelf);
+			Assert.Null(screen.Find("Main/Award/Grid/AwardPanelItem_01"));
+			Session.Click(screen.Find("Main/CloseBtn").gameObject);
+		}
+
+		// Job 54: the lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
+		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
+		// total; the next day's button shows Thursday's, whose unlimited joins read as such.
+		[Fact]
+		public void ActivityCalendar_ListsTheServersDayAndTheNextOne()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickActivityCalendar", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().ActivityCalendarUI, "Main/List/Grid/ActivityCalendarItem_00") != null, 10f));
+			Transform grid = DynamicUI.GetInstance().ActivityCalendarUI.GetUIObject().transform.Find("Main/List/Grid");
+			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			Assert.Equal("2/5", grid.Find("ActivityCalendarItem_00/Count").GetComponent<UILabel>().text);
+			Assert.Null(grid.Find("ActivityCalendarItem_01"));
+
+			Session.Click(grid.parent.parent.Find("NextBtn").gameObject);
+
+			Transform item = grid.Find("ActivityCalendarItem_00");
+			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
+			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
+			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
+		}
+
+		// The fruit slot machine as a fruit token from the bag opens it (Bag's use of the token calls
+		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown.
+		static Transform OpenFruitSlots()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			int asked = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
+			FruitSlotsMgr.Instance.UseItemOpenUI(50001);
+			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:0 2:50001 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().FruitSlotsUI, "Main/RightArea/AwardArea/Award1/Label") != null, 10f));
+			Transform screen = DynamicUI.GetInstance().FruitSlotsUI.GetUIObject().transform;
+			UILabel diamonds = screen.Find("Main/RightArea/AwardArea/Award1/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => diamonds.text == "5000", 10f));
+			Assert.Equal("800", screen.Find("Main/RightArea/AwardArea/Award2/Label").GetComponent<UILabel>().text);
+			UILabel free = screen.Find("Main/RightArea/Select/LabelTimesObj/LabelTimes").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => free.text == "1", 10f));
+			return screen;
+		}
+
+		// Job 49: with two fruit tokens a roll starts (the machine's start, FruitSlotsMgr.StartSlotClick) and after
+		// the spin-up asks the server (CS_SLOT_DO_DRAW, token and one roll); the light runs round until it stops on
+		// the server's slot, which then stays lit, and the prize is taken (CS_TAKE_SLOT_PRIZE).
+		[Fact]
+		public void FruitSlots_RollStopsOnTheServersSlotAndTakesThePrize()
+		{
+			Transform screen = OpenFruitSlots();
+			int taken = Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE");
+
+			FruitSlotsMgr.Instance.StartSlotClick();
+
+			Assert.True(Session.ServerLogged("recv CS_SLOT_DO_DRAW { 1:50001 2:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE") > taken, 15f));
+			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon05/SliceBack").GetComponent<UISprite>().spriteName);
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
+		// Job 49's rule: ten rolls need ten tokens or free draws; two tokens and one free draw are refused (the
+		// buy-tokens box) and nothing is sent.
+		[Fact]
+		public void FruitSlots_TenRollsWithThreeDraws_AreRefused()
+		{
+			Transform screen = OpenFruitSlots();
+			int rolls = Session.ServerLogCount("recv CS_SLOT_DO_DRAW");
+			Session.Click(screen.Find("Main/RightArea/Select/Checkbox").gameObject);
+
+			FruitSlotsMgr.Instance.StartSlotClick();
+
+			Assert.True(FrameLoop.Run(() => BoxShown("Not enough fruit tokens."), 5f));
+			FrameLoop.Run(() => false, 3f);
+			Assert.Equal(rolls, Session.ServerLogCount("recv CS_SLOT_DO_DRAW"));
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
 }
