@@ -34,7 +34,7 @@ public class OneMoneyMgr
     public DateTime _openDate;//开启时间
     public DateTime _lastOpenDate;//上一次开启的时间
     public int _lastTimes; //上次期号
-    public List<DeposerResult> _rewardList; //上次中奖列表 
+    public List<DeposerResult> _rewardList = new List<DeposerResult>(); //上次中奖列表 
     public Dictionary<int, DeposerInfo> _oneMoneyList = new Dictionary<int, DeposerInfo>();
     public DeposerActivityState ActivityState = DeposerActivityState.GOING;
 
@@ -45,9 +45,9 @@ public class OneMoneyMgr
 
     public int _lastCost;  //上次中奖花费金币数
 
-    public List<DeposerScroller> _scrollTxtList;
+    public List<DeposerScroller> _scrollTxtList = new List<DeposerScroller>();
 
-    public List<DeposerLuckRank> luckRankList;
+    public List<DeposerLuckRank> luckRankList = new List<DeposerLuckRank>();
     #endregion
 
     #region method
