@@ -1,0 +1,79 @@
+using System.Text.RegularExpressions;
+using IxbeLix;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Jobs 82 to 86 and 81 in the plaza (the ground room), the server answering from data/replies-plaza.json.
+	public class PlazaTests
+	{
+		// The plaza as the plaza list's join sends it (CS_JOIN_DANCE_ROOM on the ground channel, 5): the server's
+		// SC_JOIN_DANCE_ROOM of a ground room (room type 4) puts the player in it and opens its screen.
+		static GroundRoom InPlaza(int roomId = 7)
+		{
+			Assert.True(Session.ToLobby("data/replies-plaza.json"));
+			GroundRoom room = GroundRoom.GetInstance();
+			if (!room.IsInGroundRoom() || room.GetRoomId() != roomId)
+			{
+				FrameLoop.Run(() => false, 2.1f);
+				HotSpringListMgr.GetInstance().Send_JoinRoomMsg(roomId, "");
+				Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:" + roomId + " 2:\"\" 3:5 }"));
+			}
+			Assert.True(FrameLoop.Run(() => room.IsInGroundRoom() && room.GetRoomId() == roomId
+				&& DynamicUI.GetInstance().GroundRoomUI != null && DynamicUI.GetInstance().GroundRoomUI.IsLoaded(), 10f));
+			return room;
+		}
+
+		// Job 82: in the plaza the room takes its name from the publicroom table and its members from the join; a
+		// member's area change (SC_UPDATE_GROUND_AREA) moves him into the dance area. The leader's lock button
+		// sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
+		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
+		// opens it with a tip; a firework (CS_REQ_LIGHT_FIRE_WORKS) is announced with the lighter's name.
+		[Fact]
+		public void Plaza_EnterLockActionsAndFireworks()
+		{
+			GroundRoom room = InPlaza();
+			GUIBase screen = DynamicUI.GetInstance().GroundRoomUI;
+			Assert.Equal("Sunny Plaza", room.GetRoomName());
+			Assert.Equal("Sunny Plaza", Session.Find(screen, "Main/RoomName").GetComponent<UILabel>().text);
+			Assert.Equal(2, room.GetPlayerCount());
+			Assert.True(room.IsSelfLeader());
+			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetPlayerStatus() == GroundPlayerStatus.DanceArea, 5f));
+			Assert.Equal(GroundPlayerStatus.Free, room.GetRoomPlayerInfo(10001).GetPlayerStatus());
+
+			Assert.False(room.IsRoomLocked());
+			Session.Click(Session.Find(screen, "Main/LockBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DANCE_ROOM_LOCK_OPER { 1:\""));
+			Assert.Matches(new Regex("recv CS_DANCE_ROOM_LOCK_OPER \\{ 1:\"[1-9][0-9]{3}\" \\}"), Session.ServerLog);
+			Assert.True(FrameLoop.Run(() => room.IsRoomLocked(), 5f));
+			Assert.Equal("1234", room.GetRoomPassword());
+
+			room.Send_ReqGroundActionOpenInfo();
+			Assert.True(Session.ServerLogged("recv CS_REQ_GROUND_ACTION_OPEN_INFO"));
+			Assert.True(Session.ServerLogged("send SC_UPDATE_GROUND_ACTION_INFO"));
+			FrameLoop.Run(() => false, 0.3f);
+			Assert.False(room.IsActionUnlock(1));
+			room.Send_CSReqUnlockAction(1);
+			Assert.True(Session.ServerLogged("recv CS_REQ_UNLOCK_ACTION { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => room.IsActionUnlock(1), 5f));
+			Assert.True(Session.TipShown("Action Wave unlocked."));
+
+			room.Send_CSReqLightFireWorks(3, 0);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:0 2:3 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
+		}
+
+		// Job 82's rule: a guild task plaza (the join's valid time, 3725 s) shows its time left as h:m:s and
+		// counts it down each second.
+		[Fact]
+		public void Plaza_GuildTaskRoom_ShowsTheTimeLeftAsHoursMinutesSeconds()
+		{
+			GroundRoom room = InPlaza(8);
+			UILabel label = Session.Find(DynamicUI.GetInstance().GroundRoomUI, "Main/GuildTaskTimer/TimeDown").GetComponent<UILabel>();
+			Assert.True(room.IsGuildTaskRoom);
+			Assert.True(FrameLoop.Run(() => label.text == "1:2:4" || label.text == "1:2:5", 2f));
+			Assert.True(FrameLoop.Run(() => label.text == "1:2:3", 3f));
+		}
+	}
+}
