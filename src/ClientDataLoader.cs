@@ -1096,6 +1096,7 @@ public class ClientDataLoader : MonoBehaviour
             addQueue("roomfilter_txtpkg", m_Loader.m_roomFilterMap, 1);
             addQueue("publicroom_txtpkg", m_Loader.m_groundRoomMap, 1);
             addQueue("groundroomcoordinate_txtpkg", m_Loader.m_groundRoomCoordMap, 1);
+            addQueue("groundroombox_txtpkg", m_Loader.m_groundRoomBoxMap, 1);
             addQueue("refreshtime_txtpkg", m_Loader.m_refreshTimeMap, 1);
         }
 

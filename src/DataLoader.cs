@@ -203,7 +203,7 @@ public partial class DataLoader
 	public DataTable.OptionsFunctionalityArray m_OptionsFunctionalityMap = new DataTable.OptionsFunctionalityArray();
 	public DataTable.PublicroomArray m_groundRoomMap = new DataTable.PublicroomArray();
 	public DataTable.GroundRoomCoordinateArray m_groundRoomCoordMap = new DataTable.GroundRoomCoordinateArray();
-	public GroundRoomBoxArray m_groundRoomBoxMap;
+	public GroundRoomBoxArray m_groundRoomBoxMap = new GroundRoomBoxArray();
 	public DataTable.RefreshTimeArray m_refreshTimeMap = new DataTable.RefreshTimeArray();
 	public DataTable.LoverHeartPrizeArray m_LoverHeartPrizeMap = new DataTable.LoverHeartPrizeArray();
 	public DataTable.HeartTaskArray m_LoverTaskMap = new DataTable.HeartTaskArray();

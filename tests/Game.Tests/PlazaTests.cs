@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using IxbeLix;
 using UnityEngine;
@@ -74,6 +76,48 @@ namespace Game.Tests
 			Assert.True(room.IsGuildTaskRoom);
 			Assert.True(FrameLoop.Run(() => label.text == "1:2:4" || label.text == "1:2:5", 2f));
 			Assert.True(FrameLoop.Run(() => label.text == "1:2:3", 3f));
+		}
+
+		// Job 83: the plaza's song queue comes with the join (Mika's song, instance 501); the player's song choice
+		// (CS_ADD_GROUND_MUSIC) is queued behind it with a tip, and topping it (CS_TOP_GROUND_MUSIC) puts it first:
+		// the queue is ordered by status, then top count, then instance id.
+		[Fact]
+		public void Plaza_Jukebox_AddAndTopASong()
+		{
+			GroundRoom room = InPlaza();
+			Assert.Equal(new long[] { 501 }, QueuedSongs(room));
+
+			room.Send_CSAddGroundMusic(1, 10001);
+
+			Assert.True(Session.ServerLogged("recv CS_ADD_GROUND_MUSIC { 1:1 2:10001 }"));
+			Assert.True(FrameLoop.Run(() => QueuedSongs(room).Length == 2, 5f));
+			Assert.Equal(new long[] { 501, 502 }, QueuedSongs(room));
+			Assert.True(Session.TipShown("Your song joins the queue."));
+
+			room.Send_CSTopGroundMusic(502);
+
+			Assert.True(Session.ServerLogged("recv CS_TOP_GROUND_MUSIC { 1:502 }"));
+			Assert.True(FrameLoop.Run(() => QueuedSongs(room)[0] == 502, 5f));
+			Assert.Equal(1, room.GetChoosedSong(502).TopNum);
+		}
+
+		static long[] QueuedSongs(GroundRoom room)
+		{
+			return room.GetChoosedSongList().MusicList.ConvertAll(song => song.MusiceInstanceId).ToArray();
+		}
+
+		// Job 86: the plaza's treasure boxes as the server broadcasts them on entering (boxes at positions 0, 1
+		// and 2): the box at 1 is taken away, the one at 2 has finished its opening, and the one at 0 is opened:
+		// it stays open for the box table's disappear time (4 s), then goes.
+		[Fact]
+		public void Plaza_TreasureBoxes_RefreshOpenAndVanish()
+		{
+			GroundRoom room = InPlaza(9);
+			IDictionary chests = (IDictionary)typeof(GroundRoom).GetField("m_dictChest", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
+			FieldInfo opened = typeof(GroundRoomChest).GetField("m_bOpened", BindingFlags.NonPublic | BindingFlags.Instance);
+
+			Assert.True(FrameLoop.Run(() => chests.Count == 1 && chests.Contains(0) && (bool)opened.GetValue(chests[0]), 3f));
+			Assert.True(FrameLoop.Run(() => chests.Count == 0, 6f));
 		}
 	}
 }
