@@ -81,7 +81,7 @@ public partial class GroundRoom
 	private List<Transform> m_listSpringCopy = new List<Transform>();
 	private List<SpringPoint> m_listSpringInst = new List<SpringPoint>();
 	private List<AnimListTabLine> m_listDanceAreaAnim = new List<AnimListTabLine>();
-	private List<SceneObjectInteractive> m_listActEvent;
+	private List<SceneObjectInteractive> m_listActEvent = new List<SceneObjectInteractive>();
 	private Dictionary<int, bool> m_actionLockDic = new Dictionary<int, bool>();
 
 	private List<IxbeLix.SCFingerGuessFinish> m_listFingerGuessFinish = new List<IxbeLix.SCFingerGuessFinish>();

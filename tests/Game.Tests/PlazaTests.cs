@@ -61,8 +61,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => room.IsActionUnlock(1), 5f));
 			Assert.True(Session.TipShown("Action Wave unlocked."));
 
-			room.Send_CSReqLightFireWorks(3, 0);
-			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:0 2:3 }"));
+			room.Send_CSReqLightFireWorks(3, 1);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:1 2:3 }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
 		}
 
