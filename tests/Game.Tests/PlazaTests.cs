@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using IxbeLix;
@@ -118,6 +119,40 @@ namespace Game.Tests
 
 			Assert.True(FrameLoop.Run(() => chests.Count == 1 && chests.Contains(0) && (bool)opened.GetValue(chests[0]), 3f));
 			Assert.True(FrameLoop.Run(() => chests.Count == 0, 6f));
+		}
+
+		// Job 84: the player picks Mika and invites her to rock-paper-scissors (CS_INVITE_FINGER_GUESS); the
+		// server's start puts both in the game. The player's stone (CS_FINGER_GUESS_CHOICE) meets her scissors:
+		// the round is kept as the inviter's win and its 30 exp are added. Cloth against her scissors is a loss:
+		// kept as her win, and its -50 exp take the total to no less than 0.
+		[Fact]
+		public void Plaza_FingerGuess_TheHandsDecideTheWinner()
+		{
+			GroundRoom room = InPlaza();
+			FieldInfo total = typeof(GroundRoom).GetField("m_iTotalAddSpringExp", BindingFlags.NonPublic | BindingFlags.Instance);
+			List<SCFingerGuessFinish> rounds = (List<SCFingerGuessFinish>)typeof(GroundRoom).GetField("m_listFingerGuessFinish", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
+			Assert.True(room.ClickPlayerByCharId(20002));
+
+			room.Send_InviteFingerGuess();
+
+			Assert.True(Session.ServerLogged("recv CS_INVITE_FINGER_GUESS { 1:20002 }"));
+			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetActionStatus() == GroundActionStatus.FingerGuess, 5f));
+			Assert.Equal(GroundActionStatus.FingerGuess, room.GetRoomPlayerInfo(10001).GetActionStatus());
+			int before = (int)total.GetValue(room);
+			rounds.Clear();
+
+			room.Send_FingerGuessChoice((int)DataDefines.GroundRoomFingerGuessType.Stone);
+
+			Assert.True(Session.ServerLogged("recv CS_FINGER_GUESS_CHOICE { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => rounds.Count == 1, 5f));
+			Assert.Equal((byte)DataDefines.GroundRoomFingerGuessType.Scissors, rounds[0].BeInvitedChoice);
+			Assert.Equal(before + 30, (int)total.GetValue(room));
+
+			room.Send_FingerGuessChoice((int)DataDefines.GroundRoomFingerGuessType.Cloth);
+
+			Assert.True(Session.ServerLogged("recv CS_FINGER_GUESS_CHOICE { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => rounds.Count == 1 && rounds[0].BeInvitedChoice == (byte)DataDefines.GroundRoomFingerGuessType.Stone, 5f));
+			Assert.Equal(System.Math.Max(0, before - 20), (int)total.GetValue(room));
 		}
 	}
 }
