@@ -154,5 +154,28 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => rounds.Count == 1 && rounds[0].BeInvitedChoice == (byte)DataDefines.GroundRoomFingerGuessType.Stone, 5f));
 			Assert.Equal(System.Math.Max(0, before - 20), (int)total.GetValue(room));
 		}
+
+		// Job 85: in a plaza where Mika invites the player to ride together (SC_BE_INVITED_RIDE_TOGETHER), the
+		// invitation box's OK accepts (CS_RESP_INVITE_RIDE_TOGETHER) and the server's ride info seats the player
+		// on her mount; getting off (CS_REQ_EXIT_RIDE_STATUS, not a kick) is told with the player's name and
+		// empties her mount.
+		[Fact]
+		public void Plaza_RideTogether_AcceptAndGetOff()
+		{
+			GroundRoom room = InPlaza(10);
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RESP_INVITE_RIDE_TOGETHER { 1:20002 2:True }"));
+			Assert.True(FrameLoop.Run(() => room.GetRoomMemberInfo(20002).RidePartnerCharIds != null && room.GetRoomMemberInfo(20002).RidePartnerCharIds.Contains(10001), 5f));
+
+			room.Send_CSReqExitRideStatus(true);
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_EXIT_RIDE_STATUS { 1:10001 2:False }"));
+			Assert.True(FrameLoop.Run(() => room.GetRoomMemberInfo(20002).RidePartnerCharIds.Count == 0, 5f));
+			Assert.True(Session.TipShown("Dancer got off the ride."));
+		}
 	}
 }
