@@ -18,7 +18,7 @@ public partial class GUIGroundRoom : GUIBase
     /// otherwise overwrites it.
     /// </summary>
     private float m_diceEffectDuration = 2;  // 骰子特效时长，客户端控制
-    private GroundRoomUIData m_UIData;
+    private GroundRoomUIData m_UIData = new GroundRoomUIData();
     private bool m_ShowBtnTweenForward = false;
 
     private int m_RoomId;  // 所在的地场房间ID

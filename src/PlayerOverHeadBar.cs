@@ -25,8 +25,8 @@ public class PlayerOverHeadBar
     private bool m_visible;
 
     private int m_chatTimeId = 0;//聊天消失计时器Id
-    private TransformCopyInfo textChatCopyInfo;
-    private TransformCopyInfo voiceChatCopyInfo;
+    private TransformCopyInfo textChatCopyInfo = new TransformCopyInfo();
+    private TransformCopyInfo voiceChatCopyInfo = new TransformCopyInfo();
 
     public PlayerOverHeadBar(DancePlayer player)
     {

@@ -9,27 +9,35 @@ using Xunit;
 namespace Game.Tests
 {
 	// Jobs 82 to 86 and 81 in the plaza (the ground room), the server answering from data/replies-plaza.json.
-	public class PlazaTests
+	public class PlazaTests : System.IDisposable
 	{
+		// Each test leaves the plaza by its exit (CS_EXIT_ROOM), so that no ground room stands for the next.
+		public void Dispose()
+		{
+			if (GroundRoom.GetInstance().IsInGroundRoom())
+			{
+				GroundRoom.GetInstance().ClickExitGroundRoom();
+			}
+		}
+
 		// The plaza as the plaza list's join sends it (CS_JOIN_DANCE_ROOM on the ground channel, 5): the server's
 		// SC_JOIN_DANCE_ROOM of a ground room (room type 4) puts the player in it and opens its screen.
 		static GroundRoom InPlaza(int roomId = 7)
 		{
 			Assert.True(Session.ToLobby("data/replies-plaza.json"));
 			GroundRoom room = GroundRoom.GetInstance();
-			if (!room.IsInGroundRoom() || room.GetRoomId() != roomId)
-			{
-				FrameLoop.Run(() => false, 2.1f);
-				HotSpringListMgr.GetInstance().Send_JoinRoomMsg(roomId, "");
-				Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:" + roomId + " 2:\"\" 3:5 }"));
-			}
+			int sent = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM { 1:" + roomId + " ");
+			// The game takes one join each 2 s.
+			FrameLoop.Run(() => false, 2.1f);
+			HotSpringListMgr.GetInstance().Send_JoinRoomMsg(roomId, "");
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM { 1:" + roomId + " 2:\"\" 3:5 }") > sent, 5f));
 			Assert.True(FrameLoop.Run(() => room.IsInGroundRoom() && room.GetRoomId() == roomId
 				&& DynamicUI.GetInstance().GroundRoomUI != null && DynamicUI.GetInstance().GroundRoomUI.IsLoaded(), 10f));
 			return room;
 		}
 
 		// Job 82: in the plaza the room takes its name from the publicroom table and its members from the join; a
-		// member's area change (SC_UPDATE_GROUND_AREA) moves him into the dance area. The leader's lock button
+		// member's area change (SC_UPDATE_GROUND_AREA) takes her into the hot spring. The leader's lock button
 		// sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
 		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
 		// opens it with a tip; a firework (CS_REQ_LIGHT_FIRE_WORKS) is announced with the lighter's name.
@@ -42,7 +50,7 @@ namespace Game.Tests
 			Assert.Equal("Sunny Plaza", Session.Find(screen, "Main/RoomName").GetComponent<UILabel>().text);
 			Assert.Equal(2, room.GetPlayerCount());
 			Assert.True(room.IsSelfLeader());
-			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetPlayerStatus() == GroundPlayerStatus.DanceArea, 5f));
+			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetPlayerStatus() == GroundPlayerStatus.HotSpring, 5f));
 			Assert.Equal(GroundPlayerStatus.Free, room.GetRoomPlayerInfo(10001).GetPlayerStatus());
 
 			Assert.False(room.IsRoomLocked());
