@@ -567,7 +567,7 @@ public partial class DancePlayer : MonoBehaviour
 	#endregion
 
 	PlayerAspect[] m_PlayerAspects;
-	Dictionary<string, MaterialInstData> m_dicMatInst;
+	Dictionary<string, MaterialInstData> m_dicMatInst = new Dictionary<string, MaterialInstData>();
 
 	List<LoadingPlayerParam> m_LoadingParam = new List<LoadingPlayerParam>();
 

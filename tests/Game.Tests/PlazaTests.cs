@@ -45,16 +45,16 @@ namespace Game.Tests
 		public void Plaza_EnterLockActionsAndFireworks()
 		{
 			GroundRoom room = InPlaza();
-			GUIBase screen = DynamicUI.GetInstance().GroundRoomUI;
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
 			Assert.Equal("Sunny Plaza", room.GetRoomName());
-			Assert.Equal("Sunny Plaza", Session.Find(screen, "Main/RoomName").GetComponent<UILabel>().text);
+			Assert.Equal("Sunny Plaza", ScreenData(screen).RoomName_Text);
 			Assert.Equal(2, room.GetPlayerCount());
 			Assert.True(room.IsSelfLeader());
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetPlayerStatus() == GroundPlayerStatus.HotSpring, 5f));
 			Assert.Equal(GroundPlayerStatus.Free, room.GetRoomPlayerInfo(10001).GetPlayerStatus());
 
 			Assert.False(room.IsRoomLocked());
-			Session.Click(Session.Find(screen, "Main/LockBtn").gameObject);
+			typeof(GUIGroundRoom).GetMethod("OnClickRoomPassword", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null });
 			Assert.True(Session.ServerLogged("recv CS_DANCE_ROOM_LOCK_OPER { 1:\""));
 			Assert.Matches(new Regex("recv CS_DANCE_ROOM_LOCK_OPER \\{ 1:\"[1-9][0-9]{3}\" \\}"), Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => room.IsRoomLocked(), 5f));
@@ -81,10 +81,10 @@ namespace Game.Tests
 		public void Plaza_GuildTaskRoom_ShowsTheTimeLeftAsHoursMinutesSeconds()
 		{
 			GroundRoom room = InPlaza(8);
-			UILabel label = Session.Find(DynamicUI.GetInstance().GroundRoomUI, "Main/GuildTaskTimer/TimeDown").GetComponent<UILabel>();
+			GroundRoomUIData screen = ScreenData(DynamicUI.GetInstance().GroundRoomUI);
 			Assert.True(room.IsGuildTaskRoom);
-			Assert.True(FrameLoop.Run(() => label.text == "1:2:4" || label.text == "1:2:5", 2f));
-			Assert.True(FrameLoop.Run(() => label.text == "1:2:3", 3f));
+			Assert.True(FrameLoop.Run(() => screen.GuildTaskTimeDown_Text == "1:2:4" || screen.GuildTaskTimeDown_Text == "1:2:5", 2f));
+			Assert.True(FrameLoop.Run(() => screen.GuildTaskTimeDown_Text == "1:2:3", 3f));
 		}
 
 		// Job 83: the plaza's song queue comes with the join (Mika's song, instance 501); the player's song choice
@@ -108,6 +108,11 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_TOP_GROUND_MUSIC { 1:502 }"));
 			Assert.True(FrameLoop.Run(() => QueuedSongs(room)[0] == 502, 5f));
 			Assert.Equal(1, room.GetChoosedSong(502).TopNum);
+		}
+
+		static GroundRoomUIData ScreenData(GUIGroundRoom screen)
+		{
+			return (GroundRoomUIData)typeof(GUIGroundRoom).GetField("m_UIData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
 		}
 
 		static long[] QueuedSongs(GroundRoom room)
