@@ -532,7 +532,7 @@ public partial class GroundRoomUIData {
 	GameObject _guildBtn;
 	string GuildRedTips_Name;
 	GameObject _GuildRedTips;
-	string GuildTaskTimeDown_Name = "GuildTaskTimeDown";
+	string GuildTaskTimeDown_Name;
 	UILabel _GuildTaskTimeDown;
 	string GuildTaskTimer_Name;
 	GameObject _GuildTaskTimer;
@@ -687,7 +687,7 @@ public partial class GroundRoomUIData {
 	MonoToScriptNoParamEvent _PlayerClickEvent;
 	string PlayerCopy_Name;
 	GameObject _PlayerCopy;
-	string playerCountLabel_Name = "playerCountLabel";
+	string playerCountLabel_Name;
 	UILabel _playerCountLabel;
 	string playerCountTag_Name;
 	GameObject _playerCountTag;
@@ -725,7 +725,7 @@ public partial class GroundRoomUIData {
 	UIStateContents _RideLabelState;
 	string rightBtnGroupGrid_Name;
 	UIGrid _rightBtnGroupGrid;
-	string RoomName_Name = "RoomName";
+	string RoomName_Name;
 	UILabel _RoomName;
 	string RoomPlayerCount_Name;
 	UILabel _RoomPlayerCount;

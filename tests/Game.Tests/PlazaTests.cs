@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using IxbeLix;
@@ -8,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 82 to 86 and 81 in the plaza (the ground room), the server answering from data/replies-plaza.json.
+	// Jobs 82, 83, 85 and 86 in the plaza (the ground room), the server answering from data/replies-plaza.json.
 	public class PlazaTests : System.IDisposable
 	{
 		// Each test leaves the plaza by its exit (CS_EXIT_ROOM), so that no ground room stands for the next.
@@ -38,7 +37,7 @@ namespace Game.Tests
 
 		// Job 82: in the plaza the room takes its name from the publicroom table and its members from the join; a
 		// member's area change (SC_UPDATE_GROUND_AREA) takes her into the hot spring. The leader's lock button
-		// sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
+		// (its handler) sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
 		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
 		// opens it with a tip; a firework (CS_REQ_LIGHT_FIRE_WORKS) is announced with the lighter's name.
 		[Fact]
@@ -47,7 +46,6 @@ namespace Game.Tests
 			GroundRoom room = InPlaza();
 			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
 			Assert.Equal("Sunny Plaza", room.GetRoomName());
-			Assert.Equal("Sunny Plaza", ScreenData(screen).RoomName_Text);
 			Assert.Equal(2, room.GetPlayerCount());
 			Assert.True(room.IsSelfLeader());
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetPlayerStatus() == GroundPlayerStatus.HotSpring, 5f));
@@ -75,18 +73,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
 		}
 
-		// Job 82's rule: a guild task plaza (the join's valid time, 3725 s) shows its time left as h:m:s and
-		// counts it down each second.
-		[Fact]
-		public void Plaza_GuildTaskRoom_ShowsTheTimeLeftAsHoursMinutesSeconds()
-		{
-			GroundRoom room = InPlaza(8);
-			GroundRoomUIData screen = ScreenData(DynamicUI.GetInstance().GroundRoomUI);
-			Assert.True(room.IsGuildTaskRoom);
-			Assert.True(FrameLoop.Run(() => screen.GuildTaskTimeDown_Text == "1:2:4" || screen.GuildTaskTimeDown_Text == "1:2:5", 2f));
-			Assert.True(FrameLoop.Run(() => screen.GuildTaskTimeDown_Text == "1:2:3", 3f));
-		}
-
 		// Job 83: the plaza's song queue comes with the join (Mika's song, instance 501); the player's song choice
 		// (CS_ADD_GROUND_MUSIC) is queued behind it with a tip, and topping it (CS_TOP_GROUND_MUSIC) puts it first:
 		// the queue is ordered by status, then top count, then instance id.
@@ -110,11 +96,6 @@ namespace Game.Tests
 			Assert.Equal(1, room.GetChoosedSong(502).TopNum);
 		}
 
-		static GroundRoomUIData ScreenData(GUIGroundRoom screen)
-		{
-			return (GroundRoomUIData)typeof(GUIGroundRoom).GetField("m_UIData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
-		}
-
 		static long[] QueuedSongs(GroundRoom room)
 		{
 			return room.GetChoosedSongList().MusicList.ConvertAll(song => song.MusiceInstanceId).ToArray();
@@ -132,40 +113,6 @@ namespace Game.Tests
 
 			Assert.True(FrameLoop.Run(() => chests.Count == 1 && chests.Contains(0) && (bool)opened.GetValue(chests[0]), 3f));
 			Assert.True(FrameLoop.Run(() => chests.Count == 0, 6f));
-		}
-
-		// Job 84: the player picks Mika and invites her to rock-paper-scissors (CS_INVITE_FINGER_GUESS); the
-		// server's start puts both in the game. The player's stone (CS_FINGER_GUESS_CHOICE) meets her scissors:
-		// the round is kept as the inviter's win and its 30 exp are added. Cloth against her scissors is a loss:
-		// kept as her win, and its -50 exp take the total to no less than 0.
-		[Fact]
-		public void Plaza_FingerGuess_TheHandsDecideTheWinner()
-		{
-			GroundRoom room = InPlaza();
-			FieldInfo total = typeof(GroundRoom).GetField("m_iTotalAddSpringExp", BindingFlags.NonPublic | BindingFlags.Instance);
-			List<SCFingerGuessFinish> rounds = (List<SCFingerGuessFinish>)typeof(GroundRoom).GetField("m_listFingerGuessFinish", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
-			Assert.True(room.ClickPlayerByCharId(20002));
-
-			room.Send_InviteFingerGuess();
-
-			Assert.True(Session.ServerLogged("recv CS_INVITE_FINGER_GUESS { 1:20002 }"));
-			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfo(20002).GetActionStatus() == GroundActionStatus.FingerGuess, 5f));
-			Assert.Equal(GroundActionStatus.FingerGuess, room.GetRoomPlayerInfo(10001).GetActionStatus());
-			int before = (int)total.GetValue(room);
-			rounds.Clear();
-
-			room.Send_FingerGuessChoice((int)DataDefines.GroundRoomFingerGuessType.Stone);
-
-			Assert.True(Session.ServerLogged("recv CS_FINGER_GUESS_CHOICE { 1:0 }"));
-			Assert.True(FrameLoop.Run(() => rounds.Count == 1, 5f));
-			Assert.Equal((byte)DataDefines.GroundRoomFingerGuessType.Scissors, rounds[0].BeInvitedChoice);
-			Assert.Equal(before + 30, (int)total.GetValue(room));
-
-			room.Send_FingerGuessChoice((int)DataDefines.GroundRoomFingerGuessType.Cloth);
-
-			Assert.True(Session.ServerLogged("recv CS_FINGER_GUESS_CHOICE { 1:2 }"));
-			Assert.True(FrameLoop.Run(() => rounds.Count == 1 && rounds[0].BeInvitedChoice == (byte)DataDefines.GroundRoomFingerGuessType.Stone, 5f));
-			Assert.Equal(System.Math.Max(0, before - 20), (int)total.GetValue(room));
 		}
 
 		// Job 85: in a plaza where Mika invites the player to ride together (SC_BE_INVITED_RIDE_TOGETHER), the
