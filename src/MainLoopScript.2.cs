@@ -41,6 +41,7 @@ public partial class MainLoopScript
         LotteryMgr.Instance.Update();
         FruitSlotsMgr.Instance.Update();
         Sington<LoverEffect>.Instance.Update();
+        MusicMgr.Instance.Update();
         MusicPlayerMgr.Instance.Update();
         MusicCoverLoader.Instance.Update();
         Performance.Instance.Update();

@@ -536,7 +536,7 @@ public partial class MusicMgr
     //需要下载的音乐列表
     private List<MusicListTabLine> m_lstNeedDownload = new List<MusicListTabLine>();
     //下载列表
-    private List<DownloadMusicItem> m_lstDownloading;
+    private List<DownloadMusicItem> m_lstDownloading = new List<DownloadMusicItem>();
     private float m_fStartTime;
     private static readonly MusicMgr s_Insance = new MusicMgr();
 

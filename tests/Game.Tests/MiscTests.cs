@@ -1,0 +1,57 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Jobs of the misc group from the lobby: the music player (job 20).
+	public class MiscTests
+	{
+		// The music player screen (GUIMusicPlayer, its prefab: the two scrolling name labels and the stop/next buttons
+		// of MusicPlayerEvent) over the lobby's background music (MusicPlayerMgr).
+		static GUIBase OpenMusicPlayer()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.MusicPlayer, GUIBase.EUIShowType.PopChild);
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MusicPlayer);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Next") != null, 10f));
+			FrameLoop.Step();
+			return screen;
+		}
+
+		// A click on a button after its click limit (the ini's default, 0.5 s) has passed.
+		static void Press(GUIBase screen, string path)
+		{
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(Session.Find(screen, path).gameObject);
+		}
+
+		// Job 20: the player plays only songs of the music list that are on the device: song 1, once downloaded from
+		// the server as the song screen downloads it (song 2 has no file). The next button starts a song at random
+		// from that pool and both name labels show its name; the stop button stops the music and a second press
+		// plays the song again.
+		[Fact]
+		public void MusicPlayer_PlaysDownloadedSongs_NextAndStop()
+		{
+			GUIBase screen = OpenMusicPlayer();
+			MusicPlayerMgr player = MusicPlayerMgr.Instance;
+			MusicMgr.Instance.DownloadMusic(1, null, null, 1);
+			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(1), 10f));
+			Assert.False(MusicMgr.Instance.IsExistMusic(2));
+
+			Press(screen, "Main/Next");
+			Assert.True(player.IsPlay);
+			Assert.Equal(1, player.CurrMusicData.M_wId);
+			Assert.Equal("Stand-in Song", Session.Find(screen, "Main/Panel/DragObject/MusicName1").GetComponent<UILabel>().text);
+			Assert.Equal("Stand-in Song", Session.Find(screen, "Main/Panel/DragObject/MusicName2").GetComponent<UILabel>().text);
+			AudioSource music = GameObject.Find("/CommonScript/SoundPlay/MusicPlayer").GetComponent<AudioSource>();
+			Assert.True(FrameLoop.Run(() => music.isPlaying && music.clip != null, 10f));
+
+			Press(screen, "Main/Stop");
+			Assert.False(player.IsPlay);
+			Assert.False(music.isPlaying);
+			Press(screen, "Main/Stop");
+			Assert.True(player.IsPlay);
+			Assert.True(FrameLoop.Run(() => music.isPlaying, 10f));
+		}
+	}
+}
