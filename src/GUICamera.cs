@@ -8,6 +8,7 @@ public class GUICamera : GUIBase
 	ImagePickerIOS mImagePickerIOS = null;
 
     //关闭
+    [MonoToScriptFunAttribute("GUICamera.ClickClose")]
     void ClickClose(MonoToScriptBase MonoParam)
     {
 		// Release the camera before the UI is destroyed, since nothing is done in OnDestroyUI.
@@ -18,6 +19,7 @@ public class GUICamera : GUIBase
     }
 
     //拍照
+    [MonoToScriptFunAttribute("GUICamera.ClickPhotograph")]
     void ClickPhotograph(MonoToScriptBase MonoParam)
     {
 		// The preview swaps to the save/cancel group whether or not a picker exists.
@@ -29,6 +31,7 @@ public class GUICamera : GUIBase
     }
 
     //取消
+    [MonoToScriptFunAttribute("GUICamera.ClickCancle")]
     void ClickCancle(MonoToScriptBase MonoParam)
     {
 		if (mImagePickerAndroid != null) {
@@ -39,6 +42,7 @@ public class GUICamera : GUIBase
     }
 
     //保存
+    [MonoToScriptFunAttribute("GUICamera.ClickSave")]
     void ClickSave(MonoToScriptBase MonoParam)
     {
 		if (mImagePickerAndroid != null)

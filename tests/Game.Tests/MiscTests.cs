@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs of the misc group from the lobby: the music player (job 20).
+	// Jobs of the misc group from the lobby: the music player (job 20) and the photo camera screen (job 88).
 	public class MiscTests
 	{
 		// The music player screen (GUIMusicPlayer, its prefab: the two scrolling name labels and the stop/next buttons
@@ -52,6 +52,34 @@ namespace Game.Tests
 			Press(screen, "Main/Stop");
 			Assert.True(player.IsPlay);
 			Assert.True(FrameLoop.Run(() => music.isPlaying, 10f));
+		}
+
+		// Job 88: the camera screen as the photo picker opens it (GUICamera; its prefab: the photo, the take group
+		// with the photograph and close buttons, the save group with cancel and save). It opens on the take group;
+		// photographing swaps to the save group, cancel swaps back, and save closes the screen. No device camera
+		// stands behind the shared photo picker here, so the buttons only swap the groups and close.
+		[Fact]
+		public void Camera_PhotographCancelSave_SwapGroupsAndClose()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.CameraUI, GUIBase.EUIShowType.Main);
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CameraUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "SavePhotoGroup/Save") != null, 10f));
+			FrameLoop.Step();
+			GameObject take = Session.Find(screen, "TakePhotoGroup").gameObject;
+			GameObject save = Session.Find(screen, "SavePhotoGroup").gameObject;
+			Assert.True(take.activeSelf);
+			Assert.False(save.activeSelf);
+
+			Press(screen, "TakePhotoGroup/Photograph");
+			Assert.False(take.activeSelf);
+			Assert.True(save.activeSelf);
+			Press(screen, "SavePhotoGroup/Cancel");
+			Assert.True(take.activeSelf);
+			Assert.False(save.activeSelf);
+			Press(screen, "TakePhotoGroup/Photograph");
+			Press(screen, "SavePhotoGroup/Save");
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 	}
 }
