@@ -1,16 +1,18 @@
+using IxbeLix;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs of the misc group from the lobby: the music player (job 20) and the photo camera screen (job 88).
+	// Jobs of the misc group from the lobby: the music player (job 20) the photo camera screen (job 88) and
+	// the competition record of a player's card (job 29), answered from data/replies-misc.json.
 	public class MiscTests
 	{
 		// The music player screen (GUIMusicPlayer, its prefab: the two scrolling name labels and the stop/next buttons
 		// of MusicPlayerEvent) over the lobby's background music (MusicPlayerMgr).
 		static GUIBase OpenMusicPlayer()
 		{
-			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			Assert.True(Session.ToLobby("data/replies-misc.json") || Session.InLobby(30f));
 			DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.MusicPlayer, GUIBase.EUIShowType.PopChild);
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MusicPlayer);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Next") != null, 10f));
@@ -61,7 +63,7 @@ namespace Game.Tests
 		[Fact]
 		public void Camera_PhotographCancelSave_SwapGroupsAndClose()
 		{
-			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			Assert.True(Session.ToLobby("data/replies-misc.json") || Session.InLobby(30f));
 			DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.CameraUI, GUIBase.EUIShowType.Main);
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CameraUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "SavePhotoGroup/Save") != null, 10f));
@@ -80,6 +82,46 @@ namespace Game.Tests
 			Press(screen, "TakePhotoGroup/Photograph");
 			Press(screen, "SavePhotoGroup/Save");
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		// Job 29: a player's card (BusinessCardMgr.ShowBusinessCard, as the friend list's card button) is asked for
+		// (CS_SHOW_BUSINESS_CARD_INFO) and the server's card holds the player's games and wins per mode; the card's
+		// competition button (BusinessCardEditorEvent.OnMyCompetitionClick) opens the competition screen, whose first
+		// three rows show each mode's name, games and win rate in percent with two decimals (3 of 4: 75.00%; no games:
+		// 0.00%); its close button closes it.
+		[Fact]
+		public void Competition_FromACard_ShowsGamesAndWinRates()
+		{
+			Assert.True(Session.ToLobby("data/replies-misc.json") || Session.InLobby(30f));
+			BusinessCardMgr cards = BusinessCardMgr.Instance;
+			cards.ShowBusinessCard(20005, false);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20005"));
+			Assert.True(FrameLoop.Run(() => cards.CurrBusinessCardInfo != null, 10f));
+			Assert.Equal(4, cards.CurrBusinessCardInfo.DynamicCount);
+
+			GameObject card = new GameObject("CompetitionBtn");
+			card.AddComponent<BusinessCardEditorEvent>();
+			card.SendMessage("OnMyCompetitionClick");
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CompetitionUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Competition/Grid/12") != null, 10f));
+			// The screen asks the manager for the card once its resources are set up, a moment after it shows.
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Competition/Grid/1/TotalCount").GetComponent<UILabel>().text != "", 5f));
+			// The twelve rows are clones of the hidden template, named by their index ("{0:00}" of the index's string).
+			string[] rows = { "1", "2", "3" };
+			string[][] shown = { new[] { "Rhythm", "4", "75.00%" }, new[] { "Traditional", "0", "0.00%" }, new[] { "Battle", "8", "12.50%" } };
+			for (int i = 0; i < 3; i++)
+			{
+				Transform row = Session.Find(screen, "Main/Competition/Grid/" + rows[i]);
+				Assert.Equal(shown[i][0], row.Find("Mode").GetComponent<UILabel>().text);
+				Assert.Equal(shown[i][1], row.Find("TotalCount").GetComponent<UILabel>().text);
+				Assert.Equal(shown[i][2], row.Find("WinRate").GetComponent<UILabel>().text);
+			}
+			Assert.False(Session.Find(screen, "Main/Competition/Grid/Info").gameObject.activeSelf);
+
+			Press(screen, "Main/CloseBtn");
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+			Object.Destroy(card);
+			cards.CloseUI();
 		}
 	}
 }
