@@ -238,5 +238,153 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
 			Assert.True(FrameLoop.Run(() => packets.RedPacketCount == 2, 5f));
 		}
+			// Job 73: opening the notifications asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices
+		// are the feed, newest first, all unread, on the notice screen. Answering a friend request removes its
+		// notice here and on the server (CS_DELETE_NOTIFICATION).
+		[Fact]
+		public void Notices_FeedNewestFirst_AndAnAnsweredRequestIsDeleted()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			NoticeSystem notices = NoticeSystem.Instance;
+
+			notices.OpenUI();
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_NOTIFICATION_LIST"));
+			Assert.True(FrameLoop.Run(() => notices.NoticeList.Count == 2, 5f));
+			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+			Assert.Equal(20002L, notices.NoticeList[1].charId);
+			Assert.False(notices.NoticeList[1].read);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().NoticeUI != null && DynamicUI.GetInstance().NoticeUI.IsCreate(), 5f));
+
+			notices.DeleteDynamic(20002, NotificationType.ADD_FRIEND);
+
+			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
+			Assert.Single(notices.NoticeList);
+			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+		}
+
+		// Job 73's top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world
+		// recruit CS_GUILD_WORLD_INVITE) opens the top notice screen, whose world marquee shows the notice's text
+		// from the message table; once it has scrolled past (clientcfg's notice speed) the marquee hides.
+		[Fact]
+		public void TopNotice_WorldNotice_ScrollsOnTheTopNoticeScreen()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+
+			GuildLogicMain.Instance.Send_CSGuildWorldInviteMsg();
+
+			Assert.True(Session.ServerLogged("recv CS_GUILD_WORLD_INVITE"));
+			GUITopSystemNotice screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().TopSystemNoticeUI) != null && screen.IsCreate(), 5f));
+			UILabel text = Session.Find(screen, "Main/WorldNotice/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => text.text == "Guild Moonwalkers is looking for dancers!", 5f));
+			ScrollTextCtrl marquee = Session.Find(screen, "Main/WorldNotice").GetComponent<ScrollTextCtrl>();
+			Assert.True(marquee.Visible);
+
+			Assert.True(FrameLoop.Run(() => !marquee.Visible, 10f));
+			Assert.Equal(0, marquee.textCount);
+		}
+			// Job 69: a player's photo album opens on the album screen, whose start asks for the photos
+		// (CS_PIC_SHOW); a like (CS_PIC_ACTION UP) counts on the photo and is remembered. The album's report
+		// button opens the report screen (invalid picture ticked); its send button reports the album's first
+		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
+		// report screen.
+		[Fact]
+		public void PhotoAlbum_LikeAndReport_GoOutForTheAlbumsPhotos()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			PhotoAlbumMgr album = PhotoAlbumMgr.Instance;
+
+			album.ShowUI(20002);
+
+			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:20002 2:0"));
+			Assert.True(FrameLoop.Run(() => album.PhotoCount == 2, 5f));
+			Assert.Equal("photos/20002/a.jpg", album.PhotoAlbumInfoList[0].Pic);
+
+			album.PhotoActionUp("photos/20002/a.jpg");
+
+			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:0 2:\"photos/20002/a.jpg\" 3:20002 }"));
+			Assert.True(FrameLoop.Run(() => album.PhotoAlbumInfoList[0].UpCount == 5, 5f));
+			Assert.True(album.photoAlbumLikeHateRecord.hasClickLike("photos/20002/a.jpg"));
+
+			Session.Click(Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/ReportBtn").gameObject);
+			GUIBase report = null;
+			Assert.True(FrameLoop.Run(() => (report = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ReportUI)) != null && report.IsCreate(), 5f));
+			Assert.True(Session.Find(report, "Main/Reasons/InvalidPic").GetComponent<UICheckbox>().isChecked);
+			Session.Type(Session.Find(report, "Main/Input").gameObject, "Not a dance photo");
+			Session.Click(Session.Find(report, "Main/SendBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_PICTURE_REPORT"));
+			string sent = Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_PICTURE_REPORT"));
+			sent = sent.Substring(0, sent.IndexOf('\n'));
+			foreach (string field in new[] { " 19:[\"2\"] ", " 20:20002 ", " 22:\"Not a dance photo\" ", " 24:1 ", " 30:\"photos/20002/a.jpg\" " })
+			{
+				Assert.True(sent.Contains(field), sent);
+			}
+			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
+		}
+			// Job 79: the invite screen's award info request (CS_FB_FRIEND_AWARD_INFO) brings the count of friends
+		// invited and the awards already taken; claiming the next award on the invited-success tab
+		// (CS_GET_FB_INVITE_AWARD) records it when the server grants it, and the next info request carries the
+		// server's version.
+		[Fact]
+		public void Facebook_InviteAwards_CountAndClaim()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			FBMgr fb = FBMgr.GetInstance();
+
+			fb.Send_CSFBFriendAwardInfoMsg(new CSFBFriendAwardInfoMsg());
+
+			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_AWARD_INFO"));
+			Assert.True(FrameLoop.Run(() => fb.HaveInvitedSuccessCount == 3, 5f));
+			Assert.Contains(1, fb.ReceivedAwardIdList);
+			Assert.DoesNotContain(2, fb.ReceivedAwardIdList);
+
+			fb.M_awardType = AwardType.invitedSuccess;
+			fb.SendFriendNumber(2);
+
+			Assert.True(Session.ServerLogged("recv CS_GET_FB_INVITE_AWARD { 1:2 "));
+			Assert.True(FrameLoop.Run(() => fb.ReceivedAwardIdList.Contains(2), 5f));
+
+			fb.Send_CSFBFriendAwardInfoMsg(new CSFBFriendAwardInfoMsg());
+
+			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_AWARD_INFO { 1:5 }"));
+		}
+
+		// Job 80: a share the share SDK reports done is told to the server (CS_CLICK_SHARE_BUTTON with the share's
+		// kind); the server's share trigger (SC_RALVILOR_TRIGGER_SHARE) is what the next successful Facebook
+		// share reports (CS_RALVILOR_SHARE_SUCC with its id).
+		[Fact]
+		public void Share_DoneShare_IsReportedAndTheServersTriggerIsCredited()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			ShareManager share = ShareManager.m_Instance;
+			share.SetShareType(ShareType.Friend);
+
+			share.ShareCallBack(true);
+
+			Assert.True(Session.ServerLogged("recv CS_CLICK_SHARE_BUTTON { 1:1"));
+			Assert.True(Session.ServerLogged("send SC_RALVILOR_TRIGGER_SHARE"));
+			FrameLoop.Run(() => false, 0.5f);
+
+			share.FBShareCallBack(true);
+
+			Assert.True(Session.ServerLogged("recv CS_RALVILOR_SHARE_SUCC { 1:12 }"));
+		}
+
+		// Job 80's rule: a recommendation share is not reported to the server.
+		[Fact]
+		public void Share_RecommendShare_IsNotReported()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			ShareManager share = ShareManager.m_Instance;
+			int reported = Session.ServerLogCount("recv CS_CLICK_SHARE_BUTTON");
+			share.SetShareType(ShareType.Recommend);
+
+			share.ShareCallBack(true);
+			FrameLoop.Run(() => false, 0.5f);
+
+			Assert.Equal(reported, Session.ServerLogCount("recv CS_CLICK_SHARE_BUTTON"));
+		}
 	}
 }
