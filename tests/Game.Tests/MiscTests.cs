@@ -1,10 +1,9 @@
-using IxbeLix;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs of the misc group from the lobby: the music player (job 20) the photo camera screen (job 88) and
+	// Jobs of the misc group from the lobby: the music player (job 20), the photo camera screen (job 88) and
 	// the competition record of a player's card (job 29), answered from data/replies-misc.json.
 	public class MiscTests
 	{
