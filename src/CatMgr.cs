@@ -6,14 +6,14 @@ public class CatMgr
 {
     public int m_luckFreeDrawTime;
     public int m_luckSumTime;
-    public List<short> m_listVip;
+    public List<short> m_listVip = new List<short>();
     public short m_version;
     public int m_versionMsg;
 
     public int m_curId;
 
     public LuckCatInfo m_info;
-    public List<LuckCatSuccessInfo> m_infoList;
+    public List<LuckCatSuccessInfo> m_infoList = new List<LuckCatSuccessInfo>();
 
     public long m_endTime;
     public float m_startTime;
@@ -48,7 +48,6 @@ public class CatMgr
         m_versionMsg = 0;
 
         m_bTop = false;
-        // Assumes a panel message has already filled both lists; before that they are null.
         m_infoList.Clear();
         m_listVip.Clear();
         m_bCallMoney = false;

@@ -6,13 +6,13 @@ using IxbeLix;
 
 public class ChatContactInfoMgr {
 	private bool isLoad = false;
-	private List<ChatContactInfo> m_listFriendInfo = null;
-	private List<ChatContactInfo> m_listAttentionInfo = null;
-	private List<ChatContactInfo> m_listCloseFriendInfo = null;
-	private List<ChatContactInfo> m_listLoverInfo = null;
-	private List<ChatContactInfo> m_listPartnerInfo = null;
-	private List<ChatContactInfo> m_listCompanyInfo = null;
-	private List<ChatContactInfo> m_listWhisperInfo = null;
+	private List<ChatContactInfo> m_listFriendInfo = new List<ChatContactInfo>();
+	private List<ChatContactInfo> m_listAttentionInfo = new List<ChatContactInfo>();
+	private List<ChatContactInfo> m_listCloseFriendInfo = new List<ChatContactInfo>();
+	private List<ChatContactInfo> m_listLoverInfo = new List<ChatContactInfo>();
+	private List<ChatContactInfo> m_listPartnerInfo = new List<ChatContactInfo>();
+	private List<ChatContactInfo> m_listCompanyInfo = new List<ChatContactInfo>();
+	private List<ChatContactInfo> m_listWhisperInfo = new List<ChatContactInfo>();
 	
 	private ERelationType m_eChatType = ERelationType.Friend;
 	

@@ -86,7 +86,7 @@ public partial class GroundRoom
 
 	private List<IxbeLix.SCFingerGuessFinish> m_listFingerGuessFinish = new List<IxbeLix.SCFingerGuessFinish>();
 	private EGroundEntryType m_curEntryType;
-	private List<GameObject> m_fireworksEffectRootList;
+	private List<GameObject> m_fireworksEffectRootList = new List<GameObject>();
 	private List<long> m_otherFingerGuessInviteCharIdList = new List<long>();
 
 	private Dictionary<int, IxbeLix.BoxData> m_SpringBoxDict = new Dictionary<int, IxbeLix.BoxData>();
