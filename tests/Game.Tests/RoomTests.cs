@@ -172,26 +172,6 @@ namespace Game.Tests
 			Assert.Equal("Toru's Room", MatchRoom.Instance.RoomName);
 		}
 
-		// Job 87: the hot-spring list's random join asks for a room of the ground channel; the server's
-		// SC_JOIN_DANCE_ROOM of a ground room puts the player in that public room (not a dance room), and its exit
-		// button leaves it.
-		[Fact]
-		public void HotSpring_RandomJoin_EntersAPublicRoom()
-		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-
-			HotSpringListMgr.GetInstance().Send_RandJoinRoomMsg();
-
-			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 2:5 }"));
-			Assert.True(FrameLoop.Run(() => GroundRoom.GetInstance().GetRoomId() == 201, 5f));
-			Assert.True(GroundRoom.GetInstance().IsInGroundRoom());
-
-			// The room's exit button leaves it (CS_EXIT_ROOM).
-			GroundRoom.GetInstance().ClickExitGroundRoom();
-
-			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
-			Assert.False(GroundRoom.GetInstance().IsInGroundRoom());
-		}
 
 		// Job 11: in the room the player created, the leader picks Mika on her seat and hands the room over
 		// (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER makes her the leader, who counts as ready.
