@@ -135,6 +135,7 @@ using UnityEngine;
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGameMain.OnClickShareBtn")]
     void OnClickShareBtn(MonoToScriptBase MonoParam)
     {
         // The move plays with the negated flag, so the first click plays the tween in reverse.
@@ -142,6 +143,7 @@ using UnityEngine;
         m_UIData.ShareBtnMove.Play(!m_ShareBtn);
     }
 
+    [MonoToScriptFunAttribute("GUIGameMain.OnClickFBInviteBtn")]
     void OnClickFBInviteBtn(MonoToScriptBase MonoParam)
     {
         VNChannelLogic.Instance.FriendOrigin = VNCons.VN_FRIENDORIGIN_FB;
@@ -150,6 +152,7 @@ using UnityEngine;
         DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.FBInviteUI, GUIBase.EUIShowType.Main);
     }
 
+    [MonoToScriptFunAttribute("GUIGameMain.OnClickZaloInviteBtn")]
     void OnClickZaloInviteBtn(MonoToScriptBase MonoParam)
     {
         VNChannelLogic.Instance.FriendOrigin = VNCons.VN_FRIENDORIGIN_ZL;
@@ -294,6 +297,7 @@ using UnityEngine;
     bool m_bOutInBtnState = false;
     bool m_bOutInBtnShouldShowTip = false;
    
+    [MonoToScriptFunAttribute("GUIGameMain.ClickOutInBtn")]
     void ClickOutInBtn(MonoToScriptBase MonoParam)
     {
         m_bOutInBtnState = !m_bOutInBtnState;
@@ -369,6 +373,7 @@ using UnityEngine;
         EventMgr.Instance.RegisterEvent(EEventType.OnReplayStartCallback, OnReplayStartCallback);
         EventMgr.Instance.RegisterEvent(EEventType.OnRePlay, OnReplayStop);
         EventMgr.Instance.RegisterEvent(EEventType.UpdateActivityBtnState, UpdateActivityBtnState);
+        EventMgr.Instance.RegisterEvent(EEventType.ActivityBtnTimeOut, OnActivityBtnTimeOut);
         EventMgr.Instance.RegisterEvent(EEventType.UpdateMainUILeftBtnGroup, UpdateLeftBtnGroup);
         EventMgr.Instance.RegisterEvent(EEventType.HideMainPageFashionCenterNew, HideMainPageFashionNew);
         EventMgr.Instance.RegisterEvent(EEventType.HideMainPageSynthNew, HideMainPageSynthNew);
@@ -752,6 +757,12 @@ using UnityEngine;
         UpdateTopRightBtnPosition();
     }
 
+    // 按钮倒计时结束，重新请求按钮状态
+    void OnActivityBtnTimeOut(object objParam)
+    {
+        MainBtnStateMgr.Instance.Send_CSBtnStateMsg();
+    }
+
     void RequestTaskData()
     {
         m_hasReqTaskData = true;
@@ -848,6 +859,7 @@ using UnityEngine;
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch, SwitchButtonGroup);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateMainUILeftBtnGroup, UpdateLeftBtnGroup);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateActivityBtnState, UpdateActivityBtnState);
+        EventMgr.Instance.UnRegisterEvent(EEventType.ActivityBtnTimeOut, OnActivityBtnTimeOut);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateBGMusicName,SetMusicName);
         EventMgr.Instance.UnRegisterEvent(EEventType.Update_Game_Line, UpdateGameLine);
         EventMgr.Instance.UnRegisterEvent(EEventType.TaskStateChange, UpdateTaskState);

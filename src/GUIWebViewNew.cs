@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class GUIWebViewNew : GUIBase
 {
-    public WebViewUIData m_UIData = null;
+    public WebViewUIData m_UIData = new WebViewUIData();
 
     #region instance
     private static GUIWebViewNew m_Instance = null;

@@ -59,6 +59,36 @@ namespace Game.Tests
 			Assert.Equal("AvatarObject", PlayerControl.GetInstance().ControlPlayer.gameObject.transform.parent.name);
 		}
 
+		// A user's click on a lobby button (its prefab's button message to the handler GUIGameMain registers) opens
+		// the button's screen: the sign-in and task buttons of the top-right row, the settings button of the scaling
+		// group and the bind-phone button, which the server's phone-bind notice at login shows. The collapse button
+		// folds the top-right rows.
+		[Fact]
+		public void LobbyButtons_OpenTheirScreens()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			string[] buttons = { TopRight + "BtnGroup/SignInBtn", TopRight + "BtnGroup/TaskBtn",
+				"GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn", "GameMainUI/TopButtonGroup/BindPhoneButton" };
+			GUIDefines.UI_ASSET_ID[] screens = { GUIDefines.UI_ASSET_ID.Active_SignIn, GUIDefines.UI_ASSET_ID.TaskUI,
+				GUIDefines.UI_ASSET_ID.SYSSETTINGS, GUIDefines.UI_ASSET_ID.BindPhoneUI };
+			for (int i = 0; i < buttons.Length; i++)
+			{
+				Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+				Transform button = Lobby(buttons[i]);
+				Assert.True(button.gameObject.activeInHierarchy, buttons[i]);
+				Session.Click(button.gameObject);
+				GUIDefines.UI_ASSET_ID screen = screens[i];
+				Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(screen), 10f), screen.ToString());
+				FrameLoop.Step();
+				DynamicUI.GetInstance().ReturnToRootUI();
+			}
+
+			Transform up = Lobby(TopRight + "OutInBtn/Up");
+			bool folded = up.gameObject.activeSelf;
+			Session.Click(Lobby(TopRight + "OutInBtn").gameObject);
+			Assert.Equal(!folded, up.gameObject.activeSelf);
+		}
+
 		// The lobby's start asks for the puzzles too; a puzzle whose pieces are all in the bag puts the red dot on the
 		// jigsaw button, and while the red dot shows, the button's hot mark from the icon states stays hidden.
 		[Fact]
