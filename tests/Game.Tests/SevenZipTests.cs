@@ -54,5 +54,22 @@ namespace Game.Tests
 
 			Assert.Null(Coder.DecompressData(packed));
 		}
+
+		// A damaged input gives null, and the same instance's next call still gives the right bytes: the coder keeps
+		// nothing of the failed call for the next one.
+		[Fact]
+		public void DecompressData_AfterDamagedInput_GivesTheSameBytesAgain()
+		{
+			byte[] data = Sample();
+			byte[] packed = Coder.CompressData(data, data.Length);
+			byte[] damaged = (byte[])packed.Clone();
+			for (int i = 40; i < damaged.Length; i += 3)
+				damaged[i] ^= 0x5A;
+
+			Coder.DecompressData(damaged);
+			Assert.Null(Coder.DecompressData(new byte[0]));
+
+			Assert.Equal(data, Coder.DecompressData(packed));
+		}
 	}
 }
