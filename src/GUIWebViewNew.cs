@@ -79,6 +79,7 @@ public class GUIWebViewNew : GUIBase
     #endregion
 
     #region event proc
+    [MonoToScriptFunAttribute("GUIWebViewNew.CloseWebView")]
     public void CloseWebView(MonoToScriptBase pMonoParam)
     {
             ClientLog.Instance.LogError("webView1 is delete");

@@ -89,6 +89,21 @@ namespace Game.Tests
 			Assert.Equal(!folded, up.gameObject.activeSelf);
 		}
 
+		// The questionnaire button opens its web page: newbasecfg's questionnaire address with the character's id and
+		// level filled in (the stand-in web view shows nothing); the page's close button closes it.
+		[Fact]
+		public void QuestionnaireButton_OpensItsWebPage()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Session.Click(Lobby(TopRight + "BtnGroup/AskWebBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+			Assert.Equal("http://127.0.0.1:18810/questionnaire.html?char=10001&lv=1", WebViewUI_Mgr.GetInstance().currentULR);
+
+			Session.Click(Session.Find(DynamicUI.GetInstance().WebViewUI, "Title/CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+		}
+
 		// The lobby's start asks for the puzzles too; a puzzle whose pieces are all in the bag puts the red dot on the
 		// jigsaw button, and while the red dot shows, the button's hot mark from the icon states stays hidden.
 		[Fact]
