@@ -36,6 +36,12 @@ public class GUISysSettings : GUIBase
         EventMgr.Instance.RegisterEvent(EEventType.SDK_ZENVALOR_HASUSERMSG, handleZenvalorUserNews);
 
         m_NormalUI = new SysSettingsNormalUI(m_strUIRoot);
+        // 打开时显示保存的音量和图形设置
+        SetGameVolumeSliderValue(SysSettingsLogic.Instance.SysSettingData.MusicVolume);
+        SetGameVolumePercentText(SysSettingsLogic.Instance.SysSettingData.MusicVolume);
+        SetEfxVolumeSliderValue(SysSettingsLogic.Instance.SysSettingData.SoundVolume);
+        SetEfxVolumePercentText(SysSettingsLogic.Instance.SysSettingData.SoundVolume);
+        SetGraphicsSliderValue(SysSettingsLogic.Instance.SysSettingData.GraphicsQuality / 2.0f);
 
         // The normal panel is shown at once, before the main object lookup below.
         SwitchSettingsType(ESysSettingsType.Normal);

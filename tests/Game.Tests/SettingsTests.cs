@@ -11,13 +11,14 @@ namespace Game.Tests
 	{
 		const string Normal = "MainUI/BaseSettingGroup/NormalPanel/";
 
-		// The lobby's settings button (GUIGameMain.OnClickSystemSetting) opens the screen.
+		// A click on the lobby's settings button (GUIGameMain.OnClickSystemSetting) opens the screen.
 		static GUISysSettings OpenScreen()
 		{
 			// After a change of server the game's own login from the login screen may still be on its way when
 			// Session's login gives up; it reaches the lobby.
 			Assert.True(Session.ToLobby() || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSystemSetting", null);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
 			FrameLoop.Step();
 			return DynamicUI.GetInstance().SysSettingsUI;
@@ -30,9 +31,9 @@ namespace Game.Tests
 			Session.Click(button);
 		}
 
-		// Job 7: the music slider (its percent shown), the world-chat switch (sent at once as CS_SETTINGS) and the
-		// stranger-gift-effect switch (sent in the packed options of CS_OPTION_SET_SAVE when the screen closes); the
-		// game keeps the values and saves the base settings to PlayerPrefs.
+		// Job 7: the music slider (its percent shown, both shown again on reopening), the world-chat switch (sent at
+		// once as CS_SETTINGS) and the stranger-gift-effect switch (sent in the packed options of CS_OPTION_SET_SAVE
+		// when the screen closes); the game keeps the values and saves the base settings to PlayerPrefs.
 		[Fact]
 		public void Settings_ChangedAndClosed_AreSentAndKept()
 		{
@@ -44,8 +45,8 @@ namespace Game.Tests
 			int chatCount = Session.ServerLogCount(chatSent);
 			int savedCount = Session.ServerLogCount(saved);
 
-			Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>().sliderValue = 0.3f;
-			Assert.Equal("30", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
+			Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>().sliderValue = 0.07f;
+			Assert.Equal("7", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, Normal + "Switch7").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(chatSent) == chatCount + 1, 10f));
 			Session.Click(Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").gameObject);
@@ -53,10 +54,17 @@ namespace Game.Tests
 
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(saved) == savedCount + 1, 10f));
-			Assert.Equal(0.3f, SysSettingsLogic.Instance.SysSettingData.MusicVolume);
+			Assert.Equal(0.07f, SysSettingsLogic.Instance.SysSettingData.MusicVolume);
 			Assert.Equal(!web, SysSettingsLogic.Instance.LimitWeb);
 			Assert.Equal(!gift, Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT));
-			Assert.StartsWith("0:0.3;", ConfigDB.ReadSysSetting());
+			Assert.StartsWith("0:0.07;", ConfigDB.ReadSysSetting());
+
+			// Reopened, the screen shows the saved volume on its slider and percent.
+			screen = OpenScreen();
+			Assert.Equal(0.07f, Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>().sliderValue);
+			Assert.Equal("7", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
 		// The rule: the graphics slider (0..1) maps to the levels 0..2 by rounding slider×2, and the arrows step the
