@@ -92,6 +92,7 @@ public class GUICreatePlayerMain : GUIBase
 		CreatePlayerLogic.Instance.panel = null;
 	}
 
+	[MonoToScriptFunAttribute("GUICreatePlayerMain.OnSelectSex")]
 	private void OnSelectSex(MonoToScriptBase MonoParam)
 	{
 		byte uIParam1Int = (byte)MonoParam.GetUIParam1Int(0);
@@ -103,6 +104,7 @@ public class GUICreatePlayerMain : GUIBase
 		}
 	}
 
+	[MonoToScriptFunAttribute("GUICreatePlayerMain.OnSelectModel")]
 	private void OnSelectModel(MonoToScriptBase MonoParam)
 	{
 		string uIParam1String = MonoParam.GetUIParam1String();

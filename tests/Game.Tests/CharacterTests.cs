@@ -34,12 +34,25 @@ namespace Game.Tests
 			Session.Click(box.Find("OKBtn").gameObject);
 		}
 
-		// The random button asks for another name and shows it; the user types a name and confirms; the server
-		// creates the character and its user info leads to the lobby with the typed name.
+		// The sex tabs and look buttons choose a look (noviceavatar: two looks a sex) and show its introduction: the
+		// boy's tab his first look, his second look button that one, the girl's tab her first look. The random button
+		// asks for another name and shows it; the user types a name and confirms; the server creates the character
+		// with the chosen look, and its user info leads to the lobby with the typed name.
 		[Fact]
 		public void CreateCharacter_WithRandomThenTypedName_EntersTheLobbyWithTheName()
 		{
 			GUICreatePlayerMain screen = ToCreateScreen();
+			UILabel intro = Session.Find(screen, "Main/Desc").GetComponent<UILabel>();
+			Session.Click(Session.Find(screen, "Main/Sex/Boy").gameObject);
+			Assert.Equal(0, CreatePlayerLogic.Instance.CreateData.Sex);
+			Assert.Equal(1, CreatePlayerLogic.Instance.CreateData.ModelId);
+			Session.Click(Session.Find(screen, "Main/BoyModels/Model_2").gameObject);
+			Assert.Equal(2, CreatePlayerLogic.Instance.CreateData.ModelId);
+			Assert.True(FrameLoop.Run(() => intro.text == "The idol: bright stage smile.", 10f));
+			Session.Click(Session.Find(screen, "Main/Sex/Girl").gameObject);
+			Assert.Equal(1, CreatePlayerLogic.Instance.CreateData.Sex);
+			Assert.Equal(3, CreatePlayerLogic.Instance.CreateData.ModelId);
+			Assert.True(FrameLoop.Run(() => intro.text == "The pop star: sings as she dances.", 10f));
 			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:2 }", Session.ServerLog);
 			int asks = Session.ServerLogCount("recv CS_RAND_CHAR_NAME");
 			Session.Type(Session.Find(screen, "Main/Name/InputName").gameObject, "x");
@@ -49,7 +62,7 @@ namespace Game.Tests
 
 			TypeAndConfirm(screen, "Moonwalker");
 			Assert.True(Session.ServerLogged("recv CS_CREATE_NEW_CHAR"));
-			Assert.Matches("recv CS_CREATE_NEW_CHAR \\{ 1:2 .*4:\"Moonwalker\" \\}", Session.ServerLog);
+			Assert.Matches("recv CS_CREATE_NEW_CHAR \\{ 1:1 2:3 .*4:\"Moonwalker\" \\}", Session.ServerLog);
 			Assert.True(Session.InLobby(30f));
 			Assert.Null(CreatePlayerLogic.Instance.panel);
 			Assert.Equal("Moonwalker", ControlPlayer.UserInfo.Name);
