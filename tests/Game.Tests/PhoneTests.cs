@@ -49,7 +49,7 @@ namespace Game.Tests
 			Session.Type(Session.Find(screen, "Main/PhoneInput").gameObject, Number);
 			Session.Click(Session.Find(screen, "Main/GetCodeBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(asked) == askedCount + 1, 10f));
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text == "A verification code has been sent to your phone.", 10f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("A verification code has been sent to your phone."), 10f));
 			Assert.True(CoolingDown(screen));
 
 			Session.Type(Session.Find(screen, "Main/CodeInput").gameObject, "1234");
