@@ -13,7 +13,7 @@ public class AchievementAward_UIData
     /// is assigned in this class, so each matches only an export whose VariableName equals the
     /// field's current value.
     /// </summary>
-    private string achieveItemGO_Name;
+    private string achieveItemGO_Name = "achieveItemGO";
     private GameObject _achieveItemGO; 
     public GameObject achieveItemGO
     {
@@ -29,7 +29,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string aDesc_Name;
+    private string aDesc_Name = "aDesc";
     private UILabel _aDesc; 
     public UILabel aDesc
     {
@@ -43,7 +43,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string aNameLabel_Name;
+    private string aNameLabel_Name = "aNameLabel";
     private UILabel _aNameLabel; 
     public UILabel aNameLabel
     {
@@ -57,7 +57,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string aPointLabel_Name;
+    private string aPointLabel_Name = "aPointLabel";
     private UILabel _aPointLabel; 
     public UILabel aPointLabel
     {
@@ -71,7 +71,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string aProgressLabel_Name;
+    private string aProgressLabel_Name = "aProgressLabel";
     private UILabel _aProgressLabel; 
     public UILabel aProgressLabel
     {
@@ -85,7 +85,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string aProgressSlider_Name;
+    private string aProgressSlider_Name = "aProgressSlider";
     private UISlider _aProgressSlider; 
     public UISlider aProgressSlider
     {
@@ -99,7 +99,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string awardItemContent_Name;
+    private string awardItemContent_Name = "awardItemContent";
     private UIItemContent _awardItemContent; 
     public UIItemContent awardItemContent
     {
@@ -113,7 +113,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string finishBg_Name;
+    private string finishBg_Name = "finishBg";
     private GameObject _finishBg; 
     public GameObject finishBg
     {
@@ -127,7 +127,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string finishTag_Name;
+    private string finishTag_Name = "finishTag";
     private GameObject _finishTag; 
     public GameObject finishTag
     {
@@ -141,7 +141,7 @@ public class AchievementAward_UIData
         }
     }
     
-    private string getAwardTag_Name;
+    private string getAwardTag_Name = "getAwardTag";
     private GameObject _getAwardTag; 
     public GameObject getAwardTag
     {

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 /// </summary>
 public class DailyTaskItemCopy_UIData
 {
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
 	private string awardContent_Name = "awardContent";
 	private GameObject _awardContent = null;
@@ -250,8 +250,7 @@ public class DailyTaskItemCopy_UIData
 	}
 
 	/// <summary>
-	/// Init must run before the accessors return real widgets. IconDisplay must already be
-	/// assigned, because it is dereferenced at the end.
+	/// Init must run before the accessors return real widgets.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Init(GameObject InRoot)

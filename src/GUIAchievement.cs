@@ -72,6 +72,7 @@ public class GUIAchievement : GUIBase
     /// 競技を選ばれた
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAchievement.ShowAthleticsDetail")]
     void ShowAthleticsDetail(MonoToScriptBase MonoParam)
     {
         if (m_curType != EAchieveType.COMPETE)
@@ -87,6 +88,7 @@ public class GUIAchievement : GUIBase
     /// 件服を選ばれた
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAchievement.ShowClothingDetail")]
     void ShowClothingDetail(MonoToScriptBase MonoParam)
     {
         if (m_curType != EAchieveType.AVATAR)
@@ -102,6 +104,7 @@ public class GUIAchievement : GUIBase
     /// カイル選ばれた
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAchievement.ShowSocialDetail")]
     void ShowSocialDetail(MonoToScriptBase MonoParam)
     {
         if (m_curType != EAchieveType.SOCIAL)
@@ -117,6 +120,7 @@ public class GUIAchievement : GUIBase
     /// その他を選ばれた
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAchievement.ShowOtherDetail")]
     void ShowOtherDetail(MonoToScriptBase MonoParam)
     {
         if (m_curType != EAchieveType.OTHER)

@@ -24,6 +24,7 @@ public class GUITask : GUIBase
     /// <summary>
     /// The tab's first UI parameter holds the ETaskType value as an int.
     /// </summary>
+    [MonoToScriptFunAttribute("GUITask.OnClickTabBtn")]
     void OnClickTabBtn(MonoToScriptBase MonoParam)
     {
         int iTaskType = MonoParam.GetUIParam1Int(0);
@@ -54,6 +55,7 @@ public class GUITask : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITask.OnClickGotoBtn")]
     void OnClickGotoBtn(MonoToScriptBase MonoParam)
     {
         int iSystemId = MonoParam.GetProgramParam1Int(0);
@@ -64,6 +66,7 @@ public class GUITask : GUIBase
     /// Closing mid-claim finishes the claim first so the manager's claim flag is not left set; also
     /// called with null when the server turns the feature off.
     /// </summary>
+    [MonoToScriptFunAttribute("GUITask.OnClickCloseBtn")]
     void OnClickCloseBtn(MonoToScriptBase MonoParam)
     {
         if (DailyTaskMgr.GetInstance().IsGettingAward)

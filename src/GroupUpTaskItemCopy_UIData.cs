@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public class GroupUpTaskItemCopy_UIData
 {
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
     private string groupUpAwardCopyGo_Name = @"groupUpAwardCopyGo";
     private GameObject _groupUpAwardCopyGo;

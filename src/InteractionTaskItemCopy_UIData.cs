@@ -11,7 +11,7 @@ using IxbeLix;
 /// </summary>
 public class InteractionTaskItemCopy_UIData
 {
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
 	private string interaction_bg_Icon_Name = "interaction_bg_Icon";
 

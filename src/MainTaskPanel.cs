@@ -15,6 +15,14 @@ public class MainTaskPanel
 	private GameObject m_getAwardGo;
 	private int m_scaleUID;
 
+	public MainTaskPanel()
+	{
+		MonoToScript.GetInstance().RegisterFunction("MainTaskPanel.ClickGetAwardBtn", OnClickGetAwardBtn);
+		MonoToScript.GetInstance().RegisterFunction("GUITask.ClickGotoBtn", OnGoToBtnClick);
+		MonoToScript.GetInstance().RegisterFunction("GUITask.ClicktipsBtn", OnClickTipsBtn);
+		MonoToScript.GetInstance().RegisterFunction("GUITask.ClosetipsBtn", OnCloseTipsBtn);
+	}
+
 	/// <summary>
 	/// Unregisters the click callbacks by name. This runs on the finalizer thread at a time chosen
 	/// by the garbage collector, not when the panel closes.

@@ -12,6 +12,12 @@ public class SocialTaskPanel
     int m_scaleUID;
     GameObject m_getAwardGo;
 
+    public SocialTaskPanel()
+    {
+        MonoToScript.GetInstance().RegisterFunction("InteractionTaskPanel.ClickGetAwardBtn", OnClickGetAwardBtn);
+        MonoToScript.GetInstance().RegisterFunction("InteractionTask.ClickGotoBtn", OnGoToBtnClick);
+    }
+
     /// <summary>
     /// Finalizer runs on the GC thread at an unpredictable time, not when the panel closes.
     /// </summary>

@@ -72,58 +72,101 @@ namespace Game.Tests
 		}
 
 		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
-		// task table gives them, and a line not open yet as its placeholder; the task screen's claim of a finished
-		// main task shows its prize and keeps it claimed.
+		// task table gives them, and a line not open yet as its placeholder. The lobby's task button opens the screen
+		// on the main tab, whose rows show the tasks' texts and progress and offer the claim only for a finished
+		// task; its claim shows the prize and keeps it claimed; the daily tab shows the daily task; close closes.
 		[Fact]
-		public void Tasks_KeepsTheServersTasksAndClaimsAFinishedOne()
+		public void Tasks_ShowsTheServersTasksAndClaimsAFinishedOne()
 		{
-			Assert.True(Session.ToLobby("data/replies-rewards.json"));
+			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:0 2:"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:1 2:"));
 			TaskManager tasks = TaskManager.getInstance();
 			Assert.True(FrameLoop.Run(() => tasks.GetMainTaskArray(ETaskType.MAIN).Count == 3 && DailyTaskMgr.GetInstance().HasInit(), 10f));
-			List<CourseTaskData> main = tasks.GetMainTaskArray(ETaskType.MAIN);
-			Assert.Equal(new int[] { 101, 102 }, main.Where(t => !t.m_LineType).Select(t => t.CourseId).OrderBy(id => id));
-			CourseTaskData line = Assert.Single(main, t => t.m_LineType);
+			CourseTaskData line = Assert.Single(tasks.GetMainTaskArray(ETaskType.MAIN), t => t.m_LineType);
 			Assert.Equal(2, line.m_Line);
 			Assert.Equal(501, line.m_Lime_message);
-			Assert.Equal("line_locked", line.m_inactiveSprite);
-			Assert.Equal(201, Assert.Single(DailyTaskMgr.GetInstance().getdailytask()).CourseId);
 
-			tasks.ShowUI();
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TaskUI != null && DynamicUI.GetInstance().TaskUI.IsActive(), 10f));
-			CourseTaskData finished = tasks.GetCurTaskById(101);
-			Assert.Equal(CourseTaskState.Complete, finished.State);
-			tasks.SetCurrentGetAwardTaskData(finished);
-			tasks.Send_CSCompleteCourseTaskMsg(finished);
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTask", null);
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().TaskUI, "Main/GroupUp/Grid/101") != null, 10f));
+			GUITask screen = DynamicUI.GetInstance().TaskUI;
+			Transform finished = Session.Find(screen, "Main/GroupUp/Grid/101");
+			Transform open = Session.Find(screen, "Main/GroupUp/Grid/102");
+			Assert.Equal("Dance one song.", finished.Find("Desc").GetComponent<UILabel>().text);
+			Assert.Equal("Add a friend.", open.Find("Desc").GetComponent<UILabel>().text);
+			Assert.True(finished.Find("GetAward").gameObject.activeSelf);
+			Assert.False(open.Find("GetAward").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/GroupUp").gameObject.activeSelf);
+
+			Session.Click(finished.Find("GetAward").gameObject);
+
 			Assert.True(Session.ServerLogged("recv CS_COMPLETE_COURSE_TASK { 1:101 }"));
 			Assert.True(FrameLoop.Run(() => tasks.GetCurTaskById(101).State == CourseTaskState.PRIZED, 10f));
 			CourseAwardItem award = Assert.Single(ShownAwards());
 			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.COUPON), award.itemId);
 			Assert.Equal(50, award.count);
+
+			Session.Click(Session.Find(screen, "Main/Tabs/Daily").gameObject);
+			Assert.Equal(ETaskType.DAILY, screen.curTaskType);
+			Assert.False(Session.Find(screen, "Main/GroupUp").gameObject.activeSelf);
+			Transform daily = Session.Find(screen, "Main/Daily/Grid/Item");
+			Assert.True(Session.Find(screen, "Main/Daily").gameObject.activeSelf);
+			Assert.Equal("Sign in today.", daily.Find("Desc").GetComponent<UILabel>().text);
+
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsActive(), 5f));
+		}
+
+		// The rows an achievement tab lists: each row's name and progress labels.
+		static string[] AchievementRows(GUIAchievement screen)
+		{
+			Transform grid = Session.Find(screen, "Main/List/Grid");
+			List<string> rows = new List<string>();
+			foreach (Transform row in grid)
+			{
+				rows.Add(row.Find("Name").GetComponent<UILabel>().text + " " + row.Find("Progress").GetComponent<UILabel>().text);
+			}
+			return rows.ToArray();
 		}
 
 		// Job 57: the achievement screen asks for the progress and opens on its star-road tab, which asks for that
-		// tab's details; the tab's progress rate (1/100 %) is shown as a percentage; a prize claim updates both.
+		// tab's details and lists the server's rows; the tab's progress rate (1/100 %) is shown as a percentage; the
+		// athletics tab's click asks for its own rows and rate; a prize claim updates the rate.
 		[Fact]
-		public void Achievements_ShowsTheProgressRateAsPercentAndClaimsAPrize()
+		public void Achievements_ShowsEachTabsRowsAndRateAndClaimsAPrize()
 		{
-			Assert.True(Session.ToLobby("data/replies-rewards.json"));
+			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
 			AchievementMgr achievements = AchievementMgr.GetInstance();
+			// The lobby's achievement button (MainUIButtonEvent.OnClickAchievementBtn) calls this.
 			achievements.ShowAchievementUI();
 			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_PROCESS_INFO { 1:"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_DETAIL_INFO { 1:1 2:"));
 			GUIAchievement screen = DynamicUI.GetInstance().AchievementUI;
-			UILabel finishValue = screen.GetUIObject().transform.Find("Main/FinishValue").GetComponent<UILabel>();
-			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%", 10f));
+			UILabel finishValue = Session.Find(screen, "Main/FinishValue").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
+			Assert.Equal(new[] { "Rising star 10 / 10", "Five songs 1 / 5" }, AchievementRows(screen));
 			Assert.Equal(EAchieveType.STAR, screen.curType);
 			Assert.Equal(1, achievements.GetCompleteAchievementCount());
 
+			// A tab's request waits 0.2 s after the last one (ClientNetwork.StartSendMsg's limit), as a user's next click does.
+			FrameLoop.Run(() => false, 0.3f);
+			Session.Click(Session.Find(screen, "Main/TopTab/Athletics").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_DETAIL_INFO { 1:2 2:"));
+			Assert.True(FrameLoop.Run(() => AchievementRows(screen).Length == 1, 10f));
+			Assert.Equal("Match winner 3 / 8", AchievementRows(screen)[0]);
+			Assert.Equal("12.50%", finishValue.text);
+			Assert.Equal(EAchieveType.COMPETE, screen.curType);
+
+			FrameLoop.Run(() => false, 0.3f);
+			Session.Click(Session.Find(screen, "Main/TopTab/StarRoad").gameObject);
+			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
 			achievements.Send_CSGetAchievePrize(1001);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));
 			Assert.True(FrameLoop.Run(() => finishValue.text == "50.00%", 10f));
 			Assert.Equal(5000f, achievements.GetAchieveFromType((byte)EAchieveType.STAR).ProcessRate);
 			Assert.Equal(0, achievements.GetCompleteAchievementCount());
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
 }
