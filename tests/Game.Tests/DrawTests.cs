@@ -113,21 +113,23 @@ namespace Game.Tests
 			Session.Click(screen.Find("Main/CloseButton").gameObject);
 		}
 
-		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's puzzle
-		// is listed by name and its end (server milliseconds) is counted down in days, hours and minutes from the
-		// server's time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
+		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's two
+		// puzzles are listed by name (the first row from the first template, the second from the odd rows' one) and
+		// the first one's end (server milliseconds) is counted down in days, hours and minutes from the server's
+		// time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
 		// lists the server's prize.
 		[Fact]
 		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
 		{
-			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
-			JigsawMgr.GetInstance().ShowJigsawUI();
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickJigsawBtn", null);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().JigsawUI, "Main/Left/Grid/Index000/Label") != null, 10f));
 			Transform screen = DynamicUI.GetInstance().JigsawUI.GetUIObject().transform;
 			Assert.Equal("Star puzzle", screen.Find("Main/Left/Grid/Index000/Label").GetComponent<UILabel>().text);
 			Assert.False(screen.Find("Main/Left/Grid/Index000/Tips").gameObject.activeSelf);
+			Assert.Equal("Moon puzzle", screen.Find("Main/Left/Grid/Index001/Label").GetComponent<UILabel>().text);
 			UILabel time = screen.Find("Main/Time").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
 			Assert.Matches("^2d 5h [0-5]?[0-9]m$", time.text);
@@ -165,13 +167,14 @@ namespace Game.Tests
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
 		}
 
-		// The fruit slot machine as a fruit token from the bag opens it (Bag's use of the token calls
-		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown.
+		// The fruit slot machine as a fruit token from the bag opens it (the bag's use button, Wardrobe.UseItem, uses
+		// the selected token through Bag.UseItem; the token's CanUse flag lets it on to FruitSlotsMgr.UseItemOpenUI):
+		// the token's free draws and the prize pools are asked for and shown.
 		static Transform OpenFruitSlots()
 		{
-			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
-			FruitSlotsMgr.Instance.UseItemOpenUI(50001);
+			Bag.Instance.UseItem(Bag.Instance.GetPropItemByTableID(50001).ID, 1);
 			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:0 2:50001 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().FruitSlotsUI, "Main/RightArea/AwardArea/Award1/Label") != null, 10f));
