@@ -234,6 +234,7 @@ public class GUISysSettings : GUIBase
 		m_Main.SetActive(bShow);
 	}
 
+    [MonoToScriptFunAttribute("GUISysSettings.OnClickSerialNoAwardBtn")]
     private void OnClickSerialNoAwardBtn(MonoToScriptBase MonoParam)
     {
         PublicUIMgr.Instance.ShowSerialNoPanel();

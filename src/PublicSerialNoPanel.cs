@@ -90,6 +90,8 @@ public class PublicSerialNoPanel
         m_UIData = pUIData;
 
         SetVisible(false);
+        MonoToScript.GetInstance().RegisterFunction("PublicSerialNoPanel.OnClickCloseBtn", OnClickCloseBtn);
+        MonoToScript.GetInstance().RegisterFunction("PublicSerialNoPanel.OnClickGetAwardBtn", OnClickGetAwardBtn);
     }
 
     public void Destroy()

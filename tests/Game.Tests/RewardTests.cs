@@ -20,13 +20,15 @@ namespace Game.Tests
 		// Job 53: the lobby's activity button opens the screen, which asks for the list (with the first activity's
 		// details); a click on another activity asks for its details; a target prize claim moves the target to
 		// claimed, the progress update moves the count, and with no claimable target left the lobby's prize mark
-		// goes off; an activation code is sent and the server's success shown.
+		// goes off. The activation code is typed into the public serial-number panel that the settings screen's
+		// serial button opens (nothing in the code opens GUIReceiveActCode): an empty code sends nothing, a typed one
+		// is sent and the server's success shown.
 		[Fact]
-		public void Activities_ListDetailsTargetPrizeAndActivationCode()
+		public void Activities_ListDetailsTargetPrizeAndActivationCodeFromTheSerialPanel()
 		{
-			Assert.True(Session.ToLobby("data/replies-rewards.json"));
+			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
 			ActivityMgr activities = ActivityMgr.GetInstance();
-			activities.ShowActivityUI();
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickActivity", null);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_LIST { 1:"));
 			Assert.True(FrameLoop.Run(() => activities.GetActivityDetailInfo(7) != null, 10f));
 			Assert.Equal(new int[] { 7, 8 }, activities.GetActivityTypeInfos().Select(a => a.ActivityId));
@@ -45,9 +47,24 @@ namespace Game.Tests
 			Assert.Equal(ActivityTargetStatus.STATUS_PRIZED, targets[0].TargetStatus);
 			Assert.False(activities.GetMainUIActivityBtnHasPrize());
 
-			activities.Send_CSUseActiveCodeMsg("DANCE2026");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSystemSetting", null);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
+			// The settings screen's serial-number button (shown when the server's PackageCodeAndroid switch is on).
+			MonoToScript.GetInstance().CallFunctionNoParam("GUISysSettings.OnClickSerialNoAwardBtn", null);
+			GUIPublic publicUI = DynamicUI.GetInstance().PublicUI;
+			Assert.True(Session.Find(publicUI, "SerialNoPanel").gameObject.activeSelf);
+			GameObject get = Session.Find(publicUI, "SerialNoPanel/GetBtn").gameObject;
+			Session.Click(get);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_USE_ACTIVE_CODE"));
+
+			Session.Type(Session.Find(publicUI, "SerialNoPanel/Input").gameObject, "DANCE2026");
+			Session.Click(get);
 			Assert.True(Session.ServerLogged("recv CS_USE_ACTIVE_CODE { 1:\"DANCE2026\" }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("The activation code's rewards are yours."), 10f));
+			Session.Click(Session.Find(publicUI, "SerialNoPanel/CloseBtn").gameObject);
+			Assert.False(Session.Find(publicUI, "SerialNoPanel").gameObject.activeSelf);
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
 		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state; the sign-in sends the
