@@ -24,24 +24,28 @@ public class GUIFirstRecharge : GUIBase
 	private float randomTime;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIFirstRecharge.OnClick_GetAward")]
 	private void OnClick_GetAward(MonoToScriptBase MonoParam)
 	{
 		Sington<FirstRechargeMgr>.Instance.CS_QueryGetAward();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIFirstRecharge.OnClick_Close")]
 	private void OnClick_Close(MonoToScriptBase MonoParam)
 	{
 		DynamicUI.GetInstance().ReturnToRootUI();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIFirstRecharge.OnClick_Recharge")]
 	private void OnClick_Recharge(MonoToScriptBase MonoParam)
 	{
 		RechargeSystem.Instance.OpenRechargeUI(false, RechargeSystem.ExchargeFor.diamond);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIFirstRecharge.OnClick_AwardItem")]
 	private void OnClick_AwardItem(MonoToScriptBase MonoParam)
 	{      
         ItemPrize prize = MonoParam.GetProgramParam1() as ItemPrize;

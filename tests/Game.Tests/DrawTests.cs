@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54, 44, 45), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54 and 43's first top-up), answered from data/replies-draws.json.
 	public class DrawTests
 	{
 		// Whether a message box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
@@ -165,6 +165,34 @@ namespace Game.Tests
 			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
 			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
+		}
+
+		// Job 43: the lobby's first top-up button (shown with the server's RechargeAward switch) opens the gift screen,
+		// which asks for the offer and lists the server's two gifts and text; topped up but not yet claimed, the
+		// screen offers the claim (not the top-up), whose reply hides it; a second claim is refused unsent.
+		[Fact]
+		public void FirstRecharge_ListsTheGiftsAndClaimsThemOnce()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickFirstRecharge", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO") > asked, 10f));
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.FirstRechargeUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid") != null && Session.Find(screen, "Main/AwardGrid").childCount == 2, 10f));
+			Assert.Equal("Your first top-up's gifts", Session.Find(screen, "Main/Explain").GetComponent<UILabel>().text);
+			GameObject claim = Session.Find(screen, "Main/AwardBtn").gameObject;
+			Assert.True(claim.activeSelf);
+			Assert.False(Session.Find(screen, "Main/RechargeBtn").gameObject.activeSelf);
+
+			Session.Click(claim);
+
+			Assert.True(Session.ServerLogged("recv CS_FIRST_RECHARGE_AWARD"));
+			Assert.True(FrameLoop.Run(() => !claim.activeSelf, 10f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIFirstRecharge.OnClick_GetAward", null);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_FIRST_RECHARGE_AWARD"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
 		// The fruit slot machine as a fruit token from the bag opens it (the bag's use button, Wardrobe.UseItem, uses
