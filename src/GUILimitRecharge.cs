@@ -281,6 +281,7 @@ public class GUILimitRecharge : GUIBase
 
 
 
+	[MonoToScriptFunAttribute("GUILimitRecharge.OnClick_LimitRecharge")]
 	private void OnClick_LimitRecharge( MonoToScriptBase MonoParam )
 
 	{
@@ -349,6 +350,7 @@ public class GUILimitRecharge : GUIBase
 
 
 
+	[MonoToScriptFunAttribute("GUILimitRecharge.OnPress_LimitItem")]
 	private void OnPress_LimitItem( MonoToScriptBase MonoParam )
 
 	{
@@ -409,6 +411,7 @@ public class GUILimitRecharge : GUIBase
 
 
 
+	[MonoToScriptFunAttribute("GUILimitRecharge.OnRelease_LimitItem")]
 	private void OnRelease_LimitItem( MonoToScriptBase MonoParam )
 
 	{
@@ -427,6 +430,7 @@ public class GUILimitRecharge : GUIBase
 
 
 
+	[MonoToScriptFunAttribute("GUILimitRecharge.OnClickClose")]
 	private void OnClickClose( MonoToScriptBase MonoParam )
 
 	{

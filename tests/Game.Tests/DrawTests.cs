@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54 and 43's first top-up), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54 and 43's top-up offers), answered from data/replies-draws.json.
 	public class DrawTests
 	{
 		// Whether a message box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
@@ -191,6 +191,47 @@ namespace Game.Tests
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIFirstRecharge.OnClick_GetAward", null);
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(1, Session.ServerLogCount("recv CS_FIRST_RECHARGE_AWARD"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 43: the login's limited offer (SC_LIMIT_SHOP, shown only by the lobby's button) opens on the lobby's
+		// button with the server's prices, the discount shown as Discount / 10 (85 as 8), the time left from the
+		// server's end as DD:HH:MM:SS, and its two gifts; the buy's confirmation goes to the store only with top-up
+		// open: the server has it closed, so the tip tells so and no order is asked for.
+		[Fact]
+		public void LimitRecharge_ShowsTheOfferAndRefusesTheBuyWhileTopUpIsClosed()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			// Boxes still open from earlier (the lucky cat's win) are closed first, as the user does; an OK click
+			// waits for the button's click limit (the ini's default, 0.5 s).
+			for (int i = 0; i < 5 && FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 1f); i++)
+			{
+				FrameLoop.Run(() => false, 0.6f);
+				Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			}
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickLimitRecharge", null);
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitRechargeUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_01") != null, 10f));
+			Assert.NotNull(Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_00"));
+			Assert.Equal("6.99", Session.Find(screen, "Main/CurrentPrice").GetComponent<UILabel>().text);
+			Assert.Equal("49.99", Session.Find(screen, "Main/OriginPrice").GetComponent<UILabel>().text);
+			Assert.Equal("8", Session.Find(screen, "Main/Discount").GetComponent<UISlicedSprite>().spriteName);
+			UILabel time = Session.Find(screen, "Main/Time").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
+			Assert.Matches("^02:05:[0-5][0-9]:[0-5][0-9]$", time.text);
+
+			Session.Click(Session.Find(screen, "Main/BuyBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			UILabel question = box.Find("TxtMode/Label").GetComponent<UILabel>();
+			Assert.Equal("Buy this limited offer?", question.text);
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(box.Find("OKBtn").gameObject);
+
+			Assert.True(FrameLoop.Run(() => BoxShown("Top-up is not open."), 5f));
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GENERATE_ORDER"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
