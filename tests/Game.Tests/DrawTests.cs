@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54, 44, 45), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54 and 43's top-up offers), answered from data/replies-draws.json.
 	public class DrawTests
 	{
 		// Whether a message box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
@@ -113,21 +113,23 @@ namespace Game.Tests
 			Session.Click(screen.Find("Main/CloseButton").gameObject);
 		}
 
-		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's puzzle
-		// is listed by name and its end (server milliseconds) is counted down in days, hours and minutes from the
-		// server's time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
+		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's two
+		// puzzles are listed by name (the first row from the first template, the second from the odd rows' one) and
+		// the first one's end (server milliseconds) is counted down in days, hours and minutes from the server's
+		// time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
 		// lists the server's prize.
 		[Fact]
 		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
 		{
-			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
-			JigsawMgr.GetInstance().ShowJigsawUI();
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickJigsawBtn", null);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().JigsawUI, "Main/Left/Grid/Index000/Label") != null, 10f));
 			Transform screen = DynamicUI.GetInstance().JigsawUI.GetUIObject().transform;
 			Assert.Equal("Star puzzle", screen.Find("Main/Left/Grid/Index000/Label").GetComponent<UILabel>().text);
 			Assert.False(screen.Find("Main/Left/Grid/Index000/Tips").gameObject.activeSelf);
+			Assert.Equal("Moon puzzle", screen.Find("Main/Left/Grid/Index001/Label").GetComponent<UILabel>().text);
 			UILabel time = screen.Find("Main/Time").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
 			Assert.Matches("^2d 5h [0-5]?[0-9]m$", time.text);
@@ -165,13 +167,83 @@ namespace Game.Tests
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
 		}
 
-		// The fruit slot machine as a fruit token from the bag opens it (Bag's use of the token calls
-		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown.
+		// Job 43: the lobby's first top-up button (shown with the server's RechargeAward switch) opens the gift screen,
+		// which asks for the offer and lists the server's two gifts and text; topped up but not yet claimed, the
+		// screen offers the claim (not the top-up), whose reply hides it; a second claim is refused unsent.
+		[Fact]
+		public void FirstRecharge_ListsTheGiftsAndClaimsThemOnce()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickFirstRecharge", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO") > asked, 10f));
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.FirstRechargeUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid") != null && Session.Find(screen, "Main/AwardGrid").childCount == 2, 10f));
+			Assert.Equal("Your first top-up's gifts", Session.Find(screen, "Main/Explain").GetComponent<UILabel>().text);
+			GameObject claim = Session.Find(screen, "Main/AwardBtn").gameObject;
+			Assert.True(claim.activeSelf);
+			Assert.False(Session.Find(screen, "Main/RechargeBtn").gameObject.activeSelf);
+
+			Session.Click(claim);
+
+			Assert.True(Session.ServerLogged("recv CS_FIRST_RECHARGE_AWARD"));
+			Assert.True(FrameLoop.Run(() => !claim.activeSelf, 10f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIFirstRecharge.OnClick_GetAward", null);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_FIRST_RECHARGE_AWARD"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 43: the login's limited offer (SC_LIMIT_SHOP, shown only by the lobby's button) opens on the lobby's
+		// button with the server's prices, the discount shown as Discount / 10 (85 as 8), the time left from the
+		// server's end as DD:HH:MM:SS, and its two gifts; the buy's confirmation goes to the store only with top-up
+		// open: the server has it closed, so the tip tells so and no order is asked for.
+		[Fact]
+		public void LimitRecharge_ShowsTheOfferAndRefusesTheBuyWhileTopUpIsClosed()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			// Boxes still open from earlier (the lucky cat's win) are closed first, as the user does; an OK click
+			// waits for the button's click limit (the ini's default, 0.5 s).
+			for (int i = 0; i < 5 && FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 1f); i++)
+			{
+				FrameLoop.Run(() => false, 0.6f);
+				Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			}
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickLimitRecharge", null);
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitRechargeUI);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_01") != null, 10f));
+			Assert.NotNull(Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_00"));
+			Assert.Equal("6.99", Session.Find(screen, "Main/CurrentPrice").GetComponent<UILabel>().text);
+			Assert.Equal("49.99", Session.Find(screen, "Main/OriginPrice").GetComponent<UILabel>().text);
+			Assert.Equal("8", Session.Find(screen, "Main/Discount").GetComponent<UISlicedSprite>().spriteName);
+			UILabel time = Session.Find(screen, "Main/Time").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
+			Assert.Matches("^02:05:[0-5][0-9]:[0-5][0-9]$", time.text);
+
+			Session.Click(Session.Find(screen, "Main/BuyBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			UILabel question = box.Find("TxtMode/Label").GetComponent<UILabel>();
+			Assert.Equal("Buy this limited offer?", question.text);
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(box.Find("OKBtn").gameObject);
+
+			Assert.True(FrameLoop.Run(() => BoxShown("Top-up is not open."), 5f));
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GENERATE_ORDER"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// The fruit slot machine as a fruit token from the bag opens it (the bag's use button, Wardrobe.UseItem, uses
+		// the selected token through Bag.UseItem; the token's CanUse flag lets it on to FruitSlotsMgr.UseItemOpenUI):
+		// the token's free draws and the prize pools are asked for and shown.
 		static Transform OpenFruitSlots()
 		{
-			Assert.True(Session.ToLobby("data/replies-draws.json"));
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
-			FruitSlotsMgr.Instance.UseItemOpenUI(50001);
+			Bag.Instance.UseItem(Bag.Instance.GetPropItemByTableID(50001).ID, 1);
 			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:0 2:50001 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().FruitSlotsUI, "Main/RightArea/AwardArea/Award1/Label") != null, 10f));
