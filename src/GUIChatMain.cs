@@ -79,6 +79,8 @@ public class GUIChatMain : GUIBase
 		m_ChatPanel.InitCtrl(m_UIData);
 		Frame.Instance.RegisterEvent<EventRefreshChatRedTips>(OnRefreshChatRedTips);
 		PlayerChat.Instance.OnInitChatMainUI();
+		// Shown as the lobby shows an already created chat (PlayerChat.CreateChatUI): its initial bar.
+		PlayerChat.Instance.EnableChat(true);
 	}
 
 	public override void OnDestroyUI()

@@ -29,7 +29,7 @@ public partial class MatchRoom
     private int mAnnounceId;
     private int m_nLev;
     private int m_PosIndex;
-    private ERoomState m_eRoomState;
+    private ERoomState m_eRoomState = ERoomState.Max;
     private float m_fLastReportProcessTime;
     private string m_szRoomName;
     private int m_nRoomID;

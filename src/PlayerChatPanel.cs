@@ -208,6 +208,7 @@ public class PlayerChatPanel
         EventMgr.Instance.RegisterEvent(EEventType.Chat_SoundToText, OnSoundTranslateFinish);
 
         EventMgr.Instance.RegisterEvent(EEventType.Chat_ShowRightPop, ShowRightPopMenu);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnSendMsg", delegate(MonoToScriptBase MonoParam) { OnSendMsg(); });
 
         ConfigDB.ReadChatRecord(ref m_MessageList);
 
@@ -233,6 +234,7 @@ public class PlayerChatPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.Chat_ShowChatPanel, ShowChatPanel);
 
         EventMgr.Instance.UnRegisterEvent(EEventType.Chat_ShowRightPop, ShowRightPopMenu);
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnSendMsg");
 
         m_SingleLineShowText.ClearToInit();
         m_SingleLineShowVoice.ClearToInit();

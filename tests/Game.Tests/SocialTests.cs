@@ -10,49 +10,55 @@ namespace Game.Tests
 	// Jobs 62 to 64 from the lobby: chat, friends and the player search, answered from data/replies-social.json.
 	public class SocialTests
 	{
-		static List<ChatMsgRecord> WorldChat()
+		// The texts of the chat screen's message rows shown (the clones of its self and other row templates).
+		static List<string> ChatRows(GUIChatMain chat)
 		{
-			FieldInfo field = typeof(PlayerChat).GetField("m_lstWorldRecord", BindingFlags.NonPublic | BindingFlags.Instance);
-			return (List<ChatMsgRecord>)field.GetValue(PlayerChat.Instance);
+			List<string> rows = new List<string>();
+			foreach (Transform row in Session.Find(chat, "Main/MainPanel/ChatPanel/DragPanel/Rows"))
+			{
+				if (row.gameObject.activeSelf && row.Find("Msg") != null)
+				{
+					rows.Add(row.Find("Msg").GetComponent<UILabel>().text);
+				}
+			}
+			return rows;
 		}
 
-		// Job 62: a world chat line as the chat panel sends it goes out as CS_BROADCAST_CHAT; the server's echo
-		// (SC_CHAT) lands in the world chat list with its sender.
+		// Job 62: the lobby creates the chat screen; its chat button opens the full panel on the world channel. The
+		// send button with an empty input sends nothing; a typed line goes out as CS_BROADCAST_CHAT, and the server's
+		// echo (SC_CHAT from the player) and another player's line are the panel's rows. A second line within the
+		// world channel's cooldown (basecfg's NWorldTextCDTime) is not sent.
 		[Fact]
-		public void Chat_WorldMessage_IsSentAndTheEchoIsListedWithItsSender()
+		public void Chat_WorldLineFromTheChatScreen_ShowsTheEchoAndAnotherPlayersLine()
 		{
-			Assert.True(Session.ToLobby("data/replies-social.json"));
+			Assert.True(Session.ToLobby("data/replies-social.json") || Session.InLobby(30f));
+			GUIChatMain chat = null;
+			Assert.True(FrameLoop.Run(() => (chat = DynamicUI.GetInstance().ChatUI) != null && chat.IsCreate() && chat.IsLoaded(), 10f));
 			FrameLoop.Run(() => Time.realtimeSinceStartup >= PlayerChat.Instance.M_FLastWorldChatTime, 5f);
+			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+			Assert.Equal(PlayerChatPanel.ShowChatState.Main, chat.GetPlayerChatPanel().GetShowChatState());
 			Assert.Equal(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD, PlayerChat.Instance.ChatChannel);
-			int before = WorldChat().Count;
+			GameObject input = Session.Find(chat, "Main/MainPanel/Bottom/Input").gameObject;
+			GameObject send = Session.Find(chat, "Main/MainPanel/Bottom/SendBtn").gameObject;
+			int sent = Session.ServerLogCount("recv CS_BROADCAST_CHAT");
 
-			PlayerChat.Instance.OnChatInputOver("Hello, dance floor!", PlayerChat.Instance.ChatChannel);
+			Session.Click(send);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(sent, Session.ServerLogCount("recv CS_BROADCAST_CHAT"));
 
+			Session.Type(input, "Hello, dance floor!");
+			Session.Click(send);
 			Assert.True(Session.ServerLogged("recv CS_BROADCAST_CHAT { 1:2 2:\"Hello, dance floor!\" 3:\"\" 4:0 }"));
-			Assert.True(FrameLoop.Run(() => WorldChat().Count > before, 5f));
-			ChatMsgRecord line = WorldChat()[WorldChat().Count - 1];
-			Assert.Equal("Hello, dance floor!", line.content);
-			Assert.Equal("Dancer", line.fromName);
-			Assert.Equal(10001L, line.fromCharId);
-			Assert.True(line.self);
-		}
+			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Hi Dancer!"), 5f));
+			List<string> rows = ChatRows(chat);
+			Assert.Equal(rows.IndexOf("Hello, dance floor!") + 1, rows.IndexOf("Hi Dancer!"));
 
-		// Job 62's rule: a second world line within the world channel's cooldown (basecfg's NWorldTextCDTime) is
-		// not sent.
-		[Fact]
-		public void Chat_SecondWorldMessageWithinCooldown_IsNotSent()
-		{
-			Assert.True(Session.ToLobby("data/replies-social.json"));
-			FrameLoop.Run(() => Time.realtimeSinceStartup >= PlayerChat.Instance.M_FLastWorldChatTime, 5f);
-			Assert.Equal(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD, PlayerChat.Instance.ChatChannel);
-			PlayerChat.Instance.OnChatInputOver("first", PlayerChat.Instance.ChatChannel);
-			Assert.True(Session.ServerLogged("recv CS_BROADCAST_CHAT { 1:2 2:\"first\""));
-
-			PlayerChat.Instance.OnChatInputOver("second", PlayerChat.Instance.ChatChannel);
+			Session.Type(input, "second");
+			Session.Click(send);
 			FrameLoop.Run(() => false, 1f);
-
 			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
+			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
 		// Job 63: the lobby's start asks for the friend list; the server's list fills the game's friends (two-way)
