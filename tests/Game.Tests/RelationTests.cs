@@ -12,42 +12,60 @@ namespace Game.Tests
 	// wedding (jobs 58, 59, 61, 65 to 68, 70 to 72), answered from data/replies-relations.json.
 	public class RelationTests
 	{
-		// Job 70: the mail screen's start asks for a page of mails (the page size from the login's user info); the
-		// server's page is kept newest first with the unread count; opening a mail asks for its details (marking it
-		// read, its attachments counted), and claiming the attachment marks it taken.
-		[Fact]
-		public void Mail_ListReadAndClaimTheAttachment()
+		// The mail screen's list rows shown, top to bottom.
+		static List<MailSingleItem> MailRows(GUIMail screen)
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			return Session.Find(screen, "MainUI/Left/MailPanel/MailInfoPanel/Offset").GetComponentsInChildren<MailSingleItem>()
+				.Where(row => row.gameObject.activeSelf).OrderBy(row => row.gameObject.name).ToList();
+		}
+
+		// Job 70: with the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
+		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
+		// size 9): two rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
+		// title, sender, body and the coins attachment. The other row clicked shows its details; the
+		// first clicked again is drawn from the kept details without a request. The attachment claimed
+		// (CS_GET_REWARD_BY_MAIL) marks it taken, and the taken mails are saved to the local file the next start reads.
+		[Fact]
+		public void Mail_ScreenListsReadsAndClaimsAMail()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-mail.json") || Session.InLobby(30f));
 			MailLogic mail = MailLogic.Instance;
-			mail.CloseUI();
-			int queries = Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL");
+			int queries = Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }");
 
-			mail.QueryMailListMsg();
+			mail.OpenUI();
 
-			Assert.True(Session.ServerLogged("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }"));
-			Assert.True(FrameLoop.Run(() => mail.bQueryMailLst && mail.m_MailDataInfoLst.Count == 2, 10f));
-			Assert.Equal(new long[] { 502, 501 }, mail.m_MailDataInfoLst.Select(m => m.mailItem.MailId));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.UNREAD, mail.GetClientMailStateById(502));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(501));
-			Assert.True(mail.getMailDataInfo(502).isHavePrize);
-			Assert.Equal(2, mail.MaxMailCount());
-			Assert.Equal(1, mail.ReadMailCount());
-
-			mail.CurSelectMailItemID = 502;
-			mail.QueryShowMailinfoMsg(502);
+			GUIMail screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().MailUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }") > queries, 10f));
+			UILabel count = Session.Find(screen, "MainUI/Left/MailPanel/MailNumberGroup/FontMailAllNum").GetComponent<UILabel>();
+			UILabel title = Session.Find(screen, "MainUI/Right/Top/Style").GetComponent<UILabel>();
+			UILabel from = Session.Find(screen, "MainUI/Right/Info1/Label").GetComponent<UILabel>();
+			UILabel body = Session.Find(screen, "MainUI/Right/Info2/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => count.text == "2" && MailRows(screen).Count == 2 && title.text == "Welcome", 10f));
+			Assert.Equal(new long[] { 502, 501 }, MailRows(screen).Select(row => row.MailID));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
-			Assert.True(FrameLoop.Run(() => mail.getMailDataInfo(502).mailInfoItem != null, 10f));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(502));
-			Assert.Equal(0, mail.ReadMailCount());
-			Assert.Equal("Welcome", mail.getMailDataInfo(502).mailInfoItem.Title);
-			Assert.Equal(2, mail.GetCurMainInfoGiftCount(502));
-			Assert.True(mail.CheckMailIsHavePrize(mail.getMailDataInfo(502).mailInfoItem));
+			Assert.Equal("From: System", from.text);
+			Assert.Equal("Coins inside", body.text);
+			Assert.Equal("x300", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/0/Count").GetComponent<UILabel>().text);
+
+			Session.Click(MailRows(screen)[1].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:501 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "A gift", 10f));
+			Assert.Equal("From: Mika", from.text);
+			Assert.Equal("For you", body.text);
+			int asked = Session.ServerLogCount("recv CS_SHOW_MAIL_INFO { 1:502 }");
+			Session.Click(MailRows(screen)[0].gameObject);
+			Assert.Equal("Welcome", title.text);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(asked, Session.ServerLogCount("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 
 			mail.QueryRewardMailMsg(502);
 			Assert.True(Session.ServerLogged("recv CS_GET_REWARD_BY_MAIL { 1:502 }"));
 			Assert.True(FrameLoop.Run(() => mail.GetClientMailStateById(502) == (int)MailLogic.ClientMailStateEm.READYTAKE, 10f));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(501));
+			List<MailLogic.MailDataInfo> saved = mail.ReadMailDataFromConfigDB();
+			Assert.Equal(new long[] { 501, 502 }, saved.Select(m => m.mailItem.MailId).OrderBy(id => id));
+			Assert.Equal("Welcome", saved.Find(m => m.mailItem.MailId == 502).mailInfoItem.Title);
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
 		// Job 71: the present screen opens on the received presents (CS_MY_GIFTS for the shown player, the ini's page
