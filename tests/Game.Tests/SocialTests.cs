@@ -61,29 +61,51 @@ namespace Game.Tests
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
-		// Job 63: the lobby's start asks for the friend list; the server's list fills the game's friends (two-way)
-		// and attention (one-way) lists. Adding a player sends CS_ADD_FRIEND, and the server's SC_BECOME_FRIEND makes
-		// the player a (one-way) friend.
-		[Fact]
-		public void Friends_ListFromTheLobbyStart_AndAddAFriend()
+		// The friend screen's list rows shown: each row's name and intimacy.
+		static Dictionary<string, string> FriendRows(GUIFriendMain screen)
 		{
-			Assert.True(Session.ToLobby("data/replies-social.json"));
+			Dictionary<string, string> rows = new Dictionary<string, string>();
+			foreach (FriendInfoSummary row in Session.Find(screen, "MainUI/FriendPanel/FriendsInfo/Offset").GetComponentsInChildren<FriendInfoSummary>())
+			{
+				if (row.gameObject.activeSelf)
+				{
+					rows[row.transform.Find("Player/Name").GetComponent<UILabel>().text] = row.transform.Find("FriendValue/Value").GetComponent<UILabel>().text;
+				}
+			}
+			return rows;
+		}
+
+		// Job 63: the lobby's start asks for the friend list (two-way friends and one-way attention). The lobby's friend
+		// button (GameMainUILogic.OpenFriend: FriendLogicMain.OpenFriendUI) opens the friend screen on its friends page,
+		// whose rows are the two-way friends with their intimacy. Adding a friend already listed sends nothing; adding a
+		// player sends CS_ADD_FRIEND, and the server's SC_BECOME_FRIEND makes the player a (one-way) friend.
+		[Fact]
+		public void Friends_ScreenListsTheFriends_AndAddAFriend()
+		{
+			Assert.True(Session.ToLobby("data/replies-social.json") || Session.InLobby(30f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_FRIEND_LIST { 1:1 }"));
 			FriendLogicMain friends = FriendLogicMain.Instance;
-			Assert.True(FrameLoop.Run(() => friends.HaveThisFriend(20002) && friends.HaveThisFriend(20003), 5f));
-			List<FriendInfo> twoWay = friends.GetFriendInfoList(ERelationType.Friend);
-			Assert.Single(twoWay);
-			Assert.Equal("Mika", twoWay[0].SimpleCardInfo.Name);
-			Assert.Equal(30, twoWay[0].Intimacy);
-			Assert.True(twoWay[0].Online);
+			Assert.True(FrameLoop.Run(() => friends.HaveThisFriend(20002) && friends.HaveThisFriend(20005), 5f));
+
+			friends.OpenFriendUI(ERelationType.Friend);
+
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded() && FriendRows(screen).Count == 2, 10f));
+			Assert.Equal("30", FriendRows(screen)["Mika"]);
+			Assert.Equal("12", FriendRows(screen)["Yuki"]);
 			Assert.Equal("Toru", friends.GetFriendInfoList(ERelationType.Attention)[0].SimpleCardInfo.Name);
 
+			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
+			friends.Send_CSAddFriendMsg(20002, EAddFriendUI.Unused);
 			friends.Send_CSAddFriendMsg(20004, EAddFriendUI.Unused);
 
 			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20004 2:0 }"));
+			Assert.Equal(adds + 1, Session.ServerLogCount("recv CS_ADD_FRIEND"));
 			Assert.True(FrameLoop.Run(() => friends.HaveThisFriend(20004), 5f));
 			Assert.Equal("Rina", friends.GetFriendInfo(20004).SimpleCardInfo.Name);
 			Assert.False(friends.GetFriendInfo(20004).TwoWay);
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 64: the lobby's search button opens the search screen, whose start runs a filter search
