@@ -150,6 +150,7 @@ public class GUIStarPlan : GUIBase
 
 	//点击某个步骤
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFun("GUIStarPlan.OnClickPlanCopy")]
 	private void OnClickPlanCopy(MonoToScriptBase MonoParam)
 	{
 		int id = MonoParam.GetProgramParam1Int(-1);
@@ -163,6 +164,7 @@ public class GUIStarPlan : GUIBase
 
 	//领取奖励
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFun("GUIStarPlan.OnClickGetAward")]
 	private void OnClickGetAward(MonoToScriptBase MonoParam)
 	{
 		if (m_SelectId < 0 || StarPlanMgr.Instance.GetRecieveStatus(m_SelectId))

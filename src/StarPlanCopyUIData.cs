@@ -7,19 +7,19 @@ using ProtoBuf;
 /// </summary>
 public class StarPlanCopyUIData
 {
-    private string PlanCopyMono_Name;
+    private string PlanCopyMono_Name = "PlanCopyMono";
     private MonoToScriptParam1Event _PlanCopyMono;
-    private string PlanCopyObj_Name;
+    private string PlanCopyObj_Name = "PlanCopyObj";
     private GameObject _PlanCopyObj;
-    private string StarPlanCopyFinishObj_Name;
+    private string StarPlanCopyFinishObj_Name = "StarPlanCopyFinishObj";
     private GameObject _StarPlanCopyFinishObj;
-    private string StarPlanCopyLockLable_Name;
+    private string StarPlanCopyLockLable_Name = "StarPlanCopyLockLable";
     private UILabel _StarPlanCopyLockLable;
-    private string StarPlanCopyLockObj_Name;
+    private string StarPlanCopyLockObj_Name = "StarPlanCopyLockObj";
     private GameObject _StarPlanCopyLockObj;
-    private string StarPlanCopyName_Name;
+    private string StarPlanCopyName_Name = "StarPlanCopyName";
     private UILabel _StarPlanCopyName;
-    private string StarPlanCopySprite_Name;
+    private string StarPlanCopySprite_Name = "StarPlanCopySprite";
     private UISprite _StarPlanCopySprite;
 
     /// <summary>

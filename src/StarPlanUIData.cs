@@ -6,70 +6,70 @@
 public class StarPlanUIData
 {
     public UnityEngine.GameObject ObjectRoot;
-    private string awardGrid_Name;
+    private string awardGrid_Name = "awardGrid";
     private UIGrid _awardGrid;
 
-    private string AwardGroupPanel_Name;
+    private string AwardGroupPanel_Name = "AwardGroupPanel";
     private UnityEngine.GameObject _AwardGroupPanel;
 
-    private string DesLabel_Name;
+    private string DesLabel_Name = "DesLabel";
     private UILabel _DesLabel;
 
-    private string DetailInfoObj_Name;
+    private string DetailInfoObj_Name = "DetailInfoObj";
     private UnityEngine.GameObject _DetailInfoObj;
 
-    private string GetAwardBt_Name;
+    private string GetAwardBt_Name = "GetAwardBt";
     private UnityEngine.GameObject _GetAwardBt;
 
-    private string GetAwardTabcrt_Name;
+    private string GetAwardTabcrt_Name = "GetAwardTabcrt";
     private UITabcrtlContents _GetAwardTabcrt;
 
-    private string ItemCopyItemContent_Name;
+    private string ItemCopyItemContent_Name = "ItemCopyItemContent";
     private UIItemContent _ItemCopyItemContent;
 
-    private string ItemCopyMonoHide_Name;
+    private string ItemCopyMonoHide_Name = "ItemCopyMonoHide";
     private MonoToScriptNoParamEvent _ItemCopyMonoHide;
 
-    private string ItemCopyMonoShow_Name;
+    private string ItemCopyMonoShow_Name = "ItemCopyMonoShow";
     private MonoToScriptParam1Event _ItemCopyMonoShow;
 
-    private string ItemCopyObj_Name;
+    private string ItemCopyObj_Name = "ItemCopyObj";
     private UnityEngine.GameObject _ItemCopyObj;
 
-    private string m_description_Name;
+    private string m_description_Name = "m_description";
     private UILabel _m_description;
 
-    private string m_detail_itmeCopy_Name;
+    private string m_detail_itmeCopy_Name = "m_detail_itmeCopy";
     private UIItemContent _m_detail_itmeCopy;
 
-    private string m_tagGrid_Name;
+    private string m_tagGrid_Name = "m_tagGrid";
     private UIGrid _m_tagGrid;
 
-    private string PlanCopyMono_Name;
+    private string PlanCopyMono_Name = "PlanCopyMono";
     private MonoToScriptParam1Event _PlanCopyMono;
 
-    private string PlanCopyObj_Name;
+    private string PlanCopyObj_Name = "PlanCopyObj";
     private UnityEngine.GameObject _PlanCopyObj;
 
-    private string PlanGrid_Name;
+    private string PlanGrid_Name = "PlanGrid";
     private UIGrid _PlanGrid;
 
-    private string PlanTabCrtl_Name;
+    private string PlanTabCrtl_Name = "PlanTabCrtl";
     private UITabCrtl _PlanTabCrtl;
 
-    private string StarPlanCopyFinishObj_Name;
+    private string StarPlanCopyFinishObj_Name = "StarPlanCopyFinishObj";
     private UnityEngine.GameObject _StarPlanCopyFinishObj;
 
-    private string StarPlanCopyLockLable_Name;
+    private string StarPlanCopyLockLable_Name = "StarPlanCopyLockLable";
     private UILabel _StarPlanCopyLockLable;
 
-    private string StarPlanCopyLockObj_Name;
+    private string StarPlanCopyLockObj_Name = "StarPlanCopyLockObj";
     private UnityEngine.GameObject _StarPlanCopyLockObj;
 
-    private string StarPlanCopyName_Name;
+    private string StarPlanCopyName_Name = "StarPlanCopyName";
     private UILabel _StarPlanCopyName;
 
-    private string StarPlanCopySprite_Name;
+    private string StarPlanCopySprite_Name = "StarPlanCopySprite";
     private UISprite _StarPlanCopySprite;
 
     /// <summary>

@@ -282,30 +282,56 @@ namespace Game.Tests
 			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));
 		}
 
-		// Job 59: the super-star plan's steps are the opensystemguide rows, open from their level (the player is level
-		// 1: step 1 open, step 2 at 10 not); a step's prize is asked for (CS_REQ_SUPER_STAR_PRIZE) and claimed
-		// (CS_SUPER_STAR_RECIEVE_PRIZE), after which no open step is left unclaimed.
-		[Fact]
-		public void StarPlan_StepPrizeAndClaim()
+		// The active clones under a grid of a screen, in the grid's order.
+		static List<Transform> Shown(GUIBase screen, string grid)
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			List<Transform> items = new List<Transform>();
+			foreach (Transform item in Session.Find(screen, grid))
+			{
+				if (item.gameObject.activeSelf)
+				{
+					items.Add(item);
+				}
+			}
+			return items;
+		}
+
+		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for each
+		// opensystemguide row, open from its level (the player is level 1: step 1 open, step 2 at 10 locked); the first
+		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and two prizes are shown with the
+		// claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim sends nothing.
+		[Fact]
+		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			StarPlanMgr plan = StarPlanMgr.Instance;
-			List<OpenSystemGuide> steps = plan.GetAllGuide();
-			Assert.Equal(2, steps.Count);
-			Assert.True(plan.IsOpen(steps.Find(s => s.ID == 1)));
-			Assert.False(plan.IsOpen(steps.Find(s => s.ID == 2)));
 			Assert.True(plan.mNewInfo());
 
-			plan.Send_ReqSuperStarPrize(1);
-			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => plan.GetPrize(1) != null, 10f));
-			Assert.Equal(100, Assert.Single(plan.GetPrize(1).NumberPrizes).Count);
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.ClickStarPlan", null);
 
-			plan.Send_RecieveSuperStarPrize(1);
+			GUIStarPlan screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			List<Transform> steps = Shown(screen, "Main/PlanGrid");
+			Assert.Equal(2, steps.Count);
+			Assert.False(steps[0].Find("Lock").gameObject.activeSelf);
+			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
+			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/awardGrid").Count == 2, 10f));
+			Assert.Equal(new[] { "x100", "x50" }, Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
+			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
+			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
+			Assert.True(claim.activeSelf);
+
+			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => plan.GetRecieveStatus(1), 10f));
+			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/PlanGrid").Count == 2 && Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(Session.TipShown("The super-star prize is yours."));
 			Assert.False(plan.mNewInfo());
+			Session.Click(claim);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_SUPER_STAR_RECIEVE_PRIZE"));
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 67: the church's newlyweds card asks for the couple (CS_QUERY_NEWLY_WEDS_INFO, groom then bride) and keeps
