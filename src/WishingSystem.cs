@@ -18,9 +18,14 @@ public class WishingSystem
     /// </summary>
     public static WishingSystem Instance { [MethodImpl(MethodImplOptions.NoInlining)] get { if(mInstance == null)mInstance = new WishingSystem(); return mInstance; } }
     [MethodImpl(MethodImplOptions.NoInlining)]
+    WishingSystem()
+    {
+        EventMgr.Instance.RegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     ~WishingSystem()
     {
-        // The handler is unregistered in the finalizer; the shown code registers it nowhere.
         EventMgr.Instance.UnRegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
     }
 
@@ -100,7 +105,9 @@ public class WishingSystem
         // Cached appearance info is used only if it belongs to the player currently shown.
         if (info != null && info.PlayerBaseInfo != null && info.PlayerBaseInfo.CharId == currShowCharId)
         {
-            OnUpdatePlayerAvatarShow(info);
+            UpdatePlayerAvtShowData data = new UpdatePlayerAvtShowData();
+            data.infoList = new List<PlayerAppearanceInfo> { info };
+            OnUpdatePlayerAvatarShow(data);
         }
         QueryWishingMsg(charId, page);
     }

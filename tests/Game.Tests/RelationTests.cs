@@ -133,11 +133,13 @@ namespace Game.Tests
 		}
 
 		// Job 72's rule: fulfilling another player's wish opens its screen with the wish's total per currency
-		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1); CS_OVER_WISH fulfils it and moves it to the realized list.
+		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1) and, once the player's appearance arrives (as the player's
+		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; CS_OVER_WISH fulfils it and moves it to the
+		// realized list.
 		[Fact]
 		public void Wishes_FulfilAnothersWish_ShowsTheTotalPerCurrency()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			WishingSystem wishes = WishingSystem.Instance;
 			wishes.CloseWishingUI();
 			wishes.CloseAchieveWishingUI();
@@ -150,6 +152,10 @@ namespace Game.Tests
 			Assert.Equal("80", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
 			Assert.Equal("100", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
 			Assert.Equal("0", Session.Find(screen, "Main/Bottom/MoneyArea/Charm/Label").GetComponent<UILabel>().text);
+			UILabel name = Session.Find(screen, "Main/Top/Info/Name").GetComponent<UILabel>();
+			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(20002, BusinessCardQueryType.BusinessCard);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:0 "));
+			Assert.True(FrameLoop.Run(() => name.text == "Mika", 10f));
 
 			wishes.AchieveWishing(20002, 7101);
 			Assert.True(Session.ServerLogged("recv CS_OVER_WISH { 1:20002 2:7101 }"));
@@ -162,7 +168,8 @@ namespace Game.Tests
 		// Job 65: the lobby's start asks for the close-friend list (CS_GET_CLOSE_FRIEND_INFOS for the player) and then
 		// for each friend's fresh info (CS_GET_CLOSE_FRIEND_INFO: online state, intimacy); a player added as a close
 		// friend (CS_ADD_CLOSE_FRIEND, accepted) joins the list; a third is refused by the limit (newbasecfg's
-		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off.
+		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off. A
+		// friend's info asked again within the re-request interval (the ini's refreshFriendListInterval) is not sent.
 		[Fact]
 		public void CloseFriends_ListAddUpToTheLimitAndDelete()
 		{
@@ -178,6 +185,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.IsOnline(20002), 10f));
 			Assert.Equal(1, close.MyCloseFreiendCount);
 			Assert.Equal(520, close.GetCloseFriendCacheInfo(20002).IntimacyVal);
+			int asked = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }");
+			close.Send_CSGetCloseFriendInfo(10001, 20002);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(asked, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
 
 			close.AddCloseFriend(20003, "Toru");
 			Assert.True(Session.ServerLogged("recv CS_ADD_CLOSE_FRIEND { 1:20003 2:\"Toru\" }"));
