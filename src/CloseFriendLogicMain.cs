@@ -21,7 +21,7 @@ public class CloseFriendLogicMain
 
 	private Dictionary<long, float> m_reqDic = new Dictionary<long, float>();
 
-	private float m_reqInterval;
+	private float m_reqInterval = FriendLogicMain.Instance.RefreshAttentionListTimeOffSet;
 
 	private CloseFriendPanel m_panelUI = new CloseFriendPanel();
 
