@@ -326,6 +326,7 @@ namespace Game.Tests
 			Assert.Equal(2, steps.Count);
 			Assert.False(steps[0].Find("Lock").gameObject.activeSelf);
 			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
+			Assert.Equal("Opens at level 10", steps[1].Find("Lock/Label").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/awardGrid").Count == 2, 10f));
 			Assert.Equal(new[] { "x100", "x50" }, Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
