@@ -12,42 +12,60 @@ namespace Game.Tests
 	// wedding (jobs 58, 59, 61, 65 to 68, 70 to 72), answered from data/replies-relations.json.
 	public class RelationTests
 	{
-		// Job 70: the mail screen's start asks for a page of mails (the page size from the login's user info); the
-		// server's page is kept newest first with the unread count; opening a mail asks for its details (marking it
-		// read, its attachments counted), and claiming the attachment marks it taken.
-		[Fact]
-		public void Mail_ListReadAndClaimTheAttachment()
+		// The mail screen's list rows shown, top to bottom.
+		static List<MailSingleItem> MailRows(GUIMail screen)
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			return Session.Find(screen, "MainUI/Left/MailPanel/MailInfoPanel/Offset").GetComponentsInChildren<MailSingleItem>()
+				.Where(row => row.gameObject.activeSelf).OrderBy(row => row.gameObject.name).ToList();
+		}
+
+		// Job 70: with the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
+		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
+		// size 9): two rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
+		// title, sender, body and the coins attachment. The other row clicked shows its details; the
+		// first clicked again is drawn from the kept details without a request. The attachment claimed
+		// (CS_GET_REWARD_BY_MAIL) marks it taken, and the taken mails are saved to the local file the next start reads.
+		[Fact]
+		public void Mail_ScreenListsReadsAndClaimsAMail()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-mail.json") || Session.InLobby(30f));
 			MailLogic mail = MailLogic.Instance;
-			mail.CloseUI();
-			int queries = Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL");
+			int queries = Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }");
 
-			mail.QueryMailListMsg();
+			mail.OpenUI();
 
-			Assert.True(Session.ServerLogged("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }"));
-			Assert.True(FrameLoop.Run(() => mail.bQueryMailLst && mail.m_MailDataInfoLst.Count == 2, 10f));
-			Assert.Equal(new long[] { 502, 501 }, mail.m_MailDataInfoLst.Select(m => m.mailItem.MailId));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.UNREAD, mail.GetClientMailStateById(502));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(501));
-			Assert.True(mail.getMailDataInfo(502).isHavePrize);
-			Assert.Equal(2, mail.MaxMailCount());
-			Assert.Equal(1, mail.ReadMailCount());
-
-			mail.CurSelectMailItemID = 502;
-			mail.QueryShowMailinfoMsg(502);
+			GUIMail screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().MailUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }") > queries, 10f));
+			UILabel count = Session.Find(screen, "MainUI/Left/MailPanel/MailNumberGroup/FontMailAllNum").GetComponent<UILabel>();
+			UILabel title = Session.Find(screen, "MainUI/Right/Top/Style").GetComponent<UILabel>();
+			UILabel from = Session.Find(screen, "MainUI/Right/Info1/Label").GetComponent<UILabel>();
+			UILabel body = Session.Find(screen, "MainUI/Right/Info2/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => count.text == "2" && MailRows(screen).Count == 2 && title.text == "Welcome", 10f));
+			Assert.Equal(new long[] { 502, 501 }, MailRows(screen).Select(row => row.MailID));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
-			Assert.True(FrameLoop.Run(() => mail.getMailDataInfo(502).mailInfoItem != null, 10f));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(502));
-			Assert.Equal(0, mail.ReadMailCount());
-			Assert.Equal("Welcome", mail.getMailDataInfo(502).mailInfoItem.Title);
-			Assert.Equal(2, mail.GetCurMainInfoGiftCount(502));
-			Assert.True(mail.CheckMailIsHavePrize(mail.getMailDataInfo(502).mailInfoItem));
+			Assert.Equal("From: System", from.text);
+			Assert.Equal("Coins inside", body.text);
+			Assert.Equal("x300", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/0/Count").GetComponent<UILabel>().text);
+
+			Session.Click(MailRows(screen)[1].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:501 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "A gift", 10f));
+			Assert.Equal("From: Mika", from.text);
+			Assert.Equal("For you", body.text);
+			int asked = Session.ServerLogCount("recv CS_SHOW_MAIL_INFO { 1:502 }");
+			Session.Click(MailRows(screen)[0].gameObject);
+			Assert.Equal("Welcome", title.text);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(asked, Session.ServerLogCount("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 
 			mail.QueryRewardMailMsg(502);
 			Assert.True(Session.ServerLogged("recv CS_GET_REWARD_BY_MAIL { 1:502 }"));
 			Assert.True(FrameLoop.Run(() => mail.GetClientMailStateById(502) == (int)MailLogic.ClientMailStateEm.READYTAKE, 10f));
-			Assert.Equal((int)MailLogic.ClientMailStateEm.READ, mail.GetClientMailStateById(501));
+			List<MailLogic.MailDataInfo> saved = mail.ReadMailDataFromConfigDB();
+			Assert.Equal(new long[] { 501, 502 }, saved.Select(m => m.mailItem.MailId).OrderBy(id => id));
+			Assert.Equal("Welcome", saved.Find(m => m.mailItem.MailId == 502).mailInfoItem.Title);
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
 		// Job 71: the present screen opens on the received presents (CS_MY_GIFTS for the shown player, the ini's page
@@ -115,11 +133,13 @@ namespace Game.Tests
 		}
 
 		// Job 72's rule: fulfilling another player's wish opens its screen with the wish's total per currency
-		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1); CS_OVER_WISH fulfils it and moves it to the realized list.
+		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1) and, once the player's appearance arrives (as the player's
+		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; CS_OVER_WISH fulfils it and moves it to the
+		// realized list.
 		[Fact]
 		public void Wishes_FulfilAnothersWish_ShowsTheTotalPerCurrency()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			WishingSystem wishes = WishingSystem.Instance;
 			wishes.CloseWishingUI();
 			wishes.CloseAchieveWishingUI();
@@ -132,6 +152,10 @@ namespace Game.Tests
 			Assert.Equal("80", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
 			Assert.Equal("100", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
 			Assert.Equal("0", Session.Find(screen, "Main/Bottom/MoneyArea/Charm/Label").GetComponent<UILabel>().text);
+			UILabel name = Session.Find(screen, "Main/Top/Info/Name").GetComponent<UILabel>();
+			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(20002, BusinessCardQueryType.BusinessCard);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:0 "));
+			Assert.True(FrameLoop.Run(() => name.text == "Mika", 10f));
 
 			wishes.AchieveWishing(20002, 7101);
 			Assert.True(Session.ServerLogged("recv CS_OVER_WISH { 1:20002 2:7101 }"));
@@ -144,7 +168,8 @@ namespace Game.Tests
 		// Job 65: the lobby's start asks for the close-friend list (CS_GET_CLOSE_FRIEND_INFOS for the player) and then
 		// for each friend's fresh info (CS_GET_CLOSE_FRIEND_INFO: online state, intimacy); a player added as a close
 		// friend (CS_ADD_CLOSE_FRIEND, accepted) joins the list; a third is refused by the limit (newbasecfg's
-		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off.
+		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off. A
+		// friend's info asked again within the re-request interval (the ini's refreshFriendListInterval) is not sent.
 		[Fact]
 		public void CloseFriends_ListAddUpToTheLimitAndDelete()
 		{
@@ -160,6 +185,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.IsOnline(20002), 10f));
 			Assert.Equal(1, close.MyCloseFreiendCount);
 			Assert.Equal(520, close.GetCloseFriendCacheInfo(20002).IntimacyVal);
+			int asked = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }");
+			close.Send_CSGetCloseFriendInfo(10001, 20002);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(asked, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
 
 			close.AddCloseFriend(20003, "Toru");
 			Assert.True(Session.ServerLogged("recv CS_ADD_CLOSE_FRIEND { 1:20003 2:\"Toru\" }"));
@@ -241,53 +270,93 @@ namespace Game.Tests
 			Assert.True(own.Open);
 		}
 
-		// Job 58: the popularity screen asks which level prizes are claimed (CS_POP_LEVEL_PRIZED_STATUS); a level's
-		// prize claimed (CS_GET_POP_LEVEL_PRIZE) and granted is kept as claimed, and a claimed level is not asked again.
+		// Job 58: with a player of popularity level 3 (data/replies-popularity.json), the level-up screen's popularity button
+		// (GUIPopularity.OpenPopularTitle with the own card) opens the popularity screen: the player's level, title and
+		// popularity, and a row for each popularitylevel row up to basecfg's MaxPopLevel. Its start asks which level
+		// prizes are claimed (CS_POP_LEVEL_PRIZED_STATUS: 1 and 2), which show finished and level 3 its claim button;
+		// the claim (CS_GET_POP_LEVEL_PRIZE) granted shows it finished, and a claimed level is not asked again.
 		[Fact]
-		public void Popularity_ClaimedLevelsAndALevelPrize()
+		public void Popularity_ScreenShowsTheLevelsAndClaimsAPrize()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-popularity.json") || Session.InLobby(30f));
 			PopularityLogic popularity = PopularityLogic.Instance;
+			int asked = Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }");
 
-			popularity.Send_CSPopLevelPrizedStatus();
+			GUIPopularity.OpenPopularTitle(PlayerControl.GetInstance().ControlPlayer.selfBusinessCardInfo);
 
-			Assert.True(Session.ServerLogged("recv CS_POP_LEVEL_PRIZED_STATUS { }"));
-			Assert.True(FrameLoop.Run(() => popularity.hasGetAward(1) && popularity.hasGetAward(2), 10f));
-			Assert.False(popularity.hasGetAward(3));
+			GUIPopularity screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().PopularityUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Assert.Equal("Lv 3", Session.Find(screen, "Main/Now/Level").GetComponent<UILabel>().text);
+			Assert.Equal("700", Session.Find(screen, "Main/Now/Value").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }") > asked, 10f));
+			List<Transform> rows = Shown(screen, "Main/List/Grid");
+			Assert.Equal(new[] { "1", "2", "3" }, rows.Select(row => row.Find("Level").GetComponent<UILabel>().text));
+			Assert.Equal("Local idol", rows[1].Find("Title").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf && rows[1].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.False(rows[2].Find("Finish").gameObject.activeSelf);
+			Assert.True(rows[2].Find("GetAward").gameObject.activeSelf);
 
-			popularity.Send_CSGetPopLevelPrize(3);
+			Session.Click(rows[2].Find("GetAward").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_POP_LEVEL_PRIZE { 1:3 }"));
-			Assert.True(FrameLoop.Run(() => popularity.hasGetAward(3), 10f));
-
+			Assert.True(FrameLoop.Run(() => rows[2].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.False(rows[2].Find("GetAward").gameObject.activeSelf);
 			popularity.Send_CSGetPopLevelPrize(2);
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));
+			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.PopularityUI);
 		}
 
-		// Job 59: the super-star plan's steps are the opensystemguide rows, open from their level (the player is level
-		// 1: step 1 open, step 2 at 10 not); a step's prize is asked for (CS_REQ_SUPER_STAR_PRIZE) and claimed
-		// (CS_SUPER_STAR_RECIEVE_PRIZE), after which no open step is left unclaimed.
-		[Fact]
-		public void StarPlan_StepPrizeAndClaim()
+		// The active clones under a grid of a screen, in the grid's order.
+		static List<Transform> Shown(GUIBase screen, string grid)
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			List<Transform> items = new List<Transform>();
+			foreach (Transform item in Session.Find(screen, grid))
+			{
+				if (item.gameObject.activeSelf)
+				{
+					items.Add(item);
+				}
+			}
+			return items;
+		}
+
+		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for each
+		// opensystemguide row, open from its level (the player is level 1: step 1 open, step 2 at 10 locked); the first
+		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and two prizes are shown with the
+		// claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim sends nothing.
+		[Fact]
+		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			StarPlanMgr plan = StarPlanMgr.Instance;
-			List<OpenSystemGuide> steps = plan.GetAllGuide();
-			Assert.Equal(2, steps.Count);
-			Assert.True(plan.IsOpen(steps.Find(s => s.ID == 1)));
-			Assert.False(plan.IsOpen(steps.Find(s => s.ID == 2)));
 			Assert.True(plan.mNewInfo());
 
-			plan.Send_ReqSuperStarPrize(1);
-			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => plan.GetPrize(1) != null, 10f));
-			Assert.Equal(100, Assert.Single(plan.GetPrize(1).NumberPrizes).Count);
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.ClickStarPlan", null);
 
-			plan.Send_RecieveSuperStarPrize(1);
+			GUIStarPlan screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			List<Transform> steps = Shown(screen, "Main/PlanGrid");
+			Assert.Equal(2, steps.Count);
+			Assert.False(steps[0].Find("Lock").gameObject.activeSelf);
+			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
+			Assert.Equal("Opens at level 10", steps[1].Find("Lock/Label").GetComponent<UILabel>().text);
+			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/awardGrid").Count == 2, 10f));
+			Assert.Equal(new[] { "x100", "x50" }, Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
+			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
+			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
+			Assert.True(claim.activeSelf);
+
+			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => plan.GetRecieveStatus(1), 10f));
+			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/PlanGrid").Count == 2 && Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(Session.TipShown("The super-star prize is yours."));
 			Assert.False(plan.mNewInfo());
+			Session.Click(claim);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_SUPER_STAR_RECIEVE_PRIZE"));
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 67: the church's newlyweds card asks for the couple (CS_QUERY_NEWLY_WEDS_INFO, groom then bride) and keeps
