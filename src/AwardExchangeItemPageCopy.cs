@@ -1,5 +1,5 @@
 public class AwardExchangeItemPageCopy {
-	string changeListGrid_Name;
+	string changeListGrid_Name = "changeListGrid";
 	UIGrid _changeListGrid;
 	string itemPage_Name;
 	/// <summary>

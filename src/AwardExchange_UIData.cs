@@ -16,7 +16,7 @@ public class AwardExchange_UIData
 
 	private MonoToScriptNoParamEvent _buyMonoParam;
 
-	private string changeItem_Name;
+	private string changeItem_Name = "Export_UI_AwardExchangeChange_Item";
 
 	private GameObject _changeItem;
 
@@ -52,7 +52,7 @@ public class AwardExchange_UIData
 
 	private UITabcrtlContents _changItemBuyButtonTabcrtl;
 
-	private string costItem_Name;
+	private string costItem_Name = "Export_UI_AwardExchangeCostItem";
 
 	private GameObject _costItem;
 
@@ -64,15 +64,15 @@ public class AwardExchange_UIData
 
 	private MonoToScriptNoParamEvent _costItemMonoParam;
 
-	private string costListGrid_Name;
+	private string costListGrid_Name = "costListGrid";
 
 	private UIGrid _costListGrid;
 
-	private string itemPage_Name;
+	private string itemPage_Name = "itemPage";
 
 	private GameObject _itemPage;
 
-	private string itemPageGrid_Name;
+	private string itemPageGrid_Name = "itemPageGrid";
 
 	private UIGrid _itemPageGrid;
 
@@ -88,11 +88,11 @@ public class AwardExchange_UIData
 
 	private UILabel _m_descriptTitle;
 
-	private string m_pageInfo_Name;
+	private string m_pageInfo_Name = "m_pageInfo";
 
 	private UILabel _m_pageInfo;
 
-	private string m_timeLabel_Name;
+	private string m_timeLabel_Name = "m_timeLabel";
 
 	private UILabel _m_timeLabel;
 

@@ -10,7 +10,7 @@ public partial class BadgeMgr{
 
 	#region /*data*/
 	
-	private Dictionary<int, string> m_unlockMsgDic;
+	private Dictionary<int, string> m_unlockMsgDic = new Dictionary<int, string>();
 	private List<IxbeLix.BadgeInfo> m_nowBadgeListCache;
 	private List<IxbeLix.BadgeInfo> m_bagBadgeListCache;
 	private List<int> m_newBadgesList = new List<int>();

@@ -18,6 +18,7 @@ public class GUIAwardExchange : GUIBase
     private int m_currentPage;
     private int m_totalPage;
 
+    [MonoToScriptFunAttribute("GUIAwardExchange.OnClickExchangeBtn")]
     private void OnClickExchangeBtn(MonoToScriptBase MonoParam)
     {
         if (null == MonoParam)
@@ -59,6 +60,7 @@ public class GUIAwardExchange : GUIBase
         ShowChangeItemInfoView(change);
     }
 
+    [MonoToScriptFunAttribute("GUIAwardExchange.OnClose")]
     private void OnClose(MonoToScriptBase MonoParam)
     {
         // Row widgets are destroyed here; the timer and event registration are released in

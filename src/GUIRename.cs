@@ -33,6 +33,16 @@ public class GUIRename : GUIBase
 	{
 	}
 
+    // 确认改名: the typed name goes to CreatePlayerLogic, as GUIGuildRename.Rename does for the guild
+    [MonoToScriptFunAttribute("GUIRename.OnConfirmNewName")]
+    void OnConfirmNewName(MonoToScriptBase MonoParam)
+    {
+        if (null != txtName)
+        {
+            CreatePlayerLogic.Instance.Send_ChangeName(txtName.text);
+        }
+    }
+
     void OnRandomName(object objParam)
     {
         if (null != txtName)

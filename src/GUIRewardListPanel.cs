@@ -16,8 +16,8 @@ public class GUIRewardListPanel : GUIBase
 
     private IxbeLix.ItemPrize          m_curPrize;
     private List<IxbeLix.ItemPrize>    m_prizeList;
-    private RewardListUI_Data    m_uiData;
-    private List<RewardListItem> m_itemList;
+    private RewardListUI_Data    m_uiData = new RewardListUI_Data();
+    private List<RewardListItem> m_itemList = new List<RewardListItem>();
 
     private bool m_isHaveNormalReward;
     private int m_normalRewardNum;
@@ -62,6 +62,7 @@ public class GUIRewardListPanel : GUIBase
         m_rewardEffect.transform.localScale = Vector3.one;
     }
 
+    [MonoToScriptFunAttribute("GUIRewardListPanel.OnClickGetRewardsBtn")]
     private void OnClickGetRewardsBtn(MonoToScriptBase MonoParam)
     {
         if (GUIInputNumberUI.isRecv_SCAddBagItemsMsg)

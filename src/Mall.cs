@@ -445,7 +445,7 @@ public class Mall
             return;
         }
 
-        if (_Item.ItemType == (byte)EMallItemType.ITEM_TYPE_TITLE)
+        if (_Item.ItemType == (byte)EMallItemType.ITEM_TYPE_TITLE || _Item.ItemType == (byte)EMallItemType.Item)
         {
             m_SelectedMallItem = _Item;
         }

@@ -10,7 +10,7 @@ public class RewardItem_UIData
 	/// </summary>
 	private	string                 rewardItemAnim_Name;
 	private	UIAnimation            _rewardItemAnim;
-	private	string                 rewardItemContent_Name;
+	private	string                 rewardItemContent_Name = "rewardItemContent";
 	private	UIItemContent          _rewardItemContent;
 	private	string                 rewardItemGO_Name;
 	private	GameObject             _rewardItemGO;

@@ -6,29 +6,32 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's item screens (jobs 36 to 41 and 46), answered from data/replies-items.json.
+	// The lobby's item screens (jobs 5's rename card, 38 to 41 and 46), answered from data/replies-items.json.
 	public class ItemTests
 	{
-		// Job 41: the mall asks for its version and the first page of the selected category; the page's item is kept in
-		// the mall cache; picked and bought at once, the buy dialog prices it (int)(discount rate × cost + 0.001) ×
-		// count; the buy sends the item, term and count, and the server's success takes it out of the cart.
+		// Job 41: the mall asks for its version and the first page of the selected category; the page's two items (a
+		// title at 80% of 150, a plain item at 25) are kept in the mall cache and shown in the grid with their prices.
+		// The plain item's add button puts it in the cart and selects it; its details' buy opens the buy dialog, which
+		// names and prices it (int)(discount rate × cost + 0.001) × count; the buy sends the item, term and count, and
+		// the server's success takes it out of the cart.
 		[Fact]
 		public void Shop_BrowsesTheMallAndBuysAnItem()
 		{
-			Assert.True(Session.ToLobby("data/replies-items.json"));
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
 			Mall.Instance.OpenMallUI();
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION"));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL {"));
-			// The page's item is shown in the grid; its add button puts it in the cart and selects it.
 			GUIShopMain shop = DynamicUI.GetInstance().ShopMainUI;
-			ShopMainUIEvent add = null;
-			Assert.True(FrameLoop.Run(() => (add = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.FirstOrDefault(e => e.gameObject.name == "BackGround" && e.mMallItem != null)) != null, 10f));
+			ShopMainUIEvent[] adds = null;
+			Assert.True(FrameLoop.Run(() => (adds = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+			ShopMainUIEvent title = adds.Single(e => e.mMallItem.ItemId == 5001), add = adds.Single(e => e.mMallItem.ItemId == 70001);
+			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
+			Assert.Equal("150", title.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			Assert.Equal("25", add.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
 			MallItem item = add.mMallItem;
-			Assert.Same(item, CommonDataCache.GetMallInstance().GetMallItemData(5001));
-			Assert.Equal("150", add.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
 			add.SendMessage("OnAdd");
-			Assert.Equal(1, Assert.Single(ShoppingCart.Instance.Items, i => i.MallItem.ItemId == 5001).Count);
+			Assert.Equal(1, Assert.Single(ShoppingCart.Instance.Items, i => i.MallItem.ItemId == 70001).Count);
 			Assert.Same(item, Mall.Instance.GetSelectedMallItem());
 
 			// A click on the item shows its details, whose buy button opens the buy dialog.
@@ -37,46 +40,108 @@ namespace Game.Tests
 			Session.Click(Session.Find(shop, "Main/ItemSlot/DetailInfo/BuyButton").gameObject);
 			GUIBuyshopItem dialog = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(dialog = DynamicUI.GetInstance().GetUIBase<GUIBuyshopItem>(GUIDefines.UI_ASSET_ID.ShopBuyItem), "Main/InfoArea/BuyButton") != null, 10f));
+			Assert.Equal("Star shard", Session.Find(dialog, "Main/InfoArea/ClotheInfo/ClotheButton/Name").GetComponent<UILabel>().text);
 			UILabel price = Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/Label").GetComponent<UILabel>();
-			Assert.Equal("120", price.text);
+			Assert.Equal("25", price.text);
 			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
 			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
-			Assert.Equal("360", price.text);
+			Assert.Equal("75", price.text);
 
 			Session.Click(Session.Find(dialog, "Main/InfoArea/BuyButton").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:4 2:5001 3:3 }"));
-			Assert.True(FrameLoop.Run(() => !ShoppingCart.Instance.Items.Any(i => i.MallItem.ItemId == 5001), 10f));
+			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:4 2:70001 3:3 }"));
+			Assert.True(FrameLoop.Run(() => !ShoppingCart.Instance.Items.Any(i => i.MallItem.ItemId == 70001), 10f));
+
+			// The cart button with an empty cart only tips; with both items added it opens the cart, whose rows price each
+			// item and whose totals sum them by currency (diamonds 120, bound diamonds 25). The cart's buy asks first and
+			// sends both items; the server's success empties the cart and closes it.
+			GameObject cartButton = Session.Find(shop, "Main/BottomButton/ShoppingCart").gameObject;
+			Session.Click(cartButton);
+			Assert.True(Session.TipShown("Your cart is empty."));
+			title.SendMessage("OnAdd");
+			add.SendMessage("OnAdd");
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(cartButton);
+			GUIBase cart = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(cart = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SHOPPINGCART), "Main/ItemGrid") != null, 10f));
+			Transform rows = Session.Find(cart, "Main/ItemGrid");
+			Assert.Equal(2, rows.childCount);
+			Assert.Equal("120", rows.Find("CartItem_00/Price/Price").GetComponent<UILabel>().text);
+			Assert.Equal("Star shard", rows.Find("CartItem_01/Name").GetComponent<UILabel>().text);
+			Assert.Equal("25", rows.Find("CartItem_01/Price/Price").GetComponent<UILabel>().text);
+			Assert.Equal("120", Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>().text);
+			Assert.Equal("25", Session.Find(cart, "TotalPrice/BindDiamondPrice/Price").GetComponent<UILabel>().text);
+
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(Session.Find(cart, "Main/Buy").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Buy everything in the cart?"), 5f));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 15f));
+			Assert.Equal("Buy everything in the cart?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Click(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_MULTI_ITEMS {"));
+			string sent = Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_BUY_MULTI_ITEMS")).Split('\n')[0];
+			Assert.Contains("5001", sent);
+			Assert.Contains("70001", sent);
+			Assert.True(FrameLoop.Run(() => ShoppingCart.Instance.Items.Count == 0 && !cart.IsCreate(), 10f));
 		}
 
-		// Job 46: the exchange screen asks for the exchange list; an exchange is affordable when the bag holds at least
-		// its cost (5 shards: the 3-shard one is, the 6-shard one not); the exchange sends its id, and the server's
-		// success takes the cost off the held count (5 - 3 = 2) and one off the exchanges left.
+		// Job 46: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen, which asks for
+		// the exchange list: one page of two rows, each showing its prize, its cost and how many are left, the cost row
+		// what the bag holds (5 shards) and the countdown the server's time. An exchange is affordable when the bag
+		// holds at least its cost: the 6-shard row's button sends nothing; the 3-shard one sends its id, and the
+		// server's success takes the cost off the held count (5 - 3 = 2) and one off the exchanges left.
 		[Fact]
 		public void Exchange_TradesCollectedItemsItCanAfford()
 		{
-			Assert.True(Session.ToLobby("data/replies-items.json"));
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
 			AwardExchangMgr exchange = AwardExchangMgr.GetInstance();
-			GUIAwardExchange.ShowUI();
-			Assert.True(Session.ServerLogged("recv CS_GET_CHANGE_ITEM_LIST"));
+			// The lobby asks for the list itself once it is set up (and its buttons registered).
 			Assert.True(FrameLoop.Run(() => exchange.ChangeItemList.Count == 2, 10f));
-			Assert.Equal(3600, exchange.CountdownTime);
-			ChangeItem cheap = exchange.ChangeItemList.Single(c => c.Id == 11);
-			ChangeItem dear = exchange.ChangeItemList.Single(c => c.Id == 12);
-			Assert.Equal(5, exchange.GetCostItemNum(70001));
-			Assert.True(exchange.CanExchange(cheap));
-			Assert.False(exchange.CanExchange(dear));
+			int asked = Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickAwardExchange", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST") > asked, 10f));
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().AwardExchangeUI, "Main/Pages/Grid") != null
+				&& Session.Find(screen, "Main/Pages/Grid").childCount == 1 && Session.Find(screen, "Main/Pages/Grid").GetChild(0).Find("Grid").childCount == 2, 10f));
+			Transform rows = Session.Find(screen, "Main/Pages/Grid").GetChild(0).Find("Grid");
+			Transform cheap = rows.GetChild(0), dear = rows.GetChild(1);
+			Assert.Equal("3", Label(cheap, "Price/Count"));
+			Assert.Equal("2 of 3 left", Label(cheap, "LeftCount"));
+			Assert.Equal("Rose", Label(dear, "Item/Name"));
+			Assert.Equal("x2", Label(dear, "Item/Count"));
+			Assert.Equal("6", Label(dear, "Price/Count"));
+			Assert.Equal("1 of 1 left", Label(dear, "LeftCount"));
+			Transform cost = Session.Find(screen, "Main/Cost/Grid").GetChild(0);
+			Assert.Equal("Star shard", Label(cost, "Item/Name"));
+			Assert.Equal("5", Label(cost, "Item/Count"));
+			// The countdown (3600 s) ticks each second: 3599 s left read as 59 minutes.
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Time").GetComponent<UILabel>().text == "0d 0h 59m", 3f));
+			Assert.Equal("1/1", Session.Find(screen, "Main/PageInfo").GetComponent<UILabel>().text);
 			Assert.True(exchange.HasNotify());
 
-			exchange.ExchangeItem(cheap);
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(dear.Find("Buy").gameObject);
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(cheap.Find("Buy").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_ITEM_CHANGE { 1:11 }"));
-			Assert.True(FrameLoop.Run(() => exchange.GetCostItemNum(70001) == 2, 10f));
-			Assert.Equal(1, cheap.LeftCount);
-			Assert.False(exchange.CanExchange(cheap));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_CHANGE_ITEM_CHANGE"));
+			Assert.True(FrameLoop.Run(() => Label(cost, "Item/Count") == "2", 10f));
+			Assert.Equal("1 of 3 left", Label(cheap, "LeftCount"));
 			Assert.False(exchange.HasNotify());
+
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(Session.Find(screen, "Main/Close").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		static string Label(Transform row, string path)
+		{
+			return row.Find(path).GetComponent<UILabel>().text;
 		}
 
 		// Job 40: using a gift box from the bag asks what the box holds; the server's prizes are listed numbered on from
-		// the number prizes into the items, and the box screen's use button uses that very bag item.
+		// the number prizes into the items, and the box screen's use button uses that very bag item; the server's
+		// prizes for it are shown on the reward list (GUIRewardListPanel), lightest first.
 		[Fact]
 		public void GiftBox_ShowsTheBoxsPrizesAndOpensIt()
 		{
@@ -93,6 +158,15 @@ namespace Game.Tests
 			Session.Click(Session.Find(DynamicUI.GetInstance().GiftBoxUI, "MainUI/UseButton").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_USE_ITEM") > used, 10f));
 			Assert.Contains("802", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_USE_ITEM")).Split('\n')[0]);
+			// The server's prizes are listed one by one on the reward list, whose button closes it.
+			GUIBase rewards = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(rewards = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ItemReward), "Main/List/Grid") != null
+				&& Session.Find(rewards, "Main/List/Grid").childCount == 2 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
+			Transform list = Session.Find(rewards, "Main/List/Grid");
+			Assert.Equal(new[] { "Star shard x2", "Rose x1" }, Enumerable.Range(0, 2).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(Session.Find(rewards, "Main/GetRewards").gameObject);
+			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
 		}
 
 		// Job 38: from the wardrobe, the decompose button on a bag item opens the decompose screen, which asks what the
@@ -126,14 +200,20 @@ namespace Game.Tests
 			Assert.Equal(2, award.count);
 		}
 
-		// Job 39: the badge screen asks for the worn and saved badges; a badge never worn before is put on free (no cost
-		// box), its position sent, and the server's update fills the worn slot and takes it out of the saved ones.
+		// Job 39: the lobby's badge button (MainUIButtonEvent.OnClickBadgeBtn) opens the badge screen, which asks for the
+		// worn and saved badges; a badge never worn before is put on free (no cost box), its position sent, and the
+		// server's update fills the worn slot and takes it out of the saved ones. A locked slot asks the server once: its
+		// refusal tip is kept for the slot and shown again without a second request.
 		[Fact]
 		public void Badges_WearsASavedBadge()
 		{
-			Assert.True(Session.ToLobby("data/replies-items.json"));
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
 			BadgeMgr badges = BadgeMgr.GetInstance();
-			badges.ShowUI();
+			GameObject button = new GameObject("BadgeBtn");
+			button.AddComponent<MainUIButtonEvent>();
+			button.SendMessage("OnClickBadgeBtn");
+			Object.Destroy(button);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().BadgeUI != null && DynamicUI.GetInstance().BadgeUI.IsCreate(), 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
 			Assert.True(FrameLoop.Run(() => badges.bagBadgeInfoList != null && badges.bagBadgeInfoList.Count == 1, 10f));
 			BadgeInfo saved = badges.bagBadgeInfoList[0];
@@ -143,6 +223,44 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
 			Assert.True(FrameLoop.Run(() => badges.nowBadgeInfoList[0].BadgeId == 9001, 10f));
 			Assert.Empty(badges.bagBadgeInfoList);
+
+			badges.CheckUnlockPostion(6);
+			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_UNLOCK_INFO { 1:6 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("This slot opens at VIP level 3."), 10f));
+			badges.CheckUnlockPostion(6);
+			FrameLoop.Run(() => false, 1.1f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_REQ_BADGE_UNLOCK_INFO"));
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
+		// Job 5: the rename card used from the bag opens the rename popup; its random button asks the server for a name,
+		// which the input shows; an empty name is refused with a tip and nothing is sent; the confirm sends the typed
+		// name, and the server's success closes the popup and renames the player.
+		[Fact]
+		public void Rename_FromTheRenameCard_SendsTheTypedName()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
+			Bag.Instance.UseItem(804, 1);
+			GUIRename screen = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().RenameUI, "Main/Sure") != null, 10f));
+			FrameLoop.Step();
+			Session.Click(Session.Find(screen, "Main/Random").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_RAND_CHAR_NAME"));
+			UIInput input = Session.Find(screen, "Main/InputName/InputName").GetComponent<UIInput>();
+			Assert.True(FrameLoop.Run(() => input.text == "Starlight", 10f));
+
+			int sent = Session.ServerLogCount("recv CS_CHANGE_CHAR_NAME");
+			Session.Type(input.gameObject, "");
+			Session.Click(Session.Find(screen, "Main/Sure").gameObject);
+			Assert.True(Session.TipShown("This name cannot be used."));
+			Session.Type(input.gameObject, "Moonlight");
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(Session.Find(screen, "Main/Sure").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_CHAR_NAME { 1:\"Moonlight\" }"));
+			Assert.Equal(sent + 1, Session.ServerLogCount("recv CS_CHANGE_CHAR_NAME"));
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+			Assert.Equal("Moonlight", PlayerControl.GetInstance().ControlPlayer.PlayerName);
+			Assert.True(Session.TipShown("Your name is changed."));
 		}
 	}
 }
