@@ -28,7 +28,7 @@ public class LimitBuyMgr
      }
      #endregion      
 
-     private PlayerControl          m_PlayerControl           = null;             // 角色管理
+     private PlayerControl          m_PlayerControl           = PlayerControl.GetInstance();             // 角色管理
 
      private DancePlayer            m_ShopPlayer              = null;              // 舞者对象
 
@@ -52,7 +52,7 @@ public class LimitBuyMgr
 
      private EShopUsage             m_eShopUsage              = EShopUsage.Shopping;       // 打开商店的用途
 
-     private List<MallItem>         m_lstPayingAvatar         = null;             // 正在试穿的装备
+     private List<MallItem>         m_lstPayingAvatar         = new List<MallItem>();             // 正在试穿的装备
 
      private List<EThirdCategory>   m_lstLv3                  = null;             // 二级商城下对应的三级列表
 
@@ -61,7 +61,7 @@ public class LimitBuyMgr
      private long                   m_lLastKey                = -1;               // 上一次按钮Key
      private short                  m_iVersion                = 0;               // 当前列表版本
 
-     private List<BaseAvatar>       m_lstCopyAvatar           = null;             // 商店打开时候，服饰的副本
+     private List<BaseAvatar>       m_lstCopyAvatar           = new List<BaseAvatar>();             // 商店打开时候，服饰的副本
 
      private EValidTimeType            m_eBuyType                = EValidTimeType.FOREVER;            // 折扣购买类型
 

@@ -18,12 +18,13 @@ namespace Game.Tests
 		public void Shop_BrowsesTheMallAndBuysAnItem()
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
-			Mall.Instance.OpenMallUI();
-			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION"));
-			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL {"));
-			GUIShopMain shop = DynamicUI.GetInstance().ShopMainUI;
+			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
+			LobbyButton("GUIGameMain.OnShop");
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION { 1:False }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
+			GUIShopMain shop = null;
 			ShopMainUIEvent[] adds = null;
-			Assert.True(FrameLoop.Run(() => (adds = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && (adds = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
 				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
 			ShopMainUIEvent title = adds.Single(e => e.mMallItem.ItemId == 5001), add = adds.Single(e => e.mMallItem.ItemId == 70001);
 			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
@@ -85,6 +86,34 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => ShoppingCart.Instance.Items.Count == 0 && !cart.IsCreate(), 10f));
 		}
 
+		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
+		// which asks for the sale's version and page (the limit flag set); each of the page's items shows its price
+		// (50% of 200 = 100) and how many are left (3; none left: sold out, without its add button).
+		[Fact]
+		public void LimitBuy_ShowsTheSalesItemsAndWhatIsLeft()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
+			LobbyButton("GUIGameMain.OnClickLimitBuyMall");
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION { 1:True }"));
+			GUIBase sale = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(sale = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitBuyUI), "Main/ItemSlot") != null, 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
+			ShopMainUIEvent[] adds = null;
+			Assert.True(FrameLoop.Run(() => (adds = sale.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+			Transform left = adds.Single(e => e.mMallItem.ItemId == 5101).transform.parent.parent.parent;
+			Transform soldOut = adds.Single(e => e.mMallItem.ItemId == 5102).transform.parent.parent.parent;
+			Assert.Equal(new[] { "100", "Left:", "3" }, new[] { Label(left, "MoneyArea/Label"), Label(left, "Count/Title"), Label(left, "Count/Count") });
+			Assert.True(left.Find("Add/AddButton").gameObject.activeSelf);
+			Assert.Equal(new[] { "150", "Sold out", "" }, new[] { Label(soldOut, "MoneyArea/Label"), Label(soldOut, "Count/Title"), Label(soldOut, "Count/Count") });
+			Assert.False(soldOut.Find("Add/AddButton").gameObject.activeSelf);
+
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(Session.Find(sale, "Main/Close").gameObject);
+			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
+		}
+
 		// Job 46: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen, which asks for
 		// the exchange list: one page of two rows, each showing its prize, its cost and how many are left, the cost row
 		// what the bag holds (5 shards) and the countdown the server's time. An exchange is affordable when the bag
@@ -98,7 +127,7 @@ namespace Game.Tests
 			// The lobby asks for the list itself once it is set up (and its buttons registered).
 			Assert.True(FrameLoop.Run(() => exchange.ChangeItemList.Count == 2, 10f));
 			int asked = Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickAwardExchange", null);
+			LobbyButton("GUIGameMain.OnClickAwardExchange");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST") > asked, 10f));
 			GUIBase screen = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().AwardExchangeUI, "Main/Pages/Grid") != null
@@ -132,6 +161,16 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.6f);
 			Session.Click(Session.Find(screen, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		// Waits for the lobby's set-up to register its button's handler (a lobby shown again after another main screen
+		// registers them a frame or more after it shows).
+		static void LobbyButton(string handler)
+		{
+			System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(MonoToScript)
+				.GetField("m_dicFunctions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(MonoToScript.GetInstance());
+			Assert.True(FrameLoop.Run(() => handlers.Contains(handler), 10f));
+			MonoToScript.GetInstance().CallFunctionNoParam(handler, null);
 		}
 
 		static string Label(Transform row, string path)
