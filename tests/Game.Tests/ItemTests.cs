@@ -299,7 +299,7 @@ namespace Game.Tests
 			Assert.Equal(sent + 1, Session.ServerLogCount("recv CS_CHANGE_CHAR_NAME"));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 			Assert.Equal("Moonlight", PlayerControl.GetInstance().ControlPlayer.PlayerName);
-			Assert.True(Session.TipShown("Your name is changed."));
+			Assert.True(Session.TipShown("Your name has been changed."));
 		}
 	}
 }
