@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class DanceRoomInfoCopy : CommonListItemCopy
 {
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 		
 	private string ClickEvent_Name = "点击事件";
 	private RoomListEvent _ClickEvent;

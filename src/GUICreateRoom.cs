@@ -98,6 +98,7 @@ public class GUICreateRoom : GUIBase
 
     //----------------------------------
     //This is registed to roomNameBtn control of CreateRoom_UIData
+    [MonoToScriptFunAttribute("GUICreateRoom.OnClickRoomNameBtn")]
     void OnClickRoomNameBtn(MonoToScriptBase MonoParam)
     {
         // Opening the name list closes the channel list, and VisiableChannelList(true) closes the
@@ -115,6 +116,7 @@ public class GUICreateRoom : GUIBase
 
     //-----------------------------------
     //This is registed to roomNameListGrid_Cell
+    [MonoToScriptFunAttribute("GUICreateRoom.OnSelectRoomName")]
     void OnSelectRoomName(MonoToScriptBase MonoParam)
     {
         string strRoomName = MonoParam.GetProgramParam1String();

@@ -300,6 +300,7 @@ public class GUIHotSpringList : GUIBase
     /// 左侧上方主页按钮
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnCloseHotSpringList")]
     void OnCloseHotSpringList(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();
@@ -318,6 +319,7 @@ public class GUIHotSpringList : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnRandJoinRoom")]
     void OnRandJoinRoom(MonoToScriptBase MonoParam)
     {
         HotSpringListMgr.GetInstance().Send_RandJoinRoomMsg();
@@ -361,6 +363,7 @@ public class GUIHotSpringList : GUIBase
     }
 
     // 点击加入某个房间
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnClickRoom")]
     void OnClickRoom(MonoToScriptBase MonoParam)
     {
         int nSequeceId = MonoParam.GetProgramParam1Int(0);

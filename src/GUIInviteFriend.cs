@@ -33,11 +33,13 @@ public partial class GUIInviteFriend : GUIBase
 
     #region  回调
 
+    [MonoToScriptFunAttribute("GUIInviteFriend.OnClickClose")]
     private void OnClickClose(MonoToScriptBase MonoParam)
     {
         InvitePlayerMgr.Instance.CloseUI();
     }
 
+    [MonoToScriptFunAttribute("GUIInviteFriend.OnClickInvite")]
     private void OnClickInvite(MonoToScriptBase MonoParam)
     {
         if (MonoParam == null)

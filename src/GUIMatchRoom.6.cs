@@ -662,6 +662,7 @@ public partial class GUIMatchRoom : GUIBase
 		}
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickInvite")]
 	void OnClickInvite(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.Invite();
@@ -681,6 +682,7 @@ public partial class GUIMatchRoom : GUIBase
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickKick")]
 	void OnClickKick(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.KickPlayerById();
@@ -717,6 +719,7 @@ public partial class GUIMatchRoom : GUIBase
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickOwner")]
 	void OnClickOwner(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.TransferById();

@@ -6,6 +6,7 @@ public partial class GUIMatchRoom : GUIBase
 {
     #region Method_Ui_Operate
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickSetting")]
     void OnClickSetting(MonoToScriptBase MonoParam)
     {
         // Announce rooms open the announce UI for everyone: mode 1 for the leader, mode 2 for
@@ -37,6 +38,7 @@ public partial class GUIMatchRoom : GUIBase
             MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ROOM_CLICK_SETTING_TIP, 2);
         }
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickReady")]
     void OnClickReady(MonoToScriptBase MonoParam)
     {
         // Null here means the local player holds no player slot. They may be an observer, who
@@ -101,6 +103,7 @@ public partial class GUIMatchRoom : GUIBase
         HideOperateMenu();
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickPlayerListObject")]
     void OnClickPlayerListObject(MonoToScriptBase MonoParam)
     {
         if (null != MonoParam)

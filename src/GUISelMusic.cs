@@ -1289,6 +1289,7 @@ public partial class GUISelMusic : GUIBase
 
     #region UI响应函数
     // 点击OK按钮
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickFinalOK")]
     private void OnClickFinalOK(MonoToScriptBase MonoParam)
     {
         curState.Clone(tempState);
@@ -1309,6 +1310,7 @@ public partial class GUISelMusic : GUIBase
         }
     }
     // 点击清单选中音乐
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickSelectMusic")]
     private void OnClickSelectMusic(MonoToScriptBase MonoParam)
     {
         // 不是随机选中的音乐
@@ -1351,6 +1353,7 @@ public partial class GUISelMusic : GUIBase
     }
 
     // 点击修改难度
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickChangeDifficult")]
     private void OnClickChangeDifficult(MonoToScriptBase MonoParam)
     {
         if (tempState.selectedRandMusic)
@@ -1370,6 +1373,7 @@ public partial class GUISelMusic : GUIBase
         CloseMusicInfoPanel();
     }
     // closeback
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickCloseSelectMusic")]
     private void OnClickCloseSelectMusic(MonoToScriptBase MonoParam)
     {
         // Closing without OK undoes random-setting changes made on this screen.
@@ -1398,6 +1402,7 @@ public partial class GUISelMusic : GUIBase
     }
 
     // 点击音乐下载按钮
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickDownloadMusic")]
     private void OnClickDownloadMusic(MonoToScriptBase MonoParam)
     {
         MusicListTabLine MusicData = (MusicListTabLine)MonoParam.GetProgramParam1();

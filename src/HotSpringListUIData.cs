@@ -15,7 +15,7 @@ public class HotSpringListUIData
 	/// is found only when this string equals the exported name exactly, since the comparison is
 	/// ordinal and case-sensitive.
 	/// </summary>
-	private string CreateRoomGroup_Name;
+	private string CreateRoomGroup_Name = "CreateRoomGroup";
 
 	/// <summary>
 	/// Backing fields stay null until Init binds them or a property getter fills them with a
@@ -24,115 +24,115 @@ public class HotSpringListUIData
 	/// </summary>
 	private GameObject _CreateRoomGroup;
 
-	private string CreateRoomName_Name;
+	private string CreateRoomName_Name = "CreateRoomName";
 
 	private UILabel _CreateRoomName;
 
-	private string CreateRoomPassword_Name;
+	private string CreateRoomPassword_Name = "CreateRoomPassword";
 
 	private UILabel _CreateRoomPassword;
 
-	private string LoadingObject_Name;
+	private string LoadingObject_Name = "LoadingObject";
 
 	private GameObject _LoadingObject;
 
-	private string LockSwitchSprite_Name;
+	private string LockSwitchSprite_Name = "LockSwitchSprite";
 
 	private UISprite _LockSwitchSprite;
 
-	private string mPlayerRotSliderEvent_Name;
+	private string mPlayerRotSliderEvent_Name = "mPlayerRotSliderEvent";
 
 	private PlayerRotationSliderEvent _mPlayerRotSliderEvent;
 
-	private string pageCountLabel_Name;
+	private string pageCountLabel_Name = "pageCountLabel";
 
 	private UILabel _pageCountLabel;
 
-	private string PlayerShowCtrl_Name;
+	private string PlayerShowCtrl_Name = "PlayerShowCtrl";
 
 	private PlayerAvatarBodyCtrl _PlayerShowCtrl;
 
-	private string roomCardGrid_Name;
+	private string roomCardGrid_Name = "roomCardGrid";
 
 	private UIGrid _roomCardGrid;
 
-	private string RoomCopyBoyCount_Name;
+	private string RoomCopyBoyCount_Name = "RoomCopyBoyCount";
 
 	private UILabel _RoomCopyBoyCount;
 
-	private string RoomCopyGirlCount_Name;
+	private string RoomCopyGirlCount_Name = "RoomCopyGirlCount";
 
 	private UILabel _RoomCopyGirlCount;
 
-	private string RoomCopyObject_Name;
+	private string RoomCopyObject_Name = "RoomCopyObject";
 
 	private GameObject _RoomCopyObject;
 
-	private string RoomCopyPlayer_Name;
+	private string RoomCopyPlayer_Name = "RoomCopyPlayer";
 
 	private UIPlayerTitle _RoomCopyPlayer;
 
-	private string RoomCopyPlayerIcon_Name;
+	private string RoomCopyPlayerIcon_Name = "RoomCopyPlayerIcon";
 
 	private UITexture _RoomCopyPlayerIcon;
 
-	private string RoomCopyRoomEvent_Name;
+	private string RoomCopyRoomEvent_Name = "RoomCopyRoomEvent";
 
 	private MonoToScriptNoParamEvent _RoomCopyRoomEvent;
 
-	private string RoomCopyRoomId_Name;
+	private string RoomCopyRoomId_Name = "RoomCopyRoomId";
 
 	private UILabel _RoomCopyRoomId;
 
-	private string RoomCopyRoomName_Name;
+	private string RoomCopyRoomName_Name = "RoomCopyRoomName";
 
 	private UILabel _RoomCopyRoomName;
 
-	private string RoomCopyTotalCount_Name;
+	private string RoomCopyTotalCount_Name = "RoomCopyTotalCount";
 
 	private UILabel _RoomCopyTotalCount;
 
-	private string RoomCopyVipHead_Name;
+	private string RoomCopyVipHead_Name = "RoomCopyVipHead";
 
 	private VipHeadIcon _RoomCopyVipHead;
 
-	private string roomIDTitle_Name;
+	private string roomIDTitle_Name = "roomIDTitle";
 
 	private UILabel _roomIDTitle;
 
-	private string RoomListCenter_Name;
+	private string RoomListCenter_Name = "RoomListCenter";
 
 	private UICenterOnChild _RoomListCenter;
 
-	private string RoomListGrid_Name;
+	private string RoomListGrid_Name = "RoomListGrid";
 
 	private UIGrid _RoomListGrid;
 
-	private string RoomPageCopy_Name;
+	private string RoomPageCopy_Name = "RoomPageCopy";
 
 	private GameObject _RoomPageCopy;
 
-	private string RoomPageDragPanel_Name;
+	private string RoomPageDragPanel_Name = "RoomPageDragPanel";
 
 	private UIDraggablePanel _RoomPageDragPanel;
 
-	private string RoomPageGrid_Name;
+	private string RoomPageGrid_Name = "RoomPageGrid";
 
 	private UIGrid _RoomPageGrid;
 
-	private string RoomPagePanel_Name;
+	private string RoomPagePanel_Name = "RoomPagePanel";
 
 	private UIPanel _RoomPagePanel;
 
-	private string TimeLabel_Name;
+	private string TimeLabel_Name = "TimeLabel";
 
 	private UILabel _TimeLabel;
 
-	private string Timer_Name;
+	private string Timer_Name = "Timer";
 
 	private GameObject _Timer;
 
-	private string topCard_Name;
+	private string topCard_Name = "topCard";
 
 	private GameObject _topCard;
 

@@ -13,7 +13,7 @@ public partial class RoomUIData
     /// that widget reads only the backing field, so a caller never gets null back. If nothing has
     /// filled the field, the caller gets the shared placeholder from DefaultUIData instead.
     /// </summary>
-    private string achievementBtn_Name;
+    private string achievementBtn_Name = "achievementBtn";
     private GameObject _achievementBtn;
     /// <summary>
     /// Lazy accessor. When the backing field holds a live object it is returned as is. Otherwise
@@ -44,7 +44,7 @@ public partial class RoomUIData
     /// Same lazy-fallback pattern as achievementBtn. Only the member name changes, so a new widget
     /// can copy this block and rename the three identifiers together.
     /// </summary>
-    private string ActAreaObj_Name;
+    private string ActAreaObj_Name = "ActAreaObj";
     private GameObject _ActAreaObj;
     public GameObject ActAreaObj
     {
@@ -58,7 +58,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActAreaPanel_Name;
+    private string ActAreaPanel_Name = "ActAreaPanel";
     private GameObject _ActAreaPanel;
     public GameObject ActAreaPanel
     {
@@ -72,7 +72,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActBtnObj_Name;
+    private string ActBtnObj_Name = "ActBtnObj";
     private GameObject _ActBtnObj;
     public GameObject ActBtnObj
     {
@@ -86,7 +86,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActCopyObject_Name;
+    private string ActCopyObject_Name = "ActCopyObject";
     private GameObject _ActCopyObject;
     public GameObject ActCopyObject
     {
@@ -104,7 +104,7 @@ public partial class RoomUIData
     /// Component-typed variant of the pattern. The fallback comes from the generic
     /// GetDefaultObject&lt;T&gt;, so the placeholder has the component type the property declares.
     /// </summary>
-    private string ActGroupGrid_Name;
+    private string ActGroupGrid_Name = "ActGroupGrid";
     private UIGrid _ActGroupGrid;
     public UIGrid ActGroupGrid
     {
@@ -127,7 +127,7 @@ public partial class RoomUIData
     /// UISprite fallback. Changes to sprite name or color on the placeholder do not reach any real
     /// widget on screen.
     /// </summary>
-    private string ActIcon_Name;
+    private string ActIcon_Name = "ActIcon";
     private UISprite _ActIcon;
     public UISprite ActIcon
     {
@@ -141,7 +141,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActivityBtn_Name;
+    private string ActivityBtn_Name = "ActivityBtn";
     private GameObject _ActivityBtn;
     public GameObject ActivityBtn
     {
@@ -155,7 +155,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActivityTips_Name;
+    private string ActivityTips_Name = "ActivityTips";
     private GameObject _ActivityTips;
     public GameObject ActivityTips
     {
@@ -173,7 +173,7 @@ public partial class RoomUIData
     /// UILabel fallback. Text written through this property while the real label is absent goes to
     /// the placeholder label only.
     /// </summary>
-    private string ActLabelName_Name;
+    private string ActLabelName_Name = "ActLabelName";
     private UILabel _ActLabelName;
     public UILabel ActLabelName
     {
@@ -187,7 +187,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActLock_Name;
+    private string ActLock_Name = "ActLock";
     private GameObject _ActLock;
     public GameObject ActLock
     {
@@ -206,7 +206,7 @@ public partial class RoomUIData
     /// placeholder is attached to the shared default object, not to a real widget, and nothing in
     /// this file hooks or unhooks it.
     /// </summary>
-    private string ActMonoEvent_Name;
+    private string ActMonoEvent_Name = "ActMonoEvent";
     private MonoToScriptNoParamEvent _ActMonoEvent;
     public MonoToScriptNoParamEvent ActMonoEvent
     {
@@ -220,7 +220,7 @@ public partial class RoomUIData
         }
     }
 
-    private string ActPanelTitle_Name;
+    private string ActPanelTitle_Name = "ActPanelTitle";
     private UILabel _ActPanelTitle;
     public UILabel ActPanelTitle
     {
@@ -234,7 +234,7 @@ public partial class RoomUIData
         }
     }
 
-    private string badgeBtn_Name;
+    private string badgeBtn_Name = "badgeBtn";
     private GameObject _badgeBtn;
     public GameObject badgeBtn
     {
@@ -248,7 +248,7 @@ public partial class RoomUIData
         }
     }
 
-    private string BillboradBtn_Name;
+    private string BillboradBtn_Name = "BillboradBtn";
     private GameObject _BillboradBtn;
     public GameObject BillboradBtn
     {
@@ -262,7 +262,7 @@ public partial class RoomUIData
         }
     }
 
-    private string BtnGameGroupInfo_Name;
+    private string BtnGameGroupInfo_Name = "BtnGameGroupInfo";
     private GameObject _BtnGameGroupInfo;
     public GameObject BtnGameGroupInfo
     {
@@ -276,7 +276,7 @@ public partial class RoomUIData
         }
     }
 
-    private string BtnGameGroupScene_Name;
+    private string BtnGameGroupScene_Name = "BtnGameGroupScene";
     private GameObject _BtnGameGroupScene;
     public GameObject BtnGameGroupScene
     {
@@ -290,7 +290,7 @@ public partial class RoomUIData
         }
     }
 
-    private string CountDownObj_Name;
+    private string CountDownObj_Name = "CountDownObj";
     private GameObject _CountDownObj;
     public GameObject CountDownObj
     {
@@ -308,7 +308,7 @@ public partial class RoomUIData
     /// UIPanel fallback. Settings applied to the placeholder panel, such as alpha or depth, have no
     /// effect on the real dialog.
     /// </summary>
-    private string DialogBox_Name;
+    private string DialogBox_Name = "DialogBox";
     private UIPanel _DialogBox;
     public UIPanel DialogBox
     {
@@ -322,7 +322,7 @@ public partial class RoomUIData
         }
     }
 
-    private string DialoguePhoto_Name;
+    private string DialoguePhoto_Name = "DialoguePhoto";
     private UISprite _DialoguePhoto;
     public UISprite DialoguePhoto
     {
@@ -336,7 +336,7 @@ public partial class RoomUIData
         }
     }
 
-    private string EndDiamondFirer_Name;
+    private string EndDiamondFirer_Name = "EndDiamondFirer";
     private GameObject _EndDiamondFirer;
     public GameObject EndDiamondFirer
     {
@@ -354,7 +354,7 @@ public partial class RoomUIData
     /// UIPlaySound fallback. Calls on the placeholder affect only that placeholder, not a sound on
     /// the real widget.
     /// </summary>
-    private string EndDiamondFireSounder_Name;
+    private string EndDiamondFireSounder_Name = "EndDiamondFireSounder";
     private UIPlaySound _EndDiamondFireSounder;
     public UIPlaySound EndDiamondFireSounder
     {
@@ -368,7 +368,7 @@ public partial class RoomUIData
         }
     }
 
-    private string EndFireSound_Name;
+    private string EndFireSound_Name = "EndFireSound";
     private UIPlaySound _EndFireSound;
     public UIPlaySound EndFireSound
     {
@@ -382,7 +382,7 @@ public partial class RoomUIData
         }
     }
 
-    private string EndGoldFirer_Name;
+    private string EndGoldFirer_Name = "EndGoldFirer";
     private GameObject _EndGoldFirer;
     public GameObject EndGoldFirer
     {
@@ -396,7 +396,7 @@ public partial class RoomUIData
         }
     }
 
-    private string EndGoldFireSound_Name;
+    private string EndGoldFireSound_Name = "EndGoldFireSound";
     private UIPlaySound _EndGoldFireSound;
     public UIPlaySound EndGoldFireSound
     {
@@ -410,7 +410,7 @@ public partial class RoomUIData
         }
     }
 
-    private string friendBtn_Name;
+    private string friendBtn_Name = "friendBtn";
     private GameObject _friendBtn;
     public GameObject friendBtn
     {
@@ -424,7 +424,7 @@ public partial class RoomUIData
         }
     }
 
-    private string guildBtn_Name;
+    private string guildBtn_Name = "guildBtn";
     private GameObject _guildBtn;
     public GameObject guildBtn
     {
@@ -438,7 +438,7 @@ public partial class RoomUIData
         }
     }
 
-    private string GuildRedTips_Name;
+    private string GuildRedTips_Name = "GuildRedTips";
     private GameObject _GuildRedTips;
     public GameObject GuildRedTips
     {
@@ -452,7 +452,7 @@ public partial class RoomUIData
         }
     }
 
-    private string helpFariyBtn_Name;
+    private string helpFariyBtn_Name = "helpFariyBtn";
     private GameObject _helpFariyBtn;
     public GameObject helpFariyBtn
     {
@@ -470,7 +470,7 @@ public partial class RoomUIData
     /// Label fallback. The text shown for this ID is only visible if the real label is present in
     /// the backing field.
     /// </summary>
-    private string LineID_Name;
+    private string LineID_Name = "LineID";
     private UILabel _LineID;
     public UILabel LineID
     {
@@ -484,7 +484,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mailBtn_Name;
+    private string mailBtn_Name = "mailBtn";
     private GameObject _mailBtn;
     public GameObject mailBtn
     {
@@ -498,7 +498,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mallBtn_Name;
+    private string mallBtn_Name = "mallBtn";
     private GameObject _mallBtn;
     public GameObject mallBtn
     {
@@ -512,7 +512,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mBossTag_Name;
+    private string mBossTag_Name = "mBossTag";
     private GameObject _mBossTag;
     public GameObject mBossTag
     {
@@ -530,7 +530,7 @@ public partial class RoomUIData
     /// UIInput fallback. Reading the value while the real input is absent returns the placeholder's
     /// contents, not what the player typed.
     /// </summary>
-    private string mChangeRoomNameInput_Name;
+    private string mChangeRoomNameInput_Name = "mChangeRoomNameInput";
     private UIInput _mChangeRoomNameInput;
     public UIInput mChangeRoomNameInput
     {
@@ -544,7 +544,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mCommonReadyBtn_Name;
+    private string mCommonReadyBtn_Name = "mCommonReadyBtn";
     private GameObject _mCommonReadyBtn;
     public GameObject mCommonReadyBtn
     {
@@ -558,7 +558,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mCommonSettingBtn_Name;
+    private string mCommonSettingBtn_Name = "mCommonSettingBtn";
     private GameObject _mCommonSettingBtn;
     public GameObject mCommonSettingBtn
     {
@@ -572,7 +572,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mLeftBtn_Name;
+    private string mLeftBtn_Name = "mLeftBtn";
     private GameObject _mLeftBtn;
     public GameObject mLeftBtn
     {
@@ -586,7 +586,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mRightBtn_Name;
+    private string mRightBtn_Name = "mRightBtn";
     private GameObject _mRightBtn;
     public GameObject mRightBtn
     {
@@ -600,7 +600,7 @@ public partial class RoomUIData
         }
     }
 
-    private string mSettingLabel_Name;
+    private string mSettingLabel_Name = "mSettingLabel";
     private UILabel _mSettingLabel;
     public UILabel mSettingLabel
     {
@@ -619,369 +619,369 @@ public partial class RoomUIData
     /// accessor for them, so the placeholder fallback above does not apply to these fields, and
     /// reading one directly can return null.
     /// </summary>
-    private string mStyleImage_Name;
+    private string mStyleImage_Name = "mStyleImage";
     private UITexture _mStyleImage;
 
-    private string mTaskButtionWarningSign_Name;
+    private string mTaskButtionWarningSign_Name = "mTaskButtionWarningSign";
     private GameObject _mTaskButtionWarningSign;
 
-    private string MusicDownInfoGroup_Name;
+    private string MusicDownInfoGroup_Name = "MusicDownInfoGroup";
     private GameObject _MusicDownInfoGroup;
 
-    private string MusicDownProgress_Name;
+    private string MusicDownProgress_Name = "MusicDownProgress";
     private UILabel _MusicDownProgress;
 
-    private string mWeddingEndShareObj_Name;
+    private string mWeddingEndShareObj_Name = "mWeddingEndShareObj";
     private GameObject _mWeddingEndShareObj;
 
-    private string mWeddingPhotoShareObj_Name;
+    private string mWeddingPhotoShareObj_Name = "mWeddingPhotoShareObj";
     private GameObject _mWeddingPhotoShareObj;
 
-    private string noticeBtn_Name;
+    private string noticeBtn_Name = "noticeBtn";
     private GameObject _noticeBtn;
 
-    private string noTimesTag_Name;
+    private string noTimesTag_Name = "noTimesTag";
     private GameObject _noTimesTag;
 
-    private string OwnerStartBtn_Name;
+    private string OwnerStartBtn_Name = "OwnerStartBtn";
     private GameObject _OwnerStartBtn;
 
-    private string OwnerStartDisableBtn_Name;
+    private string OwnerStartDisableBtn_Name = "OwnerStartDisableBtn";
     private GameObject _OwnerStartDisableBtn;
 
-    private string PerformanceBtnObj_Name;
+    private string PerformanceBtnObj_Name = "PerformanceBtnObj";
     private GameObject _PerformanceBtnObj;
 
-    private string PhotoCenterObj_Name;
+    private string PhotoCenterObj_Name = "PhotoCenterObj";
     private GameObject _PhotoCenterObj;
 
     /// <summary>
     /// PhotoWhiteAni, ScaleBtnTipsGroupAnim and StepStartObjAni hold UIAnimation components, not
     /// GameObjects, so code reading them gets the component type directly.
     /// </summary>
-    private string PhotoWhiteAni_Name;
+    private string PhotoWhiteAni_Name = "PhotoWhiteAni";
     private UIAnimation _PhotoWhiteAni;
 
-    private string PhotoWhiteObj_Name;
+    private string PhotoWhiteObj_Name = "PhotoWhiteObj";
     private GameObject _PhotoWhiteObj;
 
-    private string RedBtnObj_Name;
+    private string RedBtnObj_Name = "RedBtnObj";
     private GameObject _RedBtnObj;
 
-    private string rightBtnGroupGrid_Name;
+    private string rightBtnGroupGrid_Name = "rightBtnGroupGrid";
     private UIGrid _rightBtnGroupGrid;
 
-    private string RoomID_Name;
+    private string RoomID_Name = "RoomID";
     private UILabel _RoomID;
 
-    private string RoomName_Name;
+    private string RoomName_Name = "RoomName";
     private UILabel _RoomName;
 
-    private string roomNameCopyGO_Name;
+    private string roomNameCopyGO_Name = "roomNameCopyGO";
     private GameObject _roomNameCopyGO;
 
-    private string roomNameLabel_Name;
+    private string roomNameLabel_Name = "roomNameLabel";
     private UILabel _roomNameLabel;
 
-    private string roomNameListBg_Name;
+    private string roomNameListBg_Name = "roomNameListBg";
     private GameObject _roomNameListBg;
 
-    private string roomNameListGO_Name;
+    private string roomNameListGO_Name = "roomNameListGO";
     private GameObject _roomNameListGO;
 
-    private string roomNameListGrid_Name;
+    private string roomNameListGrid_Name = "roomNameListGrid";
     private UIGrid _roomNameListGrid;
 
-    private string RoomPasswordLabel_Name;
+    private string RoomPasswordLabel_Name = "RoomPasswordLabel";
     private UILabel _RoomPasswordLabel;
 
-    private string RoomPwdObj_Name;
+    private string RoomPwdObj_Name = "RoomPwdObj";
     private GameObject _RoomPwdObj;
 
-    private string RoomStyleAnnounce_Name;
+    private string RoomStyleAnnounce_Name = "RoomStyleAnnounce";
     private GameObject _RoomStyleAnnounce;
 
-    private string RoomStyleBtnObj_Name;
+    private string RoomStyleBtnObj_Name = "RoomStyleBtnObj";
     private GameObject _RoomStyleBtnObj;
 
-    private string RoomStyleNormal_Name;
+    private string RoomStyleNormal_Name = "RoomStyleNormal";
     private GameObject _RoomStyleNormal;
 
-    private string RoomStyleTour_Name;
+    private string RoomStyleTour_Name = "RoomStyleTour";
     private GameObject _RoomStyleTour;
 
-    private string RoomStyleWedding_Name;
+    private string RoomStyleWedding_Name = "RoomStyleWedding";
     private GameObject _RoomStyleWedding;
 
-    private string ScaleBtnGroupObj_Name;
+    private string ScaleBtnGroupObj_Name = "ScaleBtnGroupObj";
     private GameObject _ScaleBtnGroupObj;
 
-    private string ScaleBtnMover_Name;
+    private string ScaleBtnMover_Name = "ScaleBtnMover";
     private UIMovePanelContents _ScaleBtnMover;
 
-    private string ScaleBtnTipsGroup_Name;
+    private string ScaleBtnTipsGroup_Name = "ScaleBtnTipsGroup";
     private GameObject _ScaleBtnTipsGroup;
 
-    private string ScaleBtnTipsGroupAnim_Name;
+    private string ScaleBtnTipsGroupAnim_Name = "ScaleBtnTipsGroupAnim";
     private UIAnimation _ScaleBtnTipsGroupAnim;
 
-    private string ScaleBtnTipsGroupLabel_Name;
+    private string ScaleBtnTipsGroupLabel_Name = "ScaleBtnTipsGroupLabel";
     private UILabel _ScaleBtnTipsGroupLabel;
 
-    private string ScaleBtnTipsGroupSprite_Name;
+    private string ScaleBtnTipsGroupSprite_Name = "ScaleBtnTipsGroupSprite";
     private UISlicedSprite _ScaleBtnTipsGroupSprite;
 
-    private string scaleRedPacket_Name;
+    private string scaleRedPacket_Name = "scaleRedPacket";
     private GameObject _scaleRedPacket;
 
-    private string SceneIcon_Name;
+    private string SceneIcon_Name = "SceneIcon";
     private UITexture _SceneIcon;
 
-    private string SceneLock_Name;
+    private string SceneLock_Name = "SceneLock";
     private UISlicedSprite _SceneLock;
 
-    private string SceneName_Name;
+    private string SceneName_Name = "SceneName";
     private UILabel _SceneName;
 
-    private string SceneSetupGroupObj_Name;
+    private string SceneSetupGroupObj_Name = "SceneSetupGroupObj";
     private GameObject _SceneSetupGroupObj;
 
-    private string smallBtnGroupGrid_Name;
+    private string smallBtnGroupGrid_Name = "smallBtnGroupGrid";
     private UIGrid _smallBtnGroupGrid;
 
-    private string StepBtnLabel1_Name;
+    private string StepBtnLabel1_Name = "StepBtnLabel1";
     private UILabel _StepBtnLabel1;
 
-    private string StepBtnLabel2_Name;
+    private string StepBtnLabel2_Name = "StepBtnLabel2";
     private UILabel _StepBtnLabel2;
 
-    private string StepPhotoObj_Name;
+    private string StepPhotoObj_Name = "StepPhotoObj";
     private GameObject _StepPhotoObj;
 
-    private string StepStartObj_Name;
+    private string StepStartObj_Name = "StepStartObj";
     private GameObject _StepStartObj;
 
-    private string StepStartObjAni_Name;
+    private string StepStartObjAni_Name = "StepStartObjAni";
     private UIAnimation _StepStartObjAni;
 
-    private string StepSwearObj_Name;
+    private string StepSwearObj_Name = "StepSwearObj";
     private GameObject _StepSwearObj;
 
-    private string StepThankObj_Name;
+    private string StepThankObj_Name = "StepThankObj";
     private GameObject _StepThankObj;
 
-    private string SwearRoleContentLabel_Name;
+    private string SwearRoleContentLabel_Name = "SwearRoleContentLabel";
     private UILabel _SwearRoleContentLabel;
 
-    private string SwearRoleNameLabel_Name;
+    private string SwearRoleNameLabel_Name = "SwearRoleNameLabel";
     private UILabel _SwearRoleNameLabel;
 
-    private string SysSettingRedTips_Name;
+    private string SysSettingRedTips_Name = "SysSettingRedTips";
     private GameObject _SysSettingRedTips;
 
-    private string systemSettingBtn_Name;
+    private string systemSettingBtn_Name = "systemSettingBtn";
     private GameObject _systemSettingBtn;
 
-    private string TaskBtnObj_Name;
+    private string TaskBtnObj_Name = "TaskBtnObj";
     private GameObject _TaskBtnObj;
 
-    private string ThankContentLabel_Name;
+    private string ThankContentLabel_Name = "ThankContentLabel";
     private UIInput _ThankContentLabel;
 
-    private string ThankCountLabel_Name;
+    private string ThankCountLabel_Name = "ThankCountLabel";
     private UILabel _ThankCountLabel;
 
-    private string ThankDiamondAmoutLabel_Name;
+    private string ThankDiamondAmoutLabel_Name = "ThankDiamondAmoutLabel";
     private UILabel _ThankDiamondAmoutLabel;
 
-    private string ThankGuestCountLabel_Name;
+    private string ThankGuestCountLabel_Name = "ThankGuestCountLabel";
     private UILabel _ThankGuestCountLabel;
 
     /// <summary>
     /// The four ThankItem groups repeat the same seven fields with indices 1 to 4. A change to one
     /// group's shape has to be repeated for the other three to keep them parallel.
     /// </summary>
-    private string ThankItem1_Name;
+    private string ThankItem1_Name = "ThankItem1";
     private GameObject _ThankItem1;
 
-    private string ThankItem1Bg_Name;
+    private string ThankItem1Bg_Name = "ThankItem1Bg";
     private UISprite _ThankItem1Bg;
 
-    private string ThankItem1BgState_Name;
+    private string ThankItem1BgState_Name = "ThankItem1BgState";
     private UIStateContents _ThankItem1BgState;
 
-    private string ThankItem1Cost_Name;
+    private string ThankItem1Cost_Name = "ThankItem1Cost";
     private UILabel _ThankItem1Cost;
 
-    private string ThankItem1CostIcon_Name;
+    private string ThankItem1CostIcon_Name = "ThankItem1CostIcon";
     private UISprite _ThankItem1CostIcon;
 
     /// <summary>
     /// The ThankItem*Evt fields hold MonoToScriptParam1Event components, the one-parameter
     /// counterpart of the no-parameter event type used by ActMonoEvent.
     /// </summary>
-    private string ThankItem1Evt_Name;
+    private string ThankItem1Evt_Name = "ThankItem1Evt";
     private MonoToScriptParam1Event _ThankItem1Evt;
 
-    private string ThankItem1Icon_Name;
+    private string ThankItem1Icon_Name = "ThankItem1Icon";
     private UISprite _ThankItem1Icon;
 
-    private string ThankItem2_Name;
+    private string ThankItem2_Name = "ThankItem2";
     private GameObject _ThankItem2;
 
-    private string ThankItem2Bg_Name;
+    private string ThankItem2Bg_Name = "ThankItem2Bg";
     private UISprite _ThankItem2Bg;
 
-    private string ThankItem2BgState_Name;
+    private string ThankItem2BgState_Name = "ThankItem2BgState";
     private UIStateContents _ThankItem2BgState;
 
-    private string ThankItem2Cost_Name;
+    private string ThankItem2Cost_Name = "ThankItem2Cost";
     private UILabel _ThankItem2Cost;
 
-    private string ThankItem2CostIcon_Name;
+    private string ThankItem2CostIcon_Name = "ThankItem2CostIcon";
     private UISprite _ThankItem2CostIcon;
 
-    private string ThankItem2Evt_Name;
+    private string ThankItem2Evt_Name = "ThankItem2Evt";
     private MonoToScriptParam1Event _ThankItem2Evt;
 
-    private string ThankItem2Icon_Name;
+    private string ThankItem2Icon_Name = "ThankItem2Icon";
     private UISprite _ThankItem2Icon;
 
-    private string ThankItem3_Name;
+    private string ThankItem3_Name = "ThankItem3";
     private GameObject _ThankItem3;
 
-    private string ThankItem3Bg_Name;
+    private string ThankItem3Bg_Name = "ThankItem3Bg";
     private UISprite _ThankItem3Bg;
 
-    private string ThankItem3BgState_Name;
+    private string ThankItem3BgState_Name = "ThankItem3BgState";
     private UIStateContents _ThankItem3BgState;
 
-    private string ThankItem3Cost_Name;
+    private string ThankItem3Cost_Name = "ThankItem3Cost";
     private UILabel _ThankItem3Cost;
 
-    private string ThankItem3CostIcon_Name;
+    private string ThankItem3CostIcon_Name = "ThankItem3CostIcon";
     private UISprite _ThankItem3CostIcon;
 
-    private string ThankItem3Evt_Name;
+    private string ThankItem3Evt_Name = "ThankItem3Evt";
     private MonoToScriptParam1Event _ThankItem3Evt;
 
-    private string ThankItem3Icon_Name;
+    private string ThankItem3Icon_Name = "ThankItem3Icon";
     private UISprite _ThankItem3Icon;
 
-    private string ThankItem4_Name;
+    private string ThankItem4_Name = "ThankItem4";
     private GameObject _ThankItem4;
 
-    private string ThankItem4Bg_Name;
+    private string ThankItem4Bg_Name = "ThankItem4Bg";
     private UISprite _ThankItem4Bg;
 
-    private string ThankItem4BgState_Name;
+    private string ThankItem4BgState_Name = "ThankItem4BgState";
     private UIStateContents _ThankItem4BgState;
 
-    private string ThankItem4Cost_Name;
+    private string ThankItem4Cost_Name = "ThankItem4Cost";
     private UILabel _ThankItem4Cost;
 
-    private string ThankItem4CostIcon_Name;
+    private string ThankItem4CostIcon_Name = "ThankItem4CostIcon";
     private UISprite _ThankItem4CostIcon;
 
-    private string ThankItem4Evt_Name;
+    private string ThankItem4Evt_Name = "ThankItem4Evt";
     private MonoToScriptParam1Event _ThankItem4Evt;
 
-    private string ThankItem4Icon_Name;
+    private string ThankItem4Icon_Name = "ThankItem4Icon";
     private UISprite _ThankItem4Icon;
 
     /// <summary>
     /// ThankPhoto1Ani to ThankPhoto4Ani pair with ThankPhoto1Obj to ThankPhoto4Obj by index. Each
     /// tween field sits directly before the object field with the same number.
     /// </summary>
-    private string ThankPhoto1Ani_Name;
+    private string ThankPhoto1Ani_Name = "ThankPhoto1Ani";
     private TweenPosition _ThankPhoto1Ani;
 
-    private string ThankPhoto1Obj_Name;
+    private string ThankPhoto1Obj_Name = "ThankPhoto1Obj";
     private GameObject _ThankPhoto1Obj;
 
-    private string ThankPhoto2Ani_Name;
+    private string ThankPhoto2Ani_Name = "ThankPhoto2Ani";
     private TweenPosition _ThankPhoto2Ani;
 
-    private string ThankPhoto2Obj_Name;
+    private string ThankPhoto2Obj_Name = "ThankPhoto2Obj";
     private GameObject _ThankPhoto2Obj;
 
-    private string ThankPhoto3Ani_Name;
+    private string ThankPhoto3Ani_Name = "ThankPhoto3Ani";
     private TweenPosition _ThankPhoto3Ani;
 
-    private string ThankPhoto3Obj_Name;
+    private string ThankPhoto3Obj_Name = "ThankPhoto3Obj";
     private GameObject _ThankPhoto3Obj;
 
-    private string ThankPhoto4Ani_Name;
+    private string ThankPhoto4Ani_Name = "ThankPhoto4Ani";
     private TweenPosition _ThankPhoto4Ani;
 
-    private string ThankPhoto4Obj_Name;
+    private string ThankPhoto4Obj_Name = "ThankPhoto4Obj";
     private GameObject _ThankPhoto4Obj;
 
-    private string ThankTab_Name;
+    private string ThankTab_Name = "ThankTab";
     private UITabCrtl _ThankTab;
 
-    private string TopSystemInfo_Name;
+    private string TopSystemInfo_Name = "TopSystemInfo";
     private GameObject _TopSystemInfo;
 
-    private string UIFadeOutRootObj_Name;
+    private string UIFadeOutRootObj_Name = "UIFadeOutRootObj";
     private GameObject _UIFadeOutRootObj;
 
-    private string UnleaderPosObject_Name;
+    private string UnleaderPosObject_Name = "UnleaderPosObject";
     private GameObject _UnleaderPosObject;
 
-    private string WaitStoryObj_Name;
+    private string WaitStoryObj_Name = "WaitStoryObj";
     private GameObject _WaitStoryObj;
 
-    private string wardrobeBtn_Name;
+    private string wardrobeBtn_Name = "wardrobeBtn";
     private GameObject _wardrobeBtn;
 
-    private string Wedding_SexFemale_Name;
+    private string Wedding_SexFemale_Name = "Wedding_SexFemale";
     private UISprite _Wedding_SexFemale;
 
-    private string Wedding_SexMale_Name;
+    private string Wedding_SexMale_Name = "Wedding_SexMale";
     private UISprite _Wedding_SexMale;
 
-    private string Wedding_TextureFemale_Name;
+    private string Wedding_TextureFemale_Name = "Wedding_TextureFemale";
     private UITexture _Wedding_TextureFemale;
 
-    private string Wedding_TextureMale_Name;
+    private string Wedding_TextureMale_Name = "Wedding_TextureMale";
     private UITexture _Wedding_TextureMale;
 
     /// <summary>
     /// The male and female wedding fields come in matching pairs (sex sprite, texture, VIP head).
     /// Adding a field to one side without the other breaks that symmetry.
     /// </summary>
-    private string Wedding_VipHeadFemale_Name;
+    private string Wedding_VipHeadFemale_Name = "Wedding_VipHeadFemale";
     private VipHeadIcon _Wedding_VipHeadFemale;
 
-    private string Wedding_VipHeadMale_Name;
+    private string Wedding_VipHeadMale_Name = "Wedding_VipHeadMale";
     private VipHeadIcon _Wedding_VipHeadMale;
 
-    private string WeddingBackGround_Name;
+    private string WeddingBackGround_Name = "WeddingBackGround";
     private UISprite _WeddingBackGround;
 
-    private string WeddingBlessCountLabel_Name;
+    private string WeddingBlessCountLabel_Name = "WeddingBlessCountLabel";
     private UILabel _WeddingBlessCountLabel;
 
-    private string WeddingBlessDistable_Name;
+    private string WeddingBlessDistable_Name = "WeddingBlessDistable";
     private UIFilledSprite _WeddingBlessDistable;
 
-    private string WeddingBlessObj_Name;
+    private string WeddingBlessObj_Name = "WeddingBlessObj";
     private GameObject _WeddingBlessObj;
 
-    private string WeddingBlessParticleObj_Name;
+    private string WeddingBlessParticleObj_Name = "WeddingBlessParticleObj";
     private GameObject _WeddingBlessParticleObj;
 
-    private string WeddingEffectObj_Name;
+    private string WeddingEffectObj_Name = "WeddingEffectObj";
     private GameObject _WeddingEffectObj;
 
-    private string WeddingEndEffect1Obj_Name;
+    private string WeddingEndEffect1Obj_Name = "WeddingEndEffect1Obj";
     private GameObject _WeddingEndEffect1Obj;
 
-    private string WeddingEndEffect2Obj_Name;
+    private string WeddingEndEffect2Obj_Name = "WeddingEndEffect2Obj";
     private GameObject _WeddingEndEffect2Obj;
 
-    private string WeddingEndObj_Name;
+    private string WeddingEndObj_Name = "WeddingEndObj";
     private GameObject _WeddingEndObj;
 
     /// <summary>
@@ -989,54 +989,54 @@ public partial class RoomUIData
     /// They are separate fields rather than an array, so any loop over them has to name each field
     /// itself.
     /// </summary>
-    private string WeddingPhoto1_Name;
+    private string WeddingPhoto1_Name = "WeddingPhoto1";
     private UITexture _WeddingPhoto1;
 
-    private string WeddingPhoto2_Name;
+    private string WeddingPhoto2_Name = "WeddingPhoto2";
     private UITexture _WeddingPhoto2;
 
-    private string WeddingPhoto3_Name;
+    private string WeddingPhoto3_Name = "WeddingPhoto3";
     private UITexture _WeddingPhoto3;
 
-    private string WeddingPhoto4_Name;
+    private string WeddingPhoto4_Name = "WeddingPhoto4";
     private UITexture _WeddingPhoto4;
 
-    private string WeddingPhotoAimerBgObj_Name;
+    private string WeddingPhotoAimerBgObj_Name = "WeddingPhotoAimerBgObj";
     private GameObject _WeddingPhotoAimerBgObj;
 
-    private string WeddingPhotoAimerObj_Name;
+    private string WeddingPhotoAimerObj_Name = "WeddingPhotoAimerObj";
     private GameObject _WeddingPhotoAimerObj;
 
-    private string WeddingPhotoBack1_Name;
+    private string WeddingPhotoBack1_Name = "WeddingPhotoBack1";
     private UISlicedSprite _WeddingPhotoBack1;
 
-    private string WeddingPhotoBack2_Name;
+    private string WeddingPhotoBack2_Name = "WeddingPhotoBack2";
     private UISlicedSprite _WeddingPhotoBack2;
 
-    private string WeddingPhotoBack3_Name;
+    private string WeddingPhotoBack3_Name = "WeddingPhotoBack3";
     private UISlicedSprite _WeddingPhotoBack3;
 
-    private string WeddingPhotoBack4_Name;
+    private string WeddingPhotoBack4_Name = "WeddingPhotoBack4";
     private UISlicedSprite _WeddingPhotoBack4;
 
-    private string WeddingPhotoBgObj_Name;
+    private string WeddingPhotoBgObj_Name = "WeddingPhotoBgObj";
     private GameObject _WeddingPhotoBgObj;
 
-    private string WeddingSwearTitleLabel_Name;
+    private string WeddingSwearTitleLabel_Name = "WeddingSwearTitleLabel";
     private UILabel _WeddingSwearTitleLabel;
 
-    private string WeddingTimeTitle_Name;
+    private string WeddingTimeTitle_Name = "WeddingTimeTitle";
     private GameObject _WeddingTimeTitle;
 
-    private string WeddingWaitTimeLabel_Name;
+    private string WeddingWaitTimeLabel_Name = "WeddingWaitTimeLabel";
     private UILabel _WeddingWaitTimeLabel;
 
-    private string WeddingWaitTimeObj_Name;
+    private string WeddingWaitTimeObj_Name = "WeddingWaitTimeObj";
     private GameObject _WeddingWaitTimeObj;
 
-    private string WedFireDiamondGoldCost_Name;
+    private string WedFireDiamondGoldCost_Name = "WedFireDiamondGoldCost";
     private UILabel _WedFireDiamondGoldCost;
 
-    private string WedFireGoldCost_Name;
+    private string WedFireGoldCost_Name = "WedFireGoldCost";
     private UILabel _WedFireGoldCost;
 }

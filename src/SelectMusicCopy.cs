@@ -4,75 +4,75 @@ using UnityEngine;
 
 public class SelectMusicCopy
 {
-    private string MusicCopy_Name;
+    private string MusicCopy_Name = "MusicCopy";
 
     private GameObject _MusicCopy;
 
-    private string MusicCopyClickObject_Name;
+    private string MusicCopyClickObject_Name = "MusicCopyClickObject";
 
     private GameObject _MusicCopyClickObject;
 
-    private string MusicCopyCover_Name;
+    private string MusicCopyCover_Name = "MusicCopyCover";
 
     private UITexture _MusicCopyCover;
 
-    private string MusicCopyDownGroup_Name;
+    private string MusicCopyDownGroup_Name = "MusicCopyDownGroup";
 
     private GameObject _MusicCopyDownGroup;
 
-    private string MusicCopyDownLabel_Name;
+    private string MusicCopyDownLabel_Name = "MusicCopyDownLabel";
 
     private UILabel _MusicCopyDownLabel;
 
-    private string MusicCopyDownloadEvent_Name;
+    private string MusicCopyDownloadEvent_Name = "MusicCopyDownloadEvent";
 
     private MonoToScriptNoParamEvent _MusicCopyDownloadEvent;
 
-    private string MusicCopyDownProgress_Name;
+    private string MusicCopyDownProgress_Name = "MusicCopyDownProgress";
 
     private UIFilledSprite _MusicCopyDownProgress;
 
-    private string MusicCopyDownTag_Name;
+    private string MusicCopyDownTag_Name = "MusicCopyDownTag";
 
     private UISprite _MusicCopyDownTag;
 
-    private string MusicCopyEvent_Name;
+    private string MusicCopyEvent_Name = "MusicCopyEvent";
 
     private MonoToScriptNoParamEvent _MusicCopyEvent;
 
-    private string MusicCopyFavorite_Name;
+    private string MusicCopyFavorite_Name = "MusicCopyFavorite";
 
     private UISprite _MusicCopyFavorite;
 
-    private string MusicCopyFavoriteEvent_Name;
+    private string MusicCopyFavoriteEvent_Name = "MusicCopyFavoriteEvent";
 
     private MonoToScriptNoParamEvent _MusicCopyFavoriteEvent;
 
-    private string MusicCopyGrade_Name;
+    private string MusicCopyGrade_Name = "MusicCopyGrade";
 
     private UILabel _MusicCopyGrade;
 
-    private string MusicCopyInfoBack_Name;
+    private string MusicCopyInfoBack_Name = "MusicCopyInfoBack";
 
     private GameObject _MusicCopyInfoBack;
 
-    private string MusicCopyLoading_Name;
+    private string MusicCopyLoading_Name = "MusicCopyLoading";
 
     private GameObject _MusicCopyLoading;
 
-    private string MusicCopyMusicBPM_Name;
+    private string MusicCopyMusicBPM_Name = "MusicCopyMusicBPM";
 
     private UILabel _MusicCopyMusicBPM;
 
-    private string MusicCopyMusicName_Name;
+    private string MusicCopyMusicName_Name = "MusicCopyMusicName";
 
     private UILabel _MusicCopyMusicName;
 
-    private string MusicCopyTag_Name;
+    private string MusicCopyTag_Name = "MusicCopyTag";
 
     private UISprite _MusicCopyTag;
 
-    private string MusicSelectBack_Name;
+    private string MusicSelectBack_Name = "MusicSelectBack";
 
     private UISlicedSprite _MusicSelectBack;
 

@@ -8,93 +8,228 @@ namespace Game.Tests
 {
 	// Jobs 9 to 12 and 87 from the lobby: song choice, room list, invitations and the dance room, answered from
 	// data/replies-rooms.json.
-	public class RoomTests
+	public class RoomTests : System.IDisposable
 	{
-		// Job 9: the song screen's start asks for the lock state of the songs the music list locks (song 2: Lock 1);
-		// the hot tab asks for the hot list, whose songs fill the Hot list; buying the selected locked song sends
-		// its own price and currency (Tariff 100, UnLock 0 = diamonds), and the server's unlock opens it.
-		[Fact]
-		public void SelectMusic_LockInfo_HotList_AndBuyUnlock()
+		// A test that ends in a dance room leaves it as the public screen's return button does (the return the open
+		// screen registered with PublicUIMgr): the room back to the room list (CS_EXIT_ROOM), the room list back to
+		// the lobby.
+		public void Dispose()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-			SelectMuscMgr music = SelectMuscMgr.Instance;
-			FieldInfo queried = typeof(SelectMuscMgr).GetField("m_bQueryedLockMusic", BindingFlags.NonPublic | BindingFlags.Instance);
+			if (MatchRoom.Instance.InInviteRoom)
+			{
+				FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom), "Main/Top/RoomName") != null, 5f);
+				FrameLoop.Step();
+				PublicUIMgr.Instance.FunReturn();
+				FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f);
+			}
+			if (RoomListMgrNew.Instance.IsShowRoomListUI() && PublicUIMgr.Instance.FunReturn != null)
+			{
+				PublicUIMgr.Instance.FunReturn();
+			}
+			Session.InLobby(10f);
+		}
 
-			music.Send_QueryMusicLockInfo();
-			music.InitData(EMusicType.All);
+		// Job 9: in the player's own room, the leader's song button opens the song screen; its start asks for the lock
+		// state of the songs the music list locks (song 2: Lock 1) and lists both songs. The hot tab asks for the hot
+		// list and shows its songs in its order. The locked song is picked and OK shows the price box (Tariff 100,
+		// UnLock 0 = diamonds); its OK buys it (CS_BUY_UNLOCK_MUSIC) and the server's unlock opens it, so OK now sets
+		// it as the room's song (CS_SET_ROOM_MUSIC) and the room shows the server's choice.
+		[Fact]
+		public void SelectMusic_FromTheRoom_LockedSongBoughtAndSet()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase room = EnterOwnRoom();
+			Assert.Equal("Stand-in Song", Text(room, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName"));
 
+			Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
+			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Locked Song"), 10f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MUSIC_LOCK_INFO { 1:[2] }"));
-			Assert.True(FrameLoop.Run(() => (bool)queried.GetValue(music), 5f));
-			Assert.False(music.IsMusicLock(1, EMusicLevel.EMusicLevel_Easy));
-			Assert.True(music.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy));
+			Assert.Equal(new List<string> { "Stand-in Song", "Locked Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
+			Assert.True(SelectMuscMgr.Instance.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy));
 
-			music.SetMusicFilter(EMusicType.Hot);
-
+			Press(Session.Find(songs, "Main/FilterGroup/Panel/Grid/Button1").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_HOT_MUSIC_LIST"));
-			Assert.True(FrameLoop.Run(() => music.GetMusicDataLst(EMusicType.Hot).Count == 2, 5f));
-			Assert.Equal("Locked Song", music.GetMusicDataLst(EMusicType.Hot)[0].M_szName);
+			FrameLoop.Run(() => Labels(songs, "SongName").FindAll(name => name != "").IndexOf("Locked Song") == 0, 5f);
+			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
 
-			music.SelectMusic(GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(2), false);
-			music.Send_BuyUnlockMusic(2);
+			// A song not yet on the device is downloaded first (OK would start the download instead of the price box).
+			Press(Row(songs, "SongName", "Locked Song").parent.Find("Download").gameObject);
+			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(2), 10f));
+			Press(Row(songs, "SongName", "Locked Song").parent.Find("Click").gameObject);
+			Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
+			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
+			Assert.True(FrameLoop.Run(() => box != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+				&& box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text == "Unlock this song for 100 diamonds?", 10f));
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_BUY_UNLOCK_MUSIC { 1:2 2:0 3:100 }"));
-			Assert.True(FrameLoop.Run(() => !music.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy), 5f));
+			Assert.True(FrameLoop.Run(() => !SelectMuscMgr.Instance.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy), 5f));
+			Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_MUSIC { 1:2 2:0 3:1 "));
+			Assert.True(FrameLoop.Run(() => Text(room, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName") == "Locked Song", 5f));
 		}
 
-		// Job 9's high-score list: the song screen's record query for the selected song and level (rank type 39,
-		// ranks 0 to RECORD_NUM - 1, tagged for this screen) is answered with the song's ranking, which lands in that
-		// song's records for the mode and level the reply names.
+		// Job 9's high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
+		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1, tagged for this screen); the server's
+		// ranking fills the details' record rows with the players' names and best scores.
 		[Fact]
-		public void SelectMusic_RecordQuery_FillsTheSongsRanking()
+		public void SelectMusic_SongDetails_ShowTheSongsRecords()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-			SelectMuscMgr music = SelectMuscMgr.Instance;
-			music.MusicMode = EDanceMode.DANCE_MODE_DYNAMIC;
-			music.InitData(EMusicType.All);
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase room = EnterOwnRoom();
+			Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
+			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Stand-in Song"), 10f));
 
-			music.SendQueryMusicRecord(1, 0, CommonHeader.RECORD_NUM - 1);
+			Press(Row(songs, "SongName", "Stand-in Song").parent.Find("Click").gameObject);
+			Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:0 5:1 } }"));
-			Assert.True(FrameLoop.Run(() => music.GetMusicExtraData(1).GetRecordInfoList(EMusicLevel.EMusicLevel_Easy) != null, 5f));
-			List<IxbeLix.MusicRecordInfo> records = music.GetMusicExtraData(1).GetRecordInfoList(EMusicLevel.EMusicLevel_Easy);
-			Assert.Equal(2, records.Count);
-			Assert.Equal("Mika", records[0].PlayerBaseInfo.Name);
-			Assert.Equal(987654, records[0].MaxScore);
+			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
+			Assert.Equal("987654", Text(songs, "MusicInfo/Record/Record0/Group/Score"));
+			Assert.Equal("Toru", Text(songs, "MusicInfo/Record/Record1/Group/Name"));
+			Assert.Equal("812000", Text(songs, "MusicInfo/Record/Record1/Group/Score"));
 		}
 
-		// Job 10: the room list's start prepares the create-room data (first unlocked song, free channel) and the
-		// create screen's OK sends CS_CREATE_DANCE_ROOM; the server's SC_JOIN_DANCE_ROOM puts the player in the
-		// room as its leader.
-		[Fact]
-		public void RoomList_CreateRoom_EntersItAsLeader()
+		// The room list as the lobby's dance-room button opens it (GUIGameMain.OnClickDanceRoomList), once its first
+		// page of rooms is shown.
+		static GUIBase OpenRoomList()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-			RoomListMgrNew rooms = RoomListMgrNew.Instance;
-			rooms.InitCreateRoom();
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickDanceRoomList", null);
+			GUIBase list = Opened(GUIDefines.UI_ASSET_ID.ROOMLIST, "Main/CreateRoomBtn");
+			Assert.True(FrameLoop.Run(() => Labels(list, "Name").Count == 2, 10f));
+			return list;
+		}
 
-			rooms.SureCreateRoom();
+		// The screen once its object at the path stands (the screen's GUIBase is made with its first opening).
+		static GUIBase Opened(GUIDefines.UI_ASSET_ID id, string path)
+		{
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().GetUIBase(id), path) != null, 10f));
+			return screen;
+		}
 
-			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 2:1 3:"));
-			Assert.Contains(" 4:0 5:0 6:False 8:0 }", Session.ServerLog);
+		// The texts of the shown labels of that name under a screen's root.
+		static List<string> Labels(GUIBase screen, string name)
+		{
+			List<string> texts = new List<string>();
+			if (screen == null || !screen.IsCreate() || screen.GetUIObject() == null)
+			{
+				return texts;
+			}
+			foreach (UILabel label in screen.GetUIObject().GetComponentsInChildren<UILabel>())
+			{
+				if (label.gameObject.name == name)
+				{
+					texts.Add(label.text);
+				}
+			}
+			return texts;
+		}
+
+		// The shown label of that name that holds the text (a row of a list).
+		static Transform Row(GUIBase screen, string name, string text)
+		{
+			foreach (UILabel label in screen.GetUIObject().GetComponentsInChildren<UILabel>())
+			{
+				if (label.gameObject.name == name && label.text == text)
+				{
+					return label.transform;
+				}
+			}
+			return null;
+		}
+
+		// The player's own new room, made from the room list's create form with its defaults (the path of job 10),
+		// and the dance room screen that the server's SC_JOIN_DANCE_ROOM opens, once its two seats show.
+		static GUIBase EnterOwnRoom()
+		{
+			GUIBase list = OpenRoomList();
+			Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
+			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
+			FrameLoop.Step();
+			Press(Session.Find(form, "Main/OK").gameObject);
+			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
+			FrameLoop.Run(() => Labels(room, "Name").Count == 2, 10f);
+			Assert.Equal(new List<string> { "Dancer", "Mika" }, Labels(room, "Name"));
+			return room;
+		}
+
+		static string Text(GUIBase screen, string path)
+		{
+			return Session.Find(screen, path).GetComponent<UILabel>().text;
+		}
+
+		// A click on a button after the click limit (the ini's default, 0.5 s) of the one before has passed.
+		static void Press(GameObject button)
+		{
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(button);
+		}
+
+		// Job 10: the room list shows the server's first page (CS_QUERY_DANCE_ROOM_INFOS of the free channel, all
+		// modes): each room's title and id. Its create button opens the create-room form; the name list offers the
+		// room filter table's names, the lock switch makes a password (typed over here), and OK sends
+		// CS_CREATE_DANCE_ROOM with that name and password; the server's SC_JOIN_DANCE_ROOM makes the player the
+		// new room's leader.
+		[Fact]
+		public void RoomList_ShowsRooms_CreateRoomThroughItsForm()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase list = OpenRoomList();
+			Assert.True(Session.ServerLogged("recv CS_QUERY_DANCE_ROOM_INFOS { 1:{ 1:[0,5,10] } 2:0 3:0 4:0 5:0 6:0 }"));
+			Assert.Equal(new List<string> { "Rina's Stage", "Mika's Room" }, Labels(list, "Name"));
+			Assert.Equal(new List<string> { "ID 0104", "ID 0102" }, Labels(list, "ID"));
+
+			Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
+			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
+			FrameLoop.Step();
+			Press(Session.Find(form, "Main/NameInstall/Input").gameObject);
+			Assert.True(Session.Find(form, "Main/NameInstall/List").gameObject.activeSelf);
+			Assert.Equal(new List<string> { "Chill Dance", "Pro Battle" }, Labels(form, "Label").GetRange(1, 2));
+			Press(Row(form, "Label", "Pro Battle").parent.gameObject);
+			Assert.Equal("Pro Battle", Session.Find(form, "Main/NameInstall/Input/Label").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(form, "Main/NameInstall/List").gameObject.activeSelf);
+			Press(Session.Find(form, "Main/LockInstall/LockSwitch").gameObject);
+			UIInput password = Session.Find(form, "Main/LockInstall/Input").GetComponent<UIInput>();
+			Assert.Matches("^[1-9][0-9]{3}$", password.text);
+			Session.Type(password.gameObject, "2468");
+
+			Press(Session.Find(form, "Main/OK").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"2468\" 2:1 3:"));
+			Assert.Contains(" 4:0 5:0 6:True 7:\"Pro Battle\" 8:0 }", Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 101, 5f));
 			Assert.Equal("Dance Hall", MatchRoom.Instance.RoomName);
 			Assert.True(MatchRoom.Instance.IsLeader(10001));
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 10's password rule: joining a locked room from the list is answered with SC_INPUT_ROOM_PASSWORD, whose
-		// popup takes the password; its OK (once the 2 s limit on joins has passed) sends the join again with it, and
-		// the server lets the player in.
+		// Job 10's password rule: a click on the locked room's row joins it with no password, answered with
+		// SC_INPUT_ROOM_PASSWORD, whose popup takes the password; OK with none typed only shows the tip, and OK with
+		// the password (once the 2 s limit on joins has passed) sends the join again with it, and the server lets the
+		// player in.
 		[Fact]
 		public void RoomList_JoinLockedRoom_AsksForThePassword()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase list = OpenRoomList();
 
-			RoomListMgrNew.Instance.JoinRoom(new IxbeLix.DanceRoomInfo { RoomId = 102 });
+			Press(Row(list, "Name", "Mika's Room").parent.gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:102 2:\"\" 3:0 }"));
 			GUIBase popup = null;
-			Assert.True(FrameLoop.Run(() => (popup = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.PasswordInputUI)) != null && popup.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(popup = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.PasswordInputUI), "Main/OK") != null, 10f));
+			Session.Click(Session.Find(popup, "Main/OK").gameObject);
+			Assert.True(Session.TipShown("Please enter the room password."));
+			Assert.True(FrameLoop.Run(() => !popup.IsCreate(), 5f));
+
+			// The second try comes after the 2 s limit on joins.
+			FrameLoop.Run(() => false, 2.1f);
+			Press(Row(list, "Name", "Mika's Room").parent.gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(popup = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.PasswordInputUI), "Main/OK") != null, 10f));
 			FrameLoop.Run(() => false, 2.1f);
 			Session.Type(Session.Find(popup, "Main/Input").gameObject, "4321");
 			Session.Click(Session.Find(popup, "Main/OK").gameObject);
@@ -125,26 +260,29 @@ namespace Game.Tests
 			Assert.Equal(new HashSet<string> { "Mika", "Toru" }, names);
 		}
 
-		// Job 12: the room's invite button opens the invite list, whose start asks for the players to invite
-		// (strangers); the server's list is the list shown, and a row's invite button sends CS_INVITE_JOIN_DANCE_ROOM
-		// for that player.
+		// Job 12: in the player's own room, the invite button opens the invite list, whose start asks for the players
+		// to invite (strangers, CS_QUERY_INVITE_PLAYER_INFOS); the server's players are the rows shown, and a row's
+		// invite button sends CS_INVITE_JOIN_DANCE_ROOM for that player, once.
 		[Fact]
-		public void Invite_ListFromTheServer_AndInviteAPlayer()
+		public void Invite_FromTheRoom_ListAndInviteAPlayer()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase room = EnterOwnRoom();
 			int invites = Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM");
 
-			InvitePlayerMgr.Instance.OpenInviteUI();
+			Press(Session.Find(room, "Main/RightGroup/SmallBtnGroup/InviteButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_INVITE_PLAYER_INFOS { 1:0 }"));
-			Assert.True(FrameLoop.Run(() => InvitePlayerMgr.Instance.GetShowList().Count == 2, 5f));
-			Assert.Equal("Rina", InvitePlayerMgr.Instance.GetShowList()[0].Name);
-			Assert.Equal(20003L, InvitePlayerMgr.Instance.GetShowList()[1].CharId);
+			GUIBase invite = Opened(GUIDefines.UI_ASSET_ID.InviteFriend, "Main/Close");
+			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 2, 10f));
+			Assert.Equal(new List<string> { "Rina", "Toru" }, Labels(invite, "Name"));
 
-			InvitePlayerMgr.Instance.InvitePlayer(new InvitePlayerInfoStructure(), 20004);
+			Press(Row(invite, "Name", "Rina").parent.parent.Find("Invite").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_DANCE_ROOM { 1:20004 }"));
 			Assert.Equal(invites + 1, Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM"));
+			Press(Session.Find(invite, "Main/Close").gameObject);
+			Assert.True(FrameLoop.Run(() => !invite.IsCreate(), 5f));
 		}
 
 		// Job 12's answer: an invitation (SC_INVITED_JOIN_DANCE_ROOM; the stand-in server sends Toru's as its answer
@@ -173,52 +311,81 @@ namespace Game.Tests
 		}
 
 
-		// Job 11: in the room the player created, the leader picks Mika on her seat and hands the room over
-		// (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER makes her the leader, who counts as ready.
-		// The player, now a member, gets ready (CS_SET_ROOM_READY_STATUS) and the server's ready state shows on the
-		// player's seat.
+		// Job 87: the lobby's plaza button opens the hot-spring list, which shows the server's first page of public
+		// rooms (CS_QUERY_GROUND_ROOMS): each room's name from the public room table and its players of the room's
+		// size. Its random join asks for a room of the ground channel; the server's SC_JOIN_DANCE_ROOM of a ground
+		// room puts the player in that public room (not a dance room), and its exit leaves it.
 		[Fact]
-		public void DanceRoom_HandOverLeaderThenGetReady()
+		public void HotSpring_ListAndRandomJoin_EntersAPublicRoom()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-			RoomListMgrNew.Instance.InitCreateRoom();
-			RoomListMgrNew.Instance.SureCreateRoom();
-			MatchRoom room = MatchRoom.Instance;
-			Assert.True(FrameLoop.Run(() => room.RoomID == 101 && room.GetRoomPlayerInfoFromId(20002) != null, 10f));
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGroundRoomList", null);
+			GUIBase list = Opened(GUIDefines.UI_ASSET_ID.HotSpringList, "Main/RandJoinBtn");
+			Assert.True(FrameLoop.Run(() => Labels(list, "Name").Count == 2, 10f));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GROUND_ROOMS"));
+			Assert.Equal(new List<string> { "Sunny Plaza", "Moon Spring" }, Labels(list, "Name"));
+			Assert.Equal(new List<string> { "3/20", "1/20" }, Labels(list, "Count"));
 
-			room.ClickPlayerById(20002);
-			room.TransferById();
+			Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 2:5 }"));
+			Assert.True(FrameLoop.Run(() => GroundRoom.GetInstance().GetRoomId() == 201, 5f));
+			Assert.True(GroundRoom.GetInstance().IsInGroundRoom());
+
+			GroundRoom.GetInstance().ClickExitGroundRoom();
+
+			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
+			Assert.False(GroundRoom.GetInstance().IsInGroundRoom());
+		}
+
+		// Job 11: the dance room screen shows the room's name, id and seats. The leader clicks Mika's seat and the
+		// menu's leader button hands the room over (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER
+		// makes her the leader, who counts as ready. The player, now a member, gets only a tip from the song button,
+		// and the ready button sends CS_SET_ROOM_READY_STATUS; the server's ready state lands on the player's seat.
+		[Fact]
+		public void DanceRoom_ShowsSeats_HandOverLeaderThenGetReady()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase screen = EnterOwnRoom();
+			MatchRoom room = MatchRoom.Instance;
+			Assert.Equal("Dance Hall", Text(screen, "Main/Top/RoomName"));
+			Assert.Equal("ID 0101", Text(screen, "Main/Top/RoomID"));
+			Assert.Equal(new List<string> { "Dancer", "Mika" }, Labels(screen, "Name"));
+
+			// The seat's menu is placed over the dancer by the stage's main camera, which the stand-in stage lacks, so
+			// it stays hidden here; its buttons' handlers act on the clicked seat.
+			Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickOwner", null);
 
 			Assert.True(Session.ServerLogged("recv CS_TRANSFER_ROOM_LEADER { 1:20002 }"));
 			Assert.True(FrameLoop.Run(() => room.LeaderID == 20002, 5f));
 			Assert.False(room.IsLeader(10001));
 			Assert.True(room.GetRoomPlayerInfoFromId(20002).MemInfo.IsReady);
+			Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			Assert.True(Session.TipShown("Only the room leader can choose the song."));
 
-			room.SendCSSetRoomReadyStatus(true);
+			Press(Session.Find(screen, "Main/Bottom/ButtonGroup/ReadyButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_READY_STATUS { 1:True }"));
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(10001).MemInfo.IsReady, 5f));
 		}
 
-		// Job 11's kick: the leader picks Mika on her seat and kicks her out (CS_KICK_OUT_ROOM_MEMBER); the server's
-		// SC_EXIT_ROOM for her takes her seat away while the player stays in the room.
+		// Job 11's kick: the leader clicks Mika's seat and the menu's kick button sends CS_KICK_OUT_ROOM_MEMBER; the
+		// server's SC_EXIT_ROOM for her takes her seat off the screen while the player stays in the room.
 		[Fact]
 		public void DanceRoom_LeaderKicksAMember()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-			FrameLoop.Run(() => false, 2.1f);
-			RoomListMgrNew.Instance.InitCreateRoom();
-			RoomListMgrNew.Instance.SureCreateRoom();
-			MatchRoom room = MatchRoom.Instance;
-			Assert.True(FrameLoop.Run(() => room.RoomID == 101 && room.GetRoomPlayerInfoFromId(20002) != null, 10f));
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase screen = EnterOwnRoom();
 
-			room.ClickPlayerById(20002);
-			room.KickPlayerById();
+			Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickKick", null);
 
 			Assert.True(Session.ServerLogged("recv CS_KICK_OUT_ROOM_MEMBER { 1:20002 }"));
-			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(20002) == null, 5f));
-			Assert.Equal(101, room.RoomID);
-			Assert.NotNull(room.GetRoomPlayerInfoFromId(10001));
+			Assert.True(FrameLoop.Run(() => Labels(screen, "Name").Count == 1, 5f));
+			Assert.Equal("Dancer", Labels(screen, "Name")[0]);
+			Assert.Equal(101, MatchRoom.Instance.RoomID);
+			Assert.Null(MatchRoom.Instance.GetRoomPlayerInfoFromId(20002));
 		}
 	}
 }
