@@ -1,12 +1,12 @@
 using System.Collections.Generic;
-using System.Reflection;
 using Legacy26;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 9 to 12 and 87 from the lobby: song choice, room list, invitations and the dance room, answered from
+	// Jobs 9 to 12 and 87 from the lobby, through their screens: the room list, the create-room form and the password
+	// popup, the dance room, its song screen and invite list, and the hot-spring list, answered from
 	// data/replies-rooms.json.
 	public class RoomTests : System.IDisposable
 	{
@@ -15,7 +15,7 @@ namespace Game.Tests
 		// the lobby.
 		public void Dispose()
 		{
-			if (MatchRoom.Instance.InInviteRoom)
+			if (MatchRoom.Instance.InInviteRoom && PublicUIMgr.Instance.FunReturn != null)
 			{
 				FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom), "Main/Top/RoomName") != null, 5f);
 				FrameLoop.Step();
