@@ -15,12 +15,15 @@ namespace Game.Tests
 		// the lobby.
 		public void Dispose()
 		{
-			if (MatchRoom.Instance.InInviteRoom && PublicUIMgr.Instance.FunReturn != null)
+			if (MatchRoom.Instance.InInviteRoom)
 			{
 				FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom), "Main/Top/RoomName") != null, 5f);
 				FrameLoop.Step();
-				PublicUIMgr.Instance.FunReturn();
-				FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f);
+				if (PublicUIMgr.Instance.FunReturn != null)
+				{
+					PublicUIMgr.Instance.FunReturn();
+					FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f);
+				}
 			}
 			if (RoomListMgrNew.Instance.IsShowRoomListUI() && PublicUIMgr.Instance.FunReturn != null)
 			{
