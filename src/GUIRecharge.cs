@@ -55,6 +55,8 @@ public class GUIRecharge : GUIBase
         // positions saved next are the baseline that showVipPrivilege restores on each level
         // change, which resets the scroll position of both panels.
         m_UIData.Init(this.m_UIObject);
+        fashionIconPool = new SimpleObjectPool_DefaultCreateItemFunction<FashionCenterIcon>();
+        awarditemPool = new SimpleObjectPool_DefaultCreateItemFunction<AwardItem>();
         Sington<GUIRechargeVIPLevelAward>.Instance.Init(m_UIData.VipAwardPanel);
 
         if (null != m_UIData.UIPrivilegeDragePanel)
@@ -339,6 +341,7 @@ public class GUIRecharge : GUIBase
         return 0;
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickRecharge")]
     private void OnClickRecharge(MonoToScriptBase MonoParam)
     {
         showTab(1);
@@ -354,6 +357,7 @@ public class GUIRecharge : GUIBase
         showTab(3);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickRecord")]
     private void OnClickRecord(MonoToScriptBase MonoParam)
     {
         showTab(4);
@@ -434,6 +438,7 @@ public class GUIRecharge : GUIBase
         RechargeSystem.Instance.send_CSGetVipLevelPrizeMsg((byte)showVipNowLv);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickClosePanel")]
     private void OnClickClosePanel(MonoToScriptBase monoParam)
     {
         RechargeSystem.Instance.CloseRechargeUI();

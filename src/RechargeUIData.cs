@@ -102,7 +102,7 @@ public partial class RechargeUIData
     /// RechageGrid is spelled this way in both the field and the property, and callers depend on
     /// that exact spelling.
     /// </summary>
-    private string RechageGrid_Name;
+    private string RechageGrid_Name = "RechageGrid";
     private UIGrid _RechageGrid;
     private string RechargeBtnUITabCon_Name;
     private UITabcrtlContents _RechargeBtnUITabCon;
@@ -122,7 +122,7 @@ public partial class RechargeUIData
     private UnityEngine.GameObject _RechargeItemTag;
     private string RechargeItemTagLabel_Name;
     private UILabel _RechargeItemTagLabel;
-    private string RechargeItemTemplate_Name;
+    private string RechargeItemTemplate_Name = "RechargeItemTemplate";
     private UnityEngine.GameObject _RechargeItemTemplate;
     /// <summary>
     /// rechargePanel (a UIPanel) and RechargePanel (a GameObject) differ in both case and type.
@@ -135,9 +135,9 @@ public partial class RechargeUIData
     /// Different from rechargePanel above. This one is a plain GameObject, and its placeholder
     /// comes from the non-generic DefaultUIData call.
     /// </summary>
-    private string RechargePanel_Name;
+    private string RechargePanel_Name = "RechargePanel";
     private UnityEngine.GameObject _RechargePanel;
-    private string RecordGrid_Name;
+    private string RecordGrid_Name = "RecordGrid";
     private UIGrid _RecordGrid;
     private string RecordItemBtn_Name;
     private UnityEngine.GameObject _RecordItemBtn;
@@ -151,11 +151,11 @@ public partial class RechargeUIData
     private UILabel _RecordItemOrder;
     private string RecordItemState_Name;
     private UILabel _RecordItemState;
-    private string RecordItemTemplate_Name;
+    private string RecordItemTemplate_Name = "RecordItemTemplate";
     private UnityEngine.GameObject _RecordItemTemplate;
     private string RecordItemTime_Name;
     private UILabel _RecordItemTime;
-    private string RecordPanel_Name;
+    private string RecordPanel_Name = "RecordPanel";
     private UnityEngine.GameObject _RecordPanel;
     private string RootObj_Name;
     private MonoToScriptNoParamEvent _RootObj;
@@ -173,15 +173,15 @@ public partial class RechargeUIData
     private UITabcrtlContents _UIGetGifBtnTabContent;
     private string UIPrivilegeDragePanel_Name;
     private UnityEngine.GameObject _UIPrivilegeDragePanel;
-    private string UITabBtnRecharge_Name;
+    private string UITabBtnRecharge_Name = "UITabBtnRecharge";
     private UnityEngine.GameObject _UITabBtnRecharge;
-    private string UITabBtnRecord_Name;
+    private string UITabBtnRecord_Name = "UITabBtnRecord";
     private UnityEngine.GameObject _UITabBtnRecord;
     private string UITabBtnVip_Name;
     private UnityEngine.GameObject _UITabBtnVip;
     private string UITabBtnVipAward_Name;
     private UnityEngine.GameObject _UITabBtnVipAward;
-    private string UITabGroup_Name;
+    private string UITabGroup_Name = "UITabGroup";
     private UnityEngine.GameObject _UITabGroup;
     private string UIVipPrivilegeGiftLabel_Name;
     private UILabel _UIVipPrivilegeGiftLabel;
@@ -197,9 +197,9 @@ public partial class RechargeUIData
     private UISprite _VIPLevelIcon;
     private string VIPLevelLimit_Name;
     private UnityEngine.GameObject _VIPLevelLimit;
-    private string VipNowLv_Name;
+    private string VipNowLv_Name = "VipNowLv";
     private UISlicedSprite _VipNowLv;
-    private string VipNowLvLabel_Name;
+    private string VipNowLvLabel_Name = "VipNowLvLabel";
     private UILabel _VipNowLvLabel;
     private string VipNowShowLv_Name;
     private UISprite _VipNowShowLv;

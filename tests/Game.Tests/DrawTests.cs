@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54 and 43's top-up offers), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers), answered from data/replies-draws.json.
 	public class DrawTests
 	{
 		// Whether a message box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
@@ -232,6 +232,47 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => BoxShown("Top-up is not open."), 5f));
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_GENERATE_ORDER"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 42: with top-up open, the lobby's top-up button opens the screen; its top-up tab lists the server's
+		// products (SC_APP_PURCHASE_INFOS at login: name, price, diamonds) and shows the player's VIP level (3); a
+		// product's buy asks the server for an order (CS_GENERATE_ORDER) and hands it to the pay SDK, which never
+		// pays: the record tab lists the order as still purchasing and nothing asks the server to grant it.
+		[Fact]
+		public void Recharge_ListsTheServersProductsAndLeavesTheOrderUnpaid()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json", "data/replies-recharge.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRechargeBtn", null);
+			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Recharge") != null, 10f));
+			Session.Click(Session.Find(screen, "Main/Tabs/Recharge").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Recharge/Grid") != null && Session.Find(screen, "Main/Recharge/Grid").childCount == 2, 10f));
+			Transform grid = Session.Find(screen, "Main/Recharge/Grid");
+			string[] rows = new string[2];
+			for (int i = 0; i < 2; i++)
+			{
+				Transform row = grid.GetChild(i);
+				rows[i] = row.Find("Name").GetComponent<UILabel>().text + " " + row.Find("Money").GetComponent<UILabel>().text + " " + row.Find("Diamonds").GetComponent<UILabel>().text;
+			}
+			Assert.Equal(new[] { "60 diamonds 6 60", "300 diamonds 30 300" }, rows);
+			Assert.Equal("A chest of diamonds", grid.GetChild(1).Find("Desc").GetComponent<UILabel>().text);
+			Assert.Equal("VIP3", Session.Find(screen, "Main/VipInfo/VipLv").GetComponent<UISlicedSprite>().spriteName);
+			Assert.Equal("Your VIP level", Session.Find(screen, "Main/VipInfo/Label").GetComponent<UILabel>().text);
+
+			Session.Click(grid.GetChild(1).gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_GENERATE_ORDER { 1:2"));
+			Assert.True(FrameLoop.Run(() => RechargeSystem.Instance.ReadTransactionInfo().DicInfo.Exists(order => order.TransactionIdentfier == "ORD20261213000042"), 10f));
+			Session.Click(Session.Find(screen, "Main/Tabs/Record").gameObject);
+			Transform record = Session.Find(screen, "Main/Record/Grid");
+			Assert.True(FrameLoop.Run(() => record.childCount > 0, 5f));
+			Transform newest = record.GetChild(0);
+			Assert.Equal("ORD202612130...", newest.Find("Order").GetComponent<UILabel>().text);
+			Assert.Equal("30", newest.Find("Money").GetComponent<UILabel>().text);
+			Assert.Equal("Purchasing", newest.Find("State").GetComponent<UILabel>().text);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_CHECK_RECHARGE_RESULT"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
