@@ -540,6 +540,7 @@ public class GUIOneMoneyActivity:GUIBase
 		UpdateBuyInfo(info,OneMoneyMgr.GetInstance()._currBuyCount);
 	}
 	//购买界面点加号
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnAddInCrsStep")]
 	private void OnAddInCrsStep(MonoToScriptBase MonoParam)
 	{
 		DeposerInfo info = OneMoneyMgr.GetInstance()._currBuyInfo;
@@ -853,6 +854,7 @@ public class GUIOneMoneyActivity:GUIBase
 	
 	#region 按钮响应处理
 	//关闭活动 - END
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnCloseActivity")]
 	public void OnCloseActivity(MonoToScriptBase pMonoParam)
 	{
 		if(_timerTag > 0)
@@ -876,6 +878,7 @@ public class GUIOneMoneyActivity:GUIBase
 		m_UIData.OneMoneyTipPanel_Active = false;
 	}
 	//点购买item 显示购买项
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnClickAward")]
 	private void OnClickAward(MonoToScriptBase pMonoParam)
 	{
 		if(OneMoneyMgr.GetInstance().ActivityState != DeposerActivityState.GOING)
@@ -1000,6 +1003,7 @@ public class GUIOneMoneyActivity:GUIBase
 		m_UIData.OneMoneyBuyPanel_Active = false;
 	}
 	//确定购买
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnClickBuy")]
 	private void OnClickBuy(MonoToScriptBase pMonoParam)
 	{
 		DeposerInfo info = OneMoneyMgr.GetInstance()._currBuyInfo;

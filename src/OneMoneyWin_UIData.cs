@@ -19,7 +19,7 @@ public partial class OneMoneyWin_UIData {
 	private UILabel _awardDiamondTxt;
 	private string awardItem_Name;
 	private UIItemContent _awardItem;
-	private string AwardItemTemplate_Name;
+	private string AwardItemTemplate_Name = "AwardItemTemplate";
 	private GameObject _AwardItemTemplate;
 	private string awardNowGO_Name;
 	private GameObject _awardNowGO;
@@ -33,13 +33,13 @@ public partial class OneMoneyWin_UIData {
 	private UILabel _betDetailDesc;
 	private string BetnowTxt_Name;
 	private UILabel _BetnowTxt;
-	private string BetnumTxt_Name;
+	private string BetnumTxt_Name = "BetnumTxt";
 	private UILabel _BetnumTxt;
-	private string BettotalTxt_Name;
+	private string BettotalTxt_Name = "BettotalTxt";
 	private UILabel _BettotalTxt;
 	private string buyPanelItem_Name;
 	private UIItemContent _buyPanelItem;
-	private string buyPriceLabel_Name;
+	private string buyPriceLabel_Name = "buyPriceLabel";
 	private UILabel _buyPriceLabel;
 	private string dateLabel_Name;
 	private UILabel _dateLabel;
@@ -81,7 +81,7 @@ public partial class OneMoneyWin_UIData {
 	private GameObject _LoadingObject;
 	private string mainDragPanel_Name;
 	private UIDraggablePanel _mainDragPanel;
-	private string mainGrid_Name;
+	private string mainGrid_Name = "mainGrid";
 	private UIGrid _mainGrid;
 	private string mainPanel_Name;
 	private GameObject _mainPanel;
@@ -99,7 +99,7 @@ public partial class OneMoneyWin_UIData {
 	private MonoToScriptNoParamEvent _MonoSHowAwardEvent;
 	private string MonoShowPlayerInfoEvent_Name;
 	private MonoToScriptNoParamEvent _MonoShowPlayerInfoEvent;
-	private string myDiamondTxt_Name;
+	private string myDiamondTxt_Name = "myDiamondTxt";
 	private UILabel _myDiamondTxt;
 	private string nowAwardTxt_Name;
 	private UILabel _nowAwardTxt;
@@ -107,7 +107,7 @@ public partial class OneMoneyWin_UIData {
 	private UILabel _nowDateTxt;
 	private string numberStep_Name;
 	private GameObject _numberStep;
-	private string OneMoneyBuyPanel_Name;
+	private string OneMoneyBuyPanel_Name = "OneMoneyBuyPanel";
 	private GameObject _OneMoneyBuyPanel;
 	private string OneMoneyRankGrid_Name;
 	private UIGrid _OneMoneyRankGrid;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json.
 	public class DrawTests
 	{
 		// Whether a message box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
@@ -273,6 +273,54 @@ namespace Game.Tests
 			Assert.Equal("30", newest.Find("Money").GetComponent<UILabel>().text);
 			Assert.Equal("Purchasing", newest.Find("State").GetComponent<UILabel>().text);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_CHECK_RECHARGE_RESULT"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 51: the lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
+		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
+		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
+		// button adds a share up to the player's limit and once more is refused with a box, and the buy sends the
+		// shares (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated.
+		[Fact]
+		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
+		{
+			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_OPEN_DEPOSER_PANEL");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickOpenOneMoney", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_OPEN_DEPOSER_PANEL") > asked, 10f));
+			GUIBase screen = DynamicUI.GetInstance().OneMoneyActivity;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/List/Grid") != null && Session.Find(screen, "Main/List/Grid").childCount == 2, 10f));
+			Transform grid = Session.Find(screen, "Main/List/Grid");
+			string[] rows = new string[2];
+			for (int i = 0; i < 2; i++)
+			{
+				Transform row = grid.GetChild(i);
+				rows[i] = row.Find("Bought").GetComponent<UILabel>().text + ", " + row.Find("Left").GetComponent<UILabel>().text + ", " + row.Find("Shares").GetComponent<UILabel>().text;
+			}
+			Assert.Equal(new[] { "0 diamonds, 4 diamonds, 60/200", "5 diamonds, 15 diamonds, 50/250" }, rows);
+			Assert.Equal("10", Session.Find(screen, "Main/Diamonds").GetComponent<UILabel>().text);
+
+			Session.Click(grid.GetChild(0).Find("BuyBtn").gameObject);
+			Transform buy = Session.Find(screen, "Main/BuyPanel");
+			Assert.True(buy.gameObject.activeSelf);
+			Assert.Equal("1 shares", buy.Find("Count").GetComponent<UILabel>().text);
+			Assert.Equal("2", buy.Find("Price").GetComponent<UILabel>().text);
+			Session.Click(buy.Find("AddBtn").gameObject);
+			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
+			Assert.Equal("4", buy.Find("Price").GetComponent<UILabel>().text);
+			Session.Click(buy.Find("AddBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxShown("You hold all the shares you may buy."), 5f));
+			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
+
+			Session.Click(buy.Find("BuyBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_DEPOSER { 1:0 2:2 3:12 }"));
+			Assert.True(FrameLoop.Run(() => BoxShown("You spent 4 diamonds."), 10f));
+			Assert.False(buy.gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => grid.childCount == 2 && grid.GetChild(0).Find("Shares").GetComponent<UILabel>().text == "64/200", 5f));
+			Assert.Equal("4 diamonds", grid.GetChild(0).Find("Bought").GetComponent<UILabel>().text);
+			Assert.Equal("0 diamonds", grid.GetChild(0).Find("Left").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
