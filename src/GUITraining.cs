@@ -37,6 +37,7 @@ public class GUITraining : GUIBase
         m_uiData.myMoneyNum_Text = Bag.Instance.Gold.ToString();
     }
 
+    [MonoToScriptFunAttribute("GUITraining.OnClickHelpBtn")]
     void OnClickHelpBtn(MonoToScriptBase MonoParam)
     {
         if (m_helpBook != null)
@@ -45,6 +46,7 @@ public class GUITraining : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITraining.OnBuyTrainTimes")]
     void OnBuyTrainTimes(MonoToScriptBase MonoParam)
     {
         // The purchase dialog is offered only when no attempts are left. At any other time this
@@ -92,6 +94,7 @@ public class GUITraining : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITraining.OnStartTraining")]
     void OnStartTraining(MonoToScriptBase MonoParam)
     {
         // The button's first UI parameter carries the occupation as a byte. It is cast to
@@ -179,6 +182,7 @@ public class GUITraining : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITraining.OnClickCloseBtn")]
     void OnClickCloseBtn(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();

@@ -1,0 +1,289 @@
+using System.Collections.Generic;
+using IxbeLix;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The wardrobe and the item jobs from it (jobs 30-35, 28), answered from data/replies-wardrobe.json: the login
+	// there brings a bag of three clothes (instances 501, 502, 503) and three flowers (601).
+	public class WardrobeTests
+	{
+		// The lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth) opens the wardrobe screen, whose grid is filled
+		// a frame later (GUIWardrobeNew.OnInitMainUIResources).
+		static void OpenWardrobe()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			Wardrobe.Instance.open();
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WardrobeNewMainUI != null && DynamicUI.GetInstance().WardrobeNewMainUI.IsShow()
+				&& Wardrobe.Instance.WardrobeItemList != null, 10f));
+		}
+
+		// The wardrobe grid's cell of a bag item.
+		static WardrobeItemData Cell(long id)
+		{
+			return Wardrobe.Instance.WardrobeItemList.Find(cell => cell != null && cell.BagItem != null && cell.BagItem.ID == id);
+		}
+
+		// The message box's text once it shows one.
+		static string BoxText()
+		{
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 10f));
+			return Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>().text;
+		}
+
+		// Whether the message box's label shows the text (a tip box is shown in it too, after the tips before it).
+		static bool Shows(string text)
+		{
+			return FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label") != null
+				&& Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label").GetComponent<UILabel>().text == text, 12f);
+		}
+
+		// A label's text on a screen, or null while the screen or the label is not there.
+		static string Text(GUIBase screen, string path)
+		{
+			Transform label = Session.Find(screen, path);
+			return label == null ? null : label.GetComponent<UILabel>().text;
+		}
+
+		// The training screen's level, limit, cost and experience labels of a job.
+		static string[] Job(GUIBase screen, string job)
+		{
+			return new[] { Text(screen, "Main/" + job + "/Lv"), Text(screen, "Main/" + job + "/Limit"), Text(screen, "Main/" + job + "/Cost"), Text(screen, "Main/" + job + "/Exp") };
+		}
+
+		// The user's OK on the message box.
+		static void ClickOK()
+		{
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
+		}
+
+		// Job 30: a click on a cloth selects it; the sale asks the server's price and shows it in a box, whose OK sells
+		// the item; the server's removal takes it from the bag and the grid.
+		[Fact]
+		public void Wardrobe_SellsAnItemAtTheServersPrice()
+		{
+			OpenWardrobe();
+			Wardrobe.Instance.ClickSlot(Cell(502));
+			Wardrobe.Instance.SellItem();
+			Assert.True(Session.ServerLogged("recv CS_QUERY_SELL_ITEM_PRICE { 1:502 }"));
+			Assert.Equal("Sell Red Dress for 120 diamonds?", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_SELL_ITEM { 1:502 }"));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.FindItem(502L) == null, 10f));
+			Assert.Null(Cell(502));
+			Assert.NotNull(Cell(501));
+		}
+
+		// Job 30: a cloth whose table row doesn't allow deleting stays (a tip, no box, nothing sent); a deletable one is
+		// deleted after the box's OK.
+		[Fact]
+		public void Wardrobe_DeletesOnlyADeletableItem()
+		{
+			OpenWardrobe();
+			Wardrobe.Instance.ClickSlot(Cell(501));
+			Wardrobe.Instance.DelItem();
+			Assert.True(Shows("This item cannot be deleted."));
+			Assert.False(MessageBox.Instance.IsShowingMsgBox());
+			Wardrobe.Instance.ClickSlot(Cell(503));
+			Wardrobe.Instance.DelItem();
+			Assert.Equal("Delete this item?", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_DELETE_ITEM { 1:503 }"));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_DELETE_ITEM { 1:501 }"));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.FindItem(503L) == null, 10f));
+			Assert.NotNull(Bag.Instance.FindItem(501L));
+		}
+
+		// Job 30: the bag's first locked cell offers the unlock at the basecfg price; the OK asks for one cell more and
+		// the server's count is the bag's size.
+		[Fact]
+		public void Wardrobe_ExpandsTheBagByOneCell()
+		{
+			OpenWardrobe();
+			Assert.Equal(30, Bag.Instance.CellCount);
+			Wardrobe.Instance.ClickSlot(Wardrobe.Instance.WardrobeItemList[Wardrobe.Instance.GetFirstLockIndex()]);
+			Assert.Equal("Unlock a bag cell for 20 diamonds?", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_EXPAND_BAG { 1:31 }"));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.CellCount == 31, 10f));
+		}
+
+		// Job 31: the wardrobe's use of the selected flowers (three owned) opens the count input; its plus button stops
+		// at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the server's update
+		// leaves one.
+		[Fact]
+		public void UseItem_CapsTheCountAtTheBatchLimitAndSendsIt()
+		{
+			OpenWardrobe();
+			Wardrobe.Instance.ClickSlot(Cell(601));
+			Wardrobe.Instance.UseItem();
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.InputNumber), "Main/OKBtn") != null, 10f));
+			GUIBase input = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.InputNumber);
+			UILabel count = Session.Find(input, "Main/InfoArea/Number/Number/Input/Label").GetComponent<UILabel>();
+			Assert.Equal("1", count.text);
+			for (int i = 0; i < 3; i++)
+			{
+				Session.Click(Session.Find(input, "Main/InfoArea/Number/Number/Add").gameObject);
+				FrameLoop.Step();
+			}
+			Assert.Equal("2", count.text);
+			Session.Click(Session.Find(input, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_USE_ITEM { 1:601"));
+			Assert.Contains("4:2 }", Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_USE_ITEM { 1:601")));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.GetPropItem(601L).Count == 1, 10f));
+			Assert.True(Shows("Item used."));
+		}
+
+		// Job 33: the suit panel asks for the suit slots (1 and 2 open, 3 locked by a message); saving the worn cloth in
+		// slot 1, wearing slot 1 and dropping it go through SuitMgr as the panel sends them, and the server's answers
+		// set the slot's items and the worn suit.
+		[Fact]
+		public void Suits_SaveWearAndDropASuit()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			SuitMgr suits = SuitMgr.GetInstance();
+			suits.Send_CSReqAvatarSuitMsg();
+			Assert.True(Session.ServerLogged("recv CS_REQ_AVATAR_SUIT"));
+			Assert.True(FrameLoop.Run(() => suits.suitInfosDic.Count == 2, 10f));
+			Assert.False(suits.hasSuitAvt(1));
+			Assert.Equal(5001, suits.GetUnlockMsgId(3));
+
+			AvatarSuitItem item = new AvatarSuitItem();
+			item.InstanceId = 501;
+			item.ItemId = 10001;
+			suits.Send_CSSaveAvatarSuitMsg(1, new List<long> { 501 }, new List<AvatarSuitItem> { item });
+			Assert.True(Session.ServerLogged("recv CS_SAVE_AVATAR_SUIT { 1:1 2:[501] }"));
+			Assert.True(FrameLoop.Run(() => suits.hasSuitAvt(1), 10f));
+			Assert.Equal(10001, Assert.Single(suits.suitInfosDic[1].SuitItems).ItemId);
+
+			suits.Send_CSPutOnAvatarSuitMsg(1);
+			Assert.True(Session.ServerLogged("recv CS_PUT_ON_AVATAR_SUIT { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => suits.curSuitID == 1, 10f));
+
+			suits.Send_CSDropAvatarSuitMsg(1);
+			Assert.True(Session.ServerLogged("recv CS_DROP_AVATAR_SUIT { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => suits.curSuitID == 0, 10f));
+			Assert.False(suits.hasSuitAvt(1));
+		}
+
+		// Job 28: the lobby's training button (GUIGameMain.OnClickTraining) opens the training screen, whose info request
+		// fills the star level, the day's trainings and the server's three jobs' levels, limits (the next star level's),
+		// costs and experience. The singer at its limit is refused with a tip and nothing is sent; a dancer training takes
+		// the result's level and star level; a model training spends the last one, so the buy button shows, and its box's
+		// OK buys trainings. Opened again, the screen's request carries the server's version.
+		[Fact]
+		public void Training_TrainsAJobAndBuysATraining()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTraining", null);
+			Assert.True(Session.ServerLogged("recv CS_REQ_TRAIN_INFO { 1:"));
+			GUITraining screen = DynamicUI.GetInstance().TrainingUI;
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "2/5", 10f));
+			Assert.Equal("1", Text(screen, "Main/StarLight/Level"));
+			Assert.Equal("1000", Text(screen, "Main/Money/Num"));
+			Assert.Equal(new[] { "Lv5", "5/5", "500", "0.0%" }, Job(screen, "Singer"));
+			Assert.Equal(new[] { "Lv3", "3/5", "300", "20.0%" }, Job(screen, "Dancer"));
+			Assert.Equal(new[] { "Lv1", "1/5", "100", "0.0%" }, Job(screen, "Model"));
+			Assert.False(Session.Find(screen, "Main/Times/BuyBtn").gameObject.activeSelf);
+
+			Session.Click(Session.Find(screen, "Main/Singer/TrainBtn").gameObject);
+			Assert.True(Shows("Raise your star level to train this job further."));
+			Session.Click(Session.Find(screen, "Main/Dancer/TrainBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_START_TRAIN { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "1/5" && Text(screen, "Main/Dancer/Lv") == "Lv4", 10f));
+			Assert.Equal("40.0%", Text(screen, "Main/Dancer/Exp"));
+			Assert.Equal("2", Text(screen, "Main/StarLight/Level"));
+			Assert.Equal(2, PlayerControl.GetInstance().ControlPlayer.GetStarLightLevel());
+			Assert.Equal(0, Session.ServerLogCount("recv CS_REQ_START_TRAIN { 1:0 }"));
+
+			Session.Click(Session.Find(screen, "Main/Model/TrainBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_START_TRAIN { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "0/5", 10f));
+			Assert.Equal("20.0%", Text(screen, "Main/Model/Exp"));
+			Assert.True(Session.Find(screen, "Main/Times/BuyBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Times/BuyBtn").gameObject);
+			Assert.Equal("Buy 2 trainings for 20?", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_BUY_TRAIN_COUNT"));
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "2/5", 10f));
+			Assert.False(Session.Find(screen, "Main/Times/BuyBtn").gameObject.activeSelf);
+			Assert.Equal(1, TrainingMgr.GetInstance().buyTimes);
+
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTraining", null);
+			Assert.True(Session.ServerLogged("recv CS_REQ_TRAIN_INFO { 1:7 }"));
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "2/5", 10f));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		// Job 34: the fashion center's request for a style's bag unlocks the server's fashion with its end time, shown
+		// as the time left from the server's clock (2 days 2 hours: "2 days left"); a delete locks it again and a
+		// renewal unlocks it with the new end time.
+		[Fact]
+		public void FashionCenter_ShowsTimeLeftDeletesAndRenews()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			FashionCenterMgr fashion = FashionCenterMgr.GetInstance();
+			fashion.Send_CSReqFashionBagInfo(FashionSubType.BUSINESS_CARD_FRAME);
+			Assert.True(Session.ServerLogged("recv CS_REQ_FASHION_BAG_INFO { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => fashion.FashionItemDataDic.ContainsKey(301) && !fashion.FashionItemDataDic[301].IsLock, 10f));
+			FashionItemData frame = fashion.FashionItemDataDic[301];
+			Assert.InRange(fashion.getValidSecond(frame.time), 2 * 86400 + 7200 - 60, 2 * 86400 + 7200);
+			Assert.Equal("2 days left", frame.getTimeDes());
+			Assert.Contains(frame, fashion.GetFashionCenterList(3));
+
+			fashion.Send_CSDelFashionInfo(301);
+			Assert.True(Session.ServerLogged("recv CS_DEL_FASHION_INFO { 1:301 }"));
+			Assert.True(FrameLoop.Run(() => !fashion.FashionItemDataDic.ContainsKey(301), 10f));
+
+			fashion.Send_CSRenewFashionInfo(301, (byte)EValidTimeType.WEEK);
+			Assert.True(Session.ServerLogged("recv CS_RENEW_FASHION_INFO { 1:301 2:" + (int)EValidTimeType.WEEK + " }"));
+			Assert.True(FrameLoop.Run(() => fashion.FashionItemDataDic.ContainsKey(301) && !fashion.FashionItemDataDic[301].IsLock, 10f));
+			Assert.Equal("7 days left", fashion.FashionItemDataDic[301].getTimeDes());
+		}
+
+		// Job 35: the dye panel's save sends the cloth's instance and its changed areas with their colours; the
+		// server's refusal shows its message.
+		[Fact]
+		public void Dye_SendsTheChangedAreasAndShowsTheServersRefusal()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
+			AvatarDiyAreaItem area = new AvatarDiyAreaItem();
+			area.Area = 1;
+			area.ColorId = 4;
+			AvatarDiyArea areas = new AvatarDiyArea();
+			areas.DiyAreas = new List<AvatarDiyAreaItem> { area };
+			ColorDIYManager.GetInstance().Send_CSDiyAvatarMsg(501, areas);
+			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:501 2:{ 2:[{ 1:1 2:4"));
+			Assert.True(Shows("Not enough gold, recharge?"));
+		}
+
+		// Job 32: the wardrobe's renew on a cloth opens the renew panel, which asks the mall for the cloth's term prices;
+		// opened again once they are in, it picks the first priced term (a week), shows its price and offers no
+		// permanent term, which the mall gives no price; the panel's confirm sends the renewal with that term.
+		[Fact]
+		public void Renew_OffersThePricedTermsAndSendsTheChosenOne()
+		{
+			OpenWardrobe();
+			WardrobeItemData cloth = Cell(501);
+			Wardrobe.Instance.OpenRenewUI(cloth);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_BY_IDS"));
+			Assert.True(FrameLoop.Run(() => CommonDataCache.GetMallInstance().GetMallItemData(10001) != null, 10f));
+			Wardrobe.Instance.OpenRenewUI(cloth);
+			GUIRenew renew = DynamicUI.GetInstance().RenewUI;
+			FrameLoop.Run(() => Session.Find(renew, "Main/Money/Count") != null
+				&& Session.Find(renew, "Main/Money/Count").GetComponent<UILabel>().text == "10", 10f);
+			Assert.Equal("10", Session.Find(renew, "Main/Money/Count").GetComponent<UILabel>().text);
+			Assert.Equal(EValidTimeType.WEEK, renew.renewTimeType);
+			Assert.True(Session.Find(renew, "Main/Time30").gameObject.activeSelf);
+			Assert.False(Session.Find(renew, "Main/TimeForever").gameObject.activeSelf);
+
+			RenewMgr.GetInstance().ExcuteRenewCall();
+			Assert.True(Session.ServerLogged("recv CS_ITEM_RENEW { 1:501 2:" + (int)EValidTimeType.WEEK + " }"));
+		}
+	}
+}
