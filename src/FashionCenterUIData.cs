@@ -57,7 +57,7 @@ public class FashionCenterUIData
 	private GameObject _FashionCenterPreview;
 	private string FashionResouceDetailPanel_Name;
 	private GameObject _FashionResouceDetailPanel;
-	private string FashionResourceGrid_Name;
+	private string FashionResourceGrid_Name = "FashionResourceGrid";
 	private UIGrid _FashionResourceGrid;
 	private string FashionResourceItemBtnState_Name;
 	private UIStateContents _FashionResourceItemBtnState;
@@ -75,11 +75,11 @@ public class FashionCenterUIData
 	private GameObject _FashionResourceItemRebuyBack;
 	private string FashionResourceItemSelected_Name;
 	private UIStateContents _FashionResourceItemSelected;
-	private string FashionResourceItemTemplate_Name;
+	private string FashionResourceItemTemplate_Name = "FashionResourceItemTemplate";
 	private GameObject _FashionResourceItemTemplate;
 	private string FashionResourceTabCtrl_Name;
 	private UITabCrtl _FashionResourceTabCtrl;
-	private string FashionResourceTitle_Name;
+	private string FashionResourceTitle_Name = "FashionResourceTitle";
 	private UILabel _FashionResourceTitle;
 	private string FashionTab2CharGrid_Name;
 	private GameObject _FashionTab2CharGrid;

@@ -16,15 +16,15 @@ public class FashionResourceItem
 	/// </summary>
 	private string delBtn_Name;
 	private GameObject _delBtn;
-	private string FashionResourceItemBtnState_Name;
+	private string FashionResourceItemBtnState_Name = "FashionResourceItemBtnState";
 	private UIStateContents _FashionResourceItemBtnState;
-	private string FashionResourceItemDate_Name;
+	private string FashionResourceItemDate_Name = "FashionResourceItemDate";
 	private UILabel _FashionResourceItemDate;
 	private string FashionResourceItemHot_Name;
 	private UISlicedSprite _FashionResourceItemHot;
 	private string FashionResourceItemIcon_Name;
 	private UITexture _FashionResourceItemIcon;
-	private string FashionResourceItemName_Name;
+	private string FashionResourceItemName_Name = "FashionResourceItemName";
 	private UILabel _FashionResourceItemName;
 	private string FashionResourceItemNew_Name;
 	private UISlicedSprite _FashionResourceItemNew;
@@ -32,13 +32,13 @@ public class FashionResourceItem
 	private GameObject _FashionResourceItemRebuyBack;
 	private string FashionResourceItemSelected_Name;
 	private UIStateContents _FashionResourceItemSelected;
-	private string FashionResourceItemTemplate_Name;
+	private string FashionResourceItemTemplate_Name = "FashionResourceItemTemplate";
 	private GameObject _FashionResourceItemTemplate;
 	private string mFashionLockGroup_Name;
 	private GameObject _mFashionLockGroup;
 	private string newTag_Name;
 	private GameObject _newTag;
-	private string rebuyBtn_Name;
+	private string rebuyBtn_Name = "rebuyBtn";
 	private GameObject _rebuyBtn;
 	private string rebuyTag_Name;
 	private GameObject _rebuyTag;

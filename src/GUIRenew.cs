@@ -31,6 +31,7 @@ public class GUIRenew : GUIBase
         return;
     }
 
+    [MonoToScriptFunAttribute("GUIRenew.OnClickRenewBtn")]
     private void OnClickRenewBtn(MonoToScriptBase MonoParam)
     {
         MessageBox.Instance.CreateMessageIdBox(MESSAGE_ID.RENEW_CONFIRM, RenewConfirmCall, null);
@@ -47,6 +48,7 @@ public class GUIRenew : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIRenew.OnSelectTime")]
     private void OnSelectTime(MonoToScriptBase MonoParam)
     {
         if (m_panelData == null)
@@ -100,6 +102,7 @@ public class GUIRenew : GUIBase
         SetPriceInfo();
     }
 
+    [MonoToScriptFunAttribute("GUIRenew.OnClose")]
     private void OnClose(MonoToScriptBase MonoParam)
     {
         // Reset to MAX so that the next UpdatePanel picks a default term again instead of keeping

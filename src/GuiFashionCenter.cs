@@ -18,6 +18,7 @@ public class GuiFashionCenter : GUIBase
     UIDraggablePanel m_theDragPanel = null;
     bool m_isUIInited = false;
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickDelBtn")]
     void OnClickDelBtn(MonoToScriptBase MonoParam)
     {
         if (m_choosedItem != null)
@@ -26,6 +27,7 @@ public class GuiFashionCenter : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickRebuyBtn")]
     void OnClickRebuyBtn(MonoToScriptBase MonoParam)
     {
         if (m_choosedItem != null)
@@ -45,12 +47,14 @@ public class GuiFashionCenter : GUIBase
         FashionCenterMgr.GetInstance().Send_CSRenewFashionInfo(m_choosedItem.getID(), (byte)RenewMgr.GetInstance().GetRenewTimeType());
     }
     
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickWardrobeBtn")]
     void OnClickWardrobeBtn(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().DestroyAllUI();
         Wardrobe.Instance.open();
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickResetBtn")]
     void OnClickResetBtn(MonoToScriptBase MonoParam)
     {
         ResetDefaultFashion();
@@ -163,6 +167,7 @@ public class GuiFashionCenter : GUIBase
         return true;
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickItemHold")]
     void OnClickItemHold(MonoToScriptBase MonoParam)
     {
         FashionItemData theItem;
@@ -213,6 +218,7 @@ public class GuiFashionCenter : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickItemRelease")]
     void OnClickItemRelease(MonoToScriptBase MonoParam)
     {
         m_UIData.FashionResouceDetailPanel_Active = false;
@@ -232,6 +238,7 @@ public class GuiFashionCenter : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickShowTab1")]
     void OnClickShowTab1(MonoToScriptBase MonoParam)
     {
         if (MonoParam.GetParamCount() < 1)
@@ -274,6 +281,7 @@ public class GuiFashionCenter : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickShowTab2")]
     void OnClickShowTab2(MonoToScriptBase MonoParam)
     {
         if (MonoParam.GetParamCount() < 1)
@@ -285,6 +293,7 @@ public class GuiFashionCenter : GUIBase
         getTabData();
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickItemPress")]
     void OnClickItemPress(MonoToScriptBase MonoParam)
     {
         int iItemID = MonoParam.GetUIParam1Int(0);
@@ -552,6 +561,7 @@ public class GuiFashionCenter : GUIBase
         m_previewUIObject.transform.localScale = m_szPreviewScale;
     }
 
+    [MonoToScriptFunAttribute("GuiFashionCenter.OnClickApply")]
     void OnClickApply(MonoToScriptBase MonoParam)
     {
         if (m_choosedItem == null)

@@ -52,6 +52,17 @@ namespace Game.Tests
 			return new[] { Text(screen, "Main/" + job + "/Lv"), Text(screen, "Main/" + job + "/Limit"), Text(screen, "Main/" + job + "/Cost"), Text(screen, "Main/" + job + "/Exp") };
 		}
 
+		// The fashion center list's items: each frame's name and time left.
+		static string[] Frames(Transform grid)
+		{
+			List<string> frames = new List<string>();
+			foreach (Transform item in grid)
+			{
+				frames.Add(item.Find("Name").GetComponent<UILabel>().text + " " + item.Find("Date").GetComponent<UILabel>().text);
+			}
+			return frames.ToArray();
+		}
+
 		// The user's OK on the message box.
 		static void ClickOK()
 		{
@@ -220,30 +231,54 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 34: the fashion center's request for a style's bag unlocks the server's fashion with its end time, shown
-		// as the time left from the server's clock (2 days 2 hours: "2 days left"); a delete locks it again and a
-		// renewal unlocks it with the new end time.
+		// Job 34: the lobby's fashion button (GUIGameMain.OnClickFashion) opens the fashion center; its card-frame tab asks
+		// for the style's bag and lists the style's three frames with the time left from the server's clock (the owned
+		// one 2 days 2 hours: "2 days left", the expired one, the locked one with no end time). Applying the locked one is
+		// refused with a box and nothing is sent; the owned one is deleted and leaves the list; the expired one's rebuy
+		// opens the renew panel at the week's price, whose renew and OK send the renewal, and the tab shows the new time.
 		[Fact]
 		public void FashionCenter_ShowsTimeLeftDeletesAndRenews()
 		{
-			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
-			FashionCenterMgr fashion = FashionCenterMgr.GetInstance();
-			fashion.Send_CSReqFashionBagInfo(FashionSubType.BUSINESS_CARD_FRAME);
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickFashion", null);
+			GuiFashionCenter screen = DynamicUI.GetInstance().FashionCenterUI;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/CardFrame") != null, 10f));
+			Session.Click(Session.Find(screen, "Main/Tabs/CardFrame").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_FASHION_BAG_INFO { 1:3 }"));
-			Assert.True(FrameLoop.Run(() => fashion.FashionItemDataDic.ContainsKey(301) && !fashion.FashionItemDataDic[301].IsLock, 10f));
-			FashionItemData frame = fashion.FashionItemDataDic[301];
-			Assert.InRange(fashion.getValidSecond(frame.time), 2 * 86400 + 7200 - 60, 2 * 86400 + 7200);
-			Assert.Equal("2 days left", frame.getTimeDes());
-			Assert.Contains(frame, fashion.GetFashionCenterList(3));
+			Transform grid = Session.Find(screen, "Main/Resource/Grid");
+			Assert.True(FrameLoop.Run(() => grid.childCount == 3, 10f));
+			Assert.Equal("Card Frames", Text(screen, "Main/Resource/Title"));
+			Assert.Equal(new[] { "Gold Frame 2 days left", "Silver Frame Expired", "Pink Frame Permanent" }, Frames(grid));
 
-			fashion.Send_CSDelFashionInfo(301);
+			Session.Click(grid.GetChild(2).gameObject);
+			Session.Click(Session.Find(screen, "Main/ApplyBtn").gameObject);
+			Assert.Equal("Unlock this fashion first.", BoxText());
+			ClickOK();
+			Assert.Equal(0, Session.ServerLogCount("recv CS_APPLY_FASHION_INFO"));
+
+			Session.Click(grid.GetChild(0).gameObject);
+			Session.Click(Session.Find(screen, "Main/DelBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DEL_FASHION_INFO { 1:301 }"));
-			Assert.True(FrameLoop.Run(() => !fashion.FashionItemDataDic.ContainsKey(301), 10f));
+			Assert.True(FrameLoop.Run(() => grid.childCount == 2, 10f));
+			Assert.Equal(new[] { "Silver Frame Expired", "Pink Frame Permanent" }, Frames(grid));
 
-			fashion.Send_CSRenewFashionInfo(301, (byte)EValidTimeType.WEEK);
-			Assert.True(Session.ServerLogged("recv CS_RENEW_FASHION_INFO { 1:301 2:" + (int)EValidTimeType.WEEK + " }"));
-			Assert.True(FrameLoop.Run(() => fashion.FashionItemDataDic.ContainsKey(301) && !fashion.FashionItemDataDic[301].IsLock, 10f));
-			Assert.Equal("7 days left", fashion.FashionItemDataDic[301].getTimeDes());
+			Transform silver = grid.GetChild(0);
+			Assert.False(silver.Find("Rebuy").gameObject.activeSelf);
+			Session.Click(silver.gameObject);
+			Assert.True(silver.Find("Rebuy").gameObject.activeSelf);
+			Session.Click(silver.Find("Rebuy").gameObject);
+			GUIRenew renew = DynamicUI.GetInstance().RenewUI;
+			Assert.True(FrameLoop.Run(() => Text(renew, "Main/Money/Count") == "10", 10f));
+			Session.Click(Session.Find(renew, "Main/RenewBtn").gameObject);
+			Assert.Equal("Renew this item?", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_RENEW_FASHION_INFO { 1:302 2:" + (int)EValidTimeType.WEEK + " }"));
+			Assert.Equal("Renewed.", BoxText());
+			ClickOK();
+			Session.Click(Session.Find(screen, "Main/Tabs/CardFrame").gameObject);
+			Assert.True(FrameLoop.Run(() => grid.childCount == 2 && Frames(grid)[0] == "Silver Frame 7 days left", 10f));
+			Session.Click(Session.Find(screen, "Main/WardrobeBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
 		// Job 35: the dye panel's save sends the cloth's instance and its changed areas with their colours; the
