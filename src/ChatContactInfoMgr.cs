@@ -21,6 +21,11 @@ public class ChatContactInfoMgr {
 		get{ return s_Insance; }
 	}
 	
+	ChatContactInfoMgr()
+	{
+		EventMgr.Instance.RegisterEvent(EEventType.UpdateFriendList, OnFriendListUpdate);
+	}
+	
 	public ERelationType ChatType { get { return m_eChatType; } }
 	public bool IsLover(long charId)
 	{

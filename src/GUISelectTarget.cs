@@ -46,7 +46,7 @@ public class GUISelectTarget : GUIBase
     private UITabCrtl m_PanelGridTab = null;
     //用户列表的父对象
     private GameObject m_objParent = null;
-    private List<TargetItem> m_lstItem = null;
+    private List<TargetItem> m_lstItem = new List<TargetItem>();
     //在线列表滚动条
     private UIDraggablePanel m_Panel;
     //赠送目标面板标题
@@ -57,7 +57,7 @@ public class GUISelectTarget : GUIBase
     private ERelationType current_Type = new ERelationType();
 
     // new UI
-    private SelectTarget_UIData m_uiData = null;
+    private SelectTarget_UIData m_uiData = new SelectTarget_UIData();
     private List<SelectPlayerItem> m_itemList = new List<SelectPlayerItem>();
     // 场景群聊列表
     private static List<GroundRoomPlayer> m_groundlayerList = new List<GroundRoomPlayer>();
@@ -119,6 +119,7 @@ public class GUISelectTarget : GUIBase
         }
     }
     // event
+    [MonoToScriptFunAttribute("GUISelectTarget.OnClickItem")]
     private void OnClickItem(MonoToScriptBase MonoParam)
     {
         // The parameter must be a SelectTargetPlayerInfo, or the cast throws.
@@ -474,6 +475,7 @@ public class GUISelectTarget : GUIBase
         {
 			case ESelectTargetType.UseItem://赠送道具
 			case ESelectTargetType.DonateVip://赠送VIP类型的判断逻辑是AllSendGift UseItem的范畴之内
+                result = lstTemp;
                 break;
             case ESelectTargetType.WARDROBESENDGIFT:
                 // 过滤男女

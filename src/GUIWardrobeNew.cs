@@ -382,6 +382,7 @@ public class GUIWardrobeNew : GUIBase
 
 		// Must follow the avatar send, because ResetData drops the state that send relies on.
 		Wardrobe.Instance.OnLeaveWardrobe();
+		Wardrobe.Instance.sureClose();
 		Wardrobe.Instance.ResetData();
 		m_LastSelectMallItem = null;
 		m_bShowStype = false;

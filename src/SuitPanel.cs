@@ -37,7 +37,7 @@ public class SuitPanel
     /// to.
     /// </summary>
     private List<AvatarItem> m_avtInitList = new List<AvatarItem>();     // Suit刚打开时当前默认装备
-    private List<AvatarItem> m_tryOnList;
+    private List<AvatarItem> m_tryOnList = new List<AvatarItem>();
 
     private PlayerWardrobeEquip m_PlayerWardrobeEquip;
 

@@ -63,6 +63,24 @@ namespace Game.Tests
 			return frames.ToArray();
 		}
 
+		// The target screen's rows shown (the list's active copies of its template).
+		static List<Transform> Targets(GUIBase screen)
+		{
+			List<Transform> rows = new List<Transform>();
+			Transform list = Session.Find(screen, "Main/Panel/Offset");
+			if (list != null)
+			{
+				foreach (Transform row in list)
+				{
+					if (row.gameObject.activeSelf)
+					{
+						rows.Add(row);
+					}
+				}
+			}
+			return rows;
+		}
+
 		// The user's OK on the message box.
 		static void ClickOK()
 		{
@@ -122,8 +140,10 @@ namespace Game.Tests
 		}
 
 		// Job 31: the wardrobe's use of the selected flowers (three owned) opens the count input; its plus button stops
-		// at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the server's update
-		// leaves one.
+		// at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the server's update leaves one. The
+		// love letter is used on another player: its use opens the target screen, whose friend tab lists the server's two
+		// friends (the online one first); OK with no one chosen is refused with a tip, the chosen friend's OK sends the
+		// letter to that friend and the server's removal takes it from the bag.
 		[Fact]
 		public void UseItem_CapsTheCountAtTheBatchLimitAndSendsIt()
 		{
@@ -145,6 +165,22 @@ namespace Game.Tests
 			Assert.Contains("4:2 }", Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_USE_ITEM { 1:601")));
 			Assert.True(FrameLoop.Run(() => Bag.Instance.GetPropItem(601L).Count == 1, 10f));
 			Assert.True(Shows("Item used."));
+
+			Wardrobe.Instance.ClickSlot(Cell(602));
+			Wardrobe.Instance.UseItem();
+			GUISelectTarget targets = DynamicUI.GetInstance().SelectTargetUI;
+			Assert.True(FrameLoop.Run(() => Targets(targets).Count == 2, 10f));
+			Assert.Equal(new[] { "Mika", "Toru" }, Targets(targets).ConvertAll(row => row.Find("Player/Name").GetComponent<UILabel>().text));
+			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
+			Assert.True(Shows("Choose a player first."));
+			Session.Click(Targets(targets)[0].Find("FrameBack").gameObject);
+			Assert.Equal(20002L, targets.SelectPlayerCharId);
+			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_USE_ITEM { 1:602"));
+			string sent = Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_USE_ITEM { 1:602"));
+			Assert.Contains("[20002] 4:1 }", sent.Substring(0, sent.IndexOf('\n')));
+			Assert.True(FrameLoop.Run(() => Bag.Instance.FindItem(602L) == null, 10f));
+			Assert.False(targets.IsCreate());
 		}
 
 		// Job 33: the suit panel asks for the suit slots (1 and 2 open, 3 locked by a message); saving the worn cloth in
