@@ -48,6 +48,7 @@ public class GUIAwardExchange : GUIBase
         ShowCostItemInfoView(costItemId);
     }
 
+    [MonoToScriptFunAttribute("GUIAwardExchange.OnClickChangeItem")]
     private void OnClickChangeItem(MonoToScriptBase MonoParam)
     {
         if(null == MonoParam)

@@ -17,6 +17,7 @@ public class GUIPreview : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIPreview.OnSelectSuit")]
 	private void OnSelectSuit(MonoToScriptBase MonoParam)
 	{
 		if (MonoParam == null || m_listSuitItem == null)
@@ -54,6 +55,7 @@ public class GUIPreview : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIPreview.OnShowEvo")]
 	private void OnShowEvo(MonoToScriptBase MonoParam)
 	{
 		ClientLog.Instance.LogEx("OnShowEvo");
@@ -69,6 +71,7 @@ public class GUIPreview : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIPreview.OnShowNormal")]
 	private void OnShowNormal(MonoToScriptBase MonoParam)
 	{
 		ClientLog.Instance.LogEx("OnShowNormal");
@@ -461,6 +464,7 @@ public class GUIPreview : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUIPreview.OnCloseActivity")]
 	private void OnCloseActivity(MonoToScriptBase pMonoParam)
 	{
 		ClientLog.Instance.LogEx("OnCloseActivity");

@@ -215,6 +215,41 @@ namespace Game.Tests
 			Assert.False(suits.hasSuitAvt(1));
 		}
 
+		// Job 33: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen with the
+		// server's two prizes; a click on the cloth prize opens the preview, which names and describes it (its baseavatar
+		// row) with the exchange's term and lists its suit's two pieces, the cloth first and chosen. Choosing the other
+		// piece shows that piece and hides the term, which is the prize's only. Close closes the preview.
+		[Fact]
+		public void Preview_ShowsAnExchangePrizeAndItsSuit()
+		{
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickAwardExchange", null);
+			GUIBase exchange = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(exchange = DynamicUI.GetInstance().AwardExchangeUI, "Main/Pages/Grid") != null
+				&& Session.Find(exchange, "Main/Pages/Grid").childCount == 1 && Session.Find(exchange, "Main/Pages/Grid").GetChild(0).Find("Grid").childCount == 2, 10f));
+			Transform prize = Session.Find(exchange, "Main/Pages/Grid").GetChild(0).Find("Grid").GetChild(0).Find("Item");
+			Assert.Equal("White Shirt", prize.Find("Name").GetComponent<UILabel>().text);
+			Session.Click(prize.gameObject);
+			GUIPreview preview = DynamicUI.GetInstance().PreviewUI;
+			Assert.True(FrameLoop.Run(() => Text(preview, "Main/Detail/Item/Name") == "White Shirt", 10f));
+			Assert.Equal("A plain cotton shirt.", Text(preview, "Main/Detail/Desc"));
+			Assert.Equal("7 days", Text(preview, "Main/Detail/Time/Label"));
+			Assert.True(Session.Find(preview, "Main/Detail/Time").gameObject.activeSelf);
+			Transform suit = Session.Find(preview, "Main/Suit/Grid");
+			Assert.Equal(new[] { "White Shirt", "Red Dress" }, new[] { suit.GetChild(0).Find("Name").GetComponent<UILabel>().text, suit.GetChild(1).Find("Name").GetComponent<UILabel>().text });
+			Assert.True(suit.GetChild(0).Find("Select").gameObject.activeSelf);
+
+			Session.Click(suit.GetChild(1).gameObject);
+			Assert.Equal("Red Dress", Text(preview, "Main/Detail/Item/Name"));
+			Assert.Equal("An evening dress in red.", Text(preview, "Main/Detail/Desc"));
+			Assert.False(Session.Find(preview, "Main/Detail/Time").gameObject.activeSelf);
+			Assert.True(suit.GetChild(1).Find("Select").gameObject.activeSelf);
+			Assert.False(suit.GetChild(0).Find("Select").gameObject.activeSelf);
+			Session.Click(Session.Find(preview, "Main/Close").gameObject);
+			Assert.True(FrameLoop.Run(() => !preview.IsCreate(), 10f));
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
 		// Job 28: the lobby's training button (GUIGameMain.OnClickTraining) opens the training screen, whose info request
 		// fills the star level, the day's trainings and the server's three jobs' levels, limits (the next star level's),
 		// costs and experience. The singer at its limit is refused with a tip and nothing is sent; a dancer training takes
