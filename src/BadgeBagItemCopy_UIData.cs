@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class BadgeBagItemCopy_UIData {
-    public BaseIconDisplay IconDisplay;const string bagBadgeClickEvt_Name = "bagBadgeClickEvt";
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();const string bagBadgeClickEvt_Name = "bagBadgeClickEvt";
 	MonoToScriptNoParamEvent _bagBadgeClickEvt;
 	public MonoToScriptNoParamEvent bagBadgeClickEvt
 	{
@@ -431,7 +431,7 @@ public class BadgeBagItemCopy_UIData {
 			}
 		}
 		// Runs after the scan, even when no icon was found, so IconDisplay receives either the
-		// bound texture or the default one; IconDisplay must be assigned before Init.
+		// bound texture or the default one.
 		IconDisplay.Init(icon_bagItem);
 	}
 

@@ -17,7 +17,7 @@ public class BaseIconDisplayOld
     private UITexture                       m_IconTexture = null;
     private Material                        m_NewMaterial = null;
     private Material                        m_SavedMaterial = null;
-    private List<UILabel>                   m_listLabel = null;
+    private List<UILabel>                   m_listLabel = new List<UILabel>();
 
     private UserHeadIconWidget              m_IconWidget = null;
     private string                          m_szReplaceShader = null;

@@ -15,7 +15,7 @@ public class GUIBadge : GUIBase
     private int m_curSubTab = 0;
 
     private Badge_UIData           m_uiData       = new Badge_UIData();
-    private UIBadgeDetailPanel     m_detailPanel  = null;
+    private UIBadgeDetailPanel     m_detailPanel  = new UIBadgeDetailPanel();
 
     private UIBadgeItem m_selectNowBadge = null;
     private UIBadgeItem m_selectBagBadge = null;
@@ -108,6 +108,7 @@ public class GUIBadge : GUIBase
     }
 
     //-------------------------------------------------------------------
+    [MonoToScriptFunAttribute("GUIBadge.OnClickCloseUI")]
     private void OnClickCloseUI(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();
@@ -172,6 +173,7 @@ public class GUIBadge : GUIBase
         m_uiData.subTabBtnGrid_Reposition();
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnChangeChannel")]
     private void OnChangeChannel(MonoToScriptBase MonoParam)
     {
         int type = MonoParam.GetUIParam1Int(0);
@@ -195,6 +197,7 @@ public class GUIBadge : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnClassifyBtn")]
     private void OnClassifyBtn(MonoToScriptBase MonoParam)
     {
         int subTabIndex = MonoParam.GetUIParam1Int(0);
@@ -225,6 +228,7 @@ public class GUIBadge : GUIBase
         UpdataBagListByFilterData(m_curChannel, m_curSubTab);
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnPressNowItem")]
     private void OnPressNowItem(MonoToScriptBase MonoParam)
     {
         int index = MonoParam.GetUIParam1Int(0);
@@ -250,6 +254,7 @@ public class GUIBadge : GUIBase
         m_detailPanel.Show(item.badgeInfo);
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnPressBagItem")]
     private void OnPressBagItem(MonoToScriptBase MonoParam)
     {
         if (m_bagBadgeList == null)
@@ -281,6 +286,7 @@ public class GUIBadge : GUIBase
         }       
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnReleaseItem")]
     private void  OnReleaseItem(MonoToScriptBase MonoParam)
     {
         if (m_detailPanel != null)
@@ -289,6 +295,7 @@ public class GUIBadge : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnClickNowBadgeItem")]
     private void OnClickNowBadgeItem(MonoToScriptBase MonoParam)
     {
         int pos = MonoParam.GetUIParam1Int(0);
@@ -358,6 +365,7 @@ public class GUIBadge : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnClickBadgeBagItem")]
     private void OnClickBadgeBagItem(MonoToScriptBase MonoParam)
     {
         int badgeId = MonoParam.GetProgramParam1Int(0);
@@ -546,6 +554,7 @@ public class GUIBadge : GUIBase
     }
 
 
+    [MonoToScriptFunAttribute("GUIBadge.OnClickPutOnBtn")]
     private void OnClickPutOnBtn(MonoToScriptBase MonoParam)
     {
         BadgeMgr.GetInstance().ValidPutOnBadge(GetPutOnBadgeInfoList());
@@ -598,11 +607,13 @@ public class GUIBadge : GUIBase
         return resultList;
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.OnClickPutOffBtn")]
     private void OnClickPutOffBtn(MonoToScriptBase MonoParam)
     {
         BadgeMgr.GetInstance().ValidPutOffBadge();
     }
 
+    [MonoToScriptFunAttribute("GUIBadge.ResetAvatar")]
     private void ResetAvatar(MonoToScriptBase MonoParam)
     {
         if (m_uiData.playerAvtCtrl != null && m_uiData.playerAvtCtrl.AvatarPlayer != null)
@@ -687,8 +698,6 @@ public class GUIBadge : GUIBase
             InitBagBadgeList();
         }
 
-        // m_detailPanel is never created in this class, so this call needs it to be set before
-        // init.
         m_detailPanel.InitView(m_uiData);
 
         if (m_uiData.bagGird != null)

@@ -240,36 +240,62 @@ namespace Game.Tests
 		}
 
 		// Job 39: the lobby's badge button (MainUIButtonEvent.OnClickBadgeBtn) opens the badge screen, which asks for the
-		// worn and saved badges; a badge never worn before is put on free (no cost box), its position sent, and the
-		// server's update fills the worn slot and takes it out of the saved ones. A locked slot asks the server once: its
-		// refusal tip is kept for the slot and shown again without a second request.
+		// worn and saved badges and lays the server's two saved ones into the bag's cells, the new one first with its
+		// mark; pressing a cell shows its badge's name, description and term in the tips. The put-on with no badge chosen
+		// is refused with a tip and nothing is sent; a chosen badge never worn before is put on free (no cost box), its
+		// position sent, and the server's update shows it in the worn slot and leaves the other one alone in the bag. A
+		// locked slot asks the server once: its refusal tip is kept for the slot and shown again without a second request.
 		[Fact]
 		public void Badges_WearsASavedBadge()
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
-			BadgeMgr badges = BadgeMgr.GetInstance();
 			GameObject button = new GameObject("BadgeBtn");
 			button.AddComponent<MainUIButtonEvent>();
 			button.SendMessage("OnClickBadgeBtn");
 			Object.Destroy(button);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().BadgeUI != null && DynamicUI.GetInstance().BadgeUI.IsCreate(), 10f));
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
-			Assert.True(FrameLoop.Run(() => badges.bagBadgeInfoList != null && badges.bagBadgeInfoList.Count == 1, 10f));
-			BadgeInfo saved = badges.bagBadgeInfoList[0];
-			Assert.Equal(9001, saved.BadgeId);
+			Transform bag = Session.Find(screen, "Main/Bag/Grid"), tips = Session.Find(screen, "Main/Tips");
+			Assert.True(FrameLoop.Run(() => Pressed(bag.GetChild(0).Find("Press"), tips) == "Moon Badge", 10f));
+			Assert.Equal("Glows on the second slot.", Label(tips, "Desc"));
+			Assert.Equal("Permanent", Label(tips, "Time"));
+			Assert.True(bag.GetChild(0).Find("New").gameObject.activeSelf);
+			Assert.Equal("Star Badge", Pressed(bag.GetChild(1).Find("Press"), tips));
+			Assert.Equal("Shines on the first slot.", Label(tips, "Desc"));
+			Assert.False(bag.GetChild(1).Find("New").gameObject.activeSelf);
 
-			badges.ValidPutOnBadge(new List<BadgeInfo> { saved });
+			GameObject putOn = Session.Find(screen, "Main/PutOnBtn").gameObject;
+			Session.Click(putOn);
+			Assert.True(Session.TipShown("Choose a badge first."));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_PUT_ON_BADGE"));
+			Session.Click(bag.GetChild(1).gameObject);
+			Assert.Equal(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
+			FrameLoop.Run(() => false, 0.6f);
+			Session.Click(putOn);
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
-			Assert.True(FrameLoop.Run(() => badges.nowBadgeInfoList[0].BadgeId == 9001, 10f));
-			Assert.Empty(badges.bagBadgeInfoList);
+			Transform worn = Session.Find(screen, "Main/NowPanel/Grid/1UpBadge1");
+			Assert.True(FrameLoop.Run(() => Pressed(worn, tips) == "Star Badge", 10f));
+			Assert.Equal("1", Label(worn, "Name"));
+			Assert.Equal("Moon Badge", Pressed(bag.GetChild(0).Find("Press"), tips));
+			Assert.NotEqual(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
 
+			BadgeMgr badges = BadgeMgr.GetInstance();
 			badges.CheckUnlockPostion(6);
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_UNLOCK_INFO { 1:6 }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("This slot opens at VIP level 3."), 10f));
 			badges.CheckUnlockPostion(6);
 			FrameLoop.Run(() => false, 1.1f);
 			Assert.Equal(1, Session.ServerLogCount("recv CS_REQ_BADGE_UNLOCK_INFO"));
-			DynamicUI.GetInstance().ReturnToRootUI();
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsShow(), 10f));
+		}
+
+		// A press on a badge's object (its tips show while it is held) and the tips' title then.
+		static string Pressed(Transform badge, Transform tips)
+		{
+			Session.Click(badge.gameObject);
+			return Label(tips, "Title");
 		}
 
 		// Job 5: the rename card used from the bag opens the rename popup; its random button asks the server for a name,
