@@ -114,6 +114,7 @@ public class GUIGuildMain : GUIBase
         m_UIData.TaskTipsObj_Active = Sington<GuildTaskManager>.Instance.isShowGuildTaskTips;
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnClickCloseBtn")]
     void OnClickCloseBtn(MonoToScriptBase mono)
     {        
         DynamicUI.GetInstance().ReturnToRootUI();
@@ -1025,6 +1026,7 @@ public class GUIGuildMain : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnGetSignAward")]
     void OnGetSignAward(MonoToScriptBase mono)
     {
         m_UIData.SignInGroupObj_Active = false;

@@ -62,7 +62,7 @@ public class GuildLogicMain
             return 0;
         }
     }
-    SCUpdateGuildPropertyMsg m_MyGuildProperty = null;
+    SCUpdateGuildPropertyMsg m_MyGuildProperty = new SCUpdateGuildPropertyMsg();
     public SCUpdateGuildPropertyMsg MyGuildProperty
     {
         get { return m_MyGuildProperty; }
@@ -1110,8 +1110,8 @@ public class GuildLogicMain
 
         if (recvMsg.__isset.donateTimes)
         {
-            // Assumes m_MyGuildProperty is not null here. ClearCache and the leave branch always
-            // leave an empty object in place.
+            // m_MyGuildProperty is never null: created with the manager, and ClearCache and the leave
+            // branch leave an empty object in place.
             m_MyGuildProperty.DonateTimes = recvMsg.DonateTimes;
         }
 

@@ -16,7 +16,7 @@ public class GuildTaskPanel : Sington<GuildTaskPanel>
     /// <summary>
     /// 左侧头像
     /// </summary>
-    private BaseIconDisplay taskOwnerIcon = null;
+    private BaseIconDisplay taskOwnerIcon = new BaseIconDisplay();
 
     /// <summary>
     /// 当前任务计时器

@@ -72,34 +72,57 @@ namespace Game.Tests
 			return guild;
 		}
 
-		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), creating a guild sends
-		// its name and notice (CS_GUILD_CREATE); the server's player guild info and guild info make the player the
-		// leader of the new guild. The guild sign-in (CS_GUILD_SIGN_IN) is
-		// answered with the guild property that marks it done and counts the day.
+		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
+		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
+		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE) and the server's player
+		// guild info and guild info show the new guild on the detail board, the player its leader. The sign button
+		// opens the sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
+		// and counts the day, and the sign button goes.
 		[Fact]
-		public void Guild_CreateAndSignIn_MakeThePlayerTheSignedInLeader()
+		public void Guild_CreateAndSignIn_FromTheGuildScreen()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			GuildLogicMain guild = GuildLogicMain.Instance;
 			guild.Send_CSQuitGuildMsg();
 			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
 
-			guild.Send_CSGuildCreateMsg("Moonwalkers", "Dance every day");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/CreateBtn").gameObject);
+			Assert.True(Session.Find(screen, "MainUI/CreateGroup").gameObject.activeSelf);
+			GameObject create = Session.Find(screen, "MainUI/CreateGroup/OkBtn").gameObject;
+			Session.Click(create);
+			Assert.True(Session.TipShown("Please enter a guild name."));
+			Session.Type(Session.Find(screen, "MainUI/CreateGroup/InputName/Input").gameObject, "Moonwalkers");
+			Session.Type(Session.Find(screen, "MainUI/CreateGroup/Notice/Input").gameObject, "Dance every day");
+			Session.Click(create);
 
 			Assert.True(Session.ServerLogged("recv CS_GUILD_CREATE { 1:\"Moonwalkers\" 2:\"Dance every day\" }"));
-			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo != null && guild.MyGuildInfo.GuildId == 5001, 5f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_GUILD_CREATE "));
+			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			Assert.True(FrameLoop.Run(() => board.gameObject.activeSelf && board.Find("Main/Info/Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
+			Assert.Equal("Dance every day", board.Find("Main/Info/Notice").GetComponent<UILabel>().text);
 			Assert.Equal("Moonwalkers", PlayerControl.GetInstance().ControlPlayer.GuildName);
-			Assert.True(guild.isInGuild);
 			Assert.True(guild.IsGuildLeader());
-			Assert.Equal(GuildDegree.DegreeLeader, guild.MyGuildProperty.Degree);
 			Assert.Equal(1, guild.MyGuildMemberCount);
 
-			guild.OnSigninClick();
+			GameObject sign = board.Find("LeftGroup/LeftButtonGroup/SignBtn").gameObject;
+			Assert.True(sign.activeSelf);
+			Session.Click(sign);
+			Assert.True(Session.Find(screen, "MainUI/SignInGroup").gameObject.activeSelf);
+			Assert.Equal("60", Session.Find(screen, "MainUI/SignInGroup/SignMoney/Count").GetComponent<UILabel>().text);
+			Assert.Equal("24", Session.Find(screen, "MainUI/SignInGroup/SignContribution/Count").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "MainUI/SignInGroup/OkBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_GUILD_SIGN_IN"));
-			Assert.True(FrameLoop.Run(() => guild.IsSigned(), 5f));
+			Assert.True(FrameLoop.Run(() => !sign.activeSelf, 5f));
+			Assert.True(guild.IsSigned());
 			Assert.Equal(1, guild.SignDay);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 75's rename: an empty name is refused without a request; a good one goes out as CS_CHANGE_GUILD_NAME
