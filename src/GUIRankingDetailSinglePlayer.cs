@@ -233,12 +233,14 @@ public class GUIRankingDetailSinglePlayer : GUIBase
     /// <summary>
     /// Destroys this UI before hiding the ranking main UI; the back key reuses this path.
     /// </summary>
+    [MonoToScriptFunAttribute("GUIRankingDetailSinglePlayer.OnClickCloseBtn")]
     void OnClickCloseBtn(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.RankingDetailSingle);
         RankingsLogic.Instance.HideMainUI();
     }
 
+    [MonoToScriptFunAttribute("GUIRankingDetailSinglePlayer.OnClickWorship")]
     void OnClickWorship(MonoToScriptBase MonoParam)
     {
         // The checks run in order: times left, not self, not already worshipped today. Only when

@@ -630,6 +630,6 @@ public class RankingSinglePlayerListPanel : MonoBehaviour
     private int maxVisibleSummaryCount = 0;             // 最大可视好友列表数
     private List<IxbeLix.RankInfo> listRankInfo;                       // 排行信息列表
     private List<RankingSinglePlayerPhotoSummary> listPhotoSummary;       // summary列表
-    private LinkedList<RankingSinglePlayerPhotoSummary> listRankSummary;  // 由于关系是滚动，所以用linklist
+    private LinkedList<RankingSinglePlayerPhotoSummary> listRankSummary = new LinkedList<RankingSinglePlayerPhotoSummary>();  // 由于关系是滚动，所以用linklist
     private int currFirstVisibleIndex = 0;                                // 当前首行索引
 }

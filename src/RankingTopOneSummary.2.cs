@@ -8,13 +8,13 @@ public class RankingTopOneSummary : MonoBehaviour
 {
 	public ERankingType rankingType;
 
-	private List<UserHeadIconWidget> listHeadIconWidget;
+	private List<UserHeadIconWidget> listHeadIconWidget = new List<UserHeadIconWidget>();
 
-	private List<UILabel> listPlayerName;
+	private List<UILabel> listPlayerName = new List<UILabel>();
 
-	private List<UITexture> listPlayerIcon;
+	private List<UITexture> listPlayerIcon = new List<UITexture>();
 
-	private List<UIPlayerTitle> listPlayerTitle;
+	private List<UIPlayerTitle> listPlayerTitle = new List<UIPlayerTitle>();
 
 	private GameObject objNoOpenTip;
 

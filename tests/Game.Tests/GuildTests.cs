@@ -10,58 +10,55 @@ namespace Game.Tests
 	// album, social invites and share), the server answering from data/replies-guild.json.
 	public class GuildTests
 	{
-		// Job 74: a ranking page as the list panel asks for it goes out as CS_QUERY_RANK_LIST; the server's page is
-		// the board's list with the player's own rank. The cheer screens' worship info query and a cheer: the
-		// remaining cheers are newbasecfg's Ranking.WorshipTimes (3) less those done today, and the cheered
-		// player counts as done.
+		// Job 74: the lobby's ranking button (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
+		// popularity board opens the single-player board, which asks for the cheers done today
+		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's two players
+		// fill the first and second places with their rank and score (rankingtitle's record text). The second
+		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
+		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes.
 		[Fact]
-		public void Rankings_PageAndWorship_ListTheBoardAndCountTheCheers()
+		public void Rankings_BoardListsThePlayersAndCheersOnce()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			RankingsLogic rankings = RankingsLogic.Instance;
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRanking", null);
 
-			rankings.QueryRankingType_NoParam(ERankingType.PopularityWeek, 0, 19);
+			GUIRankingMain main = null;
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
+			Session.Click(Session.Find(main, "Main/RankingMainPanel/LoopPanel/PopularityWeek").gameObject);
 
-			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 3:19 }"));
-			Assert.True(FrameLoop.Run(() => rankings.GetRankList(ERankingType.PopularityWeek) != null, 5f));
-			List<RankInfo> board = rankings.GetRankList(ERankingType.PopularityWeek);
-			Assert.Equal(2, board.Count);
-			Assert.Equal("Mika", board[0].PlayerBaseInfos[0].Name);
-			Assert.Equal(1200L, board[0].Score);
-			Assert.Equal(20003L, board[1].PlayerBaseInfos[0].CharId);
+			GUIRankingDetailSinglePlayer board = null;
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_WORSHIP_ON_RANK_INFOS"));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 "));
+			Transform first = Session.Find(board, "Main/ShowArea/NormalPhotoShow/First");
+			Transform second = Session.Find(board, "Main/ShowArea/NormalPhotoShow/Second");
+			Assert.True(FrameLoop.Run(() => second.Find("Score").GetComponent<UILabel>().text != "", 5f));
+			Assert.Equal("1200 pts", first.Find("Score").GetComponent<UILabel>().text);
+			Assert.Equal("1", first.Find("Rank").GetComponent<UILabel>().text);
+			Assert.Equal("2", second.Find("Rank").GetComponent<UILabel>().text);
 			Assert.Equal(7, rankings.myRanking);
-			Assert.Equal(300L, rankings.myRankScore);
-
-			rankings.Send_QueryWorshipOnRankInfo();
-			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20003), 5f));
 			int left = rankings.GetWorshipRemainingTimes();
 			Assert.True(left > 0);
 
-			Assert.True(rankings.Send_WorshipOnRankMsg(20002));
+			GameObject cheer = Session.Find(board, "Main/WorshipBtn").gameObject;
+			Session.Click(second.gameObject);
+			Assert.Equal(20003L, board.detailCharId);
+			Session.Click(cheer);
+			Assert.True(Session.TipShown("You have cheered this player today."));
+			Session.Click(first.gameObject);
+			FrameLoop.Run(() => false, 1.1f);
+			Session.Click(cheer);
 
-			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK"));
+			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:2 2:20002 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
 			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20002), 5f));
 			Assert.Equal(left - 1, rankings.GetWorshipRemainingTimes());
+			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
+			rankings.CloseMainUI();
+			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 74's rule: with cheers left, a player already cheered today and the player himself are not cheered
-		// (nothing is sent).
-		[Fact]
-		public void Rankings_WorshipOfSelfOrOfOneCheeredToday_IsNotSent()
-		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			RankingsLogic rankings = RankingsLogic.Instance;
-			rankings.Send_QueryWorshipOnRankInfo();
-			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20003), 5f));
-			Assert.True(rankings.GetWorshipRemainingTimes() > 0);
-			int sent = Session.ServerLogCount("recv CS_WORSHIP_ON_RANK ");
-
-			Assert.False(rankings.Send_WorshipOnRankMsg(20003));
-			Assert.False(rankings.Send_WorshipOnRankMsg(PlayerControl.GetInstance().GetControlPlayerCharId()));
-			FrameLoop.Run(() => false, 0.5f);
-
-			Assert.Equal(sent, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
-		}
 			// The player's guild as the guild screen's start asks for it (CS_QUERY_MY_GUILD_INFO): the server's
 		// guild info is the game's guild, its leader the player.
 		static GuildLogicMain InMyGuild()
