@@ -24,7 +24,7 @@ public class GuiRedPacket : GUIBase
         receive
     };
 
-    private RedPacketUIData m_UIData;
+    private RedPacketUIData m_UIData = new RedPacketUIData();
 
     private List<InfoItem> m_InfoItemList = new List<InfoItem>();
     private List<RedPackageLv> m_totalMoneyList = new List<RedPackageLv>();
@@ -1273,6 +1273,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //打开红包
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickOpenRedPacket")]
     private void OnClickOpenRedPacket(MonoToScriptBase MonoParam)
     {
         m_IsHistroyOpenDetail = E_OpenDetailType.grab;
@@ -1435,6 +1436,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //关闭打开后界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickCloseInfoPanel")]
     private void OnClickCloseInfoPanel(MonoToScriptBase MonoParam)
     {
         // Detail opened from history goes back to the matching history list instead of the grab

@@ -12,7 +12,7 @@ public class RedPacketMgr
     private static RedPacketMgr _instacne;
     private int _redPacketCount;
     private long _redPacketID;
-    private List<GameProductData> m_ProductList;
+    private List<GameProductData> m_ProductList = new List<GameProductData>();
     private int m_BackItemID;
     private string m_backItemSprite;
     public int OnlineServer;
@@ -296,8 +296,6 @@ public class RedPacketMgr
 
     public void RechargeRefreshHandler()
     {
-        // Throws if m_ProductList has not been assigned yet. No constructor or initializer assigns
-        // it, so GetDefaultTotalMoney and ReadLastSaveData also rely on it being set first.
         this.m_ProductList.Clear();
         this.m_ProductList = RechargeSystem.Instance.GetRedLvs();
     }

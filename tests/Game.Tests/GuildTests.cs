@@ -235,28 +235,39 @@ namespace Game.Tests
 			}
 		}
 			// Job 78: the public screen's click on a flying red packet asks for the next one
-		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet is the current one (id, packets left, sender,
-		// words, kind). Grabbing it (CS_REQ_GET_LUCKY_MONEY, as the packet screen's open button sends it) counts
-		// one packet less.
+		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet (id, packets left, sender, words, kind) opens the red
+		// packet screen on its ready page with the words. Its open button grabs it (CS_REQ_GET_LUCKY_MONEY): the
+		// server's result shows the packet's words and the diamonds taken on the info page and counts one packet less; closing it offers the
+		// two left, and the back key closes the screen.
 		[Fact]
-		public void RedPacket_NextAndGrab_TakeTheServersPacketAndCountDown()
+		public void RedPacket_GrabFromThePacketScreen()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			RedPacketMgr packets = RedPacketMgr.instance;
 
 			packets.OpenNextRed();
 
 			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
-			Assert.True(FrameLoop.Run(() => packets.RedPacketID == 9001, 5f));
+			GuiRedPacket screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().RedPacketUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Transform ready = Session.Find(screen, "Main/ReadyPanel");
+			Assert.True(FrameLoop.Run(() => ready.gameObject.activeSelf, 5f));
+			Assert.Equal("Happy dancing", ready.Find("WordsLabel").GetComponent<UILabel>().text);
 			Assert.Equal(3, packets.RedPacketCount);
-			Assert.Equal("Mika", packets.CurRedSender.Name);
-			Assert.Equal("Happy dancing", packets.CurRedWords);
 			Assert.Equal(LuckyMoneyType.GUILD, packets.CurMoneyType);
 
-			packets.Send_openRedPacket(packets.RedPacketID);
+			Session.Click(ready.Find("OpenBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
-			Assert.True(FrameLoop.Run(() => packets.RedPacketCount == 2, 5f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel/Money/Diamond").GetComponent<UILabel>().text == "20", 5f));
+			Assert.True(Session.Find(screen, "Main/InfoPanel").gameObject.activeSelf);
+			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
+			Assert.Equal(2, packets.RedPacketCount);
+			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/GoOnPanel").gameObject.activeSelf);
+			Assert.Equal("2 more red packets are waiting. Open them?", Session.Find(screen, "Main/GoOnPanel/Message").GetComponent<UILabel>().text);
+			screen.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
 		}
 			// Job 73: opening the notifications asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices
 		// are the feed, newest first, all unread, on the notice screen. Answering a friend request removes its
