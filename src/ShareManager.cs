@@ -29,7 +29,7 @@ public class ShareManager
     private int m_funcID;
     private int m_ScreenPngIndex;
     private Texture2D m_tex;
-    private string m_lastSavepngName;
+    private string m_lastSavepngName = string.Empty;
     private List<Action<int>> m_ventScreen;
     private RalvilorShareEntity fbCurrentShareInfo;
     private string m_clientDownLoadUrl;
@@ -63,8 +63,8 @@ public class ShareManager
         get
         {
             // Derived by inserting "Thumb" before the extension. For example,
-            // "a/screen_shot_for_share5.png" becomes "a/screen_shot_for_share5Thumb.png". This
-            // throws if no capture has set m_lastSavepngName yet.
+            // "a/screen_shot_for_share5.png" becomes "a/screen_shot_for_share5Thumb.png". Before any
+            // capture both names are empty.
             string text = this.m_lastSavepngName.Replace(".png", "Thumb.png");
             return text;
         }
@@ -360,8 +360,7 @@ public class ShareManager
     {
         try
         {
-            // The thumbnail getter also dereferences m_lastSavepngName. If that name is null, the
-            // exception is caught and logged, and the success line below is still written.
+            // Before any capture both names are empty, so there is nothing to delete.
             if (System.IO.File.Exists(this.m_lastSavepngName))
             {
                 System.IO.File.Delete(this.m_lastSavepngName);
