@@ -269,29 +269,52 @@ namespace Game.Tests
 			screen.OnSystemKeyReturn();
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
 		}
-			// Job 73: opening the notifications asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices
-		// are the feed, newest first, all unread, on the notice screen. Answering a friend request removes its
-		// notice here and on the server (CS_DELETE_NOTIFICATION).
+			// Job 73: the lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
+		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices are its rows, newest
+		// first, their texts from the message table with the senders' names, and shown counts as read. The friend
+		// request's add button sends the request (CS_ADD_FRIEND) and hides; answering it removes its notice here and
+		// on the server (CS_DELETE_NOTIFICATION).
 		[Fact]
-		public void Notices_FeedNewestFirst_AndAnAnsweredRequestIsDeleted()
+		public void Notices_ScreenListsTheFeedAndAnsweredRequestsGo()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			NoticeSystem notices = NoticeSystem.Instance;
 
 			notices.OpenUI();
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_NOTIFICATION_LIST"));
-			Assert.True(FrameLoop.Run(() => notices.NoticeList.Count == 2, 5f));
-			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
-			Assert.Equal(20002L, notices.NoticeList[1].charId);
-			Assert.False(notices.NoticeList[1].read);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().NoticeUI != null && DynamicUI.GetInstance().NoticeUI.IsCreate(), 5f));
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().NoticeUI) != null && screen.IsCreate() && screen.IsLoaded(), 5f));
+			Transform grid = Session.Find(screen, "Main/Panel/List/Offset");
+			List<Transform> rows = new List<Transform>();
+			Assert.True(FrameLoop.Run(() =>
+			{
+				rows.Clear();
+				foreach (Transform row in grid)
+				{
+					if (row.gameObject.activeSelf && row.Find("Info").GetComponent<UILabel>().text != "")
+					{
+						rows.Add(row);
+					}
+				}
+				return rows.Count == 2;
+			}, 5f));
+			Assert.Equal("Toru sent you a present.", rows[0].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Mika wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.True(notices.NoticeList.TrueForAll(n => n.read));
+
+			GameObject add = rows[1].Find("CommonBtn").gameObject;
+			Assert.True(add.activeSelf);
+			Session.Click(add);
+			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20002 "));
+			Assert.False(add.activeSelf);
 
 			notices.DeleteDynamic(20002, NotificationType.ADD_FRIEND);
 
 			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
 			Assert.Single(notices.NoticeList);
 			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.NoticeUI);
 		}
 
 		// Job 73's top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world
