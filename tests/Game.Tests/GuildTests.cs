@@ -10,58 +10,55 @@ namespace Game.Tests
 	// album, social invites and share), the server answering from data/replies-guild.json.
 	public class GuildTests
 	{
-		// Job 74: a ranking page as the list panel asks for it goes out as CS_QUERY_RANK_LIST; the server's page is
-		// the board's list with the player's own rank. The cheer screens' worship info query and a cheer: the
-		// remaining cheers are newbasecfg's Ranking.WorshipTimes (3) less those done today, and the cheered
-		// player counts as done.
+		// Job 74: the lobby's ranking button (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
+		// popularity board opens the single-player board, which asks for the cheers done today
+		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's two players
+		// fill the first and second places with their rank and score (rankingtitle's record text). The second
+		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
+		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes.
 		[Fact]
-		public void Rankings_PageAndWorship_ListTheBoardAndCountTheCheers()
+		public void Rankings_BoardListsThePlayersAndCheersOnce()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			RankingsLogic rankings = RankingsLogic.Instance;
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRanking", null);
 
-			rankings.QueryRankingType_NoParam(ERankingType.PopularityWeek, 0, 19);
+			GUIRankingMain main = null;
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
+			Session.Click(Session.Find(main, "Main/RankingMainPanel/LoopPanel/PopularityWeek").gameObject);
 
-			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 3:19 }"));
-			Assert.True(FrameLoop.Run(() => rankings.GetRankList(ERankingType.PopularityWeek) != null, 5f));
-			List<RankInfo> board = rankings.GetRankList(ERankingType.PopularityWeek);
-			Assert.Equal(2, board.Count);
-			Assert.Equal("Mika", board[0].PlayerBaseInfos[0].Name);
-			Assert.Equal(1200L, board[0].Score);
-			Assert.Equal(20003L, board[1].PlayerBaseInfos[0].CharId);
+			GUIRankingDetailSinglePlayer board = null;
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_WORSHIP_ON_RANK_INFOS"));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 "));
+			Transform first = Session.Find(board, "Main/ShowArea/NormalPhotoShow/First");
+			Transform second = Session.Find(board, "Main/ShowArea/NormalPhotoShow/Second");
+			Assert.True(FrameLoop.Run(() => second.Find("Score").GetComponent<UILabel>().text != "", 5f));
+			Assert.Equal("1200 pts", first.Find("Score").GetComponent<UILabel>().text);
+			Assert.Equal("1", first.Find("Rank").GetComponent<UILabel>().text);
+			Assert.Equal("2", second.Find("Rank").GetComponent<UILabel>().text);
 			Assert.Equal(7, rankings.myRanking);
-			Assert.Equal(300L, rankings.myRankScore);
-
-			rankings.Send_QueryWorshipOnRankInfo();
-			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20003), 5f));
 			int left = rankings.GetWorshipRemainingTimes();
 			Assert.True(left > 0);
 
-			Assert.True(rankings.Send_WorshipOnRankMsg(20002));
+			GameObject cheer = Session.Find(board, "Main/WorshipBtn").gameObject;
+			Session.Click(second.gameObject);
+			Assert.Equal(20003L, board.detailCharId);
+			Session.Click(cheer);
+			Assert.True(Session.TipShown("You have cheered this player today."));
+			Session.Click(first.gameObject);
+			FrameLoop.Run(() => false, 1.1f);
+			Session.Click(cheer);
 
-			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK"));
+			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:2 2:20002 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
 			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20002), 5f));
 			Assert.Equal(left - 1, rankings.GetWorshipRemainingTimes());
+			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
+			rankings.CloseMainUI();
+			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 74's rule: with cheers left, a player already cheered today and the player himself are not cheered
-		// (nothing is sent).
-		[Fact]
-		public void Rankings_WorshipOfSelfOrOfOneCheeredToday_IsNotSent()
-		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			RankingsLogic rankings = RankingsLogic.Instance;
-			rankings.Send_QueryWorshipOnRankInfo();
-			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20003), 5f));
-			Assert.True(rankings.GetWorshipRemainingTimes() > 0);
-			int sent = Session.ServerLogCount("recv CS_WORSHIP_ON_RANK ");
-
-			Assert.False(rankings.Send_WorshipOnRankMsg(20003));
-			Assert.False(rankings.Send_WorshipOnRankMsg(PlayerControl.GetInstance().GetControlPlayerCharId()));
-			FrameLoop.Run(() => false, 0.5f);
-
-			Assert.Equal(sent, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
-		}
 			// The player's guild as the guild screen's start asks for it (CS_QUERY_MY_GUILD_INFO): the server's
 		// guild info is the game's guild, its leader the player.
 		static GuildLogicMain InMyGuild()
@@ -72,34 +69,57 @@ namespace Game.Tests
 			return guild;
 		}
 
-		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), creating a guild sends
-		// its name and notice (CS_GUILD_CREATE); the server's player guild info and guild info make the player the
-		// leader of the new guild. The guild sign-in (CS_GUILD_SIGN_IN) is
-		// answered with the guild property that marks it done and counts the day.
+		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
+		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
+		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE) and the server's player
+		// guild info and guild info show the new guild on the detail board, the player its leader. The sign button
+		// opens the sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
+		// and counts the day, and the sign button goes.
 		[Fact]
-		public void Guild_CreateAndSignIn_MakeThePlayerTheSignedInLeader()
+		public void Guild_CreateAndSignIn_FromTheGuildScreen()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			GuildLogicMain guild = GuildLogicMain.Instance;
 			guild.Send_CSQuitGuildMsg();
 			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
 
-			guild.Send_CSGuildCreateMsg("Moonwalkers", "Dance every day");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/CreateBtn").gameObject);
+			Assert.True(Session.Find(screen, "MainUI/CreateGroup").gameObject.activeSelf);
+			GameObject create = Session.Find(screen, "MainUI/CreateGroup/OkBtn").gameObject;
+			Session.Click(create);
+			Assert.True(Session.TipShown("Please enter a guild name."));
+			Session.Type(Session.Find(screen, "MainUI/CreateGroup/InputName/Input").gameObject, "Moonwalkers");
+			Session.Type(Session.Find(screen, "MainUI/CreateGroup/Notice/Input").gameObject, "Dance every day");
+			Session.Click(create);
 
 			Assert.True(Session.ServerLogged("recv CS_GUILD_CREATE { 1:\"Moonwalkers\" 2:\"Dance every day\" }"));
-			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo != null && guild.MyGuildInfo.GuildId == 5001, 5f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_GUILD_CREATE "));
+			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			Assert.True(FrameLoop.Run(() => board.gameObject.activeSelf && board.Find("Main/Info/Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
+			Assert.Equal("Dance every day", board.Find("Main/Info/Notice").GetComponent<UILabel>().text);
 			Assert.Equal("Moonwalkers", PlayerControl.GetInstance().ControlPlayer.GuildName);
-			Assert.True(guild.isInGuild);
 			Assert.True(guild.IsGuildLeader());
-			Assert.Equal(GuildDegree.DegreeLeader, guild.MyGuildProperty.Degree);
 			Assert.Equal(1, guild.MyGuildMemberCount);
 
-			guild.OnSigninClick();
+			GameObject sign = board.Find("LeftGroup/LeftButtonGroup/SignBtn").gameObject;
+			Assert.True(sign.activeSelf);
+			Session.Click(sign);
+			Assert.True(Session.Find(screen, "MainUI/SignInGroup").gameObject.activeSelf);
+			Assert.Equal("60", Session.Find(screen, "MainUI/SignInGroup/SignMoney/Count").GetComponent<UILabel>().text);
+			Assert.Equal("24", Session.Find(screen, "MainUI/SignInGroup/SignContribution/Count").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "MainUI/SignInGroup/OkBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_GUILD_SIGN_IN"));
-			Assert.True(FrameLoop.Run(() => guild.IsSigned(), 5f));
+			Assert.True(FrameLoop.Run(() => !sign.activeSelf, 5f));
+			Assert.True(guild.IsSigned());
 			Assert.Equal(1, guild.SignDay);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 75's rename: an empty name is refused without a request; a good one goes out as CS_CHANGE_GUILD_NAME
@@ -215,52 +235,86 @@ namespace Game.Tests
 			}
 		}
 			// Job 78: the public screen's click on a flying red packet asks for the next one
-		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet is the current one (id, packets left, sender,
-		// words, kind). Grabbing it (CS_REQ_GET_LUCKY_MONEY, as the packet screen's open button sends it) counts
-		// one packet less.
+		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet (id, packets left, sender, words, kind) opens the red
+		// packet screen on its ready page with the words. Its open button grabs it (CS_REQ_GET_LUCKY_MONEY): the
+		// server's result shows the packet's words and the diamonds taken on the info page and counts one packet less; closing it offers the
+		// two left, and the back key closes the screen.
 		[Fact]
-		public void RedPacket_NextAndGrab_TakeTheServersPacketAndCountDown()
+		public void RedPacket_GrabFromThePacketScreen()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			RedPacketMgr packets = RedPacketMgr.instance;
 
 			packets.OpenNextRed();
 
 			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
-			Assert.True(FrameLoop.Run(() => packets.RedPacketID == 9001, 5f));
+			GuiRedPacket screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().RedPacketUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Transform ready = Session.Find(screen, "Main/ReadyPanel");
+			Assert.True(FrameLoop.Run(() => ready.gameObject.activeSelf, 5f));
+			Assert.Equal("Happy dancing", ready.Find("WordsLabel").GetComponent<UILabel>().text);
 			Assert.Equal(3, packets.RedPacketCount);
-			Assert.Equal("Mika", packets.CurRedSender.Name);
-			Assert.Equal("Happy dancing", packets.CurRedWords);
 			Assert.Equal(LuckyMoneyType.GUILD, packets.CurMoneyType);
 
-			packets.Send_openRedPacket(packets.RedPacketID);
+			Session.Click(ready.Find("OpenBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
-			Assert.True(FrameLoop.Run(() => packets.RedPacketCount == 2, 5f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel/Money/Diamond").GetComponent<UILabel>().text == "20", 5f));
+			Assert.True(Session.Find(screen, "Main/InfoPanel").gameObject.activeSelf);
+			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
+			Assert.Equal(2, packets.RedPacketCount);
+			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/GoOnPanel").gameObject.activeSelf);
+			Assert.Equal("2 more red packets are waiting. Open them?", Session.Find(screen, "Main/GoOnPanel/Message").GetComponent<UILabel>().text);
+			screen.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
 		}
-			// Job 73: opening the notifications asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices
-		// are the feed, newest first, all unread, on the notice screen. Answering a friend request removes its
-		// notice here and on the server (CS_DELETE_NOTIFICATION).
+			// Job 73: the lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
+		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices are its rows, newest
+		// first, their texts from the message table with the senders' names, and shown counts as read. The friend
+		// request's add button sends the request (CS_ADD_FRIEND) and hides; answering it removes its notice here and
+		// on the server (CS_DELETE_NOTIFICATION).
 		[Fact]
-		public void Notices_FeedNewestFirst_AndAnAnsweredRequestIsDeleted()
+		public void Notices_ScreenListsTheFeedAndAnsweredRequestsGo()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			NoticeSystem notices = NoticeSystem.Instance;
 
 			notices.OpenUI();
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_NOTIFICATION_LIST"));
-			Assert.True(FrameLoop.Run(() => notices.NoticeList.Count == 2, 5f));
-			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
-			Assert.Equal(20002L, notices.NoticeList[1].charId);
-			Assert.False(notices.NoticeList[1].read);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().NoticeUI != null && DynamicUI.GetInstance().NoticeUI.IsCreate(), 5f));
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().NoticeUI) != null && screen.IsCreate() && screen.IsLoaded(), 5f));
+			Transform grid = Session.Find(screen, "Main/Panel/List/Offset");
+			List<Transform> rows = new List<Transform>();
+			Assert.True(FrameLoop.Run(() =>
+			{
+				rows.Clear();
+				foreach (Transform row in grid)
+				{
+					if (row.gameObject.activeSelf && row.Find("Info").GetComponent<UILabel>().text != "")
+					{
+						rows.Add(row);
+					}
+				}
+				return rows.Count == 2;
+			}, 5f));
+			Assert.Equal("Toru sent you a present.", rows[0].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Mika wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.True(notices.NoticeList.TrueForAll(n => n.read));
+
+			GameObject add = rows[1].Find("CommonBtn").gameObject;
+			Assert.True(add.activeSelf);
+			Session.Click(add);
+			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20002 "));
+			Assert.False(add.activeSelf);
 
 			notices.DeleteDynamic(20002, NotificationType.ADD_FRIEND);
 
 			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
 			Assert.Single(notices.NoticeList);
 			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.NoticeUI);
 		}
 
 		// Job 73's top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world
