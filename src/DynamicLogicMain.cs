@@ -12,6 +12,7 @@ public partial class DynamicLogicMain
     {
         //初始化动态节奏模式资源文件
         this.m_DynamicUI = DynamicUI.GetInstance();
+        this.m_MusicDemoMain = MusicDanceMain.GetInstance();
         // Absolute scene paths. If a UI object is renamed or moved, Find returns null and later
         // effect parenting under MusicUIParticleRoot fails.
         MusicUIParticleRoot = GameObject.Find("/UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicUIParticleRoot");

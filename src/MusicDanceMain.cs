@@ -333,7 +333,7 @@ public partial class MusicDanceMain
     #endregion
     #region AirForce
     //刷新时间列表
-    private List<float> m_countDownEffectTimeList = null;
+    private List<float> m_countDownEffectTimeList = new List<float>();
 
     private int m_curCountDownIndex = INDEX_CONST.INDEX_INVALID;
     private int m_WaitResultMsgBoxID = INDEX_CONST.INDEX_INVALID;

@@ -369,6 +369,9 @@ public class PlayStatLogic
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Begin()
     {
+        _DynamicUI = DynamicUI.GetInstance();
+        _MusicMain = MusicDanceMain.GetInstance();
+        _DataLoader = GlobalScriptInstanceMgr.Instance._DataLoader;
         if (null == _DynamicUI)
             return;
 

@@ -481,6 +481,9 @@ public partial class TraditionMode
 
     public bool SetMusicData(int nMusicID, int iMusicLevel, EDanceMode eMode)
     {
+        m_DynamicUI = DynamicUI.GetInstance();
+        m_ClientDataLoader = GlobalScriptInstanceMgr.Instance._DataLoader;
+        m_MusicDemoMain = MusicDanceMain.GetInstance();
         m_TrdtData = m_ClientDataLoader.GetTrdInputData(nMusicID, (EMusicLevel)iMusicLevel, eMode);
         if (m_TrdtData == null)
             return false;
