@@ -6,7 +6,7 @@ using IxbeLix;
 
 public class GUIAthleticsPublic : GUIBase
 {
-    public AthleticsUIData mUIData = null;
+    public AthleticsUIData mUIData = new AthleticsUIData();
 
     private GameObject m_ObjMusicInfo = null;
 	private Transform m_TransMusicInfoRoot = null;
