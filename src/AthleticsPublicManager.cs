@@ -73,9 +73,9 @@ public class AthleticsPublicManager
 
     private float mConfigSpecialActualMax;
 
-    private List<AthleticsPublicManager.WeekFlashLightClass> mUseWeekFlashLightList;
+    private List<AthleticsPublicManager.WeekFlashLightClass> mUseWeekFlashLightList = new List<AthleticsPublicManager.WeekFlashLightClass>();
 
-    private List<AthleticsPublicManager.WeekFlashLightClass> mFreeWeekFlashLightList;
+    private List<AthleticsPublicManager.WeekFlashLightClass> mFreeWeekFlashLightList = new List<AthleticsPublicManager.WeekFlashLightClass>();
 
     public bool mPhotoingKey;
 

@@ -388,7 +388,7 @@ public partial class MusicDanceMain
     /// </summary>
     public class DancePlayerData
     {
-        public IxbeLix.DanceMarkInfo MarkInfo;
+        public IxbeLix.DanceMarkInfo MarkInfo = new IxbeLix.DanceMarkInfo();
         public long CharId;
         public byte     Sex;
         public string   IconPerfabId;

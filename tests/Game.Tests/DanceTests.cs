@@ -74,7 +74,8 @@ namespace Game.Tests
 		// Great; the untouched note 3 shows Miss once its good window has passed (after note 4's hit), sends
 		// CS_DANCE_STATUS 0 (the player's fail) and starts the combo label (shown from 2) again. Each hit scores base
 		// 1000 x the judgement's power / 1000 (great 600, master perfect 1000, plus the exact bonus 0.2): 6 x 1200 + 600
-		// in the score label. The inputs go out in CS_SYNC_DANCE_INFO (kind, judgement, hit), the end in CS_DANCE_FINISH.
+		// in the score label. The inputs go out in CS_SYNC_DANCE_INFO (kind, judgement, hit), the end in CS_DANCE_FINISH,
+		// whose answer opens the result screen.
 		[Fact]
 		public void Rhythm_TapsJudgedScoredAndSent()
 		{
@@ -92,6 +93,8 @@ namespace Game.Tests
 			Assert.Equal(fails + 1, Session.ServerLogCount("recv CS_DANCE_STATUS { 1:0 }"));
 			Assert.True(Session.ServerLogged("recv CS_SYNC_DANCE_INFO { 1:[{ 1:1 2:3 3:1 }] }"));
 			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 15f));
+			// The server's marks (SC_DANCE_MARK_RESULT) lead the round's state machine to the result screen.
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
 		}
 	}
 }
