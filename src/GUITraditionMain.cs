@@ -75,19 +75,19 @@ public class GUITraditionMain : GUIBase
 	private GameObject			m_objJudgeWordPerfectCombo	= null;
 	private GameObject			m_objJudgeWordMasterPerCombo	= null;
 	
-	private GameObject[] m_NormalGrayNoteSprite 	= null;		// 普通音符灰
-	private GameObject[] m_NormalNoteSprite 	    = null;		// 普通音符
-	private GameObject[] m_Combo100Sprite 		    = null;		// 100Combo音符
-	private GameObject[] m_EruptNoteSprite 			= null;		// 喷发音符
-	private GameObject[] m_LoversBurstSprite 		= null;		// 最佳恋人爆破
-	private GameObject[] m_LoversBurstGraySprite 	= null;		// 最佳恋人灰爆破
-	private GameObject[] m_FeverSprite 				= null;
-    private GameObject[] m_BombGraySprite 		    = null;     // 炸弹
-	private GameObject[] m_objJudgeWord  = null;	// Perfect,Good,Great
+	private GameObject[] m_NormalGrayNoteSprite 	= new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];		// 普通音符灰
+	private GameObject[] m_NormalNoteSprite 	    = new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];		// 普通音符
+	private GameObject[] m_Combo100Sprite 		    = new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];		// 100Combo音符
+	private GameObject[] m_EruptNoteSprite 			= new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];		// 喷发音符
+	private GameObject[] m_LoversBurstSprite 		= new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];		// 最佳恋人爆破
+	private GameObject[] m_LoversBurstGraySprite 	= new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];		// 最佳恋人灰爆破
+	private GameObject[] m_FeverSprite 				= new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];
+    private GameObject[] m_BombGraySprite 		    = new GameObject[(int)TraditionMode.EKeyValue.EKeyType_Max];     // 炸弹
+	private GameObject[] m_objJudgeWord  = new GameObject[(int)EInputResult.EInputResult_Max];	// Perfect,Good,Great
 	
-	private List<GameObject>  m_lstNote 			= null;		// 活动的音符
-	private List<GameObject>  m_lstEffectNote 		= null;		// 影子音符
-	private List<GameObject>  m_lstGrayObjNote 		= null;		// 灰色音符
+	private List<GameObject>  m_lstNote 			= new List<GameObject>();		// 活动的音符
+	private List<GameObject>  m_lstEffectNote 		= new List<GameObject>();		// 影子音符
+	private List<GameObject>  m_lstGrayObjNote 		= new List<GameObject>();		// 灰色音符
 
 	private Vector3	m_LeftGroupPos 					= Vector3.zero;
 	private Vector3	m_RightGroupPos 				= Vector3.zero;

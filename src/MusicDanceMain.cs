@@ -428,7 +428,7 @@ public partial class MusicDanceMain
 
     private float m_fPerBeatTime;
     private float m_fPerFrameTime;
-    int m_iSectionIndex = -1;
+    int m_iSectionIndex = 0;
     private ESectionType m_eLastSectionState = ESectionType.ESectionType_None;
     private bool m_bInputSectionStarted = false;
     private bool m_bShowTimeSectionStarted = false;
