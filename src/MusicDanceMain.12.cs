@@ -401,7 +401,7 @@ public partial class MusicDanceMain
 
         public int CheerValuePercent;
 
-        public List<FashionCenter>      FashionCenterInfoList;
+        public List<FashionCenter>      FashionCenterInfoList = new List<FashionCenter>();
 
         public FashionCenter            mFashionCenterNameEff;
         public FashionCenter            mFashionCenterHandEff;
@@ -440,7 +440,7 @@ public partial class MusicDanceMain
 
             CheerValuePercent = 0;
 
-            // FashionCenterInfoList must already exist; Clear empties it rather than replacing it.
+            // Clear empties FashionCenterInfoList rather than replacing it.
             FashionCenterInfoList.Clear();
             mFashionCenterNameEff = null;
             mFashionCenterHandEff = null;

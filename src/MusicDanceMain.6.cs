@@ -157,6 +157,7 @@ public partial class MusicDanceMain
 	private void RoomBegin(int iStageId, int iLightMapId)
 	{
 		LoadPlayEffect(DanceMode);
+		SetupEnterDanceRoom(DanceMode, GetDanceData(), null);
 		MatchRoom.Instance.CreateTourBoss();
 		StageMgr.Instance.EnterStage(iStageId, iLightMapId, new ParamData(new LoadStageParam(EStageType.Dance, 0)));
 		MusicPlayBegin();

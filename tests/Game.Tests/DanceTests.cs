@@ -93,8 +93,13 @@ namespace Game.Tests
 			Assert.Equal(fails + 1, Session.ServerLogCount("recv CS_DANCE_STATUS { 1:0 }"));
 			Assert.True(Session.ServerLogged("recv CS_SYNC_DANCE_INFO { 1:[{ 1:1 2:3 3:1 }] }"));
 			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 15f));
-			// The server's marks (SC_DANCE_MARK_RESULT) lead the round's state machine to the result screen.
+			// The server's marks (SC_DANCE_MARK_RESULT) lead the round's state machine to the result screen, which shows
+			// the player's mark (matched by the dancer's name the room's start gave the round): grade 9 as S, the server's score 8350.
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
+			Transform result = DynamicUI.GetInstance().PlayStatUI.GetUIObject().transform.Find("NormalStatGroup/ResultInfoPanel/Grid");
+			Assert.True(FrameLoop.Run(() => result.Find("GameResult1/Player1/Score").GetComponent<UILabel>().text == "8350", 10f));
+			Assert.Equal("S", result.Find("GameResult0/GradeEffRoot/Level").GetComponent<UILabel>().text);
+			Assert.Equal("Dancer", result.Find("GameResult1/Player1/Name").GetComponent<UILabel>().text);
 		}
 	}
 }
