@@ -333,7 +333,7 @@ public partial class MusicDanceMain
     #endregion
     #region AirForce
     //刷新时间列表
-    private List<float> m_countDownEffectTimeList = null;
+    private List<float> m_countDownEffectTimeList = new List<float>();
 
     private int m_curCountDownIndex = INDEX_CONST.INDEX_INVALID;
     private int m_WaitResultMsgBoxID = INDEX_CONST.INDEX_INVALID;
@@ -428,7 +428,7 @@ public partial class MusicDanceMain
 
     private float m_fPerBeatTime;
     private float m_fPerFrameTime;
-    int m_iSectionIndex = -1;
+    int m_iSectionIndex = 0;
     private ESectionType m_eLastSectionState = ESectionType.ESectionType_None;
     private bool m_bInputSectionStarted = false;
     private bool m_bShowTimeSectionStarted = false;
