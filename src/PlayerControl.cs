@@ -352,7 +352,7 @@ public class PlayerControl
 	}
 
 	/// <summary>
-	/// On logout: every model goes, the controlled player too.
+	/// On logout: every model goes, the controlled player and its user info too.
 	/// </summary>
 	public void Dispose()
 	{
@@ -368,6 +368,7 @@ public class PlayerControl
 		m_listPlayer.Clear();
 		m_listTempPlayer.Clear();
 		m_dicNpcPlayer.Clear();
+		ControlPlayer.UserInfo = null;
 	}
 
 	#endregion
@@ -913,7 +914,8 @@ public class PlayerControl
 
 	private void LoadNudeBone(int iBoneIndex)
 	{
-		if (m_dicNudeBone.ContainsKey(iBoneIndex))
+		GameObject bone;
+		if (m_dicNudeBone.TryGetValue(iBoneIndex, out bone) && null != bone)
 		{
 			return;
 		}

@@ -79,7 +79,8 @@ namespace Game.Tests
 				// A user's next login comes later than the game's per-message send limits (the lobby's line query: 2 s).
 				s_LastConnect = Time.realtimeSinceStartup;
 			}
-			return FrameLoop.Run(() => DynamicUI.GetInstance().LoginUI != null && DynamicUI.GetInstance().LoginUI.IsLoaded()
+			// A destroyed screen counts as loaded (its counts are reset), so the login screen the switch creates is awaited.
+			return FrameLoop.Run(() => DynamicUI.GetInstance().LoginUI != null && DynamicUI.GetInstance().LoginUI.IsCreate() && DynamicUI.GetInstance().LoginUI.IsLoaded()
 				&& GlobalScriptInstanceMgr.Instance._DataLoader.IsSecondDataLoad(), 30f);
 		}
 
