@@ -1362,6 +1362,7 @@ public class GUITourRaid : GUIBase
     {
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickRaidBegin")]
     void OnClickRaidBegin(MonoToScriptBase MonoParam)
     {
         // A true result here stops the start. Both the buy button and this path call the same
@@ -1382,6 +1383,7 @@ public class GUITourRaid : GUIBase
         TourRaidMgr.GetInstance().CreateTourRaidRoom();
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickChapterLeft")]
     void OnClickChapterLeft(MonoToScriptBase MonoParam)
     {
         if (null == m_UIData.ChapterGridCenter)
@@ -1396,6 +1398,7 @@ public class GUITourRaid : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickChapterRight")]
     void OnClickChapterRight(MonoToScriptBase MonoParam)
     {
         if (null == m_UIData.ChapterGridCenter)
@@ -1473,6 +1476,7 @@ public class GUITourRaid : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.ClickGetSLevelAward")]
     void ClickGetSLevelAward(MonoToScriptBase MonoParam)
     {
         int iChapterId;
@@ -1536,6 +1540,7 @@ public class GUITourRaid : GUIBase
         m_UIData.StarHelpPanel_Active = false;
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickBuyTimesBtn")]
     void OnClickBuyTimesBtn(MonoToScriptBase MonoParam)
     {
         TourRaidMgr.GetInstance().CheckTourLeftTimes();

@@ -93,7 +93,7 @@ namespace Game.Tests
 			Assert.False(tour.GetAllAwardOK(1));
 		}
 
-		// Job 22: with no tries left the buy button shows; its check asks for the cost of the day's first purchase
+		// Job 22: with no tries left the buy button shows; its click asks for the cost of the day's first purchase
 		// from the tour cost table, and the user's OK buys: the server's new tries and stars are kept and shown.
 		[Fact]
 		public void TourRaid_BuysATryAtTheCostTablesPrice()
@@ -105,7 +105,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Label(screen, "Main/LeftTimes/Value") == "0/5", 10f));
 			Assert.True(Session.Find(screen, "Main/LeftTimes/BuyTimes").gameObject.activeSelf);
 
-			Assert.True(tour.CheckTourLeftTimes());
+			Session.Click(Session.Find(screen, "Main/LeftTimes/BuyTimes").gameObject);
 			FieldInfo current = typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance);
 			object box = null;
 			Assert.True(FrameLoop.Run(() => (box = current.GetValue(MessageBox.Instance)) != null && MessageBox.Instance.IsShowingMsgBox(), 10f));
