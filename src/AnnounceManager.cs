@@ -358,6 +358,7 @@ public class AnnounceManager
         if (mPanel != null)
         {
             AnnounceShopManager.getInstance().CurPanelIndex = 0;
+            AnnounceShopManager.getInstance().update();
             mPanel.ShowShopPanel();
         }
     }

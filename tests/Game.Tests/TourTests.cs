@@ -215,6 +215,8 @@ namespace Game.Tests
 			Assert.Equal(new string[] { "Star Cap", "Glow Shoes" }, shop.mItemList.Select(i => i.itemName));
 			Assert.Equal(new int[] { 120, 80 }, shop.mItemList.Select(i => i.mCost));
 			Assert.Equal(5, shop.mItemList[0].itemCount);
+			// The first open shows the server's free refreshes left.
+			Assert.StartsWith("1/", Session.Find(screen, "Shop/FreeTimes").GetComponent<UILabel>().text);
 
 			GameObject refresh = Session.Find(screen, "Shop/Refresh").gameObject;
 			Session.Click(refresh);
