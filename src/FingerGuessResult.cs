@@ -1,10 +1,10 @@
 /// <summary>
-/// The result of a finger guess (rock-paper-scissors) round in SCFingerGuessResult.Result; 1 is a
-/// win, as the ground room UI reads it.
+/// The result of a finger guess (rock-paper-scissors) round in SCFingerGuessResult.Result, as GroundRoom reads it:
+/// 1 is a win, 0 a loss (the opponent attacks) and 2 a draw.
 /// </summary>
 public enum FingerGuessResult
 {
-	Result_Draw = 0,
+	Result_Lose = 0,
 	Result_Win = 1,
-	Result_Lose = 2,
+	Result_Draw = 2,
 }
