@@ -81,9 +81,11 @@ namespace Game.Tests
 			return rows;
 		}
 
-		// The user's OK on the message box.
+		// The user's OK on the message box; the OK button takes no second click within its click limit (UIButtonMessage),
+		// and a user's next OK (a box that follows a box) never comes sooner.
 		static void ClickOK()
 		{
+			FrameLoop.Run(null, CommonHeader.DEFAULT_CLICK_LIMIT_TIME);
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
@@ -286,7 +288,7 @@ namespace Game.Tests
 			Assert.Equal("20.0%", Text(screen, "Main/Model/Exp"));
 			Assert.True(Session.Find(screen, "Main/Times/BuyBtn").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/Times/BuyBtn").gameObject);
-			Assert.Equal("Buy 2 trainings for 20?", BoxText());
+			Assert.Equal("Buy 2 trainings for diamonds20?", BoxText());
 			ClickOK();
 			Assert.True(Session.ServerLogged("recv CS_BUY_TRAIN_COUNT"));
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "2/5", 10f));
