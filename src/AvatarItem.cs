@@ -8,7 +8,7 @@ public class AvatarItem : Item
 	public IxbeLix.AvatarDiyEquipSpecialEffects evoDiyData;
 
 	private BaseAvatar m_BaseAvatar;
-    private byte[] m_byDetail;
+    private byte[] m_byDetail = new byte[(int)EAvatarAdjust.EAvatarAdjust_Max];
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Clear()
@@ -97,7 +97,7 @@ public class AvatarItem : Item
         item.Type = this.Type;
         item.BindState = this.BindState;
 
-        // Only the detail bytes get a new array; this throws if this item's buffer is null.
+        // Only the detail bytes get a new array.
         item.m_byDetail = new byte[this.m_byDetail.Length];
         for (int i = 0; i < m_byDetail.Length; ++i)
         {
