@@ -8,18 +8,6 @@ namespace Game.Tests
 	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json.
 	public class DrawTests
 	{
-		// Whether a message box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
-		static bool BoxShown(string text)
-		{
-			MessageBox box = MessageBox.Instance;
-			List<object> items = new List<object> { typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) };
-			foreach (object item in (System.Collections.IList)typeof(MessageBox).GetField("m_lstBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box))
-			{
-				items.Add(item);
-			}
-			return items.Exists(item => item != null && (string)item.GetType().GetField("szInfo").GetValue(item) == text);
-		}
-
 		// The lottery screen as the lobby's egg button opens it (GUIGameMain.OnClickLottery): the server's default egg
 		// and its price, the egg's free draws and the draws left.
 		static GUILottery OpenLottery()
@@ -73,7 +61,7 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "Main/EggPanel/Eggs/Egg1").gameObject);
 			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/HitButton").gameObject);
 
-			Assert.True(FrameLoop.Run(() => BoxShown("Not enough diamonds."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough diamonds."), 5f));
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_LOTTERY { 1:30001 2:10"));
 			LotteryMgr.Instance.CloseLotteryUI();
@@ -101,7 +89,7 @@ namespace Game.Tests
 			Session.Click(screen.Find("Main/CallButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_DRAW_MONEY { 1:7 }"));
-			Assert.True(FrameLoop.Run(() => BoxShown("You got 123 diamonds!"), 10f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You got 123 diamonds!"), 10f));
 			string[] digits = new string[5];
 			for (int i = 0; i < 5; i++)
 			{
@@ -207,8 +195,7 @@ namespace Game.Tests
 			// waits for the button's click limit (the ini's default, 0.5 s).
 			for (int i = 0; i < 5 && FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 1f); i++)
 			{
-				FrameLoop.Run(() => false, 0.6f);
-				Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+				Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			}
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickLimitRecharge", null);
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitRechargeUI);
@@ -226,10 +213,9 @@ namespace Game.Tests
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			UILabel question = box.Find("TxtMode/Label").GetComponent<UILabel>();
 			Assert.Equal("Buy this limited offer?", question.text);
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(box.Find("OKBtn").gameObject);
+			Session.Press(box.Find("OKBtn").gameObject);
 
-			Assert.True(FrameLoop.Run(() => BoxShown("Top-up is not open."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Top-up is not open."), 5f));
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_GENERATE_ORDER"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
@@ -310,13 +296,13 @@ namespace Game.Tests
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("4", buy.Find("Price").GetComponent<UILabel>().text);
 			Session.Click(buy.Find("AddBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => BoxShown("You hold all the shares you may buy."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You hold all the shares you may buy."), 5f));
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 
 			Session.Click(buy.Find("BuyBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_DEPOSER { 1:0 2:2 3:12 }"));
-			Assert.True(FrameLoop.Run(() => BoxShown("You spent 4 diamonds."), 10f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You spent 4 diamonds."), 10f));
 			Assert.False(buy.gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => grid.childCount == 2 && grid.GetChild(0).Find("Shares").GetComponent<UILabel>().text == "64/200", 5f));
 			Assert.Equal("4 diamonds", grid.GetChild(0).Find("Bought").GetComponent<UILabel>().text);
@@ -373,7 +359,7 @@ namespace Game.Tests
 
 			FruitSlotsMgr.Instance.StartSlotClick();
 
-			Assert.True(FrameLoop.Run(() => BoxShown("Not enough fruit tokens."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough fruit tokens."), 5f));
 			FrameLoop.Run(() => false, 3f);
 			Assert.Equal(rolls, Session.ServerLogCount("recv CS_SLOT_DO_DRAW"));
 			DynamicUI.GetInstance().ReturnToRootUI();

@@ -60,8 +60,7 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("Your cart is empty."));
 			title.SendMessage("OnAdd");
 			add.SendMessage("OnAdd");
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(cartButton);
+			Session.Press(cartButton);
 			GUIBase cart = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(cart = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SHOPPINGCART), "Main/ItemGrid") != null, 10f));
 			Transform rows = Session.Find(cart, "Main/ItemGrid");
@@ -72,8 +71,7 @@ namespace Game.Tests
 			Assert.Equal("120", Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>().text);
 			Assert.Equal("25", Session.Find(cart, "TotalPrice/BindDiamondPrice/Price").GetComponent<UILabel>().text);
 
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(Session.Find(cart, "Main/Buy").gameObject);
+			Session.Press(Session.Find(cart, "Main/Buy").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Buy everything in the cart?"), 5f));
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 15f));
@@ -109,8 +107,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "150", "Sold out", "" }, new[] { Label(soldOut, "MoneyArea/Label"), Label(soldOut, "Count/Title"), Label(soldOut, "Count/Count") });
 			Assert.False(soldOut.Find("Add/AddButton").gameObject.activeSelf);
 
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(Session.Find(sale, "Main/Close").gameObject);
+			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
 		}
 
@@ -148,18 +145,15 @@ namespace Game.Tests
 			Assert.Equal("1/1", Session.Find(screen, "Main/PageInfo").GetComponent<UILabel>().text);
 			Assert.True(exchange.HasNotify());
 
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(dear.Find("Buy").gameObject);
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(cheap.Find("Buy").gameObject);
+			Session.Press(dear.Find("Buy").gameObject);
+			Session.Press(cheap.Find("Buy").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_ITEM_CHANGE { 1:11 }"));
 			Assert.Equal(1, Session.ServerLogCount("recv CS_CHANGE_ITEM_CHANGE"));
 			Assert.True(FrameLoop.Run(() => Label(cost, "Item/Count") == "2", 10f));
 			Assert.Equal("1 of 3 left", Label(cheap, "LeftCount"));
 			Assert.False(exchange.HasNotify());
 
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(Session.Find(screen, "Main/Close").gameObject);
+			Session.Press(Session.Find(screen, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
@@ -203,8 +197,7 @@ namespace Game.Tests
 				&& Session.Find(rewards, "Main/List/Grid").childCount == 2 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
 			Transform list = Session.Find(rewards, "Main/List/Grid");
 			Assert.Equal(new[] { "Star shard x2", "Rose x1" }, Enumerable.Range(0, 2).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(Session.Find(rewards, "Main/GetRewards").gameObject);
+			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
 			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
 		}
 
@@ -271,8 +264,7 @@ namespace Game.Tests
 			Assert.Equal(0, Session.ServerLogCount("recv CS_PUT_ON_BADGE"));
 			Session.Click(bag.GetChild(1).gameObject);
 			Assert.Equal(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(putOn);
+			Session.Press(putOn);
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
 			Transform worn = Session.Find(screen, "Main/NowPanel/Grid/1UpBadge1");
 			Assert.True(FrameLoop.Run(() => Pressed(worn, tips) == "Star Badge", 10f));
@@ -319,8 +311,7 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "Main/Sure").gameObject);
 			Assert.True(Session.TipShown("This name cannot be used."));
 			Session.Type(input.gameObject, "Moonlight");
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(Session.Find(screen, "Main/Sure").gameObject);
+			Session.Press(Session.Find(screen, "Main/Sure").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_CHAR_NAME { 1:\"Moonlight\" }"));
 			Assert.Equal(sent + 1, Session.ServerLogCount("recv CS_CHANGE_CHAR_NAME"));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));

@@ -22,8 +22,7 @@ namespace Game.Tests
 		// A click on a button after its click limit (the ini's default, 0.5 s) has passed.
 		static void Press(GUIBase screen, string path)
 		{
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(Session.Find(screen, path).gameObject);
+			Session.Press(Session.Find(screen, path).gameObject);
 		}
 
 		// Job 20: the player plays only songs of the music list that are on the device: song 1, once downloaded from

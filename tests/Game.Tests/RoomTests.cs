@@ -44,23 +44,23 @@ namespace Game.Tests
 			GUIBase room = EnterOwnRoom();
 			Assert.Equal("Stand-in Song", Text(room, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName"));
 
-			Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			Session.Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
 			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Locked Song"), 10f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MUSIC_LOCK_INFO { 1:[2] }"));
 			Assert.Equal(new List<string> { "Stand-in Song", "Locked Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
 			Assert.True(SelectMuscMgr.Instance.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy));
 
-			Press(Session.Find(songs, "Main/FilterGroup/Panel/Grid/Button1").gameObject);
+			Session.Press(Session.Find(songs, "Main/FilterGroup/Panel/Grid/Button1").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_HOT_MUSIC_LIST"));
 			FrameLoop.Run(() => Labels(songs, "SongName").FindAll(name => name != "").IndexOf("Locked Song") == 0, 5f);
 			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
 
 			// A song not yet on the device is downloaded first (OK would start the download instead of the price box).
-			Press(Row(songs, "SongName", "Locked Song").parent.Find("Download").gameObject);
+			Session.Press(Row(songs, "SongName", "Locked Song").parent.Find("Download").gameObject);
 			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(2), 10f));
-			Press(Row(songs, "SongName", "Locked Song").parent.Find("Click").gameObject);
-			Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
+			Session.Press(Row(songs, "SongName", "Locked Song").parent.Find("Click").gameObject);
+			Session.Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
 			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
 			Assert.True(FrameLoop.Run(() => box != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
 				&& box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text == "Unlock this song for 100 diamonds?", 10f));
@@ -68,7 +68,7 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_BUY_UNLOCK_MUSIC { 1:2 2:0 3:100 }"));
 			Assert.True(FrameLoop.Run(() => !SelectMuscMgr.Instance.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy), 5f));
-			Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
+			Session.Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_MUSIC { 1:2 2:0 3:1 "));
 			Assert.True(FrameLoop.Run(() => Text(room, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName") == "Locked Song", 5f));
@@ -82,12 +82,12 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase room = EnterOwnRoom();
-			Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			Session.Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
 			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Stand-in Song"), 10f));
 
-			Press(Row(songs, "SongName", "Stand-in Song").parent.Find("Click").gameObject);
-			Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
+			Session.Press(Row(songs, "SongName", "Stand-in Song").parent.Find("Click").gameObject);
+			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:0 5:1 } }"));
 			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
@@ -150,10 +150,10 @@ namespace Game.Tests
 		static GUIBase EnterOwnRoom()
 		{
 			GUIBase list = OpenRoomList();
-			Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
+			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
 			FrameLoop.Step();
-			Press(Session.Find(form, "Main/OK").gameObject);
+			Session.Press(Session.Find(form, "Main/OK").gameObject);
 			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
 			FrameLoop.Run(() => Labels(room, "Name").Count == 2, 10f);
 			Assert.Equal(new List<string> { "Dancer", "Mika" }, Labels(room, "Name"));
@@ -163,13 +163,6 @@ namespace Game.Tests
 		static string Text(GUIBase screen, string path)
 		{
 			return Session.Find(screen, path).GetComponent<UILabel>().text;
-		}
-
-		// A click on a button after the click limit (the ini's default, 0.5 s) of the one before has passed.
-		static void Press(GameObject button)
-		{
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(button);
 		}
 
 		// Job 10: the room list shows the server's first page (CS_QUERY_DANCE_ROOM_INFOS of the free channel, all
@@ -186,21 +179,21 @@ namespace Game.Tests
 			Assert.Equal(new List<string> { "Rina's Stage", "Mika's Room" }, Labels(list, "Name"));
 			Assert.Equal(new List<string> { "ID 0104", "ID 0102" }, Labels(list, "ID"));
 
-			Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
+			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
 			FrameLoop.Step();
-			Press(Session.Find(form, "Main/NameInstall/Input").gameObject);
+			Session.Press(Session.Find(form, "Main/NameInstall/Input").gameObject);
 			Assert.True(Session.Find(form, "Main/NameInstall/List").gameObject.activeSelf);
 			Assert.Equal(new List<string> { "Chill Dance", "Pro Battle" }, Labels(form, "Label").GetRange(1, 2));
-			Press(Row(form, "Label", "Pro Battle").parent.gameObject);
+			Session.Press(Row(form, "Label", "Pro Battle").parent.gameObject);
 			Assert.Equal("Pro Battle", Session.Find(form, "Main/NameInstall/Input/Label").GetComponent<UILabel>().text);
 			Assert.False(Session.Find(form, "Main/NameInstall/List").gameObject.activeSelf);
-			Press(Session.Find(form, "Main/LockInstall/LockSwitch").gameObject);
+			Session.Press(Session.Find(form, "Main/LockInstall/LockSwitch").gameObject);
 			UIInput password = Session.Find(form, "Main/LockInstall/Input").GetComponent<UIInput>();
 			Assert.Matches("^[1-9][0-9]{3}$", password.text);
 			Session.Type(password.gameObject, "2468");
 
-			Press(Session.Find(form, "Main/OK").gameObject);
+			Session.Press(Session.Find(form, "Main/OK").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"2468\" 2:1 3:"));
 			Assert.Contains(" 4:0 5:0 6:True 7:\"Pro Battle\" 8:0 }", Session.ServerLog);
@@ -220,7 +213,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase list = OpenRoomList();
 
-			Press(Row(list, "Name", "Mika's Room").parent.gameObject);
+			Session.Press(Row(list, "Name", "Mika's Room").parent.gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:102 2:\"\" 3:0 }"));
 			GUIBase popup = null;
@@ -231,7 +224,7 @@ namespace Game.Tests
 
 			// The second try comes after the 2 s limit on joins.
 			FrameLoop.Run(() => false, 2.1f);
-			Press(Row(list, "Name", "Mika's Room").parent.gameObject);
+			Session.Press(Row(list, "Name", "Mika's Room").parent.gameObject);
 			Assert.True(FrameLoop.Run(() => Session.Find(popup = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.PasswordInputUI), "Main/OK") != null, 10f));
 			FrameLoop.Run(() => false, 2.1f);
 			Session.Type(Session.Find(popup, "Main/Input").gameObject, "4321");
@@ -273,18 +266,18 @@ namespace Game.Tests
 			GUIBase room = EnterOwnRoom();
 			int invites = Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM");
 
-			Press(Session.Find(room, "Main/RightGroup/SmallBtnGroup/InviteButton").gameObject);
+			Session.Press(Session.Find(room, "Main/RightGroup/SmallBtnGroup/InviteButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_INVITE_PLAYER_INFOS { 1:0 }"));
 			GUIBase invite = Opened(GUIDefines.UI_ASSET_ID.InviteFriend, "Main/Close");
 			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 2, 10f));
 			Assert.Equal(new List<string> { "Rina", "Toru" }, Labels(invite, "Name"));
 
-			Press(Row(invite, "Name", "Rina").parent.parent.Find("Invite").gameObject);
+			Session.Press(Row(invite, "Name", "Rina").parent.parent.Find("Invite").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_DANCE_ROOM { 1:20004 }"));
 			Assert.Equal(invites + 1, Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM"));
-			Press(Session.Find(invite, "Main/Close").gameObject);
+			Session.Press(Session.Find(invite, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !invite.IsCreate(), 5f));
 		}
 
@@ -329,7 +322,7 @@ namespace Game.Tests
 			Assert.Equal(new List<string> { "Sunny Plaza", "Moon Spring" }, Labels(list, "Name"));
 			Assert.Equal(new List<string> { "3/20", "1/20" }, Labels(list, "Count"));
 
-			Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
+			Session.Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 2:5 }"));
 			Assert.True(FrameLoop.Run(() => GroundRoom.GetInstance().GetRoomId() == 201, 5f));
@@ -357,17 +350,17 @@ namespace Game.Tests
 
 			// The seat's menu is placed over the dancer by the stage's main camera, which the stand-in stage lacks, so
 			// it stays hidden here; its buttons' handlers act on the clicked seat.
-			Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
+			Session.Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickOwner", null);
 
 			Assert.True(Session.ServerLogged("recv CS_TRANSFER_ROOM_LEADER { 1:20002 }"));
 			Assert.True(FrameLoop.Run(() => room.LeaderID == 20002, 5f));
 			Assert.False(room.IsLeader(10001));
 			Assert.True(room.GetRoomPlayerInfoFromId(20002).MemInfo.IsReady);
-			Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			Assert.True(Session.TipShown("Only the room leader can choose the song."));
 
-			Press(Session.Find(screen, "Main/Bottom/ButtonGroup/ReadyButton").gameObject);
+			Session.Press(Session.Find(screen, "Main/Bottom/ButtonGroup/ReadyButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_READY_STATUS { 1:True }"));
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(10001).MemInfo.IsReady, 5f));
@@ -381,7 +374,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase screen = EnterOwnRoom();
 
-			Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
+			Session.Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickKick", null);
 
 			Assert.True(Session.ServerLogged("recv CS_KICK_OUT_ROOM_MEMBER { 1:20002 }"));

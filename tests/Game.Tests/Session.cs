@@ -146,6 +146,14 @@ namespace Game.Tests
 			button.SendMessage("OnClick", null, SendMessageOptions.DontRequireReceiver);
 		}
 
+		// A user's next click: after the click limit of the one before (the ini's default, 0.5 s; UIButtonMessage drops
+		// a click within it), then the click.
+		public static void Press(GameObject button)
+		{
+			FrameLoop.Run(() => false, 0.6f);
+			Click(button);
+		}
+
 		// Typing into an NGUI input: selected by the press, its old text erased and the new typed (OnInput), then left.
 		public static void Type(GameObject input, string text)
 		{

@@ -18,17 +18,10 @@ namespace Game.Tests
 			// Session's login gives up; it reaches the lobby.
 			Assert.True(Session.ToLobby() || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
-			Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject);
+			Session.Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
 			FrameLoop.Step();
 			return DynamicUI.GetInstance().SysSettingsUI;
-		}
-
-		// A click on a button after its click limit (the ini's default, 0.5 s) has passed.
-		static void Press(GameObject button)
-		{
-			FrameLoop.Run(() => false, 0.6f);
-			Session.Click(button);
 		}
 
 		// Job 7: the music slider (its percent shown, both shown again on reopening), the world-chat switch (sent at
@@ -85,17 +78,17 @@ namespace Game.Tests
 			graphics.sliderValue = 0.8f;
 			Assert.Equal(2, data.GraphicsQuality);
 
-			Press(left);
+			Session.Press(left);
 			Assert.Equal(0.5f, graphics.sliderValue);
 			Assert.Equal(1, data.GraphicsQuality);
-			Press(left);
+			Session.Press(left);
 			Assert.Equal(0f, graphics.sliderValue);
 			Assert.Equal(0, data.GraphicsQuality);
-			Press(left);
+			Session.Press(left);
 			Assert.Equal(0f, graphics.sliderValue);
-			Press(right);
-			Press(right);
-			Press(right);
+			Session.Press(right);
+			Session.Press(right);
+			Session.Press(right);
 			Assert.Equal(1f, graphics.sliderValue);
 			Assert.Equal(2, data.GraphicsQuality);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);

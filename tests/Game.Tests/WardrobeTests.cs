@@ -85,8 +85,7 @@ namespace Game.Tests
 		// and a user's next OK (a box that follows a box) never comes sooner.
 		static void ClickOK()
 		{
-			FrameLoop.Run(null, CommonHeader.DEFAULT_CLICK_LIMIT_TIME);
-			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
 
