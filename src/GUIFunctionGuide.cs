@@ -454,6 +454,7 @@ public class GUIFunctionGuide : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIFunctionGuide.OnClickMaskBgCenter")]
     void OnClickMaskBgCenter(MonoToScriptBase MonoParam)
     {
         FunctionData cur = FunctionGuideMgr.Instance.curShowData;

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 public class GUITutorialTradition : GUIBase
 {
     //UI的动态对象
-    private TutoriaTraUIData m_UIData = null;
+    private TutoriaTraUIData m_UIData = new TutoriaTraUIData();
     /// <summary>
     /// A step requested before the screen exists is parked here and replayed once OnInitMainUI
     /// runs. Zero means nothing pending.

@@ -12,82 +12,82 @@ public class NoviceGuideUIData
 	//======================================
 	//MemberVariable=========================
 	// [mArrowGroupDown]
-	private string mArrowGroupDown_Name;
+	private string mArrowGroupDown_Name = "mArrowGroupDown";
 	private GameObject _mArrowGroupDown;
 	// [mArrowGroupDownLeft]
-	private string mArrowGroupDownLeft_Name;
+	private string mArrowGroupDownLeft_Name = "mArrowGroupDownLeft";
 	private GameObject _mArrowGroupDownLeft;
 	// [mArrowGroupDownRight]
-	private string mArrowGroupDownRight_Name;
+	private string mArrowGroupDownRight_Name = "mArrowGroupDownRight";
 	private GameObject _mArrowGroupDownRight;
 	// [mArrowGroupUP]
-	private string mArrowGroupUP_Name;
+	private string mArrowGroupUP_Name = "mArrowGroupUP";
 	private GameObject _mArrowGroupUP;
 	// [mArrowGroupUPLeft]
-	private string mArrowGroupUPLeft_Name;
+	private string mArrowGroupUPLeft_Name = "mArrowGroupUPLeft";
 	private GameObject _mArrowGroupUPLeft;
 	// [mArrowGroupUPRight]
-	private string mArrowGroupUPRight_Name;
+	private string mArrowGroupUPRight_Name = "mArrowGroupUPRight";
 	private GameObject _mArrowGroupUPRight;
 	// [mBGPGroup]
-	private string mBGPGroup_Name;
+	private string mBGPGroup_Name = "mBGPGroup";
 	private GameObject _mBGPGroup;
 	// [mBottomHitBg]
-	private string mBottomHitBg_Name;
+	private string mBottomHitBg_Name = "mBottomHitBg";
 	private GameObject _mBottomHitBg;
 	// [mBottomHitBgSprite]
-	private string mBottomHitBgSprite_Name;
+	private string mBottomHitBgSprite_Name = "mBottomHitBgSprite";
 	private UISlicedSprite _mBottomHitBgSprite;
 	// [mClickMask]
-	private string mClickMask_Name;
+	private string mClickMask_Name = "mClickMask";
 	private GameObject _mClickMask;
 	// [mHand]
-	private string mHand_Name;
+	private string mHand_Name = "mHand";
 	private GameObject _mHand;
 	// [mHandLeftMsgPos]
-	private string mHandLeftMsgPos_Name;
+	private string mHandLeftMsgPos_Name = "mHandLeftMsgPos";
 	private GameObject _mHandLeftMsgPos;
 	// [mHandRightMsgPos]
-	private string mHandRightMsgPos_Name;
+	private string mHandRightMsgPos_Name = "mHandRightMsgPos";
 	private GameObject _mHandRightMsgPos;
 	// [mLeftHitBg]
-	private string mLeftHitBg_Name;
+	private string mLeftHitBg_Name = "mLeftHitBg";
 	private GameObject _mLeftHitBg;
 	// [mLeftHitBgSprite]
-	private string mLeftHitBgSprite_Name;
+	private string mLeftHitBgSprite_Name = "mLeftHitBgSprite";
 	private UISlicedSprite _mLeftHitBgSprite;
 	// [mMaskBg]
-	private string mMaskBg_Name;
+	private string mMaskBg_Name = "mMaskBg";
 	private GameObject _mMaskBg;
 	// [mMaskGroup]
-	private string mMaskGroup_Name;
+	private string mMaskGroup_Name = "mMaskGroup";
 	private GameObject _mMaskGroup;
 	// [mMsgGroup]
-	private string mMsgGroup_Name;
+	private string mMsgGroup_Name = "mMsgGroup";
 	private GameObject _mMsgGroup;
 	// [mRightHitBg]
-	private string mRightHitBg_Name;
+	private string mRightHitBg_Name = "mRightHitBg";
 	private GameObject _mRightHitBg;
 	// [mRightHitBgSprite]
-	private string mRightHitBgSprite_Name;
+	private string mRightHitBgSprite_Name = "mRightHitBgSprite";
 	private UISlicedSprite _mRightHitBgSprite;
 	// [mSkipGuideBtn]
-	private string mSkipGuideBtn_Name;
+	private string mSkipGuideBtn_Name = "mSkipGuideBtn";
 	private GameObject _mSkipGuideBtn;
 	// [mTopHitBg]
-	private string mTopHitBg_Name;
+	private string mTopHitBg_Name = "mTopHitBg";
 	private GameObject _mTopHitBg;
 	// [mTopHitBgSprite]
-	private string mTopHitBgSprite_Name;
+	private string mTopHitBgSprite_Name = "mTopHitBgSprite";
 	private UISlicedSprite _mTopHitBgSprite;
 	// [mTopTip]
-	private string mTopTip_Name;
+	private string mTopTip_Name = "mTopTip";
 	private GameObject _mTopTip;
 	// [mTopTipBg]
-	private string mTopTipBg_Name;
+	private string mTopTipBg_Name = "mTopTipBg";
 	private UISlicedSprite _mTopTipBg;
 	// [mTopTipLabel]
-	private string mTopTipLabel_Name;
+	private string mTopTipLabel_Name = "mTopTipLabel";
 	private UILabel _mTopTipLabel;
 	//======================================
 	//Property===============================

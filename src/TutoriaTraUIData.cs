@@ -9,7 +9,7 @@ using UnityEngine.Events;
 public class TutoriaTraUIData
 {
     public GameObject ObjectRoot;
-    string ClickBlankBack_Name;
+    string ClickBlankBack_Name = "ClickBlankBack";
     GameObject _ClickBlankBack;
     /// <summary>
     /// Unity's overloaded == also treats a destroyed object as null, so a bound control that has
@@ -22,15 +22,15 @@ public class TutoriaTraUIData
     /// or mA3 is inactive and the control is not visible.
     /// </summary>
     public bool ClickBlankBack_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != ClickBlankBack && ClickBlankBack.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != ClickBlankBack) { ClickBlankBack.SetActive(value); } } }
-    string mA1_Name;
+    string mA1_Name = "mA1";
     GameObject _mA1;
     public GameObject mA1 { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1) { _mA1 = DefaultUIData.GetDefaultObject(); } return _mA1; } }
     public bool mA1_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1 && mA1.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1) { mA1.SetActive(value); } } }
-    string mA1ArrowDown_Name;
+    string mA1ArrowDown_Name = "mA1ArrowDown";
     GameObject _mA1ArrowDown;
     public GameObject mA1ArrowDown { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowDown) { _mA1ArrowDown = DefaultUIData.GetDefaultObject(); } return _mA1ArrowDown; } }
     public bool mA1ArrowDown_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowDown && mA1ArrowDown.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowDown) { mA1ArrowDown.SetActive(value); } } }
-    string mA1ArrowDownAni_Name;
+    string mA1ArrowDownAni_Name = "mA1ArrowDownAni";
     UIAnimation _mA1ArrowDownAni;
     /// <summary>
     /// A failed cast in Init leaves this field null, so a wrongly typed export shows up here as the
@@ -60,11 +60,11 @@ public class TutoriaTraUIData
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowDownAni_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mA1ArrowDownAni) { mA1ArrowDownAni.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowDownAni_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mA1ArrowDownAni) { mA1ArrowDownAni.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mA1ArrowLeft_Name;
+    string mA1ArrowLeft_Name = "mA1ArrowLeft";
     GameObject _mA1ArrowLeft;
     public GameObject mA1ArrowLeft { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowLeft) { _mA1ArrowLeft = DefaultUIData.GetDefaultObject(); } return _mA1ArrowLeft; } }
     public bool mA1ArrowLeft_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowLeft && mA1ArrowLeft.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowLeft) { mA1ArrowLeft.SetActive(value); } } }
-    string mA1ArrowLeftAni_Name;
+    string mA1ArrowLeftAni_Name = "mA1ArrowLeftAni";
     UIAnimation _mA1ArrowLeftAni;
     public UIAnimation mA1ArrowLeftAni { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowLeftAni) { _mA1ArrowLeftAni = DefaultUIData.GetDefaultObject<UIAnimation>(); } return _mA1ArrowLeftAni; } }
     public bool mA1ArrowLeftAni_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowLeftAni && mA1ArrowLeftAni.gameObject.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowLeftAni) { mA1ArrowLeftAni.gameObject.SetActive(value); } } }
@@ -73,11 +73,11 @@ public class TutoriaTraUIData
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowLeftAni_PlaySprite(bool bForward) { if (null != mA1ArrowLeftAni) { mA1ArrowLeftAni.PlaySprite(bForward); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowLeftAni_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mA1ArrowLeftAni) { mA1ArrowLeftAni.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowLeftAni_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mA1ArrowLeftAni) { mA1ArrowLeftAni.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mA1ArrowRight_Name;
+    string mA1ArrowRight_Name = "mA1ArrowRight";
     GameObject _mA1ArrowRight;
     public GameObject mA1ArrowRight { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowRight) { _mA1ArrowRight = DefaultUIData.GetDefaultObject(); } return _mA1ArrowRight; } }
     public bool mA1ArrowRight_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowRight && mA1ArrowRight.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowRight) { mA1ArrowRight.SetActive(value); } } }
-    string mA1ArrowRightAni_Name;
+    string mA1ArrowRightAni_Name = "mA1ArrowRightAni";
     UIAnimation _mA1ArrowRightAni;
     public UIAnimation mA1ArrowRightAni { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowRightAni) { _mA1ArrowRightAni = DefaultUIData.GetDefaultObject<UIAnimation>(); } return _mA1ArrowRightAni; } }
     public bool mA1ArrowRightAni_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowRightAni && mA1ArrowRightAni.gameObject.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowRightAni) { mA1ArrowRightAni.gameObject.SetActive(value); } } }
@@ -86,11 +86,11 @@ public class TutoriaTraUIData
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowRightAni_PlaySprite(bool bForward) { if (null != mA1ArrowRightAni) { mA1ArrowRightAni.PlaySprite(bForward); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowRightAni_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mA1ArrowRightAni) { mA1ArrowRightAni.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowRightAni_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mA1ArrowRightAni) { mA1ArrowRightAni.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mA1ArrowUP_Name;
+    string mA1ArrowUP_Name = "mA1ArrowUP";
     GameObject _mA1ArrowUP;
     public GameObject mA1ArrowUP { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowUP) { _mA1ArrowUP = DefaultUIData.GetDefaultObject(); } return _mA1ArrowUP; } }
     public bool mA1ArrowUP_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowUP && mA1ArrowUP.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowUP) { mA1ArrowUP.SetActive(value); } } }
-    string mA1ArrowUPAni_Name;
+    string mA1ArrowUPAni_Name = "mA1ArrowUPAni";
     UIAnimation _mA1ArrowUPAni;
     public UIAnimation mA1ArrowUPAni { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1ArrowUPAni) { _mA1ArrowUPAni = DefaultUIData.GetDefaultObject<UIAnimation>(); } return _mA1ArrowUPAni; } }
     public bool mA1ArrowUPAni_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1ArrowUPAni && mA1ArrowUPAni.gameObject.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1ArrowUPAni) { mA1ArrowUPAni.gameObject.SetActive(value); } } }
@@ -99,11 +99,11 @@ public class TutoriaTraUIData
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowUPAni_PlaySprite(bool bForward) { if (null != mA1ArrowUPAni) { mA1ArrowUPAni.PlaySprite(bForward); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowUPAni_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mA1ArrowUPAni) { mA1ArrowUPAni.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1ArrowUPAni_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mA1ArrowUPAni) { mA1ArrowUPAni.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mA1BlackMask1_Name;
+    string mA1BlackMask1_Name = "mA1BlackMask1";
     GameObject _mA1BlackMask1;
     public GameObject mA1BlackMask1 { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1BlackMask1) { _mA1BlackMask1 = DefaultUIData.GetDefaultObject(); } return _mA1BlackMask1; } }
     public bool mA1BlackMask1_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1BlackMask1 && mA1BlackMask1.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1BlackMask1) { mA1BlackMask1.SetActive(value); } } }
-    string mA1Perfact_Name;
+    string mA1Perfact_Name = "mA1Perfact";
     TweenScale _mA1Perfact;
     /// <summary>
     /// Bound from the export's component as a TweenScale. An export of any other component type
@@ -121,11 +121,11 @@ public class TutoriaTraUIData
     /// direction.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1Perfact_ResetToInit(bool forward) { if (null != mA1Perfact) { mA1Perfact.ResetToInit(forward, false); } }
-    string mA1RedArrow_Name;
+    string mA1RedArrow_Name = "mA1RedArrow";
     GameObject _mA1RedArrow;
     public GameObject mA1RedArrow { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1RedArrow) { _mA1RedArrow = DefaultUIData.GetDefaultObject(); } return _mA1RedArrow; } }
     public bool mA1RedArrow_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1RedArrow && mA1RedArrow.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1RedArrow) { mA1RedArrow.SetActive(value); } } }
-    string mA1Thumb_Name;
+    string mA1Thumb_Name = "mA1Thumb";
     UIAnimation _mA1Thumb;
     public UIAnimation mA1Thumb { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA1Thumb) { _mA1Thumb = DefaultUIData.GetDefaultObject<UIAnimation>(); } return _mA1Thumb; } }
     public bool mA1Thumb_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA1Thumb && mA1Thumb.gameObject.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA1Thumb) { mA1Thumb.gameObject.SetActive(value); } } }
@@ -134,19 +134,19 @@ public class TutoriaTraUIData
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1Thumb_PlaySprite(bool bForward) { if (null != mA1Thumb) { mA1Thumb.PlaySprite(bForward); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1Thumb_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mA1Thumb) { mA1Thumb.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA1Thumb_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mA1Thumb) { mA1Thumb.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mA2_Name;
+    string mA2_Name = "mA2";
     GameObject _mA2;
     public GameObject mA2 { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA2) { _mA2 = DefaultUIData.GetDefaultObject(); } return _mA2; } }
     public bool mA2_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA2 && mA2.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA2) { mA2.SetActive(value); } } }
-    string mA2BlackMask_Name;
+    string mA2BlackMask_Name = "mA2BlackMask";
     GameObject _mA2BlackMask;
     public GameObject mA2BlackMask { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA2BlackMask) { _mA2BlackMask = DefaultUIData.GetDefaultObject(); } return _mA2BlackMask; } }
     public bool mA2BlackMask_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA2BlackMask && mA2BlackMask.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA2BlackMask) { mA2BlackMask.SetActive(value); } } }
-    string mA2RedArrow_Name;
+    string mA2RedArrow_Name = "mA2RedArrow";
     GameObject _mA2RedArrow;
     public GameObject mA2RedArrow { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA2RedArrow) { _mA2RedArrow = DefaultUIData.GetDefaultObject(); } return _mA2RedArrow; } }
     public bool mA2RedArrow_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA2RedArrow && mA2RedArrow.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA2RedArrow) { mA2RedArrow.SetActive(value); } } }
-    string mA2Slider_Name;
+    string mA2Slider_Name = "mA2Slider";
     UISlider _mA2Slider;
     /// <summary>
     /// Bound as a UISlider. Unlike the GameObject entries, this is the exported component itself,
@@ -160,7 +160,7 @@ public class TutoriaTraUIData
     /// alone does not show that the slider is bound. The setter is skipped in that case.
     /// </summary>
     public float mA2Slider_sliderValue { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA2Slider ? mA2Slider.sliderValue : 0f; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA2Slider) { mA2Slider.sliderValue = value; } } }
-    string mA2ThumbAni_Name;
+    string mA2ThumbAni_Name = "mA2ThumbAni";
     UIAnimation _mA2ThumbAni;
     public UIAnimation mA2ThumbAni { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA2ThumbAni) { _mA2ThumbAni = DefaultUIData.GetDefaultObject<UIAnimation>(); } return _mA2ThumbAni; } }
     public bool mA2ThumbAni_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA2ThumbAni && mA2ThumbAni.gameObject.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA2ThumbAni) { mA2ThumbAni.gameObject.SetActive(value); } } }
@@ -169,71 +169,71 @@ public class TutoriaTraUIData
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA2ThumbAni_PlaySprite(bool bForward) { if (null != mA2ThumbAni) { mA2ThumbAni.PlaySprite(bForward); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA2ThumbAni_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mA2ThumbAni) { mA2ThumbAni.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mA2ThumbAni_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mA2ThumbAni) { mA2ThumbAni.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mA3_Name;
+    string mA3_Name = "mA3";
     GameObject _mA3;
     public GameObject mA3 { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3) { _mA3 = DefaultUIData.GetDefaultObject(); } return _mA3; } }
     public bool mA3_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3 && mA3.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3) { mA3.SetActive(value); } } }
-    string mA3ArrowDown_Name;
+    string mA3ArrowDown_Name = "mA3ArrowDown";
     GameObject _mA3ArrowDown;
     public GameObject mA3ArrowDown { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3ArrowDown) { _mA3ArrowDown = DefaultUIData.GetDefaultObject(); } return _mA3ArrowDown; } }
     public bool mA3ArrowDown_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3ArrowDown && mA3ArrowDown.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3ArrowDown) { mA3ArrowDown.SetActive(value); } } }
-    string mA3ArrowLeft_Name;
+    string mA3ArrowLeft_Name = "mA3ArrowLeft";
     GameObject _mA3ArrowLeft;
     public GameObject mA3ArrowLeft { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3ArrowLeft) { _mA3ArrowLeft = DefaultUIData.GetDefaultObject(); } return _mA3ArrowLeft; } }
     public bool mA3ArrowLeft_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3ArrowLeft && mA3ArrowLeft.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3ArrowLeft) { mA3ArrowLeft.SetActive(value); } } }
-    string mA3ArrowRight_Name;
+    string mA3ArrowRight_Name = "mA3ArrowRight";
     GameObject _mA3ArrowRight;
     public GameObject mA3ArrowRight { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3ArrowRight) { _mA3ArrowRight = DefaultUIData.GetDefaultObject(); } return _mA3ArrowRight; } }
     public bool mA3ArrowRight_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3ArrowRight && mA3ArrowRight.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3ArrowRight) { mA3ArrowRight.SetActive(value); } } }
-    string mA3ArrowUP_Name;
+    string mA3ArrowUP_Name = "mA3ArrowUP";
     GameObject _mA3ArrowUP;
     public GameObject mA3ArrowUP { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3ArrowUP) { _mA3ArrowUP = DefaultUIData.GetDefaultObject(); } return _mA3ArrowUP; } }
     public bool mA3ArrowUP_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3ArrowUP && mA3ArrowUP.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3ArrowUP) { mA3ArrowUP.SetActive(value); } } }
-    string mA3BlackBlank_Name;
+    string mA3BlackBlank_Name = "mA3BlackBlank";
     GameObject _mA3BlackBlank;
     public GameObject mA3BlackBlank { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3BlackBlank) { _mA3BlackBlank = DefaultUIData.GetDefaultObject(); } return _mA3BlackBlank; } }
     public bool mA3BlackBlank_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3BlackBlank && mA3BlackBlank.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3BlackBlank) { mA3BlackBlank.SetActive(value); } } }
-    string mA3BlackDown_Name;
+    string mA3BlackDown_Name = "mA3BlackDown";
     GameObject _mA3BlackDown;
     public GameObject mA3BlackDown { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3BlackDown) { _mA3BlackDown = DefaultUIData.GetDefaultObject(); } return _mA3BlackDown; } }
     public bool mA3BlackDown_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3BlackDown && mA3BlackDown.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3BlackDown) { mA3BlackDown.SetActive(value); } } }
-    string mA3BlackLeft_Name;
+    string mA3BlackLeft_Name = "mA3BlackLeft";
     GameObject _mA3BlackLeft;
     public GameObject mA3BlackLeft { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3BlackLeft) { _mA3BlackLeft = DefaultUIData.GetDefaultObject(); } return _mA3BlackLeft; } }
     public bool mA3BlackLeft_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3BlackLeft && mA3BlackLeft.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3BlackLeft) { mA3BlackLeft.SetActive(value); } } }
-    string mA3BlackRight_Name;
+    string mA3BlackRight_Name = "mA3BlackRight";
     GameObject _mA3BlackRight;
     public GameObject mA3BlackRight { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3BlackRight) { _mA3BlackRight = DefaultUIData.GetDefaultObject(); } return _mA3BlackRight; } }
     public bool mA3BlackRight_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3BlackRight && mA3BlackRight.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3BlackRight) { mA3BlackRight.SetActive(value); } } }
-    string mA3BlackUp_Name;
+    string mA3BlackUp_Name = "mA3BlackUp";
     GameObject _mA3BlackUp;
     public GameObject mA3BlackUp { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3BlackUp) { _mA3BlackUp = DefaultUIData.GetDefaultObject(); } return _mA3BlackUp; } }
     public bool mA3BlackUp_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3BlackUp && mA3BlackUp.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3BlackUp) { mA3BlackUp.SetActive(value); } } }
-    string mA3Blank_Name;
+    string mA3Blank_Name = "mA3Blank";
     GameObject _mA3Blank;
     public GameObject mA3Blank { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3Blank) { _mA3Blank = DefaultUIData.GetDefaultObject(); } return _mA3Blank; } }
     public bool mA3Blank_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3Blank && mA3Blank.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3Blank) { mA3Blank.SetActive(value); } } }
-    string mA3HandBlank_Name;
+    string mA3HandBlank_Name = "mA3HandBlank";
     GameObject _mA3HandBlank;
     public GameObject mA3HandBlank { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3HandBlank) { _mA3HandBlank = DefaultUIData.GetDefaultObject(); } return _mA3HandBlank; } }
     public bool mA3HandBlank_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3HandBlank && mA3HandBlank.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3HandBlank) { mA3HandBlank.SetActive(value); } } }
-    string mA3HandDown_Name;
+    string mA3HandDown_Name = "mA3HandDown";
     GameObject _mA3HandDown;
     public GameObject mA3HandDown { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3HandDown) { _mA3HandDown = DefaultUIData.GetDefaultObject(); } return _mA3HandDown; } }
     public bool mA3HandDown_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3HandDown && mA3HandDown.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3HandDown) { mA3HandDown.SetActive(value); } } }
-    string mA3HandLeft_Name;
+    string mA3HandLeft_Name = "mA3HandLeft";
     GameObject _mA3HandLeft;
     public GameObject mA3HandLeft { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3HandLeft) { _mA3HandLeft = DefaultUIData.GetDefaultObject(); } return _mA3HandLeft; } }
     public bool mA3HandLeft_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3HandLeft && mA3HandLeft.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3HandLeft) { mA3HandLeft.SetActive(value); } } }
-    string mA3HandRight_Name;
+    string mA3HandRight_Name = "mA3HandRight";
     GameObject _mA3HandRight;
     public GameObject mA3HandRight { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3HandRight) { _mA3HandRight = DefaultUIData.GetDefaultObject(); } return _mA3HandRight; } }
     public bool mA3HandRight_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3HandRight && mA3HandRight.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3HandRight) { mA3HandRight.SetActive(value); } } }
-    string mA3HandUp_Name;
+    string mA3HandUp_Name = "mA3HandUp";
     GameObject _mA3HandUp;
     public GameObject mA3HandUp { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mA3HandUp) { _mA3HandUp = DefaultUIData.GetDefaultObject(); } return _mA3HandUp; } }
     public bool mA3HandUp_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mA3HandUp && mA3HandUp.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mA3HandUp) { mA3HandUp.SetActive(value); } } }
-    string mOverAni_Name;
+    string mOverAni_Name = "mOverAni";
     UIAnimation _mOverAni;
     public UIAnimation mOverAni { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mOverAni) { _mOverAni = DefaultUIData.GetDefaultObject<UIAnimation>(); } return _mOverAni; } }
     public bool mOverAni_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mOverAni && mOverAni.gameObject.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mOverAni) { mOverAni.gameObject.SetActive(value); } } }
@@ -242,11 +242,11 @@ public class TutoriaTraUIData
     [MethodImpl(MethodImplOptions.NoInlining)] public void mOverAni_PlaySprite(bool bForward) { if (null != mOverAni) { mOverAni.PlaySprite(bForward); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mOverAni_Play(bool bForward, bool bFinishNotActive, float fTempDelay) { if (null != mOverAni) { mOverAni.Play(bForward, bFinishNotActive, fTempDelay); } }
     [MethodImpl(MethodImplOptions.NoInlining)] public void mOverAni_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay) { if (null != mOverAni) { mOverAni.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay); } }
-    string mTeaRoot_Name;
+    string mTeaRoot_Name = "mTeaRoot";
     GameObject _mTeaRoot;
     public GameObject mTeaRoot { [MethodImpl(MethodImplOptions.NoInlining)] get { if (null == _mTeaRoot) { _mTeaRoot = DefaultUIData.GetDefaultObject(); } return _mTeaRoot; } }
     public bool mTeaRoot_Active { [MethodImpl(MethodImplOptions.NoInlining)] get { return null != mTeaRoot && mTeaRoot.activeSelf; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (null != mTeaRoot) { mTeaRoot.SetActive(value); } } }
-    string mTeaShowInScreen_Name;
+    string mTeaShowInScreen_Name = "mTeaShowInScreen";
     TweenPosition _mTeaShowInScreen;
     /// <summary>
     /// The panel's slide tween. As with the other component entries, a type mismatch at bind time
