@@ -52,6 +52,7 @@ public partial class MainLoopScript
         CameraTrailLogicMain.Instance.Update();
         UserPicMgr.Instance.Update();
         ConstellationLotteryLogicMain.Instance.Update();
+        RobotMgr.Instance.Update();
     }
 
     partial void LateUpdateSingletons()
