@@ -272,19 +272,19 @@ public partial class GUIGroundRoom : GUIBase
         //对手输了 显示*赢了 的图片
         if (m_FingerGuessResult.Result == (int)FingerGuessResult.Result_Win )
         {
-            iOtherSelect = m_iFingerGuessSelect - 1;
-            if (iOtherSelect < 0)
+            iOtherSelect = m_iFingerGuessSelect + 1;
+            if (iOtherSelect > 2)
             {
-               iOtherSelect = 2;
+               iOtherSelect = 0;
             }
         }
         //对手赢了 
         else if (m_FingerGuessResult.Result == (int)FingerGuessResult.Result_Lose)
         {
-            iOtherSelect = m_iFingerGuessSelect + 1;
-            if (iOtherSelect > 2)
+            iOtherSelect = m_iFingerGuessSelect - 1;
+            if (iOtherSelect < 0)
             {
-                iOtherSelect = 0;
+                iOtherSelect = 2;
             }
         }
         else
@@ -432,6 +432,7 @@ public partial class GUIGroundRoom : GUIBase
     /// 选择出拳
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnChoiceFinger")]
     void OnChoiceFinger(MonoToScriptBase MonoParam)
     {
         m_iFingerGuessSelect = MonoParam.GetUIParam1Int(0);

@@ -483,12 +483,12 @@ public partial class GroundRoomUIData {
 	GameObject _EnterSceneAction;
 	string FingerGuessFadeoutEvent_Name;
 	MonoToScriptNoParamEvent _FingerGuessFadeoutEvent;
-	string FingerGuessLoseAnim_Name;
+	string FingerGuessLoseAnim_Name = "FingerGuessLoseAnim";
 	/// <summary>
 	/// The two finger-guess animations are typed as UIMoneySpin rather than UIAnimation.
 	/// </summary>
 	UIMoneySpin _FingerGuessLoseAnim;
-	string FingerGuessWinAnim_Name;
+	string FingerGuessWinAnim_Name = "FingerGuessWinAnim";
 	UIMoneySpin _FingerGuessWinAnim;
 	string fireworkDetailGO_Name;
 	GameObject _fireworkDetailGO;
@@ -572,7 +572,7 @@ public partial class GroundRoomUIData {
 	UILabel _LineID;
 	string moneyIconGO_Name;
 	GameObject _moneyIconGO;
-	string MorraActionGroup_Name;
+	string MorraActionGroup_Name = "MorraActionGroup";
 	GameObject _MorraActionGroup;
 	string MorraActionGroupAnim_Name;
 	/// <summary>
@@ -588,25 +588,25 @@ public partial class GroundRoomUIData {
 	UIParams _MorraActionGroupFemaleSoundParam;
 	string MorraActionGroupMaleSoundParam_Name;
 	UIParams _MorraActionGroupMaleSoundParam;
-	string MorraCountdown_Name;
+	string MorraCountdown_Name = "MorraCountdown";
 	UILabel _MorraCountdown;
 	string MorraDiceEffectRoot_Name;
 	GameObject _MorraDiceEffectRoot;
-	string MorraDiceFont_Name;
+	string MorraDiceFont_Name = "MorraDiceFont";
 	UISprite _MorraDiceFont;
-	string MorraDiceObject_Name;
+	string MorraDiceObject_Name = "MorraDiceObject";
 	GameObject _MorraDiceObject;
-	string MorraDraw_Name;
+	string MorraDraw_Name = "MorraDraw";
 	GameObject _MorraDraw;
 	string MorraDrawAnim_Name;
 	UIAnimation _MorraDrawAnim;
-	string MorraGroup_Name;
+	string MorraGroup_Name = "MorraGroup";
 	GameObject _MorraGroup;
-	string MorraLose_Name;
+	string MorraLose_Name = "MorraLose";
 	GameObject _MorraLose;
 	string MorraLoseAnim_Name;
 	UIAnimation _MorraLoseAnim;
-	string MorraOtherFingerSprite_Name;
+	string MorraOtherFingerSprite_Name = "MorraOtherFingerSprite";
 	UISprite _MorraOtherFingerSprite;
 	string MorraOtherTween_Name;
 	/// <summary>
@@ -615,19 +615,19 @@ public partial class GroundRoomUIData {
 	TweenRotation _MorraOtherTween;
 	string MorraResultCloseAnim_Name;
 	UIAnimation _MorraResultCloseAnim;
-	string MorraResultGroup_Name;
+	string MorraResultGroup_Name = "MorraResultGroup";
 	GameObject _MorraResultGroup;
-	string MorraSelectMask_Name;
+	string MorraSelectMask_Name = "MorraSelectMask";
 	GameObject _MorraSelectMask;
-	string MorraSelfFingerSprite_Name;
+	string MorraSelfFingerSprite_Name = "MorraSelfFingerSprite";
 	UISprite _MorraSelfFingerSprite;
 	string MorraSelfTween_Name;
 	TweenRotation _MorraSelfTween;
 	string MorraStartAnim_Name;
 	UIAnimation _MorraStartAnim;
-	string MorraStartCountdown_Name;
+	string MorraStartCountdown_Name = "MorraStartCountdown";
 	GameObject _MorraStartCountdown;
-	string MorraWin_Name;
+	string MorraWin_Name = "MorraWin";
 	GameObject _MorraWin;
 	string MorraWinAnim_Name;
 	UIAnimation _MorraWinAnim;
