@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 82, 83, 85 and 86 in the plaza (the ground room), the server answering from data/replies-plaza.json.
+	// Jobs 82 to 86 in the plaza (the ground room), the server answering from data/replies-plaza.json.
 	public class PlazaTests : System.IDisposable
 	{
 		// Each test leaves the plaza by its exit (CS_EXIT_ROOM), so that no ground room stands for the next.
@@ -136,6 +136,40 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_EXIT_RIDE_STATUS { 1:10001 2:False }"));
 			Assert.True(FrameLoop.Run(() => room.GetRoomMemberInfo(20002).RidePartnerCharIds.Count == 0, 5f));
 			Assert.True(Session.TipShown("Dancer got off the ride."));
+		}
+
+		// Job 84: in a plaza where Mika invites the player to rock-paper-scissors (SC_BE_INVITED_FINGER_GUESS), the
+		// invitation box's OK answers (CS_RESP_INVITE_FINGER_GUESS) and the server's start opens the game on the
+		// plaza screen; her second invitation, come while the game runs, is refused unasked. The scissors button
+		// (GUIGroundRoom.OnChoiceFinger) is sent when the countdown ends (CS_FINGER_GUESS_CHOICE), and the screen
+		// shows the server's result: a win, her cloth beside the player's scissors, and its 30 exp.
+		[Fact]
+		public void Plaza_FingerGuess_AnswerChooseAndWin()
+		{
+			GroundRoom room = InPlaza(11);
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RESP_INVITE_FINGER_GUESS { 1:20002 2:True }"));
+			Assert.True(Session.ServerLogged("recv CS_RESP_INVITE_FINGER_GUESS { 1:20002 2:False }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Morra").gameObject.activeSelf, 5f));
+			Assert.Equal(GroundActionStatus.FingerGuess, room.GetRoomPlayerInfo(10001).GetActionStatus());
+			UILabel countdown = Session.Find(screen, "Main/Morra/Countdown").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => countdown.gameObject.activeSelf && countdown.text == "5", 12f));
+
+			Session.Click(Session.Find(screen, "Main/Morra/Fingers/Scissors").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_FINGER_GUESS_CHOICE { 1:1 }", 8f));
+			GameObject win = Session.Find(screen, "Main/Morra/Result/Win").gameObject;
+			Assert.True(FrameLoop.Run(() => win.activeInHierarchy, 15f));
+			Assert.False(Session.Find(screen, "Main/Morra/Result/Lose").gameObject.activeSelf);
+			Assert.Equal("CommonButtons03:jiandao", Session.Find(screen, "Main/Morra/ActionGroup/Self").GetComponent<UISprite>().spriteName);
+			Assert.Equal("CommonButtons03:bu", Session.Find(screen, "Main/Morra/ActionGroup/Other").GetComponent<UISprite>().spriteName);
+			UILabel exp = win.transform.Find("Exp").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => exp.text == "30", 2f));
 		}
 	}
 }
