@@ -149,6 +149,8 @@ namespace Game.Tests
 			GroundRoom room = InPlaza(11);
 			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
 			GUIMessageBox box = null;
+			// The plaza screen stands (its events registered) before the player answers.
+			Assert.True(FrameLoop.Run(() => screen.IsCreate(), 5f));
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
 
 			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
