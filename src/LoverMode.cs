@@ -144,7 +144,7 @@ public class LoverMode
     private LoverMatchCacheData m_loverMatchCache = null;
 
     //本轮恋爱额情侣信息
-    private List<LoverModeTeamData> m_loverTeamList = null;
+    private List<LoverModeTeamData> m_loverTeamList = new List<LoverModeTeamData>();
 
     private int m_MyTeamID = -1;
 
@@ -178,7 +178,7 @@ public class LoverMode
     /// <summary>
     /// 情侣舞蹈动作播放缓存数据
     /// </summary>
-    private List<LoverModeDoubleAniCache> m_LoverModeDoubleAniCache = null;
+    private List<LoverModeDoubleAniCache> m_LoverModeDoubleAniCache = new List<LoverModeDoubleAniCache>();
 #endregion
 
     /// <summary>

@@ -358,7 +358,7 @@ public partial class MusicDanceMain
     #region Reward
     private GameResultInfoData m_GameResultData = new GameResultInfoData();
     private IxbeLix.TourDancePassResult m_TourResultData = null;
-    private List<LoverDanceMarkInfo> m_LoverMarkInfos = null;
+    private List<LoverDanceMarkInfo> m_LoverMarkInfos = new List<LoverDanceMarkInfo>();
     private byte m_LoverInputIndex = 0;
     private short m_CurrGameCoupon = 0;
     private short m_CurrExpAppend = 0;
