@@ -11,9 +11,9 @@ public class LoverAthlticResultMarkInfo
 
 	public UIPlayerTitle m_UIPlayer_2;
 
-	public BaseIconDisplay m_LoverTeamIcon_1;
+	public BaseIconDisplay m_LoverTeamIcon_1 = new BaseIconDisplay();
 
-	public BaseIconDisplay m_LoverTeamIcon_2;
+	public BaseIconDisplay m_LoverTeamIcon_2 = new BaseIconDisplay();
 
 	public MonoToScriptNoParamEvent mono_1;
 

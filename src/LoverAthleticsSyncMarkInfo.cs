@@ -17,8 +17,8 @@ public class LoverAthleticsSyncMarkInfo
     public UILabel m_LabPlayerName_2;
     public GameObject m_ObjMotionRoot_1;
     public GameObject m_ObjMotionRoot_2;
-    public BaseIconDisplay m_LoverTeamIcon_1;
-    public BaseIconDisplay m_LoverTeamIcon_2;
+    public BaseIconDisplay m_LoverTeamIcon_1 = new BaseIconDisplay();
+    public BaseIconDisplay m_LoverTeamIcon_2 = new BaseIconDisplay();
     public GameObject m_BurstHeartEffect;
     public GameObject m_WingEffect;
     public UIFilledSprite m_BurstHeartBar;

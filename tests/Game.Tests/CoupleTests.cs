@@ -4,6 +4,10 @@ using Xunit;
 
 namespace Game.Tests
 {
+	// Job 16 from the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
+	// and Mika) is created through RoomListMgrNew and started with MatchRoom.Start, as DanceTests does; the server
+	// starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4, chart
+	// TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then a game section).
 	public class CoupleTests
 	{
 		static LoverMode.LoverModeAthleticsState State
@@ -11,8 +15,9 @@ namespace Game.Tests
 			get { return LoverMode.GetInstance().GetLoverAthleticState(); }
 		}
 
-		// A name-board button of the lovers mode as PlayerOverHeadBar sets it for a player (ResetLoverChooseBtn): its
-		// event carries the player's id to the LoverMode handler it is registered to.
+		// A name-board button of the lovers mode. PlayerOverHeadBar.ResetLoverChooseBtn gives its event the player's
+		// id, and the event calls the LoverMode handler it names; the stand-in player model has no name-height bone,
+		// so the 3D board with these buttons is not shown, and the click goes to the handler with what the button holds.
 		static void ClickLoverButton(string handler, long charId)
 		{
 			MonoToScriptNoParamEvent evt = new GameObject("LoverBtn").AddComponent<MonoToScriptNoParamEvent>();
@@ -20,29 +25,83 @@ namespace Game.Tests
 			MonoToScript.GetInstance().CallFunctionNoParam(handler, evt);
 		}
 
+		static string Text(GameObject root, string path)
+		{
+			return root.transform.Find(path).GetComponent<UILabel>().text;
+		}
+
+		// Job 16: the round's show ends in CS_LOVERS_SHOW_FINISH, whose SC_LOVERS_PAIR_STEP_BEGIN starts the choose.
+		// A button naming no room player sends nothing; the partner's sends CS_DANCE_LOVER_CHOOSE (by hand, type 0).
+		// The server's round 1 puts Mika kneeling before the player, whose agree sends CS_DANCE_LOVER_AGREE_CHOOSE;
+		// round 4 (the pair matched, team 1) leads to the dance (CS_SHOW_FINISH). The game section opens the privity
+		// screen: the player's question (AqIndexMap 0: the first), the three answers, and the answer time of 4.5 s
+		// shown in whole seconds, truncated: 4, 3, 2, 1, 0. The answer picked sends CS_LOVERS_GAME with its index,
+		// and the server's SC_LOVERS_GAME shows both answers and the score rolled to +500.
 		[Fact]
-		public void Couple_ChooseAgreeAndPrivity()
+		public void Couple_ChooseAgreeAndPrivityGame()
 		{
 			Assert.True(Session.ToLobby("data/replies-couple.json") || Session.InLobby(30f));
 			RoomListMgrNew.Instance.InitCreateRoom();
 			RoomListMgrNew.Instance.SureCreateRoom();
 			MatchRoom room = MatchRoom.Instance;
 			Assert.True(FrameLoop.Run(() => room.RoomID == 201, 10f));
+			// The start is refused in the 8 s after the last round's end (MatchEndTime, 0 before the first round).
 			FrameLoop.Run(() => Time.realtimeSinceStartup - room.MatchEndTime > 8.1f, 10f);
 			room.Start();
-			Assert.True(Session.ServerLogged("recv CS_PREPARE_DANCE_FINISH", 20f), Session.ServerLog);
-			Assert.True(Session.ServerLogged("recv CS_LOVERS_SHOW_FINISH", 20f));
-			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_SELECT_LOVER, 20f), State.ToString());
+			Assert.True(Session.ServerLogged("recv CS_LOVERS_SHOW_FINISH", 30f));
+			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_SELECT_LOVER, 20f));
+
+			int chooses = Session.ServerLogCount("recv CS_DANCE_LOVER_CHOOSE");
+			ClickLoverButton("LoverMode.ClickBtnLoverSelect", 30003);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(chooses, Session.ServerLogCount("recv CS_DANCE_LOVER_CHOOSE"));
 			ClickLoverButton("LoverMode.ClickBtnLoverSelect", 20002);
-			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_CHOOSE", 5f), Session.ServerLog);
-			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_AGREE_LOVER_GROUND_1_COUNTDOWN, 20f), State.ToString());
+			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_CHOOSE { 1:20002 2:0 }", 5f));
+			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_AGREE_LOVER_GROUND_1_COUNTDOWN, 20f));
 			ClickLoverButton("LoverMode.ClickBtnLoverAgree", 20002);
-			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_AGREE_CHOOSE", 5f), Session.ServerLog);
-			Assert.True(Session.ServerLogged("recv CS_SHOW_FINISH", 20f), State.ToString() + Session.ServerLog);
+			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_AGREE_CHOOSE { 1:20002 2:True }", 5f));
+			Assert.True(Session.ServerLogged("recv CS_SHOW_FINISH", 20f));
+			Assert.Equal(1, LoverMode.GetInstance().GetLoverModeMyTeamID());
+
 			GUIAthleticsGamePrivity privity = DynamicUI.GetInstance().AthleticsGamePrivityUI;
-			Assert.NotNull(privity);
-			Assert.True(FrameLoop.Run(() => privity.State == GUIAthleticsGamePrivity.EPrivityState.Answer, 30f), privity.State.ToString() + " " + MusicDanceMain.GetInstance().GetAthleticsState() + Session.ServerLog);
-			System.Console.WriteLine("SERVERLOG\n" + Session.ServerLog);
+			Assert.True(FrameLoop.Run(() => privity.State == GUIAthleticsGamePrivity.EPrivityState.Answer, 30f));
+			GameObject screen = privity.GetUIObject();
+			Assert.Equal("Which weather do you like?", Text(screen, "Main/Question/Question/Question"));
+			List<string> answers = new List<string>();
+			Transform sun = null;
+			for (int i = 0; i < 3; i++)
+			{
+				Transform slot = screen.transform.Find("Main/Question/Question/Answer" + i);
+				answers.Add(Text(slot.gameObject, "Label"));
+				sun = answers[i] == "Sun" ? slot : sun;
+			}
+			answers.Sort();
+			Assert.Equal(new List<string> { "Rain", "Snow", "Sun" }, answers);
+
+			UILabel time = screen.transform.Find("Main/Question/Number/Label").GetComponent<UILabel>();
+			List<string> shown = new List<string>();
+			FrameLoop.Run(() =>
+			{
+				if (time.gameObject.activeSelf && (shown.Count == 0 || shown[shown.Count - 1] != time.text))
+				{
+					shown.Add(time.text);
+					if (time.text == "2")
+					{
+						Session.Click(sun.gameObject);
+					}
+				}
+				return privity.State == GUIAthleticsGamePrivity.EPrivityState.EndAnswer;
+			}, 15f);
+			Assert.Equal(new List<string> { "4", "3", "2", "1", "0" }, shown);
+			Assert.True(Session.ServerLogged("recv CS_LOVERS_GAME", 5f));
+			Assert.Contains("10:1 }", Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_LOVERS_GAME")).Split('\n')[0]);
+
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Stat/Score") == "+500", 10f));
+			Assert.Equal("Sun", Text(screen, "Main/Stat/AnswerGroup/Answer1/Answer"));
+			Assert.Equal("Sun", Text(screen, "Main/Stat/AnswerGroup/Answer2/Answer"));
+			// The round goes on to its end and the result screen, as the server's marks lead it.
+			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 30f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
 		}
 	}
 }
