@@ -93,8 +93,7 @@ namespace Game.Tests
 				return privity.State == GUIAthleticsGamePrivity.EPrivityState.EndAnswer;
 			}, 15f);
 			Assert.Equal(new List<string> { "4", "3", "2", "1", "0" }, shown);
-			Assert.True(Session.ServerLogged("recv CS_LOVERS_GAME", 5f));
-			Assert.Contains("10:1 }", Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_LOVERS_GAME")).Split('\n')[0]);
+			Assert.True(Session.ServerLogged("recv CS_LOVERS_GAME { 1:{ } 10:1 }", 5f));
 
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Stat/Score") == "+500", 10f));
 			Assert.Equal("Sun", Text(screen, "Main/Stat/AnswerGroup/Answer1/Answer"));
