@@ -33,10 +33,11 @@ namespace Game.Tests
 		// Job 16: the round's show ends in CS_LOVERS_SHOW_FINISH, whose SC_LOVERS_PAIR_STEP_BEGIN starts the choose.
 		// A button naming no room player sends nothing; the partner's sends CS_DANCE_LOVER_CHOOSE (by hand, type 0).
 		// The server's round 1 puts Mika kneeling before the player, whose agree sends CS_DANCE_LOVER_AGREE_CHOOSE;
-		// round 4 (the pair matched, team 1) leads to the dance (CS_SHOW_FINISH). The game section opens the privity
-		// screen: the player's question (AqIndexMap 0: the first), the three answers, and the answer time of 4.5 s
-		// shown in whole seconds, truncated: 4, 3, 2, 1, 0. The answer picked sends CS_LOVERS_GAME with its index,
-		// and the server's SC_LOVERS_GAME shows both answers and the score rolled to +500.
+		// round 4 (the pair matched, team 1) leads to the dance (CS_SHOW_FINISH). The server's heart burst for team 1
+		// (SC_LOVERS_DANCE_BURST, 3 s) sets the player's burst (new notes are heart notes) until its countdown ends. The
+		// game section opens the privity screen: the player's question (AqIndexMap 0: the first), the three answers, and
+		// the answer time of 4.5 s shown in whole seconds, truncated: 4, 3, 2, 1, 0. The answer picked sends
+		// CS_LOVERS_GAME with its index, and the server's SC_LOVERS_GAME shows both answers and the score rolled to +500.
 		[Fact]
 		public void Couple_ChooseAgreeAndPrivityGame()
 		{
@@ -62,6 +63,8 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_AGREE_CHOOSE { 1:20002 2:True }", 5f));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_FINISH", 20f));
 			Assert.Equal(1, LoverMode.GetInstance().GetLoverModeMyTeamID());
+			Assert.True(FrameLoop.Run(() => LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
+			Assert.True(FrameLoop.Run(() => !LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
 
 			GUIAthleticsGamePrivity privity = DynamicUI.GetInstance().AthleticsGamePrivityUI;
 			Assert.True(FrameLoop.Run(() => privity.State == GUIAthleticsGamePrivity.EPrivityState.Answer, 30f));
