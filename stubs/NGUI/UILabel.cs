@@ -1,6 +1,6 @@
 // Replacement for NGUI's UILabel (with the game's additions: MsgId, gradient, extension widgets), written from the
-// callers in src. It keeps its text and style; its sizes are measured from the text (one glyph = fontSize wide,
-// half that for ASCII), nothing is drawn.
+// callers in src. It keeps its text (serialized as NGUI's, so a copy shows it) and style; its sizes are measured from
+// the text (one glyph = fontSize wide, half that for ASCII), nothing is drawn.
 using System.Text;
 using UnityEngine;
 
@@ -16,7 +16,7 @@ public class UILabel : UIWidget
 		PlayerName,
 	}
 
-	string mText = string.Empty;
+	[SerializeField] string mText = string.Empty;
 	int mMsgId = 0;
 	int mFontSize = 20;
 	int mLineWidth = 0;

@@ -33,5 +33,5 @@ namespace UnityEngine
 
 	public enum EventType { MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, Repaint = 7 }
 
-	public enum KeyCode { None = 0, Escape = 27, C = 99, P = 112, S = 115 }
+	public enum KeyCode { None = 0, Escape = 27, Space = 32, C = 99, P = 112, S = 115, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276 }
 }

@@ -45,6 +45,7 @@ namespace UnityEngine
 			float dt = s_LastStep < 0 ? 0.02f : (float)Math.Min(now - s_LastStep, Time.maximumDeltaTime);
 			s_LastStep = now;
 			Time.Advance(dt);
+			Input.NextFrame();
 
 			s_Behaviours.RemoveAll(mb => mb.m_Destroyed);
 			MonoBehaviour[] live = s_Behaviours.ToArray();

@@ -1,8 +1,30 @@
-// Part of the stand-in for the Unity engine: input. There is no device; the host may feed the state.
+// Part of the stand-in for the Unity engine: input. There is no device; the host may feed the state: touches, and
+// keys through SetKey (a key that went down or up between two frames reads as GetKeyDown or GetKeyUp during the next
+// frame, as Unity reports a key event in the frame after it).
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
 	public static class Input
 	{
+		static HashSet<KeyCode> s_Down = new HashSet<KeyCode>(), s_Up = new HashSet<KeyCode>();
+		static HashSet<KeyCode> s_NextDown = new HashSet<KeyCode>(), s_NextUp = new HashSet<KeyCode>();
+
+		// The host's key event: the key went down (true) or up (false).
+		public static void SetKey(KeyCode key, bool down)
+		{
+			(down ? s_NextDown : s_NextUp).Add(key);
+		}
+
+		// Called by the frame loop at a frame's start: the key events since the last frame become this frame's.
+		internal static void NextFrame()
+		{
+			s_Down = s_NextDown;
+			s_Up = s_NextUp;
+			s_NextDown = new HashSet<KeyCode>();
+			s_NextUp = new HashSet<KeyCode>();
+		}
+
 		public static Vector3 mousePosition { get; set; }
 
 		public static Vector3 acceleration { get; set; }
@@ -26,12 +48,12 @@ namespace UnityEngine
 
 		public static bool GetKeyDown(KeyCode key)
 		{
-			return false;
+			return s_Down.Contains(key);
 		}
 
 		public static bool GetKeyUp(KeyCode key)
 		{
-			return false;
+			return s_Up.Contains(key);
 		}
 
 		public static bool GetMouseButtonDown(int button)

@@ -13,12 +13,12 @@ namespace Game.Tests
 	{
 		const string PlayRoot = "/UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicPlayUIRoot";
 
-		static MatchRoom StartRound()
+		static MatchRoom StartRound(int roomId = 201)
 		{
 			RoomListMgrNew.Instance.InitCreateRoom();
 			RoomListMgrNew.Instance.SureCreateRoom();
 			MatchRoom room = MatchRoom.Instance;
-			Assert.True(FrameLoop.Run(() => room.RoomID == 201, 10f));
+			Assert.True(FrameLoop.Run(() => room.RoomID == roomId, 10f));
 			// The start is refused in the 8 s after the last round's end (MatchEndTime, 0 before the first round).
 			FrameLoop.Run(() => Time.realtimeSinceStartup - room.MatchEndTime > 8.1f, 10f);
 			room.Start();
@@ -100,6 +100,120 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => result.Find("GameResult1/Player1/Score").GetComponent<UILabel>().text == "8350", 10f));
 			Assert.Equal("S", result.Find("GameResult0/GradeEffRoot/Level").GetComponent<UILabel>().text);
 			Assert.Equal("Dancer", result.Find("GameResult1/Player1/Name").GetComponent<UILabel>().text);
+		}
+
+		// Plays the traditional round's ten windows (chart tramusicdata_1: 120 BPM, 4 beats an input, inputs from 1 s
+		// every 2 s, so window k's beat falls at 1 + 2k s) on the keyboard, as GUIKeyboard on each key button reads it
+		// from Input, one key a frame: window k's arrows from 1.4 s before its beat (the server's two-key sequences: 101
+		// Left Right Left ending on the Space note, 102 Right Left Right ending on the Left-and-Right note), then the end
+		// note at the beat plus the window's delay (Left, and Right a frame later, for the Left-and-Right note); a window
+		// with no delay is left alone, and window 1 has a wrong key (Left for Right) after its first arrow, then its arrows
+		// again. Returns the judge words the screen showed (the copies put under the judge effect root) with their labels,
+		// and the notes it showed once the wrong key was taken.
+		static List<string> PlayKeys(float[] delays, List<string> notesAfterWrongKey)
+		{
+			MusicDanceMain main = MusicDanceMain.GetInstance();
+			GameObject effects = DynamicUI.GetInstance().TrdtMainUI.JudgeEffectRoot;
+			Transform notes = DynamicUI.GetInstance().TrdtMainUI.GetUIObject().transform.Find("MainInfo/MainUI/ButtomGroup/BeatArea/NotesParent");
+			List<string> shown = new List<string>();
+			HashSet<GameObject> seen = new HashSet<GameObject>();
+			List<KeyValuePair<float, KeyCode>> keys = new List<KeyValuePair<float, KeyCode>>();
+			for (int k = 1; k <= delays.Length; k++)
+			{
+				float beat = 1f + 2f * k, at = beat - 1.4f;
+				if (float.IsNaN(delays[k - 1]))
+				{
+					continue;
+				}
+				if (k == 1)
+				{
+					keys.Add(new KeyValuePair<float, KeyCode>(at, KeyCode.LeftArrow));
+					keys.Add(new KeyValuePair<float, KeyCode>(at, KeyCode.LeftArrow));
+					at = beat - 1f;
+				}
+				KeyCode first = k % 2 == 1 ? KeyCode.LeftArrow : KeyCode.RightArrow, second = k % 2 == 1 ? KeyCode.RightArrow : KeyCode.LeftArrow;
+				KeyCode[] sequence = { first, second, first, k % 2 == 1 ? KeyCode.Space : KeyCode.LeftArrow, KeyCode.RightArrow };
+				for (int i = 0; i < (k % 2 == 1 ? 4 : 5); i++)
+				{
+					keys.Add(new KeyValuePair<float, KeyCode>(i < 3 ? at : beat + delays[k - 1], sequence[i]));
+				}
+			}
+			int next = 0;
+			KeyCode down = KeyCode.None;
+			FrameLoop.Run(() =>
+			{
+				if (down != KeyCode.None)
+				{
+					Input.SetKey(down, false);
+					down = KeyCode.None;
+				}
+				// A key again waits for the key button's hold of a key that is not the next note's (0.1 s) to pass.
+				if (next < keys.Count && main.SpecialMuiscTime >= keys[next].Key && (next == 0 || keys[next].Value != keys[next - 1].Value || main.SpecialMuiscTime > keys[next - 1].Key + 0.2f))
+				{
+					if (next == 2)
+					{
+						foreach (Transform note in notes)
+						{
+							if (note.gameObject.activeSelf && note.name.EndsWith("(Clone)"))
+							{
+								notesAfterWrongKey.Add(note.name.Replace("(Clone)", ""));
+							}
+						}
+					}
+					down = keys[next++].Value;
+					Input.SetKey(down, true);
+				}
+				foreach (Transform child in effects.transform)
+				{
+					if (child.name.EndsWith("(Clone)") && seen.Add(child.gameObject))
+					{
+						Transform label = child.Find("Label");
+						shown.Add(child.name.Replace("(Clone)", "") + (label == null ? "" : " " + label.GetComponent<UILabel>().text));
+					}
+				}
+				return main.SpecialMuiscTime > 2f * delays.Length + 2f;
+			}, 60f);
+			return shown;
+		}
+
+		// Job 14: a traditional round, from the room's start (replies-dance-trad.json: SC_START_PREPARE_DANCE in mode 2,
+		// the screen GUITraditionMain, then SC_GENERATE_TRADITIONAL_INPUT's ten two-key sequences and SC_START_DANCE). The
+		// end note is judged by the scan line's distance from the judge mark when its key is taken: the scan line runs
+		// the bar (1000 wide) in a 2 s frame from a quarter frame after the input's time, so it meets the mark (at 750)
+		// on the beat; the difficulty row's radii (star 1: 1000, 2000, 3000, 4000 / 10000) add up over the mark's length
+		// 500 to 50, 150, 300 and 500, i.e. 0.1, 0.3, 0.6 and 1 s from the beat. The key is taken a frame after its time
+		// (two for Left-and-Right) and the line leads by a frame, so the delays below land each pair of windows in master
+		// perfect, perfect, great and good; window 9 is left alone (its miss shows as window 10 starts) and window 10 is
+		// pressed out of reach (miss). Perfects show with the perfect-combo count. The wrong key starts window 1's notes
+		// again. A master perfect adds the exact bonus to MasterPerfectScore: each note of the sequence scores base (score
+		// table: Left 100, Right 200, Space 500, Left-and-Right 600) x perfect power 1000 / 1000 x (1000 + combo bonus,
+		// 200 from a perfect combo of 2) / 1000, x 0.5: window 1 (Left Right Left Space) 450, window 2 (Right Left Right
+		// Left-and-Right) 1100 x 1.2 x 0.5 = 660. Each new sequence sends the last one's judgement in CS_SYNC_DANCE_INFO
+		// (the wrong key's combo break sets isMiss false, the miss isMiss true).
+		[Fact]
+		public void Traditional_KeysJudgedScoredAndSent()
+		{
+			Assert.True(Session.ToLobby("data/replies-dance-trad.json") || Session.InLobby(30f));
+			StartRound(202);
+			Assert.True(Session.ServerLogged("send SC_START_DANCE", 20f));
+			int start = Session.ServerLog.LastIndexOf("send SC_START_DANCE");
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TrdtMainUI != null && DynamicUI.GetInstance().TrdtMainUI.IsCreate(), 20f));
+			List<string> notes = new List<string>();
+
+			List<string> shown = PlayKeys(new float[] { -0.06f, -0.1f, -0.27f, -0.3f, -0.52f, -0.55f, -0.87f, -0.9f, float.NaN, -1.3f }, notes);
+
+			Assert.Equal(new List<string> { "LeftSprite", "RightSprite", "LeftSprite", "BlankGraySprite" }, notes);
+			Assert.Equal(new List<string> { "MPerfectCombo x1", "MPerfectCombo x2", "PerfectCombo x3", "PerfectCombo x4", "Great", "Great", "Good", "Good", "Miss", "Miss" }, shown);
+			Assert.Equal(1110, MusicDanceMain.GetInstance().MasterPerfectScore);
+			List<string> sent = new List<string>();
+			foreach (string line in Session.ServerLog.Substring(start).Split('\n'))
+			{
+				if (line.Contains("recv CS_SYNC_DANCE_INFO"))
+				{
+					sent.Add(line.Substring(line.IndexOf("{")).Trim());
+				}
+			}
+			Assert.Equal(new List<string> { "{ }", "{ 2:{ 1:5 2:False } }", "{ 2:{ 1:5 } }", "{ 2:{ 1:4 } }", "{ 2:{ 1:4 } }", "{ 2:{ 1:3 } }", "{ 2:{ 1:3 } }", "{ 2:{ 1:2 } }", "{ 2:{ 1:2 } }", "{ 2:{ 1:1 2:True } }" }, sent);
 		}
 	}
 }
