@@ -185,7 +185,8 @@ namespace Game.Tests
 		// (two for Left-and-Right) and the line leads by a frame, so the delays below land each pair of windows in master
 		// perfect, perfect, great and good; window 9 is left alone (its miss shows as window 10 starts) and window 10 is
 		// pressed out of reach (miss). Perfects show with the perfect-combo count. The wrong key starts window 1's notes
-		// again. A master perfect adds the exact bonus to MasterPerfectScore: each note of the sequence scores base (score
+		// again. A master perfect adds the exact bonus to MasterPerfectScore (the rest of the key score counts only in
+		// the lovers' round; a plain round's score is the server's): each note of the sequence scores base (score
 		// table: Left 100, Right 200, Space 500, Left-and-Right 600) x perfect power 1000 / 1000 x (1000 + combo bonus,
 		// 200 from a perfect combo of 2) / 1000, x 0.5: window 1 (Left Right Left Space) 450, window 2 (Right Left Right
 		// Left-and-Right) 1100 x 1.2 x 0.5 = 660. Each new sequence sends the last one's judgement in CS_SYNC_DANCE_INFO
@@ -199,12 +200,14 @@ namespace Game.Tests
 			int start = Session.ServerLog.LastIndexOf("send SC_START_DANCE");
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TrdtMainUI != null && DynamicUI.GetInstance().TrdtMainUI.IsCreate(), 20f));
 			List<string> notes = new List<string>();
+			// The sum runs on over the rounds of a session (nothing resets it): the round's share is read.
+			int exact = MusicDanceMain.GetInstance().MasterPerfectScore;
 
 			List<string> shown = PlayKeys(new float[] { -0.06f, -0.1f, -0.27f, -0.3f, -0.52f, -0.55f, -0.87f, -0.9f, float.NaN, -1.3f }, notes);
 
 			Assert.Equal(new List<string> { "LeftSprite", "RightSprite", "LeftSprite", "BlankGraySprite" }, notes);
 			Assert.Equal(new List<string> { "MPerfectCombo x1", "MPerfectCombo x2", "PerfectCombo x3", "PerfectCombo x4", "Great", "Great", "Good", "Good", "Miss", "Miss" }, shown);
-			Assert.Equal(1110, MusicDanceMain.GetInstance().MasterPerfectScore);
+			Assert.Equal(1110, MusicDanceMain.GetInstance().MasterPerfectScore - exact);
 			List<string> sent = new List<string>();
 			foreach (string line in Session.ServerLog.Substring(start).Split('\n'))
 			{
