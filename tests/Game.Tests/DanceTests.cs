@@ -176,21 +176,22 @@ namespace Game.Tests
 			return shown;
 		}
 
-		// Job 14: a traditional round, from the room's start (replies-dance-trad.json: SC_START_PREPARE_DANCE in mode 2,
-		// the screen GUITraditionMain, then SC_GENERATE_TRADITIONAL_INPUT's ten two-key sequences and SC_START_DANCE). The
-		// end note is judged by the scan line's distance from the judge mark when its key is taken: the scan line runs
-		// the bar (1000 wide) in a 2 s frame from a quarter frame after the input's time, so it meets the mark (at 750)
-		// on the beat; the difficulty row's radii (star 1: 1000, 2000, 3000, 4000 / 10000) add up over the mark's length
-		// 500 to 50, 150, 300 and 500, i.e. 0.1, 0.3, 0.6 and 1 s from the beat. The key is taken a frame after its time
-		// (two for Left-and-Right) and the line leads by a frame, so the delays below land each pair of windows in master
-		// perfect, perfect, great and good; window 9 is left alone (its miss shows as window 10 starts) and window 10 is
-		// pressed out of reach (miss). Perfects show with the perfect-combo count. The wrong key starts window 1's notes
-		// again. A master perfect adds the exact bonus to MasterPerfectScore (the rest of the key score counts only in
-		// the lovers' round; a plain round's score is the server's): each note of the sequence scores base (score
-		// table: Left 100, Right 200, Space 500, Left-and-Right 600) x perfect power 1000 / 1000 x (1000 + combo bonus,
-		// 200 from a perfect combo of 2) / 1000, x 0.5: window 1 (Left Right Left Space) 450, window 2 (Right Left Right
-		// Left-and-Right) 1100 x 1.2 x 0.5 = 660. Each new sequence sends the last one's judgement in CS_SYNC_DANCE_INFO
-		// (the wrong key's combo break sets isMiss false, the miss isMiss true).
+		// Job 14: a traditional round, from the room's start (replies-dance-trad.json: SC_START_PREPARE_DANCE in mode 2, the
+		// screen GUITraditionMain, then SC_GENERATE_TRADITIONAL_INPUT's ten two-key sequences and SC_START_DANCE; the screen
+		// takes the key mode when it opens, before the sequences set it, and hides Up and Down in the default two-key mode, so
+		// four-key sequences could not be played in a first round). The end note is judged by the scan line's distance from
+		// the judge mark when its key is taken: the scan line runs the bar (1000 wide) in a 2 s frame from a quarter frame
+		// after the input's time, so it meets the mark (at 750) on the beat; the difficulty row's radii (star 1: 1000, 2000,
+		// 3000, 4000 / 10000) add up over the mark's length 500 to 50, 150, 300 and 500, i.e. 0.1, 0.3, 0.6 and 1 s from the
+		// beat. The key is taken a frame after its time (two for Left-and-Right) and the line leads by a frame, so the delays
+		// below land each pair of windows in master perfect, perfect, great and good; window 9 is left alone (its miss shows
+		// as window 10 starts) and window 10 is pressed out of reach (miss). Perfects show with the perfect-combo count. The
+		// wrong key starts window 1's notes again. A master perfect adds the exact bonus to MasterPerfectScore (the rest of
+		// the key score counts only in the lovers' round; a plain round's score is the server's): each note of the sequence
+		// scores base (score table: Left 100, Right 200, Space 500, Left-and-Right 600) x perfect power 1000 / 1000 x (1000 +
+		// combo bonus, 200 from a perfect combo of 2) / 1000, x 0.5: window 1 (Left Right Left Space) 450, window 2 (Right
+		// Left Right Left-and-Right) 1100 x 1.2 x 0.5 = 660. Each new sequence sends the last one's judgement in
+		// CS_SYNC_DANCE_INFO (the wrong key's combo break sets isMiss false, the miss isMiss true).
 		[Fact]
 		public void Traditional_KeysJudgedScoredAndSent()
 		{
