@@ -9,7 +9,7 @@ public class AwardItem : IPoolItem
 	public bool isInit;
 	public GameObject rootObj;
 
-	private string awardItemCopy_Name;
+	private string awardItemCopy_Name = "awardItemCopy";
 	private GameObject _awardItemCopy;
 	/// <summary>
 	/// Lazily substitutes the default object when Init found no matching export, so callers can use
@@ -23,7 +23,7 @@ public class AwardItem : IPoolItem
 		return _awardItemCopy;
 	}}
 
-	private string m_vipItemContent_Name;
+	private string m_vipItemContent_Name = "m_vipItemContent";
 	private UIItemContent _m_vipItemContent;
 	public UIItemContent m_vipItemContent {get {
 		if (null == _m_vipItemContent)
@@ -33,7 +33,7 @@ public class AwardItem : IPoolItem
 		return _m_vipItemContent;
 	}}
 
-	private string monotoScript_Name;
+	private string monotoScript_Name = "monotoScript";
 	private MonoToScriptNoParamEvent _monotoScript;
 	public MonoToScriptNoParamEvent monotoScript {get {
 		if (null == _monotoScript)
@@ -43,7 +43,7 @@ public class AwardItem : IPoolItem
 		return _monotoScript;
 	}}
 
-	private string timeObj_Name;
+	private string timeObj_Name = "timeObj";
 	private GameObject _timeObj;
 	public GameObject timeObj {get {
 		if (null == _timeObj)

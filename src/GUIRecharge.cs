@@ -347,11 +347,13 @@ public class GUIRecharge : GUIBase
         showTab(1);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnVipPrivilege")]
     private void OnVipPrivilege(MonoToScriptBase MonoParam)
     {
         showTab(2);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnVIPAward")]
     private void OnVIPAward(MonoToScriptBase MonoParam)
     {
         showTab(3);
@@ -419,6 +421,7 @@ public class GUIRecharge : GUIBase
         Sington<FirstRechargeMgr>.Instance.OpenFirstRechargeUI();
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickVipNextShow")]
     private void OnClickVipNextShow(MonoToScriptBase MonoParam)
     {
         if (this.showVipNowLv < showVipMaxLv)
@@ -427,6 +430,7 @@ public class GUIRecharge : GUIBase
             showVipPrivilege(showVipNowLv);
         }
     }
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickGetVipLvGift")]
     private void OnClickGetVipLvGift(MonoToScriptBase MonoParam)
     {
         // The browsed level is cast to byte; this assumes VIP levels fit in 0..255.

@@ -32,6 +32,18 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
     private OnLineAwardItemCopy theFirstCountDownItem;
 
     #region 基本Funcion
+    /// <summary>
+    /// Binds the panel's UI event names to its handlers once (this panel is no GUIBase screen).
+    /// </summary>
+    public GUIRechargeVIPLevelAward()
+    {
+        MonoToScript.GetInstance().RegisterFunction("GUIRechargeVIPLevelAward.OnClickLeft", OnClickLeft);
+        MonoToScript.GetInstance().RegisterFunction("GUIRechargeVIPLevelAward.OnClickRight", OnClickRight);
+        MonoToScript.GetInstance().RegisterFunction("GUIRechargeVIPLevelAward.OnClickWeek", OnClickWeek);
+        MonoToScript.GetInstance().RegisterFunction("GUIRechargeVIPLevelAward.OnClickGetTimeAward", OnClickGetTimeAward);
+        MonoToScript.GetInstance().RegisterFunction("GUIRechargeVIPLevelAward.OnClickBuyBtn", OnClickBuyBtn);
+    }
+
     public void Init(GameObject uiObj)
     {
         lastShowOnLineAwardInfo = null;

@@ -10,23 +10,23 @@ using DataTable;
 /// </summary>
 public class OnLineAwardItemCopy
 {
-    private string NeedOnLineTimeLabel_Name;
+    private string NeedOnLineTimeLabel_Name = "NeedOnLineTimeLabel";
     private UILabel _NeedOnLineTimeLabel = null;
-    private string ItemContent_Name;
+    private string ItemContent_Name = "ItemContent";
     private UIItemContent _ItemContent = null;
-    private string CountDownLabel_Name;
+    private string CountDownLabel_Name = "CountDownLabel";
     private UILabel _CountDownLabel = null;
-    private string GetAwardBtnMono_Name;
+    private string GetAwardBtnMono_Name = "GetAwardBtnMono";
     private MonoToScriptNoParamEvent _GetAwardBtnMono = null;
-    private string FinishTag_Name;
+    private string FinishTag_Name = "FinishTag";
     private GameObject _FinishTag = null;
-    private string VIPLevelLimit_Name;
+    private string VIPLevelLimit_Name = "VIPLevelLimit";
     private GameObject _VIPLevelLimit = null;
-    private string VIPCoolDown_Name;
+    private string VIPCoolDown_Name = "VIPCoolDown";
     private GameObject _VIPCoolDown = null;
-    private string RootObj_Name;
+    private string RootObj_Name = "RootObj";
     private MonoToScriptNoParamEvent _RootObj = null;
-    private string LimitVIPLvSprite_Name;
+    private string LimitVIPLvSprite_Name = "LimitVIPLvSprite";
     private UISlicedSprite _LimitVIPLvSprite = null;
 
     /// <summary>

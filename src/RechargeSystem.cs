@@ -491,7 +491,9 @@ public class RechargeSystem : Sington<RechargeSystem>
 
     public void send_CSGetVipLevelPrizeMsg(byte vipLvl)
     {
-        VMIPMgr.Instance.Send_QueryVipLvlPrizeInfo(vipLvl);
+        CSGetVipLevelPrizeMsg msg = new CSGetVipLevelPrizeMsg();
+        msg.VipLvl = vipLvl;
+        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
     }
 
     public int getVipMaxLv()

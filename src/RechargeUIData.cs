@@ -22,7 +22,7 @@ public partial class RechargeUIData
     /// separate getters, so a rename that changes the case would merge them or make one hide the
     /// other.
     /// </summary>
-    private string awardGrid_Name;
+    private string awardGrid_Name = "awardGrid";
     private UIGrid _awardGrid;
     /// <summary>
     /// Different from awardGrid above. C# names are case-sensitive, and each of the two has its own
@@ -32,7 +32,7 @@ public partial class RechargeUIData
     private UIGrid _AwardGrid;
     private string awardItemContent_Name;
     private UIItemContent _awardItemContent;
-    private string awardItemCopy_Name;
+    private string awardItemCopy_Name = "awardItemCopy";
     private UnityEngine.GameObject _awardItemCopy;
     /// <summary>
     /// The doubled name AwardPanel_AwardPanel is used as is by callers of the property, so renaming
@@ -167,9 +167,9 @@ public partial class RechargeUIData
     private UISlicedSprite _TitleVIPLevel;
     private string TodayTag_Name;
     private UnityEngine.GameObject _TodayTag;
-    private string UIGetGifBtnLabel_Name;
+    private string UIGetGifBtnLabel_Name = "UIGetGifBtnLabel";
     private UILabel _UIGetGifBtnLabel;
-    private string UIGetGifBtnTabContent_Name;
+    private string UIGetGifBtnTabContent_Name = "UIGetGifBtnTabContent";
     private UITabcrtlContents _UIGetGifBtnTabContent;
     private string UIPrivilegeDragePanel_Name;
     private UnityEngine.GameObject _UIPrivilegeDragePanel;
@@ -177,9 +177,9 @@ public partial class RechargeUIData
     private UnityEngine.GameObject _UITabBtnRecharge;
     private string UITabBtnRecord_Name = "UITabBtnRecord";
     private UnityEngine.GameObject _UITabBtnRecord;
-    private string UITabBtnVip_Name;
+    private string UITabBtnVip_Name = "UITabBtnVip";
     private UnityEngine.GameObject _UITabBtnVip;
-    private string UITabBtnVipAward_Name;
+    private string UITabBtnVipAward_Name = "UITabBtnVipAward";
     private UnityEngine.GameObject _UITabBtnVipAward;
     private string UITabGroup_Name = "UITabGroup";
     private UnityEngine.GameObject _UITabGroup;
@@ -187,7 +187,7 @@ public partial class RechargeUIData
     private UILabel _UIVipPrivilegeGiftLabel;
     private string UIVipTotalInfoLabel_Name;
     private UILabel _UIVipTotalInfoLabel;
-    private string VipAwardPanel_Name;
+    private string VipAwardPanel_Name = "VipAwardPanel";
     private UnityEngine.GameObject _VipAwardPanel;
     private string VIPCoolDown_Name;
     private UnityEngine.GameObject _VIPCoolDown;
@@ -201,9 +201,9 @@ public partial class RechargeUIData
     private UISlicedSprite _VipNowLv;
     private string VipNowLvLabel_Name = "VipNowLvLabel";
     private UILabel _VipNowLvLabel;
-    private string VipNowShowLv_Name;
+    private string VipNowShowLv_Name = "VipNowShowLv";
     private UISprite _VipNowShowLv;
-    private string VipPanel_Name;
+    private string VipPanel_Name = "VipPanel";
     private UnityEngine.GameObject _VipPanel;
     private string VipPrivilegeGrid_Name;
     private UIGrid _VipPrivilegeGrid;

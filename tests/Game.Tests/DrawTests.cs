@@ -263,6 +263,67 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
+		// The top-up screen as the lobby's VIP button opens it (GUIGameMain.OnClickVipBtn: the VIP tab chosen), with
+		// data/replies-vip.json answering the VIP messages after the top-up group's replies.
+		static GUIBase OpenVip()
+		{
+			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
+			Session.Click(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/TopRight/BtnGroup/VIPBtn").gameObject);
+			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Vip") != null, 10f));
+			return screen;
+		}
+
+		// The names and counts of a grid's items, in order.
+		static string[] Items(Transform grid)
+		{
+			List<string> items = new List<string>();
+			for (int i = 0; i < grid.childCount; i++)
+			{
+				Transform item = grid.GetChild(i);
+				if (item.gameObject.activeSelf)
+				{
+					items.Add(item.Find("Name").GetComponent<UILabel>().text + " " + item.Find("Count").GetComponent<UILabel>().text);
+				}
+			}
+			return items.ToArray();
+		}
+
+		// Job 44 (level prizes): the VIP tab asks for the prizes of the player's level (CS_VIP_LEVEL_PRIZE, VIP 3) and
+		// lists the server's two; the level is in the login's claimable list (SC_VIP_PRIZE_UPDATE), so the claim sends
+		// CS_GET_VIP_LEVEL_PRIZE and the server's result is told, the button then reading "Claimed". The next level's
+		// prizes are asked for and shown, but VIP 4 is not reached: its claim button is disabled and sends nothing.
+		[Fact]
+		public void VipLevelPrize_ListsTheLevelsPrizesAndClaimsOnlyAReachedLevel()
+		{
+			GUIBase screen = OpenVip();
+			Session.Press(Session.Find(screen, "Main/Tabs/Vip").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_VIP_LEVEL_PRIZE { 1:3 }"));
+			Transform grid = Session.Find(screen, "Main/Vip/Awards/Grid");
+			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2, 10f));
+			Assert.Equal(new[] { "VIP crown x1", "VIP chest x2" }, Items(grid));
+			Assert.Equal("VIP3", Session.Find(screen, "Main/Vip/Level").GetComponent<UISprite>().spriteName);
+			Transform claim = Session.Find(screen, "Main/Vip/GetBtn");
+			Assert.Equal("Claim", claim.Find("Label").GetComponent<UILabel>().text);
+
+			Session.Click(claim.gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_GET_VIP_LEVEL_PRIZE { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Prize claimed!"), 10f));
+			Assert.Equal("Claimed", claim.Find("Label").GetComponent<UILabel>().text);
+
+			Session.Click(Session.Find(screen, "Main/Vip/NextBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_VIP_LEVEL_PRIZE { 1:4 }"));
+			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2 && Items(grid)[0] == "VIP crown x3", 10f));
+			Assert.Equal("VIP4", Session.Find(screen, "Main/Vip/Level").GetComponent<UISprite>().spriteName);
+			Assert.Equal(UIStateContents.State.Disable, claim.GetComponent<UITabcrtlContents>().NowState);
+			Session.Press(claim.gameObject);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_VIP_LEVEL_PRIZE { 1:4 }"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
 		// Job 51: the lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
 		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
 		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
