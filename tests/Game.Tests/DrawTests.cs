@@ -324,6 +324,68 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
+		// Job 44 (online and day packages): the VIP-award tab asks for the online packages (CS_VIP_ONLINE_PACKAGE) and
+		// for the day package of the player's level and today's weekday (CS_REQ_VIP_DAY_PACKAGE: VIP 3, weekday, no
+		// cached version). With 45 minutes online (TotalTime ms) the 10-minute package shows taken, the 30-minute one
+		// its claim button, the 60-minute one the 15 minutes left (NeedOnlineMin × 60000 − TotalTime) and the VIP 5 one
+		// its level; the claim sends the package's id and the server's status marks it taken. The day package lists
+		// its two prizes at today's discount (300 at 80 %: 240, shown as 20 % off); the buy asks first, then sends the
+		// package's id and version, and the server's status shows it bought. VIP 4's package is not for sale at VIP 3.
+		[Fact]
+		public void VipPackages_ClaimsTheOnlinePackageAndBuysTodaysDayPackage()
+		{
+			GUIBase screen = OpenVip();
+			int asked = Session.ServerLogCount("recv CS_VIP_ONLINE_PACKAGE");
+			Session.Press(Session.Find(screen, "Main/Tabs/VipAward").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_VIP_ONLINE_PACKAGE") > asked, 10f));
+			Assert.True(Session.ServerLogged("recv CS_REQ_VIP_DAY_PACKAGE { 1:3 2:" + (int)System.DateTime.Now.DayOfWeek + " 3:-1 }"));
+			Transform online = Session.Find(screen, "Main/VipAward/Online/Grid");
+			Assert.True(FrameLoop.Run(() => online.childCount == 4, 10f));
+			string[] states = new string[4];
+			for (int i = 0; i < 4; i++)
+			{
+				Transform item = online.Find("Item_0" + i);
+				states[i] = item.Find("Need").GetComponent<UILabel>().text + ":";
+				foreach (string state in new[] { "Finish", "GetBtn", "CoolDown", "Limit" })
+				{
+					states[i] += item.Find(state).gameObject.activeSelf ? " " + state : "";
+				}
+			}
+			Assert.Equal(new[] { "10 min online: Finish", "30 min online: GetBtn", "60 min online: CoolDown", "90 min online: Limit" }, states);
+			Assert.Matches("^1[45]:[0-5][0-9]$", online.Find("Item_02/CoolDown/Label").GetComponent<UILabel>().text);
+			Assert.Equal("VIP5", online.Find("Item_03/Limit/Level").GetComponent<UISlicedSprite>().spriteName);
+			Assert.Equal("VIP chest x2", online.Find("Item_01/Content/Name").GetComponent<UILabel>().text + " " + online.Find("Item_01/Content/Count").GetComponent<UILabel>().text);
+
+			Session.Click(online.Find("Item_01/GetBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RECIEVE_VIP_ONLINE_PACKAGE { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => online.Find("Item_01/Finish").gameObject.activeSelf && !online.Find("Item_01/GetBtn").gameObject.activeSelf, 10f));
+
+			Transform day = Session.Find(screen, "Main/VipAward/Day");
+			Assert.True(FrameLoop.Run(() => Items(day.Find("Panel/Grid")).Length == 2, 10f));
+			Assert.Equal(new[] { "VIP crown x2", "VIP chest x1" }, Items(day.Find("Panel/Grid")));
+			Assert.Equal("300", day.Find("OldPrice").GetComponent<UILabel>().text);
+			Assert.Equal("240", day.Find("NewPrice").GetComponent<UILabel>().text);
+			Assert.Equal("20% off", day.Find("Discount").GetComponent<UILabel>().text);
+			Assert.False(day.Find("AlreadyBuy").gameObject.activeSelf);
+			Session.Click(day.Find("BuyBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_BUY_VIP_DAY_PACKAGE { 1:103 2:7 }"));
+			Assert.True(FrameLoop.Run(() => day.Find("AlreadyBuy").gameObject.activeSelf, 10f));
+			Assert.False(day.Find("BuyBtn").gameObject.activeSelf);
+
+			Session.Click(day.Find("RightBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_VIP_DAY_PACKAGE { 1:4 2:3 3:-1 }"));
+			Assert.True(FrameLoop.Run(() => day.Find("Title").GetComponent<UISlicedSprite>().spriteName == "VIP4", 10f));
+			Assert.Equal("400", day.Find("OldPrice").GetComponent<UILabel>().text);
+			Assert.False(day.Find("BuyBtn").gameObject.activeSelf);
+			Assert.False(day.Find("AlreadyBuy").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
 		// Job 51: the lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
 		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
 		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
