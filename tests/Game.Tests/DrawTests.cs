@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -386,11 +388,74 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
+		// Job 45 (point shop): the mall (GUIGameMain.OnShop) and its point tab (ShopMainUIEvent.OnClickLv1, first category
+		// 3) ask for the point goods and list the server's two at their point prices. The order button opens the order
+		// screen (GUIOrderCheck), which asks for the orders (CS_QUERY_POINT_ORDER) and lists the server's two by number,
+		// points and state; the failed one's appeal sends its id (CS_POINT_ORDER_APPEAL) and the server's status shows it
+		// appealing. The e-mail button opens the bind screen: an address without a domain is refused and nothing sent; a
+		// right one asks for a code (CS_EMAIL_CHECK_CODE) and the code button counts the ini's 120 s down by one each
+		// real second; the bind button, locked for 3 s after opening, sends the typed code and the address
+		// (CS_BIND_EMAIL), and the server's success closes the screen.
+		[Fact]
+		public void PointShop_ListsTheOrdersAppealsOneAndBindsTheEmail()
+		{
+			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnShop", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
+			GUIBase shop = DynamicUI.GetInstance().ShopMainUI;
+			Session.Click(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button3").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 2:False 3:3 ")), 10f));
+			ShopMainUIEvent[] goods = null;
+			Assert.True(FrameLoop.Run(() => (goods = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+			Assert.Equal(new[] { "200", "800" }, goods.OrderBy(e => e.mMallItem.ItemId).Select(e => e.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text).ToArray());
+
+			Session.Click(Session.Find(shop, "Main/BottomButton/OrderInfo").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_POINT_ORDER"));
+			GUIBase orders = null;
+			UIOrderCheckInfo[] rows = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(orders = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.Score_Mall_OrderaInfo), "Main/Panel") != null && (rows = Session.Find(orders, "Main/Panel").GetComponentsInChildren<UIOrderCheckInfo>()).Length == 2, 10f));
+			Func<UIOrderCheckInfo, string> row = r => r.transform.Find("InfoGroup/Number").GetComponent<UILabel>().text + " " + r.transform.Find("InfoGroup/Price").GetComponent<UILabel>().text
+				+ " " + r.transform.Find("InfoGroup/State").GetComponent<UILabel>().text + (r.transform.Find("RechargeAgainBtn").gameObject.activeSelf ? " appeal" : "");
+			Assert.Equal(new[] { "2001 200 Done", "2002 800 Failed appeal" }, rows.Select(row).OrderBy(t => t).ToArray());
+			Session.Click(rows.Single(r => row(r).StartsWith("2002")).transform.Find("RechargeAgainBtn/Button").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_POINT_ORDER_APPEAL { 1:2002 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(orders, "Main/Panel").GetComponentsInChildren<UIOrderCheckInfo>().Select(row).Contains("2002 800 Appealing"), 10f));
+			Session.Click(Session.Find(orders, "Main/CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => !orders.IsCreate(), 5f));
+
+			Session.Press(Session.Find(shop, "Main/BottomButton/MailButton").gameObject);
+			GUIBase bind = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(bind = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.Score_Mall_BindMail), "Main/Mail/CodeBtn") != null, 10f));
+			GameObject mail = Session.Find(bind, "Main/Mail/MailInput/Input").gameObject, codeButton = Session.Find(bind, "Main/Mail/CodeBtn").gameObject;
+			Session.Type(mail, "dancer");
+			Session.Click(codeButton);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Please enter a valid e-mail address."), 5f));
+			Session.Type(mail, "dancer@example.com");
+			Session.Press(codeButton);
+			Assert.True(Session.ServerLogged("recv CS_EMAIL_CHECK_CODE { 1:\"dancer@example.com\" }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_EMAIL_CHECK_CODE"));
+			UILabel countdown = Session.Find(bind, "Main/Mail/CodeBtn/Tips").GetComponent<UILabel>();
+			Assert.Equal("120", countdown.text);
+			Assert.True(FrameLoop.Run(() => countdown.text == "119", 3f));
+			Assert.False(codeButton.GetComponent<BoxCollider>().enabled);
+
+			Session.Type(Session.Find(bind, "Main/Mail/CodeInput/Input").gameObject, "4321");
+			GameObject bindButton = Session.Find(bind, "Main/OKButton").gameObject;
+			Assert.True(FrameLoop.Run(() => bindButton.GetComponent<BoxCollider>().enabled, 5f));
+			Session.Click(bindButton);
+			Assert.True(Session.ServerLogged("recv CS_BIND_EMAIL { 1:\"4321\" 2:\"dancer@example.com\" }"));
+			Assert.True(FrameLoop.Run(() => !bind.IsCreate(), 10f));
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
 		// Job 51: the lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
 		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
 		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
-		// button adds a share up to the player's limit and once more is refused with a box, and the buy sends the
-		// shares (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated.
+		// button adds a share up to the player's limit and once more is refused with a box naming the next VIP level
+		// (vipprivilege has levels above the player's), and the buy sends the shares (CS_DEPOSER: position, count,
+		// period); the server's result is told and the item's row updated.
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -419,7 +484,7 @@ namespace Game.Tests
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("4", buy.Find("Price").GetComponent<UILabel>().text);
 			Session.Click(buy.Find("AddBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("You hold all the shares you may buy."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You hold 2 shares; VIP1 may buy more."), 5f));
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 
 			Session.Click(buy.Find("BuyBtn").gameObject);
