@@ -7,7 +7,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json;
+	// 44's VIP prizes and packages and 45's point shop from data/replies-vip.json after the top-up group's replies.
 	public class DrawTests
 	{
 		// The lottery screen as the lobby's egg button opens it (GUIGameMain.OnClickLottery): the server's default egg
