@@ -1,11 +1,14 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json.
+	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json;
+	// 44's VIP prizes and packages and 45's point shop from data/replies-vip.json after the top-up group's replies.
 	public class DrawTests
 	{
 		// The lottery screen as the lobby's egg button opens it (GUIGameMain.OnClickLottery): the server's default egg
@@ -263,11 +266,197 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
+		// The top-up screen as the lobby's VIP button opens it (GUIGameMain.OnClickVipBtn: the VIP tab chosen), with
+		// data/replies-vip.json answering the VIP messages after the top-up group's replies.
+		static GUIBase OpenVip()
+		{
+			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
+			Session.Click(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/TopRight/BtnGroup/VIPBtn").gameObject);
+			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Vip") != null, 10f));
+			return screen;
+		}
+
+		// The names and counts of a grid's items, in order.
+		static string[] Items(Transform grid)
+		{
+			List<string> items = new List<string>();
+			for (int i = 0; i < grid.childCount; i++)
+			{
+				Transform item = grid.GetChild(i);
+				if (item.gameObject.activeSelf)
+				{
+					items.Add(item.Find("Name").GetComponent<UILabel>().text + " " + item.Find("Count").GetComponent<UILabel>().text);
+				}
+			}
+			return items.ToArray();
+		}
+
+		// Job 44 (level prizes): the VIP tab asks for the prizes of the player's level (CS_VIP_LEVEL_PRIZE, VIP 3) and
+		// lists the server's two; the level is in the login's claimable list (SC_VIP_PRIZE_UPDATE), so the claim sends
+		// CS_GET_VIP_LEVEL_PRIZE and the server's result is told, the button then reading "Claimed". The next level's
+		// prizes are asked for and shown, but VIP 4 is not reached: its claim button is disabled and sends nothing.
+		[Fact]
+		public void VipLevelPrize_ListsTheLevelsPrizesAndClaimsOnlyAReachedLevel()
+		{
+			GUIBase screen = OpenVip();
+			Session.Press(Session.Find(screen, "Main/Tabs/Vip").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_VIP_LEVEL_PRIZE { 1:3 }"));
+			Transform grid = Session.Find(screen, "Main/Vip/Awards/Grid");
+			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2, 10f));
+			Assert.Equal(new[] { "VIP crown x1", "VIP chest x2" }, Items(grid));
+			Assert.Equal("VIP3", Session.Find(screen, "Main/Vip/Level").GetComponent<UISprite>().spriteName);
+			Transform claim = Session.Find(screen, "Main/Vip/GetBtn");
+			Assert.Equal("Claim", claim.Find("Label").GetComponent<UILabel>().text);
+
+			Session.Click(claim.gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_GET_VIP_LEVEL_PRIZE { 1:3 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Prize claimed!"), 10f));
+			Assert.Equal("Claimed", claim.Find("Label").GetComponent<UILabel>().text);
+
+			Session.Click(Session.Find(screen, "Main/Vip/NextBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_VIP_LEVEL_PRIZE { 1:4 }"));
+			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2 && Items(grid)[0] == "VIP crown x3", 10f));
+			Assert.Equal("VIP4", Session.Find(screen, "Main/Vip/Level").GetComponent<UISprite>().spriteName);
+			Assert.Equal(UIStateContents.State.Disable, claim.GetComponent<UITabcrtlContents>().NowState);
+			Session.Press(claim.gameObject);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_VIP_LEVEL_PRIZE { 1:4 }"));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 44 (online and day packages): the VIP-award tab asks for the online packages (CS_VIP_ONLINE_PACKAGE) and
+		// for the day package of the player's level and today's weekday (CS_REQ_VIP_DAY_PACKAGE: VIP 3, weekday, no
+		// cached version). With 45 minutes online (TotalTime ms) the 10-minute package shows taken, the 30-minute one
+		// its claim button, the 60-minute one the 15 minutes left (NeedOnlineMin × 60000 − TotalTime) and the VIP 5 one
+		// its level; the claim sends the package's id and the server's status marks it taken. The day package lists
+		// its two prizes at today's discount (300 at 80 %: 240, shown as 20 % off); the buy asks first, then sends the
+		// package's id and version, and the server's status shows it bought. VIP 4's package is not for sale at VIP 3.
+		[Fact]
+		public void VipPackages_ClaimsTheOnlinePackageAndBuysTodaysDayPackage()
+		{
+			GUIBase screen = OpenVip();
+			int asked = Session.ServerLogCount("recv CS_VIP_ONLINE_PACKAGE");
+			Session.Press(Session.Find(screen, "Main/Tabs/VipAward").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_VIP_ONLINE_PACKAGE") > asked, 10f));
+			Assert.True(Session.ServerLogged("recv CS_REQ_VIP_DAY_PACKAGE { 1:3 2:" + (int)System.DateTime.Now.DayOfWeek + " 3:-1 }"));
+			Transform online = Session.Find(screen, "Main/VipAward/Online/Grid");
+			Assert.True(FrameLoop.Run(() => online.childCount == 4, 10f));
+			string[] states = new string[4];
+			for (int i = 0; i < 4; i++)
+			{
+				Transform item = online.Find("Item_0" + i);
+				states[i] = item.Find("Need").GetComponent<UILabel>().text + ":";
+				foreach (string state in new[] { "Finish", "GetBtn", "CoolDown", "Limit" })
+				{
+					states[i] += item.Find(state).gameObject.activeSelf ? " " + state : "";
+				}
+			}
+			Assert.Equal(new[] { "10 min online: Finish", "30 min online: GetBtn", "60 min online: CoolDown", "90 min online: Limit" }, states);
+			Assert.Matches("^1[45]:[0-5][0-9]$", online.Find("Item_02/CoolDown/Label").GetComponent<UILabel>().text);
+			Assert.Equal("VIP5", online.Find("Item_03/Limit/Level").GetComponent<UISlicedSprite>().spriteName);
+			Assert.Equal("VIP chest x2", online.Find("Item_01/Content/Name").GetComponent<UILabel>().text + " " + online.Find("Item_01/Content/Count").GetComponent<UILabel>().text);
+
+			Session.Click(online.Find("Item_01/GetBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RECIEVE_VIP_ONLINE_PACKAGE { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => online.Find("Item_01/Finish").gameObject.activeSelf && !online.Find("Item_01/GetBtn").gameObject.activeSelf, 10f));
+
+			Transform day = Session.Find(screen, "Main/VipAward/Day");
+			Assert.True(FrameLoop.Run(() => Items(day.Find("Panel/Grid")).Length == 2, 10f));
+			Assert.Equal(new[] { "VIP crown x2", "VIP chest x1" }, Items(day.Find("Panel/Grid")));
+			Assert.Equal("300", day.Find("OldPrice").GetComponent<UILabel>().text);
+			Assert.Equal("240", day.Find("NewPrice").GetComponent<UILabel>().text);
+			Assert.Equal("20% off", day.Find("Discount").GetComponent<UILabel>().text);
+			Assert.False(day.Find("AlreadyBuy").gameObject.activeSelf);
+			Session.Click(day.Find("BuyBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_BUY_VIP_DAY_PACKAGE { 1:103 2:7 }"));
+			Assert.True(FrameLoop.Run(() => day.Find("AlreadyBuy").gameObject.activeSelf, 10f));
+			Assert.False(day.Find("BuyBtn").gameObject.activeSelf);
+
+			Session.Click(day.Find("RightBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_VIP_DAY_PACKAGE { 1:4 2:3 3:-1 }"));
+			Assert.True(FrameLoop.Run(() => day.Find("Title").GetComponent<UISlicedSprite>().spriteName == "VIP4", 10f));
+			Assert.Equal("400", day.Find("OldPrice").GetComponent<UILabel>().text);
+			Assert.False(day.Find("BuyBtn").gameObject.activeSelf);
+			Assert.False(day.Find("AlreadyBuy").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 45 (point shop): the mall (GUIGameMain.OnShop) and its point tab (ShopMainUIEvent.OnClickLv1, first category
+		// 3) ask for the point goods and list the server's two at their point prices. The order button opens the order
+		// screen (GUIOrderCheck), which asks for the orders (CS_QUERY_POINT_ORDER) and lists the server's two by number,
+		// points and state; the failed one's appeal sends its id (CS_POINT_ORDER_APPEAL) and the server's status shows it
+		// appealing. The e-mail button opens the bind screen: an address without a domain is refused and nothing sent; a
+		// right one asks for a code (CS_EMAIL_CHECK_CODE) and the code button counts the ini's 120 s down by one each
+		// real second; the bind button, locked for 3 s after opening, sends the typed code and the address
+		// (CS_BIND_EMAIL), and the server's success closes the screen.
+		[Fact]
+		public void PointShop_ListsTheOrdersAppealsOneAndBindsTheEmail()
+		{
+			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnShop", null);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
+			GUIBase shop = DynamicUI.GetInstance().ShopMainUI;
+			Session.Click(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button3").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 2:False 3:3 ")), 10f));
+			ShopMainUIEvent[] goods = null;
+			Assert.True(FrameLoop.Run(() => (goods = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+			Assert.Equal(new[] { "200", "800" }, goods.OrderBy(e => e.mMallItem.ItemId).Select(e => e.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text).ToArray());
+
+			Session.Click(Session.Find(shop, "Main/BottomButton/OrderInfo").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_POINT_ORDER"));
+			GUIBase orders = null;
+			UIOrderCheckInfo[] rows = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(orders = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.Score_Mall_OrderaInfo), "Main/Panel") != null && (rows = Session.Find(orders, "Main/Panel").GetComponentsInChildren<UIOrderCheckInfo>()).Length == 2, 10f));
+			Func<UIOrderCheckInfo, string> row = r => r.transform.Find("InfoGroup/Number").GetComponent<UILabel>().text + " " + r.transform.Find("InfoGroup/Price").GetComponent<UILabel>().text
+				+ " " + r.transform.Find("InfoGroup/State").GetComponent<UILabel>().text + (r.transform.Find("RechargeAgainBtn").gameObject.activeSelf ? " appeal" : "");
+			Assert.Equal(new[] { "2001 200 Done", "2002 800 Failed appeal" }, rows.Select(row).OrderBy(t => t).ToArray());
+			Session.Click(rows.Single(r => row(r).StartsWith("2002")).transform.Find("RechargeAgainBtn/Button").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_POINT_ORDER_APPEAL { 1:2002 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(orders, "Main/Panel").GetComponentsInChildren<UIOrderCheckInfo>().Select(row).Contains("2002 800 Appealing"), 10f));
+			Session.Click(Session.Find(orders, "Main/CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => !orders.IsCreate(), 5f));
+
+			Session.Press(Session.Find(shop, "Main/BottomButton/MailButton").gameObject);
+			GUIBase bind = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(bind = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.Score_Mall_BindMail), "Main/Mail/CodeBtn") != null, 10f));
+			GameObject mail = Session.Find(bind, "Main/Mail/MailInput/Input").gameObject, codeButton = Session.Find(bind, "Main/Mail/CodeBtn").gameObject;
+			Session.Type(mail, "dancer");
+			Session.Click(codeButton);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Please enter a valid e-mail address."), 5f));
+			Session.Type(mail, "dancer@example.com");
+			Session.Press(codeButton);
+			Assert.True(Session.ServerLogged("recv CS_EMAIL_CHECK_CODE { 1:\"dancer@example.com\" }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_EMAIL_CHECK_CODE"));
+			UILabel countdown = Session.Find(bind, "Main/Mail/CodeBtn/Tips").GetComponent<UILabel>();
+			Assert.Equal("120", countdown.text);
+			Assert.True(FrameLoop.Run(() => countdown.text == "119", 3f));
+			Assert.False(codeButton.GetComponent<BoxCollider>().enabled);
+
+			Session.Type(Session.Find(bind, "Main/Mail/CodeInput/Input").gameObject, "4321");
+			GameObject bindButton = Session.Find(bind, "Main/OKButton").gameObject;
+			Assert.True(FrameLoop.Run(() => bindButton.GetComponent<BoxCollider>().enabled, 5f));
+			Session.Click(bindButton);
+			Assert.True(Session.ServerLogged("recv CS_BIND_EMAIL { 1:\"4321\" 2:\"dancer@example.com\" }"));
+			Assert.True(FrameLoop.Run(() => !bind.IsCreate(), 10f));
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
 		// Job 51: the lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
 		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
 		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
-		// button adds a share up to the player's limit and once more is refused with a box, and the buy sends the
-		// shares (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated.
+		// button adds a share up to the player's limit and once more is refused with a box naming the next VIP level
+		// (vipprivilege has levels above the player's), and the buy sends the shares (CS_DEPOSER: position, count,
+		// period); the server's result is told and the item's row updated.
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -296,7 +485,7 @@ namespace Game.Tests
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("4", buy.Find("Price").GetComponent<UILabel>().text);
 			Session.Click(buy.Find("AddBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("You hold all the shares you may buy."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You hold 2 shares; VIP1 may buy more."), 5f));
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 
 			Session.Click(buy.Find("BuyBtn").gameObject);
