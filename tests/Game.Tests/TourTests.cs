@@ -235,6 +235,75 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP") == 2, 10f));
 		}
 
+		// The lobby's improvise button (MainUIButtonEvent.OnOpenImpromptu, RandomTaskManager.openAndCloseHandler) opens
+		// the screen, on the server's task info the first time; a user still on it (after the test before) goes on there.
+		static GUIRandomTask OpenImprovise()
+		{
+			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			if (RandomTaskManager.getInstance().panel == null)
+			{
+				RandomTaskManager.getInstance().openAndCloseHandler();
+			}
+			return Shown<GUIRandomTask>(GUIDefines.UI_ASSET_ID.RandomTaskUI);
+		}
 
+		// Job 26: the improvise screen opens on the server's task info (plays left, coupons, the current task with
+		// its table name); the skip button asks to pay the first config row's price and the user's OK passes the
+		// task; the buy button asks the server's price for more plays, and the user's OK buys them.
+		[Fact]
+		public void Improvise_QuickPassAtTheFirstRowsPriceAndBuyPlays()
+		{
+			GUIRandomTask screen = OpenImprovise();
+			RandomTaskManager tasks = RandomTaskManager.getInstance();
+			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_INFO"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Num").GetComponent<UILabel>().text == "2", 10f));
+			Assert.Equal("150", Session.Find(screen, "Main/Coupon").GetComponent<UILabel>().text);
+			Assert.Equal(2001, tasks.mCurrSelectTaskData.mCourTaskData.CourseId);
+			Assert.Equal("Crowd pleaser", screen.mRandomTaskSubPanel.mName.text);
+
+			Session.Click(Session.Find(screen, "Main/QuickPass").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Skip this task for 25 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUICK_PASS_IMPROVISE_TASK"));
+			Assert.True(FrameLoop.Run(() => tasks.mCurrSelectTaskData == null, 10f));
+
+			Session.Click(Session.Find(screen, "Main/BuyTimes").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_PLAY_COUNT { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Buy 2 plays for 30 coins? Bought today: 1" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_PLAY_COUNT { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Num").GetComponent<UILabel>().text == "4", 10f));
+		}
+
+		// Job 27: the improvise screen's shop button asks for the shop, whose items are named and priced by the
+		// item table; an item in stock is bought and then shows sold out, a sold-out one is not sent. The reset
+		// first asks its price (status 0), the user's OK pays (status 1), and every item is back in stock.
+		[Fact]
+		public void ImproviseShop_BuysAnItemInStockAndResetsAtTheServersPrice()
+		{
+			Session.Click(Session.Find(OpenImprovise(), "Main/Shop").gameObject);
+			RandomTaskShopManager shop = RandomTaskShopManager.getInstance();
+			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_SHOP"));
+			GUIRandomTaskShop screen = Shown<GUIRandomTaskShop>(GUIDefines.UI_ASSET_ID.RandomTaskShopUI);
+			Assert.True(FrameLoop.Run(() => screen.mPanelList.Count > 0, 10f));
+			Assert.Equal(new int[] { 701, 702 }, shop.mItemList.Select(i => i.mId));
+			List<ShopSubItem> items = screen.mPanelList[0].mShopSubItemList;
+			Assert.Equal("Spark Badge", items[0].mItemNameLabel.text);
+			Assert.Equal("30", items[0].mPriceLabel.text);
+			Assert.Equal("Echo Mic", items[1].mItemNameLabel.text);
+
+			Session.Click(items[1].mEvent.gameObject);
+			Session.Click(items[0].mEvent.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_SHOP_ITEM { 1:4 2:701 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_BUY_IMPROVISE_SHOP_ITEM"));
+			Assert.True(FrameLoop.Run(() => shop.mItemList[0].mCost == 0, 10f));
+
+			Session.Click(Session.Find(screen, "Main/Refresh").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_RESET_IMPROVISE_SHOP { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 70 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_RESET_IMPROVISE_SHOP { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => shop.mItemList.All(i => i.mCost == 1), 10f));
+		}
 	}
 }
