@@ -12,7 +12,7 @@ public class AvatarTryOn
     private LoadingWaitEvent m_loadingWaitEvt;
     private float m_fVisableLoadAssetTimeOut;
     private List<int> m_tryOnList = new List<int>();
-    private PlayerWardrobeEquip m_PlayerWardrobeEquip;
+    private PlayerWardrobeEquip m_PlayerWardrobeEquip = new PlayerWardrobeEquip();
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DancePlayer getDancePlayer()
     {

@@ -29,7 +29,7 @@ public class GUISynth : GUIBase
     public SynthPanel synthPanel => m_synthPanel;
     public EvolutionPanel evolutionPanel => m_evolutionPanel;
     public AvatarTryOn avatar => m_avtTryOn;
-    private SynthSystem_UIData m_uiData = null;
+    private SynthSystem_UIData m_uiData = new SynthSystem_UIData();
     private GameObject m_mainPanel = null;
     private SynthPanel m_synthPanel = new SynthPanel();
     private EvolutionPanel m_evolutionPanel = new EvolutionPanel();
@@ -77,6 +77,7 @@ public class GUISynth : GUIBase
     /// The button's int param 1 carries the SynthAction to leave, read with 0 as fallback, so a
     /// missing param closes nothing and only restores the main page.
     /// </summary>
+    [MonoToScriptFunAttribute("GUISynth.OnBackToMainBtn")]
     private void OnBackToMainBtn(MonoToScriptBase MonoParam)
     {
         int actionType = MonoParam.GetUIParam1Int(0);
@@ -177,6 +178,7 @@ public class GUISynth : GUIBase
     /// Opens a sub-panel from the main page: hides the main buttons, then plays the panel in after
     /// the buttons' hide time.
     /// </summary>
+    [MonoToScriptFunAttribute("GUISynth.OnSelectSynthAction")]
     void OnSelectSynthAction(MonoToScriptBase MonoParam)
     {
         int actionType = MonoParam.GetUIParam1Int(0);
@@ -235,6 +237,7 @@ public class GUISynth : GUIBase
         this.SetMainReturnBtnVisible(false);
     }
 
+    [MonoToScriptFunAttribute("GUISynth.OnClickMaterialItem")]
     private void OnClickMaterialItem(MonoToScriptBase MonoParam)
     {
         // Param 1 holds an ItemPrize and param 2 a NumberPrize; param 1 wins when both are set.
@@ -255,6 +258,7 @@ public class GUISynth : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUISynth.OnClickTargetItem")]
     private void OnClickTargetItem(MonoToScriptBase MonoParam)
     {
         if (MonoParam.GetProgramParam1() != null)
@@ -269,6 +273,7 @@ public class GUISynth : GUIBase
     /// <summary>
     /// Reset acts only on the open sub-panel; on the main page it does nothing.
     /// </summary>
+    [MonoToScriptFunAttribute("GUISynth.OnResetAvatarBtn")]
     private void OnResetAvatarBtn(MonoToScriptBase MonoParam)
     {
         if (m_curAction == SynthAction.Synth)

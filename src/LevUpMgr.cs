@@ -356,7 +356,7 @@ public class LevUpMgr
 
     #endregion
 
-    private List<LevupItem> m_lstItems = null;
+    private List<LevupItem> m_lstItems = new List<LevupItem>();
     private static readonly LevUpMgr s_Instance = new LevUpMgr();
     public static LevUpMgr Instance { get { return s_Instance; } }
 

@@ -10,33 +10,33 @@ using UnityEngine;
 /// </summary>
 public class SynthGroupItem_UIData
 {
-    private string itemRedTips_Name;
+    private string itemRedTips_Name = "itemRedTips";
     private UnityEngine.GameObject _itemRedTips;
-    private string itemSelectedBg_Name;
+    private string itemSelectedBg_Name = "itemSelectedBg";
     private UnityEngine.GameObject _itemSelectedBg;
-    private string itemSynthBtn_Name;
+    private string itemSynthBtn_Name = "itemSynthBtn";
     private UnityEngine.GameObject _itemSynthBtn;
-    private string itemSynthBtnAnim_Name;
+    private string itemSynthBtnAnim_Name = "itemSynthBtnAnim";
     private UIAnimation _itemSynthBtnAnim;
-    private string itemSynthInfoTag_Name;
+    private string itemSynthInfoTag_Name = "itemSynthInfoTag";
     private UnityEngine.GameObject _itemSynthInfoTag;
-    private string itemValidDate_Name;
+    private string itemValidDate_Name = "itemValidDate";
     private UIValidDate _itemValidDate;
-    private string synthDayLimitCountGroup_Name;
+    private string synthDayLimitCountGroup_Name = "synthDayLimitCountGroup";
     private UnityEngine.GameObject _synthDayLimitCountGroup;
-    private string synthDayLimitCountLabel_Name;
+    private string synthDayLimitCountLabel_Name = "synthDayLimitCountLabel";
     private UILabel _synthDayLimitCountLabel;
-    private string synthGroupItemContent_Name;
+    private string synthGroupItemContent_Name = "synthGroupItemContent";
     private UIItemContent _synthGroupItemContent;
-    private string synthGroupItemCopy_Name;
+    private string synthGroupItemCopy_Name = "synthGroupItemCopy";
     private UnityEngine.GameObject _synthGroupItemCopy;
-    private string synthItemParamEvt_Name;
+    private string synthItemParamEvt_Name = "synthItemParamEvt";
     private MonoToScriptNoParamEvent _synthItemParamEvt;
-    private string synthTotalLimitCountGroup_Name;
+    private string synthTotalLimitCountGroup_Name = "synthTotalLimitCountGroup";
     private UnityEngine.GameObject _synthTotalLimitCountGroup;
-    private string synthTotalLimitCountLabel_Name;
+    private string synthTotalLimitCountLabel_Name = "synthTotalLimitCountLabel";
     private UILabel _synthTotalLimitCountLabel;
-    private string timeLimitGroupAnim_Name;
+    private string timeLimitGroupAnim_Name = "timeLimitGroupAnim";
     private UIAnimation _timeLimitGroupAnim;
 
     /// <summary>

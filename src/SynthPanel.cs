@@ -26,22 +26,22 @@ public class SynthPanel
     /// <summary>
     /// 日常合成组列表
     /// </summary>
-    private List<SynthSerialGroup> m_daliyGroupList;
+    private List<SynthSerialGroup> m_daliyGroupList = new List<SynthSerialGroup>();
 
     /// <summary>
     /// 活动合成组列表
     /// </summary>
-    private List<SynthSerialGroup> m_activityGroupList;
+    private List<SynthSerialGroup> m_activityGroupList = new List<SynthSerialGroup>();
 
     /// <summary>
     /// VIP合成组列表
     /// </summary>
-    private List<SynthSerialGroup> m_vipGroupList;
+    private List<SynthSerialGroup> m_vipGroupList = new List<SynthSerialGroup>();
 
     /// <summary>
     /// 其他合成组列表
     /// </summary>
-    private List<SynthSerialGroup> m_otherGroupList;
+    private List<SynthSerialGroup> m_otherGroupList = new List<SynthSerialGroup>();
     #endregion
 
     #region Func
@@ -311,6 +311,12 @@ public class SynthPanel
 
         m_uiData.synthActiveGroupCopy_Active = false;
         m_uiData.synthEmptyTipsLabel_Text = string.Empty;
+
+        MonoToScript.GetInstance().RegisterFunction("SynthPanel.OnSelectSynthChannel", OnSelectSynthChannel);
+        MonoToScript.GetInstance().RegisterFunction("SynthPanel.OnSelectSynthItem", OnSelectSynthItem);
+        MonoToScript.GetInstance().RegisterFunction("SynthPanel.ShowDetailPanel", ShowDetailPanel);
+        MonoToScript.GetInstance().RegisterFunction("SynthPanel.OnStartSynth", OnStartSynth);
+        MonoToScript.GetInstance().RegisterFunction("SynthPanel.CloseDetailPanel", CloseDetailPanel);
 
         // 合成详情界面
         m_detailPanel.InitView(m_uiData);
@@ -616,6 +622,12 @@ public class SynthPanel
     public void Destroy()
     {
         ClearPanelList();
+        MonoToScript.GetInstance().UnregisterFunction("SynthPanel.OnSelectSynthChannel");
+        MonoToScript.GetInstance().UnregisterFunction("SynthPanel.OnSelectSynthItem");
+        MonoToScript.GetInstance().UnregisterFunction("SynthPanel.ShowDetailPanel");
+        MonoToScript.GetInstance().UnregisterFunction("SynthPanel.OnStartSynth");
+        MonoToScript.GetInstance().UnregisterFunction("SynthPanel.CloseDetailPanel");
+
         m_detailPanel.Destroy();
     }
     #endregion

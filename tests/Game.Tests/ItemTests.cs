@@ -157,6 +157,53 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
+		// Job 36: the lobby's workshop (GUIGameMain.OnClickSynth) opens the synth screen, whose compose button asks for the
+		// daily compose info; the composeconf serials are listed by order with the server's condition text, their items
+		// with today's count against the daily limit. An item at its daily limit is refused with a tip; another's detail
+		// lists its materials (bag count / need), its start asks first and sends the item, and the server's success
+		// closes the detail and counts one more today.
+		[Fact]
+		public void Synth_ComposesAnItemWithinItsDailyLimit()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO");
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Synth").gameObject);
+			GUISynth synth = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/ComposeBtn") != null, 10f));
+			Session.Click(Session.Find(synth, "Main/ComposeBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO") > asked, 10f));
+			Assert.StartsWith("recv CS_REQ_COMPOSE_INFO { 1:0 ", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_REQ_COMPOSE_INFO")));
+			Transform groups = Session.Find(synth, "Synth/Main/List/Normal");
+			Assert.True(FrameLoop.Run(() => groups.childCount == 2 && Label(groups.GetChild(0), "Limit") != "", 10f));
+			Transform crafts = groups.GetChild(0), keepsakes = groups.GetChild(1);
+			Assert.Equal(new[] { "Everyday crafts", "Three a day, five on weekends" }, new[] { Label(crafts, "Name"), Label(crafts, "Limit") });
+			Assert.Equal(new[] { "Keepsakes", "" }, new[] { Label(keepsakes, "Name"), Label(keepsakes, "Limit") });
+			Transform rose = crafts.Find("Grid").GetChild(0), chocolate = crafts.Find("Grid").GetChild(1);
+			Assert.Equal(new[] { "Rose", "1/3" }, new[] { Label(rose, "Item/Name"), Label(rose, "DayLimit/Count") });
+			Assert.Equal(new[] { "Chocolate", "2/2" }, new[] { Label(chocolate, "Item/Name"), Label(chocolate, "DayLimit/Count") });
+			Assert.Equal("Teddy bear", Label(keepsakes.Find("Grid").GetChild(0), "Item/Name"));
+
+			// The chocolate is at its daily limit: its compose button only tips.
+			Session.Click(chocolate.gameObject);
+			Session.Click(chocolate.Find("SynthBtn").gameObject);
+			Assert.True(Session.TipShown("You have composed this as often as today allows."));
+			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
+
+			Session.Press(rose.gameObject);
+			Session.Press(rose.Find("SynthBtn").gameObject);
+			Transform materials = Session.Find(synth, "Synth/Detail/Grid");
+			Assert.True(FrameLoop.Run(() => Session.Find(synth, "Synth/Detail").gameObject.activeSelf && materials.childCount == 1, 10f));
+			Assert.Equal("Rose", Label(Session.Find(synth, "Synth/Detail"), "Target/Name"));
+			Assert.Equal(new[] { "Star shard", "5/3" }, new[] { Label(materials.GetChild(0), "Name"), Label(materials.GetChild(0), "Count") });
+			Session.Click(Session.Find(synth, "Synth/Detail/Start").gameObject);
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox() && box.Find("TxtMode/Label").GetComponent<UILabel>().text == "Compose Rose?", 15f));
+			Session.Click(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_COMPOSE_ITEM { 1:60001 2:4 }"));
+			Assert.True(FrameLoop.Run(() => Label(rose, "DayLimit/Count") == "2/3", 10f));
+			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
+		}
+
 		// Waits for the lobby's set-up to register its button's handler (a lobby shown again after another main screen
 		// registers them a frame or more after it shows).
 		static void LobbyButton(string handler)
