@@ -885,6 +885,17 @@ public class EvolutionPanel
 		// m_uiData still null.
 		this.AddEvent();
 		this.m_uiData = uiData;
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnclickChannelTab", this.OnclickChannelTab);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnSelectedEvolveItem", this.OnSelectedEvolveItem);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnSelectedEffectItem", this.OnSelectedEffectItem);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnClickLvPreviewBtn", this.OnClickLvPreviewBtn);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnClickHValueBtn", this.OnClickHValueBtn);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnClickSValueBtn", this.OnClickSValueBtn);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnClickBValueBtn", this.OnClickBValueBtn);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.ShowDetailPanel", this.ShowDetailPanel);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnStartEvolve", this.OnStartEvolve);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.ShowResetPanel", this.ShowResetPanel);
+		MonoToScript.GetInstance().RegisterFunction("EvolutionPanel.OnStartReset", this.OnStartReset);
 		this.m_uiData.evoEffectItemCopy_Active = false;
 		this.m_uiData.evoAvtItemCopyGO_Active = false;
 		this.m_uiData.nowEvoTag_Active = false;
@@ -1431,6 +1442,17 @@ public class EvolutionPanel
 	public void Destroy()
 	{
 		this.RemoveEvent();
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnclickChannelTab");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnSelectedEvolveItem");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnSelectedEffectItem");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnClickLvPreviewBtn");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnClickHValueBtn");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnClickSValueBtn");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnClickBValueBtn");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.ShowDetailPanel");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnStartEvolve");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.ShowResetPanel");
+		MonoToScript.GetInstance().UnregisterFunction("EvolutionPanel.OnStartReset");
 		if (this.m_nowEvoIcon != null)
 		{
 			this.m_nowEvoIcon.Delete();

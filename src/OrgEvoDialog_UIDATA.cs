@@ -2,19 +2,19 @@ using UnityEngine;
 
 public class EvoAvtItem_UIData
 {
-	private string canEvoTag_Name;
+	private string canEvoTag_Name = "canEvoTag";
 
 	private GameObject _canEvoTag;
 
-	private string evoAvtItemContent_Name;
+	private string evoAvtItemContent_Name = "evoAvtItemContent";
 
 	private UIItemContent _evoAvtItemContent;
 
-	private string evoAvtItemCopyGO_Name;
+	private string evoAvtItemCopyGO_Name = "evoAvtItemCopyGO";
 
 	private GameObject _evoAvtItemCopyGO;
 
-	private string evoAvtItemParamEvt_Name;
+	private string evoAvtItemParamEvt_Name = "evoAvtItemParamEvt";
 
 	private MonoToScriptNoParamEvent _evoAvtItemParamEvt;
 
@@ -216,25 +216,25 @@ public class EvoAvtItem_UIData
 }
 public class EvoEffectItem_UIData
 {
-	public BaseIconDisplay IconDisplay;
+	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
-	private string evoeffectitem_newTag_Name;
+	private string evoeffectitem_newTag_Name = "evoeffectitem_newTag";
 
 	private GameObject _evoeffectitem_newTag;
 
-	private string evoEffectItemCopy_Name;
+	private string evoEffectItemCopy_Name = "evoEffectItemCopy";
 
 	private GameObject _evoEffectItemCopy;
 
-	private string evoEffectItemIcon_Name;
+	private string evoEffectItemIcon_Name = "evoEffectItemIcon";
 
 	private UITexture _evoEffectItemIcon;
 
-	private string evoEffectItemNameLabel_Name;
+	private string evoEffectItemNameLabel_Name = "evoEffectItemNameLabel";
 
 	private UILabel _evoEffectItemNameLabel;
 
-	private string evoEffectItemParamEvt_Name;
+	private string evoEffectItemParamEvt_Name = "evoEffectItemParamEvt";
 
 	private MonoToScriptNoParamEvent _evoEffectItemParamEvt;
 

@@ -167,9 +167,11 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO");
+			GameObject shown = DynamicUI.GetInstance().SynthUI == null ? null : DynamicUI.GetInstance().SynthUI.GetUIObject();
 			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Synth").gameObject);
 			GUISynth synth = null;
-			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/ComposeBtn") != null, 10f));
+			// A screen shown before is destroyed and loaded anew.
+			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/ComposeBtn") != null && synth.GetUIObject() != shown, 10f));
 			Session.Click(Session.Find(synth, "Main/ComposeBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO") > asked, 10f));
 			Assert.StartsWith("recv CS_REQ_COMPOSE_INFO { 1:0 ", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_REQ_COMPOSE_INFO")));
@@ -202,6 +204,53 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_COMPOSE_ITEM { 1:60001 2:4 }"));
 			Assert.True(FrameLoop.Run(() => Label(rose, "DayLimit/Count") == "2/3", 10f));
 			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
+
+			// The back key leaves the compose panel (its lists cleared) for the screen's buttons, then the screen.
+			synth.OnSystemKeyReturn();
+			Assert.Equal(0, groups.childCount);
+			synth.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 37: the synth screen's evolution button opens the evolution panel; its deco tab lists the bag's evolvable
+		// avatars (baseavatar's evolve level), the first one chosen with the level-1 newevolve effects its part can take.
+		// The evolve button shows the detail and asks the server what the chosen effect costs, which the detail lists;
+		// its start asks first and sends the avatar and effect, and the server's success closes the detail and shows the
+		// effect's level now and its next level's config.
+		[Fact]
+		public void Evolution_EvolvesAnAvatarAtTheServersCost()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
+			GameObject shown = DynamicUI.GetInstance().SynthUI == null ? null : DynamicUI.GetInstance().SynthUI.GetUIObject();
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Synth").gameObject);
+			GUISynth synth = null;
+			// A screen shown before is destroyed and loaded anew.
+			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/EvolutionBtn") != null && synth.GetUIObject() != shown, 10f));
+			Session.Click(Session.Find(synth, "Main/EvolutionBtn").gameObject);
+			Session.Press(Session.Find(synth, "Evolution/Main/Tabs/Deco").gameObject);
+			Transform avatars = Session.Find(synth, "Evolution/Main/AvtList/Grid"), effects = Session.Find(synth, "Evolution/Main/EffectList/Grid");
+			Assert.True(FrameLoop.Run(() => effects.childCount == 2, 10f));
+			Assert.Equal(new[] { "Star Hat", "Moon Wings" }, Enumerable.Range(0, 2).Select(i => Label(avatars.GetChild(i), "Name")));
+			Assert.False(avatars.GetChild(2).gameObject.activeSelf);
+			Assert.Equal(new[] { "Starlight aura", "Moonglow aura" }, Enumerable.Range(0, 2).Select(i => Label(effects.GetChild(i), "Name")));
+
+			Session.Click(Session.Find(synth, "Evolution/Main/Go").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_EVOLVE_COST_PRE_VIEW { 1:805 2:101 }"));
+			Transform detail = Session.Find(synth, "Evolution/Detail");
+			Assert.True(FrameLoop.Run(() => detail.gameObject.activeSelf && detail.Find("Grid").childCount == 1, 10f));
+			Assert.Equal("Evolve level now: 0", Label(detail, "Info"));
+			Assert.Equal(new[] { "Star shard", "5/2" }, new[] { Label(detail.Find("Grid").GetChild(0), "Name"), Label(detail.Find("Grid").GetChild(0), "Count") });
+			Session.Click(detail.Find("Start").gameObject);
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox() && box.Find("TxtMode/Label").GetComponent<UILabel>().text == "Evolving binds the item.\n\nEvolve Star Hat?", 15f));
+			Session.Click(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_EVOLVE_ITEM { 1:4 2:805 3:{ 1:101 2:0 3:0 4:0 5:1 } }"));
+			Transform upgrade = Session.Find(synth, "Evolution/Main/Upgrade");
+			Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf && upgrade.gameObject.activeSelf, 10f));
+			Assert.Equal(new[] { "Starlight", "1", "Starlight II", "2" }, new[] { Label(upgrade, "Now/Name"), Label(upgrade, "Now/Lv"), Label(upgrade, "Next/Name"), Label(upgrade, "Next/Lv") });
+			synth.OnSystemKeyReturn();
+			synth.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Waits for the lobby's set-up to register its button's handler (a lobby shown again after another main screen
