@@ -42,7 +42,7 @@ public class EvolutionResetPanel
     /// <summary>
     /// 物品列表
     /// </summary>
-    private List<SynthGridItem> m_itemList;
+    private List<SynthGridItem> m_itemList = new List<SynthGridItem>();
 
     #endregion
 

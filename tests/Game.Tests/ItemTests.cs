@@ -216,7 +216,8 @@ namespace Game.Tests
 		// avatars (baseavatar's evolve level), the first one chosen with the level-1 newevolve effects its part can take.
 		// The evolve button shows the detail and asks the server what the chosen effect costs, which the detail lists;
 		// its start asks first and sends the avatar and effect, and the server's success closes the detail and shows the
-		// effect's level now and its next level's config.
+		// effect's level now and its next level's config; a reset lists what the server returns and takes the avatar
+		// back to level 0.
 		[Fact]
 		public void Evolution_EvolvesAnAvatarAtTheServersCost()
 		{
@@ -248,6 +249,18 @@ namespace Game.Tests
 			Transform upgrade = Session.Find(synth, "Evolution/Main/Upgrade");
 			Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf && upgrade.gameObject.activeSelf, 10f));
 			Assert.Equal(new[] { "Starlight", "1", "Starlight II", "2" }, new[] { Label(upgrade, "Now/Name"), Label(upgrade, "Now/Lv"), Label(upgrade, "Next/Name"), Label(upgrade, "Next/Lv") });
+
+			// The evolved avatar's reset button asks what a reset returns, which the reset panel lists; its start sends
+			// the avatar, and the server's success takes it back to level 0: the level-1 effects show again.
+			Session.Press(Session.Find(synth, "Evolution/Main/Reset").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_EVOLVE_RESET_PRE_VIEW { 1:805 }"));
+			Transform reset = Session.Find(synth, "Evolution/ResetPanel");
+			Assert.True(FrameLoop.Run(() => reset.gameObject.activeSelf && reset.Find("Grid").childCount == 1, 10f));
+			Assert.Equal(new[] { "Star shard", "1" }, new[] { Label(reset.Find("Grid").GetChild(0), "Name"), Label(reset.Find("Grid").GetChild(0), "Count") });
+			Session.Click(reset.Find("Start").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_EVOLVE_RESET { 1:805 }"));
+			Assert.True(FrameLoop.Run(() => !reset.gameObject.activeSelf && !upgrade.gameObject.activeSelf && effects.gameObject.activeInHierarchy, 10f));
+			Assert.Equal(0, Bag.Instance.AvatarItemList.Find(a => a.ID == 805).evoDiyData.EvoLv);
 			synth.OnSystemKeyReturn();
 			synth.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
