@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's item screens (jobs 5's rename card, 38 to 41 and 46), answered from data/replies-items.json.
+	// The lobby's item screens (jobs 5's rename card, 36 to 41 and 46), answered from data/replies-items.json.
 	public class ItemTests
 	{
 		// Job 41: the mall asks for its version and the first page of the selected category; the page's two items (a
