@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's item screens (jobs 5's rename card, 38 to 41 and 46), answered from data/replies-items.json.
+	// The lobby's item screens (jobs 5's rename card, 36 to 41 and 46), answered from data/replies-items.json.
 	public class ItemTests
 	{
 		// Job 41: the mall asks for its version and the first page of the selected category; the page's two items (a
@@ -155,6 +155,115 @@ namespace Game.Tests
 
 			Session.Press(Session.Find(screen, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		// Job 36: the lobby's workshop (GUIGameMain.OnClickSynth) opens the synth screen, whose compose button asks for the
+		// daily compose info; the composeconf serials are listed by order with the server's condition text, their items
+		// with today's count against the daily limit. An item at its daily limit is refused with a tip; another's detail
+		// lists its materials (bag count / need), its start asks first and sends the item, and the server's success
+		// closes the detail and counts one more today.
+		[Fact]
+		public void Synth_ComposesAnItemWithinItsDailyLimit()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
+			int asked = Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO");
+			GameObject shown = DynamicUI.GetInstance().SynthUI == null ? null : DynamicUI.GetInstance().SynthUI.GetUIObject();
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Synth").gameObject);
+			GUISynth synth = null;
+			// A screen shown before is destroyed and loaded anew.
+			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/ComposeBtn") != null && synth.GetUIObject() != shown, 10f));
+			Session.Click(Session.Find(synth, "Main/ComposeBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO") > asked, 10f));
+			Assert.StartsWith("recv CS_REQ_COMPOSE_INFO { 1:0 ", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_REQ_COMPOSE_INFO")));
+			Transform groups = Session.Find(synth, "Synth/Main/List/Normal");
+			Assert.True(FrameLoop.Run(() => groups.childCount == 2 && Label(groups.GetChild(0), "Limit") != "", 10f));
+			Transform crafts = groups.GetChild(0), keepsakes = groups.GetChild(1);
+			Assert.Equal(new[] { "Everyday crafts", "Three a day, five on weekends" }, new[] { Label(crafts, "Name"), Label(crafts, "Limit") });
+			Assert.Equal(new[] { "Keepsakes", "" }, new[] { Label(keepsakes, "Name"), Label(keepsakes, "Limit") });
+			Transform rose = crafts.Find("Grid").GetChild(0), chocolate = crafts.Find("Grid").GetChild(1);
+			Assert.Equal(new[] { "Rose", "1/3" }, new[] { Label(rose, "Item/Name"), Label(rose, "DayLimit/Count") });
+			Assert.Equal(new[] { "Chocolate", "2/2" }, new[] { Label(chocolate, "Item/Name"), Label(chocolate, "DayLimit/Count") });
+			Assert.Equal("Teddy bear", Label(keepsakes.Find("Grid").GetChild(0), "Item/Name"));
+
+			// The chocolate is at its daily limit: its compose button only tips.
+			Session.Click(chocolate.gameObject);
+			Session.Click(chocolate.Find("SynthBtn").gameObject);
+			Assert.True(Session.TipShown("You have composed this as often as today allows."));
+			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
+
+			Session.Press(rose.gameObject);
+			Session.Press(rose.Find("SynthBtn").gameObject);
+			Transform materials = Session.Find(synth, "Synth/Detail/Grid");
+			Assert.True(FrameLoop.Run(() => Session.Find(synth, "Synth/Detail").gameObject.activeSelf && materials.childCount == 1, 10f));
+			Assert.Equal("Rose", Label(Session.Find(synth, "Synth/Detail"), "Target/Name"));
+			Assert.Equal(new[] { "Star shard", "5/3" }, new[] { Label(materials.GetChild(0), "Name"), Label(materials.GetChild(0), "Count") });
+			Session.Click(Session.Find(synth, "Synth/Detail/Start").gameObject);
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox() && box.Find("TxtMode/Label").GetComponent<UILabel>().text == "Compose Rose?", 15f));
+			Session.Click(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_COMPOSE_ITEM { 1:60001 2:4 }"));
+			Assert.True(FrameLoop.Run(() => Label(rose, "DayLimit/Count") == "2/3", 10f));
+			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
+
+			// The back key leaves the compose panel (its lists cleared) for the screen's buttons, then the screen.
+			synth.OnSystemKeyReturn();
+			Assert.Equal(0, groups.childCount);
+			synth.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 37: the synth screen's evolution button opens the evolution panel; its deco tab lists the bag's evolvable
+		// avatars (baseavatar's evolve level), the first one chosen with the level-1 newevolve effects its part can take.
+		// The evolve button shows the detail and asks the server what the chosen effect costs, which the detail lists;
+		// its start asks first and sends the avatar and effect, and the server's success closes the detail and shows the
+		// effect's level now and its next level's config; a reset lists what the server returns and takes the avatar
+		// back to level 0.
+		[Fact]
+		public void Evolution_EvolvesAnAvatarAtTheServersCost()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
+			GameObject shown = DynamicUI.GetInstance().SynthUI == null ? null : DynamicUI.GetInstance().SynthUI.GetUIObject();
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Synth").gameObject);
+			GUISynth synth = null;
+			// A screen shown before is destroyed and loaded anew.
+			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/EvolutionBtn") != null && synth.GetUIObject() != shown, 10f));
+			Session.Click(Session.Find(synth, "Main/EvolutionBtn").gameObject);
+			Session.Press(Session.Find(synth, "Evolution/Main/Tabs/Deco").gameObject);
+			Transform avatars = Session.Find(synth, "Evolution/Main/AvtList/Grid"), effects = Session.Find(synth, "Evolution/Main/EffectList/Grid");
+			Assert.True(FrameLoop.Run(() => effects.childCount == 2, 10f));
+			Assert.Equal(new[] { "Star Hat", "Moon Wings" }, Enumerable.Range(0, 2).Select(i => Label(avatars.GetChild(i), "Name")));
+			Assert.False(avatars.GetChild(2).gameObject.activeSelf);
+			Assert.Equal(new[] { "Starlight aura", "Moonglow aura" }, Enumerable.Range(0, 2).Select(i => Label(effects.GetChild(i), "Name")));
+
+			Session.Click(Session.Find(synth, "Evolution/Main/Go").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_EVOLVE_COST_PRE_VIEW { 1:805 2:101 }"));
+			Transform detail = Session.Find(synth, "Evolution/Detail");
+			Assert.True(FrameLoop.Run(() => detail.gameObject.activeSelf && detail.Find("Grid").childCount == 1, 10f));
+			Assert.Equal("Evolve level now: 0", Label(detail, "Info"));
+			Assert.Equal(new[] { "Star shard", "5/2" }, new[] { Label(detail.Find("Grid").GetChild(0), "Name"), Label(detail.Find("Grid").GetChild(0), "Count") });
+			Session.Click(detail.Find("Start").gameObject);
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox() && box.Find("TxtMode/Label").GetComponent<UILabel>().text == "Evolving binds the item.\n\nEvolve Star Hat?", 15f));
+			Session.Click(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_EVOLVE_ITEM { 1:4 2:805 3:{ 1:101 2:0 3:0 4:0 5:1 } }"));
+			Transform upgrade = Session.Find(synth, "Evolution/Main/Upgrade");
+			Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf && upgrade.gameObject.activeSelf, 10f));
+			Assert.Equal(new[] { "Starlight", "1", "Starlight II", "2" }, new[] { Label(upgrade, "Now/Name"), Label(upgrade, "Now/Lv"), Label(upgrade, "Next/Name"), Label(upgrade, "Next/Lv") });
+
+			// The evolved avatar's reset button asks what a reset returns, which the reset panel lists; its start sends
+			// the avatar, and the server's success takes it back to level 0: the level-1 effects show again.
+			Session.Press(Session.Find(synth, "Evolution/Main/Reset").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_EVOLVE_RESET_PRE_VIEW { 1:805 }"));
+			Transform reset = Session.Find(synth, "Evolution/ResetPanel");
+			Assert.True(FrameLoop.Run(() => reset.gameObject.activeSelf && reset.Find("Grid").childCount == 1, 10f));
+			Assert.Equal(new[] { "Star shard", "1" }, new[] { Label(reset.Find("Grid").GetChild(0), "Name"), Label(reset.Find("Grid").GetChild(0), "Count") });
+			Session.Click(reset.Find("Start").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_EVOLVE_RESET { 1:805 }"));
+			Assert.True(FrameLoop.Run(() => !reset.gameObject.activeSelf && !upgrade.gameObject.activeSelf && effects.gameObject.activeInHierarchy, 10f));
+			Assert.Equal(0, Bag.Instance.AvatarItemList.Find(a => a.ID == 805).evoDiyData.EvoLv);
+			synth.OnSystemKeyReturn();
+			synth.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Waits for the lobby's set-up to register its button's handler (a lobby shown again after another main screen
