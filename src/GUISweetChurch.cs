@@ -54,6 +54,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_RETURN_CHURCH)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnReturnChurch")]
     void OnReturnChurch(MonoToScriptBase MonoParam)
 	{
         if (m_UIData != null)
@@ -88,6 +89,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_SELECT_WEDING_ROO)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnSelectWeddingRoom")]
     void OnSelectWeddingRoom(MonoToScriptBase MonoParam)
 	{
 		if (selWeddingRoom_Item != null)
@@ -135,6 +137,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_SELECT_DYNAMIC)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnSelectDynamic")]
     void OnSelectDynamic(MonoToScriptBase MonoParam)
 	{
 		if (selDynamic_Item != null && selDynamic_Item.ChurchItemBtnSelected != null)
@@ -258,6 +261,7 @@ public class GUISweetChurch : GUIBase
     }
 
     [MessageHandle(GUISweetChurchMsgID.ON_WISH_BTN_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnWish")]
     void OnWish(MonoToScriptBase MonoParam)
 	{
 		string param1 = WeddingProcessLogic.Instance.getBlessCostCfg().ToString();
@@ -269,6 +273,7 @@ public class GUISweetChurch : GUIBase
 			param1 , param2, param3);
 	}
     [MessageHandle(GUISweetChurchMsgID.ON_TOPMOST_BTN_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnTopmost")]
     void OnTopmost(MonoToScriptBase MonoParam)
     {
         SweetChurchMgr.instance.sendCSReqTopSelfWeddingNotice();
@@ -297,6 +302,7 @@ public class GUISweetChurch : GUIBase
     }
 
 	[MessageHandle(GUISweetChurchMsgID.ON_MY_WEDDING_INFO)]
+	[MonoToScriptFunAttribute("GUISweetChurch.OnMySweetProve")]
     void OnMySweetProve(MonoToScriptBase MonoParam)
 	{
 		if (SweetChurchMgr.instance.IsHasWeddingNotice)
@@ -321,6 +327,7 @@ public class GUISweetChurch : GUIBase
 	#endregion
 
     [MessageHandle(GUISweetChurchMsgID.ON_ENTER_CHURCH)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnEnterChurch")]
     void OnEnterChurch(MonoToScriptBase MonoParam)
 	{
 		// The room list, and its event registration, is built lazily the first time the room view
@@ -649,6 +656,7 @@ public class GUISweetChurch : GUIBase
     }
 
     [MessageHandle(GUISweetChurchMsgID.ON_ENTER_MY_CHURCH)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnEnterMyRoom")]
     void OnEnterMyRoom(MonoToScriptBase MonoParam)
     {
         // A room id of 0 means the player has no room. The tip then tells a married player apart
@@ -674,6 +682,7 @@ public class GUISweetChurch : GUIBase
     }
 
     [MessageHandle(GUISweetChurchMsgID.ON_ENTER_OTHER_CHURCH)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnEnterOtherRoom")]
     void OnEnterOtherRoom(MonoToScriptBase MonoParam)
     {
         if (selWeddingRoom_Info == null)

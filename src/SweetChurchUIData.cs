@@ -20,7 +20,7 @@ public class SweetChurchUIData
 	/// </summary>
 	private UnityEngine.GameObject _BeginState;
 	/// UIName: 'BlessButton'
-	private string BlessButton_Name;
+	private string BlessButton_Name = "BlessButton";
 	private UnityEngine.GameObject _BlessButton;
 	/// UIName: 'ChurchFeMalePlayerTitle'
 	private string ChurchFeMalePlayerTitle_Name;
@@ -41,16 +41,16 @@ public class SweetChurchUIData
 	private string ChurchItemTabCtrl_Name;
 	private UITabcrtlContents _ChurchItemTabCtrl;
 	/// UIName: 'ChurchItemTemplate'
-	private string ChurchItemTemplate_Name;
+	private string ChurchItemTemplate_Name = "ChurchItemTemplate";
 	private UnityEngine.GameObject _ChurchItemTemplate;
 	/// UIName: 'ChurchItemTop'
 	private string ChurchItemTop_Name;
 	private UnityEngine.GameObject _ChurchItemTop;
 	/// UIName: 'ChurchListCenterOnChild'
-	private string ChurchListCenterOnChild_Name;
+	private string ChurchListCenterOnChild_Name = "ChurchListCenterOnChild";
 	private UICenterOnChild _ChurchListCenterOnChild;
 	/// UIName: 'ChurchListGrid'
-	private string ChurchListGrid_Name;
+	private string ChurchListGrid_Name = "ChurchListGrid";
 	private UIGrid _ChurchListGrid;
 	/// UIName: 'ChurchListGridTab'
 	private string ChurchListGridTab_Name;
@@ -59,13 +59,13 @@ public class SweetChurchUIData
 	private string ChurchMalePlayerTitle_Name;
 	private UIPlayerTitle _ChurchMalePlayerTitle;
 	/// UIName: 'ChurchReturnBtn'
-	private string ChurchReturnBtn_Name;
+	private string ChurchReturnBtn_Name = "ChurchReturnBtn";
 	private UnityEngine.GameObject _ChurchReturnBtn;
 	/// UIName: 'CreateRoomLabel'
 	private string CreateRoomLabel_Name;
 	private UILabel _CreateRoomLabel;
 	/// UIName: 'CreateWeddingBtn'
-	private string CreateWeddingBtn_Name;
+	private string CreateWeddingBtn_Name = "CreateWeddingBtn";
 	private UnityEngine.GameObject _CreateWeddingBtn;
 	/// UIName: 'Empty0'
 	private string Empty0_Name;
@@ -92,10 +92,10 @@ public class SweetChurchUIData
 	private string Empty7_Name;
 	private UISprite _Empty7;
 	/// UIName: 'EnterMyRoomBtn'
-	private string EnterMyRoomBtn_Name;
+	private string EnterMyRoomBtn_Name = "EnterMyRoomBtn";
 	private UnityEngine.GameObject _EnterMyRoomBtn;
 	/// UIName: 'EnterOtherRoomBtn'
-	private string EnterOtherRoomBtn_Name;
+	private string EnterOtherRoomBtn_Name = "EnterOtherRoomBtn";
 	private UnityEngine.GameObject _EnterOtherRoomBtn;
 	/// UIName: 'femaleNameLabel'
 	private string femaleNameLabel_Name;
@@ -116,10 +116,10 @@ public class SweetChurchUIData
 	private string iconMono2_Name;
 	private MonoToScriptNoParamEvent _iconMono2;
 	/// UIName: 'InfoBlessLabel'
-	private string InfoBlessLabel_Name;
+	private string InfoBlessLabel_Name = "InfoBlessLabel";
 	private UILabel _InfoBlessLabel;
 	/// UIName: 'InfoBlessRankLabel'
-	private string InfoBlessRankLabel_Name;
+	private string InfoBlessRankLabel_Name = "InfoBlessRankLabel";
 	private UILabel _InfoBlessRankLabel;
 	/// UIName: 'InfoBtn'
 	private string InfoBtn_Name;
@@ -146,16 +146,16 @@ public class SweetChurchUIData
 	private string MalePlayerTitle_Name;
 	private UIPlayerTitle _MalePlayerTitle;
 	/// UIName: 'MySweetInfoBtn'
-	private string MySweetInfoBtn_Name;
+	private string MySweetInfoBtn_Name = "MySweetInfoBtn";
 	private UnityEngine.GameObject _MySweetInfoBtn;
 	/// UIName: 'NoticeDraggablePanel'
-	private string NoticeDraggablePanel_Name;
+	private string NoticeDraggablePanel_Name = "NoticeDraggablePanel";
 	private UIDraggablePanel _NoticeDraggablePanel;
 	/// UIName: 'NoticePanel'
-	private string NoticePanel_Name;
+	private string NoticePanel_Name = "NoticePanel";
 	private UIPanel _NoticePanel;
 	/// UIName: 'pageGrid'
-	private string pageGrid_Name;
+	private string pageGrid_Name = "pageGrid";
 	private UIGrid _pageGrid;
 	/// UIName: 'players'
 	private string players_Name;
@@ -164,7 +164,7 @@ public class SweetChurchUIData
 	private string ReadyState_Name;
 	private UnityEngine.GameObject _ReadyState;
 	/// UIName: 'RoomDraggablePanel'
-	private string RoomDraggablePanel_Name;
+	private string RoomDraggablePanel_Name = "RoomDraggablePanel";
 	private UIDraggablePanel _RoomDraggablePanel;
 	/// UIName: 'RoomIDLabel'
 	private string RoomIDLabel_Name;
@@ -173,34 +173,34 @@ public class SweetChurchUIData
 	private string RoomNameLabel_Name;
 	private UILabel _RoomNameLabel;
 	/// UIName: 'RoomPanel'
-	private string RoomPanel_Name;
+	private string RoomPanel_Name = "RoomPanel";
 	private UIPanel _RoomPanel;
 	/// UIName: 'RoomTop'
 	private string RoomTop_Name;
 	private UnityEngine.GameObject _RoomTop;
 	/// UIName: 'SetTopButton'
-	private string SetTopButton_Name;
+	private string SetTopButton_Name = "SetTopButton";
 	private UnityEngine.GameObject _SetTopButton;
 	/// UIName: 'SweetChurchObj'
-	private string SweetChurchObj_Name;
+	private string SweetChurchObj_Name = "SweetChurchObj";
 	private UnityEngine.GameObject _SweetChurchObj;
 	/// UIName: 'sweetLoadingObj'
 	private string sweetLoadingObj_Name;
 	private UnityEngine.GameObject _sweetLoadingObj;
 	/// UIName: 'sweetPageLabel'
-	private string sweetPageLabel_Name;
+	private string sweetPageLabel_Name = "sweetPageLabel";
 	private UILabel _sweetPageLabel;
 	/// UIName: 'WeddingEntryObj'
-	private string WeddingEntryObj_Name;
+	private string WeddingEntryObj_Name = "WeddingEntryObj";
 	private UnityEngine.GameObject _WeddingEntryObj;
 	/// UIName: 'weddingGrid'
-	private string weddingGrid_Name;
+	private string weddingGrid_Name = "weddingGrid";
 	private UIGrid _weddingGrid;
 	/// UIName: 'WeddingInfoCenterOnChild'
-	private string WeddingInfoCenterOnChild_Name;
+	private string WeddingInfoCenterOnChild_Name = "WeddingInfoCenterOnChild";
 	private UICenterOnChild _WeddingInfoCenterOnChild;
 	/// UIName: 'WeddingInfoGrid'
-	private string WeddingInfoGrid_Name;
+	private string WeddingInfoGrid_Name = "WeddingInfoGrid";
 	private UIGrid _WeddingInfoGrid;
 	/// UIName: 'WeddingInfoGridTab'
 	private string WeddingInfoGridTab_Name;
@@ -218,10 +218,10 @@ public class SweetChurchUIData
 	private string WeddingInfoItemBtnSelected_Name;
 	private UIStateContents _WeddingInfoItemBtnSelected;
 	/// UIName: 'WeddingInfoItemTemplate'
-	private string WeddingInfoItemTemplate_Name;
+	private string WeddingInfoItemTemplate_Name = "WeddingInfoItemTemplate";
 	private UnityEngine.GameObject _WeddingInfoItemTemplate;
 	/// UIName: 'WeddingInfoObj'
-	private string WeddingInfoObj_Name;
+	private string WeddingInfoObj_Name = "WeddingInfoObj";
 	private UnityEngine.GameObject _WeddingInfoObj;
 	/// UIName: 'WeddingItemTabCtrl'
 	private string WeddingItemTabCtrl_Name;
@@ -230,7 +230,7 @@ public class SweetChurchUIData
 	private string weddingLoadingObj_Name;
 	private UnityEngine.GameObject _weddingLoadingObj;
 	/// UIName: 'weddingPageLabel'
-	private string weddingPageLabel_Name;
+	private string weddingPageLabel_Name = "weddingPageLabel";
 	private UILabel _weddingPageLabel;
 
 	/// <summary>

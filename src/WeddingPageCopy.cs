@@ -6,7 +6,7 @@ public class WeddingPageCopy : CommonListPageCopy {
 	/// <summary>
 	/// GameObject's Name : weddingGrid
 	/// </summary>
-	private string weddingGrid_Name ; 
+	private string weddingGrid_Name = "weddingGrid"; 
 	private UIGrid _weddingGrid ;
 	public UIGrid weddingGrid { 
 		get{ 
@@ -25,7 +25,7 @@ public class WeddingPageCopy : CommonListPageCopy {
 	/// <summary>
 	/// GameObject's Name : weddingLoadingObj
 	/// </summary>
-	private string weddingLoadingObj_Name ; 
+	private string weddingLoadingObj_Name = "weddingLoadingObj"; 
 	private GameObject _weddingLoadingObj ;
 	public GameObject weddingLoadingObj { 
 		get{ 

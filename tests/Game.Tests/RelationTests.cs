@@ -359,31 +359,6 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 67: the church's newlyweds card asks for the couple (CS_QUERY_NEWLY_WEDS_INFO, groom then bride) and keeps
-		// the server's bless count and rank; joining a wedding room sends CS_JOIN_DANCE_ROOM on the wedding channel, and
-		// a second join within 2 s is dropped.
-		[Fact]
-		public void Wedding_NewlywedsInfoAndJoinRateLimit()
-		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
-			SweetChurchMgr church = SweetChurchMgr.instance;
-
-			church.send_CSQueryNewlyWedsInfo(20002, 20004);
-
-			Assert.True(Session.ServerLogged("recv CS_QUERY_NEWLY_WEDS_INFO { 1:20002 2:20004 }"));
-			Assert.True(FrameLoop.Run(() => church.ChooseSCNewlyWedsInfo != null && church.ChooseSCNewlyWedsInfo.BridegroomId == 20002, 10f));
-			Assert.Equal(20004L, church.ChooseSCNewlyWedsInfo.BrideId);
-			Assert.Equal(77, church.ChooseSCNewlyWedsInfo.Weddingbless);
-			Assert.Equal(5, church.ChooseSCNewlyWedsInfo.WeddingblessRank);
-
-			int joins = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM");
-			church.JoinRoom(5001);
-			church.JoinRoom(5002);
-			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:5001 2:\"\" 3:1 }"));
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(joins + 1, Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM"));
-		}
-
 		// Job 61: the lobby's recommend button opens the screen, whose start asks for its data (CS_REQ_RECOMMEND_INFO):
 		// the player's own code is shown and, with no recommender yet, the enter-a-code group; a friend's code accepted
 		// (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) switches to the recommender group with that code.

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The wedding church (job 67) from the lobby's wedding-hall building, answered from data/replies-church.json.
+	public class ChurchTests
+	{
+		// The shown rows (a row holds a Btn) under a list's grid, in page order.
+		static List<Transform> Rows(GUIBase screen, string grid)
+		{
+			return Session.Find(screen, grid).GetComponentsInChildren<Transform>()
+				.Where(row => row.gameObject.activeInHierarchy && row.Find("Btn") != null).ToList();
+		}
+
+		// Job 67: the lobby's wedding-hall building (GUIGameMain.OnClickWeddingHall: SweetChurchMgr.OpenSweetChurch) opens the
+		// church, whose notice list asks for its first page (CS_QUERY_WEDDING_NOTICES) and shows both couples; the first is
+		// chosen at once and its card asks for the newlyweds (CS_QUERY_NEWLY_WEDS_INFO, groom then bride) and shows their
+		// bless count and rank. The bless button's cost box (newbasecfg's bless cost) confirmed sends CS_REQ_WEDING_BLESS
+		// for that couple and the card shows the new count. The server tells the player is married with no notice, so
+		// the create-wedding button only tips so. The enter button lists the weddings going on (CS_QUERY_WEDDING_ROOMS),
+		// whose join is limited to one each 2 s.
+		[Fact]
+		public void Church_ListsNoticesBlessesAndJoinsAWedding()
+		{
+			Assert.True(Session.ToLobby("data/replies-church.json") || Session.InLobby(30f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/WeddingHall").gameObject);
+
+			GUISweetChurch screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_WEDDING_NOTICES { 1:{ 1:[0,7,14] } }"));
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Notice/Panel/Grid").Count == 2, 10f));
+			List<Transform> rows = Rows(screen, "Main/Notice/Panel/Grid");
+			Assert.Equal("Mika", rows[0].Find("Male").GetComponent<UILabel>().text);
+			Assert.Equal("Rina", rows[0].Find("Female").GetComponent<UILabel>().text);
+			Assert.True(rows[0].Find("Top").gameObject.activeSelf);
+			Assert.Equal("Kenji", rows[1].Find("Male").GetComponent<UILabel>().text);
+			Assert.Equal("Yuki", rows[1].Find("Female").GetComponent<UILabel>().text);
+			Assert.False(rows[1].Find("Top").gameObject.activeSelf);
+
+			Assert.True(Session.ServerLogged("recv CS_QUERY_NEWLY_WEDS_INFO { 1:20002 2:20004 }"));
+			UILabel bless = Session.Find(screen, "Main/Info/Bless").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => bless.text == "77", 10f));
+			Assert.Equal("5", Session.Find(screen, "Main/Info/BlessRank").GetComponent<UILabel>().text);
+			Assert.True(Session.Find(screen, "Main/Info/BlessBtn").gameObject.activeSelf);
+
+			Session.Click(Session.Find(screen, "Main/Info/BlessBtn").gameObject);
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+			Assert.Equal("Bless this couple for 10 gold? They gain 5 bless points and you 3 thank-you gifts.",
+				box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }"));
+			Assert.True(FrameLoop.Run(() => bless.text == "82", 10f));
+
+			Session.Click(Session.Find(screen, "Main/Notice/CreateWeddingBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You are married already."), 5f));
+
+			// The church's rooms: two weddings going on, the first chosen; its join (CS_JOIN_DANCE_ROOM on the wedding
+			// channel) clicked twice within 2 s is sent once.
+			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_WEDDING_ROOMS"));
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 2, 10f));
+			rows = Rows(screen, "Main/Rooms/Panel/Grid");
+			Assert.Equal("Mika & Rina", rows[0].Find("Name").GetComponent<UILabel>().text);
+			Assert.Equal("5002", rows[1].Find("ID").GetComponent<UILabel>().text);
+			int joins = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM");
+			Session.Click(Session.Find(screen, "Main/Rooms/EnterOtherRoomBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:5001 2:\"\" 3:1 }"));
+			Session.Press(Session.Find(screen, "Main/Rooms/EnterOtherRoomBtn").gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(joins + 1, Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM"));
+
+			// Return goes back to the notices, and from there to the lobby.
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/Notice").gameObject.activeSelf);
+			Session.Press(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+	}
+}
