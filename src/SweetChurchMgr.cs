@@ -39,7 +39,7 @@ public class SweetChurchMgr
 
 	public int maxWeddingPageCount;
 
-	public List<IxbeLix.WeddingNotice> m_weddingList;
+	public List<IxbeLix.WeddingNotice> m_weddingList = new List<IxbeLix.WeddingNotice>();
 
 	public List<IxbeLix.WeddingRoomInfo> m_roomList;
 

@@ -16,12 +16,12 @@ namespace Game.Tests
 		}
 
 		// Job 67: the lobby's wedding-hall building (GUIGameMain.OnClickWeddingHall: SweetChurchMgr.OpenSweetChurch) opens the
-		// church, whose notice list asks for its first page (CS_QUERY_WEDDING_NOTICES) and shows both couples; the first is
-		// chosen at once and its card asks for the newlyweds (CS_QUERY_NEWLY_WEDS_INFO, groom then bride) and shows their
-		// bless count and rank. The bless button's cost box (newbasecfg's bless cost) confirmed sends CS_REQ_WEDING_BLESS
-		// for that couple and the card shows the new count. The server tells the player is married with no notice, so
-		// the create-wedding button only tips so. The enter button lists the weddings going on (CS_QUERY_WEDDING_ROOMS),
-		// whose join is limited to one each 2 s.
+		// church, whose notice list asks for its first pages (CS_QUERY_WEDDING_NOTICES) and shows the three couples. The
+		// first, the player's own, is chosen at once: its card asks for the newlyweds (CS_QUERY_NEWLY_WEDS_INFO, groom then
+		// bride), shows their bless count and rank and offers the pin, whose cost box (newbasecfg's top cost) confirmed
+		// sends CS_REQ_TOP_SELF_WEDDING_NOTICE and the server's OK is told. Another couple's row clicked offers the bless
+		// instead; its cost box confirmed sends CS_REQ_WEDING_BLESS for that couple and the card shows the new count. The
+		// enter button lists the weddings going on (CS_QUERY_WEDDING_ROOMS), whose join is limited to one each 2 s.
 		[Fact]
 		public void Church_ListsNoticesBlessesAndJoinsAWedding()
 		{
@@ -31,32 +31,40 @@ namespace Game.Tests
 			GUISweetChurch screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WEDDING_NOTICES { 1:{ 1:[0,7,14] } }"));
-			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Notice/Panel/Grid").Count == 2, 10f));
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Notice/Panel/Grid").Count == 3, 10f));
 			List<Transform> rows = Rows(screen, "Main/Notice/Panel/Grid");
-			Assert.Equal("Mika", rows[0].Find("Male").GetComponent<UILabel>().text);
-			Assert.Equal("Rina", rows[0].Find("Female").GetComponent<UILabel>().text);
-			Assert.True(rows[0].Find("Top").gameObject.activeSelf);
-			Assert.Equal("Kenji", rows[1].Find("Male").GetComponent<UILabel>().text);
-			Assert.Equal("Yuki", rows[1].Find("Female").GetComponent<UILabel>().text);
-			Assert.False(rows[1].Find("Top").gameObject.activeSelf);
+			Assert.Equal("Dancer", rows[0].Find("Male").GetComponent<UILabel>().text);
+			Assert.Equal("Aki", rows[0].Find("Female").GetComponent<UILabel>().text);
+			Assert.Equal("Mika", rows[1].Find("Male").GetComponent<UILabel>().text);
+			Assert.Equal("Rina", rows[1].Find("Female").GetComponent<UILabel>().text);
+			Assert.Equal("Kenji", rows[2].Find("Male").GetComponent<UILabel>().text);
+			Assert.Equal("Yuki", rows[2].Find("Female").GetComponent<UILabel>().text);
 
-			Assert.True(Session.ServerLogged("recv CS_QUERY_NEWLY_WEDS_INFO { 1:20002 2:20004 }"));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_NEWLY_WEDS_INFO { 1:10001 2:20010 }"));
 			UILabel bless = Session.Find(screen, "Main/Info/Bless").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => bless.text == "40", 10f));
+			Assert.Equal("20", Session.Find(screen, "Main/Info/BlessRank").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(screen, "Main/Info/BlessBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Info/SetTopBtn").gameObject);
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+			UILabel text = box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>();
+			Assert.Equal("Pin your wedding notice to the top? It costs 30.", text.text);
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_TOP_SELF_WEDDING_NOTICE { }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Your wedding notice is pinned."), 5f));
+
+			Session.Click(rows[1].Find("Btn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_NEWLY_WEDS_INFO { 1:20002 2:20004 }"));
 			Assert.True(FrameLoop.Run(() => bless.text == "77", 10f));
 			Assert.Equal("5", Session.Find(screen, "Main/Info/BlessRank").GetComponent<UILabel>().text);
 			Assert.True(Session.Find(screen, "Main/Info/BlessBtn").gameObject.activeSelf);
-
 			Session.Click(Session.Find(screen, "Main/Info/BlessBtn").gameObject);
-			GUIMessageBox box = null;
-			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
-			Assert.Equal("Bless this couple for 10 gold? They gain 5 bless points and you 3 thank-you gifts.",
-				box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
-			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => box.GetUIObject().activeSelf && text.text.StartsWith("Bless"), 5f));
+			Assert.Equal("Bless this couple for 10 gold? They gain 5 bless points and you 3 thank-you gifts.", text.text);
+			Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }"));
 			Assert.True(FrameLoop.Run(() => bless.text == "82", 10f));
-
-			Session.Click(Session.Find(screen, "Main/Notice/CreateWeddingBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("You are married already."), 5f));
 
 			// The church's rooms: two weddings going on, the first chosen; its join (CS_JOIN_DANCE_ROOM on the wedding
 			// channel) clicked twice within 2 s is sent once.
