@@ -23,6 +23,7 @@ public class ConstellationLotteryLogicMain
     public void Init()
     {
         m_PlayerControl = PlayerControl.GetInstance();
+        EventMgr.Instance.RegisterEvent(EEventType.Mall_MallsInfo, Recv_GetKeyPrice);
     }
     #region Member Tabel
     private LotteryData m_LotteryData;
