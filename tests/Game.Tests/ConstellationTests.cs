@@ -18,6 +18,14 @@ namespace Game.Tests
 			Session.Press(Session.Find(DynamicUI.GetInstance().TaskUI, button).gameObject);
 		}
 
+		// The close of the constellation screen goes back to the task screen, whose close goes back to the lobby.
+		static void BackToLobby()
+		{
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().TaskUI, "Main/CloseBtn") != null, 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().TaskUI, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().TaskUI.IsActive() && Session.InLobby(), 10f));
+		}
+
 		// The labels of the given name under each child of a list.
 		static List<string> Labels(Transform list, string label)
 		{
@@ -72,8 +80,43 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1.5f);
 			Assert.Equal(1, Session.ServerLogCount("recv CS_REQ_CONSTELLATION_LOTTERY"));
 			Session.Press(Session.Find(screen, "Main/CloseButton").gameObject);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TaskUI != null && DynamicUI.GetInstance().TaskUI.IsActive(), 10f));
+			BackToLobby();
+		}
+		// Job 48 (swap): the task screen's swap button opens the star swap on the server's current sign (8, from its
+		// time) with one sign on each side, asking for each sign's stars; sign 8's exchangeable star shows lit and
+		// the other grey. A click on the lit star lists its two male goods (constellationswapline 8/0) with their
+		// counts and the first's price; the second picked shows its price, and the receive button sends the swap of
+		// sign 8, star 0, goods 2 for the player (CS_CONSTELLATION_SWAP_ITEM).
+		[Fact]
+		public void Swap_ListsTheSignsStarsAndSendsTheChosenGoods()
+		{
+			FromTaskScreen("Main/ConsSwapBtn");
+			Assert.True(Session.ServerLogged("recv CS_REQ_CONSTELLATION_ITEMS { 1:7 }"));
+			Assert.True(Session.ServerLogged("recv CS_REQ_CONSTELLATION_ITEMS { 1:8 }"));
+			Assert.True(Session.ServerLogged("recv CS_REQ_CONSTELLATION_ITEMS { 1:9 }"));
+			GUIConstellationSwap screen = DynamicUI.GetInstance().ConstellationSwapUI;
+			Transform sign = Session.Find(screen, "Main/StarInfo/Grid/StarGroup8");
+			Assert.NotNull(sign);
+			Assert.Equal(3, Session.Find(screen, "Main/StarInfo/Grid").childCount);
+			UISlicedSprite lit = sign.Find("Item0/StarButton/Background").GetComponent<UISlicedSprite>();
+			Assert.True(FrameLoop.Run(() => lit.spriteName == "Star", 10f));
+			Assert.Equal("GrayStar", sign.Find("Item1/StarButton/Background").GetComponent<UISlicedSprite>().spriteName);
+			Assert.False(Session.Find(screen, "Main/Tip").gameObject.activeSelf);
+
+			Session.Click(sign.Find("Item0/StarButton").gameObject);
+			Assert.True(Session.Find(screen, "Main/Tip").gameObject.activeSelf);
+			Transform goods = Session.Find(screen, "Main/Tip/ItemPanel/Grid");
+			Assert.Equal(new[] { "White Shirt", "Chocolate" }, Labels(goods, "NewName"));
+			Assert.Equal(new[] { "X 1", "X 5" }, Labels(goods, "CountLabel"));
+			UILabel price = Session.Find(screen, "Main/Tip/Consume/Number").GetComponent<UILabel>();
+			Assert.Equal("30", price.text);
+			Session.Click(goods.GetChild(1).gameObject);
+			Assert.Equal("10", price.text);
+
+			Session.Click(Session.Find(screen, "Main/Tip/Button").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_CONSTELLATION_SWAP_ITEM { 1:8 2:0 3:0 4:2 5:0 }"));
+			Session.Press(Session.Find(screen, "Main/Button").gameObject);
+			BackToLobby();
 		}
 	}
-
 }
