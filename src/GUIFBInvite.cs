@@ -165,6 +165,7 @@ public class GUIFBInvite : GUIBase
             invitestartIndex = 0;
         LimitShowInvitePanel(invitestartIndex, invitestartIndex + m_InvitePageLimit);
     }
+    [MonoToScriptFunAttribute("GUIFBInvite.OnGetInviteAward")]
     void OnGetInviteAward(MonoToScriptBase MonoParam)
     {
         if (MonoParam == null)
@@ -282,6 +283,7 @@ public class GUIFBInvite : GUIBase
     /// <summary>
     /// 顯示邀請獎勵內容
     /// </summary>
+    [MonoToScriptFunAttribute("GUIFBInvite.OnAwardUI")]
     void OnAwardUI(MonoToScriptBase MonoParam)
     {
         if (CommonDefines.IsRALVILORVersion())

@@ -182,8 +182,8 @@ public class InviteAwardItem
             }
             else if (awardType == AwardType.invitedSuccess)
             {
-                // inviteSuccessAward is used without a null check here.
-                AwardButtonState(inviteSuccessAward.PrizeStatus);
+                // Until the server's states come, the rows are set up with no status list.
+                AwardButtonState(inviteSuccessAward != null ? inviteSuccessAward.PrizeStatus : null);
                 if (null != m_uiData.m_InviteProgressLabel)
                 {
                     m_uiData.m_InviteProgressLabel_Text = DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.FaceBookInvite_InviteProgress, inviteSucceedCount, needInviteCount);

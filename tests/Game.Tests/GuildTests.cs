@@ -377,33 +377,6 @@ namespace Game.Tests
 			}
 			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
 		}
-			// Job 79: the invite screen's award info request (CS_FB_FRIEND_AWARD_INFO) brings the count of friends
-		// invited and the awards already taken; claiming the next award on the invited-success tab
-		// (CS_GET_FB_INVITE_AWARD) records it when the server grants it, and the next info request carries the
-		// server's version.
-		[Fact]
-		public void Facebook_InviteAwards_CountAndClaim()
-		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			FBMgr fb = FBMgr.GetInstance();
-
-			fb.Send_CSFBFriendAwardInfoMsg(new CSFBFriendAwardInfoMsg());
-
-			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_AWARD_INFO"));
-			Assert.True(FrameLoop.Run(() => fb.HaveInvitedSuccessCount == 3, 5f));
-			Assert.Contains(1, fb.ReceivedAwardIdList);
-			Assert.DoesNotContain(2, fb.ReceivedAwardIdList);
-
-			fb.M_awardType = AwardType.invitedSuccess;
-			fb.SendFriendNumber(2);
-
-			Assert.True(Session.ServerLogged("recv CS_GET_FB_INVITE_AWARD { 1:2 "));
-			Assert.True(FrameLoop.Run(() => fb.ReceivedAwardIdList.Contains(2), 5f));
-
-			fb.Send_CSFBFriendAwardInfoMsg(new CSFBFriendAwardInfoMsg());
-
-			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_AWARD_INFO { 1:5 }"));
-		}
 
 		// Job 80: a share the share SDK reports done is told to the server (CS_CLICK_SHARE_BUTTON with the share's
 		// kind); the server's share trigger (SC_RALVILOR_TRIGGER_SHARE) is what the next successful Facebook

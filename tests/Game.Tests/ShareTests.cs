@@ -1,0 +1,50 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Jobs 79 and 80 from their own screens (Facebook invite awards, share), the server answering from
+	// data/replies-share.json.
+	public class ShareTests
+	{
+		// Job 79: the lobby's Facebook invite button (GUIGameMain.OnClickFBInviteBtn) opens the invite screen; its award
+		// button and the invited-success tab (GUIFBInvite.OnAwardUI) list fbinvite_vn's three awards and ask for their
+		// states (CS_FB_INVITE_AWARD_INFO, Facebook): the server's count (3) shows with each row's progress, the first
+		// award taken, the second claimable, the third not reached. The third's claim is refused with a tip; the
+		// second's is sent (CS_GET_FB_INVITE_AWARD) and shows taken once the server's new states come.
+		[Fact]
+		public void Facebook_InviteAwards_ShowAndClaim()
+		{
+			Assert.True(Session.ToLobby("data/replies-share.json") || Session.InLobby(30f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/LeftBtnGroup/ShareBtn/SharePanel/shareFbBtn").gameObject);
+
+			GUIFBInvite screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FBInviteUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Session.Click(Session.Find(screen, "Main/FriendPage/GoAwardBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/AwardUI").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/AwardUI/SuccessTab").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_FB_INVITE_AWARD_INFO { 1:0 2:0 }"));
+			Transform grid = Session.Find(screen, "Main/AwardUI/Grid");
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardUI/SuccessCount").GetComponent<UILabel>().text == "3", 5f));
+			Assert.Equal(3, grid.childCount);
+			Transform[] rows = { grid.GetChild(0), grid.GetChild(1), grid.GetChild(2) };
+			Assert.Equal("Invite 3 friends", rows[1].Find("Title").GetComponent<UILabel>().text);
+			Assert.Equal("3/3", rows[1].Find("Progress").GetComponent<UILabel>().text);
+			Assert.Equal("3/5", rows[2].Find("Progress").GetComponent<UILabel>().text);
+			Assert.True(rows[0].Find("Done").gameObject.activeSelf);
+			Assert.False(rows[0].Find("GetBtn").gameObject.activeSelf);
+			Assert.False(rows[1].Find("Done").gameObject.activeSelf);
+			Assert.True(rows[1].Find("GetBtn").gameObject.activeSelf);
+
+			Session.Click(rows[2].Find("GetBtn").gameObject);
+			Assert.True(Session.TipShown("In progress"));
+			Session.Click(rows[1].Find("GetBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_GET_FB_INVITE_AWARD { 1:2 2:0 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_GET_FB_INVITE_AWARD "));
+			Assert.True(FrameLoop.Run(() => rows[1].Find("Done").gameObject.activeSelf, 5f));
+			Assert.False(rows[1].Find("GetBtn").gameObject.activeSelf);
+		}
+	}
+}
