@@ -1077,6 +1077,7 @@ public class GUIFBInvite : GUIBase
     #endregion
 
     #region 面板切換
+    [MonoToScriptFunAttribute("GUIFBInvite.OnReturn")]
     private void OnReturn(MonoToScriptBase MonoParam)
     {
         m_uiData.m_tweenPosMain_PlayAndReset(false);

@@ -45,6 +45,8 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_GET_FB_INVITE_AWARD "));
 			Assert.True(FrameLoop.Run(() => rows[1].Find("Done").gameObject.activeSelf, 5f));
 			Assert.False(rows[1].Find("GetBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 	}
 }
