@@ -582,6 +582,7 @@ public class ConfigUpdate
         m_szDownPicURLTemplate = pXML.DownPicURL;
         m_szDownVocURLTemplate = pXML.DownVoiceURL;
         m_szNoticeURL = pXML.NoticeURL;
+        m_szActivityTxtURL = pXML.ActivityURL;
         m_szZenvalorUploadVoice = pXML.ZenvalorUploadVoice;
         m_szZenvalorDownVoice = pXML.ZenvalorDownVoice;
         m_szZenvalorVoiceTranslate = pXML.ZenvalorVoiceTranslate;

@@ -160,6 +160,7 @@ public void OnTweenerFinish(UIAnimation ani)
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIActivityPreview.OnClickTexture")]
 void OnClickTexture(MonoToScriptBase MonoParam)
     {
         for(; ;)
@@ -186,6 +187,7 @@ void OnClickTexture(MonoToScriptBase MonoParam)
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIActivityPreview.OnClickCloseBtn")]
 void OnClickCloseBtn(MonoToScriptBase MonoParam)
     {
         for(; ;)
@@ -211,6 +213,7 @@ void OnClickCloseBtn(MonoToScriptBase MonoParam)
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIActivityPreview.OnCloseWeb")]
 void OnCloseWeb(MonoToScriptBase MonoParam)
     {
         // The web view is closed before the pop-up moves on to the next item or screen.

@@ -65,6 +65,8 @@ public class VersionXML
     public string DownVoiceURL;
     [XmlElement(ElementName = "NoticeUrl")]
     public string NoticeURL;
+    [XmlElement(ElementName = "ActivityUrl")]
+    public string ActivityURL;
     [XmlElement(ElementName = "NUV")]
     public string ZenvalorUploadVoice;    
     [XmlElement(ElementName = "NDV")]

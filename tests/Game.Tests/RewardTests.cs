@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's reward screens (jobs 53, 55, 56, 57), answered from data/replies-rewards.json.
+	// The lobby's reward screens (jobs 53, 54's preview, 55, 56, 57), answered from data/replies-rewards.json.
 	public class RewardTests
 	{
 		// The award list the public award popup was last given (the game keeps it to build the popup's slots).
@@ -132,6 +132,31 @@ namespace Game.Tests
 
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsActive(), 5f));
+		}
+
+		// Job 54 (preview): at login the game downloads the activity file named by the version file
+		// (data/activity.xml) and pops the preview over the lobby, one picture an activity; its close button moves
+		// to the next activity; the file's activity without a picture is skipped, and after the last the preview
+		// closes. The user logs in again (switch account) so that the preview pops in this test.
+		[Fact]
+		public void ActivityPreview_PopsTheActivityFilesPicturesAtLogin()
+		{
+			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
+			Assert.True(Session.ToLoginScreen() && Session.LogIn());
+			DynamicUI ui = DynamicUI.GetInstance();
+			GUIBase preview = ui.GetUIBase(GUIDefines.UI_ASSET_ID.ActivityPreview_UI);
+			// The picture the preview shows (a texture is named after its file).
+			System.Func<string> shown = () => Session.Find(preview, "Main/Tex") == null ? null
+				: Session.Find(preview, "Main/Tex").GetComponent<UITexture>().mainTexture?.name;
+			Assert.True(FrameLoop.Run(() => shown() == "preview_dance", 10f));
+
+			Session.Press(Session.Find(preview, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => shown() == "preview_gift", 10f));
+
+			Session.Press(Session.Find(preview, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !ui.IsUICreated(GUIDefines.UI_ASSET_ID.ActivityPreview_UI), 5f));
+			Assert.False(PopupActivity.GetInstance().HasNextActiveShowItem());
+			ui.ReturnToRootUI();
 		}
 
 		// The rows an achievement tab lists: each row's name and progress labels.
