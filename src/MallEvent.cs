@@ -132,13 +132,13 @@ public class ShopMainUIEvent : MonoBehaviour
     void OnDonate()
     {
         if (Mall.Instance.GetSelectedMallItem() == null) return;
-        // Items without the GIFT state cannot be given at all; outside donate usage the
-        // send-present dialog opens instead of the cart flow.
+        // Items without the GIFT state cannot be given at all; in donate usage (the receiver
+        // chosen) the send-present dialog opens instead of the cart flow.
         if (!Mall.GetMallItemState(Mall.Instance.GetSelectedMallItem(), MallItemState.GIFT))
         {
             MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.GIFT_NOT_GIVE, 5f);
         }
-        else if (Mall.Instance.GetShopUsage() != EShopUsage.Donate)
+        else if (Mall.Instance.GetShopUsage() == EShopUsage.Donate)
         {
             PresentSystem.Instance.ShowSendPresentUI(Mall.Instance.GetSelectedMallItem());
         }

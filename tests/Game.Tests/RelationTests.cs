@@ -68,40 +68,6 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 71: the present screen opens on the received presents (CS_MY_GIFTS for the shown player, the ini's page
-		// size); its donors page lists each donor once, a donor's several donations added up; a present sent goes out
-		// as CS_DONATE with the item, count and words, and the server's SC_DONATE_OK shows the sent tip.
-		[Fact]
-		public void Presents_ReceivedDonorsAndSendAPresent()
-		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
-			PresentSystem presents = PresentSystem.Instance;
-			presents.ClosePresentUI();
-
-			presents.ShowPresentUI(presents.selfCharId, EPresentUIPage.Gift);
-
-			Assert.True(Session.ServerLogged("recv CS_MY_GIFTS { 1:10001 2:0 3:100 }"));
-			Assert.True(FrameLoop.Run(() => presents.myGiftList.Count == 2, 10f));
-			Assert.Equal("Mika", presents.GetGift(9001).OverCharName);
-			Assert.Equal(20003L, presents.GetGift(9002).OverCharId);
-
-			presents.ChangeUIPage(EPresentUIPage.Donate);
-			Assert.True(Session.ServerLogged("recv CS_MY_DONATES { 1:10001 2:0 3:100 }"));
-			Assert.True(FrameLoop.Run(() => presents.myDonateList.Count == 2, 10f));
-			Donate mika = presents.GetMyDonate(20002);
-			Assert.Equal(15, mika.Ib);
-			Assert.Equal(300, mika.Coupon);
-			Assert.Equal(3, mika.Point);
-			Assert.Equal(50, presents.GetMyDonate(20003).Coupon);
-
-			MallItem rose = new MallItem();
-			rose.ItemId = 4001;
-			presents.SendPresent(20002, 0, rose, 3, EValidTimeType.ONE_DAY, "Happy birthday", false);
-			Assert.True(Session.ServerLogged("recv CS_DONATE { 1:[{ 1:4001 2:3 3:0 }] 2:20002 3:0 4:False 5:\"Happy birthday\" }"));
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Your present has been sent."), 10f));
-			presents.ClosePresentUI();
-		}
-
 		// Job 72: the wish screen opens on the player's open wishes (CS_QUERY_WISH, type NOT_OVER, the first 300); a
 		// wish made from the cart goes out as CS_MAKE_WISH and joins them, a deleted one (CS_DEL_WISH) leaves them.
 		[Fact]

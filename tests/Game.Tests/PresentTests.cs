@@ -1,0 +1,73 @@
+using System.Linq;
+using IxbeLix;
+using Legacy26;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Presents (job 71) sent from a ranked player's detail, answered from data/replies-present.json.
+	public class PresentTests
+	{
+		// Job 71: the lobby's ranking button opens the rankings, whose weekly popularity board shows the first place's
+		// appearance (CS_SHOW_PLAYER_APPEARANCE_INFO); its send-present button (RankingSinglePlayerDetailBtnEvent)
+		// opens the mall for a present to that player (PresentSystem.ShowBeginSendPresentUI), listing the server's two
+		// presents with their prices. A present chosen and the mall's present button open the send screen
+		// (GUICommonSendPresent): price × count, a count over the ini's limit (999) cut to it, the words; its send
+		// asks how many were sent today (CS_DONATE_ITEM_COUNT), the server's answer is asked for confirmation, and the
+		// present goes out as CS_DONATE, the server's SC_DONATE_OK shown as the sent tip.
+		[Fact]
+		public void Presents_RankedPlayersButton_OpensTheSendScreenAndSends()
+		{
+			Assert.True(Session.ToLobby("data/replies-present.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRanking", null);
+			GUIRankingMain main = null;
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
+			Session.Click(Session.Find(main, "Main/RankingMainPanel/LoopPanel/PopularityWeek").gameObject);
+			GUIRankingDetailSinglePlayer board = null;
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:7 "));
+			GameObject present = Session.Find(board, "Main/PlayArea/BtnGroup/FuncBtn/PresentButton").gameObject;
+			Assert.True(FrameLoop.Run(() => present.activeInHierarchy, 10f));
+			Session.Click(present);
+
+			// The mall for the present: both presents with their prices.
+			GUIShopMain shop = null;
+			ShopMainUIEvent[] cells = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && (cells = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+			Assert.Equal(EShopUsage.Donate, Mall.Instance.GetShopUsage());
+			Transform rose = cells.Single(e => e.mMallItem.ItemId == 60001).transform.parent.parent.parent;
+			Transform heart = cells.Single(e => e.mMallItem.ItemId == 60005).transform.parent.parent.parent;
+			Assert.Equal("10", rose.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			Assert.Equal("50", heart.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			Session.Click(heart.Find("Back").gameObject);
+			Session.Click(heart.Find("Add/PresentButton").gameObject);
+
+			// The send screen: price × count; a count over the limit is cut to it.
+			GUICommonSendPresent send = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(send = DynamicUI.GetInstance().CommonSendPresentUI, "Main/InfoArea/SendButton") != null, 10f));
+			UILabel price = Session.Find(send, "Main/InfoArea/PresentItem/Info/Present/Price/Label").GetComponent<UILabel>();
+			GameObject count = Session.Find(send, "Main/InfoArea/PresentItem/Info/Number/Input").gameObject;
+			Assert.Equal("50", price.text);
+			Session.Type(count, "3\n");
+			Assert.Equal("150", price.text);
+			Session.Type(count, "5000\n");
+			Assert.Equal("999", count.GetComponent<UIInput>().text);
+			Assert.Equal("49950", price.text);
+			Session.Type(count, "3\n");
+			Session.Type(Session.Find(send, "Main/InfoArea/GiveMessage/Input").gameObject, "Happy birthday");
+
+			Session.Click(Session.Find(send, "Main/InfoArea/SendButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM_COUNT { 1:20002 2:60005 }"));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 15f));
+			Assert.Equal("Present 3 of 5 to Mika today.", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Click(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DONATE { 1:[{ 1:60005 2:3 3:"));
+			Assert.Contains("2:20002 3:0 4:False 5:\"Happy birthday\" }", Session.ServerLog);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Your present has been sent."), 10f));
+			Assert.False(send.IsCreate());
+		}
+	}
+}
