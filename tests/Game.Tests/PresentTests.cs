@@ -49,6 +49,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(send = DynamicUI.GetInstance().CommonSendPresentUI, "Main/InfoArea/SendButton") != null, 10f));
 			UILabel price = Session.Find(send, "Main/InfoArea/PresentItem/Info/Present/Price/Label").GetComponent<UILabel>();
 			GameObject count = Session.Find(send, "Main/InfoArea/PresentItem/Info/Number/Input").gameObject;
+			// The count box takes its typed input from its Start (the frame after the screen stands).
+			Assert.True(FrameLoop.Run(() => count.GetComponent<UIInput>().onSubmit != null, 5f));
 			Assert.Equal("50", price.text);
 			Session.Type(count, "3\n");
 			Assert.Equal("150", price.text);
@@ -68,6 +70,13 @@ namespace Game.Tests
 			Assert.Contains("2:20002 3:0 4:False 5:\"Happy birthday\" }", Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Your present has been sent."), 10f));
 			Assert.False(send.IsCreate());
+
+			// The public screen's return leaves the mall (the other screens shown again), then the board and the rankings.
+			PublicUIMgr.Instance.FunReturn();
+			Assert.True(FrameLoop.Run(() => !shop.IsCreate(), 5f));
+			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
+			RankingsLogic.Instance.CloseMainUI();
+			Assert.True(Session.InLobby(10f));
 		}
 	}
 }
