@@ -36,8 +36,7 @@ public partial class AwardBagMgr
     }
 
     /// <summary>
-    /// Callback type taking a GM prize message; the reply path below never supplies one and passes
-    /// null.
+    /// Callback type taking a GM prize message; the reply path below claims the shown prizes with it.
     /// </summary>
     public delegate void Callback(IxbeLix.CSGetGMPrizeMsg param);
 
@@ -51,7 +50,7 @@ public partial class AwardBagMgr
     private string m_strInfo;
     private string m_strTitleSprite;
     private string m_strReceiveSprite;
-    private bool m_bShowReceiveBtn;
+    private bool m_bShowReceiveBtn = true;
 
 	/// <summary>
 	/// Single shared instance; every path below fills and opens this same bag.
@@ -304,7 +303,7 @@ public partial class AwardBagMgr
                 }
             }
 
-            award_callback = null;
+            award_callback = Instance.SendMsg_GetGMAward;
             Instance.OpenAwardBag(rankMsg.PrizeFieldInfos.PrizeType, new AwardCallbackParam(rankMsg.PrizeFieldInfos.Id, rankMsg.PrizeFieldInfos.Param, rankMsg.PrizeFieldInfos.PrizeType, award_callback));
         }
     }

@@ -7,6 +7,7 @@ using Xunit;
 namespace Game.Tests
 {
 	// The lobby's item screens (jobs 5's rename card, 36 to 41 and 46), answered from data/replies-items.json.
+	// Job 40's award bag adds data/replies-prizes.json (the server's waiting prize and its claim).
 	public class ItemTests
 	{
 		// Job 41: the mall asks for its version and the first page of the selected category; the page's two items (a
@@ -308,6 +309,25 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Star shard x2", "Rose x1" }, Enumerable.Range(0, 2).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
 			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
 			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
+		}
+
+		// Job 40: a GM prize waiting on the server (its SC_USER_PRIZE_INFOS, answered here to the lobby's activity icon
+		// query, data/replies-prizes.json) opens the award bag, which lists the gold first, then the avatars with their
+		// term; its receive button claims them with the prize's type, id and param and closes, and the server's avatars
+		// arrive in the bag.
+		[Fact]
+		public void AwardBag_ShowsTheServersPrizesAndClaimsThem()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json", "data/replies-prizes.json"));
+			GUIBase bag = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(bag = DynamicUI.GetInstance().AwardBagMainUI, "ItemPanel/Grid") != null
+				&& Session.Find(bag, "ItemPanel/Grid").childCount == 3, 10f));
+			Transform grid = Session.Find(bag, "ItemPanel/Grid");
+			Assert.Equal(new[] { "500gold", "Star HatX1\nPermanent", "Moon WingsX1\nPermanent" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
+			int hats = Bag.Instance.GetAvatarCount(10011), wings = Bag.Instance.GetAvatarCount(10012);
+			Session.Click(Session.Find(bag, "ReceiveButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_GM_PRIZE { 1:1 2:3 3:0 }"));
+			Assert.True(FrameLoop.Run(() => !bag.IsCreate() && Bag.Instance.GetAvatarCount(10011) == hats + 1 && Bag.Instance.GetAvatarCount(10012) == wings + 1, 10f));
 		}
 
 		// Job 38: from the wardrobe, the decompose button on a bag item opens the decompose screen, which asks what the
