@@ -14,6 +14,7 @@ public class GUIChooseItem : GUIBase
     /// Any item click enables OK; the button starts hidden on init so OK cannot fire before a
     /// selection exists.
     /// </summary>
+    [MonoToScriptFunAttribute("GUIChooseItem.OnClick_Item")]
     private void OnClick_Item(MonoToScriptBase MonoParam)
     {
         if (!m_UIData.OKBtn_Active)
@@ -26,6 +27,7 @@ public class GUIChooseItem : GUIBase
     /// Runs closeCB before DestroyUI, so the callback still sees this screen alive; also invoked
     /// after a successful OK.
     /// </summary>
+    [MonoToScriptFunAttribute("GUIChooseItem.OnClick_Close")]
     private void OnClick_Close(MonoToScriptBase MonoParam)
     {
         if (null != curOperationData)
@@ -38,6 +40,7 @@ public class GUIChooseItem : GUIBase
         Sington<ChooseItemMgr>.Instance.DestroyUI();
     }
 
+    [MonoToScriptFunAttribute("GUIChooseItem.OnClick_Ok")]
     private void OnClick_Ok(MonoToScriptBase MonoParam)
     {
         UITabcrtlContents mSelectIter = m_UIData.ItemTabCtrl.CurSelected;
