@@ -122,6 +122,8 @@ public class CloseFriendPanel
         EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_UseLevelNickName, OnUseLevelNickName);
         EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_OffLineShow, OnCloseFriendOffLine);
         EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_GetCurrentPanelInfo, GetCurrentCloseFriendInfo);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickFriendItem", OnClickFriendItem);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.SaveMyLoveWords", SaveMyLoveWords);
     }
 
     /// <summary>
@@ -137,6 +139,8 @@ public class CloseFriendPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_UseLevelNickName, OnUseLevelNickName);
         EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_OffLineShow, OnCloseFriendOffLine);
         EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_GetCurrentPanelInfo, GetCurrentCloseFriendInfo);
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickFriendItem");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.SaveMyLoveWords");
     }
 
     /// <summary>

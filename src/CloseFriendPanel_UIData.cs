@@ -10,7 +10,7 @@ public class CloseFriendPanel_UIData {
 	/// Init compares this string with export.VariableName. The field stays unbound unless the
 	/// string matches the name the export was given.
 	/// </summary>
-	private string cancelBtn_cf_Name;
+	private string cancelBtn_cf_Name = "cancelBtn_cf";
 	private GameObject _cancelBtn_cf;
 	/// <summary>
 	/// The getter replaces an unbound or destroyed reference with the shared default object and
@@ -48,7 +48,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string cancelBtn_lover_Name;
+	private string cancelBtn_lover_Name = "cancelBtn_lover";
 	private GameObject _cancelBtn_lover;
 	public GameObject cancelBtn_lover {
 		get{
@@ -72,7 +72,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string cFriendGrid_Name;
+	private string cFriendGrid_Name = "cFriendGrid";
 	private UIGrid _cFriendGrid;
 	public UIGrid cFriendGrid {
 		get{
@@ -126,7 +126,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendHeadIcon_Name;
+	private string cFriendHeadIcon_Name = "cFriendHeadIcon";
 	private UITexture _cFriendHeadIcon;
 	public UITexture cFriendHeadIcon {
 		get{
@@ -200,7 +200,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendInputInfo_Name;
+	private string cFriendInputInfo_Name = "cFriendInputInfo";
 	private UILabel _cFriendInputInfo;
 	public UILabel cFriendInputInfo {
 		get{
@@ -274,7 +274,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendItemGO_Name;
+	private string cFriendItemGO_Name = "cFriendItemGO";
 	private GameObject _cFriendItemGO;
 	public GameObject cFriendItemGO {
 		get{
@@ -298,7 +298,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string cFriendListDragPanel_Name;
+	private string cFriendListDragPanel_Name = "cFriendListDragPanel";
 	private UIDraggablePanel _cFriendListDragPanel;
 	public UIDraggablePanel cFriendListDragPanel {
 		get{
@@ -337,7 +337,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendNickName_Name;
+	private string cFriendNickName_Name = "cFriendNickName";
 	private UILabel _cFriendNickName;
 	public UILabel cFriendNickName {
 		get{
@@ -404,7 +404,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendPlayerTitle_Name;
+	private string cFriendPlayerTitle_Name = "cFriendPlayerTitle";
 	private UIPlayerTitle _cFriendPlayerTitle;
 	public UIPlayerTitle cFriendPlayerTitle {
 		get{
@@ -443,7 +443,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendTabCtrl_Name;
+	private string cFriendTabCtrl_Name = "cFriendTabCtrl";
 	private UITabCrtl _cFriendTabCtrl;
 	public UITabCrtl cFriendTabCtrl {
 		get{
@@ -482,7 +482,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cFriendVoiceCtrl_Name;
+	private string cFriendVoiceCtrl_Name = "cFriendVoiceCtrl";
 	private UIVoiceCtrl _cFriendVoiceCtrl;
 	public UIVoiceCtrl cFriendVoiceCtrl {
 		get{
@@ -521,7 +521,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string cfVipHead_Name;
+	private string cfVipHead_Name = "cfVipHead";
 	private VipHeadIcon _cfVipHead;
 	public VipHeadIcon cfVipHead {
 		get{
@@ -560,7 +560,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string CloseEffectRoot_Name;
+	private string CloseEffectRoot_Name = "CloseEffectRoot";
 	private GameObject _CloseEffectRoot;
 	public GameObject CloseEffectRoot {
 		get{
@@ -589,7 +589,7 @@ public class CloseFriendPanel_UIData {
 	/// Panel root used by Delete. If this element is unbound, Delete does nothing because the
 	/// getter returns the default object.
 	/// </summary>
-	private string closeFriendPanelGO_Name;
+	private string closeFriendPanelGO_Name = "closeFriendPanelGO";
 	private GameObject _closeFriendPanelGO;
 	public GameObject closeFriendPanelGO {
 		get{
@@ -618,7 +618,7 @@ public class CloseFriendPanel_UIData {
 	/// Two slider fields are bound under different export names. Mixing them up reads the wrong
 	/// progress without any error.
 	/// </summary>
-	private string CloseFriendSlider_Name;
+	private string CloseFriendSlider_Name = "CloseFriendSlider";
 	private UISlider _CloseFriendSlider;
 	public UISlider CloseFriendSlider {
 		get{
@@ -676,7 +676,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string CloseGetAwardSprite_Name;
+	private string CloseGetAwardSprite_Name = "CloseGetAwardSprite";
 	private GameObject _CloseGetAwardSprite;
 	public GameObject CloseGetAwardSprite {
 		get{
@@ -701,7 +701,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string closeSlider_Name;
+	private string closeSlider_Name = "closeSlider";
 	private UISlider _closeSlider;
 	public UISlider closeSlider {
 		get{
@@ -757,7 +757,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string closeTitle_Name;
+	private string closeTitle_Name = "closeTitle";
 	private UILabel _closeTitle;
 	public UILabel closeTitle {
 		get{
@@ -824,7 +824,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string closeValue_Name;
+	private string closeValue_Name = "closeValue";
 	private UILabel _closeValue;
 	public UILabel closeValue {
 		get{
@@ -891,7 +891,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string FillAwardPanel_Name;
+	private string FillAwardPanel_Name = "FillAwardPanel";
 	private GameObject _FillAwardPanel;
 	public GameObject FillAwardPanel {
 		get{
@@ -916,7 +916,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string FillItemCount_Name;
+	private string FillItemCount_Name = "FillItemCount";
 	private UILabel _FillItemCount;
 	public UILabel FillItemCount {
 		get{
@@ -983,7 +983,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string FillItemIcon_Name;
+	private string FillItemIcon_Name = "FillItemIcon";
 	private UITexture _FillItemIcon;
 	public UITexture FillItemIcon {
 		get{
@@ -1050,7 +1050,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string getAwardBtn_cf_Name;
+	private string getAwardBtn_cf_Name = "getAwardBtn_cf";
 	private GameObject _getAwardBtn_cf;
 	public GameObject getAwardBtn_cf {
 		get{
@@ -1075,7 +1075,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string helpBookGO_cf_Name;
+	private string helpBookGO_cf_Name = "helpBookGO_cf";
 	private GameObject _helpBookGO_cf;
 	public GameObject helpBookGO_cf {
 		get{
@@ -1104,7 +1104,7 @@ public class CloseFriendPanel_UIData {
 	/// Self-side head icon. It has the same texture contract as cFriendHeadIcon but is bound
 	/// separately, so updating one never changes the other.
 	/// </summary>
-	private string myHeadIcon_cf_Name;
+	private string myHeadIcon_cf_Name = "myHeadIcon_cf";
 	private UITexture _myHeadIcon_cf;
 	public UITexture myHeadIcon_cf {
 		get{
@@ -1171,7 +1171,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string myInputInfo_cf_Name;
+	private string myInputInfo_cf_Name = "myInputInfo_cf";
 	private UIInput _myInputInfo_cf;
 	/// <summary>
 	/// Bound as an input component, not a label, so the text wrapper below has no MsgId
@@ -1233,7 +1233,7 @@ public class CloseFriendPanel_UIData {
 	}
 
 
-	private string myNickName_cf_Name;
+	private string myNickName_cf_Name = "myNickName_cf";
 	private UILabel _myNickName_cf;
 	public UILabel myNickName_cf {
 		get{
@@ -1300,7 +1300,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string myPlayerTitle_cf_Name;
+	private string myPlayerTitle_cf_Name = "myPlayerTitle_cf";
 	private UIPlayerTitle _myPlayerTitle_cf;
 	public UIPlayerTitle myPlayerTitle_cf {
 		get{
@@ -1339,7 +1339,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string myVoiceCtrl_cf_Name;
+	private string myVoiceCtrl_cf_Name = "myVoiceCtrl_cf";
 	private UIVoiceCtrl _myVoiceCtrl_cf;
 	public UIVoiceCtrl myVoiceCtrl_cf {
 		get{
@@ -1382,7 +1382,7 @@ public class CloseFriendPanel_UIData {
 	/// A GameObject-only element. Like the other buttons and groups, it is bound to the carrier of
 	/// the UIProgramData that exported its name.
 	/// </summary>
-	private string nickNamePanelGO_cf_Name;
+	private string nickNamePanelGO_cf_Name = "nickNamePanelGO_cf";
 	private GameObject _nickNamePanelGO_cf;
 	public GameObject nickNamePanelGO_cf {
 		get{
@@ -1406,7 +1406,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string recordBtn_cf_Name;
+	private string recordBtn_cf_Name = "recordBtn_cf";
 	private GameObject _recordBtn_cf;
 	public GameObject recordBtn_cf {
 		get{
@@ -1435,7 +1435,7 @@ public class CloseFriendPanel_UIData {
 	/// The _cf and _lover variants are bound independently. Showing one never hides the other, so
 	/// callers must switch both.
 	/// </summary>
-	private string saveBtn_cf_Name;
+	private string saveBtn_cf_Name = "saveBtn_cf";
 	private GameObject _saveBtn_cf;
 	public GameObject saveBtn_cf {
 		get{
@@ -1459,7 +1459,7 @@ public class CloseFriendPanel_UIData {
 			}
 		}
 	}
-	private string saveBtn_lover_Name;
+	private string saveBtn_lover_Name = "saveBtn_lover";
 	private GameObject _saveBtn_lover;
 	public GameObject saveBtn_lover {
 		get{
@@ -1484,7 +1484,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string saveBtnGroup_cf_Name;
+	private string saveBtnGroup_cf_Name = "saveBtnGroup_cf";
 	private GameObject _saveBtnGroup_cf;
 	public GameObject saveBtnGroup_cf {
 		get{
@@ -1509,7 +1509,7 @@ public class CloseFriendPanel_UIData {
 		}
 	}
 
-	private string selfVipHead_Name;
+	private string selfVipHead_Name = "selfVipHead";
 	private VipHeadIcon _selfVipHead;
 	public VipHeadIcon selfVipHead {
 		get{
@@ -1552,7 +1552,7 @@ public class CloseFriendPanel_UIData {
 	/// Hiding this group hides every child. The voice control's own Active state is then ignored
 	/// until the group is shown again.
 	/// </summary>
-	private string voiceGroup_cf_Name;
+	private string voiceGroup_cf_Name = "voiceGroup_cf";
 	private GameObject _voiceGroup_cf;
 	public GameObject voiceGroup_cf {
 		get{

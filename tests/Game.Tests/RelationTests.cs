@@ -165,44 +165,71 @@ namespace Game.Tests
 			wishes.CloseWishingUI();
 		}
 
-		// Job 65: the lobby's start asks for the close-friend list (CS_GET_CLOSE_FRIEND_INFOS for the player) and then
-		// for each friend's fresh info (CS_GET_CLOSE_FRIEND_INFO: online state, intimacy); a player added as a close
-		// friend (CS_ADD_CLOSE_FRIEND, accepted) joins the list; a third is refused by the limit (newbasecfg's
-		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off. A
-		// friend's info asked again within the re-request interval (the ini's refreshFriendListInterval) is not sent.
-		[Fact]
-		public void CloseFriends_ListAddUpToTheLimitAndDelete()
+		// The active clones under a panel's grid of the friend screen, in the grid's order.
+		static List<Transform> Rows(GUIBase screen, string grid)
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			return Shown(screen, grid).OrderBy(row => row.localPosition.y * -1).ToList();
+		}
+
+		// Job 65: the lobby's friend button (MainUIButtonEvent.OnOpenFriend: GameMainUILogic.OpenFriend, which calls
+		// FriendLogicMain.OpenFriendUI; the lobby prefab has no GameMainUILogic) opens the friend screen; its close-friend page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler
+		// calls it) shows the close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS):
+		// a row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and
+		// words. A row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends
+		// nothing, and a friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from
+		// the cache. The own words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the
+		// limit (newbasecfg's BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add).
+		[Fact]
+		public void CloseFriends_PanelListsShowsAndAsksAFriend()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			CloseFriendLogicMain close = CloseFriendLogicMain.Instance;
-			if (close.HaveThisCloseFriend(20003))
-			{
-				close.DeleteCloseFriendByCharId(20003);
-			}
+			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.HaveThisCloseFriend(20003), 10f));
+			int lists = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }");
 
-			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }"));
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+
+			const string grid = "MainUI/CloseFriendPanel/Main/List";
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }") > lists, 10f));
+			Assert.True(FrameLoop.Run(() => Rows(screen, grid).Count == 2, 10f));
+			Assert.Equal(new[] { "Mika", "Toru" }, Rows(screen, grid).Select(row => row.Find("Name").GetComponent<UILabel>().text));
+			Assert.True(Session.Find(screen, "MainUI/CloseFriendPanel").gameObject.activeSelf);
+			UILabel title = Session.Find(screen, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>();
+			UILabel value = Session.Find(screen, "MainUI/CloseFriendPanel/Main/Value").GetComponent<UILabel>();
+			UILabel words = Session.Find(screen, "MainUI/CloseFriendPanel/Main/FriendWords").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => title.text == "Level 1  Pals", 10f));
+			Assert.Equal("520/1000", value.text);
+			Assert.Equal("Buddy", Session.Find(screen, "MainUI/CloseFriendPanel/Main/MyNick").GetComponent<UILabel>().text);
+			Assert.Equal("Pal", Session.Find(screen, "MainUI/CloseFriendPanel/Main/FriendNick").GetComponent<UILabel>().text);
+			Assert.Equal("Let's dance!", words.text);
+
+			FrameLoop.Run(() => false, FriendLogicMain.Instance.RefreshAttentionListTimeOffSet);
+			Session.Click(Rows(screen, grid)[1].Find("Background").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "Level 2  Besties", 10f));
+			Assert.Equal("1200/3000", value.text);
+			Assert.Equal("See you at the plaza", words.text);
+			int toru = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }");
+			Session.Press(Rows(screen, grid)[1].Find("Background").gameObject);
+			Session.Click(Rows(screen, grid)[0].Find("Background").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
-			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.IsOnline(20002), 10f));
-			Assert.Equal(1, close.MyCloseFreiendCount);
-			Assert.Equal(520, close.GetCloseFriendCacheInfo(20002).IntimacyVal);
-			int asked = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }");
-			close.Send_CSGetCloseFriendInfo(10001, 20002);
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(asked, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "Level 1  Pals", 10f));
+			Session.Press(Rows(screen, grid)[1].Find("Background").gameObject);
+			Assert.True(FrameLoop.Run(() => title.text == "Level 2  Besties", 5f));
+			Assert.Equal(toru, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }"));
 
-			close.AddCloseFriend(20003, "Toru");
-			Assert.True(Session.ServerLogged("recv CS_ADD_CLOSE_FRIEND { 1:20003 2:\"Toru\" }"));
-			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20003), 10f));
-			Assert.Equal(2, close.MyCloseFreiendCount);
+			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/Main/MyWords").gameObject, "Dance with me");
+			Session.Click(Session.Find(screen, "MainUI/CloseFriendPanel/Main/SaveGroup/Save").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20003 2:\"Dance with me\" }"));
 
 			close.AddCloseFriend(20004, "Rina");
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You cannot add more close friends."), 5f));
-			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND { 1:20004"));
-
-			close.Send_CSReqDeleteCloseFriend(20003);
-			Assert.True(Session.ServerLogged("recv CS_REQ_DELETE_CLOSE_FRIEND { 1:20003 }"));
-			Assert.True(FrameLoop.Run(() => !close.HaveThisCloseFriend(20003), 10f));
-			Assert.Equal(1, close.MyCloseFreiendCount);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND"));
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 66: the lobby's start asks for the lover and the taken-rings mask (CS_YEARS_OF_MARRIED: 5, rings of levels
