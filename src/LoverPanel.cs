@@ -74,6 +74,7 @@ public class LoverPanel
         EventMgr.Instance.RegisterEvent(EEventType.Lover_UseLevelNickName, OnUseLevelNickName);
         EventMgr.Instance.RegisterEvent(EEventType.Lover_UseCustomNickName, OnUseCustomNickName);
         EventMgr.Instance.RegisterEvent(EEventType.Lover_OffLineShow, OnLoverFriendsOffline);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.SaveMyLoveWords", SaveMyLoveWords);
     }
 
     private void RemoveEvent()
@@ -84,6 +85,7 @@ public class LoverPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_UseCustomNickName, OnUseCustomNickName);
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_UseLevelNickName, OnUseLevelNickName);
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_OffLineShow, OnLoverFriendsOffline);
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.SaveMyLoveWords");
     }
 
     private void OnLoverFriendsOffline(object param)

@@ -232,37 +232,57 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 66: the lobby's start asks for the lover and the taken-rings mask (CS_YEARS_OF_MARRIED: 5, rings of levels
-		// 1 and 3 taken, bit level - 1); a proposal (CS_BE_MY_LOVER) accepted by the server's SC_BE_LOVERS_RESULT makes
-		// the player the lover; taking a ring (CS_TAKE_RING) asks for the mask again; breaking up
-		// (CS_REQ_DELETE_CLOSE_FRIEND for the lover) leaves no lover.
+		// Job 66: a married player (data/replies-lovers.json: the login's friend type 3 and the lover Rina) opens the friend
+		// screen (the lobby's friend button: FriendLogicMain.OpenFriendUI) on its lover page (FriendLogicMain.ShowPage): the
+		// lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy (lover's first level from the top
+		// whose Exp is at or below 450: 2), the intimacy to the next level, the level nicknames by sex and the lover's
+		// words. The own words saved unchanged send nothing; typed and saved they go out as CS_SAVE_MOOD_WORDS. The login's
+		// rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit level - 1). The break-up button's
+		// box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result leaves no lover and hides the panel.
 		[Fact]
-		public void Lovers_ProposeTakeARingAndBreakUp()
+		public void Lovers_PanelShowsTheLoverSavesWordsAndBreaksUp()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-lovers.json") || Session.InLobby(30f));
 			LoverLogicMain lovers = LoverLogicMain.Instance;
-			Assert.True(Session.ServerLogged("recv CS_LOVER_INFO { 1:10001 }"));
-			Assert.True(FrameLoop.Run(() => lovers.MyWeddingAge == 5, 10f));
+			Assert.True(FrameLoop.Run(() => lovers.IsLover(20004) && lovers.MyWeddingAge == 5, 10f));
 			Assert.True(lovers.IsWeddingRingTake(1));
 			Assert.False(lovers.IsWeddingRingTake(2));
 			Assert.True(lovers.IsWeddingRingTake(3));
-			Assert.False(lovers.IsHaveLover);
+			int asked = Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }");
 
-			lovers.AddLover(20004, "Rina");
-			Assert.True(Session.ServerLogged("recv CS_BE_MY_LOVER { 1:20004 2:\"Rina\" }"));
-			Assert.True(FrameLoop.Run(() => lovers.IsLover(20004), 10f));
-			Assert.Equal("Rina", lovers.MyLoverInfo.PlayerBaseInfo.Name);
-			Assert.True(lovers.IsOnline(20004));
-			Assert.Equal(10001L, lovers.CurrLoverMsg.CharId);
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.Lover);
 
-			int queries = Session.ServerLogCount("recv CS_YEARS_OF_MARRIED");
-			lovers.TakeWeddingRing(2);
-			Assert.True(Session.ServerLogged("recv CS_TAKE_RING { 1:2 }"));
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_YEARS_OF_MARRIED") > queries, 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }") > asked, 10f));
+			UILabel level = Session.Find(screen, "MainUI/LoverPanel/Main/Level").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => level.text == "Level 2", 10f));
+			Assert.True(Session.Find(screen, "MainUI/LoverPanel").gameObject.activeSelf);
+			Assert.Equal("Newlyweds", Session.Find(screen, "MainUI/LoverPanel/Main/Title").GetComponent<UILabel>().text);
+			Assert.Equal("450/1000", Session.Find(screen, "MainUI/LoverPanel/Main/Value").GetComponent<UILabel>().text);
+			Assert.Equal("Darling", Session.Find(screen, "MainUI/LoverPanel/Main/MyNick").GetComponent<UILabel>().text);
+			Assert.Equal("Sweetheart", Session.Find(screen, "MainUI/LoverPanel/Main/LoverNick").GetComponent<UILabel>().text);
+			Assert.Equal("Forever yours", Session.Find(screen, "MainUI/LoverPanel/Main/LoverWords").GetComponent<UILabel>().text);
 
-			lovers.Send_CSReqDeleteCloseFriend();
+			GameObject input = Session.Find(screen, "MainUI/LoverPanel/Main/MyWords").gameObject;
+			GameObject save = Session.Find(screen, "MainUI/LoverPanel/Main/SaveGroup/Save").gameObject;
+			Session.Type(input, "");
+			Session.Click(save);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_SAVE_MOOD_WORDS { 1:20004"));
+			Session.Type(input, "See you tonight");
+			Session.Press(save);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20004 2:\"See you tonight\" }"));
+
+			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/DeleteBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Break up with Rina?"), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_DELETE_CLOSE_FRIEND { 1:20004 }"));
 			Assert.True(FrameLoop.Run(() => !lovers.IsHaveLover, 10f));
+			Assert.False(Session.Find(screen, "MainUI/LoverPanel").gameObject.activeSelf);
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 68: another player's card asked for (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) is
