@@ -172,6 +172,7 @@ public  class FriendDoubleFunBtnGroup
         // by target and method, so RemoveEvent can pass fresh instances.
         EventMgr.Instance.RegisterEvent(EEventType.UpdateSystemSwitch, ShareBtnControl);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickDeleteBtn", OnClickDeleteBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn", OnClickCardBtn);
     }
 
     /// <summary>
@@ -186,6 +187,7 @@ public  class FriendDoubleFunBtnGroup
 
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch, ShareBtnControl);
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickDeleteBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn");
     }
 
     /// <summary>

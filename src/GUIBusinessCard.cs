@@ -26,12 +26,12 @@ public class GUIBusinessCard : GUIBase
     public static string Other_BgSpriteName = "Common-FrameBack050";
     public static string Self_BgSpriteName = "Common-FrameBack053";
 
-    private BusinessCardUIData m_uiData = null; //界面元素集合
-    private MarryCard m_marryCard = null; //结婚证
+    private BusinessCardUIData m_uiData = new BusinessCardUIData(); //界面元素集合
+    private MarryCard m_marryCard = new MarryCard(); //结婚证
 
-    private BusinessCardRelationPanel m_relationPanel = null; //关系面板
+    private BusinessCardRelationPanel m_relationPanel = new BusinessCardRelationPanel(); //关系面板
 
-    private BusinessCardJewelryBoxPanel m_jewelryBoxPanel = null; //首饰面板
+    private BusinessCardJewelryBoxPanel m_jewelryBoxPanel = new BusinessCardJewelryBoxPanel(); //首饰面板
 
     private bool bHeadIconIdChange = false;
 

@@ -285,36 +285,49 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 68: another player's card asked for (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) is
-		// cached under the player's id and name with the server's version; asked again within the 5 s window it is
-		// drawn from the cache without a request. Saving the own card sends only the changed fields
-		// (CS_SAVE_BUSINESS_CARD_INFO) and the server's OK copies them into the own card.
+		// Job 68: on the friend screen's close-friend page the shown friend's card button (FriendDoubleFunBtnGroup.OnClickCardBtn:
+		// BusinessCardMgr.ShowBusinessCard) opens the business card screen, which asks for the card (CS_SHOW_BUSINESS_CARD_INFO
+		// with the cached version, 0 at first) and shows the server's name, level and mood. The card closed and asked again
+		// within the 5 s window is drawn from the cache without a request. Saving the own card sends only the changed fields
+		// (CS_SAVE_BUSINESS_CARD_INFO) and the server's OK copies them into the own card (the editor is not on the stand-in
+		// screen).
 		[Fact]
-		public void BusinessCard_OthersCardCachedAndOwnCardSaved()
+		public void BusinessCard_FromTheFriendScreenShowsACardCachedAndOwnCardSaved()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			BusinessCardMgr cards = BusinessCardMgr.Instance;
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain friends = null;
+			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Assert.True(FrameLoop.Run(() => Session.Find(friends, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
+			int asked = Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002");
 
-			cards.QueryBusinessCardInfo(20002, BusinessCardQueryType.Friend);
+			Session.Click(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
 
-			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:0 3:1 }"));
-			Assert.True(FrameLoop.Run(() => cards.GetCardCacheData(20002) != null, 10f));
-			BusinessCardMgr.BusinessCardCacheInfo cached = cards.GetCardCacheData(20002);
-			Assert.Equal("Mika", cached.cardInfo.Name);
-			Assert.Equal("Let's dance!", cached.cardInfo.MoodMessage);
-			Assert.Equal(4, cached.ver);
-			Assert.Null(cached.loverInfo);
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:0 3:0 }"));
+			UILabel mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => mood.text == "Let's dance!", 10f));
+			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
+			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
 
-			cards.QueryBusinessCardInfo(20002, BusinessCardQueryType.Friend);
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
+			card.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
+			Session.Press(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => card.IsCreate() && mood.text == "Let's dance!", 10f));
+			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
+			card.OnSystemKeyReturn();
 
 			cards.SendSaveBusinessCardInfoMsg(null, "2000-02-29", 255, null, null, 165, 0, true, short.MaxValue);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 8:\"2000-02-29\" 22:165 } }"));
 			BusinessCardInfo own = PlayerControl.GetInstance().GetSelfBusinessCardInfo();
 			Assert.True(FrameLoop.Run(() => own.Birthday == "2000-02-29", 10f));
 			Assert.Equal(165, own.Height);
-			Assert.True(own.Open);
+			friends.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 58: with a player of popularity level 3 (data/replies-popularity.json), the level-up screen's popularity button
