@@ -288,11 +288,13 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page the shown friend's card button (FriendDoubleFunBtnGroup.OnClickCardBtn:
 		// BusinessCardMgr.ShowBusinessCard) opens the business card screen, which asks for the card (CS_SHOW_BUSINESS_CARD_INFO
 		// with the cached version, 0 at first) and shows the server's name, level and mood. The card closed and asked again
-		// within the 5 s window is drawn from the cache without a request. Saving the own card sends only the changed fields
-		// (CS_SAVE_BUSINESS_CARD_INFO) and the server's OK copies them into the own card (the editor is not on the stand-in
-		// screen).
+		// within the 5 s window is drawn from the cache without a request. After the card query's 2 s send limit the lobby's
+		// card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card (the login's popularity level 1, whose
+		// popularitylevel row the card's icon reads); its edit button opens the editor, where hiding the
+		// place is refused below the VIP level that offers it (tip, box left unchecked), and the typed mood saved by the done
+		// button goes out with only the changed fields (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
-		public void BusinessCard_FromTheFriendScreenShowsACardCachedAndOwnCardSaved()
+		public void BusinessCard_AFriendsCardCachedAndTheOwnCardEdited()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			BusinessCardMgr cards = BusinessCardMgr.Instance;
@@ -321,12 +323,28 @@ namespace Game.Tests
 			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
 			card.OnSystemKeyReturn();
 
-			cards.SendSaveBusinessCardInfoMsg(null, "2000-02-29", 255, null, null, 165, 0, true, short.MaxValue);
-			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 8:\"2000-02-29\" 22:165 } }"));
-			BusinessCardInfo own = PlayerControl.GetInstance().GetSelfBusinessCardInfo();
-			Assert.True(FrameLoop.Run(() => own.Birthday == "2000-02-29", 10f));
-			Assert.Equal(165, own.Height);
 			friends.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+
+			FrameLoop.Run(() => false, 2f);
+			GameObject head = new GameObject("CardBtn");
+			head.AddComponent<MainUIButtonEvent>();
+			head.SendMessage("OnOpenBusinessCardUI");
+			Object.Destroy(head);
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));
+			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
+			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
+			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
+			Session.Click(secret.gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 0."), 5f));
+			Assert.False(secret.isChecked);
+			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
+			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 10:\"New moves\" } }"));
+			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy, 10f));
+			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
 
