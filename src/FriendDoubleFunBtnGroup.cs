@@ -173,6 +173,7 @@ public  class FriendDoubleFunBtnGroup
         EventMgr.Instance.RegisterEvent(EEventType.UpdateSystemSwitch, ShareBtnControl);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickDeleteBtn", OnClickDeleteBtn);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn", OnClickCardBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickAddLoverBtn", OnClickAddLoverBtn);
     }
 
     /// <summary>
@@ -188,6 +189,7 @@ public  class FriendDoubleFunBtnGroup
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch, ShareBtnControl);
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickDeleteBtn");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickAddLoverBtn");
     }
 
     /// <summary>

@@ -232,7 +232,9 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 66: a married player (data/replies-lovers.json: the login's friend type 3 and the lover Rina) opens the friend
+		// Job 66: with no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
+		// box, whose OK proposes to the shown close friend (CS_BE_MY_LOVER), and the server's SC_BE_LOVERS_RESULT makes her
+		// the lover. A married player (data/replies-lovers.json: the login's friend type 3 and the lover Rina) opens the friend
 		// screen (the lobby's friend button: FriendLogicMain.OpenFriendUI) on its lover page (FriendLogicMain.ShowPage): the
 		// lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy (lover's first level from the top
 		// whose Exp is at or below 450: 2), the intimacy to the next level, the level nicknames by sex and the lover's
@@ -240,10 +242,27 @@ namespace Game.Tests
 		// rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit level - 1). The break-up button's
 		// box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result leaves no lover and hides the panel.
 		[Fact]
-		public void Lovers_PanelShowsTheLoverSavesWordsAndBreaksUp()
+		public void Lovers_ProposeThenThePanelShowsTheLoverSavesWordsAndBreaksUp()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-lovers.json") || Session.InLobby(30f));
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			LoverLogicMain lovers = LoverLogicMain.Instance;
+			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
+			Assert.False(lovers.IsHaveLover);
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain page = null;
+			Assert.True(FrameLoop.Run(() => (page = DynamicUI.GetInstance().FriendMainUI) != null && page.IsCreate() && page.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			GameObject propose = Session.Find(page, "Detail/DoubleDetail/CtrlInfo/LoverBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => Session.Find(page, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals" && propose.activeSelf, 10f));
+			Session.Click(propose);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Ask Mika to be your lover?"), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BE_MY_LOVER { 1:20002 2:\"Mika\" }"));
+			Assert.True(FrameLoop.Run(() => lovers.IsLover(20002), 10f));
+			page.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-lovers.json") || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => lovers.IsLover(20004) && lovers.MyWeddingAge == 5, 10f));
 			Assert.True(lovers.IsWeddingRingTake(1));
 			Assert.False(lovers.IsWeddingRingTake(2));
