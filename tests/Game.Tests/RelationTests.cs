@@ -172,8 +172,9 @@ namespace Game.Tests
 		}
 
 		// Job 65: the lobby's friend button (MainUIButtonEvent.OnOpenFriend: GameMainUILogic.OpenFriend, which calls
-		// FriendLogicMain.OpenFriendUI; the lobby prefab has no GameMainUILogic) opens the friend screen; its close-friend page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler
-		// calls it) shows the close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS):
+		// FriendLogicMain.OpenFriendUI; the lobby prefab has no GameMainUILogic) opens the friend screen; its close-friend
+		// page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler calls it) shows the
+		// close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS):
 		// a row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and
 		// words. A row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends
 		// nothing, and a friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from
