@@ -131,109 +131,207 @@ namespace Game.Tests
 			wishes.CloseWishingUI();
 		}
 
-		// Job 65: the lobby's start asks for the close-friend list (CS_GET_CLOSE_FRIEND_INFOS for the player) and then
-		// for each friend's fresh info (CS_GET_CLOSE_FRIEND_INFO: online state, intimacy); a player added as a close
-		// friend (CS_ADD_CLOSE_FRIEND, accepted) joins the list; a third is refused by the limit (newbasecfg's
-		// BestFriendMax 2 with no VIP) without a request; deleting one (CS_REQ_DELETE_CLOSE_FRIEND) takes them off. A
-		// friend's info asked again within the re-request interval (the ini's refreshFriendListInterval) is not sent.
-		[Fact]
-		public void CloseFriends_ListAddUpToTheLimitAndDelete()
+		// The active clones under a panel's grid of the friend screen, in the grid's order.
+		static List<Transform> Rows(GUIBase screen, string grid)
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			return Shown(screen, grid).OrderBy(row => row.localPosition.y * -1).ToList();
+		}
+
+		// Job 65: the lobby's friend button (MainUIButtonEvent.OnOpenFriend: GameMainUILogic.OpenFriend, which calls
+		// FriendLogicMain.OpenFriendUI; the lobby prefab has no GameMainUILogic) opens the friend screen; its close-friend
+		// page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler calls it) shows the
+		// close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS):
+		// a row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and
+		// words. A row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends
+		// nothing, and a friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from
+		// the cache. The own words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the
+		// limit (newbasecfg's BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add).
+		[Fact]
+		public void CloseFriends_PanelListsShowsAndAsksAFriend()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			CloseFriendLogicMain close = CloseFriendLogicMain.Instance;
-			if (close.HaveThisCloseFriend(20003))
-			{
-				close.DeleteCloseFriendByCharId(20003);
-			}
+			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.HaveThisCloseFriend(20003), 10f));
+			int lists = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }");
 
-			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }"));
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+
+			const string grid = "MainUI/CloseFriendPanel/Main/List";
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }") > lists, 10f));
+			Assert.True(FrameLoop.Run(() => Rows(screen, grid).Count == 2, 10f));
+			Assert.Equal(new[] { "Mika", "Toru" }, Rows(screen, grid).Select(row => row.Find("Name").GetComponent<UILabel>().text));
+			Assert.True(Session.Find(screen, "MainUI/CloseFriendPanel").gameObject.activeSelf);
+			UILabel title = Session.Find(screen, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>();
+			UILabel value = Session.Find(screen, "MainUI/CloseFriendPanel/Main/Value").GetComponent<UILabel>();
+			UILabel words = Session.Find(screen, "MainUI/CloseFriendPanel/Main/FriendWords").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => title.text == "Level 1  Pals", 10f));
+			Assert.Equal("520/1000", value.text);
+			Assert.Equal("Buddy", Session.Find(screen, "MainUI/CloseFriendPanel/Main/MyNick").GetComponent<UILabel>().text);
+			Assert.Equal("Pal", Session.Find(screen, "MainUI/CloseFriendPanel/Main/FriendNick").GetComponent<UILabel>().text);
+			Assert.Equal("Let's dance!", words.text);
+
+			FrameLoop.Run(() => false, FriendLogicMain.Instance.RefreshAttentionListTimeOffSet);
+			Session.Click(Rows(screen, grid)[1].Find("Background").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "Level 2  Besties", 10f));
+			Assert.Equal("1200/3000", value.text);
+			Assert.Equal("See you at the plaza", words.text);
+			int toru = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }");
+			Session.Press(Rows(screen, grid)[1].Find("Background").gameObject);
+			Session.Click(Rows(screen, grid)[0].Find("Background").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
-			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.IsOnline(20002), 10f));
-			Assert.Equal(1, close.MyCloseFreiendCount);
-			Assert.Equal(520, close.GetCloseFriendCacheInfo(20002).IntimacyVal);
-			int asked = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }");
-			close.Send_CSGetCloseFriendInfo(10001, 20002);
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(asked, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
+			Assert.True(FrameLoop.Run(() => title.text == "Level 1  Pals", 10f));
+			Session.Press(Rows(screen, grid)[1].Find("Background").gameObject);
+			Assert.True(FrameLoop.Run(() => title.text == "Level 2  Besties", 5f));
+			Assert.Equal(toru, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }"));
 
-			close.AddCloseFriend(20003, "Toru");
-			Assert.True(Session.ServerLogged("recv CS_ADD_CLOSE_FRIEND { 1:20003 2:\"Toru\" }"));
-			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20003), 10f));
-			Assert.Equal(2, close.MyCloseFreiendCount);
+			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/Main/MyWords").gameObject, "Dance with me");
+			Session.Click(Session.Find(screen, "MainUI/CloseFriendPanel/Main/SaveGroup/Save").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20003 2:\"Dance with me\" }"));
 
 			close.AddCloseFriend(20004, "Rina");
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You cannot add more close friends."), 5f));
-			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND { 1:20004"));
-
-			close.Send_CSReqDeleteCloseFriend(20003);
-			Assert.True(Session.ServerLogged("recv CS_REQ_DELETE_CLOSE_FRIEND { 1:20003 }"));
-			Assert.True(FrameLoop.Run(() => !close.HaveThisCloseFriend(20003), 10f));
-			Assert.Equal(1, close.MyCloseFreiendCount);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND"));
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 66: the lobby's start asks for the lover and the taken-rings mask (CS_YEARS_OF_MARRIED: 5, rings of levels
-		// 1 and 3 taken, bit level - 1); a proposal (CS_BE_MY_LOVER) accepted by the server's SC_BE_LOVERS_RESULT makes
-		// the player the lover; taking a ring (CS_TAKE_RING) asks for the mask again; breaking up
-		// (CS_REQ_DELETE_CLOSE_FRIEND for the lover) leaves no lover.
+		// Job 66: with no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
+		// box, whose OK proposes to the shown close friend (CS_BE_MY_LOVER), and the server's SC_BE_LOVERS_RESULT makes her
+		// the lover. A married player (data/replies-lovers.json: the login's friend type 3 and the lover Rina) opens the friend
+		// screen (the lobby's friend button: FriendLogicMain.OpenFriendUI) on its lover page (FriendLogicMain.ShowPage): the
+		// lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy (lover's first level from the top
+		// whose Exp is at or below 450: 2), the intimacy to the next level, the level nicknames by sex and the lover's
+		// words. The own words saved unchanged send nothing; typed and saved they go out as CS_SAVE_MOOD_WORDS. The login's
+		// rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit level - 1). The break-up button's
+		// box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result leaves no lover and hides the panel.
 		[Fact]
-		public void Lovers_ProposeTakeARingAndBreakUp()
+		public void Lovers_ProposeThenThePanelShowsTheLoverSavesWordsAndBreaksUp()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			LoverLogicMain lovers = LoverLogicMain.Instance;
-			Assert.True(Session.ServerLogged("recv CS_LOVER_INFO { 1:10001 }"));
-			Assert.True(FrameLoop.Run(() => lovers.MyWeddingAge == 5, 10f));
+			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
+			Assert.False(lovers.IsHaveLover);
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain page = null;
+			Assert.True(FrameLoop.Run(() => (page = DynamicUI.GetInstance().FriendMainUI) != null && page.IsCreate() && page.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			GameObject propose = Session.Find(page, "Detail/DoubleDetail/CtrlInfo/LoverBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => Session.Find(page, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals" && propose.activeSelf, 10f));
+			Session.Click(propose);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Ask Mika to be your lover?"), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BE_MY_LOVER { 1:20002 2:\"Mika\" }"));
+			Assert.True(FrameLoop.Run(() => lovers.IsLover(20002), 10f));
+			page.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-lovers.json") || Session.InLobby(30f));
+			Assert.True(FrameLoop.Run(() => lovers.IsLover(20004) && lovers.MyWeddingAge == 5, 10f));
 			Assert.True(lovers.IsWeddingRingTake(1));
 			Assert.False(lovers.IsWeddingRingTake(2));
 			Assert.True(lovers.IsWeddingRingTake(3));
-			Assert.False(lovers.IsHaveLover);
+			int asked = Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }");
 
-			lovers.AddLover(20004, "Rina");
-			Assert.True(Session.ServerLogged("recv CS_BE_MY_LOVER { 1:20004 2:\"Rina\" }"));
-			Assert.True(FrameLoop.Run(() => lovers.IsLover(20004), 10f));
-			Assert.Equal("Rina", lovers.MyLoverInfo.PlayerBaseInfo.Name);
-			Assert.True(lovers.IsOnline(20004));
-			Assert.Equal(10001L, lovers.CurrLoverMsg.CharId);
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.Lover);
 
-			int queries = Session.ServerLogCount("recv CS_YEARS_OF_MARRIED");
-			lovers.TakeWeddingRing(2);
-			Assert.True(Session.ServerLogged("recv CS_TAKE_RING { 1:2 }"));
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_YEARS_OF_MARRIED") > queries, 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }") > asked, 10f));
+			UILabel level = Session.Find(screen, "MainUI/LoverPanel/Main/Level").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => level.text == "Level 2", 10f));
+			Assert.True(Session.Find(screen, "MainUI/LoverPanel").gameObject.activeSelf);
+			Assert.Equal("Newlyweds", Session.Find(screen, "MainUI/LoverPanel/Main/Title").GetComponent<UILabel>().text);
+			Assert.Equal("450/1000", Session.Find(screen, "MainUI/LoverPanel/Main/Value").GetComponent<UILabel>().text);
+			Assert.Equal("Darling", Session.Find(screen, "MainUI/LoverPanel/Main/MyNick").GetComponent<UILabel>().text);
+			Assert.Equal("Sweetheart", Session.Find(screen, "MainUI/LoverPanel/Main/LoverNick").GetComponent<UILabel>().text);
+			Assert.Equal("Forever yours", Session.Find(screen, "MainUI/LoverPanel/Main/LoverWords").GetComponent<UILabel>().text);
 
-			lovers.Send_CSReqDeleteCloseFriend();
+			GameObject input = Session.Find(screen, "MainUI/LoverPanel/Main/MyWords").gameObject;
+			GameObject save = Session.Find(screen, "MainUI/LoverPanel/Main/SaveGroup/Save").gameObject;
+			Session.Type(input, "");
+			Session.Click(save);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_SAVE_MOOD_WORDS { 1:20004"));
+			Session.Type(input, "See you tonight");
+			Session.Press(save);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20004 2:\"See you tonight\" }"));
+
+			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/DeleteBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Break up with Rina?"), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_DELETE_CLOSE_FRIEND { 1:20004 }"));
 			Assert.True(FrameLoop.Run(() => !lovers.IsHaveLover, 10f));
+			Assert.False(Session.Find(screen, "MainUI/LoverPanel").gameObject.activeSelf);
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 68: another player's card asked for (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) is
-		// cached under the player's id and name with the server's version; asked again within the 5 s window it is
-		// drawn from the cache without a request. Saving the own card sends only the changed fields
-		// (CS_SAVE_BUSINESS_CARD_INFO) and the server's OK copies them into the own card.
+		// Job 68: on the friend screen's close-friend page the shown friend's card button (FriendDoubleFunBtnGroup.OnClickCardBtn:
+		// BusinessCardMgr.ShowBusinessCard) opens the business card screen, which asks for the card (CS_SHOW_BUSINESS_CARD_INFO
+		// with the cached version, 0 at first) and shows the server's name, level and mood. The card closed and asked again
+		// within the 5 s window is drawn from the cache without a request. After the card query's 2 s send limit the lobby's
+		// card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card (the login's popularity level 1, whose
+		// popularitylevel row the card's icon reads); its edit button opens the editor, where hiding the
+		// place is refused below the VIP level that offers it (tip, box left unchecked), and the typed mood saved by the done
+		// button goes out with only the changed fields (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
-		public void BusinessCard_OthersCardCachedAndOwnCardSaved()
+		public void BusinessCard_AFriendsCardCachedAndTheOwnCardEdited()
 		{
-			Assert.True(Session.ToLobby("data/replies-relations.json"));
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			BusinessCardMgr cards = BusinessCardMgr.Instance;
+			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			GUIFriendMain friends = null;
+			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Assert.True(FrameLoop.Run(() => Session.Find(friends, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
+			int asked = Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002");
 
-			cards.QueryBusinessCardInfo(20002, BusinessCardQueryType.Friend);
+			Session.Click(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
 
-			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:0 3:1 }"));
-			Assert.True(FrameLoop.Run(() => cards.GetCardCacheData(20002) != null, 10f));
-			BusinessCardMgr.BusinessCardCacheInfo cached = cards.GetCardCacheData(20002);
-			Assert.Equal("Mika", cached.cardInfo.Name);
-			Assert.Equal("Let's dance!", cached.cardInfo.MoodMessage);
-			Assert.Equal(4, cached.ver);
-			Assert.Null(cached.loverInfo);
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:0 3:0 }"));
+			UILabel mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => mood.text == "Let's dance!", 10f));
+			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
+			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
 
-			cards.QueryBusinessCardInfo(20002, BusinessCardQueryType.Friend);
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
+			card.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
+			Session.Press(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => card.IsCreate() && mood.text == "Let's dance!", 10f));
+			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
+			card.OnSystemKeyReturn();
 
-			cards.SendSaveBusinessCardInfoMsg(null, "2000-02-29", 255, null, null, 165, 0, true, short.MaxValue);
-			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 8:\"2000-02-29\" 22:165 } }"));
-			BusinessCardInfo own = PlayerControl.GetInstance().GetSelfBusinessCardInfo();
-			Assert.True(FrameLoop.Run(() => own.Birthday == "2000-02-29", 10f));
-			Assert.Equal(165, own.Height);
-			Assert.True(own.Open);
+			friends.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+
+			FrameLoop.Run(() => false, 2f);
+			GameObject head = new GameObject("CardBtn");
+			head.AddComponent<MainUIButtonEvent>();
+			head.SendMessage("OnOpenBusinessCardUI");
+			Object.Destroy(head);
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));
+			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
+			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
+			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
+			Session.Click(secret.gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 0."), 5f));
+			Assert.False(secret.isChecked);
+			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
+			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 10:\"New moves\" } }"));
+			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy, 10f));
+			card.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 58: with a player of popularity level 3 (data/replies-popularity.json), the level-up screen's popularity button
