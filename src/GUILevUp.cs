@@ -13,12 +13,14 @@ public class GUILevUp : GUIBase
     public int m_nVipEffect;
     public int m_nPopEffect;
 
+    [MonoToScriptFun("GUILevUp.OnClickCloseBtn")]
     private void OnClickCloseBtn(MonoToScriptBase MonoParam)
     {
         // Closing just advances the queue; showNext decides what appears next.
         LevUpWithUIMgr.Instance.showNext();
     }
 
+    [MonoToScriptFun("GUILevUp.OnClickGotoBtn")]
     private void OnClickGotoBtn(MonoToScriptBase MonoParam)
     {
         // The queue advances before the jump, so the shortcut opens on top of whatever popup comes
@@ -33,6 +35,7 @@ public class GUILevUp : GUIBase
         GotoEventHandler.GetInstance().GoTo(m_LevView.gotoId);
     }
 
+    [MonoToScriptFun("GUILevUp.OnClickPopAwardBtn")]
     private void OnClickPopAwardBtn(MonoToScriptBase MonoParam)
     {
         LevUpWithUIMgr.Instance.showNext();
@@ -45,6 +48,7 @@ public class GUILevUp : GUIBase
         GUIPopularity.OpenPopularTitle(PlayerControl.GetInstance().ControlPlayer.selfBusinessCardInfo);
     }
 
+    [MonoToScriptFun("GUILevUp.OnClickVIPAwardBtn")]
     private void OnClickVIPAwardBtn(MonoToScriptBase MonoParam)
     {
         LevUpWithUIMgr.Instance.showNext();

@@ -270,42 +270,6 @@ namespace Game.Tests
 			Assert.True(own.Open);
 		}
 
-		// Job 58: with a player of popularity level 3 (data/replies-popularity.json), the level-up screen's popularity button
-		// (GUIPopularity.OpenPopularTitle with the own card) opens the popularity screen: the player's level, title and
-		// popularity, and a row for each popularitylevel row up to basecfg's MaxPopLevel. Its start asks which level
-		// prizes are claimed (CS_POP_LEVEL_PRIZED_STATUS: 1 and 2), which show finished and level 3 its claim button;
-		// the claim (CS_GET_POP_LEVEL_PRIZE) granted shows it finished, and a claimed level is not asked again.
-		[Fact]
-		public void Popularity_ScreenShowsTheLevelsAndClaimsAPrize()
-		{
-			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-popularity.json") || Session.InLobby(30f));
-			PopularityLogic popularity = PopularityLogic.Instance;
-			int asked = Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }");
-
-			GUIPopularity.OpenPopularTitle(PlayerControl.GetInstance().ControlPlayer.selfBusinessCardInfo);
-
-			GUIPopularity screen = null;
-			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().PopularityUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
-			Assert.Equal("Lv 3", Session.Find(screen, "Main/Now/Level").GetComponent<UILabel>().text);
-			Assert.Equal("700", Session.Find(screen, "Main/Now/Value").GetComponent<UILabel>().text);
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }") > asked, 10f));
-			List<Transform> rows = Shown(screen, "Main/List/Grid");
-			Assert.Equal(new[] { "1", "2", "3" }, rows.Select(row => row.Find("Level").GetComponent<UILabel>().text));
-			Assert.Equal("Local idol", rows[1].Find("Title").GetComponent<UILabel>().text);
-			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf && rows[1].Find("Finish").gameObject.activeSelf, 10f));
-			Assert.False(rows[2].Find("Finish").gameObject.activeSelf);
-			Assert.True(rows[2].Find("GetAward").gameObject.activeSelf);
-
-			Session.Click(rows[2].Find("GetAward").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_GET_POP_LEVEL_PRIZE { 1:3 }"));
-			Assert.True(FrameLoop.Run(() => rows[2].Find("Finish").gameObject.activeSelf, 10f));
-			Assert.False(rows[2].Find("GetAward").gameObject.activeSelf);
-			popularity.Send_CSGetPopLevelPrize(2);
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));
-			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.PopularityUI);
-		}
-
 		// The active clones under a grid of a screen, in the grid's order.
 		static List<Transform> Shown(GUIBase screen, string grid)
 		{

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The level-up screen and the popularity levels and prizes (job 58), answered from data/replies-level.json.
+	public class LevelTests
+	{
+		// Job 58: the server's popularity level-up (SC_POPULARITY_LEVEL_UP, 1 to 2, sent with the login of a player of
+		// popularity level 2) queues the level-up screen (LevUpWithUIMgr, GUILevUp): its popularity view shows the level's
+		// title and the level reached. Its award button (GUILevUp.OnClickPopAwardBtn) closes it and opens the popularity
+		// screen: the player's level and popularity, a row for each popularitylevel row; the claimed prizes asked for
+		// (CS_POP_LEVEL_PRIZED_STATUS: 1) show finished, level 2 its claim button, level 3 (not reached) neither. The
+		// claim (CS_GET_POP_LEVEL_PRIZE) granted shows it finished; a claimed level's button sends nothing.
+		[Fact]
+		public void LevelUp_PopularityLevelUpOpensThePopularityScreenAndClaimsAPrize()
+		{
+			Assert.True(Session.ToLobby("data/replies-level.json") || Session.InLobby(30f));
+			GUILevUp levUp = null;
+			Assert.True(FrameLoop.Run(() => (levUp = LevUpWithUIMgr.Instance.panel) != null && levUp.IsCreate() && levUp.IsLoaded(), 10f));
+			Assert.True(Session.Find(levUp, "PopView").gameObject.activeSelf);
+			Assert.False(Session.Find(levUp, "LevUpView").gameObject.activeSelf);
+			Assert.Equal("Local idol", Session.Find(levUp, "PopView/PopularityTitle").GetComponent<UILabel>().text);
+			Assert.Equal("Popularity level 2 reached!", Session.Find(levUp, "PopView/LevelTips").GetComponent<UILabel>().text);
+			int asked = Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }");
+
+			Session.Click(Session.Find(levUp, "PopView/AwardButton").gameObject);
+
+			GUIPopularity screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().PopularityUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Assert.False(LevUpWithUIMgr.Instance.isOpen());
+			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.LEV_UP));
+			Assert.Equal("Lv 2", Session.Find(screen, "Main/Now/Level").GetComponent<UILabel>().text);
+			Assert.Equal("400", Session.Find(screen, "Main/Now/Value").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }") > asked, 10f));
+			List<Transform> rows = Shown(screen, "Main/List/Grid");
+			Assert.Equal(new[] { "1", "2", "3" }, rows.Select(row => row.Find("Level").GetComponent<UILabel>().text));
+			Assert.Equal("Dance king", rows[2].Find("Title").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.True(rows[1].Find("GetAward").gameObject.activeSelf);
+			Assert.False(rows[2].Find("GetAward").gameObject.activeSelf || rows[2].Find("Finish").gameObject.activeSelf);
+
+			Session.Click(rows[1].Find("GetAward").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => rows[1].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.False(rows[1].Find("GetAward").gameObject.activeSelf);
+			Session.Click(rows[0].Find("GetAward").gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:1 }"));
+			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.PopularityUI);
+		}
+
+		// The active clones under a grid of a screen, in the grid's order.
+		static List<Transform> Shown(GUIBase screen, string grid)
+		{
+			List<Transform> items = new List<Transform>();
+			foreach (Transform item in Session.Find(screen, grid))
+			{
+				if (item.gameObject.activeSelf)
+				{
+					items.Add(item);
+				}
+			}
+			return items;
+		}
+	}
+}
