@@ -726,6 +726,9 @@ public partial class DynamicUI {
 			//清除星程缓存
 			StarPlanMgr.Instance.ClearAll();
 
+			// The level-up notices of the session left are dropped.
+			LevUpWithUIMgr.Instance.panel = null;
+
             ActivityMgr.GetInstance().ClearData();
 
 			CommonDataCache.GetMallInstance().ClearLocalCache();

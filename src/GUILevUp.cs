@@ -77,6 +77,7 @@ public class GUILevUp : GUIBase
 
     public override void OnDestroyUI()
     {
+        LevUpWithUIMgr.Instance.panel = null;
         // Zero marks an effect that was never loaded, so only loaded handles are deleted and then
         // reset.
         if (m_nLevUpEffect != 0)

@@ -121,12 +121,14 @@ public partial class LevUpWithUIMgr
         get { return mPanel; }
         set
         {
-            // A null panel also drops every pending notice. A new panel is kept only if none is
-            // set, and the current notice is always redrawn.
+            // A null panel (its screen destroyed) also drops every pending notice and lets the next
+            // notice open the screen again. A new panel is kept only if none is set, and the current
+            // notice is always redrawn.
             if (value == null)
             {
                 mPanel = value;
                 m_lstItems.Clear();
+                mIsOpenKey = false;
             }
             else
             {
