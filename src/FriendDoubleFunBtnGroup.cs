@@ -171,6 +171,7 @@ public  class FriendDoubleFunBtnGroup
         // The other handlers are wrapped in new HandleEvent instances. C# delegates compare equal
         // by target and method, so RemoveEvent can pass fresh instances.
         EventMgr.Instance.RegisterEvent(EEventType.UpdateSystemSwitch, ShareBtnControl);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickShareBtn", OnClickShareBtn);
     }
 
     /// <summary>
@@ -184,6 +185,7 @@ public  class FriendDoubleFunBtnGroup
         EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_Delete_Success, new HandleEvent(this.OnDeleteSuccess));
 
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch, ShareBtnControl);
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickShareBtn");
     }
 
     /// <summary>

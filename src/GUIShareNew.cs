@@ -246,6 +246,7 @@ public class GUIShareNew : GUIBase
 		}
     }
 
+    [MonoToScriptFunAttribute("GUIShareNew.StartTriggerScreen")]
     void StartTriggerScreen(MonoToScriptBase param)
     {
         m_isPlayTweenAnimationFinish = true;
@@ -336,6 +337,7 @@ public class GUIShareNew : GUIBase
         m_UIData.serverLabel_Text = ClientLogin.SelSrvName;
 	}
 
+    [MonoToScriptFunAttribute("GUIShareNew.OnShareTargetBtnClick")]
     void OnShareTargetBtnClick(MonoToScriptBase param)
     {
         if (param == null)
@@ -354,6 +356,7 @@ public class GUIShareNew : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIShareNew.OnReturnBtnClick")]
     void OnReturnBtnClick(MonoToScriptBase param)
     {
         ShareManager.m_Instance.StopScreen();

@@ -1,6 +1,8 @@
 // Plain stand-in of the VN channel's sign-in SDK (a Java plug-in on the device, reached through AndroidJavaClass):
 // its login signs in a local guest at once and answers OnVNLoginSuccessCallback to the scene, as the SDK does
-// through UnitySendMessage (the VNCallback that PlatformControl adds receives it). Its other calls do nothing.
+// through UnitySendMessage (the VNCallback that PlatformControl adds receives it). A share (Facebook or Zalo feed)
+// only waits for its user: nothing answers it until a test finishes it as the user would (UserFinishesShare).
+// Its other calls do nothing.
 using UnityEngine;
 
 namespace com.zenvalor.brivorix.unisdk4UnityPlugin
@@ -11,6 +13,29 @@ namespace com.zenvalor.brivorix.unisdk4UnityPlugin
 		{
 			foreach (GameObject go in Object.FindSceneObjectsOfType(typeof(GameObject)))
 				go.SendMessage("OnVNLoginSuccessCallback", "{\"userID\":\"10001\",\"userName\":\"guest\",\"sessionID\":\"local\",\"loginType\":\"GU_VN\",\"socialID\":\"\"}", SendMessageOptions.DontRequireReceiver);
+		}
+
+		// The share waiting for its user (the JSON the game handed over), or null.
+		public static string PendingShare;
+
+		public static void vnShareFBFeed(string share)
+		{
+			PendingShare = share;
+		}
+
+		public static void vnZLShareFeed(string share)
+		{
+			PendingShare = share;
+		}
+
+		// The user ends the waiting share: posted (onShareSuccess) or cancelled (onShareFail), as the SDK answers.
+		public static void UserFinishesShare(bool posted)
+		{
+			if (PendingShare == null)
+				return;
+			PendingShare = null;
+			foreach (GameObject go in Object.FindSceneObjectsOfType(typeof(GameObject)))
+				go.SendMessage(posted ? "onShareSuccess" : "onShareFail", "", SendMessageOptions.DontRequireReceiver);
 		}
 	}
 }
