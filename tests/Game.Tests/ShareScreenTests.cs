@@ -1,4 +1,5 @@
 using com.zenvalor.brivorix.unisdk4UnityPlugin;
+using Legacy26;
 using UnityEngine;
 using Xunit;
 
