@@ -24,7 +24,8 @@ namespace Game.Tests
 		// (FriendDoubleFunBtnGroup.OnClickShareBtn) opens the share screen, whose platform buttons show once the screen
 		// is captured (about 1 s after its intro; VN build: the Facebook/Zalo group, not the general one) with the
 		// server's name. A share the user cancels in the SDK is not reported and closes the screen; a share posted
-		// is reported (CS_CLICK_SHARE_BUTTON with the friend kind), and the server answers its share trigger.
+		// is reported (CS_CLICK_SHARE_BUTTON with the friend kind), and the server answers its share trigger (id 12);
+		// the next posted share credits that trigger (CS_RALVILOR_SHARE_SUCC) instead of a second report.
 		[Fact]
 		public void Share_FromTheFriendScreen_PostedShareIsReported()
 		{
@@ -55,6 +56,14 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_CLICK_SHARE_BUTTON { 1:1 }"));
 			Assert.Equal(reported + 1, Session.ServerLogCount("recv CS_CLICK_SHARE_BUTTON"));
 			Assert.True(Session.ServerLogged("send SC_RALVILOR_TRIGGER_SHARE"));
+			FrameLoop.Run(() => false, 0.5f);
+
+			screen = OpenShareScreen(shareBtn);
+			Session.Click(Session.Find(screen, "Main/FBshareGroup/FacebookBtn").gameObject);
+			VNSDK.UserFinishesShare(true);
+
+			Assert.True(Session.ServerLogged("recv CS_RALVILOR_SHARE_SUCC { 1:12 }"));
+			Assert.Equal(reported + 1, Session.ServerLogCount("recv CS_CLICK_SHARE_BUTTON"));
 			friends.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
