@@ -174,6 +174,7 @@ public  class FriendDoubleFunBtnGroup
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickDeleteBtn", OnClickDeleteBtn);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn", OnClickCardBtn);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickAddLoverBtn", OnClickAddLoverBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickShareBtn", OnClickShareBtn);
     }
 
     /// <summary>
@@ -190,6 +191,7 @@ public  class FriendDoubleFunBtnGroup
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickDeleteBtn");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickAddLoverBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickShareBtn");
     }
 
     /// <summary>
