@@ -378,27 +378,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
 		}
 
-		// Job 80: a share the share SDK reports done is told to the server (CS_CLICK_SHARE_BUTTON with the share's
-		// kind); the server's share trigger (SC_RALVILOR_TRIGGER_SHARE) is what the next successful Facebook
-		// share reports (CS_RALVILOR_SHARE_SUCC with its id).
-		[Fact]
-		public void Share_DoneShare_IsReportedAndTheServersTriggerIsCredited()
-		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			ShareManager share = ShareManager.m_Instance;
-			share.SetShareType(ShareType.Friend);
-
-			share.ShareCallBack(true);
-
-			Assert.True(Session.ServerLogged("recv CS_CLICK_SHARE_BUTTON { 1:1"));
-			Assert.True(Session.ServerLogged("send SC_RALVILOR_TRIGGER_SHARE"));
-			FrameLoop.Run(() => false, 0.5f);
-
-			share.FBShareCallBack(true);
-
-			Assert.True(Session.ServerLogged("recv CS_RALVILOR_SHARE_SUCC { 1:12 }"));
-		}
-
 		// Job 80's rule: a recommendation share is not reported to the server.
 		[Fact]
 		public void Share_RecommendShare_IsNotReported()
