@@ -35,7 +35,7 @@ namespace Game.Tests
 			Assert.Equal("Lv 2", Session.Find(screen, "Main/Now/Level").GetComponent<UILabel>().text);
 			Assert.Equal("400", Session.Find(screen, "Main/Now/Value").GetComponent<UILabel>().text);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }") > asked, 10f));
-			List<Transform> rows = Shown(screen, "Main/List/Grid");
+			List<Transform> rows = Session.Shown(screen, "Main/List/Grid");
 			Assert.Equal(new[] { "1", "2", "3" }, rows.Select(row => row.Find("Level").GetComponent<UILabel>().text));
 			Assert.Equal("Dance king", rows[2].Find("Title").GetComponent<UILabel>().text);
 			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf, 10f));
@@ -50,20 +50,6 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:1 }"));
 			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.PopularityUI);
-		}
-
-		// The active clones under a grid of a screen, in the grid's order.
-		static List<Transform> Shown(GUIBase screen, string grid)
-		{
-			List<Transform> items = new List<Transform>();
-			foreach (Transform item in Session.Find(screen, grid))
-			{
-				if (item.gameObject.activeSelf)
-				{
-					items.Add(item);
-				}
-			}
-			return items;
 		}
 	}
 }

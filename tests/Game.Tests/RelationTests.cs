@@ -134,7 +134,7 @@ namespace Game.Tests
 		// The active clones under a panel's grid of the friend screen, in the grid's order.
 		static List<Transform> Rows(GUIBase screen, string grid)
 		{
-			return Shown(screen, grid).OrderBy(row => row.localPosition.y * -1).ToList();
+			return Session.Shown(screen, grid).OrderBy(row => row.localPosition.y * -1).ToList();
 		}
 
 		// Job 65: the lobby's friend button (MainUIButtonEvent.OnOpenFriend: GameMainUILogic.OpenFriend, which calls
@@ -334,20 +334,6 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// The active clones under a grid of a screen, in the grid's order.
-		static List<Transform> Shown(GUIBase screen, string grid)
-		{
-			List<Transform> items = new List<Transform>();
-			foreach (Transform item in Session.Find(screen, grid))
-			{
-				if (item.gameObject.activeSelf)
-				{
-					items.Add(item);
-				}
-			}
-			return items;
-		}
-
 		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for each
 		// opensystemguide row, open from its level (the player is level 1: step 1 open, step 2 at 10 locked); the first
 		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and two prizes are shown with the
@@ -363,21 +349,21 @@ namespace Game.Tests
 
 			GUIStarPlan screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
-			List<Transform> steps = Shown(screen, "Main/PlanGrid");
+			List<Transform> steps = Session.Shown(screen, "Main/PlanGrid");
 			Assert.Equal(2, steps.Count);
 			Assert.False(steps[0].Find("Lock").gameObject.activeSelf);
 			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
 			Assert.Equal("Opens at level 10", steps[1].Find("Lock/Label").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/awardGrid").Count == 2, 10f));
-			Assert.Equal(new[] { "x100", "x50" }, Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 2, 10f));
+			Assert.Equal(new[] { "x100", "x50" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
 			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
 			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
 			Assert.True(claim.activeSelf);
 
 			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => Shown(screen, "Main/PlanGrid").Count == 2 && Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/PlanGrid").Count == 2 && Session.Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(Session.TipShown("The super-star prize is yours."));
 			Assert.False(plan.mNewInfo());
 			Session.Click(claim);

@@ -181,6 +181,20 @@ namespace Game.Tests
 			return root == null ? null : root.transform.Find(path);
 		}
 
+		// The active clones under a grid of a screen, in the grid's order.
+		public static List<Transform> Shown(GUIBase screen, string grid)
+		{
+			List<Transform> items = new List<Transform>();
+			foreach (Transform item in Find(screen, grid))
+			{
+				if (item.gameObject.activeSelf)
+				{
+					items.Add(item);
+				}
+			}
+			return items;
+		}
+
 		// Whether a tip box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
 		public static bool TipShown(string text)
 		{
