@@ -115,6 +115,8 @@ public partial class PresentSystem
 		// The page change sends the first query right away, using the counts the lists hold at
 		// that moment.
 		ChangeUIPage(defPage);
+		if (!isPresentUIActive)
+			DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.PresentUI, GUIBase.EUIShowType.PopMain);
 	}
 
 	public void ChangeUIPage(EPresentUIPage page)
@@ -803,7 +805,7 @@ public partial class PresentSystem
 		}
 		else if (currShowPage == EPresentUIPage.Gift)
 		{
-			EventMgr.Instance.FireEvent(EEventType.BusinessCardInfo_ShowPresentDetailList, listMyGifts);
+			EventMgr.Instance.FireEvent(EEventType.Present_UpdatePresentRecvList, listMyGifts);
 		}
 		else if (currShowPage == EPresentUIPage.DonateDetail)
 		{

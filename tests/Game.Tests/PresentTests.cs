@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using IxbeLix;
 using Legacy26;
@@ -77,6 +78,76 @@ namespace Game.Tests
 			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
 			RankingsLogic.Instance.CloseMainUI();
 			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 71: the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own business card, whose
+		// presents button (BusinessCardEditorEvent.OnMyPresentClick: PresentSystem.ShowPresentUI) opens the presents
+		// screen (GUIPresent) on the received page: the server's gifts (CS_MY_GIFTS) one row a donor, with each
+		// present's name, total price and count. The received tab clicked again asks for the next page, and the
+		// server's repeated gifts are skipped by their wish id (still two rows). The given-statistics tab asks for the
+		// own donations (CS_MY_DONATES) and lists each receiver's diamonds and tickets, fewest diamonds first.
+		[Fact]
+		public void Presents_OwnCardsPresentsButton_ShowsReceivedAndGivenPresents()
+		{
+			Assert.True(Session.ToLobby("data/replies-present.json") || Session.InLobby(30f));
+			GameObject head = new GameObject("CardBtn");
+			head.AddComponent<MainUIButtonEvent>();
+			head.SendMessage("OnOpenBusinessCardUI");
+			Object.Destroy(head);
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
+				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
+			Session.Click(Session.Find(card, "Main/Card/PresentBtn").gameObject);
+
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.PresentUI);
+			List<Transform> rows = null;
+			Assert.True(FrameLoop.Run(() => screen.IsCreate() && screen.IsLoaded() && (rows = Shown(screen, "Main/RecvPresent/PresentList/Tabel")).Count == 2, 10f));
+			Assert.True(Session.ServerLogged("recv CS_MY_GIFTS { 1:10001 2:0 3:100 }"));
+			Assert.Equal(new[] { "Mika", "Toru" }, rows.Select(r => r.Find("PlayerInfo/Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Rose 30 3", "Crystal heart 50 1" }, Cells(rows[0]));
+			Assert.Equal(new[] { "Rose 50 5" }, Cells(rows[1]));
+
+			int asked = Session.ServerLogCount("recv CS_MY_GIFTS { 1:10001 2:2 ");
+			Session.Press(Session.Find(screen, "Main/TopButton/ButtonPanel/ButtonRecv").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_MY_GIFTS { 1:10001 2:2 ") > asked, 10f));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(2, Shown(screen, "Main/RecvPresent/PresentList/Tabel").Count);
+			Assert.Equal(2, PresentSystem.Instance.myGiftList.Count);
+
+			Session.Click(Session.Find(screen, "Main/TopButton/ButtonPanel/ButtonSendStat").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_MY_DONATES { 1:10001 2:0 3:100 }"));
+			Assert.True(FrameLoop.Run(() => (rows = Shown(screen, "Main/SendPresent/PresentList/Grid")).Count == 2, 10f));
+			Assert.False(Session.Find(screen, "Main/RecvPresent").gameObject.activeSelf);
+			Assert.Equal(new[] { "Toru 30 20", "Mika 150 0" }, rows.Select(r => r.Find("MyInfo/Name").GetComponent<UILabel>().text + " "
+				+ r.Find("TotalPrice/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text + " " + r.Find("TotalPrice/MoneyArea/Ticket/Label").GetComponent<UILabel>().text));
+
+			Session.Click(Session.Find(screen, "Main/CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+			card.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// The active clones under a list of a screen, in their order.
+		static List<Transform> Shown(GUIBase screen, string list)
+		{
+			Transform parent = Session.Find(screen, list);
+			return parent == null ? new List<Transform>() : Shown(parent);
+		}
+
+		static List<Transform> Shown(Transform parent)
+		{
+			List<Transform> shown = new List<Transform>();
+			foreach (Transform t in parent)
+				if (t.gameObject.activeSelf)
+					shown.Add(t);
+			return shown.OrderBy(t => t.name).ToList();
+		}
+
+		// A received row's presents: name, total price and count.
+		static string[] Cells(Transform row)
+		{
+			return Shown(row.Find("Grid")).Select(c => c.Find("NewName").GetComponent<UILabel>().text + " " + c.Find("Price/Label").GetComponent<UILabel>().text
+				+ " " + c.Find("Count/Count").GetComponent<UILabel>().text).ToArray();
 		}
 	}
 }
