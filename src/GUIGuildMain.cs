@@ -2473,6 +2473,7 @@ public class GUIGuildMain : GUIBase
     }
 
     // 最后选择的商店道具
+    [MonoToScriptFunAttribute("GUIGuildMain.OnPressSelectShopItem")]
     void OnPressSelectShopItem(MonoToScriptBase monoParam)
     {
         GuildShopListItem shopItem = (GuildShopListItem)monoParam.GetProgramParam1();
@@ -2506,6 +2507,7 @@ public class GUIGuildMain : GUIBase
     }
 
     // 购买按钮
+    [MonoToScriptFunAttribute("GUIGuildMain.OnBuyShopItem")]
     void OnBuyShopItem(MonoToScriptBase monoParam)
     {
         IxbeLix.GuildShopItemInfo itemInfo = (IxbeLix.GuildShopItemInfo)monoParam.GetProgramParam1();

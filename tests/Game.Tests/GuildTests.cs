@@ -141,38 +141,67 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight", 5f));
 			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
 		}
-			// Job 76: the guild shop's query (CS_QUERY_GUILD_SHOP) fills the shop, the guild's own items first and six
-		// a page; a purchase (CS_BUY_GUILD_ITEM, as the buy box's yes sends it) takes the server's next price
-		// and amount left; the refresh (CS_REFRESH_GUILD_SHOP) drops the removed item and adds the new one.
+			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
+		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
+		// the guild's own items first, with their prices and amounts left. The crown costs more coins than the guild
+		// has: its buy only tips. The gloves' buy box's yes sends CS_BUY_GUILD_ITEM and the server's next price and
+		// amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
 		[Fact]
 		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			GuildLogicMain guild = InMyGuild();
-
-			guild.Send_CSGuilShopInfo();
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
+			InMyGuild();
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			GameObject tab = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button3").gameObject;
+			Assert.True(FrameLoop.Run(() => tab.activeInHierarchy, 5f));
+			Session.Click(tab);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_SHOP"));
-			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(106) != null, 5f));
-			Assert.Equal(2, guild.GetShopPageCount());
-			List<GuildShopItemInfo> first = guild.GetShopPageItemInfos(0);
-			Assert.Equal(new[] { 201, 101, 102, 103, 104, 105 }, first.ConvertAll(i => i.Id));
-			Assert.Equal(106, guild.GetShopPageItemInfos(1)[0].Id);
-			int bought = guild.GetShopItemInfo(103).BuyTimes;
+			Transform pages = Session.Find(screen, "MainUI/ShopPanel/Pages");
+			Assert.True(FrameLoop.Run(() => pages.childCount == 2, 5f));
+			Assert.Equal("150", Session.Find(screen, "MainUI/ShopPanel/Money").GetComponent<UILabel>().text);
+			Transform page1 = pages.GetChild(0).Find("Grid");
+			Assert.Equal(6, page1.childCount);
+			Assert.Equal("300", page1.GetChild(0).Find("Price").GetComponent<UILabel>().text);
+			Transform gloves = page1.GetChild(3);
+			Assert.Equal("100", gloves.Find("Price").GetComponent<UILabel>().text);
+			Assert.Equal("5", gloves.Find("Count").GetComponent<UILabel>().text);
+			Assert.Equal(1, pages.GetChild(1).Find("Grid").childCount);
 
-			guild.Send_CSBuyGuildItem(103);
+			Session.Click(page1.GetChild(0).gameObject);
+			Session.Click(page1.GetChild(0).Find("BuyBtn").gameObject);
+			Assert.True(Session.TipShown("Not enough guild coins."));
+			Session.Click(gloves.gameObject);
+			Assert.True(gloves.Find("BuyBtn").gameObject.activeSelf);
+			Session.Click(gloves.Find("BuyBtn").gameObject);
+			ClickYes("Buy Gloves? 5 left today.");
 
 			Assert.True(Session.ServerLogged("recv CS_BUY_GUILD_ITEM { 1:103 }"));
-			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(103).Price == 120, 5f));
-			Assert.Equal(4, guild.GetShopItemInfo(103).AmountLeft);
-			Assert.Equal(bought + 1, guild.GetShopItemInfo(103).BuyTimes);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_BUY_GUILD_ITEM "));
+			Assert.True(FrameLoop.Run(() => gloves.Find("Price").GetComponent<UILabel>().text == "120", 5f));
+			Assert.Equal("4", gloves.Find("Count").GetComponent<UILabel>().text);
 
-			guild.send_CSRefreshGuildShop();
+			Session.Click(Session.Find(screen, "MainUI/ShopPanel/RefreshBtn").gameObject);
+			ClickYes("Refresh the shop for 20 guild coins?");
 
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_GUILD_SHOP { 1:0 2:30 }"));
-			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(107) != null, 5f));
-			Assert.Null(guild.GetShopItemInfo(106));
-			Assert.Equal(107, guild.GetShopPageItemInfos(1)[0].Id);
+			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("Price").GetComponent<UILabel>().text == "150", 5f));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// The message box's yes once it shows the given question (the tips before it gone).
+		static void ClickYes(string question)
+		{
+			System.Reflection.FieldInfo current = typeof(MessageBox).GetField("m_CurBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			Assert.True(FrameLoop.Run(() =>
+			{
+				object box = current.GetValue(MessageBox.Instance);
+				return box != null && (string)box.GetType().GetField("szInfo").GetValue(box) == question && DynamicUI.GetInstance().MessageBoxUI.GetUIObject().activeSelf;
+			}, 5f));
+			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 		}
 			// Job 77: the task panel's query (CS_REQ_GUILD_TASK_PANEL_INFO) brings the task to accept; the accept
 		// button sends it (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) and the server's doing info follows.
