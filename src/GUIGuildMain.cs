@@ -1269,6 +1269,7 @@ public class GUIGuildMain : GUIBase
     }
 
     //New: 任务成就: 显示排行奖励详情
+    [MonoToScriptFunAttribute("GUIGuildMain.ShowTaskAwardRank")]
     public void ShowTaskAwardRank(MonoToScriptBase mono)
     {
         DisableAllPanel();

@@ -44,11 +44,15 @@ public class GuildTaskManager : Sington<GuildTaskManager>
     public void Init(GameObject obj)
     {
         Sington<GuildTaskPanel>.Instance.Init(obj);
+        MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnGuildTaskAcceptClick", OnGuildTaskAcceptClick);
+        MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnClickGetAwardBtn", OnClickGetAwardBtn);
     }
 
     public void OnDestroy()
     {
         Sington<GuildTaskPanel>.Instance.Destroy();
+        MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnGuildTaskAcceptClick");
+        MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnClickGetAwardBtn");
     }
 
     public void ClearCache()

@@ -199,15 +199,6 @@ public class GuildTaskPanel : Sington<GuildTaskPanel>
         m_UIData.mGuildTaskGotoBtn_Active = true;
         m_UIData.TaskTimes_Active = true;
 
-        // When the saved rank task id is set and differs from the running task, the old ranking is
-        // cleared by passing null, which shows the no-rank text and an empty page list. The id is
-        // then reset to -1 so this happens only once per change of task.
-        if (Sington<GuildTaskManager>.Instance.lastSaveRankInfoTaskID != -1 && Sington<GuildTaskManager>.Instance.lastSaveRankInfoTaskID != msg.ValidTaskSn)
-        {
-            RefrshGuildTaskRankData(null);
-            Sington<GuildTaskManager>.Instance.lastSaveRankInfoTaskID = -1;
-        }
-
         // The rank list page is built on the first running state only; later running states just
         // reload it. isInit is reset in Destroy so a rebuilt panel creates the page again.
         if (!isInit)
@@ -218,6 +209,15 @@ public class GuildTaskPanel : Sington<GuildTaskPanel>
         else
         {
             RefreshPage();
+        }
+
+        // When the saved rank task id is set and differs from the running task, the old ranking is
+        // cleared by passing null, which shows the no-rank text and an empty page list. The id is
+        // then reset to -1 so this happens only once per change of task.
+        if (Sington<GuildTaskManager>.Instance.lastSaveRankInfoTaskID != -1 && Sington<GuildTaskManager>.Instance.lastSaveRankInfoTaskID != msg.ValidTaskSn)
+        {
+            RefrshGuildTaskRankData(null);
+            Sington<GuildTaskManager>.Instance.lastSaveRankInfoTaskID = -1;
         }
 
         timeMsgId = MESSAGE_ID.Guild_TaskValidTime;

@@ -203,65 +203,56 @@ namespace Game.Tests
 			}, 5f));
 			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 		}
-			// Job 77: the task panel's query (CS_REQ_GUILD_TASK_PANEL_INFO) brings the task to accept; the accept
-		// button sends it (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) and the server's doing info follows.
-		// The contribution rank prizes are asked for once a task (CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES) and
-		// then shown from the cache; the member prize's success asks for the panel again.
+			// Job 77: the guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
+		// the task panel, which asks for its state (CS_REQ_GUILD_TASK_PANEL_INFO): the server's task to accept shows the
+		// tasks left today and the accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
+		// server's doing info: the going group shows, and the panel's 1 s timer counts the task's time down; it has run
+		// out, so the panel asks again and the task is back to accept. The member prize button sends
+		// CS_GET_GUILD_TASK_MEMBER_PRIZE, whose success asks for the panel again. The rank prize button asks for the
+		// contribution rank prizes (CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES) and lists the server's two rank groups; a
+		// second look shows them from the cache without asking.
 		[Fact]
 		public void GuildTasks_AcceptAndPrizes_FollowTheServersTaskState()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			InMyGuild();
-			GuildTaskManager tasks = Sington<GuildTaskManager>.Instance;
-			SCGuildTaskBeginAcceptInfo toAccept = null;
-			SCGuildTaskDoingInfo doing = null;
-			SCGuildTaskContribRankPrizes prizes = null;
-			System.Action<SCGuildTaskBeginAcceptInfo> onAccept = m => toAccept = m;
-			System.Action<SCGuildTaskDoingInfo> onDoing = m => doing = m;
-			System.Action<SCGuildTaskContribRankPrizes> onPrizes = m => prizes = m;
-			Frame.Instance.RegisterEvent(onAccept);
-			Frame.Instance.RegisterEvent(onDoing);
-			Frame.Instance.RegisterEvent(onPrizes);
-			try
-			{
-				tasks.SendOrRefresh_CS_REQ_GUILD_TASK_PANEL_INFO();
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			GameObject tab = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button4").gameObject;
+			Assert.True(FrameLoop.Run(() => tab.activeInHierarchy, 5f));
+			int queries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
+			Session.Click(tab);
 
-				Assert.True(Session.ServerLogged("recv CS_REQ_GUILD_TASK_PANEL_INFO"));
-				Assert.True(FrameLoop.Run(() => toAccept != null && toAccept.GuildTaskId == 301, 5f));
-				Assert.Equal(7, tasks.mainVer);
-				Assert.Equal(3, toAccept.OnlineMembers);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 1, 5f));
+			Transform panel = Session.Find(screen, "MainUI/TaskPanel");
+			GameObject accept = panel.Find("AcceptBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Tasks left today: 3/3", 5f));
+			Assert.True(accept.activeSelf);
+			Session.Click(accept);
 
-				tasks.OnGuildTaskAcceptClick(null);
+			Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
+			Assert.True(FrameLoop.Run(() => panel.Find("Going").gameObject.activeSelf && !accept.activeSelf, 5f));
+			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Time left: 00:00", 3f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 2 && accept.activeSelf, 5f));
 
-				Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
-				Assert.True(FrameLoop.Run(() => doing != null, 5f));
-				Assert.Equal("Dancer", doing.TaskReceiverInfo.Name);
-				Assert.Equal(8, tasks.mainVer);
+			Session.Click(panel.Find("AwardBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 3, 5f));
 
-				tasks.Send_CSGuildTaskContribRankPrizes();
-
-				Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES { 1:8 }"));
-				Assert.True(FrameLoop.Run(() => prizes != null, 5f));
-				Assert.Equal(2, prizes.ContribRankPrizes.Count);
-				Assert.Equal(4, prizes.ContribRankPrizes[1].StartRank);
-				prizes = null;
-				tasks.Send_CSGuildTaskContribRankPrizes();
-				Assert.NotNull(prizes);
-				FrameLoop.Run(() => false, 0.5f);
-				Assert.Equal(1, Session.ServerLogCount("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES"));
-
-				int panelQueries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
-				tasks.OnClickGetAwardBtn(null);
-
-				Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
-				Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") > panelQueries, 5f));
-			}
-			finally
-			{
-				Frame.Instance.RemoveEventCallBack(onAccept);
-				Frame.Instance.RemoveEventCallBack(onDoing);
-				Frame.Instance.RemoveEventCallBack(onPrizes);
-			}
+			GameObject rank = panel.Find("RankBtn").gameObject;
+			Session.Click(rank);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES { 1:7 }"));
+			Transform grid = Session.Find(screen, "MainUI/TaskAwardPanel/Grid");
+			Assert.True(FrameLoop.Run(() => grid.Find("item_02") != null, 5f));
+			Assert.Equal("Ranks 1 to 3", grid.Find("item_01/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Rank 4 and below", grid.Find("item_02/Label").GetComponent<UILabel>().text);
+			Session.Press(rank);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES"));
+			Assert.Equal(2, grid.childCount - 1);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 			// Job 78: the public screen's click on a flying red packet asks for the next one
 		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet (id, packets left, sender, words, kind) opens the red
