@@ -69,6 +69,20 @@ namespace Game.Tests
 			return guild;
 		}
 
+		// In the player's guild, the lobby's guild button (GUIGameMain.OnClickGuild) opens the guild screen, whose start
+		// asks for the guild (CS_QUERY_MY_GUILD_INFO) and then shows the detail board with its tabs.
+		static GUIGuildMain OpenMyGuildScreen()
+		{
+			InMyGuild();
+			int asked = Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO");
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded()
+				&& Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/SelectionArea").gameObject.activeInHierarchy, 5f));
+			return screen;
+		}
+
 		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
 		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
 		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE) and the server's player
@@ -150,12 +164,8 @@ namespace Game.Tests
 		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
-			InMyGuild();
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
-			GUIGuildMain screen = null;
-			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			GUIGuildMain screen = OpenMyGuildScreen();
 			GameObject tab = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button3").gameObject;
-			Assert.True(FrameLoop.Run(() => tab.activeInHierarchy, 5f));
 			Session.Click(tab);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_SHOP"));
@@ -192,17 +202,19 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// The message box's yes once it shows the given question (the tips before it gone).
+		// The message box's yes once it shows the given question (after the tips queued before it, earlier tests' too).
 		static void ClickYes(string question)
 		{
 			System.Reflection.FieldInfo current = typeof(MessageBox).GetField("m_CurBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			Assert.True(FrameLoop.Run(() =>
 			{
 				object box = current.GetValue(MessageBox.Instance);
-				return box != null && (string)box.GetType().GetField("szInfo").GetValue(box) == question && DynamicUI.GetInstance().MessageBoxUI.GetUIObject().activeSelf;
-			}, 5f));
+				GUIMessageBox ui = DynamicUI.GetInstance().MessageBoxUI;
+				return box != null && (string)box.GetType().GetField("szInfo").GetValue(box) == question && ui.GetUIObject().activeSelf;
+			}, 20f));
 			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 		}
+
 			// Job 77: the guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
 		// the task panel, which asks for its state (CS_REQ_GUILD_TASK_PANEL_INFO): the server's task to accept shows the
 		// tasks left today and the accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
@@ -215,12 +227,8 @@ namespace Game.Tests
 		public void GuildTasks_AcceptAndPrizes_FollowTheServersTaskState()
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
-			InMyGuild();
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
-			GUIGuildMain screen = null;
-			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			GUIGuildMain screen = OpenMyGuildScreen();
 			GameObject tab = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button4").gameObject;
-			Assert.True(FrameLoop.Run(() => tab.activeInHierarchy, 5f));
 			int queries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
 			Session.Click(tab);
 
