@@ -73,8 +73,10 @@ namespace Game.Tests
 		// asks for the guild (CS_QUERY_MY_GUILD_INFO) and then shows the detail board with its tabs.
 		static GUIGuildMain OpenMyGuildScreen()
 		{
-			InMyGuild();
 			int asked = Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO");
+			InMyGuild();
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 5f));
+			asked++;
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded()
