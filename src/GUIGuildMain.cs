@@ -1269,6 +1269,7 @@ public class GUIGuildMain : GUIBase
     }
 
     //New: 任务成就: 显示排行奖励详情
+    [MonoToScriptFunAttribute("GUIGuildMain.ShowTaskAwardRank")]
     public void ShowTaskAwardRank(MonoToScriptBase mono)
     {
         DisableAllPanel();
@@ -2473,6 +2474,7 @@ public class GUIGuildMain : GUIBase
     }
 
     // 最后选择的商店道具
+    [MonoToScriptFunAttribute("GUIGuildMain.OnPressSelectShopItem")]
     void OnPressSelectShopItem(MonoToScriptBase monoParam)
     {
         GuildShopListItem shopItem = (GuildShopListItem)monoParam.GetProgramParam1();
@@ -2506,6 +2508,7 @@ public class GUIGuildMain : GUIBase
     }
 
     // 购买按钮
+    [MonoToScriptFunAttribute("GUIGuildMain.OnBuyShopItem")]
     void OnBuyShopItem(MonoToScriptBase monoParam)
     {
         IxbeLix.GuildShopItemInfo itemInfo = (IxbeLix.GuildShopItemInfo)monoParam.GetProgramParam1();

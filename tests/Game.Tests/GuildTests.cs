@@ -69,6 +69,22 @@ namespace Game.Tests
 			return guild;
 		}
 
+		// In the player's guild, the lobby's guild button (GUIGameMain.OnClickGuild) opens the guild screen, whose start
+		// asks for the guild (CS_QUERY_MY_GUILD_INFO) and then shows the detail board with its tabs.
+		static GUIGuildMain OpenMyGuildScreen()
+		{
+			int asked = Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO");
+			InMyGuild();
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 5f));
+			asked++;
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded()
+				&& Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/SelectionArea").gameObject.activeInHierarchy, 5f));
+			return screen;
+		}
+
 		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
 		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
 		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE) and the server's player
@@ -141,98 +157,112 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight", 5f));
 			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
 		}
-			// Job 76: the guild shop's query (CS_QUERY_GUILD_SHOP) fills the shop, the guild's own items first and six
-		// a page; a purchase (CS_BUY_GUILD_ITEM, as the buy box's yes sends it) takes the server's next price
-		// and amount left; the refresh (CS_REFRESH_GUILD_SHOP) drops the removed item and adds the new one.
+			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
+		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
+		// the guild's own items first, with their prices and amounts left. The crown costs more coins than the guild
+		// has: its buy only tips. The gloves' buy box's yes sends CS_BUY_GUILD_ITEM and the server's next price and
+		// amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
 		[Fact]
 		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			GuildLogicMain guild = InMyGuild();
-
-			guild.Send_CSGuilShopInfo();
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
+			GUIGuildMain screen = OpenMyGuildScreen();
+			GameObject tab = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button3").gameObject;
+			Session.Click(tab);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_SHOP"));
-			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(106) != null, 5f));
-			Assert.Equal(2, guild.GetShopPageCount());
-			List<GuildShopItemInfo> first = guild.GetShopPageItemInfos(0);
-			Assert.Equal(new[] { 201, 101, 102, 103, 104, 105 }, first.ConvertAll(i => i.Id));
-			Assert.Equal(106, guild.GetShopPageItemInfos(1)[0].Id);
-			int bought = guild.GetShopItemInfo(103).BuyTimes;
+			Transform pages = Session.Find(screen, "MainUI/ShopPanel/Pages");
+			Assert.True(FrameLoop.Run(() => pages.childCount == 2, 5f));
+			Assert.Equal("150", Session.Find(screen, "MainUI/ShopPanel/Money").GetComponent<UILabel>().text);
+			Transform page1 = pages.GetChild(0).Find("Grid");
+			Assert.Equal(6, page1.childCount);
+			Assert.Equal("300", page1.GetChild(0).Find("Price").GetComponent<UILabel>().text);
+			Transform gloves = page1.GetChild(3);
+			Assert.Equal("100", gloves.Find("Price").GetComponent<UILabel>().text);
+			Assert.Equal("5", gloves.Find("Count").GetComponent<UILabel>().text);
+			Assert.Equal(1, pages.GetChild(1).Find("Grid").childCount);
 
-			guild.Send_CSBuyGuildItem(103);
+			Session.Click(page1.GetChild(0).gameObject);
+			Session.Click(page1.GetChild(0).Find("BuyBtn").gameObject);
+			Assert.True(Session.TipShown("Not enough guild coins."));
+			Session.Click(gloves.gameObject);
+			Assert.True(gloves.Find("BuyBtn").gameObject.activeSelf);
+			Session.Click(gloves.Find("BuyBtn").gameObject);
+			ClickYes("Buy Gloves? 5 left today.");
 
 			Assert.True(Session.ServerLogged("recv CS_BUY_GUILD_ITEM { 1:103 }"));
-			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(103).Price == 120, 5f));
-			Assert.Equal(4, guild.GetShopItemInfo(103).AmountLeft);
-			Assert.Equal(bought + 1, guild.GetShopItemInfo(103).BuyTimes);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_BUY_GUILD_ITEM "));
+			Assert.True(FrameLoop.Run(() => gloves.Find("Price").GetComponent<UILabel>().text == "120", 5f));
+			Assert.Equal("4", gloves.Find("Count").GetComponent<UILabel>().text);
 
-			guild.send_CSRefreshGuildShop();
+			Session.Click(Session.Find(screen, "MainUI/ShopPanel/RefreshBtn").gameObject);
+			ClickYes("Refresh the shop for 20 guild coins?");
 
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_GUILD_SHOP { 1:0 2:30 }"));
-			Assert.True(FrameLoop.Run(() => guild.GetShopItemInfo(107) != null, 5f));
-			Assert.Null(guild.GetShopItemInfo(106));
-			Assert.Equal(107, guild.GetShopPageItemInfos(1)[0].Id);
+			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("Price").GetComponent<UILabel>().text == "150", 5f));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
-			// Job 77: the task panel's query (CS_REQ_GUILD_TASK_PANEL_INFO) brings the task to accept; the accept
-		// button sends it (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) and the server's doing info follows.
-		// The contribution rank prizes are asked for once a task (CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES) and
-		// then shown from the cache; the member prize's success asks for the panel again.
+
+		// The message box's yes once it shows the given question (after the tips queued before it, earlier tests' too).
+		static void ClickYes(string question)
+		{
+			System.Reflection.FieldInfo current = typeof(MessageBox).GetField("m_CurBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			Assert.True(FrameLoop.Run(() =>
+			{
+				object box = current.GetValue(MessageBox.Instance);
+				GUIMessageBox ui = DynamicUI.GetInstance().MessageBoxUI;
+				return box != null && (string)box.GetType().GetField("szInfo").GetValue(box) == question && ui.GetUIObject().activeSelf;
+			}, 20f));
+			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+		}
+
+			// Job 77: the guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
+		// the task panel, which asks for its state (CS_REQ_GUILD_TASK_PANEL_INFO): the server's task to accept shows the
+		// tasks left today and the accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
+		// server's doing info: the going group shows, and the panel's 1 s timer counts the task's time down; it has run
+		// out, so the panel asks again and the task is back to accept. The member prize button sends
+		// CS_GET_GUILD_TASK_MEMBER_PRIZE, whose success asks for the panel again. The rank prize button asks for the
+		// contribution rank prizes (CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES) and lists the server's two rank groups; a
+		// second look shows them from the cache without asking.
 		[Fact]
 		public void GuildTasks_AcceptAndPrizes_FollowTheServersTaskState()
 		{
-			Assert.True(Session.ToLobby("data/replies-guild.json"));
-			InMyGuild();
-			GuildTaskManager tasks = Sington<GuildTaskManager>.Instance;
-			SCGuildTaskBeginAcceptInfo toAccept = null;
-			SCGuildTaskDoingInfo doing = null;
-			SCGuildTaskContribRankPrizes prizes = null;
-			System.Action<SCGuildTaskBeginAcceptInfo> onAccept = m => toAccept = m;
-			System.Action<SCGuildTaskDoingInfo> onDoing = m => doing = m;
-			System.Action<SCGuildTaskContribRankPrizes> onPrizes = m => prizes = m;
-			Frame.Instance.RegisterEvent(onAccept);
-			Frame.Instance.RegisterEvent(onDoing);
-			Frame.Instance.RegisterEvent(onPrizes);
-			try
-			{
-				tasks.SendOrRefresh_CS_REQ_GUILD_TASK_PANEL_INFO();
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
+			GUIGuildMain screen = OpenMyGuildScreen();
+			GameObject tab = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button4").gameObject;
+			int queries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
+			Session.Click(tab);
 
-				Assert.True(Session.ServerLogged("recv CS_REQ_GUILD_TASK_PANEL_INFO"));
-				Assert.True(FrameLoop.Run(() => toAccept != null && toAccept.GuildTaskId == 301, 5f));
-				Assert.Equal(7, tasks.mainVer);
-				Assert.Equal(3, toAccept.OnlineMembers);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 1, 5f));
+			Transform panel = Session.Find(screen, "MainUI/TaskPanel");
+			GameObject accept = panel.Find("AcceptBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Tasks left today: 3/3", 5f));
+			Assert.True(accept.activeSelf);
+			Session.Click(accept);
 
-				tasks.OnGuildTaskAcceptClick(null);
+			Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
+			Assert.True(FrameLoop.Run(() => panel.Find("Going").gameObject.activeSelf && !accept.activeSelf, 5f));
+			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Time left: 00:00", 3f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 2 && accept.activeSelf, 5f));
 
-				Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
-				Assert.True(FrameLoop.Run(() => doing != null, 5f));
-				Assert.Equal("Dancer", doing.TaskReceiverInfo.Name);
-				Assert.Equal(8, tasks.mainVer);
+			Session.Click(panel.Find("AwardBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 3, 5f));
 
-				tasks.Send_CSGuildTaskContribRankPrizes();
-
-				Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES { 1:8 }"));
-				Assert.True(FrameLoop.Run(() => prizes != null, 5f));
-				Assert.Equal(2, prizes.ContribRankPrizes.Count);
-				Assert.Equal(4, prizes.ContribRankPrizes[1].StartRank);
-				prizes = null;
-				tasks.Send_CSGuildTaskContribRankPrizes();
-				Assert.NotNull(prizes);
-				FrameLoop.Run(() => false, 0.5f);
-				Assert.Equal(1, Session.ServerLogCount("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES"));
-
-				int panelQueries = Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO");
-				tasks.OnClickGetAwardBtn(null);
-
-				Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
-				Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") > panelQueries, 5f));
-			}
-			finally
-			{
-				Frame.Instance.RemoveEventCallBack(onAccept);
-				Frame.Instance.RemoveEventCallBack(onDoing);
-				Frame.Instance.RemoveEventCallBack(onPrizes);
-			}
+			GameObject rank = panel.Find("RankBtn").gameObject;
+			Session.Click(rank);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES { 1:7 }"));
+			Transform grid = Session.Find(screen, "MainUI/TaskAwardPanel/Grid");
+			Assert.True(FrameLoop.Run(() => grid.Find("item_02") != null, 5f));
+			Assert.Equal("Ranks 1 to 3", grid.Find("item_01/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Rank 4 and below", grid.Find("item_02/Label").GetComponent<UILabel>().text);
+			Session.Press(rank);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_QUERY_GUILD_TASK_CONTRIB_RANK_PRIZES"));
+			Assert.Equal(2, grid.childCount - 1);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 			// Job 78: the public screen's click on a flying red packet asks for the next one
 		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet (id, packets left, sender, words, kind) opens the red
