@@ -313,6 +313,10 @@ public class UIMallItem
         {
             ClearToInit();
         }
+        else
+        {
+            SetInitShow();
+        }
 
         m_MallItem = pItem;
         m_iWaitItemId = 0;

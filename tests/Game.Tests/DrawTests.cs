@@ -396,7 +396,10 @@ namespace Game.Tests
 		// appealing. The e-mail button opens the bind screen: an address without a domain is refused and nothing sent; a
 		// right one asks for a code (CS_EMAIL_CHECK_CODE) and the code button counts the ini's 120 s down by one each
 		// real second; the bind button, locked for 3 s after opening, sends the typed code and the address
-		// (CS_BIND_EMAIL), and the server's success closes the screen.
+		// (CS_BIND_EMAIL), and the server's success closes the screen. A click on a good's cell selects it; the exchange
+		// button of the 800-point good is refused (500 points), that of the 200-point one opens the exchange screen,
+		// whose OK sends the good (CS_BUY_POINT_ITEM), confirms the server's order (CS_POINT_ORDER_CHECK, no check
+		// code) and the server's success closes the screen.
 		[Fact]
 		public void PointShop_ListsTheOrdersAppealsOneAndBindsTheEmail()
 		{
@@ -409,7 +412,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 2:False 3:3 ")), 10f));
 			ShopMainUIEvent[] goods = null;
 			Assert.True(FrameLoop.Run(() => (goods = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "ExchangeButton" && e.mMallItem != null).OrderBy(e => e.mMallItem.ItemId).ToArray()).Length == 2, 10f));
 			Assert.Equal(new[] { "200", "800" }, goods.OrderBy(e => e.mMallItem.ItemId).Select(e => e.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text).ToArray());
 
 			Session.Click(Session.Find(shop, "Main/BottomButton/OrderInfo").gameObject);
@@ -448,6 +451,17 @@ namespace Game.Tests
 			Session.Click(bindButton);
 			Assert.True(Session.ServerLogged("recv CS_BIND_EMAIL { 1:\"4321\" 2:\"dancer@example.com\" }"));
 			Assert.True(FrameLoop.Run(() => !bind.IsCreate(), 10f));
+
+			Session.Click(goods[1].transform.parent.parent.parent.Find("Back").gameObject);
+			Session.Click(goods[1].gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough points."), 5f));
+			Session.Click(goods[0].transform.parent.parent.parent.Find("Back").gameObject);
+			Session.Click(goods[0].gameObject);
+			GUIBase exchange = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(exchange = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.Score_Mall_Exchange), "Main/OKButton") != null, 10f));
+			Session.Click(Session.Find(exchange, "Main/OKButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_POINT_ITEM { 1:70010 }"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogged("recv CS_POINT_ORDER_CHECK { 1:2003 ") && !exchange.IsCreate(), 10f));
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 

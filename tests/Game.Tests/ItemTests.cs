@@ -26,7 +26,7 @@ namespace Game.Tests
 			GUIShopMain shop = null;
 			ShopMainUIEvent[] adds = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && (adds = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 2, 10f));
 			ShopMainUIEvent title = adds.Single(e => e.mMallItem.ItemId == 5001), add = adds.Single(e => e.mMallItem.ItemId == 70001);
 			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
 			Assert.Equal("150", title.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
@@ -100,7 +100,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
 			ShopMainUIEvent[] adds = null;
 			Assert.True(FrameLoop.Run(() => (adds = sale.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 2, 10f));
 			Transform left = adds.Single(e => e.mMallItem.ItemId == 5101).transform.parent.parent.parent;
 			Transform soldOut = adds.Single(e => e.mMallItem.ItemId == 5102).transform.parent.parent.parent;
 			Assert.Equal(new[] { "100", "Left:", "3" }, new[] { Label(left, "MoneyArea/Label"), Label(left, "Count/Title"), Label(left, "Count/Count") });

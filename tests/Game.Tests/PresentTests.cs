@@ -36,7 +36,7 @@ namespace Game.Tests
 			GUIShopMain shop = null;
 			ShopMainUIEvent[] cells = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && (cells = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.Where(e => e.gameObject.name == "BackGround" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 2, 10f));
 			Assert.Equal(EShopUsage.Donate, Mall.Instance.GetShopUsage());
 			Transform rose = cells.Single(e => e.mMallItem.ItemId == 60001).transform.parent.parent.parent;
 			Transform heart = cells.Single(e => e.mMallItem.ItemId == 60005).transform.parent.parent.parent;
