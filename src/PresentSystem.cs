@@ -15,6 +15,11 @@ public partial class PresentSystem
 		get { return s_Instance; }
 	}
 
+	PresentSystem()
+	{
+		EventMgr.Instance.RegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
+	}
+
 	~PresentSystem()
 	{
 		EventMgr.Instance.UnRegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
@@ -809,7 +814,7 @@ public partial class PresentSystem
 		}
 		else if (currShowPage == EPresentUIPage.DonateDetail)
 		{
-			EventMgr.Instance.FireEvent(EEventType.BusinessCardInfo_ShowPresentDetailList, listMyDonatesDetail);
+			EventMgr.Instance.FireEvent(EEventType.Present_UpdateDonatesDetailList, listMyDonatesDetail);
 		}
 	}
 
