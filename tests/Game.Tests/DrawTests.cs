@@ -123,7 +123,7 @@ namespace Game.Tests
 			Assert.Equal("Moon puzzle", screen.Find("Main/Left/Grid/Index001/Label").GetComponent<UILabel>().text);
 			UILabel time = screen.Find("Main/Time").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
-			Assert.Matches("^2d 5h [0-5]?[0-9]m$", time.text);
+			Assert.Matches("^3652d 5h [0-5]?[0-9]m$", time.text);
 
 			Session.Click(screen.Find("Main/ViewBtn").gameObject);
 
@@ -209,7 +209,7 @@ namespace Game.Tests
 			Assert.Equal("8", Session.Find(screen, "Main/Discount").GetComponent<UISlicedSprite>().spriteName);
 			UILabel time = Session.Find(screen, "Main/Time").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
-			Assert.Matches("^02:05:[0-5][0-9]:[0-5][0-9]$", time.text);
+			Assert.Matches("^3652:05:[0-5][0-9]:[0-5][0-9]$", time.text);
 
 			Session.Click(Session.Find(screen, "Main/BuyBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
