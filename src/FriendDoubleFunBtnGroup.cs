@@ -175,6 +175,9 @@ public  class FriendDoubleFunBtnGroup
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn", OnClickCardBtn);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickAddLoverBtn", OnClickAddLoverBtn);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickShareBtn", OnClickShareBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickChangeActionBtn", OnClickChangeActionBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickAction", OnClickAction);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickUseActionBtn", OnClickUseActionBtn);
     }
 
     /// <summary>
@@ -192,6 +195,9 @@ public  class FriendDoubleFunBtnGroup
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickCardBtn");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickAddLoverBtn");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickShareBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickChangeActionBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickAction");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickUseActionBtn");
     }
 
     /// <summary>

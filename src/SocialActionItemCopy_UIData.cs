@@ -10,7 +10,7 @@ public class SocialActionItemCopy_UIData
 {
     private String actionItemGO_Name;
     private UnityEngine.GameObject _actionItemGO;
-    private String actionItemIcon_Name;
+    private String actionItemIcon_Name = "actionItemIcon";
     private UISprite _actionItemIcon;
 #region Properties
     public UnityEngine.GameObject actionItemGO

@@ -8,9 +8,9 @@ using UnityEngine;
 /// </summary>
 public class SocialActionPanel_UIData
 {
-    private String actionGrid_Name;
+    private String actionGrid_Name = "actionGrid";
     private UIGrid _actionGrid;
-    private String actionItemGO_Name;
+    private String actionItemGO_Name = "actionItemGO";
     private UnityEngine.GameObject _actionItemGO;
     private String socialActionPanelGO_Name;
     private UnityEngine.GameObject _socialActionPanelGO;
