@@ -131,21 +131,27 @@ namespace Game.Tests
 			wishes.CloseWishingUI();
 		}
 
+		// The lobby's friend button (GameMainUIData.ScaleFriendBtn), whose click the lobby prefab sends to
+		// GameMainUILogic.OpenFriend.
+		static GameObject FriendButton()
+		{
+			return Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleFriendBtn").gameObject;
+		}
+
 		// The active clones under a panel's grid of the friend screen, in the grid's order.
 		static List<Transform> Rows(GUIBase screen, string grid)
 		{
 			return Session.Shown(screen, grid).OrderBy(row => row.localPosition.y * -1).ToList();
 		}
 
-		// Job 65: the lobby's friend button (MainUIButtonEvent.OnOpenFriend: GameMainUILogic.OpenFriend, which calls
-		// FriendLogicMain.OpenFriendUI; the lobby prefab has no GameMainUILogic) opens the friend screen; its close-friend
-		// page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler calls it) shows the
-		// close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS):
-		// a row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and
-		// words. A row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends
-		// nothing, and a friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from
-		// the cache. The own words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the
-		// limit (newbasecfg's BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add).
+		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
+		// friend screen; its close-friend page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler
+		// calls it) shows the close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a
+		// row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and words. A
+		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends nothing, and a
+		// friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from the cache. The own
+		// words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the limit (newbasecfg's
+		// BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add).
 		[Fact]
 		public void CloseFriends_PanelListsShowsAndAsksAFriend()
 		{
@@ -154,7 +160,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.HaveThisCloseFriend(20003), 10f));
 			int lists = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }");
 
-			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			Session.Click(FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
@@ -201,13 +207,14 @@ namespace Game.Tests
 
 		// Job 66: with no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
 		// box, whose OK proposes to the shown close friend (CS_BE_MY_LOVER), and the server's SC_BE_LOVERS_RESULT makes her
-		// the lover. A married player (data/replies-lovers.json: the login's friend type 3 and the lover Rina) opens the friend
-		// screen (the lobby's friend button: FriendLogicMain.OpenFriendUI) on its lover page (FriendLogicMain.ShowPage): the
-		// lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy (lover's first level from the top
-		// whose Exp is at or below 450: 2), the intimacy to the next level, the level nicknames by sex and the lover's
-		// words. The own words saved unchanged send nothing; typed and saved they go out as CS_SAVE_MOOD_WORDS. The login's
-		// rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit level - 1). The break-up button's
-		// box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result leaves no lover and hides the panel.
+		// the lover. A married player (data/replies-lovers.json: the login's friend type 3 and
+		// the lover Rina) opens the friend screen (the lobby's friend button: GameMainUILogic.OpenFriend) on its lover page
+		// (FriendLogicMain.ShowPage): the lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
+		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level, the level
+		// nicknames by sex and the lover's words. The own words saved unchanged send nothing; typed and saved they go out as
+		// CS_SAVE_MOOD_WORDS. The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
+		// level - 1). The break-up button's box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result
+		// leaves no lover and hides the panel.
 		[Fact]
 		public void Lovers_ProposeThenThePanelShowsTheLoverSavesWordsAndBreaksUp()
 		{
@@ -215,7 +222,7 @@ namespace Game.Tests
 			LoverLogicMain lovers = LoverLogicMain.Instance;
 			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
 			Assert.False(lovers.IsHaveLover);
-			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			Session.Click(FriendButton());
 			GUIFriendMain page = null;
 			Assert.True(FrameLoop.Run(() => (page = DynamicUI.GetInstance().FriendMainUI) != null && page.IsCreate() && page.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
@@ -236,7 +243,7 @@ namespace Game.Tests
 			Assert.True(lovers.IsWeddingRingTake(3));
 			int asked = Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }");
 
-			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			Session.Click(FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.Lover);
@@ -271,20 +278,21 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 68: on the friend screen's close-friend page the shown friend's card button (FriendDoubleFunBtnGroup.OnClickCardBtn:
-		// BusinessCardMgr.ShowBusinessCard) opens the business card screen, which asks for the card (CS_SHOW_BUSINESS_CARD_INFO
-		// with the cached version, 0 at first) and shows the server's name, level and mood. The card closed and asked again
-		// within the 5 s window is drawn from the cache without a request. After the card query's 2 s send limit the lobby's
-		// card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card (the login's popularity level 1, whose
-		// popularitylevel row the card's icon reads); its edit button opens the editor, where hiding the
-		// place is refused below the VIP level that offers it (tip, box left unchecked), and the typed mood saved by the done
-		// button goes out with only the changed fields (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
+		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
+		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
+		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
+		// name, level and mood. The card closed and asked again within the 5 s window is drawn from the cache without a
+		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
+		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads); its edit
+		// button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
+		// unchecked), and the typed mood saved by the done button goes out with only the changed fields
+		// (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
 		public void BusinessCard_AFriendsCardCachedAndTheOwnCardEdited()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			BusinessCardMgr cards = BusinessCardMgr.Instance;
-			FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
+			Session.Click(FriendButton());
 			GUIFriendMain friends = null;
 			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
