@@ -75,6 +75,7 @@ public class LoverPanel
         EventMgr.Instance.RegisterEvent(EEventType.Lover_UseCustomNickName, OnUseCustomNickName);
         EventMgr.Instance.RegisterEvent(EEventType.Lover_OffLineShow, OnLoverFriendsOffline);
         MonoToScript.GetInstance().RegisterFunction("LoverPanel.SaveMyLoveWords", SaveMyLoveWords);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.GotoShopping", GotoShopping);
     }
 
     private void RemoveEvent()
@@ -86,6 +87,7 @@ public class LoverPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_UseLevelNickName, OnUseLevelNickName);
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_OffLineShow, OnLoverFriendsOffline);
         MonoToScript.GetInstance().UnregisterFunction("LoverPanel.SaveMyLoveWords");
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.GotoShopping");
     }
 
     private void OnLoverFriendsOffline(object param)

@@ -207,7 +207,9 @@ namespace Game.Tests
 
 		// Job 66: with no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
 		// box, whose OK proposes to the shown close friend (CS_BE_MY_LOVER), and the server's SC_BE_LOVERS_RESULT makes her
-		// the lover. A married player (data/replies-lovers.json: the login's friend type 3 and
+		// the lover. The lover page's wedding button (shown to a lover not yet married; its handler LoverPanel.GotoShopping
+		// is called, as this reply file leaves the lover query unanswered: the login asks it too) finds no wedding card in
+		// the bag (Bag.UseWeddingItem) and says so. A married player (data/replies-lovers.json: the login's friend type 3 and
 		// the lover Rina) opens the friend screen (the lobby's friend button: GameMainUILogic.OpenFriend) on its lover page
 		// (FriendLogicMain.ShowPage): the lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
 		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level, the level
@@ -233,6 +235,9 @@ namespace Game.Tests
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_BE_MY_LOVER { 1:20002 2:\"Mika\" }"));
 			Assert.True(FrameLoop.Run(() => lovers.IsLover(20002), 10f));
+			MonoToScript.GetInstance().CallFunctionNoParam("LoverPanel.GotoShopping", null);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You have no wedding card."), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			page.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 
