@@ -131,13 +131,6 @@ namespace Game.Tests
 			wishes.CloseWishingUI();
 		}
 
-		// The lobby's friend button (GameMainUIData.ScaleFriendBtn), whose click the lobby prefab sends to
-		// GameMainUILogic.OpenFriend.
-		static GameObject FriendButton()
-		{
-			return Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleFriendBtn").gameObject;
-		}
-
 		// The active clones under a panel's grid of the friend screen, in the grid's order.
 		static List<Transform> Rows(GUIBase screen, string grid)
 		{
@@ -160,7 +153,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => close.HaveThisCloseFriend(20002) && close.HaveThisCloseFriend(20003), 10f));
 			int lists = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }");
 
-			Session.Click(FriendButton());
+			Session.Click(Session.FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
@@ -224,7 +217,7 @@ namespace Game.Tests
 			LoverLogicMain lovers = LoverLogicMain.Instance;
 			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
 			Assert.False(lovers.IsHaveLover);
-			Session.Click(FriendButton());
+			Session.Click(Session.FriendButton());
 			GUIFriendMain page = null;
 			Assert.True(FrameLoop.Run(() => (page = DynamicUI.GetInstance().FriendMainUI) != null && page.IsCreate() && page.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
@@ -248,7 +241,7 @@ namespace Game.Tests
 			Assert.True(lovers.IsWeddingRingTake(3));
 			int asked = Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }");
 
-			Session.Click(FriendButton());
+			Session.Click(Session.FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.Lover);
@@ -297,7 +290,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			BusinessCardMgr cards = BusinessCardMgr.Instance;
-			Session.Click(FriendButton());
+			Session.Click(Session.FriendButton());
 			GUIFriendMain friends = null;
 			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);

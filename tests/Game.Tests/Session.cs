@@ -181,6 +181,13 @@ namespace Game.Tests
 			return root == null ? null : root.transform.Find(path);
 		}
 
+		// The lobby's friend button (GameMainUIData.ScaleFriendBtn), whose click the lobby prefab sends to
+		// GameMainUILogic.OpenFriend.
+		public static GameObject FriendButton()
+		{
+			return Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleFriendBtn").gameObject;
+		}
+
 		// The active clones under a grid of a screen, in the grid's order.
 		public static List<Transform> Shown(GUIBase screen, string grid)
 		{

@@ -31,9 +31,10 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-sharescreen.json") || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
-			FriendLogicMain.Instance.OpenFriendUI(ERelationType.CloseFriend);
+			Session.Click(Session.FriendButton());
 			GUIFriendMain friends = null;
 			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
 			GameObject shareBtn = Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/DoubleRightButtonGrid/ShareBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => shareBtn.activeInHierarchy, 10f));
 			Assert.Equal("Mika", CloseFriendLogicMain.Instance.GetCloseFriendCacheInfo(20002).PlayerBaseInfo.Name);

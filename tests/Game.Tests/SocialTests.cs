@@ -87,7 +87,7 @@ namespace Game.Tests
 			FriendLogicMain friends = FriendLogicMain.Instance;
 			Assert.True(FrameLoop.Run(() => friends.HaveThisFriend(20002) && friends.HaveThisFriend(20005), 5f));
 
-			friends.OpenFriendUI(ERelationType.Friend);
+			Session.Click(Session.FriendButton());
 
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded() && FriendRows(screen).Count == 2, 10f));
