@@ -57,7 +57,7 @@ public class UserPicUploaderTools : MonoBehaviour
 
     private List<UploadCoroutine> listUploadCoroutine = new List<UploadCoroutine>();
 
-    Jpeg JpegProcessor = null;
+    Jpeg JpegProcessor = new Jpeg();
     #endregion
 
     private System.Collections.IEnumerator UploadToServer(UserPicData uploadData)

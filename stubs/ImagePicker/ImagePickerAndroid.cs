@@ -1,5 +1,8 @@
-// Plain stand-in for the native image-picker plug-in (album, camera, web cam): there is no device here, so a pick
-// answers onCancel and the camera calls do nothing; the photo handed to SaveImage is kept.
+// Plain stand-in for the native image-picker plug-in (album, camera, web cam): there is no camera here, so a camera
+// pick answers onCancel and the camera calls do nothing; an album pick waits for its user, who chooses a file
+// (UserPicksFile): the plug-in copies it under the file name it was given into the cache folder and answers that path
+// (onSuccessfulPhoto), or onCancel when the file cannot be read. The photo handed to SaveImage is kept.
+using System.IO;
 using UnityEngine;
 
 public class ImagePickerAndroid : MonoBehaviour
@@ -11,9 +14,34 @@ public class ImagePickerAndroid : MonoBehaviour
 
 	Texture2D mSaved;
 
+	// The album pick waiting for its user, and the file name it was asked to save as.
+	public static ImagePickerAndroid PendingPick;
+	string mPickFileName;
+
 	public void GetImageFromAlbum(string fileName, int maxWidth, int maxHeight)
 	{
-		if (onCancel != null) onCancel("no image picker on this platform");
+		mPickFileName = fileName;
+		PendingPick = this;
+	}
+
+	// The user chooses the file at path in the waiting album pick.
+	public static void UserPicksFile(string path)
+	{
+		ImagePickerAndroid picker = PendingPick;
+		if (picker == null)
+			return;
+		PendingPick = null;
+		string saved = Path.Combine(Application.temporaryCachePath, picker.mPickFileName);
+		try
+		{
+			File.WriteAllBytes(saved, File.ReadAllBytes(path));
+		}
+		catch (IOException e)
+		{
+			if (picker.onCancel != null) picker.onCancel(e.Message);
+			return;
+		}
+		if (picker.onSuccessfulPhoto != null) picker.onSuccessfulPhoto(saved);
 	}
 
 	public void GetImageFromCamera(string fileName, int maxWidth, int maxHeight)
