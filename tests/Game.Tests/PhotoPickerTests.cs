@@ -1,0 +1,78 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The photo picker (job 69's avatar upload) opened from the own business card's editor, answered from
+	// data/replies-picker.json.
+	public class PhotoPickerTests
+	{
+		// Job 69: the own card's edit button opens the editor, whose head picture (BusinessCardEditorEvent.OnChangeHeadIcon)
+		// shows the source choice (camera, album); the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
+		// picker (PhotoPickerMgr.PickHeadIcon: GUIPhotoPicker), which asks the image-picker plug-in for a picture. Its
+		// confirm before a picture is loaded is refused (tip); the user's 320x200 picture is shown for cropping, the
+		// confirm crops it and the editor shows the 150x150 head while the picker hides. The editor's done button saves
+		// the card (CS_SAVE_BUSINESS_CARD_INFO) and starts the upload: the head and its 256x256 second crop are written as
+		// JPEG for upload and posted to the upload address of the version file (this machine), whose stand-in server
+		// stores nothing and answers 404, so the upload ends as failed: the failure tip and the picker closed.
+		[Fact]
+		public void PhotoPicker_HeadFromTheAlbum_CroppedShownAndUploaded()
+		{
+			Assert.True(Session.ToLobby("data/replies-picker.json") || Session.InLobby(30f));
+			GameObject cardBtn = new GameObject("CardBtn");
+			cardBtn.AddComponent<MainUIButtonEvent>();
+			cardBtn.SendMessage("OnOpenBusinessCardUI");
+			Object.Destroy(cardBtn);
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
+				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));
+			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
+			Session.Click(Session.Find(card, "Edit/EditPanel/BaseInfo/Photo").gameObject);
+			Assert.True(Session.Find(card, "Edit/EditPanel/PrePhotoPickerCtrl/Camera").gameObject.activeInHierarchy);
+			GameObject album = Session.Find(card, "Edit/EditPanel/PrePhotoPickerCtrl/Album").gameObject;
+			Assert.True(album.activeInHierarchy);
+
+			Session.Click(album);
+			GUIPhotoPicker picker = null;
+			Assert.True(FrameLoop.Run(() => (picker = DynamicUI.GetInstance().PhotoPicker) != null && picker.IsCreate() && picker.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => ImagePickerAndroid.PendingPick != null, 5f));
+			GameObject confirm = Session.Find(picker, "Main/PhotoClip/Confirm").gameObject;
+			Session.Click(confirm);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Choose a photo first."), 5f));
+
+			string photo = Path.Combine(Path.GetTempPath(), "picker-photo-" + System.Guid.NewGuid().ToString("N") + ".jpg");
+			File.WriteAllBytes(photo, new Texture2D(320, 200).EncodeToJPG());
+			ImagePickerAndroid.UserPicksFile(photo);
+			File.Delete(photo);
+			UITexture shown = Session.Find(picker, "Main/PhotoClip/ClipPanel/Photo").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => shown.mainTexture != null && shown.mainTexture.width == 320 && shown.mainTexture.height == 200, 10f));
+			Session.Press(confirm);
+			UITexture head = Session.Find(card, "Edit/EditPanel/BaseInfo/Photo/PhotoTex").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => head.mainTexture != null && head.mainTexture.width == 150 && head.mainTexture.height == 150, 5f));
+			Assert.False(Session.Find(picker, "Main/PhotoClip").gameObject.activeSelf);
+			string headName = card.businessCardEditor.HeadIconId;
+
+			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO"));
+			string saved = AssetPath.GetInstance().GetAssetDownloadSaveDirectory(EAssetType.ASSET_USERPIC) + "/";
+			Assert.Equal(new Vector2(150, 150), ImageSize(saved + headName + ".bytes"));
+			Assert.Equal(new Vector2(256, 256), ImageSize(saved + UserPicMgr.Instance.GetHeadIconSecondName(headName) + ".bytes"));
+			Assert.True(Session.ServerLogged("http /upload/upload.do 404"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("The head picture could not be uploaded."), 10f));
+			Assert.True(FrameLoop.Run(() => !picker.IsCreate(), 5f));
+			card.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// The size of the picture in a file, read as the game reads pictures (a file:// download).
+		static Vector2 ImageSize(string path)
+		{
+			Assert.True(File.Exists(path), path);
+			WWW www = new WWW("file://" + path);
+			Assert.True(FrameLoop.Run(() => www.isDone, 5f));
+			return new Vector2(www.texture.width, www.texture.height);
+		}
+	}
+}
