@@ -5,13 +5,18 @@
 // takes the place of an earlier one's):
 //   { "CS_USER_PASSWD": [ { "type": "SC_USER_INFO", "fields": [ { "id": 1, "type": "i32", "value": 7 } ] } ] }
 // A reply with "when" is sent only if the request's logged fields hold that text ("when": "{ 1:1 }").
+// It also stores posted pictures, in the picture server's place: the file parts of a multipart form POSTed to any
+// address under the data folder's are kept in memory under their file names (nothing is written to the folder), and
+// a later GET of an address ending in such a name, with no data file there, answers the bytes kept.
 // Usage: GameServer <socket port> <http port> <data folder> <reply file> [<reply file> ...]
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Text.Json;
+using System.Text.RegularExpressions;
 using System.Threading;
 using IxbeLix;
 
@@ -19,6 +24,7 @@ public static class Program
 {
 	static string s_DataDir;
 	static readonly Dictionary<string, JsonElement> s_Replies = new Dictionary<string, JsonElement>();
+	static readonly Dictionary<string, byte[]> s_Uploads = new Dictionary<string, byte[]>();
 
 	public static void Main(string[] args)
 	{
@@ -64,6 +70,14 @@ public static class Program
 			string path = Path.GetFullPath(Path.Combine(s_DataDir, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
 			byte[] bytes = null;
 			string description = Path.ChangeExtension(path, ".json");
+			if (context.Request.HttpMethod == "POST")
+			{
+				int stored = path.StartsWith(s_DataDir) ? StoreUploads(context.Request) : 0;
+				Log("http POST " + context.Request.Url.AbsolutePath + (stored == 0 ? " 404" : " " + stored + " bytes"));
+				context.Response.StatusCode = stored == 0 ? 404 : 200;
+				context.Response.Close();
+				continue;
+			}
 			if (path.StartsWith(s_DataDir) && File.Exists(path))
 			{
 				bytes = File.ReadAllBytes(path);
@@ -71,6 +85,10 @@ public static class Program
 			else if (path.StartsWith(s_DataDir) && path.EndsWith(".bytes") && File.Exists(description))
 			{
 				bytes = ThriftJson.EncodeFile(JsonDocument.Parse(File.ReadAllText(description)).RootElement);
+			}
+			else if (path.StartsWith(s_DataDir))
+			{
+				s_Uploads.TryGetValue(Path.GetFileName(path), out bytes);
 			}
 			Log("http " + context.Request.Url.AbsolutePath + (bytes == null ? " 404" : " " + bytes.Length + " bytes"));
 			context.Response.StatusCode = bytes == null ? 404 : 200;
@@ -80,6 +98,39 @@ public static class Program
 			}
 			context.Response.Close();
 		}
+	}
+
+	// Keeps each file part of a multipart form post under its file name; answers the bytes kept.
+	static int StoreUploads(HttpListenerRequest request)
+	{
+		Match boundary = Regex.Match(request.ContentType ?? "", "boundary=\"?([^\";]+)", RegexOptions.IgnoreCase);
+		if (!boundary.Success)
+		{
+			return 0;
+		}
+		MemoryStream posted = new MemoryStream();
+		request.InputStream.CopyTo(posted);
+		string body = Encoding.Latin1.GetString(posted.ToArray());
+		string delimiter = "\r\n--" + boundary.Groups[1].Value;
+		int stored = 0;
+		for (int part = body.IndexOf(delimiter.Substring(2)); part >= 0; )
+		{
+			int end = body.IndexOf(delimiter, part);
+			int head = body.IndexOf("\r\n\r\n", part);
+			if (end < 0 || head < 0 || head > end)
+			{
+				break;
+			}
+			Match name = Regex.Match(body.Substring(part, head - part), "filename=\"([^\"]+)\"", RegexOptions.IgnoreCase);
+			if (name.Success)
+			{
+				byte[] data = Encoding.Latin1.GetBytes(body.Substring(head + 4, end - head - 4));
+				s_Uploads[Path.GetFileName(name.Groups[1].Value)] = data;
+				stored += data.Length;
+			}
+			part = end + 2;
+		}
+		return stored;
 	}
 
 	static void ServeClient(TcpClient client)
