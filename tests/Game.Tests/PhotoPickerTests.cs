@@ -14,8 +14,10 @@ namespace Game.Tests
 		// confirm before a picture is loaded is refused (tip); the user's 320x200 picture is shown for cropping, the
 		// confirm crops it and the editor shows the 150x150 head while the picker hides. The editor's done button saves
 		// the card (CS_SAVE_BUSINESS_CARD_INFO) and starts the upload: the head and its 256x256 second crop are written as
-		// JPEG for upload and posted to the upload address of the version file (this machine), whose stand-in server
-		// stores nothing and answers 404, so the upload ends as failed: the failure tip and the picker closed.
+		// JPEG and posted to the version file's upload address (the stand-in server keeps them). Once both are in
+		// (BusinessCardEditor.OnUploadHeadIconCallBack) the card is saved with the head's name, the album photo posted
+		// after them is announced (CS_PIC_UPLOAD), the picker closes, and the save's answer shows its tip and the card
+		// leaves edit mode showing the head (UserPicMgr, loaded from the picture cache the upload wrote).
 		[Fact]
 		public void PhotoPicker_HeadFromTheAlbum_CroppedShownAndUploaded()
 		{
@@ -59,9 +61,15 @@ namespace Game.Tests
 			string saved = AssetPath.GetInstance().GetAssetDownloadSaveDirectory(EAssetType.ASSET_USERPIC) + "/";
 			Assert.Equal(new Vector2(150, 150), ImageSize(saved + headName + ".bytes"));
 			Assert.Equal(new Vector2(256, 256), ImageSize(saved + UserPicMgr.Instance.GetHeadIconSecondName(headName) + ".bytes"));
-			Assert.True(Session.ServerLogged("http /upload/upload.do 404"));
-			Assert.True(FrameLoop.Run(() => Session.TipShown("The head picture could not be uploaded."), 10f));
+			Assert.True(Session.ServerLogged("http POST /upload/upload.do"));
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 7:\"" + headName + "\" } }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Saved."), 5f));
+			Assert.True(Session.ServerLogged("recv CS_PIC_UPLOAD"));
 			Assert.True(FrameLoop.Run(() => !picker.IsCreate(), 5f));
+			Assert.False(card.EditMode);
+			UITexture cardHead = Session.Find(card, "Main/Card/Photo").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => cardHead.mainTexture != null && cardHead.mainTexture.name == headName, 5f));
+			Assert.Equal(150, cardHead.mainTexture.width);
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
