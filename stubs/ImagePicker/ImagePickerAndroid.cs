@@ -1,7 +1,7 @@
 // Plain stand-in for the native image-picker plug-in (album, camera, web cam): there is no camera here, so a camera
 // pick answers onCancel and the camera calls do nothing; an album pick waits for its user, who chooses a file
 // (UserPicksFile): the plug-in copies it under the file name it was given into the cache folder and answers that path
-// (onSuccessfulPhoto), or onCancel when the file cannot be read. The photo handed to SaveImage is kept.
+// (onSuccessfulPhoto). The photo handed to SaveImage is kept.
 using System.IO;
 using UnityEngine;
 
@@ -32,15 +32,7 @@ public class ImagePickerAndroid : MonoBehaviour
 			return;
 		PendingPick = null;
 		string saved = Path.Combine(Application.temporaryCachePath, picker.mPickFileName);
-		try
-		{
-			File.WriteAllBytes(saved, File.ReadAllBytes(path));
-		}
-		catch (IOException e)
-		{
-			if (picker.onCancel != null) picker.onCancel(e.Message);
-			return;
-		}
+		File.Copy(path, saved, true);
 		if (picker.onSuccessfulPhoto != null) picker.onSuccessfulPhoto(saved);
 	}
 

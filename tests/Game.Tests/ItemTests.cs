@@ -371,10 +371,7 @@ namespace Game.Tests
 		public void Badges_WearsASavedBadge()
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
-			GameObject button = new GameObject("BadgeBtn");
-			button.AddComponent<MainUIButtonEvent>();
-			button.SendMessage("OnClickBadgeBtn");
-			Object.Destroy(button);
+			Session.LobbyButton("OnClickBadgeBtn");
 			GUIBase screen = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));

@@ -22,10 +22,7 @@ namespace Game.Tests
 		public void PhotoPicker_HeadFromTheAlbum_CroppedShownAndUploaded()
 		{
 			Assert.True(Session.ToLobby("data/replies-picker.json") || Session.InLobby(30f));
-			GameObject cardBtn = new GameObject("CardBtn");
-			cardBtn.AddComponent<MainUIButtonEvent>();
-			cardBtn.SendMessage("OnOpenBusinessCardUI");
-			Object.Destroy(cardBtn);
+			Session.LobbyButton("OnOpenBusinessCardUI");
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));

@@ -90,10 +90,7 @@ namespace Game.Tests
 		public void Presents_OwnCardsPresentsButton_ShowsReceivedAndGivenPresents()
 		{
 			Assert.True(Session.ToLobby("data/replies-present.json") || Session.InLobby(30f));
-			GameObject head = new GameObject("CardBtn");
-			head.AddComponent<MainUIButtonEvent>();
-			head.SendMessage("OnOpenBusinessCardUI");
-			Object.Destroy(head);
+			Session.LobbyButton("OnOpenBusinessCardUI");
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));

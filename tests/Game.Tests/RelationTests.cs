@@ -319,10 +319,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 
 			FrameLoop.Run(() => false, 2f);
-			GameObject head = new GameObject("CardBtn");
-			head.AddComponent<MainUIButtonEvent>();
-			head.SendMessage("OnOpenBusinessCardUI");
-			Object.Destroy(head);
+			Session.LobbyButton("OnOpenBusinessCardUI");
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));

@@ -188,6 +188,16 @@ namespace Game.Tests
 			return Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleFriendBtn").gameObject;
 		}
 
+		// A click on a lobby button whose handler is MainUIButtonEvent's (the lobby stand-in has no such buttons): the
+		// handler named gets the click as the button's SendMessage gives it.
+		public static void LobbyButton(string handler)
+		{
+			GameObject button = new GameObject(handler);
+			button.AddComponent<MainUIButtonEvent>();
+			button.SendMessage(handler);
+			UnityEngine.Object.Destroy(button);
+		}
+
 		// The active clones under a grid of a screen, in the grid's order.
 		public static List<Transform> Shown(GUIBase screen, string grid)
 		{
