@@ -67,6 +67,10 @@ public static class Program
 		{
 			Create("CommonScript/SoundPlay/SoundPlayer" + i).AddComponent<AudioSource>();
 		}
+		// The scene's main camera, which Camera.main finds by its tag, behind the stage's origin and facing it.
+		GameObject camera = GameObject.Find("/CameraAxis/MainCamera");
+		camera.tag = "MainCamera";
+		camera.transform.localPosition = new Vector3(0f, 1f, -10f);
 	}
 
 	static GameObject Create(string path)

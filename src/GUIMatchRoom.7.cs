@@ -236,10 +236,12 @@ public partial class GUIMatchRoom : GUIBase
         ClientLog.Instance.LogEx("LK Screen Size 1:" + Screen.height + "_" + Screen.width);
         TaskManager.getInstance().ShowUI();
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickSceneLeft")]
     void OnClickSceneLeft(MonoToScriptBase MonoParam)
     {
         ClickChangeScene(-1);
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickSceneRight")]
     void OnClickSceneRight(MonoToScriptBase MonoParam)
     {
         ClickChangeScene(1);

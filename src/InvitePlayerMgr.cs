@@ -273,7 +273,7 @@ public class InvitePlayerMgr
             GlobalScriptInstanceMgr.Instance._NetWork.recvSC_SYSTEM_INFO(msg.FailInfo);
             return;
         }
-        MessageTxt MsgData = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtData(MESSAGE_ID.INVITE_PLAYER);
+        MessageTxt MsgData = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtData(MESSAGE_ID.RECV_INVITE);
         if (MsgData == null)
         {
             return;

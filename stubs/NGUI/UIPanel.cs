@@ -8,7 +8,7 @@ public class UIPanel : MonoBehaviour
 	public UIDrawCall.Clipping clipping = UIDrawCall.Clipping.None;
 	public Vector2 clipSoftness = new Vector2(40f, 40f);
 
-	Vector4 mClipRange = Vector4.zero;
+	[SerializeField] Vector4 mClipRange = Vector4.zero;
 	Transform mTrans;
 	Vector3 mOldPos;
 	Vector4 mOldClipRange;

@@ -75,8 +75,8 @@ namespace Game.Tests
 		}
 
 		// Job 9's high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
-		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1, tagged for this screen); the server's
-		// ranking fills the details' record rows with the players' names and best scores.
+		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1 = 2, tagged for this screen); the server's
+		// ranking fills the details' three record rows with the players' names and best scores.
 		[Fact]
 		public void SelectMusic_SongDetails_ShowTheSongsRecords()
 		{
@@ -94,6 +94,8 @@ namespace Game.Tests
 			Assert.Equal("987654", Text(songs, "MusicInfo/Record/Record0/Group/Score"));
 			Assert.Equal("Toru", Text(songs, "MusicInfo/Record/Record1/Group/Name"));
 			Assert.Equal("812000", Text(songs, "MusicInfo/Record/Record1/Group/Score"));
+			Assert.Equal("Rina", Text(songs, "MusicInfo/Record/Record2/Group/Name"));
+			Assert.Equal("640500", Text(songs, "MusicInfo/Record/Record2/Group/Score"));
 		}
 
 		// The room list as the lobby's dance-room button opens it (GUIGameMain.OnClickDanceRoomList), once its first
@@ -257,8 +259,9 @@ namespace Game.Tests
 		}
 
 		// Job 12: in the player's own room, the invite button opens the invite list, whose start asks for the players
-		// to invite (strangers, CS_QUERY_INVITE_PLAYER_INFOS); the server's players are the rows shown, and a row's
-		// invite button sends CS_INVITE_JOIN_DANCE_ROOM for that player, once.
+		// to invite (strangers, CS_QUERY_INVITE_PLAYER_INFOS); the server's three players are the rows shown, and a
+		// row's invite button sends CS_INVITE_JOIN_DANCE_ROOM for that player, once; the server's result shows the
+		// tip that she received it.
 		[Fact]
 		public void Invite_FromTheRoom_ListAndInviteAPlayer()
 		{
@@ -270,13 +273,14 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_INVITE_PLAYER_INFOS { 1:0 }"));
 			GUIBase invite = Opened(GUIDefines.UI_ASSET_ID.InviteFriend, "Main/Close");
-			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 2, 10f));
-			Assert.Equal(new List<string> { "Rina", "Toru" }, Labels(invite, "Name"));
+			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 3, 10f));
+			Assert.Equal(new List<string> { "Rina", "Toru", "Kai" }, Labels(invite, "Name"));
 
 			Session.Press(Row(invite, "Name", "Rina").parent.parent.Find("Invite").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_DANCE_ROOM { 1:20004 }"));
 			Assert.Equal(invites + 1, Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Rina has received your invitation."), 5f));
 			Session.Press(Session.Find(invite, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !invite.IsCreate(), 5f));
 		}
@@ -348,10 +352,7 @@ namespace Game.Tests
 			Assert.Equal("ID 0101", Text(screen, "Main/Top/RoomID"));
 			Assert.Equal(new List<string> { "Dancer", "Mika" }, Labels(screen, "Name"));
 
-			// The seat's menu is placed over the dancer by the stage's main camera, which the stand-in stage lacks, so
-			// it stays hidden here; its buttons' handlers act on the clicked seat.
-			Session.Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickOwner", null);
+			Session.Press(OpenSeatMenu(screen, "Mika").Find("Grid/4Owner").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_TRANSFER_ROOM_LEADER { 1:20002 }"));
 			Assert.True(FrameLoop.Run(() => room.LeaderID == 20002, 5f));
@@ -366,6 +367,44 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(10001).MemInfo.IsReady, 5f));
 		}
 
+		// Job 11's stage: in the player's own room (the default dance stage, not in stagecfg), the leader's right
+		// arrow steps to the next dance stage of stagecfg in id order and sends it with the room's song
+		// (CS_SET_ROOM_MUSIC: song 1, level 0, mode 1, no password, stage 11); the room shows its name. The left
+		// arrow steps back, past the first stage to the last (12).
+		[Fact]
+		public void DanceRoom_StageArrows_ShowTheNextStage()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase screen = EnterOwnRoom();
+
+			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SceneRight").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_MUSIC { 1:1 2:0 3:1 4:\"\" 5:11 }"));
+			Assert.Equal("Neon Hall", Text(screen, "Main/Top/SceneSetupGroup/SceneName"));
+			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SceneLeft").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_MUSIC { 1:1 2:0 3:1 4:\"\" 5:12 }"));
+			Assert.Equal("Star Deck", Text(screen, "Main/Top/SceneSetupGroup/SceneName"));
+			Assert.Equal(12, MatchRoom.Instance.GetAthliceStageID());
+			Assert.Equal("Stand-in Song", Text(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName"));
+		}
+
+		// A click on the player's seat in the room's list opens the seat's menu over that player's dancer, placed by
+		// the scene's main camera (the dancer's point, raised by the ini's operatemenu height, as the UI camera shows it).
+		static Transform OpenSeatMenu(GUIBase screen, string name)
+		{
+			Session.Press(Row(screen, "Name", name).parent.parent.gameObject);
+			Transform menu = Session.Find(screen, "Main/OperateGroup");
+			Assert.True(menu.gameObject.activeSelf);
+			DancePlayer dancer = MatchRoom.Instance.GetPlayerFromRoomOrObserver(MatchRoom.Instance.GetCurrentSelectCharId());
+			Assert.Equal(name, dancer.PlayerName);
+			Vector3 seat = Camera.main.WorldToScreenPoint(dancer.transform.position + new Vector3(0f, 0.8f, 0f));
+			Vector3 shown = GlobalScriptInstanceMgr.Instance._UI2DCamera.WorldToScreenPoint(menu.position);
+			Assert.Equal(seat.x, shown.x, 1);
+			Assert.Equal(seat.y, shown.y, 1);
+			Assert.InRange(shown.y, 0f, Screen.height);
+			return menu;
+		}
+
 		// Job 11's kick: the leader clicks Mika's seat and the menu's kick button sends CS_KICK_OUT_ROOM_MEMBER; the
 		// server's SC_EXIT_ROOM for her takes her seat off the screen while the player stays in the room.
 		[Fact]
@@ -374,8 +413,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase screen = EnterOwnRoom();
 
-			Session.Press(Row(screen, "Name", "Mika").parent.parent.gameObject);
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickKick", null);
+			Session.Press(OpenSeatMenu(screen, "Mika").Find("Grid/6Kick").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_KICK_OUT_ROOM_MEMBER { 1:20002 }"));
 			Assert.True(FrameLoop.Run(() => Labels(screen, "Name").Count == 1, 5f));
