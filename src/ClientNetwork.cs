@@ -1159,7 +1159,6 @@ public class ClientNetwork : MonoBehaviour
 		}
 
 		ActivityMgr.GetInstance().SetActivityUIStatus(msg.ActivityUIStatus);
-		RobotMgr.Instance.InitData();
 		GlobalValue.IsGameStart = true;
 
 		CSQueryGameLineInfo lineMsg = new CSQueryGameLineInfo();

@@ -52,7 +52,6 @@ public partial class MainLoopScript
         CameraTrailLogicMain.Instance.Update();
         UserPicMgr.Instance.Update();
         ConstellationLotteryLogicMain.Instance.Update();
-        RobotMgr.Instance.Update();
     }
 
     partial void LateUpdateSingletons()

@@ -3,8 +3,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 18 and 19: the novice guide a new character's first login starts, the feature-unlock guide by level, and
-	// the robot check of the lobby (data/replies-guide.json).
+	// Job 19: the novice guide a new character's first login starts and the feature-unlock guide by level
+	// (data/replies-guide.json).
 	public class GuideTests
 	{
 		// Job 19: the first login of a level-1 character is answered with SC_CURRENT_NOVICE_GUIDE (guide 2 of
@@ -73,31 +73,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().AwardExchangeUI != null && DynamicUI.GetInstance().AwardExchangeUI.IsCreate(), 10f));
 			Assert.True(FrameLoop.Run(() => FunctionGuideMgr.Instance.curShowData == null && !mask.gameObject.activeSelf, 5f));
-		}
-
-		// Job 18: the robot invitation of the lobby. RobotMgr (run each frame by the main loop, its config
-		// newbasecfg's RobotCfg read at login) counts a player below level 5 idle while the lobby shows with no
-		// screen over it (CheckFreeState_MainUI); after 3 s it asks the server for a robot room and then cools down
-		// for RobotInviteWaitTime3 minutes x 60 s. CSReqRobotCreateRoom has no code in the first commit's
-		// MessageType, so the request never reaches the server. The settings screen open over the lobby is not idle:
-		// 4 s there start no request.
-		[Fact]
-		public void Lobby_IdleBelowTheRobotLevel_AsksForARobotRoomThenCoolsDown()
-		{
-			Assert.True(Session.ToLobby() || Session.InLobby(30f));
-			RobotMgr robots = RobotMgr.Instance;
-			// An earlier test may have left the check in its 60 s cool-down.
-			Assert.True(FrameLoop.Run(() => robots.IsFreeOnMainUI, 65f));
-			Session.Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
-			FrameLoop.Run(() => false, 4f);
-			Assert.True(robots.IsFreeOnMainUI);
-
-			Session.Press(Session.Find(DynamicUI.GetInstance().SysSettingsUI, "MainUI/CloseBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().SysSettingsUI.IsCreate(), 10f));
-			Assert.True(FrameLoop.Run(() => !robots.IsFreeOnMainUI, 10f));
-			Assert.DoesNotContain("ROBOT", Session.ServerLog);
-			Assert.False(FrameLoop.Run(() => robots.IsFreeOnMainUI, 5f));
 		}
 	}
 }
