@@ -632,6 +632,7 @@ public partial class GUIMatchRoom : GUIBase
 		}
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickStart")]
 	void OnClickStart(MonoToScriptBase MonoParam)
 	{
 		HideOperateMenu();

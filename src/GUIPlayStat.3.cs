@@ -81,7 +81,7 @@ public partial class GUIPlayStat
 	private UILabel[] m_GradeRankTemplate;
 
 	#region 挑战赛 通告 成功与失败面板
-	public StatComplete mAnnounceSuccessPanel;
+	public StatComplete mAnnounceSuccessPanel = new StatComplete();
 	public StatFail mAnnounceFailPanel = new StatFail();
 	#endregion
 

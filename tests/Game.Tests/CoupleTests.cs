@@ -5,7 +5,7 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 16 from the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
-	// and Mika) is created through RoomListMgrNew and started with MatchRoom.Start, as DanceTests does; the server
+	// and Mika) is created through RoomListMgrNew and started with the room screen's start button, as in DanceTests; the server
 	// starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4, chart
 	// TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then a game section).
 	public class CoupleTests
@@ -44,11 +44,8 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-couple.json") || Session.InLobby(30f));
 			RoomListMgrNew.Instance.InitCreateRoom();
 			RoomListMgrNew.Instance.SureCreateRoom();
-			MatchRoom room = MatchRoom.Instance;
-			Assert.True(FrameLoop.Run(() => room.RoomID == 201, 10f));
-			// The start is refused in the 8 s after the last round's end (MatchEndTime, 0 before the first round).
-			FrameLoop.Run(() => Time.realtimeSinceStartup - room.MatchEndTime > 8.1f, 10f);
-			room.Start();
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 201, 10f));
+			Assert.True(Session.ClickRoomStart());
 			Assert.True(Session.ServerLogged("recv CS_LOVERS_SHOW_FINISH", 30f));
 			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_SELECT_LOVER, 20f));
 

@@ -4,25 +4,44 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 13 to 19 from the lobby: the dance round from the room's start to its result, answered from
-	// data/replies-dance.json. A round starts as the room screen's start button starts it: the room created through
-	// RoomListMgrNew (the room list's create), then MatchRoom.Start (CS_REQ_START_ROOM_DANCE), answered with
-	// SC_BEGIN_LOAD_MUSIC and SC_START_PREPARE_DANCE; the loaded song and chart open the mode's screen, whose
-	// CS_PREPARE_DANCE_FINISH the server answers with SC_START_DANCE.
+	// Jobs 13, 14 and 17 from the lobby: the dance round from the room's start to its result, answered from
+	// data/replies-dance.json. A round starts from the room screen's start button: the room created through
+	// RoomListMgrNew (the room list's create), then the leader's click on its start button (GUIMatchRoom.OnClickStart:
+	// MatchRoom.Start, CS_REQ_START_ROOM_DANCE), answered with SC_BEGIN_LOAD_MUSIC and SC_START_PREPARE_DANCE; the
+	// loaded song and chart open the mode's screen, whose CS_PREPARE_DANCE_FINISH the server answers with SC_START_DANCE.
 	public class DanceTests
 	{
 		const string PlayRoot = "/UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicPlayUIRoot";
 
-		static MatchRoom StartRound(int roomId = 201)
+		static void StartRound(int roomId = 201)
 		{
 			RoomListMgrNew.Instance.InitCreateRoom();
 			RoomListMgrNew.Instance.SureCreateRoom();
-			MatchRoom room = MatchRoom.Instance;
-			Assert.True(FrameLoop.Run(() => room.RoomID == roomId, 10f));
-			// The start is refused in the 8 s after the last round's end (MatchEndTime, 0 before the first round).
-			FrameLoop.Run(() => Time.realtimeSinceStartup - room.MatchEndTime > 8.1f, 10f);
-			room.Start();
-			return room;
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == roomId, 10f));
+			Assert.True(Session.ClickRoomStart());
+		}
+
+		// Job 11's start, by a member: in Mika's room (joined, CS_JOIN_DANCE_ROOM) the player is no leader, so the room
+		// screen shows the ready button and hides the start button; its handler (GUIMatchRoom.OnClickStart, as the
+		// button sends it) checks the leader and starts nothing.
+		[Fact]
+		public void Start_ByAMember_StartsNothing()
+		{
+			Assert.True(Session.ToLobby("data/replies-dance.json") || Session.InLobby(30f));
+			RoomListMgrNew.Instance.JoinRoom(new IxbeLix.DanceRoomInfo { RoomId = 203 });
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:203"));
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 203 && MatchRoom.Instance.IsLeader(20002), 10f));
+			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom);
+			Transform ready = null;
+			Assert.True(FrameLoop.Run(() => (ready = Session.Find(screen, "Main/Bottom/ButtonGroup/ReadyButton")) != null && ready.gameObject.activeInHierarchy, 10f));
+			Transform start = Session.Find(screen, "Main/Bottom/ButtonGroup/GameGroup/StartButton");
+			Assert.False(start.gameObject.activeSelf);
+			int starts = Session.ServerLogCount("recv CS_REQ_START_ROOM_DANCE");
+
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIMatchRoom.OnClickStart", start.GetComponent<MonoToScriptNoParamEvent>());
+
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(starts, Session.ServerLogCount("recv CS_REQ_START_ROOM_DANCE"));
 		}
 
 		// Plays the rhythm round's tap notes (chart dynamicmusicdata_1, level 0: notes 1 to 8 at 4.0 s to 7.5 s of the
@@ -200,6 +219,12 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("send SC_START_DANCE", 20f));
 			int start = Session.ServerLog.LastIndexOf("send SC_START_DANCE");
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TrdtMainUI != null && DynamicUI.GetInstance().TrdtMainUI.IsCreate(), 20f));
+			// The dancer carries the traditional result (traditionplayerresult_uipkg, put at the foot) with its ResultValue
+			// label shown; nothing in the code calls DancePlayer.ShowInputResultEffect, so the label shows no text.
+			UILabel value = null;
+			Assert.True(FrameLoop.Run(() => (value = System.Array.Find(PlayerControl.GetInstance().ControlPlayer.GetComponentsInChildren<UILabel>(true), l => l.name == "ResultValue" && l.transform.parent.name == "traditionplayerresult_uipkg(Clone)")) != null, 10f));
+			Assert.True(value.gameObject.activeInHierarchy);
+			Assert.Equal("", value.text);
 			List<string> notes = new List<string>();
 			// The sum runs on over the rounds of a session (nothing resets it): the round's share is read.
 			int exact = MusicDanceMain.GetInstance().MasterPerfectScore;

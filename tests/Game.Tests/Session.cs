@@ -188,6 +188,21 @@ namespace Game.Tests
 			return Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleFriendBtn").gameObject;
 		}
 
+		// The room leader's click on the dance room's start button (sent to GUIMatchRoom.OnClickStart) once the room
+		// screen shows it, after the 8 s in which MatchRoom refuses a start following the last round's end (MatchEndTime,
+		// 0 before the first round).
+		public static bool ClickRoomStart()
+		{
+			Transform start = null;
+			if (!FrameLoop.Run(() => (start = Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom), "Main/Bottom/ButtonGroup/GameGroup/StartButton")) != null && start.gameObject.activeInHierarchy, 10f))
+			{
+				return false;
+			}
+			FrameLoop.Run(() => Time.realtimeSinceStartup - MatchRoom.Instance.MatchEndTime > 8.1f, 10f);
+			Click(start.gameObject);
+			return true;
+		}
+
 		// A click on a lobby button whose handler is MainUIButtonEvent's (the lobby stand-in has no such buttons): the
 		// handler named gets the click as the button's SendMessage gives it.
 		public static void LobbyButton(string handler)

@@ -18,7 +18,7 @@ namespace Game.Tests
 		}
 
 		// Job 15: a tour boss round in rhythm mode. The boss stage's details show the boss's skill; the stage's start
-		// button (GUITourRaid.OnClickRaidBegin) creates the tour room, the room's start plays the song at level 1,
+		// button (GUITourRaid.OnClickRaidBegin) creates the tour room, whose start button plays the song at level 1,
 		// whose chart calls the boss skill at 5.0 s: warned (the boss bar twinkles) from the BOSS time less
 		// newbasecfg's SkillWarningTime (500 ms), then played for the skill's Time 1000 ms x (BOSSSkillTimeBaseBPM
 		// 120 / the song's 120 BPM) = 1 s, with the skill's icon on the boss bar. A tap note that appears while it
@@ -44,12 +44,10 @@ namespace Game.Tests
 			MonoToScript.GetInstance().CallFunctionNoParam("GUITourRaid.OnClickRaidBegin", null);
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM"));
 			Assert.True(Session.ServerLogged("8:2 9:104 }"));
-			MatchRoom room = MatchRoom.Instance;
-			Assert.True(FrameLoop.Run(() => room.RoomID == 301, 10f));
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 301, 10f));
 			Assert.Equal(9001, BossManager.GetInstance().GetBossData().NpcID);
-			FrameLoop.Run(() => Time.realtimeSinceStartup - room.MatchEndTime > 8.1f, 10f);
 			int traps = Session.ServerLogCount("recv CS_STEP_IN_TOUR_TRAP");
-			room.Start();
+			Assert.True(Session.ClickRoomStart());
 			Assert.True(Session.ServerLogged("recv CS_PREPARE_DANCE_FINISH", 20f));
 
 			DynamicLogicMain dyn = DynamicLogicMain.Instance;
