@@ -5,7 +5,7 @@ using Thrift.Protocol;
 
 public class GUILoginWaitInLine : GUIBase
 {
-    private WaitInLine_UIData ui_Data;
+    private WaitInLine_UIData ui_Data = new WaitInLine_UIData();
 
     /// <summary>
     /// Clears the held update so a later queue does not show stale numbers.
@@ -15,6 +15,7 @@ public class GUILoginWaitInLine : GUIBase
         Sington<LoginWaitInLineMgr>.Instance.ResetData();
     }
 
+    [MonoToScriptFunAttribute("GUILoginWaitInLine.OnClickCancel")]
     private void OnClickCancel(MonoToScriptBase MonoParam)
     {
         LoginWaitInLineMgr.Instance.Send_CancelWaitInLine();

@@ -75,6 +75,31 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
 
+		// Job 2's login queue: the server answers the login with its queue (data/replies-queue.json: SC_WAIT_LOGIN twice,
+		// 120 then 98 players ahead); the queue screen (LoginWaitInLineMgr.Recv_WaitInLineMsg, GUILoginWaitInLine) opens
+		// over the login screen with the newest place and wait, and its cancel button sends CS_CANCEL_WAIT_LOGIN and
+		// closes it, leaving the client out of the lobby.
+		[Fact]
+		public void Login_AnsweredWithTheQueue_ShowsThePlace_AndCancelLeavesIt()
+		{
+			Session.Server("data/replies-login.json", "data/replies-queue.json");
+			Assert.True(Session.ToLoginScreen());
+			Assert.True(Session.LogIn(lobby: false));
+			Assert.True(Session.ServerLogged("send SC_WAIT_LOGIN { 1:5 2:98 }"));
+			DynamicUI ui = DynamicUI.GetInstance();
+			Assert.True(FrameLoop.Run(() => ui.LoginWaitInLineUI != null && ui.LoginWaitInLineUI.IsActive(), 10f));
+			GUILoginWaitInLine screen = ui.LoginWaitInLineUI;
+			UILabel message = Session.Find(screen, "Main/MsgLabel").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => message.text == "Waiting in line to log in: 98 players ahead, about 5 minutes.", 5f));
+			Assert.True(ui.LoginUI.IsCreate());
+
+			Session.Click(Session.Find(screen, "Main/CancelBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_CANCEL_WAIT_LOGIN"));
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+			Assert.True(ui.LoginUI.IsCreate());
+			Assert.False(Session.InLobby(2f));
+		}
+
 		// After the login the client pings the server each 30 s (CS_CLIENT_PING, answered by SC_SERVER_PING) and
 		// keeps the connection.
 		[Fact]
