@@ -1,3 +1,4 @@
+using System;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
@@ -12,11 +13,11 @@ namespace Game.Tests
 		const string Normal = "MainUI/BaseSettingGroup/NormalPanel/";
 
 		// A click on the lobby's settings button (GUIGameMain.OnClickSystemSetting) opens the screen.
-		static GUISysSettings OpenScreen()
+		static GUISysSettings OpenScreen(params string[] replies)
 		{
 			// After a change of server the game's own login from the login screen may still be on its way when
 			// Session's login gives up; it reaches the lobby.
-			Assert.True(Session.ToLobby() || Session.InLobby(30f));
+			Assert.True(Session.ToLobby(replies) || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
 			Session.Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
@@ -91,6 +92,44 @@ namespace Game.Tests
 			Session.Press(right);
 			Assert.Equal(1f, graphics.sliderValue);
 			Assert.Equal(2, data.GraphicsQuality);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		// Job 1's update check: the screen's update button (SysSettingsEvent.OnCheckUpdate) asks the server
+		// (CS_CHECK_CLIENT_UPDATE), whose SC_CHECK_CLIENT_VERSION (data/replies-update.json) tells of an optional update;
+		// the update box (GUIUpdateMessageBox) shows its skip group with basecfg's 3 days and the update text, and skip
+		// closes it. A second click within 5 s does nothing; later the kept answer opens the box without asking again.
+		[Fact]
+		public void UpdateCheck_FindsAnOptionalUpdate_TheBoxShowsIt_AndTheAnswerIsKept()
+		{
+			GUISysSettings screen = OpenScreen("data/replies-update.json");
+			GameObject check = Session.Find(screen, Normal + "CheckUpdateBtn").gameObject;
+			DynamicUI ui = DynamicUI.GetInstance();
+			Func<bool> boxShown = () => ui.IsUICreated(GUIDefines.UI_ASSET_ID.UpdateMessageBox) && ui.GetUIBase(GUIDefines.UI_ASSET_ID.UpdateMessageBox).IsActive();
+			int asked = Session.ServerLogCount("recv CS_CHECK_CLIENT_UPDATE");
+
+			Session.Press(check);
+			float clicked = Time.realtimeSinceStartup;
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_CHECK_CLIENT_UPDATE") == asked + 1, 10f));
+			Assert.True(FrameLoop.Run(boxShown, 10f));
+			FrameLoop.Step();
+			GUIBase box = ui.GetUIBase(GUIDefines.UI_ASSET_ID.UpdateMessageBox);
+			Assert.True(Session.Find(box, "Main/SkipUpdateGroup").gameObject.activeSelf);
+			Assert.False(Session.Find(box, "Main/UpdateNowGroup").gameObject.activeSelf);
+			Assert.Equal("A new version is ready. Update now?", Session.Find(box, "Main/Message").GetComponent<UILabel>().text);
+			Assert.Equal("3 days without this reminder", Session.Find(box, "Main/SkipUpdateGroup/Checkbox/Label").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(box, "Main/SkipUpdateGroup/SkipBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !ui.IsUICreated(GUIDefines.UI_ASSET_ID.UpdateMessageBox), 10f));
+
+			Session.Press(check);
+			Assert.True(Time.realtimeSinceStartup < clicked + 5f);
+			Assert.False(FrameLoop.Run(boxShown, 1f));
+			FrameLoop.Run(() => Time.realtimeSinceStartup > clicked + 5f, 6f);
+			Session.Press(check);
+			Assert.True(FrameLoop.Run(boxShown, 10f));
+			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_CHECK_CLIENT_UPDATE"));
+			Session.Click(Session.Find(ui.GetUIBase(GUIDefines.UI_ASSET_ID.UpdateMessageBox), "Main/SkipUpdateGroup/SkipBtn").gameObject);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
