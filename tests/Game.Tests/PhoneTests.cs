@@ -5,7 +5,8 @@ namespace Game.Tests
 {
 	// Job 6: binding a phone number by SMS code, from the lobby's entry to the bind-phone screen (its prefab: the
 	// number and code inputs, the code button with its cooldown bar, the verify and close buttons), against the
-	// stand-in server answering from data/replies-phone.json (the code request with result 201, the check with 200).
+	// stand-in server answering from data/replies-phone.json (the code request with result 201, the check of 1234
+	// with 200 and of 0000 with 202).
 	public class PhoneTests
 	{
 		const string Number = "13800138000";
@@ -34,8 +35,9 @@ namespace Game.Tests
 		}
 
 		// Job 6: the number typed in asks the server for a code (its answer is shown as the bindphone table's tip and
-		// the code button's bar starts running down); the code typed in is sent with the number, and the server's
-		// success closes the screen and clears the lobby's bind notice.
+		// the code button's bar starts running down); a wrong code is refused with the table's tip for 202 and the
+		// screen stays; the right code typed in is sent with the number, and the server's success closes the screen
+		// and clears the lobby's bind notice.
 		[Fact]
 		public void BindPhone_AsksCodeAndVerifies_ServerConfirmsTheBinding()
 		{
@@ -52,8 +54,13 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("A verification code has been sent to your phone."), 10f));
 			Assert.True(CoolingDown(screen));
 
-			Session.Type(Session.Find(screen, "Main/CodeInput").gameObject, "1234");
+			Session.Type(Session.Find(screen, "Main/CodeInput").gameObject, "0000");
 			Session.Click(Session.Find(screen, "Main/IdentifyBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("The verification code is wrong."), 10f));
+			Assert.True(screen.IsCreate());
+
+			Session.Type(Session.Find(screen, "Main/CodeInput").gameObject, "1234");
+			Session.Press(Session.Find(screen, "Main/IdentifyBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(verified) == verifiedCount + 1, 10f));
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 			Assert.False(GUIBindPhone.GetBindstateOnce());
