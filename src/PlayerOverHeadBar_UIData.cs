@@ -14,8 +14,8 @@ public class PlayerOverHeadBar_UIData
 {
 	//ignore default build in
 	public GameObject	           ObjectRoot;
-	public UIChatMsgCtrlNew        textChatMsgCtrl;
-	public UIVoiceCtrlNew          voiceChatCtrl;
+	public UIChatMsgCtrlNew        textChatMsgCtrl = new UIChatMsgCtrlNew();
+	public UIVoiceCtrlNew          voiceChatCtrl = new UIVoiceCtrlNew();
 	
 	private string AgreeLoverBtn_Name = "AgreeLoverBtn";
 	private GameObject _AgreeLoverBtn;
@@ -657,10 +657,8 @@ public class PlayerOverHeadBar_UIData
 
 	/// <summary>
 	/// Binds every named part under InRoot and then wires the text and voice chat controllers.
-	/// textChatMsgCtrl and voiceChatCtrl are public fields that the caller must assign before
-	/// calling this, because the wiring at the end dereferences both without a check. Calling Init
-	/// again rescans the tree; any part found again is rebound, and any part not found keeps its
-	/// earlier binding.
+	/// textChatMsgCtrl and voiceChatCtrl are created with this object. Calling Init again rescans
+	/// the tree; any part found again is rebound, and any part not found keeps its earlier binding.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Init(GameObject InRoot) 
