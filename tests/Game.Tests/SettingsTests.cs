@@ -6,8 +6,9 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 7: the settings screen from the lobby (its prefab: the music and graphics sliders with the graphics arrows,
-	// the world-chat switch, a high-level switch and the close button, each sending to the screen's event scripts),
-	// its controls and the save on closing, against the stand-in server (the settings messages have no answer).
+	// the world-chat switch, a high-level switch, job 1's update button and the close button, each sending to the
+	// screen's event scripts), its controls and the save on closing, against the stand-in server (the settings
+	// messages have no answer).
 	public class SettingsTests
 	{
 		const string Normal = "MainUI/BaseSettingGroup/NormalPanel/";
