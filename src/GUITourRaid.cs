@@ -104,6 +104,14 @@ public class GUITourRaid : GUIBase
         {
             m_BGPlane[i] = new TourBGPlane();
         }
+        // The back lines (chapterback_NN beside chapter_NN) are one a chapter, a chapter cell apart.
+        lineMaxCount = DataLoader.GetInstance().GetTourChapterCount();
+        lineWidth = m_UIData.ChapterGrid.cellWidth;
+        m_BGLine = new TourBGPlane[lineMaxCount];
+        for (int i = 0; i < lineMaxCount; i++)
+        {
+            m_BGLine[i] = new TourBGPlane();
+        }
 
         m_SLevelAwardPanel = new TourSLevelAwardPanel();
         m_SLevelAwardPanel.InitView(m_UIData.tourSLevelAwardPanelGO);

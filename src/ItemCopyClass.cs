@@ -10,21 +10,21 @@ using UnityEngine;
 public class ItemCopyClass
 {
     private CourseAwardItem mCourseAwardItem = new CourseAwardItem();
-    private string itemBg_Name;
+    private string itemBg_Name = "itemBg";
     private GameObject _itemBg;
-    private string itemBgTabCtrl_Name;
+    private string itemBgTabCtrl_Name = "itemBgTabCtrl";
     private UITabcrtlContents _itemBgTabCtrl;
-    private string mItemCopy_Name;
+    private string mItemCopy_Name = "mItemCopy";
     private GameObject _mItemCopy;
-    private string mShopBuyEvent_Name;
+    private string mShopBuyEvent_Name = "mShopBuyEvent";
     private MonoToScriptParam1Event _mShopBuyEvent;
-    private string mShopItemBlackMask_Name;
+    private string mShopItemBlackMask_Name = "mShopItemBlackMask";
     private UISlicedSprite _mShopItemBlackMask;
-    private string mShopItemBuyBtn_Name;
+    private string mShopItemBuyBtn_Name = "mShopItemBuyBtn";
     private GameObject _mShopItemBuyBtn;
-    private string mShopItemPriceLabel_Name;
+    private string mShopItemPriceLabel_Name = "mShopItemPriceLabel";
     private UILabel _mShopItemPriceLabel;
-    private string shopItemContent_Name;
+    private string shopItemContent_Name = "shopItemContent";
     private UIItemContent _shopItemContent;
     /// <summary>
     /// Returns early on a null item, leaving the slot as it was; otherwise sets price, stock text

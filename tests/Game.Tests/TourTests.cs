@@ -67,6 +67,28 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "Detail").gameObject.activeSelf);
 		}
 
+		// Job 22: a drag of the chapter map by one chapter cell shows chapter 2: its name, and the map's back lines
+		// (chapterback_NN, one a chapter) load beside the chapters; after the release the map stays on chapter 2.
+		[Fact]
+		public void TourRaid_DragToTheNextChapterShowsIt()
+		{
+			GUITourRaid screen = OpenTourRaid();
+			Assert.True(FrameLoop.Run(() => TourRaidMgr.GetInstance().GetTourChapterInfo(1) != null, 10f));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/Title") == "Chapter One", 10f));
+			// The chapter map (chapter_01's prefab) takes drags from the frame after it is made.
+			GameObject map = LevelIcon(screen, 1).transform.parent.parent.gameObject;
+			FrameLoop.Step();
+			map.SendMessage("OnPress", true);
+			map.SendMessage("OnDrag", new Vector2(-400f, 0f));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/Title") == "Chapter Two", 10f));
+			Transform lines = Session.Find(screen, "Main/BackLines");
+			Assert.True(FrameLoop.Run(() => lines.childCount == 2, 10f));
+			map.SendMessage("OnPress", false);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(-400f, Session.Find(screen, "Main/Chapters").localPosition.x);
+			Assert.Equal("Chapter Two", Label(screen, "Main/Title"));
+		}
+
 		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
 		// claimed, claimable where the chapter's stars reach them and not yet reached above, and the star panel shows
 		// the stars against the top prize's. A claim marks the prize claimed.
@@ -94,7 +116,7 @@ namespace Game.Tests
 		}
 
 		// Job 22: with no tries left the buy button shows; its click asks for the cost of the day's first purchase
-		// from the tour cost table, and the user's OK buys: the server's new tries and stars are kept and shown.
+		// from the tour cost table (the box names the tries a purchase gives), and the user's OK buys: the server's new tries and stars are kept and shown.
 		[Fact]
 		public void TourRaid_BuysATryAtTheCostTablesPrice()
 		{
@@ -109,6 +131,7 @@ namespace Game.Tests
 			FieldInfo current = typeof(MessageBox).GetField("m_CurBox", BindingFlags.NonPublic | BindingFlags.Instance);
 			object box = null;
 			Assert.True(FrameLoop.Run(() => (box = current.GetValue(MessageBox.Instance)) != null && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Assert.Equal("Buy 1 more try for today?", (string)box.GetType().GetField("szInfo").GetValue(box));
 			Assert.Equal(20, (int)box.GetType().GetField("iMoneyCount").GetValue(box));
 			Assert.Equal(NumberType.IB, (NumberType)box.GetType().GetField("eMoneyType").GetValue(box));
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
@@ -202,21 +225,39 @@ namespace Game.Tests
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
-		// table. A free refresh is sent at once; with none left, the refresh first asks the user to confirm the
-		// server's cost.
+		// table; the screen lays them out on the shop's page when it opens again. An item's buy button asks to
+		// confirm, and the OK buys it: one fewer in stock and the bought tip. A free refresh is sent at once; with
+		// none left, the refresh first asks the user to confirm the server's cost.
 		[Fact]
-		public void AnnounceShop_ItemsAndFreeThenPaidRefresh()
+		public void AnnounceShop_ItemsBuyAndFreeThenPaidRefresh()
 		{
 			GUIAnnounce screen = OpenAnnounce();
 			AnnounceShopManager shop = AnnounceShopManager.getInstance();
 			shop.openAndCloseHandler();
 			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_SHOP_ITEMS { 1:-1 }"));
-			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 2, 10f));
-			Assert.Equal(new string[] { "Star Cap", "Glow Shoes" }, shop.mItemList.Select(i => i.itemName));
-			Assert.Equal(new int[] { 120, 80 }, shop.mItemList.Select(i => i.mCost));
+			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 3, 10f));
+			Assert.Equal(new string[] { "Star Cap", "Glow Shoes", "Neon Jacket" }, shop.mItemList.Select(i => i.itemName));
 			Assert.Equal(5, shop.mItemList[0].itemCount);
+
+			// The return button closes the shop, then the screen; the lobby's button opens it again, and the shop.
+			MonoToScript.GetInstance().CallFunctionNoParam("AnnounceManager::onReturnHandler", null);
+			MonoToScript.GetInstance().CallFunctionNoParam("AnnounceManager::onReturnHandler", null);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.AnnounceUI), 10f));
+			screen = OpenAnnounce();
+			shop.openAndCloseHandler();
+			Transform pages = Session.Find(screen, "Shop/Panel/Grid");
+			List<Transform> items = null;
+			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && (items = Session.Shown(screen, "Shop/Panel/Grid/" + pages.GetChild(0).name + "/Grid")).Count == 3, 10f));
+			Assert.Equal(new string[] { "120", "80", "200" }, items.Select(i => i.Find("Price").GetComponent<UILabel>().text));
 			// The first open shows the server's free refreshes left.
 			Assert.StartsWith("1/", Session.Find(screen, "Shop/FreeTimes").GetComponent<UILabel>().text);
+
+			Session.Click(items[1].Find("Buy").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Buy this item?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_ANNOUNCE_SHOP_ITEM { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Bought."), 10f));
+			Assert.Equal(2, shop.mItemList[1].itemCount);
 
 			GameObject refresh = Session.Find(screen, "Shop/Refresh").gameObject;
 			Session.Click(refresh);
