@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The lobby's start (job 9's mode screen and job 10's quick match), answered from data/replies-modeselect.json.
+	public class ModeSelectTests
+	{
+		// The screen of the id once its object at the path stands.
+		static GUIBase Opened(GUIDefines.UI_ASSET_ID id, string path)
+		{
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().GetUIBase(id), path) != null, 10f));
+			return screen;
+		}
+
+		static string Text(GUIBase screen, string path)
+		{
+			return Session.Find(screen, path).GetComponent<UILabel>().text;
+		}
+
+		// The lobby's start opens the mode screen, which names its four modes; a click on the rhythm mode opens the
+		// song screen in that mode. A song picked there (downloaded first) and its OK start a quick match: the
+		// server is asked for the players to roll through and for the quick start, and the match screen shows the
+		// player in the first slot and the server's other players rolling in the three others (the server's list
+		// holds the player too, who is left out of them).
+		[Fact]
+		public void LobbyStart_ModeThenSongOpensTheQuickMatch()
+		{
+			Assert.True(Session.ToLobby("data/replies-modeselect.json"));
+			Session.LobbyButton("MainUI_StartClick");
+			GUIBase modes = Opened(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, "ModeListUI/DragPanel/Grid/Mode3/Name");
+			Assert.True(FrameLoop.Run(() => Text(modes, "ModeListUI/DragPanel/Grid/Mode3/Name") != "", 10f));
+			Assert.Equal(new string[] { "Rhythm", "Traditional", "Lovers Rhythm", "Lovers Traditional" },
+				Enumerable.Range(0, 4).Select(i => Text(modes, "ModeListUI/DragPanel/Grid/Mode" + i + "/Name")));
+
+			Session.Press(Session.Find(modes, "ModeListUI/DragPanel/Grid/Mode0").gameObject);
+			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
+			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.MODESELECTMAIN));
+			Transform song = null;
+			Assert.True(FrameLoop.Run(() => (song = songs.GetUIObject().GetComponentsInChildren<UILabel>()
+				.Where(l => l.name == "SongName" && l.text == "Stand-in Song").Select(l => l.transform.parent).FirstOrDefault()) != null, 10f));
+			Session.Press(song.Find("Download").gameObject);
+			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(1), 10f));
+			Session.Press(song.Find("Click").gameObject);
+			Session.Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_QUICK_MATCH_CHAR_LIST"));
+			Assert.True(Session.ServerLogged("recv CS_QUICK_START { 1:1 2:1 "));
+			GUIBase match = Opened(GUIDefines.UI_ASSET_ID.RandMatchPlayer, "Main/JoinPlayerInfo/PlayerPanel4/Grid/InfoItem2/Name");
+			string player = PlayerControl.GetInstance().GetControlPlayerName();
+			Assert.True(FrameLoop.Run(() => Text(match, "Main/JoinPlayerInfo/PlayerPanel1/Grid/InfoItem0/Name") == player, 10f));
+			HashSet<string> rolled = new HashSet<string>();
+			for (int panel = 2; panel <= 4; panel++)
+			{
+				for (int item = 0; item < 3; item++)
+				{
+					rolled.Add(Text(match, "Main/JoinPlayerInfo/PlayerPanel" + panel + "/Grid/InfoItem" + item + "/Name"));
+				}
+			}
+			Assert.Equal(new HashSet<string> { "Mika", "Toru", "Rina" }, rolled);
+		}
+	}
+}
