@@ -152,6 +152,7 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnSearchByNameOrID")]
 	private void OnSearchByNameOrID(MonoToScriptBase param)
 	{
 		string searchNameInput_Text = m_UIData.searchNameInput_Text;

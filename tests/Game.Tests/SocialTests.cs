@@ -108,35 +108,49 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
+		// The names the search screen's result rows show (the clones of its row template), in the list's order.
+		static List<string> SearchRows(GUISearchPlayer screen)
+		{
+			List<string> rows = new List<string>();
+			foreach (Transform row in Session.Shown(screen, "Main/List/Grid"))
+			{
+				rows.Add(row.Find("Player/Name").GetComponent<UILabel>().text);
+			}
+			return rows;
+		}
+
 		// Job 64: the lobby's search button opens the search screen, whose start runs a filter search
-		// (CS_NEAR_QUERY_CHARACTER); a name search right after is refused by the shared search cooldown
-		// (newbasecfg's SearchIntervalTime), and once it has run out the name goes out as CS_SEARCH_PLAYER and the
-		// server's card is the screen's result list.
+		// (CS_NEAR_QUERY_CHARACTER) and lists the players found, the online one first. A name typed into the screen's
+		// input and searched right after is refused by the shared search cooldown (newbasecfg's SearchIntervalTime)
+		// with its tip; once the cooldown has run out the name goes out as CS_SEARCH_PLAYER and the server's card is
+		// the screen's one row.
 		[Fact]
 		public void Search_ByName_AfterTheSharedCooldown_ListsTheFoundPlayer()
 		{
 			Assert.True(Session.ToLobby("data/replies-social.json"));
 			int searches = Session.ServerLogCount("recv CS_SEARCH_PLAYER");
 			int nearQueries = Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER");
-			typeof(GUIGameMain).GetMethod("OnClickSearchBtn", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(DynamicUI.GetInstance().GameMainUI, new object[] { null });
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSearchBtn", null);
 			GUISearchPlayer screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = (GUISearchPlayer)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SearchPlayerUI)) != null && screen.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER") > nearQueries, 5f));
-			MethodInfo searchByName = typeof(GUISearchPlayer).GetMethod("OnSearchByNameOrID", BindingFlags.NonPublic | BindingFlags.Instance);
-			screen.m_UIData.searchNameInput.text = "Rina";
+			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 3, 5f));
+			Assert.Equal(new List<string> { "Rina", "Mika", "Toru" }, SearchRows(screen));
 
-			searchByName.Invoke(screen, new object[] { null });
-			FrameLoop.Run(() => false, 0.5f);
+			Session.Type(Session.Find(screen, "Main/SearchPanel/NameInput").gameObject, "Rina");
+			GameObject search = Session.Find(screen, "Main/SearchPanel/SearchBtn").gameObject;
+			Session.Click(search);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Too frequent, please try again later."), 2f));
 			Assert.Equal(searches, Session.ServerLogCount("recv CS_SEARCH_PLAYER"));
 
 			FrameLoop.Run(() => false, SearchPlayerMgr.GetInstance().SearchPlayerOffSetTime);
-			searchByName.Invoke(screen, new object[] { null });
+			Session.Click(search);
 
 			Assert.True(Session.ServerLogged("recv CS_SEARCH_PLAYER { 1:\"Rina\" }"));
-			Assert.True(FrameLoop.Run(() => SearchPlayerMgr.GetInstance().SearchList.Count == 1, 5f));
-			Assert.Equal("Rina", SearchPlayerMgr.GetInstance().SearchList[0].Name);
+			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 1, 5f));
+			Assert.Equal("Rina", SearchRows(screen)[0]);
 			Assert.Equal(20004L, SearchPlayerMgr.GetInstance().SearchList[0].CharId);
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
 }
