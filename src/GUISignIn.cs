@@ -9,6 +9,7 @@ public class GUISignIn : GUIBase
     private SignInDetailPanel m_detailPanel = new SignInDetailPanel();
     private SignInHelpBook m_helpBook = new SignInHelpBook();
 
+    [MonoToScriptFunAttribute("GUISignIn.OnClickSignInBtn")]
     private void OnClickSignInBtn(MonoToScriptBase MonoParam)
     {
         SignInMgr.GetInstance().Send_CSReqSignIn();
@@ -46,6 +47,7 @@ public class GUISignIn : GUIBase
     /// Items are destroyed before returning to the root UI, then the next queued auto-show UI, for
     /// example the activity preview, gets its turn.
     /// </summary>
+    [MonoToScriptFunAttribute("GUISignIn.OnClose")]
     private void OnClose(MonoToScriptBase MonoParam)
     {
         ClearItemList();
@@ -55,8 +57,9 @@ public class GUISignIn : GUIBase
 
     public void UpdateAwardList(List<Sign> awardList)
     {
-        // Items are appended without clearing, so a second call without ClearItemList adds
-        // duplicates.
+        // The rows of an earlier call (the cached list shown before the server's reply) are
+        // cleared first, so each day is listed once.
+        ClearItemList();
         for (int i = 0, count = awardList.Count; i < count; i++)
         {
             SignInAwardItem item = new SignInAwardItem(SignInAwardItem.SignInAwardItemType.Item);

@@ -67,25 +67,52 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state; the sign-in sends the
-		// next day (signed + 1) and the server's day picks that day's reward from the sign table (list[day - 1]).
+		// The sign-in screen's day rows: each day's reward count, and "signed" where the day's signed mark shows.
+		static string[] SignInDays(GUISignIn screen)
+		{
+			return Session.Shown(screen, "Main/AwardList").Select(row => row.Find("Item/Count").GetComponent<UILabel>().text
+				+ (row.Find("Signed").gameObject.activeSelf ? " signed" : "")).ToArray();
+		}
+
+		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state and lists the month's days
+		// from the sign table, the days signed marked. Its sign-in button sends the next day (signed + 1); the server's
+		// day picks that day's reward from the table (list[day - 1]) and marks the day. The button, now disabled, only
+		// tips. The close button closes; a second opening (the month's rows shown from the cache, then the server's
+		// answer) lists each day once.
 		[Fact]
 		public void SignIn_SignsTheNextDayAndShowsItsReward()
 		{
-			Assert.True(Session.ToLobby("data/replies-rewards.json"));
-			SignInMgr signIn = SignInMgr.GetInstance();
-			signIn.ShowUI();
-			Assert.True(Session.ServerLogged("recv CS_REQ_SIGN_IN_INFO"));
-			Assert.True(FrameLoop.Run(() => signIn.signInMonth == 12 && signIn.dayCount == 2 && !signIn.hasSigninToday, 10f));
-			Assert.NotNull(DynamicUI.GetInstance().SignInUI);
+			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
+			DynamicUI ui = DynamicUI.GetInstance();
+			int infoAsks = Session.ServerLogCount("recv CS_REQ_SIGN_IN_INFO");
+			int signIns = Session.ServerLogCount("recv CS_REQ_SIGN_IN {");
+			Assert.True(FrameLoop.Run(() => ui.GameMainUI.IsShow(), 10f));
+			GameObject lobbyButton = Session.Find(ui.GameMainUI, "GameMainUI/TopRight/BtnGroup/SignInBtn").gameObject;
+			Session.Click(lobbyButton);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_SIGN_IN_INFO") == infoAsks + 1, 10f));
+			Assert.True(FrameLoop.Run(() => ui.SignInUI != null && ui.SignInUI.IsLoaded() && SignInDays(ui.SignInUI).Length == 4, 10f));
+			GUISignIn screen = ui.SignInUI;
+			Assert.Equal(new[] { "x10 signed", "x20 signed", "x30", "x40" }, SignInDays(screen));
 
-			signIn.Send_CSReqSignIn();
+			GameObject signInButton = Session.Find(screen, "Main/SignInBtn").gameObject;
+			Session.Click(signInButton);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SIGN_IN { 1:12 2:3 }"));
-			Assert.True(FrameLoop.Run(() => signIn.hasSigninToday, 10f));
-			Assert.Equal(3, signIn.dayCount);
+			Assert.True(FrameLoop.Run(() => SignInDays(screen)[2] == "x30 signed", 10f));
 			CourseAwardItem award = Assert.Single(ShownAwards());
 			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.FREE_IB), award.itemId);
 			Assert.Equal(30, award.count);
+
+			Session.Press(signInButton);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You have signed in today."), 5f));
+			Assert.Equal(signIns + 1, Session.ServerLogCount("recv CS_REQ_SIGN_IN {"));
+
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => ui.GameMainUI.IsShow() && !ui.IsUICreated(GUIDefines.UI_ASSET_ID.Active_SignIn), 10f));
+			Session.Press(lobbyButton);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_SIGN_IN_INFO") == infoAsks + 2, 10f));
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(new[] { "x10 signed", "x20 signed", "x30", "x40" }, SignInDays(ui.SignInUI));
+			ui.ReturnToRootUI();
 		}
 
 		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
