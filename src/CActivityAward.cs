@@ -9,11 +9,11 @@ public class CActivityAward
         CPT_NUMBER = 2,
     }
 
-    private string awardItemContent_Name;
+    private string awardItemContent_Name = "awardItemContent";
     private UIItemContent _awardItemContent;
-    private string mActivityAwardEvent_Name;
+    private string mActivityAwardEvent_Name = "mActivityAwardEvent";
     private MonoToScriptNoParamEvent _mActivityAwardEvent;
-    private string mChildAward_Name;
+    private string mChildAward_Name = "mChildAward";
     private GameObject _mChildAward;
 
 

@@ -8,49 +8,49 @@ using System.Collections.Generic;
 /// </summary>
 public class CChildBody : CChildActivity
 {
-    private List<CActivityAward> m_listItemPrize;
-    private List<CActivityAward> m_listNumberPrize;
+    private List<CActivityAward> m_listItemPrize = new List<CActivityAward>();
+    private List<CActivityAward> m_listNumberPrize = new List<CActivityAward>();
 
     private string m_szIconName;
-    public BaseIconDisplay IconDisplay;
+    public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
-    private string mChildAwardBtnEvent_Name;
+    private string mChildAwardBtnEvent_Name = "mChildAwardBtnEvent";
     private MonoToScriptNoParamEvent _mChildAwardBtnEvent;
-    private string mChildAwardBtnGroup_Name;
+    private string mChildAwardBtnGroup_Name = "mChildAwardBtnGroup";
     private GameObject _mChildAwardBtnGroup;
-    private string mChildAwardObject_Name;
+    private string mChildAwardObject_Name = "mChildAwardObject";
     private GameObject _mChildAwardObject;
-    private string mChildBodyTemplate_Name;
+    private string mChildBodyTemplate_Name = "mChildBodyTemplate";
     private GameObject _mChildBodyTemplate;
-    private string mChildContent_Name;
+    private string mChildContent_Name = "mChildContent";
     private UILabel _mChildContent;
-    private string mChildContentGroup_Name;
+    private string mChildContentGroup_Name = "mChildContentGroup";
     private GameObject _mChildContentGroup;
-    private string mChildGoToBtn_Name;
+    private string mChildGoToBtn_Name = "mChildGoToBtn";
     private GameObject _mChildGoToBtn;
-    private string mChildGrid_Name;
+    private string mChildGrid_Name = "mChildGrid";
     private UIGrid _mChildGrid;
-    private string mChildIcon_Name;
+    private string mChildIcon_Name = "mChildIcon";
     private UITexture _mChildIcon;
-    private string mChildIconGroup_Name;
+    private string mChildIconGroup_Name = "mChildIconGroup";
     private GameObject _mChildIconGroup;
-    private string mChildPrizeStateTabContents_Name;
+    private string mChildPrizeStateTabContents_Name = "mChildPrizeStateTabContents";
     private UITabcrtlContents _mChildPrizeStateTabContents;
-    private string mChildProgressBar_Name;
+    private string mChildProgressBar_Name = "mChildProgressBar";
     private GameObject _mChildProgressBar;
-    private string mChildProgressFore_Name;
+    private string mChildProgressFore_Name = "mChildProgressFore";
     private UIFilledSprite _mChildProgressFore;
-    private string mChildProgressGroup_Name;
+    private string mChildProgressGroup_Name = "mChildProgressGroup";
     private GameObject _mChildProgressGroup;
-    private string mChildProgressLabel_Name;
+    private string mChildProgressLabel_Name = "mChildProgressLabel";
     private UILabel _mChildProgressLabel;
-    private string mChildStateGroup_Name;
+    private string mChildStateGroup_Name = "mChildStateGroup";
     private GameObject _mChildStateGroup;
-    private string mChildStateGroupTabContents_Name;
+    private string mChildStateGroupTabContents_Name = "mChildStateGroupTabContents";
     private UITabcrtlContents _mChildStateGroupTabContents;
-    private string mChildStateLabel_Name;
+    private string mChildStateLabel_Name = "mChildStateLabel";
     private GameObject _mChildStateLabel;
-    private string mChildStateSprite_Name;
+    private string mChildStateSprite_Name = "mChildStateSprite";
     private UISprite _mChildStateSprite;
 
     public override void UpdateInfo(IxbeLix.ActivityTargetInfo pTargetInfo)

@@ -437,6 +437,7 @@ public class GUIActivity : GUIBase
     #endregion
 
     #region 点击事件处理
+    [MonoToScriptFunAttribute("GUIActivity.OnCloseActivity")]
     void OnCloseActivity(MonoToScriptBase pMonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();
@@ -447,6 +448,7 @@ public class GUIActivity : GUIBase
         AutoShowUIMgr.GetInstance().CheckAutoShowNextUI();
     }
 
+    [MonoToScriptFunAttribute("GUIActivity.OnClickMainActivity")]
     void OnClickMainActivity(MonoToScriptBase pMonoParam)
     {
         if (null == pMonoParam)
@@ -470,6 +472,7 @@ public class GUIActivity : GUIBase
 
     }
 
+    [MonoToScriptFunAttribute("GUIActivity.OnClickAwardBtn")]
     void OnClickAwardBtn(MonoToScriptBase pMonoParam)
     {
         // The claim always goes to the activity currently shown, not to the activity stored on the

@@ -17,35 +17,93 @@ namespace Game.Tests
 			return (List<CourseAwardItem>)typeof(PublicAwardPanel).GetField("m_awardsDataList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
 		}
 
-		// Job 53: the lobby's activity button opens the screen, which asks for the list (with the first activity's
-		// details); a click on another activity asks for its details; a target prize claim moves the target to
-		// claimed, the progress update moves the count, and with no claimable target left the lobby's prize mark
-		// goes off. The activation code is typed into the public serial-number panel that the settings screen's
-		// serial button opens (nothing in the code opens GUIReceiveActCode): an empty code sends nothing, a typed one
-		// is sent and the server's success shown.
+		// The activity screen's rows: each activity's icon and the marks it shows (a prize to claim, new, hot).
+		static string[] ActivityRows(GUIBase screen)
+		{
+			return Session.Shown(screen, "Main/List/Grid").Select(row => row.Find("Icon").GetComponent<UISlicedSprite>().spriteName
+				+ (row.Find("Prize").gameObject.activeSelf ? " prize" : "") + (row.Find("New").gameObject.activeSelf ? " new" : "")
+				+ (row.Find("Hot").gameObject.activeSelf ? " hot" : "")).ToArray();
+		}
+
+		// The shown activity's panel: its style prefab under the screen's detail root.
+		static Transform ShownPanel(GUIBase screen)
+		{
+			Transform detail = Session.Find(screen, "Main/Detail");
+			return detail == null ? null : detail.Cast<Transform>().FirstOrDefault(t => t.name != "Template");
+		}
+
+		// The shown activity's title, then each target row's text, progress, claim button or state sprite, and prize
+		// counts, as far as they show.
+		static string[] ActivityPanel(GUIBase screen)
+		{
+			Transform panel = ShownPanel(screen);
+			if (panel == null)
+			{
+				return new string[0];
+			}
+			List<string> rows = new List<string> { panel.Find("Title").GetComponent<UILabel>().text };
+			foreach (Transform row in panel.Find("Targets"))
+			{
+				if (!row.gameObject.activeSelf || row.Find("Content") == null)
+				{
+					continue;
+				}
+				string text = row.Find("Content").GetComponent<UILabel>().text;
+				text += row.Find("Progress").gameObject.activeSelf ? " " + row.Find("Progress/Label").GetComponent<UILabel>().text : "";
+				text += row.Find("Award").gameObject.activeSelf ? " claim" : "";
+				text += row.Find("State").gameObject.activeSelf ? " " + row.Find("State/Sprite").GetComponent<UISprite>().spriteName : "";
+				foreach (Transform prize in row.Find("Prizes"))
+				{
+					text += prize.gameObject.activeSelf ? " " + prize.Find("Count").GetComponent<UILabel>().text : "";
+				}
+				rows.Add(text);
+			}
+			return rows.ToArray();
+		}
+
+		// Job 53: the lobby's activity button opens the screen, which asks for the list and shows the three activities
+		// with their marks and the first one's panel (sent with the list): its three targets, the finished one with
+		// its claim button. The claim button claims that target: the prize is shown, the target shows claimed, the
+		// progress update moves the next target's count, and with no claimable target left the activity's prize mark
+		// gives way to its hot mark. A click on the activity shown asks for nothing; a click on another row asks for
+		// its details and shows its panel; the close button closes. The activation code is typed into the public
+		// serial-number panel that the settings screen's serial button opens (nothing in the code opens
+		// GUIReceiveActCode): an empty code sends nothing, a typed one is sent and the server's success shown.
 		[Fact]
 		public void Activities_ListDetailsTargetPrizeAndActivationCodeFromTheSerialPanel()
 		{
 			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
+			DynamicUI ui = DynamicUI.GetInstance();
 			ActivityMgr activities = ActivityMgr.GetInstance();
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickActivity", null);
+			Session.Click(Session.Find(ui.GameMainUI, "GameMainUI/TopRight/BtnGroup/ActivityBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_LIST { 1:"));
-			Assert.True(FrameLoop.Run(() => activities.GetActivityDetailInfo(7) != null, 10f));
-			Assert.Equal(new int[] { 7, 8 }, activities.GetActivityTypeInfos().Select(a => a.ActivityId));
-			Assert.Equal("Log in 7 days", activities.GetFirstActivityDetailInfo().ActivityTitle);
+			GUIBase screen = ui.GetUIBase(GUIDefines.UI_ASSET_ID.ActiveMenu);
+			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 4, 10f));
+			Assert.Equal(new[] { "act_login prize", "act_dance new", "act_gift" }, ActivityRows(screen));
+			Assert.Equal(new[] { "Login week", "Log in 3 days claim 100", "Log in 7 days Activity_Doing 300", "Log in 14 days Activity_Doing 800" }, ActivityPanel(screen));
 			Assert.True(activities.GetMainUIActivityBtnHasPrize());
 
-			activities.Send_CSGetActivityDetailMsg(8);
-			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_DETAIL { 1:8 }"));
-			Assert.True(FrameLoop.Run(() => activities.GetActivityDetailInfo(8) != null, 10f));
-			Assert.Equal(10, Assert.Single(activities.GetActivityDetailInfo(8).TargetInfos).MaxNum);
-
-			activities.Send_CSGetActivityTargetPrizeMsg(7, 1);
+			Transform firstTarget = ShownPanel(screen).Find("Targets").Cast<Transform>().First(t => t.gameObject.activeSelf);
+			Session.Click(firstTarget.Find("Award/Btn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_TARGET_PRIZE { 1:5 2:7 3:1 }"));
-			List<ActivityTargetInfo> targets = activities.GetActivityDetailInfo(7).TargetInfos;
-			Assert.True(FrameLoop.Run(() => targets[1].CurNum == 4, 10f));
-			Assert.Equal(ActivityTargetStatus.STATUS_PRIZED, targets[0].TargetStatus);
+			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 4 && ActivityPanel(screen)[1] == "Log in 3 days Activity_Prized 100", 10f));
+			Assert.True(FrameLoop.Run(() => activities.GetActivityDetailInfo(7).TargetInfos[1].CurNum == 4, 10f));
+			CourseAwardItem award = Assert.Single(ShownAwards());
+			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.FREE_IB), award.itemId);
+			Assert.Equal(100, award.count);
+			Assert.Equal("act_login hot", ActivityRows(screen)[0]);
 			Assert.False(activities.GetMainUIActivityBtnHasPrize());
+
+			int shownAsks = Session.ServerLogCount("recv CS_GET_ACTIVITY_DETAIL { 1:7 }");
+			Session.Press(Session.Find(screen, "Main/List/Grid/Index000/Icon").gameObject);
+			Session.Press(Session.Find(screen, "Main/List/Grid/Index001/Icon").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_DETAIL { 1:8 }"));
+			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 2, 10f));
+			Assert.Equal(new[] { "Dance week", "Dance 10 songs Activity_Doing 50" }, ActivityPanel(screen));
+			Assert.Equal(shownAsks, Session.ServerLogCount("recv CS_GET_ACTIVITY_DETAIL { 1:7 }"));
+
+			Session.Press(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !ui.IsUICreated(GUIDefines.UI_ASSET_ID.ActiveMenu) && ui.GameMainUI.IsShow(), 10f));
 
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSystemSetting", null);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
