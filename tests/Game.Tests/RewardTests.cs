@@ -244,6 +244,57 @@ namespace Game.Tests
 			ui.ReturnToRootUI();
 		}
 
+		// The login pop-up that shows its content now: the activity preview (a picture), the sign-in screen (its four
+		// days) or the activity screen (its panel), by name; null while none does.
+		static string PopUp()
+		{
+			DynamicUI ui = DynamicUI.GetInstance();
+			Transform picture = Session.Find(ui.GetUIBase(GUIDefines.UI_ASSET_ID.ActivityPreview_UI), "Main/Tex");
+			if (picture != null && picture.GetComponent<UITexture>().mainTexture != null)
+			{
+				return "preview";
+			}
+			if (ui.IsUICreated(GUIDefines.UI_ASSET_ID.Active_SignIn) && ui.SignInUI.IsLoaded() && SignInDays(ui.SignInUI).Length == 4)
+			{
+				return "sign-in";
+			}
+			GUIBase activities = ui.GetUIBase(GUIDefines.UI_ASSET_ID.ActiveMenu);
+			return ui.IsUICreated(GUIDefines.UI_ASSET_ID.ActiveMenu) && ActivityPanel(activities).Length == 4 ? "activities" : null;
+		}
+
+		// At login a player not signed in today, whom the server asks to show the activities (a prize to claim), gets
+		// the day's pop-ups (AutoShowUIMgr): the lobby's start shows the first queued one and each pop-up's own close
+		// button the next, by priority: the activity preview (queued when its file comes before the lobby; after it,
+		// it takes its turn first when the screen shown closes), the sign-in screen, then the activity screen; after
+		// the last the lobby shows.
+		[Fact]
+		public void LoginPopUps_ShowInTurn_EachClosedByItsOwnButton()
+		{
+			Assert.True(Session.ToLobby("data/replies-rewards.json", "data/replies-newday.json") || Session.InLobby(30f));
+			DynamicUI ui = DynamicUI.GetInstance();
+			Dictionary<string, GUIDefines.UI_ASSET_ID> screens = new Dictionary<string, GUIDefines.UI_ASSET_ID> {
+				{ "preview", GUIDefines.UI_ASSET_ID.ActivityPreview_UI }, { "sign-in", GUIDefines.UI_ASSET_ID.Active_SignIn },
+				{ "activities", GUIDefines.UI_ASSET_ID.ActiveMenu } };
+			List<string> popUps = new List<string>();
+			string up = null;
+			while (popUps.Count < 6 && FrameLoop.Run(() => (up = PopUp()) != null, 5f))
+			{
+				if (popUps.Count == 0 || popUps[popUps.Count - 1] != up)
+				{
+					popUps.Add(up);
+				}
+				GUIBase screen = ui.GetUIBase(screens[up]);
+				GameObject shown = screen.GetUIObject();
+				Session.Press(Session.Find(screen, "Main/CloseBtn").gameObject);
+				Assert.True(FrameLoop.Run(() => shown == null, 5f), up);
+			}
+			Assert.Equal(new[] { "sign-in", "activities" }, popUps.Where(p => p != "preview"));
+			Assert.Contains("preview", popUps);
+			Assert.True(popUps.IndexOf("preview") < popUps.IndexOf("activities"));
+			Assert.True(FrameLoop.Run(() => ui.GameMainUI.IsShow(), 5f));
+			Assert.False(AutoShowUIMgr.GetInstance().HasAutoShowUIVisible());
+		}
+
 		// The rows an achievement tab lists: each row's name and progress labels.
 		static string[] AchievementRows(GUIAchievement screen)
 		{
