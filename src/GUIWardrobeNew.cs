@@ -1486,7 +1486,7 @@ public class GUIWardrobeNew : GUIBase
 		{
 			WardrobeItemData d = data.ItemList[i];
 
-			if (d == null || d.BagItem == null)
+			if (d == null)
 			{
 				continue;
 			}

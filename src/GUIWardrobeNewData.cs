@@ -14,155 +14,155 @@ public class GUIWardrobeNewData
 	/// These *_Name strings are the keys that Init compares against UIExportData.VariableName,
 	/// using ordinal string equality.
 	/// </summary>
-	private string delBtn_Name;
+	private string delBtn_Name = "delBtn";
 
 	private GameObject _delBtn;
 
-	private string dragBG_Name;
+	private string dragBG_Name = "dragBG";
 
 	private GameObject _dragBG;
 
-	private string fashionBtn_Name;
+	private string fashionBtn_Name = "fashionBtn";
 
 	private GameObject _fashionBtn;
 
-	private string itemListPanelGO_Name;
+	private string itemListPanelGO_Name = "itemListPanelGO";
 
 	private GameObject _itemListPanelGO;
 
-	private string itemListUIPanel_Name;
+	private string itemListUIPanel_Name = "itemListUIPanel";
 
 	private UIPanel _itemListUIPanel;
 
-	private string lockTag_Name;
+	private string lockTag_Name = "lockTag";
 
 	private GameObject _lockTag;
 
-	private string Lv1TabCtrl_Name;
+	private string Lv1TabCtrl_Name = "Lv1TabCtrl";
 
 	private UITabCrtl _Lv1TabCtrl;
 
-	private string lv3Panel_Name;
+	private string lv3Panel_Name = "lv3Panel";
 
 	private UIPanel _lv3Panel;
 
-	private string mainPanelGO_Name;
+	private string mainPanelGO_Name = "mainPanelGO";
 
 	private GameObject _mainPanelGO;
 
-	private string maskBg_Name;
+	private string maskBg_Name = "maskBg";
 
 	private GameObject _maskBg;
 
-	private string mCategoryLv2Grid_Name;
+	private string mCategoryLv2Grid_Name = "mCategoryLv2Grid";
 
 	private UIGrid _mCategoryLv2Grid;
 
-	private string mDetailInfo_Name;
+	private string mDetailInfo_Name = "mDetailInfo";
 
 	private GameObject _mDetailInfo;
 
-	private string mFirstCategoryAccessoriesButton_Name;
+	private string mFirstCategoryAccessoriesButton_Name = "mFirstCategoryAccessoriesButton";
 
 	private GameObject _mFirstCategoryAccessoriesButton;
 
-	private string mFirstCategoryAllButton_Name;
+	private string mFirstCategoryAllButton_Name = "mFirstCategoryAllButton";
 
 	private GameObject _mFirstCategoryAllButton;
 
-	private string mFirstCategoryAvatarButton_Name;
+	private string mFirstCategoryAvatarButton_Name = "mFirstCategoryAvatarButton";
 
 	private GameObject _mFirstCategoryAvatarButton;
 
-	private string mFirstCategoryItemButton_Name;
+	private string mFirstCategoryItemButton_Name = "mFirstCategoryItemButton";
 
 	private GameObject _mFirstCategoryItemButton;
 
-	private string mLv3TabCtrl_Name;
+	private string mLv3TabCtrl_Name = "mLv3TabCtrl";
 
 	private UITabCrtl _mLv3TabCtrl;
 
-	private string playerAvtCtrl_Name;
+	private string playerAvtCtrl_Name = "playerAvtCtrl";
 
 	private PlayerAvatarBodyCtrl _playerAvtCtrl;
 
-	private string saveSuitBtn_Name;
+	private string saveSuitBtn_Name = "saveSuitBtn";
 
 	private GameObject _saveSuitBtn;
 
-	private string suitAvtItemCopy_Name;
+	private string suitAvtItemCopy_Name = "suitAvtItemCopy";
 
 	private GameObject _suitAvtItemCopy;
 
-	private string suitAvtItemIcon_Name;
+	private string suitAvtItemIcon_Name = "suitAvtItemIcon";
 
 	private UITexture _suitAvtItemIcon;
 
-	private string suitAvtListGrid_Name;
+	private string suitAvtListGrid_Name = "suitAvtListGrid";
 
 	private UIGrid _suitAvtListGrid;
 
-	private string suitGrid_Name;
+	private string suitGrid_Name = "suitGrid";
 
 	private UIGrid _suitGrid;
 
-	private string suitIndexLabel_Name;
+	private string suitIndexLabel_Name = "suitIndexLabel";
 
 	private UILabel _suitIndexLabel;
 
-	private string suitItemCopy_Name;
+	private string suitItemCopy_Name = "suitItemCopy";
 
 	private GameObject _suitItemCopy;
 
-	private string suitItemMonoEvt_Name;
+	private string suitItemMonoEvt_Name = "suitItemMonoEvt";
 
 	private MonoToScriptNoParamEvent _suitItemMonoEvt;
 
-	private string suitItemUIDragPanel_Name;
+	private string suitItemUIDragPanel_Name = "suitItemUIDragPanel";
 
 	private UIDraggablePanel _suitItemUIDragPanel;
 
-	private string suitPanelGO_Name;
+	private string suitPanelGO_Name = "suitPanelGO";
 
 	private GameObject _suitPanelGO;
 
-	private string suitPreviewBtn_Name;
+	private string suitPreviewBtn_Name = "suitPreviewBtn";
 
 	private GameObject _suitPreviewBtn;
 
-	private string suitPreviewBtnMonoEvt_Name;
+	private string suitPreviewBtnMonoEvt_Name = "suitPreviewBtnMonoEvt";
 
 	private MonoToScriptNoParamEvent _suitPreviewBtnMonoEvt;
 
-	private string suitSelectedBg_UITabCtrlContent_Name;
+	private string suitSelectedBg_UITabCtrlContent_Name = "suitSelectedBg_UITabCtrlContent";
 
 	private UITabcrtlContents _suitSelectedBg_UITabCtrlContent;
 
-	private string suitTabCtrl_Name;
+	private string suitTabCtrl_Name = "suitTabCtrl";
 
 	private UITabCrtl _suitTabCtrl;
 
-	private string TweenPosition_mainPanel_Name;
+	private string TweenPosition_mainPanel_Name = "TweenPosition_mainPanel";
 
 	private TweenPosition _TweenPosition_mainPanel;
 
-	private string UIAnim_suitPanel_Name;
+	private string UIAnim_suitPanel_Name = "UIAnim_suitPanel";
 
 	private UIAnimation _UIAnim_suitPanel;
 
-	private string unlockTips_Name;
+	private string unlockTips_Name = "unlockTips";
 
 	private UILabel _unlockTips;
 
-	private string useSuitBtn_Name;
+	private string useSuitBtn_Name = "useSuitBtn";
 
 	private GameObject _useSuitBtn;
 
-	private string usingTag_Name;
+	private string usingTag_Name = "usingTag";
 
 	private GameObject _usingTag;
 
-	private string wardrobeCenterOnChild_Name;
+	private string wardrobeCenterOnChild_Name = "wardrobeCenterOnChild";
 
 	private UICenterOnChild _wardrobeCenterOnChild;
 

@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public class SuitAvtItem_UIData
 {
-	public BaseIconDisplay          IconDisplay;
+	public BaseIconDisplay          IconDisplay = new BaseIconDisplay();
 	
     private string                  maskBg_Name = "maskBg";
     private GameObject              _maskBg                         = null;

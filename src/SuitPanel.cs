@@ -119,6 +119,10 @@ public class SuitPanel
         EventMgr.Instance.RegisterEvent(EEventType.Suit_PutOnSuccess, new HandleEvent(this.OnPutonSuccess));
         EventMgr.Instance.RegisterEvent(EEventType.Suit_DelSuitConfirm, new HandleEvent(this.onDelSuitConfirm));
         EventMgr.Instance.RegisterEvent(EEventType.Suit_DelSuitSuccess, new HandleEvent(this.OnDelSuitSuccess));
+        MonoToScript.GetInstance().RegisterFunction("SuitPanel.OnSelectedSuit", this.OnSelectedSuit);
+        MonoToScript.GetInstance().RegisterFunction("SuitPanel.OnClickPreviewBtn", this.OnClickPreviewBtn);
+        MonoToScript.GetInstance().RegisterFunction("SuitPanel.OnSaveSuit", this.OnSaveSuit);
+        MonoToScript.GetInstance().RegisterFunction("SuitPanel.OnPutOnSuit", this.OnPutOnSuit);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,6 +135,10 @@ public class SuitPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.Suit_PutOnSuccess, new HandleEvent(this.OnPutonSuccess));
         EventMgr.Instance.UnRegisterEvent(EEventType.Suit_DelSuitConfirm, new HandleEvent(this.onDelSuitConfirm));
         EventMgr.Instance.UnRegisterEvent(EEventType.Suit_DelSuitSuccess, new HandleEvent(this.OnDelSuitSuccess));
+        MonoToScript.GetInstance().UnregisterFunction("SuitPanel.OnSelectedSuit");
+        MonoToScript.GetInstance().UnregisterFunction("SuitPanel.OnClickPreviewBtn");
+        MonoToScript.GetInstance().UnregisterFunction("SuitPanel.OnSaveSuit");
+        MonoToScript.GetInstance().UnregisterFunction("SuitPanel.OnPutOnSuit");
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
@@ -6,23 +7,68 @@ using Xunit;
 namespace Game.Tests
 {
 	// The wardrobe and the item jobs from it (jobs 30-35, 28), answered from data/replies-wardrobe.json: the login
-	// there brings a bag of three clothes (instances 501, 502, 503) and three flowers (601).
+	// there brings a bag of three clothes (instances 501, the white shirt, expired; 502 and 503, red dresses), three
+	// flowers (601) and a love letter (602), 30 of 100 cells open.
 	public class WardrobeTests
 	{
-		// The lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth) opens the wardrobe screen, whose grid is filled
-		// a frame later (GUIWardrobeNew.OnInitMainUIResources).
-		static void OpenWardrobe()
+		// After a new login (the bag as the reply file gives it), the lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth)
+		// opens the wardrobe screen, whose first page is laid out a frame later (GUIWardrobeNew.OnInitMainUIResources):
+		// six cells, the bag's items newest first, then the locked cells up to the bag's maximum.
+		static GUIWardrobeNew OpenWardrobe()
 		{
-			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
-			Wardrobe.Instance.open();
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WardrobeNewMainUI != null && DynamicUI.GetInstance().WardrobeNewMainUI.IsShow()
-				&& Wardrobe.Instance.WardrobeItemList != null, 10f));
+			Assert.True(Session.ToLobby("data/replies-wardrobe.json") && Session.ToLoginScreen() && Session.LogIn());
+			Session.LobbyButton("OnChangeCloth");
+			Assert.True(FrameLoop.Run(() => Cells().Count == 6, 10f));
+			return DynamicUI.GetInstance().WardrobeNewMainUI;
 		}
 
-		// The wardrobe grid's cell of a bag item.
-		static WardrobeItemData Cell(long id)
+		const string Page = "Main/ItemSlot/Pannel/Grid/SmallPage0000/Grid";
+
+		// The wardrobe's first page of cells as shown.
+		static List<Transform> Cells()
 		{
-			return Wardrobe.Instance.WardrobeItemList.Find(cell => cell != null && cell.BagItem != null && cell.BagItem.ID == id);
+			GUIBase screen = DynamicUI.GetInstance().WardrobeNewMainUI;
+			return Session.Find(screen, Page) == null ? new List<Transform>() : Session.Shown(screen, Page);
+		}
+
+		// What a cell shows: its name and count, or that it is locked.
+		static string CellText(Transform cell)
+		{
+			if (cell.Find("Lock").gameObject.activeSelf)
+			{
+				return "locked";
+			}
+			string count = cell.Find("Count").GetComponent<UILabel>().text;
+			return cell.Find("Name").GetComponent<UILabel>().text + (count.Length > 0 ? " " + count : "");
+		}
+
+		static string[] Showing()
+		{
+			return Cells().ConvertAll(CellText).ToArray();
+		}
+
+		// Whether the first page comes to show these cells.
+		static bool Showing(params string[] cells)
+		{
+			return FrameLoop.Run(() => Showing().SequenceEqual(cells), 10f);
+		}
+
+		// A click on a wardrobe button or on a cell's part.
+		static void Click(string path)
+		{
+			Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, path).gameObject);
+		}
+
+		static void Click(Transform cell, string part)
+		{
+			Session.Press(cell.Find(part).gameObject);
+		}
+
+		// The wardrobe's return button closes it back to the lobby.
+		static void CloseWardrobe()
+		{
+			Click("PlayerInfo/Btn/ReturnBtn");
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// The message box's text once it shows one.
@@ -89,68 +135,85 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
 
-		// Job 30: a click on a cloth selects it; the sale asks the server's price and shows it in a box, whose OK sells
-		// the item; the server's removal takes it from the bag and the grid.
+		// Job 30: the wardrobe shows the bag, the locked cells after it and the page count; sell with no cell chosen is
+		// refused with a tip. A click on a dress selects its cell; the sell button asks the server's price and shows it
+		// in a box, whose OK sells the dress, and the page shows the bag without it.
 		[Fact]
 		public void Wardrobe_SellsAnItemAtTheServersPrice()
 		{
-			OpenWardrobe();
-			Wardrobe.Instance.ClickSlot(Cell(502));
-			Wardrobe.Instance.SellItem();
+			GUIWardrobeNew screen = OpenWardrobe();
+			Assert.Equal(new[] { "Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt", "locked" }, Showing());
+			Assert.Equal("1 / 13", Text(screen, "Main/PageInfo/PageInfo"));
+			Click("Main/ItemSlot/Btn/SellBtn");
+			Assert.True(Shows("Choose an item first."));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_QUERY_SELL_ITEM_PRICE"));
+
+			Transform dress = Cells()[3];
+			Click(dress, "Back");
+			Assert.True(dress.Find("SelectedBack").gameObject.activeSelf);
+			Assert.False(Cells()[2].Find("SelectedBack").gameObject.activeSelf);
+			Click("Main/ItemSlot/Btn/SellBtn");
 			Assert.True(Session.ServerLogged("recv CS_QUERY_SELL_ITEM_PRICE { 1:502 }"));
 			Assert.Equal("Sell Red Dress for 120 diamonds?", BoxText());
 			ClickOK();
 			Assert.True(Session.ServerLogged("recv CS_SELL_ITEM { 1:502 }"));
-			Assert.True(FrameLoop.Run(() => Bag.Instance.FindItem(502L) == null, 10f));
-			Assert.Null(Cell(502));
-			Assert.NotNull(Cell(501));
+			Assert.True(Showing("Love letter x1", "Flower x3", "Red Dress", "White Shirt", "locked", "locked"));
+			Assert.Null(Bag.Instance.FindItem(502L));
+			CloseWardrobe();
 		}
 
-		// Job 30: a cloth whose table row doesn't allow deleting stays (a tip, no box, nothing sent); a deletable one is
-		// deleted after the box's OK.
+		// Job 30: the white shirt's table row doesn't allow deleting, so the delete button only tips (no box, nothing
+		// sent); the dress is deleted after the box's OK and leaves the page.
 		[Fact]
 		public void Wardrobe_DeletesOnlyADeletableItem()
 		{
 			OpenWardrobe();
-			Wardrobe.Instance.ClickSlot(Cell(501));
-			Wardrobe.Instance.DelItem();
+			Click(Cells()[4], "Back");
+			Click("Main/ItemSlot/Btn/DelBtn");
 			Assert.True(Shows("This item cannot be deleted."));
 			Assert.False(MessageBox.Instance.IsShowingMsgBox());
-			Wardrobe.Instance.ClickSlot(Cell(503));
-			Wardrobe.Instance.DelItem();
+			Click(Cells()[2], "Back");
+			Click("Main/ItemSlot/Btn/DelBtn");
 			Assert.Equal("Delete this item?", BoxText());
 			ClickOK();
 			Assert.True(Session.ServerLogged("recv CS_DELETE_ITEM { 1:503 }"));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_DELETE_ITEM { 1:501 }"));
-			Assert.True(FrameLoop.Run(() => Bag.Instance.FindItem(503L) == null, 10f));
-			Assert.NotNull(Bag.Instance.FindItem(501L));
+			Assert.True(Showing("Love letter x1", "Flower x3", "Red Dress", "White Shirt", "locked", "locked"));
+			Assert.Null(Bag.Instance.FindItem(503L));
+			CloseWardrobe();
 		}
 
-		// Job 30: the bag's first locked cell offers the unlock at the basecfg price; the OK asks for one cell more and
-		// the server's count is the bag's size.
+		// Job 30: a click on the first locked cell offers the unlock at the basecfg price; the OK asks for one cell more,
+		// and the server's count is the bag's size: no cell is locked any more and the bag fits on one page.
 		[Fact]
 		public void Wardrobe_ExpandsTheBagByOneCell()
 		{
-			OpenWardrobe();
+			GUIWardrobeNew screen = OpenWardrobe();
 			Assert.Equal(30, Bag.Instance.CellCount);
-			Wardrobe.Instance.ClickSlot(Wardrobe.Instance.WardrobeItemList[Wardrobe.Instance.GetFirstLockIndex()]);
+			Click(Cells()[5], "Back");
 			Assert.Equal("Unlock a bag cell for 20 diamonds?", BoxText());
 			ClickOK();
 			Assert.True(Session.ServerLogged("recv CS_EXPAND_BAG { 1:31 }"));
-			Assert.True(FrameLoop.Run(() => Bag.Instance.CellCount == 31, 10f));
+			Assert.True(Showing("Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt"));
+			Assert.Equal(31, Bag.Instance.CellCount);
+			Assert.Equal("1 / 1", Text(screen, "Main/PageInfo/PageInfo"));
+			CloseWardrobe();
 		}
 
-		// Job 31: the wardrobe's use of the selected flowers (three owned) opens the count input; its plus button stops
-		// at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the server's update leaves one. The
-		// love letter is used on another player: its use opens the target screen, whose friend tab lists the server's two
-		// friends (the online one first); OK with no one chosen is refused with a tip, the chosen friend's OK sends the
-		// letter to that friend and the server's removal takes it from the bag.
+		// Job 31: a click on the flowers (three owned) shows the cell's use button, which opens the count input; its
+		// plus button stops at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the cell shows the
+		// one left. The love letter is used on another player: its use opens the target screen, whose friend tab lists
+		// the server's two friends (the online one first); OK with no one chosen is refused with a tip, the chosen
+		// friend's OK sends the letter to that friend and the server's removal takes it off the page.
 		[Fact]
 		public void UseItem_CapsTheCountAtTheBatchLimitAndSendsIt()
 		{
 			OpenWardrobe();
-			Wardrobe.Instance.ClickSlot(Cell(601));
-			Wardrobe.Instance.UseItem();
+			Transform flowers = Cells()[1];
+			Assert.False(flowers.Find("UseItem").gameObject.activeSelf);
+			Click(flowers, "Back");
+			Assert.True(flowers.Find("UseItem").gameObject.activeSelf);
+			Click(flowers, "UseItem");
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.InputNumber), "Main/OKBtn") != null, 10f));
 			GUIBase input = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.InputNumber);
 			UILabel count = Session.Find(input, "Main/InfoArea/Number/Number/Input/Label").GetComponent<UILabel>();
@@ -164,11 +227,11 @@ namespace Game.Tests
 			Session.Click(Session.Find(input, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_USE_ITEM { 1:601"));
 			Assert.Contains("4:2 }", Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_USE_ITEM { 1:601")));
-			Assert.True(FrameLoop.Run(() => Bag.Instance.GetPropItem(601L).Count == 1, 10f));
+			Assert.True(Showing("Love letter x1", "Flower x1", "Red Dress", "Red Dress", "White Shirt", "locked"));
 			Assert.True(Shows("Item used."));
 
-			Wardrobe.Instance.ClickSlot(Cell(602));
-			Wardrobe.Instance.UseItem();
+			Click(Cells()[0], "Back");
+			Click(Cells()[0], "UseItem");
 			GUISelectTarget targets = DynamicUI.GetInstance().SelectTargetUI;
 			Assert.True(FrameLoop.Run(() => Targets(targets).Count == 2, 10f));
 			Assert.Equal(new[] { "Mika", "Toru" }, Targets(targets).ConvertAll(row => row.Find("Player/Name").GetComponent<UILabel>().text));
@@ -180,40 +243,56 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_USE_ITEM { 1:602"));
 			string sent = Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_USE_ITEM { 1:602"));
 			Assert.Contains("[20002] 4:1 }", sent.Substring(0, sent.IndexOf('\n')));
-			Assert.True(FrameLoop.Run(() => Bag.Instance.FindItem(602L) == null, 10f));
+			Assert.True(Showing("Flower x1", "Red Dress", "Red Dress", "White Shirt", "locked", "locked"));
+			Assert.Null(Bag.Instance.FindItem(602L));
 			Assert.False(targets.IsCreate());
+			CloseWardrobe();
 		}
 
-		// Job 33: the suit panel asks for the suit slots (1 and 2 open, 3 locked by a message); saving the worn cloth in
-		// slot 1, wearing slot 1 and dropping it go through SuitMgr as the panel sends them, and the server's answers
-		// set the slot's items and the worn suit.
+		// Job 33: the wardrobe's suit button opens the suit panel, which asks for the suit slots: five rows, the third
+		// locked with the server's message. Save with no slot chosen is refused. The dress tried on from its cell is
+		// saved in slot 1, whose row then shows it; the use button's box wears slot 1 (the row's in-use mark), and the
+		// delete button, shown while the panel is open, drops the suit after its box.
 		[Fact]
 		public void Suits_SaveWearAndDropASuit()
 		{
-			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
-			SuitMgr suits = SuitMgr.GetInstance();
-			suits.Send_CSReqAvatarSuitMsg();
+			GUIWardrobeNew screen = OpenWardrobe();
+			Click(Cells()[3], "Back");
+			Assert.False(Session.Find(screen, "PlayerInfo/Btn/DelBtn").gameObject.activeSelf);
+			Click("PlayerInfo/Btn/SuitSwitchButton");
 			Assert.True(Session.ServerLogged("recv CS_REQ_AVATAR_SUIT"));
-			Assert.True(FrameLoop.Run(() => suits.suitInfosDic.Count == 2, 10f));
-			Assert.False(suits.hasSuitAvt(1));
-			Assert.Equal(5001, suits.GetUnlockMsgId(3));
+			Assert.True(FrameLoop.Run(() => SuitMgr.GetInstance().suitInfosDic.Count == 2, 10f));
+			List<Transform> rows = Session.Shown(screen, "Suit/Grid");
+			Assert.Equal(new[] { "1.", "2.", "3.", "4.", "5." }, rows.ConvertAll(row => row.Find("Index").GetComponent<UILabel>().text));
+			Assert.True(rows[2].Find("Lock").gameObject.activeSelf);
+			Assert.Equal("Reach VIP 3 to unlock.", rows[2].Find("Lock/Tips").GetComponent<UILabel>().text);
+			Assert.False(rows[0].Find("Lock").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "PlayerInfo/Btn/DelBtn").gameObject.activeSelf);
 
-			AvatarSuitItem item = new AvatarSuitItem();
-			item.InstanceId = 501;
-			item.ItemId = 10001;
-			suits.Send_CSSaveAvatarSuitMsg(1, new List<long> { 501 }, new List<AvatarSuitItem> { item });
-			Assert.True(Session.ServerLogged("recv CS_SAVE_AVATAR_SUIT { 1:1 2:[501] }"));
-			Assert.True(FrameLoop.Run(() => suits.hasSuitAvt(1), 10f));
-			Assert.Equal(10001, Assert.Single(suits.suitInfosDic[1].SuitItems).ItemId);
+			Click("Suit/SaveBtn");
+			Assert.Equal("Choose a suit slot first.", BoxText());
+			ClickOK();
+			Session.Press(rows[0].gameObject);
+			Click("Suit/SaveBtn");
+			Assert.True(Session.ServerLogged("recv CS_SAVE_AVATAR_SUIT { 1:1 2:[502] }"));
+			Assert.True(FrameLoop.Run(() => rows[0].Find("AvtList/Grid").childCount == 1, 10f));
+			Assert.Equal(10002, Assert.Single(SuitMgr.GetInstance().suitInfosDic[1].SuitItems).ItemId);
 
-			suits.Send_CSPutOnAvatarSuitMsg(1);
+			Click("Suit/UseBtn");
+			Assert.Equal("Wear this suit?", BoxText());
+			ClickOK();
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_AVATAR_SUIT { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => suits.curSuitID == 1, 10f));
+			Assert.True(FrameLoop.Run(() => rows[0].Find("Using").gameObject.activeSelf, 10f));
+			Assert.False(rows[1].Find("Using").gameObject.activeSelf);
 
-			suits.Send_CSDropAvatarSuitMsg(1);
+			Click("PlayerInfo/Btn/DelBtn");
+			Assert.Equal("Delete suit 1?", BoxText());
+			ClickOK();
 			Assert.True(Session.ServerLogged("recv CS_DROP_AVATAR_SUIT { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => suits.curSuitID == 0, 10f));
-			Assert.False(suits.hasSuitAvt(1));
+			Assert.True(FrameLoop.Run(() => rows[0].Find("AvtList/Grid").childCount == 0, 10f));
+			Assert.False(SuitMgr.GetInstance().hasSuitAvt(1));
+			Click("PlayerInfo/Btn/SuitSwitchButton");
+			CloseWardrobe();
 		}
 
 		// Job 33: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen with the
@@ -234,7 +313,7 @@ namespace Game.Tests
 			GUIPreview preview = DynamicUI.GetInstance().PreviewUI;
 			Assert.True(FrameLoop.Run(() => Text(preview, "Main/Detail/Item/Name") == "White Shirt", 10f));
 			Assert.Equal("A plain cotton shirt.", Text(preview, "Main/Detail/Desc"));
-			Assert.Equal("7 days", Text(preview, "Main/Detail/Time/Label"));
+			Assert.Equal("3 days", Text(preview, "Main/Detail/Time/Label"));
 			Assert.True(Session.Find(preview, "Main/Detail/Time").gameObject.activeSelf);
 			Transform suit = Session.Find(preview, "Main/Suit/Grid");
 			Assert.Equal(new[] { "White Shirt", "Red Dress" }, new[] { suit.GetChild(0).Find("Name").GetComponent<UILabel>().text, suit.GetChild(1).Find("Name").GetComponent<UILabel>().text });
@@ -350,7 +429,8 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "Main/Tabs/CardFrame").gameObject);
 			Assert.True(FrameLoop.Run(() => grid.childCount == 2 && Frames(grid)[0] == "Silver Frame 7 days left", 10f));
 			Session.Click(Session.Find(screen, "Main/WardrobeBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate() && Cells().Count > 0, 10f));
+			CloseWardrobe();
 		}
 
 		// Job 35: the dye panel's save sends the cloth's instance and its changed areas with their colours; the
@@ -369,28 +449,46 @@ namespace Game.Tests
 			Assert.True(Shows("Not enough gold, recharge?"));
 		}
 
-		// Job 32: the wardrobe's renew on a cloth opens the renew panel, which asks the mall for the cloth's term prices;
-		// opened again once they are in, it picks the first priced term (a week), shows its price and offers no
-		// permanent term, which the mall gives no price; the panel's confirm sends the renewal with that term.
+		// Job 32: opening the wardrobe tips that an item has expired; the expired white shirt's cell (its expired tag)
+		// shows its renew button once chosen. The renew panel asks the mall for the shirt's term prices, and opened
+		// again once they are in, it picks the first priced term (a week) at its price and offers no permanent term,
+		// which the mall gives no price. The 30-day term shows its price; chosen a second time it is let go (no renew
+		// button), chosen again the panel's renew and its box send the renewal.
 		[Fact]
 		public void Renew_OffersThePricedTermsAndSendsTheChosenOne()
 		{
 			OpenWardrobe();
-			WardrobeItemData cloth = Cell(501);
-			Wardrobe.Instance.OpenRenewUI(cloth);
+			Assert.True(Session.TipShown("Some items have expired."));
+			Transform shirt = Cells()[4];
+			Assert.True(shirt.Find("TagGrid/4Overdue").gameObject.activeSelf);
+			Assert.False(Cells()[3].Find("TagGrid/4Overdue").gameObject.activeSelf);
+			Click(shirt, "Back");
+			Assert.True(shirt.Find("Renew").gameObject.activeSelf);
+			Click(shirt, "Renew");
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_BY_IDS"));
 			Assert.True(FrameLoop.Run(() => CommonDataCache.GetMallInstance().GetMallItemData(10001) != null, 10f));
-			Wardrobe.Instance.OpenRenewUI(cloth);
+			Click(shirt, "Renew");
 			GUIRenew renew = DynamicUI.GetInstance().RenewUI;
-			FrameLoop.Run(() => Session.Find(renew, "Main/Money/Count") != null
-				&& Session.Find(renew, "Main/Money/Count").GetComponent<UILabel>().text == "10", 10f);
-			Assert.Equal("10", Session.Find(renew, "Main/Money/Count").GetComponent<UILabel>().text);
-			Assert.Equal(EValidTimeType.WEEK, renew.renewTimeType);
+			Assert.True(FrameLoop.Run(() => Text(renew, "Main/Money/Count") == "10", 10f));
+			Assert.True(Session.Find(renew, "Main/Time7/Mark").gameObject.activeSelf);
 			Assert.True(Session.Find(renew, "Main/Time30").gameObject.activeSelf);
 			Assert.False(Session.Find(renew, "Main/TimeForever").gameObject.activeSelf);
 
-			RenewMgr.GetInstance().ExcuteRenewCall();
-			Assert.True(Session.ServerLogged("recv CS_ITEM_RENEW { 1:501 2:" + (int)EValidTimeType.WEEK + " }"));
+			Session.Press(Session.Find(renew, "Main/Time30").gameObject);
+			Assert.Equal("30", Text(renew, "Main/Money/Count"));
+			Assert.True(Session.Find(renew, "Main/Time30/Mark").gameObject.activeSelf);
+			Assert.False(Session.Find(renew, "Main/Time7/Mark").gameObject.activeSelf);
+			Session.Press(Session.Find(renew, "Main/Time30").gameObject);
+			Assert.False(Session.Find(renew, "Main/RenewBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(renew, "Main/Time30/Mark").gameObject.activeSelf);
+			Session.Press(Session.Find(renew, "Main/Time30").gameObject);
+			Assert.Equal("30", Text(renew, "Main/Money/Count"));
+			Session.Press(Session.Find(renew, "Main/RenewBtn").gameObject);
+			Assert.Equal("Renew this item?", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_ITEM_RENEW { 1:501 2:" + (int)EValidTimeType.MONTH + " }"));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_ITEM_RENEW { 1:501 2:" + (int)EValidTimeType.WEEK + " }"));
+			CloseWardrobe();
 		}
 	}
 }
