@@ -11,9 +11,10 @@ namespace Game.Tests
 	// flowers (601) and a love letter (602), 30 of 100 cells open.
 	public class WardrobeTests
 	{
-		// After a new login (the bag as the reply file gives it), the lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth)
-		// opens the wardrobe screen, whose first page is laid out a frame later (GUIWardrobeNew.OnInitMainUIResources):
-		// six cells, the bag's items newest first, then the locked cells up to the bag's maximum.
+		// After a new login (the bag as the reply file gives it), the lobby's wardrobe button
+		// (MainUIButtonEvent.OnChangeCloth) opens the wardrobe screen, whose first page is laid out a frame later
+		// (GUIWardrobeNew.OnInitMainUIResources): six cells, the bag's items newest first, then the locked cells up to
+		// the bag's maximum.
 		static GUIWardrobeNew OpenWardrobe()
 		{
 			Assert.True(Session.ToLobby("data/replies-wardrobe.json") && Session.ToLoginScreen() && Session.LogIn());
