@@ -28,7 +28,7 @@ public static class Program
 		new object[] { "UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicUIParticleRoot", typeof(UIParams) },
 		new object[] { "UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicPlayUIRoot" },
 		new object[] { "UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo", typeof(LogoLogic) },
-		new object[] { "PlayerMoveGroup", typeof(EasyJoystick), typeof(EasyTouch) },
+		new object[] { "PlayerMoveGroup", typeof(EasyJoystick), typeof(EasyTouch), typeof(VirtualScreen) },
 		new object[] { "CameraAxis", typeof(CameraFollow), typeof(CameraTouchRotation) },
 		new object[] { "CameraAxis/MainCamera", typeof(Camera), typeof(CameraTwoFingerScale) },
 	};
@@ -67,6 +67,8 @@ public static class Program
 		{
 			Create("CommonScript/SoundPlay/SoundPlayer" + i).AddComponent<AudioSource>();
 		}
+		// The camera rig's camera is the one the scene tags as its main camera (Camera.main).
+		GameObject.Find("/CameraAxis/MainCamera").tag = "MainCamera";
 	}
 
 	static GameObject Create(string path)
