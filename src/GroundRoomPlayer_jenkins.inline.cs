@@ -453,13 +453,19 @@ public class GroundRoomPlayer
         // creation is still seen.
         EventMgr.Instance.RegisterEvent(EEventType.UpdatePlayerAspect, OnPlayerAspectLoadOK);
 
+        // The controlled player walks by its touches (kept on it between rooms, switched by
+        // PlayerMove), the others by the server's moves.
         if (IsSelf())
         {
             m_Player = PlayerControl.GetInstance().ControlPlayer;
+            PlayerMove.GetInstance().Init();
+            if (null == m_Player.GetControlPlayerMoveEvent())
+                m_Player.SetControlPlayerMoveEvent(m_Player.gameObject.AddComponent<PlayerEasyTouchEvent>());
         }
         else
         {
             m_Player = PlayerControl.GetInstance().CreateRoomPlayer(m_MemInfo);
+            m_Player.SetPlayerMoveEvent(m_Player.gameObject.AddComponent<PlayerMoveEvent>());
         }
 
         m_Player.SetNameBoardColor(m_MemInfo.PlayerBaseInfo.BaseFashionIds);

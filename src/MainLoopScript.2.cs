@@ -5,11 +5,13 @@
 public partial class MainLoopScript
 {
     /// <summary>
-    /// The game's start, once the scene's objects stand: the global references, the UI lists, the
-    /// plain managers' Start, then the data load (version file, config, tables, login screen).
+    /// The game's start, once the scene's objects stand: the game marked running (the scripts that
+    /// also run in a bare scene check it), the global references, the UI lists, the plain managers'
+    /// Start, then the data load (version file, config, tables, login screen).
     /// </summary>
     void Start()
     {
+        GlobalValue.IsGameRunning = true;
         GlobalScriptInstanceMgr.Instance.Init();
         DynamicUI.GetInstance().InitUI();
         MusicDanceMain.GetInstance().Start();

@@ -137,6 +137,8 @@ public class PlayerControl
 	private T CreatePlayerObject<T>(string szName, int iBoneIndex, bool bTemp) where T : DancePlayer
 	{
 		GameObject obj = new GameObject(szName);
+		// The player's body (the screens that show a model switch it off, as LotteryMgr does).
+		obj.AddComponent<CharacterController>();
 		T player = obj.AddComponent<T>();
 		player.InitPlayer();
 		player.InitPlayerAspect();
