@@ -80,6 +80,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //响应回门禁按钮被点击
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickReturn")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickReturn(MonoToScriptBase MonoParam)
     {

@@ -208,6 +208,7 @@ public class GUIHotSpringList : GUIBase
     }
 
     // Message Proc
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnSureCreateRoom")]
     private void OnSureCreateRoom(MonoToScriptBase MonoParam)
     {
         // An unchanged placeholder name is sent as an empty string, letting the server choose the
@@ -267,6 +268,7 @@ public class GUIHotSpringList : GUIBase
     {
         m_UIData.CreateRoomGroup_Active = false;
     }
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnSwitchLock")]
     private void OnSwitchLock(MonoToScriptBase MonoParam)
     {
         // Each time the lock is turned on a new password is made, so reopening the lock changes
@@ -325,6 +327,7 @@ public class GUIHotSpringList : GUIBase
         HotSpringListMgr.GetInstance().Send_RandJoinRoomMsg();
     }
 
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnClickCreateRoom")]
     void OnClickCreateRoom(MonoToScriptBase MonoParam)
     {
         m_UIData.CreateRoomGroup_Active = true;

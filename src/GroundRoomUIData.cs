@@ -725,7 +725,7 @@ public partial class GroundRoomUIData {
 	UIStateContents _RideLabelState;
 	string rightBtnGroupGrid_Name;
 	UIGrid _rightBtnGroupGrid;
-	string RoomName_Name;
+	string RoomName_Name = "RoomName";
 	UILabel _RoomName;
 	string RoomPlayerCount_Name;
 	UILabel _RoomPlayerCount;
