@@ -1,4 +1,6 @@
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using IxbeLix;
@@ -10,12 +12,14 @@ namespace Game.Tests
 	// Jobs 82 to 86 in the plaza (the ground room), the server answering from data/replies-plaza.json.
 	public class PlazaTests : System.IDisposable
 	{
-		// Each test leaves the plaza by its exit (CS_EXIT_ROOM), so that no ground room stands for the next.
+		// Each test leaves the plaza by its exit (CS_EXIT_ROOM) and waits for the lobby it returns to, so that no ground
+		// room stands for the next.
 		public void Dispose()
 		{
 			if (GroundRoom.GetInstance().IsInGroundRoom())
 			{
 				GroundRoom.GetInstance().ClickExitGroundRoom();
+				Session.InLobby(10f);
 			}
 		}
 
@@ -71,6 +75,145 @@ namespace Game.Tests
 			room.Send_CSReqLightFireWorks(3, 1);
 			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:1 2:3 }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
+		}
+
+		// Job 82's walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
+		// camera maps the screen without perspective) and taps the ground ahead: the tap sends the move from where she
+		// stands to the point tapped (CS_CLICK_MOVE; a second tap within the click interval is dropped), she walks there
+		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE) to its end.
+		[Fact]
+		public void Plaza_Walk_TapTheGroundAndAnotherPlayerMoves()
+		{
+			GroundRoom room = InPlaza();
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GroundRoomUI.IsCreate() && StageMgr.Instance.StageObject != null, 10f));
+
+			Drag(new Vector3(640, 300, 0), new Vector3(640, 400, 0));
+			Drag(new Vector3(640, 360, 0), new Vector3(640, 360, 0));
+			Drag(new Vector3(600, 360, 0), new Vector3(600, 360, 0));
+
+			Assert.True(Session.ServerLogged("recv CS_CLICK_MOVE"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_CLICK_MOVE"));
+			double[] move = Fields("CS_CLICK_MOVE");
+			Assert.Equal(new double[] { 0, 0, 0, 0, 0 }, new double[] { move[0], move[1], move[2], move[3], move[4] });
+			Assert.InRange(move[5], 1.7, 1.76);
+			Assert.True(Session.ServerLogged("recv CS_STOP_MOVE"));
+			double[] stop = Fields("CS_STOP_MOVE");
+			Assert.InRange(stop[0], -0.01, 0.01);
+			Assert.InRange(stop[2], 1.6, 1.9);
+			Transform mika = room.GetRoomPlayer(20002).transform;
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(mika.position.x - 3) < 0.2f && Mathf.Abs(mika.position.z - 4) < 0.2f, 5f));
+		}
+
+		// A press of the mouse at one point of the screen and its release at another, a frame between each.
+		static void Drag(Vector3 from, Vector3 to)
+		{
+			Input.mousePosition = from;
+			Input.SetMouseButton(0, true);
+			FrameLoop.Step();
+			FrameLoop.Step();
+			Input.mousePosition = to;
+			FrameLoop.Step();
+			Input.SetMouseButton(0, false);
+			FrameLoop.Step();
+			FrameLoop.Step();
+		}
+
+		// The numbers of the last message of that type the server received, in field order.
+		static double[] Fields(string message)
+		{
+			MatchCollection lines = Regex.Matches(Session.ServerLog, "recv " + message + " \\{ (.*) \\}");
+			return Regex.Matches(lines[lines.Count - 1].Groups[1].Value, "\\d+:(\\S+)").Select(m => double.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double v) ? v : 0).ToArray();
+		}
+
+		// Job 87: the lobby's plaza button opens the hot-spring list, which shows the server's first page of public
+		// rooms (CS_QUERY_GROUND_ROOMS): each room's name from the public room table and its players of the room's
+		// size. Its random join asks for a room of the ground channel; the server's ground room join opens the plaza
+		// screen with that room's name, and the screen's exit (CS_EXIT_ROOM) returns to the lobby. There the list opens
+		// again, and a room's row joins that room (CS_JOIN_DANCE_ROOM on the ground channel).
+		[Fact]
+		public void HotSpring_RandomJoinExitAndJoinARow()
+		{
+			GUIBase list = OpenHotSpringList();
+			Assert.Equal(new List<string> { "Sunny Plaza", "Moon Spring", "Star Garden" }, Rooms(list, "Name"));
+			Assert.Equal(new List<string> { "3/20", "1/20", "2/20" }, Rooms(list, "Count"));
+
+			Session.Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 2:5 }"));
+			Assert.Equal("Moon Spring", PlazaName());
+			Session.Press(Session.Find(DynamicUI.GetInstance().GroundRoomUI, "Main/Top/ReturnBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
+			Assert.True(Session.InLobby(10f));
+			Assert.False(GroundRoom.GetInstance().IsInGroundRoom());
+
+			list = OpenHotSpringList();
+			Transform row = Session.Shown(list, "Main/RoomArea/Panel/Grid")[0].Find("Grid").Cast<Transform>().First(room => room.Find("Name").GetComponent<UILabel>().text == "Sunny Plaza");
+			Session.Press(row.gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:7 2:\"\" 3:5 }"));
+			Assert.Equal("Sunny Plaza", PlazaName());
+		}
+
+		// Job 87's create: the list's create button shows the create group with no password ("----"); its lock makes
+		// a four-digit one, and OK sends the typed name and that password for a room of the ground type and channel
+		// (CS_CREATE_DANCE_ROOM); the server's ground room join opens the plaza screen on the new room.
+		[Fact]
+		public void HotSpring_CreateALockedRoom()
+		{
+			GUIBase list = OpenHotSpringList();
+			GameObject group = Session.Find(list, "Main/CreateRoom").gameObject;
+			Assert.False(group.activeSelf);
+
+			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
+			Assert.True(group.activeSelf);
+			UILabel password = Session.Find(list, "Main/CreateRoom/Password").GetComponent<UILabel>();
+			Assert.Equal("----", password.text);
+			Session.Press(Session.Find(list, "Main/CreateRoom/Lock").gameObject);
+			Assert.Matches("^[1-9][0-9]{3}$", password.text);
+			Assert.Equal("Common-LockIcon", Session.Find(list, "Main/CreateRoom/Lock/Icon").GetComponent<UISprite>().spriteName);
+			Session.Type(Session.Find(list, "Main/CreateRoom/Name").gameObject, "Hot Tub");
+			Session.Press(Session.Find(list, "Main/CreateRoom/OK").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"" + password.text + "\" 4:5 7:\"Hot Tub\" 8:4 }"));
+			Assert.False(group.activeSelf);
+			Assert.Equal("Star Garden", PlazaName());
+		}
+
+		// The room name the plaza screen shows once the server's join has opened it.
+		static string PlazaName()
+		{
+			GUIGroundRoom screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GroundRoomUI) != null && screen.IsCreate() && screen.IsLoaded()
+				&& GroundRoom.GetInstance().IsInGroundRoom(), 10f));
+			return Session.Find(screen, "Main/Top/RoomName").GetComponent<UILabel>().text;
+		}
+
+		// The hot-spring list as the lobby's plaza button opens it (GUIGameMain.OnClickGroundRoomList), once its rooms show.
+		static GUIBase OpenHotSpringList()
+		{
+			Assert.True(Session.ToLobby("data/replies-plaza.json") || Session.InLobby(30f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGroundRoomList", null);
+			GUIBase list = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(list = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.HotSpringList), "Main/RandJoinBtn") != null, 10f));
+			Assert.True(FrameLoop.Run(() => Rooms(list, "Name").Count == 3, 10f));
+			return list;
+		}
+
+		// The texts of a label of the hot-spring list's room rows shown, page by page.
+		static List<string> Rooms(GUIBase list, string label)
+		{
+			List<string> texts = new List<string>();
+			foreach (Transform page in Session.Shown(list, "Main/RoomArea/Panel/Grid"))
+			{
+				foreach (Transform room in page.Find("Grid"))
+				{
+					if (room.gameObject.activeSelf)
+					{
+						texts.Add(room.Find(label).GetComponent<UILabel>().text);
+					}
+				}
+			}
+			return texts;
 		}
 
 		// Job 83: the plaza's song queue comes with the join (Mika's song, instance 501); the player's song choice
@@ -139,8 +282,8 @@ namespace Game.Tests
 		}
 
 		// Job 84: in a plaza where Mika invites the player to rock-paper-scissors (SC_BE_INVITED_FINGER_GUESS), the
-		// invitation box's OK answers (CS_RESP_INVITE_FINGER_GUESS) and the server's start opens the game on the
-		// plaza screen; her second invitation, come while the game runs, is refused unasked. The scissors button
+		// invitation box names her; its OK answers (CS_RESP_INVITE_FINGER_GUESS) and the server's start opens the game
+		// on the plaza screen; her second invitation, come while the game runs, is refused unasked. The scissors button
 		// (GUIGroundRoom.OnChoiceFinger) is sent when the countdown ends (CS_FINGER_GUESS_CHOICE), and the screen
 		// shows the server's result: a win, her cloth beside the player's scissors, and its 30 exp.
 		[Fact]
@@ -152,6 +295,7 @@ namespace Game.Tests
 			// The plaza screen stands (its events registered) before the player answers.
 			Assert.True(FrameLoop.Run(() => screen.IsCreate(), 5f));
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+			Assert.Equal("Mika invites you to rock-paper-scissors.", box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
 
 			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 

@@ -307,33 +307,6 @@ namespace Game.Tests
 		}
 
 
-		// Job 87: the lobby's plaza button opens the hot-spring list, which shows the server's first page of public
-		// rooms (CS_QUERY_GROUND_ROOMS): each room's name from the public room table and its players of the room's
-		// size. Its random join asks for a room of the ground channel; the server's SC_JOIN_DANCE_ROOM of a ground
-		// room puts the player in that public room (not a dance room), and its exit leaves it.
-		[Fact]
-		public void HotSpring_ListAndRandomJoin_EntersAPublicRoom()
-		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGroundRoomList", null);
-			GUIBase list = Opened(GUIDefines.UI_ASSET_ID.HotSpringList, "Main/RandJoinBtn");
-			Assert.True(FrameLoop.Run(() => Labels(list, "Name").Count == 2, 10f));
-			Assert.True(Session.ServerLogged("recv CS_QUERY_GROUND_ROOMS"));
-			Assert.Equal(new List<string> { "Sunny Plaza", "Moon Spring" }, Labels(list, "Name"));
-			Assert.Equal(new List<string> { "3/20", "1/20" }, Labels(list, "Count"));
-
-			Session.Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
-
-			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 2:5 }"));
-			Assert.True(FrameLoop.Run(() => GroundRoom.GetInstance().GetRoomId() == 201, 5f));
-			Assert.True(GroundRoom.GetInstance().IsInGroundRoom());
-
-			GroundRoom.GetInstance().ClickExitGroundRoom();
-
-			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
-			Assert.False(GroundRoom.GetInstance().IsInGroundRoom());
-		}
-
 		// Job 11: the dance room screen shows the room's name, id and seats. The leader clicks Mika's seat and the
 		// menu's leader button hands the room over (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER
 		// makes her the leader, who counts as ready. The player, now a member, gets only a tip from the song button,
