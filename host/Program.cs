@@ -28,7 +28,7 @@ public static class Program
 		new object[] { "UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicUIParticleRoot", typeof(UIParams) },
 		new object[] { "UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicPlayUIRoot" },
 		new object[] { "UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo", typeof(LogoLogic) },
-		new object[] { "PlayerMoveGroup", typeof(EasyJoystick), typeof(EasyTouch) },
+		new object[] { "PlayerMoveGroup", typeof(EasyJoystick), typeof(EasyTouch), typeof(VirtualScreen) },
 		new object[] { "CameraAxis", typeof(CameraFollow), typeof(CameraTouchRotation) },
 		new object[] { "CameraAxis/MainCamera", typeof(Camera), typeof(CameraTwoFingerScale) },
 	};
