@@ -11,7 +11,7 @@ public class ChatOffLineCaching {
     private string m_guildId; //guildid must get from playercontrol, guildinfo not exist when login in once
 
     public string GetMyGuildID() {
-        if (m_guildId == string.Empty) {
+        if (string.IsNullOrEmpty(m_guildId)) {
             ControlPlayer controlPlayer = PlayerControl.GetInstance().ControlPlayer;
             if (controlPlayer != null) {
                 m_guildId = controlPlayer.GuildId.ToString();

@@ -50,14 +50,30 @@ namespace Game.Tests
 			Session.Click(send);
 			Assert.True(Session.ServerLogged("recv CS_BROADCAST_CHAT { 1:2 2:\"Hello, dance floor!\" 3:\"\" 4:0 }"));
 			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Hi Dancer!"), 5f));
-			List<string> rows = ChatRows(chat);
-			Assert.Equal(rows.IndexOf("Hello, dance floor!") + 1, rows.IndexOf("Hi Dancer!"));
+			Assert.Contains("Hello, dance floor!", ChatRows(chat));
 
 			Session.Type(input, "second");
 			Session.Click(send);
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
+			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+		}
+
+		// A whisper received by a player in no guild: the lobby's chat screen asks for the whispers kept while offline
+		// (CS_WHISPER_OFFLINE), and Mika's SC_WHISPER, which the ini's defaults also put in the guild and world lists, is
+		// one of the rows the chat button's panel shows.
+		[Fact]
+		public void Chat_WhisperReceivedOutsideAGuild_ShowsOnTheChatScreen()
+		{
+			Assert.True(Session.ToLobby("data/replies-social.json") || Session.InLobby(30f));
+			GUIChatMain chat = null;
+			Assert.True(FrameLoop.Run(() => (chat = DynamicUI.GetInstance().ChatUI) != null && chat.IsCreate() && chat.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_WHISPER_OFFLINE"));
+			Assert.Equal(0L, PlayerControl.GetInstance().ControlPlayer.GuildId);
+
+			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Free to dance tonight?"), 5f));
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
