@@ -1506,6 +1506,7 @@ public class GUIEntertain : GUIBase
 		}
 	}
 	
+	[MonoToScriptFun("GUIEntertain.OnClick_GetAward")]
 	private void OnClick_GetAward(MonoToScriptBase MonoParam)
 	{		
 		friendEntertainCode = m_UIData.mFriendEntertainCode_Text;

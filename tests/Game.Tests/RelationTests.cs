@@ -314,6 +314,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => card.IsCreate() && mood.text == "Let's dance!", 10f));
 			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002"));
 			card.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
+			FrameLoop.Run(() => Time.realtimeSinceStartup > cards.GetCardCacheData(20002).lastReqTime, 6f);
+			Session.Click(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:4 3:0 }"));
+			card.OnSystemKeyReturn();
 
 			friends.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
@@ -332,7 +337,7 @@ namespace Game.Tests
 			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
 			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 10:\"New moves\" } }"));
-			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy, 10f));
+			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy && mood.text == "New moves", 10f));
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
@@ -377,8 +382,9 @@ namespace Game.Tests
 		}
 
 		// Job 61: the lobby's recommend button opens the screen, whose start asks for its data (CS_REQ_RECOMMEND_INFO):
-		// the player's own code is shown and, with no recommender yet, the enter-a-code group; a friend's code accepted
-		// (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) switches to the recommender group with that code.
+		// the player's own code is shown and, with no recommender yet, the enter-a-code group. Its OK button with no code
+		// typed tips that a code has only letters and digits; a friend's code typed is named in the confirm box, whose OK
+		// sends it (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) and switches to the recommender group with that code.
 		[Fact]
 		public void Recommend_OwnCodeAndAFriendsCodeAccepted()
 		{
@@ -393,7 +399,16 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "Main/Before").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/After").gameObject.activeSelf);
 
-			EntertainMgr.Instance.Send_QueryRecommend("MIKA0202");
+			GameObject ok = Session.Find(screen, "Main/Before/GetBtn").gameObject;
+			Session.Click(ok);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("A code has only letters and digits."), 5f));
+			Assert.True(FrameLoop.Run(() => !Session.TipShown("A code has only letters and digits."), 5f));
+			Session.Type(Session.Find(screen, "Main/Before/Input").gameObject, "MIKA0202");
+			Session.Press(ok);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Is MIKA0202 your friend's code?"), 5f));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_RECOMMEND"));
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_RECOMMEND { 1:\"MIKA0202\" }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/After").gameObject.activeSelf, 10f));
 			Assert.False(Session.Find(screen, "Main/Before").gameObject.activeSelf);
