@@ -15,7 +15,7 @@ public class BusinessCardInfoDetail : MonoBehaviour
 
     private BoxCollider m_touchBtnCollider;
 
-    private string[] m_touchIconsArr;
+    private string[] m_touchIconsArr = { "touchon", "touchoff" };
 
     private float m_lastTouchTime;
 
@@ -50,7 +50,7 @@ public class BusinessCardInfoDetail : MonoBehaviour
     #endregion
 
     //小部件次数
-    private Dictionary<int, int> m_partCountDic;
+    private Dictionary<int, int> m_partCountDic = new Dictionary<int, int>();
 
     private TouchBodyState m_touchState = TouchBodyState.Free;
 

@@ -618,10 +618,17 @@ public class PlayerControl
 	private int StartLoading(DancePlayer player, LoadingPlayerParam pParam)
 	{
 		player.AddLoadingParam(pParam);
-		// Nothing to wait for: finish at once, so the aspect is still rebuilt.
+		// Nothing to wait for: the aspect is still rebuilt, in the next frame as a load's callback comes, so that the
+		// caller holds the player before its aspect event.
 		if (pParam.iTotalLoadCount <= 0 && (null == pParam.listExtAsset || pParam.listExtAsset.Count <= 0))
 		{
-			pParam.CheckAssetLoadDone();
+			MainLoopScript.AddNextFrameCallHandler(delegate(object objParam)
+			{
+				if (player.IsParamInLoading(pParam))
+				{
+					pParam.CheckAssetLoadDone();
+				}
+			}, null, 1);
 		}
 		return pParam.iTotalLoadCount;
 	}

@@ -25,7 +25,7 @@ public class TouchBodyMgr
     /// Index 0 is the drag hand cursor and index 1 is the click hand effect; the load callback
     /// matches assets by these two positions.
     /// </summary>
-    private string[] m_touchCursorArr;
+    private string[] m_touchCursorArr = { "touchhand_particlepkg", "touchclick_particlepkg" };
     /// <summary>
     /// Write-only; a no-op until the drag cursor asset has loaded.
     /// </summary>

@@ -1,0 +1,92 @@
+using Legacy26;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Job 81's touch on the business card's model, answered from data/replies-relations.json and data/replies-card.json.
+	public class CardTests
+	{
+		// The card's touch part on its model, once the model is dressed (PlayerAvatarBodyCtrl gives each of its colliders
+		// a PlayerBodyTouchCtrl when the aspect is loaded).
+		static PlayerBodyTouchCtrl TouchPart(GUIBusinessCard card)
+		{
+			DancePlayer model = Session.Find(card, "Main/Detail/Avatar").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
+			PlayerBodyTouchCtrl part = model == null ? null : model.GetComponentInChildren<PlayerBodyTouchCtrl>();
+			return part != null && part.TouchPlayer == model ? part : null;
+		}
+
+		// The lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card with the player's model, whose
+		// touch animations (touchanimationclick's parts 1 to 3) and then the touch cursors are loaded. The touch button
+		// switches the card to touch mode (the touchable icon). A press held on the model is a drag touch and shows the drag
+		// cursor until it is let go; a touch then fills the bar (newbasecfg's TouchCfg) and, on the own card, plays the win
+		// there without telling the server.
+		[Fact]
+		public void OwnCard_OpensWithTheModel_AndATouchFillsTheBarUnreported()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-card.json") || Session.InLobby(30f));
+			FrameLoop.Run(() => false, 2f);
+			Session.LobbyButton("OnOpenBusinessCardUI");
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));
+			PlayerBodyTouchCtrl part = null;
+			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null, 10f));
+			Assert.Equal(0, part.TouchPlayer.PlayerSex);
+
+			Session.Click(Session.Find(card, "Main/Detail/TouchBtn").gameObject);
+			Assert.True(TouchBodyMgr.GetInstance().isTouchState);
+			Assert.Equal("touchon", Session.Find(card, "Main/Detail/TouchBtn/Icon").GetComponent<UISlicedSprite>().spriteName);
+			UISlider bar = Session.Find(card, "Main/Detail/TouchBtn/Progress").GetComponent<UISlider>();
+			Assert.Equal(0f, bar.sliderValue);
+			FrameLoop.Run(() => false, 0.2f);
+			part.gameObject.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => GameObject.Find("touchhand_particlepkg(Clone)") != null, 1f));
+			part.gameObject.SendMessage("OnPress", false);
+			Assert.Null(GameObject.Find("touchhand_particlepkg(Clone)"));
+			Session.Click(part.gameObject);
+			Assert.Equal(1f, bar.sliderValue);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_TOUCH_FRIEND"));
+			card.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// A friend's card (the close-friend page's card button, after the card query's 2 s send limit) shows her model. A touch before the touch button only turns
+		// her; in touch mode a touch on her model fills the bar and sends CS_TOUCH_FRIEND (her id, no guild, the touched
+		// part, the day's first full bar), and the server's SC_TOUCH_RESULT shows the popularity and friendship gained.
+		[Fact]
+		public void FriendsCard_ATouchIsSentAndTheServersGainShown()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-card.json") || Session.InLobby(30f));
+			Session.Click(Session.FriendButton());
+			GUIFriendMain friends = null;
+			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Assert.True(FrameLoop.Run(() => Session.Find(friends, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
+			FrameLoop.Run(() => false, 2f);
+			Session.Click(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Mika", 10f));
+			PlayerBodyTouchCtrl part = null;
+			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
+			FrameLoop.Run(() => false, 0.2f);
+
+			Session.Click(part.gameObject);
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_TOUCH_FRIEND"));
+
+			Session.Click(Session.Find(card, "Main/Detail/TouchBtn").gameObject);
+			Session.Click(part.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_TOUCH_FRIEND { 1:20002 2:0 3:1 4:1 }"));
+			UILabel popularity = Session.Find(card, "Main/Detail/AddValueMsgGroup/Label1").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => popularity.text == "Popularity +2", 10f));
+			Assert.Equal("Friendship +1", Session.Find(card, "Main/Detail/AddValueMsgGroup/Label2").GetComponent<UILabel>().text);
+			Assert.True(Session.Find(card, "Main/Detail/AddValueMsgGroup").gameObject.activeSelf);
+			card.OnSystemKeyReturn();
+			friends.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+	}
+}
