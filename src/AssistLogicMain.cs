@@ -69,8 +69,9 @@ public class AssistLogicMain : MonoBehaviour
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static void ShowFirstTime( int nHelpId, bool bForce )
 	{
-		// A panel is already open, so the stored flag is neither read nor changed.
-		if( bShowAssist == true)
+		// A panel is already open, so the stored flag is neither read nor changed. A flag left by an
+		// open that gave no panel (thisObj null or destroyed) does not block the next open.
+		if( bShowAssist == true && null != thisObj )
 		{
 			return;
 		}

@@ -49,12 +49,14 @@ public class GUIPcUser : GUIBase
         return true;
     }
 
+    [MonoToScriptFunAttribute("GUIPcUser.OnCloseActivity")]
     private void OnCloseActivity(MonoToScriptBase pMonoParam)
     {
         m_UIData.webPanel.gameObject.SetActive(false);
         DynamicUI.GetInstance().ReturnToRootUI();
     }
 
+    [MonoToScriptFunAttribute("GUIPcUser.OnClickBtnGo")]
     private void OnClickBtnGo(MonoToScriptBase pMonoParam)
     {
         // When the callback system switch is off, the button does nothing and the screen stays

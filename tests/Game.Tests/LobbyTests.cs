@@ -90,18 +90,75 @@ namespace Game.Tests
 		}
 
 		// The questionnaire button opens its web page: newbasecfg's questionnaire address with the character's id and
-		// level filled in (the stand-in web view shows nothing); the page's close button closes it.
+		// level filled in (the stand-in web view shows nothing); the page's close button closes it. The hot-user button
+		// opens the ini's FamousClubURL page with the character's id. The recall button (PCUserBtn) opens the PC-user
+		// screen, whose web panel starts hidden; its go button closes the screen and opens the ini's BackflowURL page.
 		[Fact]
-		public void QuestionnaireButton_OpensItsWebPage()
+		public void WebPageButtons_OpenTheirPages()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			string[] buttons = { TopRight + "BtnGroup/AskWebBtn", TopRight + "BtnGroup/HotUserBtn" };
+			string[] pages = { "http://127.0.0.1:18810/questionnaire.html?char=10001&lv=1", "http://127.0.0.1:18810/hotuser.html?char=10001" };
+			for (int i = 0; i < buttons.Length; i++)
+			{
+				Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+				Session.Press(Lobby(buttons[i]).gameObject);
+				Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+				Assert.Equal(pages[i], WebViewUI_Mgr.GetInstance().currentULR);
+				Session.Click(Session.Find(DynamicUI.GetInstance().WebViewUI, "Title/CloseButton").gameObject);
+				Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+			}
+
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Session.Press(Lobby("GameMainUI/LeftBtnGroup/PCUserBtn").gameObject);
+			GUIBase pcUser = GUIPcUser.GetInstance();
+			Assert.True(FrameLoop.Run(() => pcUser.IsActive(), 10f));
+			Assert.False(Session.Find(pcUser, "Main/webPanel").gameObject.activeSelf);
+			Session.Press(Session.Find(pcUser, "Main/GoBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI) && !pcUser.IsCreate(), 10f));
+			Assert.Equal("http://127.0.0.1:18810/backflow.html?char=10001", WebViewUI_Mgr.GetInstance().currentULR);
+			Session.Click(Session.Find(DynamicUI.GetInstance().WebViewUI, "Title/CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+		}
+
+		// The login's server info turns the plaza (Ground) and guild switches off: the plaza and guild buildings open
+		// nothing and show the not-open box (message 149), which its OK button closes.
+		[Fact]
+		public void SwitchedOffBuildings_ShowTheNotOpenBox()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			string[] buildings = { "GameMainUI/Buildings/GroundRoomList", "GameMainUI/Buildings/Guild" };
+			foreach (string building in buildings)
+			{
+				Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+				Session.Press(Lobby(building).gameObject);
+				GUIMessageBox box = null;
+				Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.IsShow()
+					&& Session.Find(box, "Main/TxtMode/Label").GetComponent<UILabel>().text == "This feature is not open yet.", 10f), building);
+				Session.Click(Session.Find(box, "Main/OKBtn").gameObject);
+				Assert.True(FrameLoop.Run(() => !box.IsShow(), 10f));
+				Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.HotSpringList));
+				Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.GuildMainUI));
+			}
+		}
+
+		// The constellation button (shown by the login's ConstellationSwap switch) opens the star swap: the current sign
+		// and its two neighbours, each asked of the server (CS_REQ_CONSTELLATION_ITEMS); its close goes to the task screen.
+		[Fact]
+		public void ConstellationButton_OpensTheStarSwap()
 		{
 			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
-			Session.Click(Lobby(TopRight + "BtnGroup/AskWebBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
-			Assert.Equal("http://127.0.0.1:18810/questionnaire.html?char=10001&lv=1", WebViewUI_Mgr.GetInstance().currentULR);
-
-			Session.Click(Session.Find(DynamicUI.GetInstance().WebViewUI, "Title/CloseButton").gameObject);
-			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+			int asked = Session.ServerLogCount("recv CS_REQ_CONSTELLATION_ITEMS");
+			Session.Press(Lobby(TopRight + "BtnGroup/ConstellationBtn").gameObject);
+			GUIConstellationSwap screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ConstellationSwapUI) != null && screen.IsActive(), 10f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_CONSTELLATION_ITEMS") == asked + 3, 10f));
+			Transform grid = Session.Find(screen, "Main/StarInfo/Grid");
+			Assert.True(FrameLoop.Run(() => grid.childCount == 3, 10f));
+			Session.Press(Session.Find(screen, "Main/Button").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TaskUI != null && DynamicUI.GetInstance().TaskUI.IsActive(), 10f));
+			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
 		// The lobby's start asks for the puzzles too; a puzzle whose pieces are all in the bag puts the red dot on the
