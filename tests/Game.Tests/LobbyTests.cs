@@ -143,19 +143,23 @@ namespace Game.Tests
 		}
 
 		// The constellation button (shown by the login's ConstellationSwap switch) opens the star swap: the current sign
-		// and its two neighbours, each asked of the server (CS_REQ_CONSTELLATION_ITEMS); its close goes to the task screen.
+		// and its two neighbours; its close goes to the task screen.
 		[Fact]
 		public void ConstellationButton_OpensTheStarSwap()
 		{
 			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
-			int asked = Session.ServerLogCount("recv CS_REQ_CONSTELLATION_ITEMS");
 			Session.Press(Lobby(TopRight + "BtnGroup/ConstellationBtn").gameObject);
 			GUIConstellationSwap screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ConstellationSwapUI) != null && screen.IsActive(), 10f));
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_CONSTELLATION_ITEMS") == asked + 3, 10f));
 			Transform grid = Session.Find(screen, "Main/StarInfo/Grid");
 			Assert.True(FrameLoop.Run(() => grid.childCount == 3, 10f));
+			List<string> signs = new List<string>();
+			foreach (Transform sign in grid)
+			{
+				signs.Add(sign.name);
+			}
+			Assert.Equal(new List<string> { "StarGroup7", "StarGroup8", "StarGroup9" }, signs);
 			Session.Press(Session.Find(screen, "Main/Button").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TaskUI != null && DynamicUI.GetInstance().TaskUI.IsActive(), 10f));
 			DynamicUI.GetInstance().ReturnToRootUI();
