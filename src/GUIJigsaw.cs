@@ -328,6 +328,7 @@ public class GUIJigsaw : GUIBase
     }
 
 
+    [MonoToScriptFunAttribute("GUIJigsaw.OnClickMainJigsaw")]
     void OnClickMainJigsaw(MonoToScriptBase pMonoParam)
     {
         if (null == pMonoParam)
@@ -343,6 +344,7 @@ public class GUIJigsaw : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIJigsaw.OnClickExchangeBtn")]
     void OnClickExchangeBtn(MonoToScriptBase pMonoParam)
     {
         // -1 means no puzzle has been chosen yet, so no request is sent.
@@ -376,6 +378,7 @@ public class GUIJigsaw : GUIBase
     }
 
     //-----------------------木块详情------------------------
+    [MonoToScriptFunAttribute("GUIJigsaw.OnClickJigsawPiece")]
     void OnClickJigsawPiece(MonoToScriptBase pMonoParam)
     {
         if (null == pMonoParam)

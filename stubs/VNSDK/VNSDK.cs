@@ -1,8 +1,8 @@
 // Plain stand-in of the VN channel's sign-in SDK (a Java plug-in on the device, reached through AndroidJavaClass):
 // its login signs in a local guest at once and answers OnVNLoginSuccessCallback to the scene, as the SDK does
 // through UnitySendMessage (the VNCallback that PlatformControl adds receives it). A share (Facebook or Zalo feed)
-// only waits for its user: nothing answers it until a test finishes it as the user would (UserFinishesShare).
-// Its other calls do nothing.
+// only waits for its user: nothing answers it until a test finishes it as the user would (UserFinishesShare). A
+// pay (the store's purchase) is only kept: the stand-in store never pays it. Its other calls do nothing.
 using UnityEngine;
 
 namespace com.zenvalor.brivorix.unisdk4UnityPlugin
@@ -26,6 +26,14 @@ namespace com.zenvalor.brivorix.unisdk4UnityPlugin
 		public static void vnZLShareFeed(string share)
 		{
 			PendingShare = share;
+		}
+
+		// The last pay handed over (the order's JSON), which nothing ever pays.
+		public static string PendingPay;
+
+		public static void vnPay(string pay)
+		{
+			PendingPay = pay;
 		}
 
 		// The user ends the waiting share: posted (onShareSuccess) or cancelled (onShareFail), as the SDK answers.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using com.zenvalor.brivorix.unisdk4UnityPlugin;
 using UnityEngine;
 using Xunit;
 
@@ -108,7 +109,9 @@ namespace Game.Tests
 		// puzzles are listed by name (the first row from the first template, the second from the odd rows' one) and
 		// the first one's end (server milliseconds) is counted down in days, hours and minutes from the server's
 		// time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
-		// lists the server's prize.
+		// lists the server's prize. A click on the second puzzle's row chooses it: its own end (two days sooner) is
+		// counted down, the view lists its two prizes, and the exchange asks for its reward (CS_GET_PUZZLE_REWARD),
+		// whose prize the reward list shows.
 		[Fact]
 		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
 		{
@@ -131,6 +134,23 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_00") != null, 10f));
 			Assert.True(screen.Find("Main/Award").gameObject.activeSelf);
 			Assert.Null(screen.Find("Main/Award/Grid/AwardPanelItem_01"));
+
+			Session.Click(screen.Find("Main/Left/Grid/Index001").gameObject);
+			Assert.True(FrameLoop.Run(() => time.text.StartsWith("3650d 5h "), 5f));
+			Session.Press(screen.Find("Main/ViewBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_PUZZLE_REWARD_INFO { 1:4 }"));
+			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_01") != null, 10f));
+			Func<string, string> prize = item => screen.Find("Main/Award/Grid/" + item + "/Name").GetComponent<UILabel>().text + " " + screen.Find("Main/Award/Grid/" + item + "/Count").GetComponent<UILabel>().text;
+			Assert.Equal(new[] { "Rose x1", "Chocolate x2" }, new[] { prize("AwardPanelItem_00"), prize("AwardPanelItem_01") });
+			Session.Click(screen.Find("Main/ExchangeBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_PUZZLE_REWARD { 1:4 }"));
+			GUIBase rewards = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(rewards = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ItemReward), "Main/List/Grid") != null
+				&& Session.Find(rewards, "Main/List/Grid").childCount == 1 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
+			Transform reward = Session.Find(rewards, "Main/List/Grid").GetChild(0);
+			Assert.Equal("Teddy bear x1", reward.Find("Name").GetComponent<UILabel>().text + " " + reward.Find("Count").GetComponent<UILabel>().text);
+			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
+			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
 			Session.Click(screen.Find("Main/CloseBtn").gameObject);
 		}
 
@@ -225,14 +245,21 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 42: with top-up open, the lobby's top-up button opens the screen; its top-up tab lists the server's
-		// products (SC_APP_PURCHASE_INFOS at login: name, price, diamonds) and shows the player's VIP level (3); a
-		// product's buy asks the server for an order (CS_GENERATE_ORDER) and hands it to the pay SDK, which never
-		// pays: the record tab lists the order as still purchasing and nothing asks the server to grant it.
+		// Job 42: the user of this VN build signs in with the SDK's start button (the channel login, whose
+		// SC_USER_INFO data/replies-recharge.json answers with top-up open); the lobby's top-up button opens the
+		// screen; its top-up tab lists the server's products (SC_APP_PURCHASE_INFOS at login: name, price, diamonds)
+		// and shows the player's VIP level (3); a product's buy asks the server for an order (CS_GENERATE_ORDER) and
+		// hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's user), which never pays: the record
+		// tab lists the order as still purchasing and nothing asks the server to grant it.
 		[Fact]
 		public void Recharge_ListsTheServersProductsAndLeavesTheOrderUnpaid()
 		{
-			Assert.True(Session.ToLobby("data/replies-draws.json", "data/replies-recharge.json") || Session.InLobby(30f));
+			Session.Server("data/replies-login.json", "data/replies-draws.json", "data/replies-recharge.json");
+			Assert.True(Session.ToLoginScreen());
+			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_START);
+			Session.Click(DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/Start/StartButton").gameObject);
+			Assert.True(Session.SelectServer() && Session.InLobby(30f));
+			VNSDK.PendingPay = null;
 			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRechargeBtn", null);
 			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Recharge") != null, 10f));
@@ -254,6 +281,8 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_GENERATE_ORDER { 1:2"));
 			Assert.True(FrameLoop.Run(() => RechargeSystem.Instance.ReadTransactionInfo().DicInfo.Exists(order => order.TransactionIdentfier == "ORD20261213000042"), 10f));
+			Assert.Contains("\"appTransID\":\"ORD20261213000042\"", VNSDK.PendingPay);
+			Assert.Contains("\"userID\":\"10001\"", VNSDK.PendingPay);
 			Session.Click(Session.Find(screen, "Main/Tabs/Record").gameObject);
 			Transform record = Session.Find(screen, "Main/Record/Grid");
 			Assert.True(FrameLoop.Run(() => record.childCount > 0, 5f));
