@@ -334,8 +334,9 @@ namespace Game.Tests
 		// Job 28: the lobby's training button (GUIGameMain.OnClickTraining) opens the training screen, whose info request
 		// fills the star level, the day's trainings and the server's three jobs' levels, limits (the next star level's),
 		// costs and experience. The singer at its limit is refused with a tip and nothing is sent; a dancer training takes
-		// the result's level and star level; a model training spends the last one, so the buy button shows, and its box's
-		// OK buys trainings. Opened again, the screen's request carries the server's version.
+		// the result's level and star level, and once the star level's animation ends every job's limit is the new next
+		// star level's (3); a model training spends the last one, so the buy button shows, and its box's OK buys
+		// trainings. Opened again, the screen's request carries the server's version.
 		[Fact]
 		public void Training_TrainsAJobAndBuysATraining()
 		{
@@ -359,6 +360,9 @@ namespace Game.Tests
 			Assert.Equal("40.0%", Text(screen, "Main/Dancer/Exp"));
 			Assert.Equal("2", Text(screen, "Main/StarLight/Level"));
 			Assert.Equal(2, PlayerControl.GetInstance().ControlPlayer.GetStarLightLevel());
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Singer/Limit") == "5/10", 5f));
+			Assert.Equal("4/10", Text(screen, "Main/Dancer/Limit"));
+			Assert.Equal("1/10", Text(screen, "Main/Model/Limit"));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_REQ_START_TRAIN { 1:0 }"));
 
 			Session.Click(Session.Find(screen, "Main/Model/TrainBtn").gameObject);
