@@ -38,9 +38,11 @@ namespace Game.Tests
 		}
 
 		// Job 48 (lottery): the task screen's lottery button asks for the open signs and the key's price; the sign
-		// panel keeps the server's three open signs and turns to its current one (8), the key count and price show.
-		// Three draws with one key cost (3 − 1) × 20 diamonds of the 70: the box asks, its OK starts the wheel, whose
-		// auto-stop time (1 s) sends the draw, and the server's three prizes are listed. The server's charge leaves 30
+		// panel keeps the server's three open signs and turns to its current one (8), the key count and price show,
+		// and the player's model (at the public screen's anchor for the player's sex) previews the prize on show
+		// (awardshow group 1 of lottery 40001: the Red Dress, named and worn). Three draws with one key cost (3 − 1) ×
+		// 20 diamonds of the 70: the box asks, its OK starts the wheel, whose auto-stop time (1 s) sends the draw, and
+		// the server's three prizes are listed with their terms (0: one day, 2: a week). The server's charge leaves 30
 		// diamonds, so the next three draws ((3 − 1) × 20 = 40) are refused with the tip and not sent.
 		[Fact]
 		public void Lottery_ShowsTheOpenSignsDrawsThreePrizesAndRefusesWithoutTheDiamonds()
@@ -56,6 +58,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => ConstellationLotteryLogicMain.Instance.CurrentConstellation == IxbeLix.Constellation.SAGITTARIUS, 5f));
 			Assert.Equal("1", Session.Find(screen, "Main/Leave/Number").GetComponent<UILabel>().text);
 			Assert.Equal("Key: 20 diamonds", Session.Find(screen, "Main/PayLabel").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/NameLabel").GetComponent<UILabel>().text == "Red Dress", 5f));
+			ControlPlayer model = PlayerControl.GetInstance().ControlPlayer;
+			Assert.Equal(10002, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(10002).ePart).nAvatarID);
 
 			Session.Click(Session.Find(screen, "Main/Checkbox").gameObject);
 			GameObject roll = Session.Find(screen, "Main/OpenButton").gameObject;
@@ -73,6 +78,7 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "Main/StarAward").gameObject.activeSelf);
 			Assert.Equal(new[] { "Rose", "Chocolate", "Red Dress" }, Labels(prizes, "NewName"));
 			Assert.Equal(new[] { "X 1", "X 2", "X 1" }, Labels(prizes, "CountLabel"));
+			Assert.Equal(new[] { "1 day", "1 day", "7 days" }, Labels(prizes, "TimeLabel"));
 			Assert.True(FrameLoop.Run(() => Bag.Instance.Diamond == 30, 5f));
 
 			Session.Press(roll);

@@ -323,7 +323,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(bag = DynamicUI.GetInstance().AwardBagMainUI, "ItemPanel/Grid") != null
 				&& Session.Find(bag, "ItemPanel/Grid").childCount == 3, 10f));
 			Transform grid = Session.Find(bag, "ItemPanel/Grid");
-			Assert.Equal(new[] { "500gold", "Star HatX1\nPermanent", "Moon WingsX1\nPermanent" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
+			Assert.Equal(new[] { "500gold", "Star HatX1\n1 day", "Moon WingsX1\n1 day" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
 			int hats = Bag.Instance.GetAvatarCount(10011), wings = Bag.Instance.GetAvatarCount(10012);
 			Session.Click(Session.Find(bag, "ReceiveButton").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_GM_PRIZE { 1:1 2:3 3:0 }"));
