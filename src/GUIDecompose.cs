@@ -317,6 +317,7 @@ public class GUIDecompose : GUIBase
     /// 关闭UI
     /// </summary>
     /// <param name="param"></param>
+    [MonoToScriptFunAttribute("GUIDecompose.OnCloseBtnClick")]
     private void OnCloseBtnClick(MonoToScriptBase param)
     {
         DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.DecomposeUI);
@@ -326,6 +327,7 @@ public class GUIDecompose : GUIBase
     /// 确认分解
     /// </summary>
     /// <param name="param"></param>
+    [MonoToScriptFunAttribute("GUIDecompose.OnSureBtnClick")]
     private void OnSureBtnClick(MonoToScriptBase param)
     {
         // Sends the decompose request; the item sent is whatever the manager holds as current.

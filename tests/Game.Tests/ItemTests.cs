@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using IxbeLix;
@@ -282,15 +283,30 @@ namespace Game.Tests
 			return row.Find(path).GetComponent<UILabel>().text;
 		}
 
-		// Job 40: using a gift box from the bag asks what the box holds; the server's prizes are listed numbered on from
-		// the number prizes into the items, and the box screen's use button uses that very bag item; the server's
-		// prizes for it are shown on the reward list (GUIRewardListPanel), lightest first.
+		// The lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth) opens the wardrobe; the first page's cell that
+		// shows the named item.
+		static Transform WardrobeCell(string name)
+		{
+			const string page = "Main/ItemSlot/Pannel/Grid/SmallPage0000/Grid";
+			Session.LobbyButton("OnChangeCloth");
+			Transform cell = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, page) != null
+				&& (cell = Session.Shown(DynamicUI.GetInstance().WardrobeNewMainUI, page).Find(c => Label(c, "Name") == name)) != null, 10f));
+			return cell;
+		}
+
+		// Job 40: the gift box's cell in the wardrobe, chosen, shows its use button, whose use asks what the box holds;
+		// the server's prizes are listed numbered on from the number prizes into the items, and the box screen's use
+		// button uses that very bag item; the server's prizes for it are shown on the reward list (GUIRewardListPanel),
+		// lightest first: the gold (money type 0, newbasecfg's gold item) and the two items.
 		[Fact]
 		public void GiftBox_ShowsTheBoxsPrizesAndOpensIt()
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json"));
 			int used = Session.ServerLogCount("recv CS_USE_ITEM");
-			Bag.Instance.UseItem(802, 1);
+			Transform box = WardrobeCell("Gift box");
+			Session.Press(box.Find("Back").gameObject);
+			Session.Press(box.Find("UseItem").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_LOOK_TREA_BOX { 1:70002 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().GiftBoxUI, "MainUI/UseButton") != null, 10f));
 			List<CourseAwardItem> awards = GiftBoxMgr.Instance.GetGiftBoxAward();
@@ -304,11 +320,13 @@ namespace Game.Tests
 			// The server's prizes are listed one by one on the reward list, whose button closes it.
 			GUIBase rewards = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(rewards = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ItemReward), "Main/List/Grid") != null
-				&& Session.Find(rewards, "Main/List/Grid").childCount == 2 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
+				&& Session.Find(rewards, "Main/List/Grid").childCount == 3 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
 			Transform list = Session.Find(rewards, "Main/List/Grid");
-			Assert.Equal(new[] { "Star shard x2", "Rose x1" }, Enumerable.Range(0, 2).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
+			Assert.Equal(new[] { "Gold x100", "Star shard x2", "Rose x1" }, Enumerable.Range(0, 3).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
 			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
 			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, "PlayerInfo/Btn/ReturnBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 40: a GM prize waiting on the server (its SC_USER_PRIZE_INFOS, answered here to the lobby's activity icon
@@ -330,27 +348,37 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !bag.IsCreate() && Bag.Instance.GetAvatarCount(10011) == hats + 1 && Bag.Instance.GetAvatarCount(10012) == wings + 1, 10f));
 		}
 
-		// Job 38: from the wardrobe, the decompose button on a bag item opens the decompose screen, which asks what the
-		// item returns; decomposing sends that one instance, and the server's returned materials are shown as the award
-		// while the item leaves the bag.
+		// Job 38: in the wardrobe, the decompose button's handler (WardrobeBtnEvent.OnDecomposeBtnClick; the wardrobe
+		// stand-in has no such button) with no cell chosen only tips; on the chosen hat it opens the decompose screen,
+		// which asks what the item returns; its confirm button sends that one instance, and the server's returned
+		// materials are shown as the award while the item leaves the bag.
 		[Fact]
 		public void Decompose_BreaksAnItemIntoTheServersMaterials()
 		{
-			Assert.True(Session.ToLobby("data/replies-items.json"));
-			Wardrobe.Instance.open();
-			WardrobeItemData hat = null;
-			Assert.True(FrameLoop.Run(() => Wardrobe.Instance.WardrobeItemList != null
-				&& (hat = Wardrobe.Instance.WardrobeItemList.Find(cell => cell != null && cell.BagItem != null && cell.BagItem.ID == 803)) != null, 10f));
-			Wardrobe.Instance.ClickSlot(hat);
-			DeComposeMgr.GetInstance().DecomposeItem(Wardrobe.Instance.SelectItem);
+			// A new login: the wardrobe keeps its chosen cell while the game runs.
+			Assert.True(Session.ToLobby("data/replies-items.json") && Session.ToLoginScreen() && Session.LogIn());
+			Transform hat = WardrobeCell("Old hat");
+			Action decompose = () =>
+			{
+				GameObject button = new GameObject("DecomposeBtn");
+				button.AddComponent<WardrobeBtnEvent>();
+				button.SendMessage("OnDecomposeBtnClick");
+				UnityEngine.Object.Destroy(button);
+			};
+			int asked = Session.ServerLogCount("recv CS_GET_DECOMPOSE_ITEMS");
+			decompose();
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Choose an item first."), 5f));
+			Session.Press(hat.Find("Back").gameObject);
+			decompose();
 			Assert.True(Session.ServerLogged("recv CS_GET_DECOMPOSE_ITEMS { 1:[70003] }"));
-			Assert.Same(hat, DeComposeMgr.GetInstance().GetCurrentWardrobeItemData());
+			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_GET_DECOMPOSE_ITEMS"));
+			Assert.Equal(803, DeComposeMgr.GetInstance().GetCurrentWardrobeItemData().BagItem.ID);
 			// The server's fixed and random materials are listed in the screen's two grids.
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase<GUIDecompose>(GUIDefines.UI_ASSET_ID.DecomposeUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Fix/Grid") != null && Session.Find(screen, "Main/Fix/Grid").childCount == 1, 10f));
 			Assert.Equal(1, Session.Find(screen, "Main/Random/Grid").childCount);
 
-			DeComposeMgr.GetInstance().Send_CSDecomposeItems();
+			Session.Click(Session.Find(screen, "Main/SureBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DECOMPOSE_ITEMS { 1:[{ 1:803 2:1 }] }"));
 			Assert.True(FrameLoop.Run(() => Bag.Instance.GetPropItem(803) == null, 10f));
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.DecomposeUI), 10f));
@@ -359,6 +387,8 @@ namespace Game.Tests
 			CourseAwardItem award = Assert.Single(shown);
 			Assert.Equal(70001, award.itemId);
 			Assert.Equal(2, award.count);
+			Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, "PlayerInfo/Btn/ReturnBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 39: the lobby's badge button (MainUIButtonEvent.OnClickBadgeBtn) opens the badge screen, which asks for the
