@@ -87,10 +87,13 @@ namespace Game.Tests
 
 		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
 		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
-		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE) and the server's player
-		// guild info and guild info show the new guild on the detail board, the player its leader. The sign button
-		// opens the sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
-		// and counts the day, and the sign button goes.
+		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE): the player's 120 bound
+		// diamonds cover the cost (newbasecfg's CreatGuildFunction, func 3002: 100), and the server's player guild info
+		// and guild info show the new guild on the detail board, the player its leader. The sign button opens the
+		// sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes
+		// signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done and counts the day, and the sign
+		// button goes. Out of the guild again, the 20 diamonds the server left after the create don't cover a second
+		// one: its yes only tips.
 		[Fact]
 		public void Guild_CreateAndSignIn_FromTheGuildScreen()
 		{
@@ -134,6 +137,19 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !sign.activeSelf, 5f));
 			Assert.True(guild.IsSigned());
 			Assert.Equal(1, guild.SignDay);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			guild.Send_CSQuitGuildMsg();
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/CreateBtn").gameObject);
+			Session.Type(Session.Find(screen, "MainUI/CreateGroup/InputName/Input").gameObject, "Starlight");
+			Session.Click(Session.Find(screen, "MainUI/CreateGroup/OkBtn").gameObject);
+			Assert.True(Session.TipShown("Not enough diamonds to create a guild."));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_GUILD_CREATE "));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
