@@ -316,10 +316,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
 		}
 			// Job 73: the lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
-		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices are its rows, newest
-		// first, their texts from the message table with the senders' names, and shown counts as read. The friend
-		// request's add button sends the request (CS_ADD_FRIEND) and hides; answering it removes its notice here and
-		// on the server (CS_DELETE_NOTIFICATION).
+		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's three notices (a present and two
+		// friend requests) are its rows, newest first, their texts from the message table with the senders' names,
+		// and shown counts as read. Mika's request's add button sends the request (CS_ADD_FRIEND) and hides; answering
+		// it removes its notice here and on the server (CS_DELETE_NOTIFICATION).
 		[Fact]
 		public void Notices_ScreenListsTheFeedAndAnsweredRequestsGo()
 		{
@@ -343,13 +343,14 @@ namespace Game.Tests
 						rows.Add(row);
 					}
 				}
-				return rows.Count == 2;
+				return rows.Count == 3;
 			}, 5f));
 			Assert.Equal("Toru sent you a present.", rows[0].Find("Info").GetComponent<UILabel>().text);
-			Assert.Equal("Mika wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Yuki wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Mika wants to be your friend.", rows[2].Find("Info").GetComponent<UILabel>().text);
 			Assert.True(notices.NoticeList.TrueForAll(n => n.read));
 
-			GameObject add = rows[1].Find("CommonBtn").gameObject;
+			GameObject add = rows[2].Find("CommonBtn").gameObject;
 			Assert.True(add.activeSelf);
 			Session.Click(add);
 			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20002 "));
@@ -358,8 +359,7 @@ namespace Game.Tests
 			notices.DeleteDynamic(20002, NotificationType.ADD_FRIEND);
 
 			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
-			Assert.Single(notices.NoticeList);
-			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+			Assert.Equal(new[] { 7002L, 7003L }, notices.NoticeList.ConvertAll(n => n.NotificationId));
 			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.NoticeUI);
 		}
 
