@@ -12,8 +12,8 @@ namespace Game.Tests
 	{
 		// Job 74: the lobby's ranking button (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
 		// popularity board opens the single-player board, which asks for the cheers done today
-		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's two players
-		// fill the first and second places with their rank and score (rankingtitle's record text). The second
+		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's three players
+		// fill the first three places with their rank and score (rankingtitle's record text). The second
 		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
 		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes.
 		[Fact]
@@ -33,10 +33,14 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 "));
 			Transform first = Session.Find(board, "Main/ShowArea/NormalPhotoShow/First");
 			Transform second = Session.Find(board, "Main/ShowArea/NormalPhotoShow/Second");
-			Assert.True(FrameLoop.Run(() => second.Find("Score").GetComponent<UILabel>().text != "", 5f));
+			Transform third = Session.Find(board, "Main/ShowArea/NormalPhotoShow/Third");
+			Assert.True(FrameLoop.Run(() => third.Find("Score").GetComponent<UILabel>().text != "", 5f));
 			Assert.Equal("1200 pts", first.Find("Score").GetComponent<UILabel>().text);
 			Assert.Equal("1", first.Find("Rank").GetComponent<UILabel>().text);
+			Assert.Equal("800 pts", second.Find("Score").GetComponent<UILabel>().text);
 			Assert.Equal("2", second.Find("Rank").GetComponent<UILabel>().text);
+			Assert.Equal("500 pts", third.Find("Score").GetComponent<UILabel>().text);
+			Assert.Equal("3", third.Find("Rank").GetComponent<UILabel>().text);
 			Assert.Equal(7, rankings.myRanking);
 			int left = rankings.GetWorshipRemainingTimes();
 			Assert.True(left > 0);
