@@ -190,12 +190,12 @@ public static class NGUITools
 		return list.ToArray();
 	}
 
-	/// <summary>Empties a label and hides it.</summary>
+	/// <summary>Empties a label, which then shows nothing until it is given text again (its callers, the ranking
+	/// summaries' resets, fill the same labels later and never switch them back on).</summary>
 	public static void ClearAndDeactiveLabel(UILabel label)
 	{
 		if (label == null) return;
 		label.text = string.Empty;
-		label.gameObject.SetActive(false);
 	}
 
 	/// <summary>Switches the UIButtonMessage components on go and below it on or off (found by type name, so that

@@ -13,7 +13,7 @@ namespace Game.Tests
 		// Job 74: the lobby's ranking button (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
 		// popularity board opens the single-player board, which asks for the cheers done today
 		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's three players
-		// fill the first three places with their rank and score (rankingtitle's record text). The second
+		// fill the first three places, their rank and score (rankingtitle's record text) shown. The second
 		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
 		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes.
 		[Fact]
@@ -41,6 +41,10 @@ namespace Game.Tests
 			Assert.Equal("2", second.Find("Rank").GetComponent<UILabel>().text);
 			Assert.Equal("500 pts", third.Find("Score").GetComponent<UILabel>().text);
 			Assert.Equal("3", third.Find("Rank").GetComponent<UILabel>().text);
+			foreach (Transform place in new[] { first, second, third })
+			{
+				Assert.True(place.Find("Score").gameObject.activeInHierarchy && place.Find("Rank").gameObject.activeInHierarchy);
+			}
 			Assert.Equal(7, rankings.myRanking);
 			int left = rankings.GetWorshipRemainingTimes();
 			Assert.True(left > 0);
