@@ -98,8 +98,9 @@ namespace Game.Tests
 			wishes.CloseWishingUI();
 		}
 
-		// Job 72's rule: fulfilling another player's wish opens its screen with the wish's total per currency
-		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1) and, once the player's appearance arrives (as the player's
+		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
+		// Price) and the wish's total per currency (Σ Price × Count: currency 1, diamonds, 12×3 + 7×2; currency 2, tickets,
+		// 60×2; SimpleMallItem's currency is a Thrift byte) and, once the player's appearance arrives (as the player's
 		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; CS_OVER_WISH fulfils it and moves it to the
 		// realized list.
 		[Fact]
@@ -115,8 +116,9 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WISH { 1:20002 2:0 3:0 4:300 }"));
 			GUIAchieveWishing screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().AchieveWishingUI) != null && screen.IsActive(), 10f));
-			Assert.Equal("80", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
-			Assert.Equal("100", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "36", "14", "120" }, Session.Shown(screen, "Main/WishArea/WishList/Grid").Select(row => row.Find("Price/Label").GetComponent<UILabel>().text));
+			Assert.Equal("50", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
+			Assert.Equal("120", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
 			Assert.Equal("0", Session.Find(screen, "Main/Bottom/MoneyArea/Charm/Label").GetComponent<UILabel>().text);
 			UILabel name = Session.Find(screen, "Main/Top/Info/Name").GetComponent<UILabel>();
 			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(20002, BusinessCardQueryType.BusinessCard);
