@@ -346,8 +346,8 @@ namespace Game.Tests
 
 		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for each
 		// opensystemguide row, open from its level (the player is level 1: step 1 open, step 2 at 10 locked); the first
-		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and two prizes are shown with the
-		// claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim sends nothing.
+		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three currency prizes (bound
+		// diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are shown with the claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim sends nothing.
 		[Fact]
 		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
 		{
@@ -365,8 +365,8 @@ namespace Game.Tests
 			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
 			Assert.Equal("Opens at level 10", steps[1].Find("Lock/Label").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 2, 10f));
-			Assert.Equal(new[] { "x100", "x50" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 3, 10f));
+			Assert.Equal(new[] { "x100", "x50", "x300" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
 			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
 			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
 			Assert.True(claim.activeSelf);
