@@ -21,7 +21,7 @@ namespace Game.Tests
 
 		// Job 70: with the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
 		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
-		// size 9): two rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
+		// size 9): three rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
 		// title, sender, body and the coins attachment. The other row clicked shows its details; the
 		// first clicked again is drawn from the kept details without a request. The attachment claimed
 		// (CS_GET_REWARD_BY_MAIL) marks it taken, and the taken mails are saved to the local file the next start reads.
@@ -41,8 +41,8 @@ namespace Game.Tests
 			UILabel title = Session.Find(screen, "MainUI/Right/Top/Style").GetComponent<UILabel>();
 			UILabel from = Session.Find(screen, "MainUI/Right/Info1/Label").GetComponent<UILabel>();
 			UILabel body = Session.Find(screen, "MainUI/Right/Info2/Label").GetComponent<UILabel>();
-			Assert.True(FrameLoop.Run(() => count.text == "2" && MailRows(screen).Count == 2 && title.text == "Welcome", 10f));
-			Assert.Equal(new long[] { 502, 501 }, MailRows(screen).Select(row => row.MailID));
+			Assert.True(FrameLoop.Run(() => count.text == "3" && MailRows(screen).Count == 3 && title.text == "Welcome", 10f));
+			Assert.Equal(new long[] { 502, 501, 500 }, MailRows(screen).Select(row => row.MailID));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 			Assert.Equal("From: System", from.text);
 			Assert.Equal("Coins inside", body.text);
