@@ -140,9 +140,11 @@ namespace Game.Tests
 		}
 
 		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
-		// friend screen; its close-friend page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler
-		// calls it) shows the close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a
-		// row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and words. A
+		// friend screen on its friends page: a row for each of the three two-way friends of the login's friend list with its
+		// intimacy, online first, then by intimacy (Yuki's 8 last). Its close-friend page (FriendLogicMain.ShowPage, the
+		// first commit's only page switch: no tab handler calls it) shows the close-friend panel, which asks for the
+		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
+		// intimacy), intimacy to the next level, nicknames and words. A
 		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends nothing, and a
 		// friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from the cache. The own
 		// words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the limit (newbasecfg's
@@ -158,6 +160,9 @@ namespace Game.Tests
 			Session.Click(Session.FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			const string friends = "MainUI/FriendPanel/FriendsInfo/Offset";
+			Assert.True(FrameLoop.Run(() => Rows(screen, friends).Count == 3, 10f));
+			Assert.Equal(new[] { "Mika 30", "Toru 15", "Yuki 8" }, Rows(screen, friends).Select(row => row.Find("Player/Name").GetComponent<UILabel>().text + " " + row.Find("FriendValue/Value").GetComponent<UILabel>().text));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
 
 			const string grid = "MainUI/CloseFriendPanel/Main/List";
