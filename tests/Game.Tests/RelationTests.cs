@@ -349,10 +349,12 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for each
-		// opensystemguide row, open from its level (the player is level 1: step 1 open, step 2 at 10 locked); the first
-		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three currency prizes (bound
-		// diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are shown with the claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim sends nothing.
+		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
+		// each opensystemguide row, open from its level (the player is level 1: step 1 open, steps 2 and 3 at 10 and 20
+		// locked); the first step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three
+		// currency prizes (bound diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are
+		// shown with the claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim
+		// sends nothing.
 		[Fact]
 		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
 		{
@@ -365,10 +367,11 @@ namespace Game.Tests
 			GUIStarPlan screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			List<Transform> steps = Session.Shown(screen, "Main/PlanGrid");
-			Assert.Equal(2, steps.Count);
+			Assert.Equal(3, steps.Count);
 			Assert.False(steps[0].Find("Lock").gameObject.activeSelf);
 			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
 			Assert.Equal("Opens at level 10", steps[1].Find("Lock/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Opens at level 20", steps[2].Find("Lock/Label").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 3, 10f));
 			Assert.Equal(new[] { "x100", "x50", "x300" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
@@ -378,7 +381,7 @@ namespace Game.Tests
 
 			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/PlanGrid").Count == 2 && Session.Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/PlanGrid").Count == 3 && Session.Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(Session.TipShown("The super-star prize is yours."));
 			Assert.False(plan.mNewInfo());
 			Session.Click(claim);
