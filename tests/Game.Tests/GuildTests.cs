@@ -12,8 +12,8 @@ namespace Game.Tests
 	{
 		// Job 74: the lobby's ranking button (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
 		// popularity board opens the single-player board, which asks for the cheers done today
-		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's two players
-		// fill the first and second places with their rank and score (rankingtitle's record text). The second
+		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's three players
+		// fill the first three places, their rank and score (rankingtitle's record text) shown. The second
 		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
 		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes.
 		[Fact]
@@ -33,10 +33,18 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:2 2:0 "));
 			Transform first = Session.Find(board, "Main/ShowArea/NormalPhotoShow/First");
 			Transform second = Session.Find(board, "Main/ShowArea/NormalPhotoShow/Second");
-			Assert.True(FrameLoop.Run(() => second.Find("Score").GetComponent<UILabel>().text != "", 5f));
+			Transform third = Session.Find(board, "Main/ShowArea/NormalPhotoShow/Third");
+			Assert.True(FrameLoop.Run(() => third.Find("Score").GetComponent<UILabel>().text != "", 5f));
 			Assert.Equal("1200 pts", first.Find("Score").GetComponent<UILabel>().text);
 			Assert.Equal("1", first.Find("Rank").GetComponent<UILabel>().text);
+			Assert.Equal("800 pts", second.Find("Score").GetComponent<UILabel>().text);
 			Assert.Equal("2", second.Find("Rank").GetComponent<UILabel>().text);
+			Assert.Equal("500 pts", third.Find("Score").GetComponent<UILabel>().text);
+			Assert.Equal("3", third.Find("Rank").GetComponent<UILabel>().text);
+			foreach (Transform place in new[] { first, second, third })
+			{
+				Assert.True(place.Find("Score").gameObject.activeInHierarchy && place.Find("Rank").gameObject.activeInHierarchy);
+			}
 			Assert.Equal(7, rankings.myRanking);
 			int left = rankings.GetWorshipRemainingTimes();
 			Assert.True(left > 0);
@@ -87,10 +95,13 @@ namespace Game.Tests
 
 		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
 		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
-		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE) and the server's player
-		// guild info and guild info show the new guild on the detail board, the player its leader. The sign button
-		// opens the sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
-		// and counts the day, and the sign button goes.
+		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE): the player's 120 bound
+		// diamonds cover the cost (newbasecfg's CreatGuildFunction, func 3002: 100), and the server's player guild info
+		// and guild info show the new guild on the detail board, the player its leader. The sign button opens the
+		// sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes
+		// signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done and counts the day, and the sign
+		// button goes. Out of the guild again, the 20 diamonds the server left after the create don't cover a second
+		// one: its yes only tips.
 		[Fact]
 		public void Guild_CreateAndSignIn_FromTheGuildScreen()
 		{
@@ -134,6 +145,19 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !sign.activeSelf, 5f));
 			Assert.True(guild.IsSigned());
 			Assert.Equal(1, guild.SignDay);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			guild.Send_CSQuitGuildMsg();
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/CreateBtn").gameObject);
+			Session.Type(Session.Find(screen, "MainUI/CreateGroup/InputName/Input").gameObject, "Starlight");
+			Session.Click(Session.Find(screen, "MainUI/CreateGroup/OkBtn").gameObject);
+			Assert.True(Session.TipShown("Not enough diamonds to create a guild."));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_GUILD_CREATE "));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
@@ -300,10 +324,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
 		}
 			// Job 73: the lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
-		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's notices are its rows, newest
-		// first, their texts from the message table with the senders' names, and shown counts as read. The friend
-		// request's add button sends the request (CS_ADD_FRIEND) and hides; answering it removes its notice here and
-		// on the server (CS_DELETE_NOTIFICATION).
+		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's three notices (a present and two
+		// friend requests) are its rows, newest first, their texts from the message table with the senders' names,
+		// and shown counts as read. Mika's request's add button sends the request (CS_ADD_FRIEND) and hides; answering
+		// it removes its notice here and on the server (CS_DELETE_NOTIFICATION).
 		[Fact]
 		public void Notices_ScreenListsTheFeedAndAnsweredRequestsGo()
 		{
@@ -327,13 +351,14 @@ namespace Game.Tests
 						rows.Add(row);
 					}
 				}
-				return rows.Count == 2;
+				return rows.Count == 3;
 			}, 5f));
 			Assert.Equal("Toru sent you a present.", rows[0].Find("Info").GetComponent<UILabel>().text);
-			Assert.Equal("Mika wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Yuki wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Mika wants to be your friend.", rows[2].Find("Info").GetComponent<UILabel>().text);
 			Assert.True(notices.NoticeList.TrueForAll(n => n.read));
 
-			GameObject add = rows[1].Find("CommonBtn").gameObject;
+			GameObject add = rows[2].Find("CommonBtn").gameObject;
 			Assert.True(add.activeSelf);
 			Session.Click(add);
 			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20002 "));
@@ -342,8 +367,7 @@ namespace Game.Tests
 			notices.DeleteDynamic(20002, NotificationType.ADD_FRIEND);
 
 			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
-			Assert.Single(notices.NoticeList);
-			Assert.Equal(7002L, notices.NoticeList[0].NotificationId);
+			Assert.Equal(new[] { 7002L, 7003L }, notices.NoticeList.ConvertAll(n => n.NotificationId));
 			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.NoticeUI);
 		}
 

@@ -21,7 +21,7 @@ namespace Game.Tests
 
 		// Job 70: with the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
 		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
-		// size 9): two rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
+		// size 9): three rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
 		// title, sender, body and the coins attachment. The other row clicked shows its details; the
 		// first clicked again is drawn from the kept details without a request. The attachment claimed
 		// (CS_GET_REWARD_BY_MAIL) marks it taken, and the taken mails are saved to the local file the next start reads.
@@ -41,8 +41,8 @@ namespace Game.Tests
 			UILabel title = Session.Find(screen, "MainUI/Right/Top/Style").GetComponent<UILabel>();
 			UILabel from = Session.Find(screen, "MainUI/Right/Info1/Label").GetComponent<UILabel>();
 			UILabel body = Session.Find(screen, "MainUI/Right/Info2/Label").GetComponent<UILabel>();
-			Assert.True(FrameLoop.Run(() => count.text == "2" && MailRows(screen).Count == 2 && title.text == "Welcome", 10f));
-			Assert.Equal(new long[] { 502, 501 }, MailRows(screen).Select(row => row.MailID));
+			Assert.True(FrameLoop.Run(() => count.text == "3" && MailRows(screen).Count == 3 && title.text == "Welcome", 10f));
+			Assert.Equal(new long[] { 502, 501, 500 }, MailRows(screen).Select(row => row.MailID));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 			Assert.Equal("From: System", from.text);
 			Assert.Equal("Coins inside", body.text);
@@ -98,8 +98,9 @@ namespace Game.Tests
 			wishes.CloseWishingUI();
 		}
 
-		// Job 72's rule: fulfilling another player's wish opens its screen with the wish's total per currency
-		// (Σ Price × Count: diamonds 30×2 + 5×4, tickets 100×1) and, once the player's appearance arrives (as the player's
+		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
+		// Price) and the wish's total per currency (Σ Price × Count: currency 1, diamonds, 12×3 + 7×2; currency 2, tickets,
+		// 60×2; SimpleMallItem's currency is a Thrift byte) and, once the player's appearance arrives (as the player's
 		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; CS_OVER_WISH fulfils it and moves it to the
 		// realized list.
 		[Fact]
@@ -115,8 +116,9 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WISH { 1:20002 2:0 3:0 4:300 }"));
 			GUIAchieveWishing screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().AchieveWishingUI) != null && screen.IsActive(), 10f));
-			Assert.Equal("80", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
-			Assert.Equal("100", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "36", "14", "120" }, Session.Shown(screen, "Main/WishArea/WishList/Grid").Select(row => row.Find("Price/Label").GetComponent<UILabel>().text));
+			Assert.Equal("50", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
+			Assert.Equal("120", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
 			Assert.Equal("0", Session.Find(screen, "Main/Bottom/MoneyArea/Charm/Label").GetComponent<UILabel>().text);
 			UILabel name = Session.Find(screen, "Main/Top/Info/Name").GetComponent<UILabel>();
 			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(20002, BusinessCardQueryType.BusinessCard);
@@ -138,9 +140,11 @@ namespace Game.Tests
 		}
 
 		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
-		// friend screen; its close-friend page (FriendLogicMain.ShowPage, the first commit's only page switch: no tab handler
-		// calls it) shows the close-friend panel, which asks for the player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a
-		// row for each and the first one's level (bestfriend by intimacy), intimacy to the next level, nicknames and words. A
+		// friend screen on its friends page: a row for each of the three two-way friends of the login's friend list with its
+		// intimacy, online first, then by intimacy (Yuki's 8 last). Its close-friend page (FriendLogicMain.ShowPage, the
+		// first commit's only page switch: no tab handler calls it) shows the close-friend panel, which asks for the
+		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
+		// intimacy), intimacy to the next level, nicknames and words. A
 		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends nothing, and a
 		// friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from the cache. The own
 		// words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the limit (newbasecfg's
@@ -156,6 +160,9 @@ namespace Game.Tests
 			Session.Click(Session.FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			const string friends = "MainUI/FriendPanel/FriendsInfo/Offset";
+			Assert.True(FrameLoop.Run(() => Rows(screen, friends).Count == 3, 10f));
+			Assert.Equal(new[] { "Mika 30", "Toru 15", "Yuki 8" }, Rows(screen, friends).Select(row => row.Find("Player/Name").GetComponent<UILabel>().text + " " + row.Find("FriendValue/Value").GetComponent<UILabel>().text));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
 
 			const string grid = "MainUI/CloseFriendPanel/Main/List";
@@ -342,10 +349,12 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for each
-		// opensystemguide row, open from its level (the player is level 1: step 1 open, step 2 at 10 locked); the first
-		// step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and two prizes are shown with the
-		// claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim sends nothing.
+		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
+		// each opensystemguide row, open from its level (the player is level 1: step 1 open, steps 2 and 3 at 10 and 20
+		// locked); the first step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three
+		// currency prizes (bound diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are
+		// shown with the claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim
+		// sends nothing.
 		[Fact]
 		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
 		{
@@ -358,20 +367,21 @@ namespace Game.Tests
 			GUIStarPlan screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			List<Transform> steps = Session.Shown(screen, "Main/PlanGrid");
-			Assert.Equal(2, steps.Count);
+			Assert.Equal(3, steps.Count);
 			Assert.False(steps[0].Find("Lock").gameObject.activeSelf);
 			Assert.True(steps[1].Find("Lock").gameObject.activeSelf);
 			Assert.Equal("Opens at level 10", steps[1].Find("Lock/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Opens at level 20", steps[2].Find("Lock/Label").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 2, 10f));
-			Assert.Equal(new[] { "x100", "x50" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 3, 10f));
+			Assert.Equal(new[] { "x100", "x50", "x300" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
 			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
 			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
 			Assert.True(claim.activeSelf);
 
 			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
-			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/PlanGrid").Count == 2 && Session.Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/PlanGrid").Count == 3 && Session.Shown(screen, "Main/PlanGrid")[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(Session.TipShown("The super-star prize is yours."));
 			Assert.False(plan.mNewInfo());
 			Session.Click(claim);
