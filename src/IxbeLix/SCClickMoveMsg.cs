@@ -10,12 +10,12 @@ namespace IxbeLix
 		}
 
 		private long _charId;
-		private int _startY;
-		private int _endX;
-		private int _endY;
-		private int _endZ;
-		private int _startX;
-		private int _startZ;
+		private double _startY;
+		private double _endX;
+		private double _endY;
+		private double _endZ;
+		private double _startX;
+		private double _startZ;
 		public long CharId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -30,7 +30,7 @@ namespace IxbeLix
 				this._charId = value;
 			}
 		}
-		public int StartY
+		public double StartY
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -44,7 +44,7 @@ namespace IxbeLix
 				this._startY = value;
 			}
 		}
-		public int EndX
+		public double EndX
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -58,7 +58,7 @@ namespace IxbeLix
 				this._endX = value;
 			}
 		}
-		public int EndY
+		public double EndY
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -72,7 +72,7 @@ namespace IxbeLix
 				this._endY = value;
 			}
 		}
-		public int EndZ
+		public double EndZ
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -86,7 +86,7 @@ namespace IxbeLix
 				this._endZ = value;
 			}
 		}
-		public int StartX
+		public double StartX
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -100,7 +100,7 @@ namespace IxbeLix
 				this._startX = value;
 			}
 		}
-		public int StartZ
+		public double StartZ
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -152,9 +152,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.StartY = iprot.ReadI32();
+						this.StartY = iprot.ReadDouble();
 					}
 					else
 					{
@@ -162,9 +162,9 @@ namespace IxbeLix
 					}
 					break;
 				case 3:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.EndX = iprot.ReadI32();
+						this.EndX = iprot.ReadDouble();
 					}
 					else
 					{
@@ -172,9 +172,9 @@ namespace IxbeLix
 					}
 					break;
 				case 4:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.EndY = iprot.ReadI32();
+						this.EndY = iprot.ReadDouble();
 					}
 					else
 					{
@@ -182,9 +182,9 @@ namespace IxbeLix
 					}
 					break;
 				case 5:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.EndZ = iprot.ReadI32();
+						this.EndZ = iprot.ReadDouble();
 					}
 					else
 					{
@@ -192,9 +192,9 @@ namespace IxbeLix
 					}
 					break;
 				case 6:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.StartX = iprot.ReadI32();
+						this.StartX = iprot.ReadDouble();
 					}
 					else
 					{
@@ -202,9 +202,9 @@ namespace IxbeLix
 					}
 					break;
 				case 7:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.StartZ = iprot.ReadI32();
+						this.StartZ = iprot.ReadDouble();
 					}
 					else
 					{

@@ -10,9 +10,9 @@ namespace IxbeLix
 		}
 
 		private long _charId;
-		private int _lastX;
-		private int _lastY;
-		private int _lastZ;
+		private double _lastX;
+		private double _lastY;
+		private double _lastZ;
 		public long CharId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -27,7 +27,7 @@ namespace IxbeLix
 				this._charId = value;
 			}
 		}
-		public int LastX
+		public double LastX
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -41,7 +41,7 @@ namespace IxbeLix
 				this._lastX = value;
 			}
 		}
-		public int LastY
+		public double LastY
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -55,7 +55,7 @@ namespace IxbeLix
 				this._lastY = value;
 			}
 		}
-		public int LastZ
+		public double LastZ
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -104,9 +104,9 @@ namespace IxbeLix
 					}
 					break;
 				case 2:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.LastX = iprot.ReadI32();
+						this.LastX = iprot.ReadDouble();
 					}
 					else
 					{
@@ -114,9 +114,9 @@ namespace IxbeLix
 					}
 					break;
 				case 3:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.LastY = iprot.ReadI32();
+						this.LastY = iprot.ReadDouble();
 					}
 					else
 					{
@@ -124,9 +124,9 @@ namespace IxbeLix
 					}
 					break;
 				case 4:
-					if (tField.Type == Thrift.Protocol.TType.I32)
+					if (tField.Type == Thrift.Protocol.TType.Double)
 					{
-						this.LastZ = iprot.ReadI32();
+						this.LastZ = iprot.ReadDouble();
 					}
 					else
 					{

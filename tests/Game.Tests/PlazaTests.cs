@@ -80,7 +80,8 @@ namespace Game.Tests
 		// Job 82's walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
 		// camera maps the screen without perspective) and taps the ground ahead: the tap sends the move from where she
 		// stands to the point tapped (CS_CLICK_MOVE; a second tap within the click interval is dropped), she walks there
-		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE) to its end.
+		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE, its
+		// doubles) to its end, (3.5, 4.5).
 		[Fact]
 		public void Plaza_Walk_TapTheGroundAndAnotherPlayerMoves()
 		{
@@ -101,7 +102,7 @@ namespace Game.Tests
 			Assert.InRange(stop[0], -0.01, 0.01);
 			Assert.InRange(stop[2], 1.6, 1.9);
 			Transform mika = room.GetRoomPlayer(20002).transform;
-			Assert.True(FrameLoop.Run(() => Mathf.Abs(mika.position.x - 3) < 0.2f && Mathf.Abs(mika.position.z - 4) < 0.2f, 5f));
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(mika.position.x - 3.5f) < 0.2f && Mathf.Abs(mika.position.z - 4.5f) < 0.2f, 5f));
 		}
 
 		// A press of the mouse at one point of the screen and its release at another, a frame between each.
