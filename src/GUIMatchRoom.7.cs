@@ -61,6 +61,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickChangeMode")]
     void OnClickChangeMode(MonoToScriptBase MonoParam)
     {
         // Tour raid rooms have a fixed mode, and non-leaders get no feedback.

@@ -1347,6 +1347,7 @@ public partial class GUISelMusic : GUIBase
     }
 
     // 点击修改模式
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickChangeMode")]
     private void OnClickChangeMode(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, EUIShowType.PopMain);

@@ -22,10 +22,11 @@ namespace Game.Tests
 		}
 
 		// The lobby's start opens the mode screen, which names its four modes; a click on the rhythm mode opens the
-		// song screen in that mode. A song picked there (downloaded first) and its OK start a quick match: the
-		// server is asked for the players to roll through and for the quick start, and the match screen shows the
-		// player in the first slot and the server's other players rolling in the three others (the server's list
-		// holds the player too, who is left out of them).
+		// song screen in that mode. Its mode button opens the mode screen again, where the traditional mode reopens
+		// the song screen in that mode. A song picked there (downloaded first) and its OK start a quick match in it:
+		// the server is asked for the players to roll through and for the quick start, the waiting text shows, and
+		// the match screen shows the player in the first slot and the server's other players rolling in the three
+		// others (the server's list holds the player too, who is left out of them).
 		[Fact]
 		public void LobbyStart_ModeThenSongOpensTheQuickMatch()
 		{
@@ -39,6 +40,13 @@ namespace Game.Tests
 			Session.Press(Session.Find(modes, "ModeListUI/DragPanel/Grid/Mode0").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.MODESELECTMAIN));
+			Assert.True(FrameLoop.Run(() => Text(songs, "Main/BottomGroup/ModeButton/ModeName") == "Rhythm", 10f));
+			Session.Press(Session.Find(songs, "Main/BottomGroup/ModeButton").gameObject);
+			modes = Opened(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, "ModeListUI/DragPanel/Grid/Mode1");
+			Session.Press(Session.Find(modes, "ModeListUI/DragPanel/Grid/Mode1").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(songs, "Main/BottomGroup/ModeButton/ModeName") != null
+				&& Text(songs, "Main/BottomGroup/ModeButton/ModeName") == "Traditional", 10f));
+			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.MODESELECTMAIN));
 			Transform song = null;
 			Assert.True(FrameLoop.Run(() => (song = songs.GetUIObject().GetComponentsInChildren<UILabel>()
 				.Where(l => l.name == "SongName" && l.text == "Stand-in Song").Select(l => l.transform.parent).FirstOrDefault()) != null, 10f));
@@ -48,7 +56,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_RAND_QUICK_MATCH_CHAR_LIST"));
-			Assert.True(Session.ServerLogged("recv CS_QUICK_START { 1:1 2:1 "));
+			Assert.True(Session.ServerLogged("recv CS_QUICK_START { 1:2 2:1 "));
+			Assert.Equal("Waiting for players to join...", Session.Find(DynamicUI.GetInstance().PublicUI, "PlayWaitUI/Info").GetComponent<UILabel>().text);
 			GUIBase match = Opened(GUIDefines.UI_ASSET_ID.RandMatchPlayer, "Main/JoinPlayerInfo/PlayerPanel4/Grid/InfoItem2/Name");
 			string player = PlayerControl.GetInstance().GetControlPlayerName();
 			Assert.True(FrameLoop.Run(() => Text(match, "Main/JoinPlayerInfo/PlayerPanel1/Grid/InfoItem0/Name") == player, 10f));
