@@ -176,6 +176,7 @@ public class GUITourRaid : GUIBase
                 min = new Vector3(SwipAreaOffset.x - (ChapterDragPanelComp.clipRange.z / 2), 0, 0);
             }
             m_UIData.ChapterDragPanel.SetBoundsManual(min, max);
+            m_UIData.ChapterDragPanel.onDragFinished = OnDragMapFinish;
         }
 
         // This assumes GetNewBaseCfg and TourBOSSCfg are present, unlike the null-checked read of

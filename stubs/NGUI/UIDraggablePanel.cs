@@ -47,7 +47,8 @@ public class UIDraggablePanel : MonoBehaviour
 		get { return mPressed; }
 	}
 
-	/// <summary>How far the pointer has moved since the drag began.</summary>
+	/// <summary>Where the drag began less where the pointer is now (x above 0: dragged left, y above 0: down), as
+	/// UICenterOnChild's forward step and GUITourRaid's snap back read it.</summary>
 	public Vector2 OffsetMousePos
 	{
 		get { return mOffsetMousePos; }
@@ -316,7 +317,7 @@ public class UIDraggablePanel : MonoBehaviour
 	public void Drag(Vector2 delta)
 	{
 		if (!mPressed || !mDragAllowed) return;
-		mOffsetMousePos += delta;
+		mOffsetMousePos -= delta;
 		Vector3 offset = new Vector3(delta.x * scale.x, delta.y * scale.y, 0f);
 		currentMomentum = offset;
 		Move(offset);

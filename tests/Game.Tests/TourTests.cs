@@ -68,7 +68,8 @@ namespace Game.Tests
 		}
 
 		// Job 22: a drag of the chapter map by one chapter cell shows chapter 2: its name, and the map's back lines
-		// (chapterback_NN, one a chapter) load beside the chapters; after the release the map stays on chapter 2.
+		// (chapterback_NN, one a chapter) load beside the chapters. Chapter 2 has no playable stage, so at the release
+		// the map snaps back to chapter 1, which holds the current stage, and tells chapter 2's lock message.
 		[Fact]
 		public void TourRaid_DragToTheNextChapterShowsIt()
 		{
@@ -84,9 +85,9 @@ namespace Game.Tests
 			Transform lines = Session.Find(screen, "Main/BackLines");
 			Assert.True(FrameLoop.Run(() => lines.childCount == 2, 10f));
 			map.SendMessage("OnPress", false);
-			FrameLoop.Run(() => false, 1f);
-			Assert.Equal(-400f, Session.Find(screen, "Main/Chapters").localPosition.x);
-			Assert.Equal("Chapter Two", Label(screen, "Main/Title"));
+			Assert.True(Session.TipShown("Clear Chapter One first."));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/Title") == "Chapter One", 10f));
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(Session.Find(screen, "Main/Chapters").localPosition.x) < 0.5f, 5f));
 		}
 
 		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
