@@ -407,6 +407,10 @@ public class AnnounceShopManager
             mVersion = Msg.ShopVersion;
             
             GetNewShopItems(Msg.Items);
+            if (mPanel != null)
+            {
+                mPanel.InitShopPanel(mItemList);
+            }
 
             // Page count rounds up, so 10 items at 4 per page gives Ceil(2.5) = 3 pages.
             // mPerPageNum is expected to be above zero by now.

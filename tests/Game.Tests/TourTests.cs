@@ -226,7 +226,7 @@ namespace Game.Tests
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
-		// table; the screen lays them out on the shop's page when it opens again. An item's buy button asks to
+		// table; the screen lays them out on the shop's page as they arrive. An item's buy button asks to
 		// confirm, and the OK buys it: one fewer in stock and the bought tip. A free refresh is sent at once; with
 		// none left, the refresh first asks the user to confirm the server's cost.
 		[Fact]
@@ -239,13 +239,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 3, 10f));
 			Assert.Equal(new string[] { "Star Cap", "Glow Shoes", "Neon Jacket" }, shop.mItemList.Select(i => i.itemName));
 			Assert.Equal(5, shop.mItemList[0].itemCount);
-
-			// The return button closes the shop, then the screen; the lobby's button opens it again, and the shop.
-			MonoToScript.GetInstance().CallFunctionNoParam("AnnounceManager::onReturnHandler", null);
-			MonoToScript.GetInstance().CallFunctionNoParam("AnnounceManager::onReturnHandler", null);
-			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.AnnounceUI), 10f));
-			screen = OpenAnnounce();
-			shop.openAndCloseHandler();
 			Transform pages = Session.Find(screen, "Shop/Panel/Grid");
 			List<Transform> items = null;
 			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && (items = Session.Shown(screen, "Shop/Panel/Grid/" + pages.GetChild(0).name + "/Grid")).Count == 3, 10f));
