@@ -1019,6 +1019,7 @@ public partial class CommonDataCache
 		if(msg.QueryByIdsResponse.MallItems != null)
 		{
 			EventMgr.Instance.FireEvent(EEventType.Mall_MallsInfo,msg);
+			SendEvent.GetInstance().FireEvent(GameEvent.GAME_EVENT_UPDATE_ITEMINFO, msg);
 		}
 	}
 

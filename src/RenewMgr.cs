@@ -84,7 +84,7 @@ public class RenewMgr
                     if (null == itemData)    
                     {
                         // Mall data is missing, so it is queried and the panel is left unchanged;
-                        // the caller must refresh once the reply arrives.
+                        // the reply's GAME_EVENT_UPDATE_ITEMINFO brings the panel here again.
                         Wardrobe.Instance.Send_QueryMallInfosByIds(itemId);
                         return;
                     }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// A hub where screens register handlers for GameEvent events (the renew screen listens for item
-/// info updates).
+/// info updates, fired when the mall's item infos arrive).
 /// </summary>
 public class SendEvent
 {
@@ -33,5 +33,15 @@ public class SendEvent
 		List<HandleEvent> list;
 		if (m_dicHandlers.TryGetValue(eEvent, out list))
 			list.Remove(handler);
+	}
+
+	public void FireEvent(GameEvent eEvent, object objParam = null)
+	{
+		List<HandleEvent> list;
+		if (m_dicHandlers.TryGetValue(eEvent, out list))
+		{
+			foreach (HandleEvent handler in list.ToArray())
+				handler(objParam);
+		}
 	}
 }

@@ -451,10 +451,11 @@ namespace Game.Tests
 		}
 
 		// Job 32: opening the wardrobe tips that an item has expired; the expired white shirt's cell (its expired tag)
-		// shows its renew button once chosen. The renew panel asks the mall for the shirt's term prices, and opened
-		// again once they are in, it picks the first priced term (a week) at its price and offers no permanent term,
-		// which the mall gives no price. The 30-day term shows its price; chosen a second time it is let go (no renew
-		// button), chosen again the panel's renew and its box send the renewal.
+		// shows its renew button once chosen. The renew panel asks the mall for the shirt's term prices, and once they
+		// are in, it picks the first priced term (a week) at its price and offers no permanent term, which the mall
+		// gives no price. The 30-day term shows its price; chosen a second time it is let go (no renew button); the
+		// week shows its price again, and with the 30-day term chosen again the panel's renew and its box send the
+		// renewal.
 		[Fact]
 		public void Renew_OffersThePricedTermsAndSendsTheChosenOne()
 		{
@@ -467,8 +468,6 @@ namespace Game.Tests
 			Assert.True(shirt.Find("Renew").gameObject.activeSelf);
 			Click(shirt, "Renew");
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_BY_IDS"));
-			Assert.True(FrameLoop.Run(() => CommonDataCache.GetMallInstance().GetMallItemData(10001) != null, 10f));
-			Click(shirt, "Renew");
 			GUIRenew renew = DynamicUI.GetInstance().RenewUI;
 			Assert.True(FrameLoop.Run(() => Text(renew, "Main/Money/Count") == "10", 10f));
 			Assert.True(Session.Find(renew, "Main/Time7/Mark").gameObject.activeSelf);
@@ -482,6 +481,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(renew, "Main/Time30").gameObject);
 			Assert.False(Session.Find(renew, "Main/RenewBtn").gameObject.activeSelf);
 			Assert.False(Session.Find(renew, "Main/Time30/Mark").gameObject.activeSelf);
+			Session.Press(Session.Find(renew, "Main/Time7").gameObject);
+			Assert.Equal("10", Text(renew, "Main/Money/Count"));
 			Session.Press(Session.Find(renew, "Main/Time30").gameObject);
 			Assert.Equal("30", Text(renew, "Main/Money/Count"));
 			Session.Press(Session.Find(renew, "Main/RenewBtn").gameObject);
