@@ -240,7 +240,7 @@ namespace Game.Tests
 		}
 
 		// Job 10's quick match: the song screen's quick start first asks for the players to roll through; the
-		// server's list is kept without the player's own entry.
+		// server's list is kept without the player's own entry (it replaces a list an earlier quick match left).
 		[Fact]
 		public void QuickMatch_RandomList_LeavesOutThePlayer()
 		{
@@ -249,12 +249,16 @@ namespace Game.Tests
 			RandMatchPlayer.Instance.SendReqRandList();
 
 			Assert.True(Session.ServerLogged("recv CS_RAND_QUICK_MATCH_CHAR_LIST { }"));
-			Assert.True(FrameLoop.Run(() => RandMatchPlayer.Instance.GetNextData() != null, 5f));
 			HashSet<string> names = new HashSet<string>();
-			for (int i = 0; i < 4; i++)
+			FrameLoop.Run(() =>
 			{
-				names.Add(RandMatchPlayer.Instance.GetNextData().PlayerBaseInfo.Name);
-			}
+				names.Clear();
+				for (int i = 0; i < 4; i++)
+				{
+					names.Add(RandMatchPlayer.Instance.GetNextData()?.PlayerBaseInfo.Name ?? "");
+				}
+				return names.SetEquals(new string[] { "Mika", "Toru" });
+			}, 5f);
 			Assert.Equal(new HashSet<string> { "Mika", "Toru" }, names);
 		}
 
