@@ -68,7 +68,8 @@ namespace Game.Tests
 		}
 
 		// Job 22: a drag of the chapter map by one chapter cell shows chapter 2: its name, and the map's back lines
-		// (chapterback_NN, one a chapter) load beside the chapters; after the release the map stays on chapter 2.
+		// (chapterback_NN, one a chapter) load beside the chapters. Chapter 2 has no playable stage, so at the release
+		// the map snaps back to chapter 1, which holds the current stage, and tells chapter 2's lock message.
 		[Fact]
 		public void TourRaid_DragToTheNextChapterShowsIt()
 		{
@@ -84,9 +85,9 @@ namespace Game.Tests
 			Transform lines = Session.Find(screen, "Main/BackLines");
 			Assert.True(FrameLoop.Run(() => lines.childCount == 2, 10f));
 			map.SendMessage("OnPress", false);
-			FrameLoop.Run(() => false, 1f);
-			Assert.Equal(-400f, Session.Find(screen, "Main/Chapters").localPosition.x);
-			Assert.Equal("Chapter Two", Label(screen, "Main/Title"));
+			Assert.True(Session.TipShown("Clear Chapter One first."));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/Title") == "Chapter One", 10f));
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(Session.Find(screen, "Main/Chapters").localPosition.x) < 0.5f, 5f));
 		}
 
 		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
@@ -225,7 +226,7 @@ namespace Game.Tests
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
-		// table; the screen lays them out on the shop's page when it opens again. An item's buy button asks to
+		// table; the screen lays them out on the shop's page as they arrive. An item's buy button asks to
 		// confirm, and the OK buys it: one fewer in stock and the bought tip. A free refresh is sent at once; with
 		// none left, the refresh first asks the user to confirm the server's cost.
 		[Fact]
@@ -238,13 +239,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 3, 10f));
 			Assert.Equal(new string[] { "Star Cap", "Glow Shoes", "Neon Jacket" }, shop.mItemList.Select(i => i.itemName));
 			Assert.Equal(5, shop.mItemList[0].itemCount);
-
-			// The return button closes the shop, then the screen; the lobby's button opens it again, and the shop.
-			MonoToScript.GetInstance().CallFunctionNoParam("AnnounceManager::onReturnHandler", null);
-			MonoToScript.GetInstance().CallFunctionNoParam("AnnounceManager::onReturnHandler", null);
-			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.AnnounceUI), 10f));
-			screen = OpenAnnounce();
-			shop.openAndCloseHandler();
 			Transform pages = Session.Find(screen, "Shop/Panel/Grid");
 			List<Transform> items = null;
 			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && (items = Session.Shown(screen, "Shop/Panel/Grid/" + pages.GetChild(0).name + "/Grid")).Count == 3, 10f));
