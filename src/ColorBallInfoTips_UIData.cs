@@ -9,7 +9,7 @@ public class ColorBallInfoTips_UIData
 {
     //色球描述
     #region
-    private string colorBallInfoTips_GO_Name = "";
+    private string colorBallInfoTips_GO_Name = "colorBallInfoTips_GO";
     private GameObject _colorBallInfoTips_GO;
     public GameObject colorBallInfoTips_GO
     {
@@ -42,7 +42,7 @@ public class ColorBallInfoTips_UIData
     #endregion
     //Item描述
     #region
-    private string itemTipsDesc_Name = "";
+    private string itemTipsDesc_Name = "itemTipsDesc";
     private UILabel _itemTipsDesc;
 
     public UILabel itemTipsDesc
@@ -128,7 +128,7 @@ public class ColorBallInfoTips_UIData
     }
     #endregion
 
-    private string m_describeItemContent_Name = "";
+    private string m_describeItemContent_Name = "m_describeItemContent";
     private UIItemContent _m_describeItemContent;
 
     public UIItemContent m_describeItemContent

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 public class ColorBoxItem_UIData
 {
     #region
-    private string colorBoxItem_GO_Name = "";
+    private string colorBoxItem_GO_Name = "colorBoxItem_GO";
     private GameObject _colorBoxItem_GO;
     public GameObject colorBoxItem_GO
     {
@@ -38,7 +38,7 @@ public class ColorBoxItem_UIData
     }
     #endregion
     #region
-    private string colorboxitem_newtag_Name = "";
+    private string colorboxitem_newtag_Name = "colorboxitem_newtag";
     private GameObject _colorboxitem_newtag;
     public GameObject colorboxitem_newtag
     {
@@ -68,7 +68,7 @@ public class ColorBoxItem_UIData
     }
     #endregion
     #region
-    private string colorBoxItem_paramEvt_Name = "";
+    private string colorBoxItem_paramEvt_Name = "colorBoxItem_paramEvt";
     private MonoToScriptNoParamEvent _colorBoxItem_paramEvt;
 
     public MonoToScriptNoParamEvent colorBoxItem_paramEvt
@@ -118,7 +118,7 @@ public class ColorBoxItem_UIData
     }
     #endregion
     #region
-    private string colorBoxItem_UITabCtrlContent_Name = "";
+    private string colorBoxItem_UITabCtrlContent_Name = "colorBoxItem_UITabCtrlContent";
     private UITabcrtlContents _colorBoxItem_UITabCtrlContent;
 
     public UITabcrtlContents colorBoxItem_UITabCtrlContent
@@ -165,7 +165,7 @@ public class ColorBoxItem_UIData
     }
     #endregion
     #region
-    private string colorItem_Sprite_Name = "";
+    private string colorItem_Sprite_Name = "colorItem_Sprite";
     private UISlicedSprite _colorItem_Sprite;
 
     public UISlicedSprite colorItem_Sprite

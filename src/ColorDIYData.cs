@@ -19,17 +19,21 @@ public class ColorAreaData
 }
 
 /// <summary>
-/// Slot 0 holds All, 1 holds Area1, 2 holds Area2; the array must have at least three entries
-/// before the area types are used.
+/// Slot 0 holds All, 1 holds Area1, 2 holds Area2; a new one holds the three and starts on All.
 /// </summary>
 public class ColorDIYData 
 {
     #region Field
     public int colorAreaCount;
     private ColorDIYAreaType m_colorAreaType;
-    private ColorAreaData[] m_colorAreaDataArr;
+    private ColorAreaData[] m_colorAreaDataArr = { new ColorAreaData(), new ColorAreaData(), new ColorAreaData() };
     private ColorAreaData m_curColorAreaData;
     #endregion
+
+    public ColorDIYData()
+    {
+        colorAreaType = ColorDIYAreaType.All;
+    }
 
     #region Property
     public ColorDIYAreaType colorAreaType

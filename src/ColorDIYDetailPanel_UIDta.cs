@@ -14,37 +14,37 @@ public class ColorDIYDetailPanel_UIDta
 	/// field only when the names are equal, so a field left null matches only exports whose
 	/// VariableName is also null.
 	/// </summary>
-	private string blueBallCost_Label_Name;
+	private string blueBallCost_Label_Name = "blueBallCost_Label";
 	private UILabel _blueBallCost_Label;
-	private string blueBallIcon_detail_Name;
+	private string blueBallIcon_detail_Name = "blueBallIcon_detail";
 	private UITexture _blueBallIcon_detail;
-	private string colorDiyDetailPanel_GO_Name;
+	private string colorDiyDetailPanel_GO_Name = "colorDiyDetailPanel_GO";
 	private GameObject _colorDiyDetailPanel_GO;
-	private string detailCostBlueBallUIAnim_Name;
+	private string detailCostBlueBallUIAnim_Name = "detailCostBlueBallUIAnim";
 	private UIAnimation _detailCostBlueBallUIAnim;
-	private string detailCostGreenBallUIAnim_Name;
+	private string detailCostGreenBallUIAnim_Name = "detailCostGreenBallUIAnim";
 	private UIAnimation _detailCostGreenBallUIAnim;
-	private string detailCostPatternUIAnim_Name;
+	private string detailCostPatternUIAnim_Name = "detailCostPatternUIAnim";
 	private UIAnimation _detailCostPatternUIAnim;
-	private string detailCostRedBallUIAnim_Name;
+	private string detailCostRedBallUIAnim_Name = "detailCostRedBallUIAnim";
 	private UIAnimation _detailCostRedBallUIAnim;
-	private string DIYBtn_GO_Name;
+	private string DIYBtn_GO_Name = "DIYBtn_GO";
 	private GameObject _DIYBtn_GO;
-	private string greenBallCost_Label_Name;
+	private string greenBallCost_Label_Name = "greenBallCost_Label";
 	private UILabel _greenBallCost_Label;
-	private string greenBallIcon_detail_Name;
+	private string greenBallIcon_detail_Name = "greenBallIcon_detail";
 	private UITexture _greenBallIcon_detail;
-	private string moneyCost_Label_Name;
+	private string moneyCost_Label_Name = "moneyCost_Label";
 	private UILabel _moneyCost_Label;
-	private string patternCost_Label_Name;
+	private string patternCost_Label_Name = "patternCost_Label";
 	private UILabel _patternCost_Label;
-	private string patternIcon_detail_Name;
+	private string patternIcon_detail_Name = "patternIcon_detail";
 	private UITexture _patternIcon_detail;
-	private string redBallCost_Label_Name;
+	private string redBallCost_Label_Name = "redBallCost_Label";
 	private UILabel _redBallCost_Label;
-	private string redBallIcon_detail_Name;
+	private string redBallIcon_detail_Name = "redBallIcon_detail";
 	private UITexture _redBallIcon_detail;
-	private string targetItemContent_Name;
+	private string targetItemContent_Name = "targetItemContent";
 	private UIItemContent _targetItemContent;
 
 	public UILabel blueBallCost_Label

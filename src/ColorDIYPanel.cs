@@ -135,6 +135,18 @@ public partial class ColorDIYPanel
     private void AddEvent()
     {
         EventMgr.Instance.RegisterEvent(EEventType.UpdatePlayerAspect, OnPlayerAspectLoadOK);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnSelectAvtItem", OnSelectAvtItem);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.SelectColor", SelectColor);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnClickColorAreaTab", OnClickColorAreaTab);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.ShowColorDetailPanel", ShowColorDetailPanel);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.CloseColorDetailPanel", CloseColorDetailPanel);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.ShowColorBallInfo", ShowColorBallInfo);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.CloseColorBallInfo", CloseColorBallInfo);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnStartDIYColor", OnStartDIYColor);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnReduceBrightness", OnReduceBrightness);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnAddBrightness", OnAddBrightness);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnReduceAlpha", OnReduceAlpha);
+        MonoToScript.GetInstance().RegisterFunction("ColorDIYPanel.OnAddAlpha", OnAddAlpha);
     }
     /// <summary>
     /// 移除消息
@@ -142,6 +154,18 @@ public partial class ColorDIYPanel
     private void RemoveEvent()
     {
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdatePlayerAspect, OnPlayerAspectLoadOK);
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnSelectAvtItem");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.SelectColor");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnClickColorAreaTab");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.ShowColorDetailPanel");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.CloseColorDetailPanel");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.ShowColorBallInfo");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.CloseColorBallInfo");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnStartDIYColor");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnReduceBrightness");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnAddBrightness");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnReduceAlpha");
+        MonoToScript.GetInstance().UnregisterFunction("ColorDIYPanel.OnAddAlpha");
     }
     /// <summary>
     /// 玩家外形加载成功

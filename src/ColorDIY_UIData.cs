@@ -14,7 +14,7 @@ public class ColorDIY_UIData
     /// Init compares each export's VariableName with this string and fills the GameObject slot
     /// below only on an exact match.
     /// </summary>
-    private string allAreaTab_GO_Name;
+    private string allAreaTab_GO_Name = "allAreaTab_GO";
     public GameObject allAreaTab_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,7 +32,7 @@ public class ColorDIY_UIData
 
     private GameObject _allAreaTab_GO;
 
-    private string area1Tab_GO_Name;
+    private string area1Tab_GO_Name = "area1Tab_GO";
     public GameObject area1Tab_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,7 +47,7 @@ public class ColorDIY_UIData
 
     private GameObject _area1Tab_GO;
 
-    private string area2Tab_GO_Name;
+    private string area2Tab_GO_Name = "area2Tab_GO";
     public GameObject area2Tab_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,7 +62,7 @@ public class ColorDIY_UIData
 
     private GameObject _area2Tab_GO;
 
-    private string avtItem_GO_Name;
+    private string avtItem_GO_Name = "avtItem_GO";
     public GameObject avtItem_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -77,7 +77,7 @@ public class ColorDIY_UIData
 
     private GameObject _avtItem_GO;
 
-    private string avtPanel_Grid_Name;
+    private string avtPanel_Grid_Name = "avtPanel_Grid";
     public UIGrid avtPanel_Grid
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,7 +94,7 @@ public class ColorDIY_UIData
 
     private UIGrid _avtPanel_Grid;
 
-    private string avtPanel_UITabCtrl_Name;
+    private string avtPanel_UITabCtrl_Name = "avtPanel_UITabCtrl";
     public UITabCrtl avtPanel_UITabCtrl
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -109,7 +109,7 @@ public class ColorDIY_UIData
 
     private UITabCrtl _avtPanel_UITabCtrl;
 
-    private string blueBallIcon_Name;
+    private string blueBallIcon_Name = "blueBallIcon";
     public UITexture blueBallIcon
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ public class ColorDIY_UIData
 
     private UITexture _blueBallIcon;
 
-    private string blueBallNum_Label_Name;
+    private string blueBallNum_Label_Name = "blueBallNum_Label";
     public UILabel blueBallNum_Label
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,7 +139,7 @@ public class ColorDIY_UIData
 
     private UILabel _blueBallNum_Label;
 
-    private string brightness_Slider_Name;
+    private string brightness_Slider_Name = "brightness_Slider";
     public UISlider brightness_Slider
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ public class ColorDIY_UIData
 
     private UISlider _brightness_Slider;
 
-    private string changeColorBtn_Name;
+    private string changeColorBtn_Name = "changeColorBtn";
     public GameObject changeColorBtn
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -169,7 +169,7 @@ public class ColorDIY_UIData
 
     private GameObject _changeColorBtn;
 
-    private string colorArea_UITabCtrl_Name;
+    private string colorArea_UITabCtrl_Name = "colorArea_UITabCtrl";
     public UITabCrtl colorArea_UITabCtrl
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,7 +184,7 @@ public class ColorDIY_UIData
 
     private UITabCrtl _colorArea_UITabCtrl;
 
-    private string colorBallInfoTips_GO_Name;
+    private string colorBallInfoTips_GO_Name = "colorBallInfoTips_GO";
     public GameObject colorBallInfoTips_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -199,7 +199,7 @@ public class ColorDIY_UIData
 
     private GameObject _colorBallInfoTips_GO;
 
-    private string colorBox_DragPanel_Name;
+    private string colorBox_DragPanel_Name = "colorBox_DragPanel";
     public UIDraggablePanel colorBox_DragPanel
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -214,7 +214,7 @@ public class ColorDIY_UIData
 
     private UIDraggablePanel _colorBox_DragPanel;
 
-    private string colorBox_Grid_Name;
+    private string colorBox_Grid_Name = "colorBox_Grid";
     public UIGrid colorBox_Grid
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -229,7 +229,7 @@ public class ColorDIY_UIData
 
     private UIGrid _colorBox_Grid;
 
-    private string colorBox_UITabCtrl_Name;
+    private string colorBox_UITabCtrl_Name = "colorBox_UITabCtrl";
     public UITabCrtl colorBox_UITabCtrl
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -244,7 +244,7 @@ public class ColorDIY_UIData
 
     private UITabCrtl _colorBox_UITabCtrl;
 
-    private string colorBoxItem_GO_Name;
+    private string colorBoxItem_GO_Name = "colorBoxItem_GO";
     public GameObject colorBoxItem_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -259,7 +259,7 @@ public class ColorDIY_UIData
 
     private GameObject _colorBoxItem_GO;
 
-    private string colorDiyDetailPanel_GO_Name;
+    private string colorDiyDetailPanel_GO_Name = "colorDiyDetailPanel_GO";
     public GameObject colorDiyDetailPanel_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -274,7 +274,7 @@ public class ColorDIY_UIData
 
     private GameObject _colorDiyDetailPanel_GO;
 
-    private string colorDiyMainGO_Name;
+    private string colorDiyMainGO_Name = "colorDiyMainGO";
     public GameObject colorDiyMainGO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -289,7 +289,7 @@ public class ColorDIY_UIData
 
     private GameObject _colorDiyMainGO;
 
-    private string colorDiyPanel_GO_Name;
+    private string colorDiyPanel_GO_Name = "colorDiyPanel_GO";
     public GameObject colorDiyPanel_GO
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -304,7 +304,7 @@ public class ColorDIY_UIData
 
     private GameObject _colorDiyPanel_GO;
 
-    private string costPatternNum_Label_Name;
+    private string costPatternNum_Label_Name = "costPatternNum_Label";
     public UILabel costPatternNum_Label
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -319,7 +319,7 @@ public class ColorDIY_UIData
 
     private UILabel _costPatternNum_Label;
 
-    private string CostPatternSpriteNameParams_Name;
+    private string CostPatternSpriteNameParams_Name = "CostPatternSpriteNameParams";
     /// <summary>
     /// UIParams has the same fallback as the other component slots: a placeholder UIParams when
     /// none was bound.
@@ -338,7 +338,7 @@ public class ColorDIY_UIData
 
     private UIParams _CostPatternSpriteNameParams;
 
-    private string greenBallIcon_Name;
+    private string greenBallIcon_Name = "greenBallIcon";
     public UITexture greenBallIcon
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -353,7 +353,7 @@ public class ColorDIY_UIData
 
     private UITexture _greenBallIcon;
 
-    private string greenBallNum_Label_Name;
+    private string greenBallNum_Label_Name = "greenBallNum_Label";
     public UILabel greenBallNum_Label
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -368,7 +368,7 @@ public class ColorDIY_UIData
 
     private UILabel _greenBallNum_Label;
 
-    private string m_avItemContent_Name;
+    private string m_avItemContent_Name = "m_avItemContent";
     /// <summary>
     /// Init fills this only when the export's UIComponent is a UIItemContent. Any other type leaves
     /// the placeholder in effect.
@@ -387,7 +387,7 @@ public class ColorDIY_UIData
 
     private UIItemContent _m_avItemContent;
 
-    private string mainMoneyCost_Label_Name;
+    private string mainMoneyCost_Label_Name = "mainMoneyCost_Label";
     public UILabel mainMoneyCost_Label
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -402,7 +402,7 @@ public class ColorDIY_UIData
 
     private UILabel _mainMoneyCost_Label;
 
-    private string noItemTips_ColorDiy_Name;
+    private string noItemTips_ColorDiy_Name = "noItemTips_ColorDiy";
     public GameObject noItemTips_ColorDiy
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -417,7 +417,7 @@ public class ColorDIY_UIData
 
     private GameObject _noItemTips_ColorDiy;
 
-    private string patternIcon_Name;
+    private string patternIcon_Name = "patternIcon";
     public UITexture patternIcon
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -432,7 +432,7 @@ public class ColorDIY_UIData
 
     private UITexture _patternIcon;
 
-    private string percent_Slider_Name;
+    private string percent_Slider_Name = "percent_Slider";
     public UISlider percent_Slider
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -447,7 +447,7 @@ public class ColorDIY_UIData
 
     private UISlider _percent_Slider;
 
-    private string redBallIcon_Name;
+    private string redBallIcon_Name = "redBallIcon";
     public UITexture redBallIcon
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -462,7 +462,7 @@ public class ColorDIY_UIData
 
     private UITexture _redBallIcon;
 
-    private string redBallNum_Label_Name;
+    private string redBallNum_Label_Name = "redBallNum_Label";
     public UILabel redBallNum_Label
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -477,7 +477,7 @@ public class ColorDIY_UIData
 
     private UILabel _redBallNum_Label;
 
-    private string returnBtn_ColorDiy_Name;
+    private string returnBtn_ColorDiy_Name = "returnBtn_ColorDiy";
     public GameObject returnBtn_ColorDiy
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

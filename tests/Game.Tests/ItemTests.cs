@@ -348,23 +348,17 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !bag.IsCreate() && Bag.Instance.GetAvatarCount(10011) == hats + 1 && Bag.Instance.GetAvatarCount(10012) == wings + 1, 10f));
 		}
 
-		// Job 38: in the wardrobe, the decompose button's handler (WardrobeBtnEvent.OnDecomposeBtnClick; the wardrobe
-		// stand-in has no such button) with no cell chosen only tips; on the chosen hat it opens the decompose screen,
-		// which asks what the item returns; its confirm button sends that one instance, and the server's returned
-		// materials are shown as the award while the item leaves the bag.
+		// Job 38: in the wardrobe, the decompose button (WardrobeBtnEvent.OnDecomposeBtnClick) with no cell chosen only
+		// tips; on the chosen hat it opens the decompose screen, which asks what the item returns; its confirm button
+		// sends that one instance, and the server's returned materials are shown as the award while the item leaves the
+		// bag.
 		[Fact]
 		public void Decompose_BreaksAnItemIntoTheServersMaterials()
 		{
 			// A new login: the wardrobe keeps its chosen cell while the game runs.
 			Assert.True(Session.ToLobby("data/replies-items.json") && Session.ToLoginScreen() && Session.LogIn());
 			Transform hat = WardrobeCell("Old hat");
-			Action decompose = () =>
-			{
-				GameObject button = new GameObject("DecomposeBtn");
-				button.AddComponent<WardrobeBtnEvent>();
-				button.SendMessage("OnDecomposeBtnClick");
-				UnityEngine.Object.Destroy(button);
-			};
+			Action decompose = () => Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, "Main/ItemSlot/Btn/DecomposeBtn").gameObject);
 			int asked = Session.ServerLogCount("recv CS_GET_DECOMPOSE_ITEMS");
 			decompose();
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Choose an item first."), 5f));

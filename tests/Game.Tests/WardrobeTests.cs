@@ -438,20 +438,61 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 35: the dye panel's save sends the cloth's instance and its changed areas with their colours; the
-		// server's refusal shows its message.
+		// Job 35 (data/replies-dye.json: the wardrobe's bag with five red and three green dye balls, no blue, and three
+		// dye patterns): the lobby's workshop opens the synth screen, whose dye button opens the dye panel. It lists the
+		// bag's dyeable clothes, the two red dresses (the expired white shirt is left out), tries the first on, and once
+		// its model is loaded, the model's material shows two colour areas (all the area tabs take clicks); the dye box
+		// holds avatardiy's three colours (ids up to 500), and the dress costs 200 gold and one of the three patterns. A
+		// colour of blue balls (two a ball times the dress's dye level 2) is refused at the change button: the bag has
+		// none. The scarlet's four red balls are shown against the bag's five, its detail lists the cost, and its start
+		// asks first (a save binds the dress) and sends the dress with both areas in the scarlet at half brightness and
+		// alpha; the server's refusal shows its message and closes the detail.
 		[Fact]
 		public void Dye_SendsTheChangedAreasAndShowsTheServersRefusal()
 		{
-			Assert.True(Session.ToLobby("data/replies-wardrobe.json"));
-			AvatarDiyAreaItem area = new AvatarDiyAreaItem();
-			area.Area = 1;
-			area.ColorId = 4;
-			AvatarDiyArea areas = new AvatarDiyArea();
-			areas.DiyAreas = new List<AvatarDiyAreaItem> { area };
-			ColorDIYManager.GetInstance().Send_CSDiyAvatarMsg(501, areas);
-			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:501 2:{ 2:[{ 1:1 2:4"));
+			Assert.True(Session.ToLobby("data/replies-dye.json"));
+			GameObject shown = DynamicUI.GetInstance().SynthUI == null ? null : DynamicUI.GetInstance().SynthUI.GetUIObject();
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Synth").gameObject);
+			GUISynth synth = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/ColorDIYBtn") != null && synth.GetUIObject() != shown, 10f));
+			Session.Press(Session.Find(synth, "Main/ColorDIYBtn").gameObject);
+			const string Dye = "ColorDIY/Main/";
+			UITabCrtl areas = Session.Find(synth, Dye + "Area").GetComponent<UITabCrtl>();
+			Assert.True(FrameLoop.Run(() => Session.Shown(synth, Dye + "AvtList/Grid").Count == 2 && areas.CurSelected != null, 10f));
+			Assert.Equal("All", areas.CurSelected.name);
+			Assert.NotEqual(UIStateContents.State.Disable, areas.transform.Find("Area2").GetComponent<UITabcrtlContents>().NowState);
+			Assert.Equal(new[] { "Red Dress", "Red Dress" }, Session.Shown(synth, Dye + "AvtList/Grid").ConvertAll(d => d.Find("Name").GetComponent<UILabel>().text));
+			List<Transform> colours = Session.Shown(synth, Dye + "ColorBox/Grid");
+			Assert.Equal(new[] { "0001", "0002", "0003" }, colours.ConvertAll(c => c.name));
+			Assert.Equal(new[] { "200", "3/1" }, new[] { Text(synth, Dye + "Cost/Money"), Text(synth, Dye + "Cost/Pattern") });
+
+			Session.Press(colours[2].gameObject);
+			Assert.Equal(new[] { "5/0", "3/0", "0/4" }, Balls(synth, Dye + "Cost/"));
+			Session.Press(Session.Find(synth, Dye + "ChangeBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough dye balls for this colour."), 5f));
+			Transform detail = Session.Find(synth, "ColorDIY/Detail");
+			Assert.False(detail.gameObject.activeSelf);
+
+			Session.Press(colours[0].gameObject);
+			Assert.Equal(new[] { "5/4", "3/0", "0/0" }, Balls(synth, Dye + "Cost/"));
+			Session.Press(Session.Find(synth, Dye + "ChangeBtn").gameObject);
+			Assert.True(detail.gameObject.activeSelf);
+			Assert.Equal(new[] { "4", "0", "0", "1", "200" }, Balls(synth, "ColorDIY/Detail/").Concat(new[] { Text(synth, "ColorDIY/Detail/Pattern"), Text(synth, "ColorDIY/Detail/Money") }));
+			Session.Press(detail.Find("Start").gameObject);
+			Assert.Equal("Evolving binds the item.", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:502 2:{ 2:[{ 1:1 2:1 3:0.5 4:0.5 },{ 1:2 2:1 3:0.5 4:0.5 }] } }"));
 			Assert.True(Shows("Not enough gold, recharge?"));
+			Assert.False(detail.gameObject.activeSelf);
+			synth.OnSystemKeyReturn();
+			synth.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// The red, green and blue ball labels under a path.
+		static string[] Balls(GUIBase screen, string path)
+		{
+			return new[] { Text(screen, path + "Red"), Text(screen, path + "Green"), Text(screen, path + "Blue") };
 		}
 
 		// Job 32: opening the wardrobe tips that an item has expired; the expired white shirt's cell (its expired tag)
