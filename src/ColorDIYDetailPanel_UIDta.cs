@@ -10,9 +10,7 @@ using UnityEngine;
 public class ColorDIYDetailPanel_UIDta
 {
 	/// <summary>
-	/// The *_Name fields are never assigned in the code shown. Init matches an export against a
-	/// field only when the names are equal, so a field left null matches only exports whose
-	/// VariableName is also null.
+	/// Init matches an export against a field only when the names are equal.
 	/// </summary>
 	private string blueBallCost_Label_Name = "blueBallCost_Label";
 	private UILabel _blueBallCost_Label;
