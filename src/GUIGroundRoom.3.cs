@@ -493,6 +493,7 @@ public partial class GUIGroundRoom : GUIBase
     /// 选择烟花类型
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnSelectFireworks")]
     void OnSelectFireworks(MonoToScriptBase MonoParam)
     {
         if (MonoParam.gameObject != null)
@@ -523,6 +524,7 @@ public partial class GUIGroundRoom : GUIBase
     /// 点击烟花
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnFireFireworks")]
     void OnFireFireworks(MonoToScriptBase MonoParam)
     {
         if (m_fwActEvt == null)

@@ -268,6 +268,7 @@ public partial class GUIGroundRoom : GUIBase
     /// </summary>
     /// <param name="MonoParam"></param>
     /// <param name="UIParam"></param>
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnResetTopSystemInfo")]
     private void OnResetTopSystemInfo(MonoToScriptBase MonoParam, object UIParam)
     {
         if (null == UIParam)

@@ -88,6 +88,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //响应演出设置按钮被点击
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickPerformance")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickPerformance(MonoToScriptBase MonoParam)
     {
@@ -96,6 +97,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //响应密码设置按钮被点击
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickRoomPassword")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickRoomPassword(MonoToScriptBase MonoParam)
     {
@@ -142,6 +144,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //响应玩家列表的展开或者收起按钮点击
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickPlayerListShow")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickPlayerListShow(MonoToScriptBase MonoParam)
     {
@@ -172,12 +175,14 @@ public partial class GUIGroundRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickCancelOperate")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickCancelOperate(MonoToScriptBase MonoParam)
     {
         HideOperateMenu();
     }
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickPlayerListObject")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickPlayerListObject(MonoToScriptBase MonoParam)
     {
@@ -204,6 +209,7 @@ public partial class GUIGroundRoom : GUIBase
     #region 双人邀请动作的响应
 
     //单人动作
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickSingleAction")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickSingleAction(MonoToScriptBase MonoParam)
     {
@@ -211,6 +217,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //多人互动
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickDoubleAction")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickDoubleAction(MonoToScriptBase MonoParam)
     {
@@ -236,6 +243,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //关闭单人动作panel
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickCloseSingleActionPanel")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickCloseSingleActionPanel(MonoToScriptBase MonoParam)
     {
@@ -243,6 +251,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
     //关闭
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickCloseDoubleActionPanel")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickCloseDoubleActionPanel(MonoToScriptBase MonoParam)
     {
@@ -251,6 +260,7 @@ public partial class GUIGroundRoom : GUIBase
 
 
     //播放单人动作 动作未解锁需要解锁
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickPlaySingleAction")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickPlaySingleAction(MonoToScriptBase MonoParam)
     {
@@ -312,6 +322,7 @@ public partial class GUIGroundRoom : GUIBase
 
     #region 双人邀请动作部分的响应
     //双人邀请，点击响应
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickPlayDoubleAction")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickPlayDoubleAction(MonoToScriptBase MonoParam)
     {
@@ -423,6 +434,7 @@ public partial class GUIGroundRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickInvite")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickInvite(MonoToScriptBase MonoParam)
     {
@@ -430,6 +442,7 @@ public partial class GUIGroundRoom : GUIBase
     }
 
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnHideSideBtnClick")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnHideSideBtnClick(MonoToScriptBase MonoParam)
     {
@@ -480,6 +493,7 @@ public partial class GUIGroundRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnSelectSpringState")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnSelectSpringState(MonoToScriptBase MonoParam)
     {

@@ -13,6 +13,7 @@ public partial class GUIGroundRoom : GUIBase
 {
 #region 房间按键功能
 	//进入游戏区域按键响应
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickEnterSceneAction")]
 	void OnClickEnterSceneAction(MonoToScriptBase MonoParam)
 	{
 		if (CheckSpringboxAction(MonoParam)) return;
@@ -41,6 +42,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	// 离开游戏区域按键响应
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickLeaveSceneAction")]
 	void OnClickLeaveSceneAction(MonoToScriptBase MonoParam)
 	{
 		SetUseLeaveBtnVisible(false);
@@ -80,6 +82,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//踢人按键响应
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickKickAction")]
 	void OnClickKickAction(MonoToScriptBase MonoParam)
 	{
 		SceneObjectInteractive interactive = GetTypeofObject<SceneObjectInteractive>(
@@ -175,12 +178,14 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击显示隐藏按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickShowButton")]
 	void OnClickShowButton(MonoToScriptBase MonoParam)
 	{
 		ToggleShowButton();
 	}
 
 	//点击任务按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickTask")]
 	void OnClickTask(MonoToScriptBase MonoParam)
 	{
 		TaskManager.getInstance().ShowUI();
@@ -211,6 +216,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击试衣间
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickWardrobe")]
 	void OnClickWardrobe(MonoToScriptBase MonoParam)
 	{
 		DynamicUI.GetInstance().DestroyAllUI();
@@ -220,6 +226,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击好友系统
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickFriend")]
 	void OnClickFriend(MonoToScriptBase MonoParam)
 	{
 		FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
@@ -228,6 +235,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//商城
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickMall")]
 	void OnClickMall(MonoToScriptBase MonoParam)
 	{
 		DynamicUI.GetInstance().DestroyAllUI();
@@ -236,6 +244,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击勋章按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickBadge")]
 	void OnClickBadge(MonoToScriptBase MonoParam)
 	{
 		BadgeMgr.GetInstance().ShowUI();
@@ -244,6 +253,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击军团按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickGuild")]
 	void OnClickGuild(MonoToScriptBase MonoParam)
 	{
 		GuildLogicMain.Instance.OpenGuildMainUI();
@@ -252,6 +262,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击成就按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickAchievement")]
 	void OnClickAchievement(MonoToScriptBase MonoParam)
 	{
 		AchievementMgr.GetInstance().ShowAchievementUI();
@@ -259,6 +270,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//点击邮箱按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickMail")]
 	void OnClickMail(MonoToScriptBase MonoParam)
 	{
 		//邮件
@@ -267,6 +279,7 @@ public partial class GUIGroundRoom : GUIBase
 		GroundRoom.GetInstance().StopMoveWhenOpenOtherUI(m_PlayerControl.GetControlPlayerCharId());
 	}
 
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickNotice")]
 	void OnClickNotice(MonoToScriptBase MonoParam)
 	{
 		//公告按钮
@@ -275,12 +288,14 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//系统菜单按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickSystemSetting")]
 	void OnClickSystemSetting(MonoToScriptBase MonoParam)
 	{
 		SysSettingsLogic.Instance.OpenSysUI();
 		GroundRoom.GetInstance().StopMoveWhenOpenOtherUI(m_PlayerControl.GetControlPlayerCharId());
 	}
 
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickHelpFairyBtn")]
 	void OnClickHelpFairyBtn(MonoToScriptBase MonoParam)
 	{
 		// Only these two channel builds react. In any other build this button does nothing.
@@ -297,11 +312,13 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//踢人
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickKick")]
 	void OnClickKick(MonoToScriptBase MonoParam)
 	{
 	}
 
 	//跟随
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickFollow")]
 	void OnClickFollow(MonoToScriptBase MonoParam)
 	{
 		GroundRoom.GetInstance().FollowSelectedPlayer();
@@ -309,6 +326,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//聊天
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickChat")]
 	void OnClickChat(MonoToScriptBase MonoParam)
 	{
 		GroundRoom.GetInstance().ChatToSelectedPlayer();
@@ -316,6 +334,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//查看名片
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickBussCard")]
 	void OnClickBussCard(MonoToScriptBase MonoParam)
 	{
 		GroundRoom.GetInstance().ShowSelectedPlayerBussCard();
@@ -324,6 +343,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//添加好友
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickAddFriend")]
 	void OnClickAddFriend(MonoToScriptBase MonoParam)
 	{
 		GroundRoom.GetInstance().AddSelectedPlayerFriend();
@@ -331,6 +351,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//赠送东西
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnClickPresentTo")]
 	void OnClickPresentTo(MonoToScriptBase MonoParam)
 	{
 		GroundRoom.GetInstance().PresentToSelectedPlayer();
@@ -339,6 +360,7 @@ public partial class GUIGroundRoom : GUIBase
 	}	
 
 	//比赛按钮
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnOperateClickGame")]
 	void OnOperateClickGame(MonoToScriptBase MonoParam)
 	{
 		GroundRoom ins = GroundRoom.GetInstance();
@@ -356,6 +378,7 @@ public partial class GUIGroundRoom : GUIBase
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnOperateClickRide")]
 	void OnOperateClickRide(MonoToScriptBase MonoParam)
 	{
 		GroundRoom.GetInstance().OnClickInviteRide();
@@ -363,6 +386,7 @@ public partial class GUIGroundRoom : GUIBase
 	}
 
 	//猜拳 退出猜拳
+	[MonoToScriptFunAttribute("GUIGroundRoom.OnExitFingerGuess")]
 	void OnExitFingerGuess(MonoToScriptBase MonoParam)
 	{
 		// Close the finger-guess UI locally first, then tell the server.

@@ -373,6 +373,7 @@ public partial class GUIGroundRoom : GUIBase
 
     #region 分享功能
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickShareBtn")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickShareBtn(MonoToScriptBase MonoParam)
     {
@@ -554,6 +555,19 @@ public partial class GUIGroundRoom : GUIBase
         EventMgr.Instance.UnRegisterEvent(EEventType.LoadCacheMusicOK, LoadCacheMusicOK);
 
         EventMgr.Instance.UnRegisterEvent(EEventType.DownloadMusicOK, CheckMusicDownloadOk);
+
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickSongListBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickChooseSongListBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickToChooseSongListBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickSongListCloseBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickChooseSongPanelCloseBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickMySongTopBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickChooseSongItem");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickChooseSongItemFav");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickChooseSongItemDownLoad");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickToSongListBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickPresentSongBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIGroundRoom.ClickChooseSongOKBtn");
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -136,6 +136,7 @@ public partial class GUIGroundRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGroundRoom.OnClickActivity")]
     void OnClickActivity(MonoToScriptBase MonoParam)
     {
         ActivityMgr.GetInstance().ShowActivityUI();
@@ -203,6 +204,7 @@ public partial class GUIGroundRoom : GUIBase
         // The song-choosing events are registered with the rest, and RemoveEvent undoes them with
         // RemoveChooseEvent.
         AddChooseEvent();
+        InitChooseSongMonoEvent();
     }
 
     // 取消注册事件

@@ -264,6 +264,7 @@ public class GUIHotSpringList : GUIBase
         m_UIData.CreateRoomGroup_Active = false;
     }
 
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnCloseCreateRoom")]
     private void OnCloseCreateRoom(MonoToScriptBase MonoParam)
     {
         m_UIData.CreateRoomGroup_Active = false;
@@ -313,6 +314,7 @@ public class GUIHotSpringList : GUIBase
     /// 右下刷新按钮
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnRefreshHotSpringList")]
     void OnRefreshHotSpringList(MonoToScriptBase MonoParam)
     {
         if (m_ListPage != null)
@@ -334,6 +336,7 @@ public class GUIHotSpringList : GUIBase
         UpdateCreateRoomLock();
     }
 
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnJoinIdRoom")]
     void OnJoinIdRoom(MonoToScriptBase MonoParam)
     {
 
@@ -349,6 +352,7 @@ public class GUIHotSpringList : GUIBase
         m_UIData.pageCountLabel_Text = m_UIData.RoomListGrid.GetCurPageIndex(false).ToString() + " / " + HotSpringListMgr.GetInstance().pageCount;
     }
 
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnRoomLeftBtn")]
     void OnRoomLeftBtn(MonoToScriptBase MonoParam)
     {
         if (null != m_UIData.RoomListCenter)
@@ -357,6 +361,7 @@ public class GUIHotSpringList : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIHotSpringList.OnRoomRightBtn")]
     void OnRoomRightBtn(MonoToScriptBase MonoParam)
     {
         if (null != m_UIData.RoomListCenter)

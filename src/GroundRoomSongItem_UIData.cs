@@ -8,7 +8,7 @@ public class GroundRoomSongItem_UIData
 
     #region playingTag
 
-    private string playingTag_Name;
+    private string playingTag_Name = "playingTag";
 
     private UnityEngine.GameObject _playingTag;
     public UnityEngine.GameObject playingTag
@@ -43,7 +43,7 @@ public class GroundRoomSongItem_UIData
 
     #region songItemGO
 
-    private string songItemGO_Name;
+    private string songItemGO_Name = "songItemGO";
 
     private UnityEngine.GameObject _songItemGO;
     public UnityEngine.GameObject songItemGO
@@ -73,7 +73,7 @@ public class GroundRoomSongItem_UIData
 
     #region songItemName
 
-    private string songItemName_Name;
+    private string songItemName_Name = "songItemName";
 
     private UILabel _songItemName;
     public UILabel songItemName
@@ -133,7 +133,7 @@ public class GroundRoomSongItem_UIData
 
     #region songItemNO_Label
 
-    private string songItemNO_Label_Name;
+    private string songItemNO_Label_Name = "songItemNO_Label";
 
     private UILabel _songItemNO_Label;
     public UILabel songItemNO_Label
@@ -188,7 +188,7 @@ public class GroundRoomSongItem_UIData
 
     #region songItemPlayerTitle
 
-    private string songItemPlayerTitle_Name;
+    private string songItemPlayerTitle_Name = "songItemPlayerTitle";
 
     private UIPlayerTitle _songItemPlayerTitle;
     public UIPlayerTitle songItemPlayerTitle
@@ -231,7 +231,7 @@ public class GroundRoomSongItem_UIData
 
     #region songTopBtn
 
-    private string songTopBtn_Name;
+    private string songTopBtn_Name = "songTopBtn";
 
     private UnityEngine.GameObject _songTopBtn;
     public UnityEngine.GameObject songTopBtn
@@ -261,7 +261,7 @@ public class GroundRoomSongItem_UIData
 
     #region songTopBtn_ParamEvt
 
-    private string songTopBtn_ParamEvt_Name;
+    private string songTopBtn_ParamEvt_Name = "songTopBtn_ParamEvt";
 
     private MonoToScriptNoParamEvent _songTopBtn_ParamEvt;
     public MonoToScriptNoParamEvent songTopBtn_ParamEvt

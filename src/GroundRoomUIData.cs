@@ -13,7 +13,7 @@ public partial class GroundRoomUIData {
 	/// Each "_Name" string pairs with the backing field below it. These strings are never read in
 	/// this file.
 	/// </summary>
-	string ActBtn_Name;
+	string ActBtn_Name = "ActBtn";
 	GameObject _ActBtn;
 	public GameObject ActBtn
 	{
@@ -92,7 +92,7 @@ public partial class GroundRoomUIData {
 			return _ActLabelState;
 		}
 	}
-	string AddFriendBtn_Name;
+	string AddFriendBtn_Name = "AddFriendBtn";
 	GameObject _AddFriendBtn;
 	public GameObject AddFriendBtn
 	{
@@ -131,7 +131,7 @@ public partial class GroundRoomUIData {
 			return _BillboradBtn;
 		}
 	}
-	string CardBtn_Name;
+	string CardBtn_Name = "CardBtn";
 	GameObject _CardBtn;
 	public GameObject CardBtn
 	{
@@ -157,7 +157,7 @@ public partial class GroundRoomUIData {
 			return _CardLabelState;
 		}
 	}
-	string ChatBtn_Name;
+	string ChatBtn_Name = "ChatBtn";
 	GameObject _ChatBtn;
 	public GameObject ChatBtn
 	{
@@ -377,7 +377,7 @@ public partial class GroundRoomUIData {
 	/// Objects named "Copy" serve as templates for repeated items in the grids. If one is unbound,
 	/// the placeholder is returned, so anything built from it is built from the shared default.
 	/// </summary>
-	string DoubleActCopyObject_Name;
+	string DoubleActCopyObject_Name = "DoubleActCopyObject";
 	GameObject _DoubleActCopyObject;
 	public GameObject DoubleActCopyObject
 	{
@@ -390,7 +390,7 @@ public partial class GroundRoomUIData {
 			return _DoubleActCopyObject;
 		}
 	}
-	string DoubleActGroupGrid_Name;
+	string DoubleActGroupGrid_Name = "DoubleActGroupGrid";
 	UIGrid _DoubleActGroupGrid;
 	public UIGrid DoubleActGroupGrid
 	{
@@ -416,7 +416,7 @@ public partial class GroundRoomUIData {
 			return _DoubleActIcon;
 		}
 	}
-	string DoubleActInviteInfo_Name;
+	string DoubleActInviteInfo_Name = "DoubleActInviteInfo";
 	UILabel _DoubleActInviteInfo;
 	public UILabel DoubleActInviteInfo
 	{
@@ -475,11 +475,11 @@ public partial class GroundRoomUIData {
 	}
 	string DoubleActMonoEvent2_Name;
 	MonoToScriptNoParamEvent _DoubleActMonoEvent2;
-	string DoubleActPanel_Name;
+	string DoubleActPanel_Name = "DoubleActPanel";
 	GameObject _DoubleActPanel;
-	string EnterActionEvent_Name;
+	string EnterActionEvent_Name = "EnterActionEvent";
 	MonoToScriptNoParamEvent _EnterActionEvent;
-	string EnterSceneAction_Name;
+	string EnterSceneAction_Name = "EnterSceneAction";
 	GameObject _EnterSceneAction;
 	string FingerGuessFadeoutEvent_Name;
 	MonoToScriptNoParamEvent _FingerGuessFadeoutEvent;
@@ -502,7 +502,7 @@ public partial class GroundRoomUIData {
 	/// same type.
 	/// </summary>
 	UIFilledSprite _fireworksFireCDSprite;
-	string FollowBtn_Name;
+	string FollowBtn_Name = "FollowBtn";
 	GameObject _FollowBtn;
 	string FollowLabelState_Name;
 	UIStateContents _FollowLabelState;
@@ -522,7 +522,7 @@ public partial class GroundRoomUIData {
 	UISlicedSprite _fwMoneyIcon;
 	string fwName_Name;
 	UILabel _fwName;
-	string GameBtn_Name;
+	string GameBtn_Name = "GameBtn";
 	GameObject _GameBtn;
 	string GameLabel_Name;
 	UILabel _GameLabel;
@@ -558,15 +558,15 @@ public partial class GroundRoomUIData {
 	GameObject _JoystickMoveTouch;
 	string JoystickObject_Name;
 	GameObject _JoystickObject;
-	string KickAction_Name;
+	string KickAction_Name = "KickAction";
 	GameObject _KickAction;
-	string KickActionEvent_Name;
+	string KickActionEvent_Name = "KickActionEvent";
 	MonoToScriptNoParamEvent _KickActionEvent;
 	string LeaderIcon_Name;
 	UISprite _LeaderIcon;
-	string LeaveActionEvent_Name;
+	string LeaveActionEvent_Name = "LeaveActionEvent";
 	MonoToScriptNoParamEvent _LeaveActionEvent;
-	string LeaveSceneAction_Name;
+	string LeaveSceneAction_Name = "LeaveSceneAction";
 	GameObject _LeaveSceneAction;
 	string LineID_Name;
 	UILabel _LineID;
@@ -675,7 +675,7 @@ public partial class GroundRoomUIData {
 	GameObject _myChooseSongTag;
 	string noMySongTag_Name;
 	GameObject _noMySongTag;
-	string OperateMenu_Name;
+	string OperateMenu_Name = "OperateMenu";
 	GameObject _OperateMenu;
 	string OperateRideLabel_Name;
 	UILabel _OperateRideLabel;
@@ -685,13 +685,13 @@ public partial class GroundRoomUIData {
 	UISlicedSprite _PerformanceBack;
 	string PlayerClickEvent_Name;
 	MonoToScriptNoParamEvent _PlayerClickEvent;
-	string PlayerCopy_Name;
+	string PlayerCopy_Name = "PlayerCopy";
 	GameObject _PlayerCopy;
 	string playerCountLabel_Name;
 	UILabel _playerCountLabel;
 	string playerCountTag_Name;
 	GameObject _playerCountTag;
-	string PlayerGrid_Name;
+	string PlayerGrid_Name = "PlayerGrid";
 	UIGrid _PlayerGrid;
 	string PlayerGridTab_Name;
 	UITabCrtl _PlayerGridTab;
@@ -711,7 +711,7 @@ public partial class GroundRoomUIData {
 	UIPlayerTitle _PlayerTitle;
 	string playingTag_Name;
 	GameObject _playingTag;
-	string PresentBtn_Name;
+	string PresentBtn_Name = "PresentBtn";
 	GameObject _PresentBtn;
 	string PresentLabelState_Name;
 	UIStateContents _PresentLabelState;
@@ -719,7 +719,7 @@ public partial class GroundRoomUIData {
 	UILabel _priceLabel;
 	string RedBtnObj_Name;
 	GameObject _RedBtnObj;
-	string RideBtn_Name;
+	string RideBtn_Name = "RideBtn";
 	GameObject _RideBtn;
 	string RideLabelState_Name;
 	UIStateContents _RideLabelState;
@@ -751,9 +751,9 @@ public partial class GroundRoomUIData {
 	GameObject _shareBtnNew;
 	string shopBtnBtn_Name;
 	GameObject _shopBtnBtn;
-	string SingleActCopyObject_Name;
+	string SingleActCopyObject_Name = "SingleActCopyObject";
 	GameObject _SingleActCopyObject;
-	string SingleActGroupGrid_Name;
+	string SingleActGroupGrid_Name = "SingleActGroupGrid";
 	UIGrid _SingleActGroupGrid;
 	string SingleActIcon_Name;
 	UISprite _SingleActIcon;
@@ -765,9 +765,9 @@ public partial class GroundRoomUIData {
 	MonoToScriptNoParamEvent _SingleActMonoEvent;
 	string SingleActMonoEvent2_Name;
 	MonoToScriptNoParamEvent _SingleActMonoEvent2;
-	string SingleActPanel_Name;
+	string SingleActPanel_Name = "SingleActPanel";
 	GameObject _SingleActPanel;
-	string songItemGO_Name;
+	string songItemGO_Name = "songItemGO";
 	GameObject _songItemGO;
 	string songItemName_Name;
 	UILabel _songItemName;
@@ -775,9 +775,9 @@ public partial class GroundRoomUIData {
 	UILabel _songItemNO_Label;
 	string songItemPlayerTitle_Name;
 	UIPlayerTitle _songItemPlayerTitle;
-	string songListGrid_Name;
+	string songListGrid_Name = "songListGrid";
 	UIGrid _songListGrid;
-	string songListPanelGO_Name;
+	string songListPanelGO_Name = "songListPanelGO";
 	GameObject _songListPanelGO;
 	string songName_Name;
 	UILabel _songName;
@@ -790,13 +790,13 @@ public partial class GroundRoomUIData {
 	MonoToScriptNoParamEvent _songTopBtn_ParamEvt;
 	string springActionBar_UIAnim_Name;
 	UIAnimation _springActionBar_UIAnim;
-	string springActionBar_UIGrid_Name;
+	string springActionBar_UIGrid_Name = "springActionBar_UIGrid";
 	UIGrid _springActionBar_UIGrid;
 	string springActionBarGO_Name;
 	GameObject _springActionBarGO;
 	string springActionIcon_Name;
 	UISprite _springActionIcon;
-	string springActionItemGO_Name;
+	string springActionItemGO_Name = "springActionItemGO";
 	GameObject _springActionItemGO;
 	string SpringExp_Name;
 	GameObject _SpringExp;

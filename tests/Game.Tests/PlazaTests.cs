@@ -56,18 +56,26 @@ namespace Game.Tests
 			Assert.Equal(GroundPlayerStatus.Free, room.GetRoomPlayerInfo(10001).GetPlayerStatus());
 
 			Assert.False(room.IsRoomLocked());
-			typeof(GUIGroundRoom).GetMethod("OnClickRoomPassword", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null });
+			Assert.True(FrameLoop.Run(() => screen.IsCreate(), 5f));
+			Session.Press(Session.Find(screen, "Main/Top/LockBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DANCE_ROOM_LOCK_OPER { 1:\""));
 			Assert.Matches(new Regex("recv CS_DANCE_ROOM_LOCK_OPER \\{ 1:\"[1-9][0-9]{3}\" \\}"), Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => room.IsRoomLocked(), 5f));
 			Assert.Equal("1234", room.GetRoomPassword());
 
-			room.Send_ReqGroundActionOpenInfo();
 			Assert.True(Session.ServerLogged("recv CS_REQ_GROUND_ACTION_OPEN_INFO"));
 			Assert.True(Session.ServerLogged("send SC_UPDATE_GROUND_ACTION_INFO"));
 			FrameLoop.Run(() => false, 0.3f);
 			Assert.False(room.IsActionUnlock(1));
-			room.Send_CSReqUnlockAction(1);
+			Session.Press(Session.Find(screen, "Main/SingleActBtn").gameObject);
+			Transform wave = Session.Shown(screen, "Main/SingleActPanel/Grid")[0];
+			Assert.Equal("Wave", wave.Find("Name").GetComponent<UILabel>().text);
+			Assert.True(wave.Find("Lock").gameObject.activeSelf);
+			Session.Press(wave.gameObject);
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+				&& box.GetUIObject().transform.Find("Main/MoneyMode/Label").GetComponent<UILabel>().text == "Unlock Wave?", 5f));
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_UNLOCK_ACTION { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => room.IsActionUnlock(1), 5f));
 			Assert.True(Session.TipShown("Action Wave unlocked."));
@@ -218,10 +226,9 @@ namespace Game.Tests
 		}
 
 		// Job 83: the plaza's song queue comes with the join (Mika's song, instance 501); the player's song choice
-		// (CS_ADD_GROUND_MUSIC) is queued behind it with a tip, and topping it (CS_TOP_GROUND_MUSIC) puts it first:
-		// the queue is ordered by status, then top count, then instance id.
+		// (CS_ADD_GROUND_MUSIC) is queued behind it with a tip.
 		[Fact]
-		public void Plaza_Jukebox_AddAndTopASong()
+		public void Plaza_Jukebox_AddASong()
 		{
 			GroundRoom room = InPlaza();
 			Assert.Equal(new long[] { 501 }, QueuedSongs(room));
@@ -232,12 +239,73 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => QueuedSongs(room).Length == 2, 5f));
 			Assert.Equal(new long[] { 501, 502 }, QueuedSongs(room));
 			Assert.True(Session.TipShown("Your song joins the queue."));
+		}
 
-			room.Send_CSTopGroundMusic(502);
+		// Jobs 82 and 83 from the plaza screen's own buttons, in a plaza of four (room 12: the player, Nora, Kai, whom
+		// the server's area change takes into the hot spring, and Lena). The player list's button shows each member's
+		// row; a row chosen opens the operate menu. Kai's act button is refused, as he is not in the player's area, and
+		// the menu stays; Nora's opens the paired actions (roomaction's Hug, unlocked by the server's action list, and
+		// the locked High Five): Hug sends the request (CS_REQUEST_ROOM_ACTION) and her refusal is told. The jukebox
+		// button lists the queue (Nora's playing song, Kai's, the player's own): only the player's own shows its top
+		// button, whose cost box confirmed sends CS_TOP_GROUND_MUSIC, and the server's top puts it second, behind the
+		// song that plays.
+		[Fact]
+		public void Plaza_PlayerList_ActionAndTopASong()
+		{
+			GroundRoom room = InPlaza(12);
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
+			Assert.True(FrameLoop.Run(() => screen.IsCreate() && room.GetRoomPlayerInfo(20004) != null
+				&& room.GetRoomPlayerInfo(20004).GetPlayerStatus() == GroundPlayerStatus.HotSpring, 5f));
 
-			Assert.True(Session.ServerLogged("recv CS_TOP_GROUND_MUSIC { 1:502 }"));
-			Assert.True(FrameLoop.Run(() => QueuedSongs(room)[0] == 502, 5f));
-			Assert.Equal(1, room.GetChoosedSong(502).TopNum);
+			Session.Press(Session.Find(screen, "Main/PlayerList/ShowBtn").gameObject);
+			List<Transform> rows = Session.Shown(screen, "Main/PlayerList/Panel/Grid");
+			Assert.Equal(new List<string> { "Dancer", "Kai", "Lena", "Nora" }, rows.ConvertAll(row => row.Find("Title/Name").GetComponent<UILabel>().text).OrderBy(name => name).ToList());
+			GameObject menu = Session.Find(screen, "Main/OperateMenu").gameObject;
+			GameObject panel = Session.Find(screen, "Main/DoubleActPanel").gameObject;
+
+			Session.Press(rows.Find(row => row.Find("Title/Name").GetComponent<UILabel>().text == "Kai").gameObject);
+			Assert.True(menu.activeSelf);
+			Session.Press(Session.Find(screen, "Main/OperateMenu/ActBtn").gameObject);
+			Assert.True(Session.TipShown("You must be in the same area."));
+			Assert.False(panel.activeSelf);
+			Assert.True(menu.activeSelf);
+
+			Session.Press(rows.Find(row => row.Find("Title/Name").GetComponent<UILabel>().text == "Nora").gameObject);
+			Session.Press(Session.Find(screen, "Main/OperateMenu/ActBtn").gameObject);
+			Assert.True(panel.activeSelf);
+			Assert.False(menu.activeSelf);
+			Assert.Equal("Choose an action to do with Nora.", Session.Find(screen, "Main/DoubleActPanel/Info").GetComponent<UILabel>().text);
+			List<Transform> actions = Session.Shown(screen, "Main/DoubleActPanel/Grid");
+			Assert.Equal(new List<string> { "Hug", "High Five" }, actions.ConvertAll(action => action.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new List<bool> { false, true }, actions.ConvertAll(action => action.Find("Lock").gameObject.activeSelf));
+			Session.Press(actions[0].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQUEST_ROOM_ACTION { 1:2 2:20003 }"));
+			Assert.True(Session.TipShown("Invitation sent."));
+			Assert.False(panel.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Nora declined your invitation."), 5f));
+
+			Session.Press(Session.Find(screen, "Main/SongBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/SongList").gameObject.activeSelf);
+			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song", "Locked Song" }, Songs(screen, "Name"));
+			Assert.Equal(new List<string> { "Nora", "Kai", "Dancer" }, Songs(screen, "Player/Name"));
+			List<Transform> songs = Session.Shown(screen, "Main/SongList/Panel/Grid");
+			Assert.Equal(new List<bool> { false, false, true }, songs.ConvertAll(song => song.Find("TopBtn").gameObject.activeSelf));
+			Session.Press(songs[2].Find("TopBtn").gameObject);
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+				&& box.GetUIObject().transform.Find("Main/MoneyMode").gameObject.activeSelf, 10f));
+			Assert.Equal("Move your song to the top of the queue?", box.GetUIObject().transform.Find("Main/MoneyMode/Label").GetComponent<UILabel>().text);
+			Assert.Equal("20", box.GetUIObject().transform.Find("Main/MoneyMode/Count").GetComponent<UILabel>().text);
+			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_TOP_GROUND_MUSIC { 1:603 }"));
+			Assert.True(FrameLoop.Run(() => Songs(screen, "Player/Name")[1] == "Dancer", 5f));
+			Assert.Equal(new List<string> { "Nora", "Dancer", "Kai" }, Songs(screen, "Player/Name"));
+		}
+
+		// The texts of a label of the jukebox's queued songs, in the list's order (the rows' names are their places).
+		static List<string> Songs(GUIBase screen, string label)
+		{
+			return Session.Shown(screen, "Main/SongList/Panel/Grid").OrderBy(song => song.name).Select(song => song.Find(label).GetComponent<UILabel>().text).ToList();
 		}
 
 		static long[] QueuedSongs(GroundRoom room)
