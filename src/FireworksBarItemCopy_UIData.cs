@@ -8,11 +8,11 @@ using UnityEngine;
 /// </summary>
 public class FireworksBarItemCopy_UIData
 {
-	private string fwBarItemGO_Name;
+	private string fwBarItemGO_Name = "fwBarItemGO";
 
 	private GameObject _fwBarItemGO;
 
-	private string fwBarItemIcon_Name;
+	private string fwBarItemIcon_Name = "fwBarItemIcon";
 
 	private UISprite _fwBarItemIcon;
 
