@@ -53,6 +53,7 @@ public partial class GUIInviteFriend : GUIBase
         InvitePlayerMgr.Instance.InvitePlayer(infoStruct, charId);
     }
 
+    [MonoToScriptFunAttribute("GUIInviteFriend.OnClickItem")]
     private void OnClickItem(MonoToScriptBase MonoParam)
     {
         if (MonoParam == null)

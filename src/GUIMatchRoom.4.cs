@@ -274,16 +274,19 @@ public partial class GUIMatchRoom : GUIBase
 		}
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickWeddingTalkNextStep")]
 	private void OnClickWeddingTalkNextStep(MonoToScriptBase MonoParam)
 	{
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickThanckClose")]
 	private void OnClickThanckClose(MonoToScriptBase MonoParam)
 	{
 		// 这里点击关闭按钮直接视为跳过感谢这一步
 		bShowWeddingThankObj(false);
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickThanckOkBtn")]
 	private void OnClickThanckOkBtn(MonoToScriptBase MonoParam)
 	{
 		if (null == selectedThank)
@@ -304,14 +307,17 @@ public partial class GUIMatchRoom : GUIBase
 		WeddingProcessLogic.Instance.QueryThanksGuestMoneyMsg(selectedThank.ID, m_UIData.ThankContentLabel_Text);
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickWeddingPhotoShare")]
 	private void OnClickWeddingPhotoShare(MonoToScriptBase MonoParam)
 	{
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickWeddingEndShare")]
 	private void OnClickWeddingEndShare(MonoToScriptBase MonoParam)
 	{
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickThankItem")]
 	private void OnClickThankItem(MonoToScriptBase MonoParam)
 	{
 		object objParam = MonoParam.GetProgramParam1();
@@ -454,12 +460,14 @@ public partial class GUIMatchRoom : GUIBase
 		}
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickBuyGoldFire")]
 	private void OnClickBuyGoldFire(MonoToScriptBase MonoParam)
 	{
 		int iFireType = 1;
 		WeddingProcessLogic.Instance.send_CSReqWedFireworks(iFireType);
 	}
 	
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickBuyDiamondFire")]
 	private void OnClickBuyDiamondFire(MonoToScriptBase MonoParam)
 	{
 		int iFireType = 2;

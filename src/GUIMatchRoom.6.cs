@@ -199,7 +199,7 @@ public partial class GUIMatchRoom : GUIBase
 			}
 		}
 
-		// Change team is hidden on every path here, including for the leader in lovers modes.
+		// Change team is offered only to the leader, on a seated player, in lovers modes.
 		if (bInWeddingRoom)
 		{
 			ActiveOperateButton(m_OperateChangeTeamContent, false);
@@ -211,7 +211,7 @@ public partial class GUIMatchRoom : GUIBase
 			{
 				if (MusicDanceMain.IsDynamicLoversMode(eDanceMode) || MusicDanceMain.IsTraditionalLoversMode(eDanceMode))
 				{
-					ActiveOperateButton(m_OperateChangeTeamContent, false);
+					ActiveOperateButton(m_OperateChangeTeamContent, true);
 				}
 				else
 				{
@@ -669,6 +669,7 @@ public partial class GUIMatchRoom : GUIBase
 		MatchRoom.Instance.Invite();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickCompose")]
 	void OnClickCompose(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.OpenSynth();
@@ -677,6 +678,7 @@ public partial class GUIMatchRoom : GUIBase
 	/// <summary>
 	/// Each menu action runs its room call first and then hides the menu.
 	/// </summary>
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickStandSit")]
 	void OnClickStandSit(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.OnStandSit();
@@ -690,30 +692,35 @@ public partial class GUIMatchRoom : GUIBase
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickChat")]
 	void OnClickChat(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.ChatById();
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickBussCard")]
 	void OnClickBussCard(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.BussCardById();
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickAddFriend")]
 	void OnClickAddFriend(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.AddFriendById();
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickPresentTo")]
 	void OnClickPresentTo(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.PresentTo();
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickChangeTeam")]
 	void OnClickChangeTeam(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.ChangeTeamById();
@@ -727,6 +734,7 @@ public partial class GUIMatchRoom : GUIBase
 		HideOperateMenu();
 	}
 
+	[MonoToScriptFunAttribute("GUIMatchRoom.OnClickInstall")]
 	void OnClickInstall(MonoToScriptBase MonoParam)
 	{
 		MatchRoom.Instance.InstallOfById();

@@ -75,6 +75,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickPlayerListShow")]
     void OnClickPlayerListShow(MonoToScriptBase MonoParam)
     {
         // toogle player list and switch arrow direction
@@ -99,6 +100,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickCancelOperate")]
     void OnClickCancelOperate(MonoToScriptBase MonoParam)
     {
         HideOperateMenu();
@@ -122,6 +124,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickObserverListObject")]
     void OnClickObserverListObject(MonoToScriptBase MonoParam)
     {
         if (null != MonoParam)
@@ -138,6 +141,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.ClickRoomPlayerPos")]
     void OnClickRoomPlayerPos(MonoToScriptBase MonoParam)
     {
         // -1 is the default when the button carries no position parameter. Negative positions are
@@ -154,6 +158,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.ClickRoomObserverPos")]
     void OnClickRoomObserverPos(MonoToScriptBase MonoParam)
     {
         int targetpos = MonoParam.GetProgramParam1Int(-1);
@@ -166,6 +171,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickRoomName")]
     void OnClickRoomName(MonoToScriptBase MonoParam)
     {
         if (MatchRoom.Instance.IsSelfLeader())
@@ -181,6 +187,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnChangeRoomNameOK")]
     void OnChangeRoomNameOK(MonoToScriptBase MonoParam)
     {
         // Accepts the rename only while the panel is actually shown in the hierarchy. This stops a
@@ -203,6 +210,7 @@ public partial class GUIMatchRoom : GUIBase
         OnChangeRoomNameClose(null);
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnChangeRoomNameClose")]
     void OnChangeRoomNameClose(MonoToScriptBase MonoParam)
     {
         if (null != m_RenamePanelObject)
@@ -212,6 +220,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
  
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickRoomPassword")]
     void OnClickRoomPassword(MonoToScriptBase MonoParam)
     {
         if (MatchRoom.Instance.IsSelfLeader())
@@ -232,6 +241,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickTask")]
     void OnClickTask(MonoToScriptBase MonoParam)
     {
         ClientLog.Instance.LogEx("LK Screen Size 1:" + Screen.height + "_" + Screen.width);
@@ -247,19 +257,23 @@ public partial class GUIMatchRoom : GUIBase
     {
         ClickChangeScene(1);
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickPlayAction")]
     void OnClickPlayAction(MonoToScriptBase MonoParam)
     {
         MatchRoom.Instance.PlaySingleAction(PlayerControl.GetInstance().GetControlPlayerCharId(), MonoParam.GetProgramParam1Int());
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickShowSingleAction")]
     void OnClickShowSingleAction(MonoToScriptBase MonoParam)
     {
         OpenActionPanel(true, true);
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickShowInviteAction")]
     void OnClickShowInviteAction(MonoToScriptBase MonoParam)
     {
         OpenActionPanel(true, false);
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickCloseActionPanel")]
     void OnClickCloseActionPanel(MonoToScriptBase MonoParam)
     {
         OpenActionPanel(false, false);
@@ -299,21 +313,25 @@ public partial class GUIMatchRoom : GUIBase
             sid = m_OnRandomSoundID[Random.Range(0, 3)];
         SoundTools.PlaySound(sid, 1.0f);
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickShowButton")]
     void OnClickShowButton(MonoToScriptBase MonoParam)
     {
         ToggleShowButton();
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickWardrobe")]
     void OnClickWardrobe(MonoToScriptBase MonoParam)
     {
         MatchRoom.Instance.OpenWardrobe();
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickFriend")]
     void OnClickFriend(MonoToScriptBase MonoParam)
     {
         FriendLogicMain.Instance.OpenFriendUI(ERelationType.Friend);
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickMall")]
     void OnClickMall(MonoToScriptBase MonoParam)
     {
         // All dynamic UI is torn down before the mall opens.
@@ -321,35 +339,42 @@ public partial class GUIMatchRoom : GUIBase
         Mall.Instance.OpenMallUI();
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickBadge")]
     void OnClickBadge(MonoToScriptBase MonoParam)
     {
         BadgeMgr.GetInstance().ShowUI();//显示队长勋章界面
         PublicUIMgr.Instance.SetPublicUIParam(null);     //初始化后续界面参数
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickAchievement")]
     void OnClickAchievement(MonoToScriptBase MonoParam)
     {
         AchievementMgr.GetInstance().ShowAchievementUI();
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickGuild")]
     void OnClickGuild(MonoToScriptBase MonoParam)
     {
         GuildLogicMain.Instance.OpenGuildMainUI();
         PublicUIMgr.Instance.SetPublicUIParam(null);     //初始化后续界面参数
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickMail")]
     void OnClickMail(MonoToScriptBase MonoParam)
     {
         MailLogic.Instance.OpenUI();
         PublicUIMgr.Instance.SetPublicUIParam(null);     //初始化后续界面参数
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickNotice")]
     void OnClickNotice(MonoToScriptBase MonoParam)
     {
         NoticeSystem.Instance.OpenUI();
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickSystemSetting")]
     void OnClickSystemSetting(MonoToScriptBase MonoParam)
     {
         SysSettingsLogic.Instance.OpenSysUI();
     }
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickHelpFairyBtn")]
     void OnClickHelpFairyBtn(MonoToScriptBase MonoParam)
     {
         // The customer service path depends on the build channel. The Zenvalor path sends a token
@@ -373,12 +398,14 @@ public partial class GUIMatchRoom : GUIBase
         MessageBox.Instance.CreateTipBox(MESSAGE_ID.ROOM_WAITOTHERSTORY);
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickRoomNameBtn")]
     void OnClickRoomNameBtn(MonoToScriptBase MonoParam)
     {
         m_roomNameVisible = !m_roomNameVisible;
         m_UIData.roomNameListGO_Active = m_roomNameVisible;
     }
 
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnSelectRoomName")]
     void OnSelectRoomName(MonoToScriptBase MonoParam)
     {
         string roomName = MonoParam.GetProgramParam1String();

@@ -122,6 +122,7 @@ public partial class GUIMatchRoom : GUIBase
     /// opened through the shared ActivityMgr instance, not by this screen.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickActivity")]
     private void OnClickActivity(MonoToScriptBase MonoParam)
     {
         ActivityMgr.GetInstance().ShowActivityUI();

@@ -266,11 +266,13 @@ public class GUIRoomListNew : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIRoomListNew.OnRoomLeftBtn")]
     void OnRoomLeftBtn(MonoToScriptBase MonoParam)
     {
         if (null != m_UIData.RoomListCenter) m_UIData.RoomListCenter.MovePagePrevious();
     }
 
+    [MonoToScriptFunAttribute("GUIRoomListNew.OnRoomRightBtn")]
     void OnRoomRightBtn(MonoToScriptBase MonoParam)
     {
         if (null != m_UIData.RoomListCenter) m_UIData.RoomListCenter.MovePageNext();

@@ -279,6 +279,7 @@ public class GUISweetChurch : GUIBase
         SweetChurchMgr.instance.sendCSReqTopSelfWeddingNotice();
     }
     [MessageHandle(GUISweetChurchMsgID.ON_WEDDING_INFO)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnWeddingInfo")]
     void OnWeddingInfo(MonoToScriptBase MonoParam)
     {
 		if (m_UIData != null)
@@ -287,6 +288,7 @@ public class GUISweetChurch : GUIBase
 		}
     }
     [MessageHandle(GUISweetChurchMsgID.ON_BLESS_RANKING)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnBlessRanking")]
     void OnBlessRanking(MonoToScriptBase MonoParam)
     {
         PublicUIMgr.Instance.SetPublicUIParam(new PublicUIMgr.Return(BackFromRank));
@@ -360,6 +362,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_SWEET_LEFT_BTN_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnSweetLeftBtn")]
     void OnSweetLeftBtn(MonoToScriptBase MonoParam)
 	{
 		if (m_UIData.ChurchListCenterOnChild != null)
@@ -369,6 +372,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_SWEET_RIGHT_BTN_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnSweetRightBtn")]
     void OnSweetRightBtn(MonoToScriptBase MonoParam)
 	{
 		if (m_UIData.ChurchListCenterOnChild != null)
@@ -378,6 +382,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_WEDDING_LEFT_BTN_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnWeddingLeftBtn")]
     void OnWeddingLeftBtn(MonoToScriptBase MonoParam)
 	{
 		if (m_UIData.WeddingInfoCenterOnChild != null)
@@ -387,6 +392,7 @@ public class GUISweetChurch : GUIBase
 	}
 
     [MessageHandle(GUISweetChurchMsgID.ON_HEAD_ICON_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnClickHeadIcon")]
     void OnClickHeadIcon(MonoToScriptBase MonoParam)
     {
         if (MonoParam == null)
@@ -398,6 +404,7 @@ public class GUISweetChurch : GUIBase
     }
 
     [MessageHandle(GUISweetChurchMsgID.ON_WEDDING_RIGHT_BTN_CLICK)]
+    [MonoToScriptFunAttribute("GUISweetChurch.OnWeddingRightBtn")]
     void OnWeddingRightBtn(MonoToScriptBase MonoParam)
 	{
 		if (m_UIData.WeddingInfoCenterOnChild != null)

@@ -113,7 +113,7 @@ public class RoomPlayerUIInfo {
         m_DownloadSpr = NGUITools.FindChildComponent<UIFilledSprite>(m_ObjectRoot, "Download/Sprite");
         m_VipName = NGUITools.FindChildComponent<VipName>(m_ObjectRoot, "Player/VipName");
         m_PlayerTitle = NGUITools.FindChildComponent<UIPlayerTitle>(m_ObjectRoot, "Player");
-        DancePlayer pPlayer = MatchRoom.Instance.GetRoomPlayerFromId(iCharId);
+        DancePlayer pPlayer = MatchRoom.Instance.GetPlayerFromRoomOrObserver(iCharId);
         // If no player is found for this id, the name and title keep whatever the panel already
         // shows.
         if (null == pPlayer) return;

@@ -8,23 +8,23 @@ using UnityEngine;
 /// </summary>
 public class RoomUIActCopy
 {
-	private string ActCopyObject_Name;
+	private string ActCopyObject_Name = "ActCopyObject";
 
 	private GameObject _ActCopyObject;
 
-	private string ActIcon_Name;
+	private string ActIcon_Name = "ActIcon";
 
 	private UISprite _ActIcon;
 
-	private string ActLabelName_Name;
+	private string ActLabelName_Name = "ActLabelName";
 
 	private UILabel _ActLabelName;
 
-	private string ActLock_Name;
+	private string ActLock_Name = "ActLock";
 
 	private GameObject _ActLock;
 
-	private string ActMonoEvent_Name;
+	private string ActMonoEvent_Name = "ActMonoEvent";
 
 	private MonoToScriptNoParamEvent _ActMonoEvent;
 

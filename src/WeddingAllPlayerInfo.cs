@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 public class WeddingAllPlayerInfo
 {
-	public List<DancePlayer> allPlayerList;
+	public List<DancePlayer> allPlayerList = new List<DancePlayer>();
 
 	public DancePlayer women;
 
@@ -11,7 +11,7 @@ public class WeddingAllPlayerInfo
 
 	public DancePlayer emcee;
 
-	public List<DancePlayer> otherPlayerList;
+	public List<DancePlayer> otherPlayerList = new List<DancePlayer>();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void ResetData()

@@ -14,7 +14,7 @@ public class WeddingData
     private string _WomanName;
 
     public WeddingPlayerType weddingType = WeddingPlayerType.General;
-    public WeddingAllPlayerInfo weddingPlayers = null;
+    public WeddingAllPlayerInfo weddingPlayers = new WeddingAllPlayerInfo();
 
     public long manID = 0;
     public long womanID = 0;

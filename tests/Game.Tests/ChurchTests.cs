@@ -66,14 +66,20 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }"));
 			Assert.True(FrameLoop.Run(() => bless.text == "82", 10f));
 
-			// The church's rooms: two weddings going on, the first chosen; its join (CS_JOIN_DANCE_ROOM on the wedding
-			// channel) clicked twice within 2 s is sent once.
+			// The church's rooms: two weddings going on, the first chosen; return goes back to the notices.
 			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WEDDING_ROOMS"));
 			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 2, 10f));
 			rows = Rows(screen, "Main/Rooms/Panel/Grid");
 			Assert.Equal("Mika & Rina", rows[0].Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("5002", rows[1].Find("ID").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/Notice").gameObject.activeSelf);
+
+			// Entered again, the first wedding's join (CS_JOIN_DANCE_ROOM on the wedding channel) clicked twice within
+			// 2 s is sent once, and the server seats the guest at Mika and Rina's wedding.
+			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 2, 10f));
 			int joins = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM");
 			Session.Click(Session.Find(screen, "Main/Rooms/EnterOtherRoomBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:5001 2:\"\" 3:1 }"));
@@ -81,9 +87,26 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(joins + 1, Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM"));
 
-			// Return goes back to the notices, and from there to the lobby.
-			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
-			Assert.True(Session.Find(screen, "Main/Notice").gameObject.activeSelf);
+			// The wedding room: a guest's gold fireworks (marryfirework's 500 gold) are asked for (CS_REQ_WED_FIREWORKS)
+			// and the server's SC_WED_FIREWORKS tells who set them off and adds its bless points to the count.
+			GUIBase room = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(room = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom), "Main/Top/RoomName") != null, 10f));
+			Assert.Equal("Mika & Rina", Session.Find(room, "Main/Top/RoomName").GetComponent<UILabel>().text);
+			Assert.True(MatchRoom.Instance.IsWeddingRoom());
+			Transform gold = Session.Find(room, "Main/Bottom/ButtonGroup/WeddingGroup/GoldFireBtn");
+			Assert.Equal("500", gold.Find("Cost").GetComponent<UILabel>().text);
+			UILabel count = Session.Find(room, "Main/Bottom/ButtonGroup/WeddingGroup/Bless/Count").GetComponent<UILabel>();
+			int before = int.Parse(count.text);
+			Session.Press(gold.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_WED_FIREWORKS { 1:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer set off fireworks for the couple: bless +6."), 5f));
+			Assert.Equal((before + 6).ToString(), count.text);
+
+			// The room's return (the one it gives the public screen) leaves the wedding for the church, and the church's
+			// return goes to the lobby.
+			PublicUIMgr.Instance.FunReturn();
+			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && Session.Find(screen, "Main/ReturnBtn") != null, 10f));
 			Session.Press(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}

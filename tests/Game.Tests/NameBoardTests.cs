@@ -38,7 +38,7 @@ namespace Game.Tests
 		public void DanceRoom_EachPlayerShowsANameBoard_TheLeadersWithTheOwnerTag()
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickDanceRoomList", null);
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/DanceRoomList").gameObject);
 			GUIBase list = Opened(GUIDefines.UI_ASSET_ID.ROOMLIST, "Main/CreateRoomBtn");
 			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");

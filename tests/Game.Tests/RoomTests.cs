@@ -98,11 +98,11 @@ namespace Game.Tests
 			Assert.Equal("640500", Text(songs, "MusicInfo/Record/Record2/Group/Score"));
 		}
 
-		// The room list as the lobby's dance-room button opens it (GUIGameMain.OnClickDanceRoomList), once its first
-		// page of rooms is shown.
+		// The room list as the lobby's dance-room building opens it (its click goes to GUIGameMain.OnClickDanceRoomList),
+		// once its first page of rooms is shown.
 		static GUIBase OpenRoomList()
 		{
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickDanceRoomList", null);
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/DanceRoomList").gameObject);
 			GUIBase list = Opened(GUIDefines.UI_ASSET_ID.ROOMLIST, "Main/CreateRoomBtn");
 			Assert.True(FrameLoop.Run(() => Labels(list, "Name").Count == 2, 10f));
 			return list;
@@ -290,19 +290,23 @@ namespace Game.Tests
 		}
 
 		// Job 12's answer: an invitation (SC_INVITED_JOIN_DANCE_ROOM; the stand-in server sends Toru's as its answer
-		// to inviting him) shows a box with the inviter and the seconds left of its 15 s; its OK answers yes
-		// (CS_INVITE_JOIN_ROOM_RESP) and the server puts the player in the inviter's room.
+		// to inviting him from the room's invite list) shows a box with the inviter and the seconds left of its 15 s;
+		// its OK answers yes (CS_INVITE_JOIN_ROOM_RESP) and the server puts the player in the inviter's room.
 		[Fact]
 		public void Invite_Received_ShowsTheCountdownAndOkJoinsTheRoom()
 		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase room = EnterOwnRoom();
+			Session.Press(Session.Find(room, "Main/RightGroup/SmallBtnGroup/InviteButton").gameObject);
+			GUIBase invite = Opened(GUIDefines.UI_ASSET_ID.InviteFriend, "Main/Close");
+			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 3, 10f));
 
-			InvitePlayerMgr.Instance.InvitePlayer(new InvitePlayerInfoStructure(), 20003);
+			Session.Press(Row(invite, "Name", "Toru").parent.parent.Find("Invite").gameObject);
 
 			Assert.True(Session.ServerLogged("send SC_INVITED_JOIN_DANCE_ROOM"));
 			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
 			UILabel label = null;
-			Assert.True(FrameLoop.Run(() => box != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
 				&& (label = box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>()).text.StartsWith("Toru invites you to dance (1"), 10f));
 			int seconds = int.Parse(label.text.Substring("Toru invites you to dance (".Length).Split(' ')[0]);
 			Assert.InRange(seconds, 10, 14);
@@ -313,7 +317,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 103, 5f));
 			Assert.Equal("Toru's Room", MatchRoom.Instance.RoomName);
 		}
-
 
 		// Job 11: the dance room screen shows the room's name, id and seats. The leader clicks Mika's seat and the
 		// menu's leader button hands the room over (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER
@@ -397,6 +400,139 @@ namespace Game.Tests
 			Assert.Equal("Dancer", Labels(screen, "Name")[0]);
 			Assert.Equal(101, MatchRoom.Instance.RoomID);
 			Assert.Null(MatchRoom.Instance.GetRoomPlayerInfoFromId(20002));
+		}
+
+		// Rina's Stage (room 104) joined from the room list: the server seats Rina, Kai and the player, who leads it, in
+		// lovers rhythm mode (its teams: the player and Rina, Kai alone), with Toru watching.
+		static GUIBase JoinRinasStage()
+		{
+			GUIBase list = OpenRoomList();
+			// After the 2 s limit on joins (a test before may have joined a room just now).
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Press(Row(list, "Name", "Rina's Stage").parent.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:104 2:\"\" 3:0 }"));
+			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
+			Assert.True(FrameLoop.Run(() => Names(room, "PlayerGrid").Count == 3, 10f));
+			Assert.Equal(new List<string> { "Rina", "Kai", "Dancer" }, Names(room, "PlayerGrid"));
+			Assert.Equal(new List<string> { "Toru" }, Names(room, "ObserverGrid"));
+			return room;
+		}
+
+		// The names on the rows of the room's dancers (PlayerGrid) or watchers (ObserverGrid).
+		static List<string> Names(GUIBase room, string grid)
+		{
+			List<string> names = new List<string>();
+			foreach (Transform row in Session.Shown(room, "Main/PlayerList/ListGroup/" + grid))
+			{
+				names.Add(row.Find("Player/Name").GetComponent<UILabel>().text);
+			}
+			return names;
+		}
+
+		// A click on a watcher's row opens the seat menu for that watcher.
+		static Transform OpenWatcherMenu(GUIBase screen, string name)
+		{
+			Transform row = Session.Shown(screen, "Main/PlayerList/ListGroup/ObserverGrid").Find(item => item.Find("Player/Name").GetComponent<UILabel>().text == name);
+			Session.Press(row.gameObject);
+			Transform menu = Session.Find(screen, "Main/OperateGroup");
+			Assert.True(menu.gameObject.activeSelf);
+			Assert.Equal(name, MatchRoom.Instance.GetPlayerFromRoomOrObserver(MatchRoom.Instance.GetCurrentSelectCharId()).PlayerName);
+			return menu;
+		}
+
+		// Job 11's seats: in Rina's Stage the player's own seat menu offers to stand up (CS_STAND_UP); the server's
+		// SC_STAND_UP moves the player to the watchers beside Toru, and the lead passes to Rina, the first dancer. The
+		// player's watcher row offers to sit down (its menu is closed here); on the stage, Toru's watching place opens
+		// his menu and a click on the free third seat sits the player down there (CS_SIT_DOWN, seat 2), and the
+		// server's SC_SIT_DOWN seats the player again.
+		[Fact]
+		public void DanceRoom_StandUpToWatchAndSitDownAgain()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase screen = JoinRinasStage();
+
+			Transform menu = OpenSeatMenu(screen, "Dancer");
+			Assert.Equal("Room-StandUp", menu.Find("Grid/8Standup/Sprite").GetComponent<UISprite>().spriteName);
+			Session.Press(menu.Find("Grid/8Standup").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_STAND_UP { }"));
+			Assert.True(FrameLoop.Run(() => Names(screen, "ObserverGrid").Count == 2, 5f));
+			Assert.Equal(new List<string> { "Toru", "Dancer" }, Names(screen, "ObserverGrid"));
+			Assert.Equal(new List<string> { "Rina", "Kai" }, Names(screen, "PlayerGrid"));
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.LeaderID == 20004, 5f));
+
+			menu = OpenWatcherMenu(screen, "Dancer");
+			Assert.Equal("Room-SitDown", menu.Find("Grid/8Standup/Sprite").GetComponent<UISprite>().spriteName);
+			Session.Press(menu.Find("Cancel").gameObject);
+			Assert.True(FrameLoop.Run(() => !menu.gameObject.activeSelf, 5f));
+
+			// On the stage: the place where Toru watches opens his menu; the free third seat seats the player there.
+			Session.Press(Place(MatchRoom.Instance.GetObserverPlayerFromCharId(20003)).gameObject);
+			Assert.True(menu.gameObject.activeSelf);
+			Assert.Equal(20003, MatchRoom.Instance.GetCurrentSelectCharId());
+			Session.Press(menu.Find("Cancel").gameObject);
+			Transform seat = StageMgr.Instance.StagePointObject.transform.Find("Seat3");
+			Assert.True(seat.GetComponent<BoxCollider>().enabled);
+			Session.Press(seat.gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_SIT_DOWN { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => Names(screen, "PlayerGrid").Count == 3, 5f));
+			Assert.Equal(new List<string> { "Toru" }, Names(screen, "ObserverGrid"));
+			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
+		}
+
+		// Job 11's teams and actions in Rina's Stage: the leader moves Kai to the other team from his seat menu
+		// (CS_CHANGE_TEAM) and the server's teams show on the rows (Kai now with the player, Rina alone). The action
+		// button opens the action panel with roomaction's three single actions; one is played (CS_ROOM_ACTION) and
+		// closes the panel, and another picked while it still runs is refused with the tip.
+		[Fact]
+		public void DanceRoom_ChangeTeamAndPlayAnAction()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase screen = JoinRinasStage();
+			Assert.True(FrameLoop.Run(() => Team(screen, "Kai") == 2, 5f));
+			Assert.Equal(1, Team(screen, "Rina"));
+
+			Session.Press(OpenSeatMenu(screen, "Kai").Find("Grid/9Team").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_TEAM { 1:20005 }"));
+			Assert.True(FrameLoop.Run(() => Team(screen, "Kai") == 1, 5f));
+			Assert.Equal(2, Team(screen, "Rina"));
+			Assert.Equal(1, Team(screen, "Dancer"));
+
+			Session.Press(Session.Find(screen, "Main/RightGroup/SmallBtnGroup/ActButton").gameObject);
+			Transform panel = Session.Find(screen, "Main/ActArea");
+			Assert.True(panel.gameObject.activeSelf);
+			Assert.Equal("Actions", panel.Find("Title").GetComponent<UILabel>().text);
+			Assert.Equal(new List<string> { "Cheer", "Bow", "Spin" }, Labels(screen, "ActName"));
+			Session.Press(Row(screen, "ActName", "Bow").parent.gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_ROOM_ACTION { 1:3 }"));
+			Assert.False(panel.gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/RightGroup/SmallBtnGroup/ActButton").gameObject);
+			Session.Click(Row(screen, "ActName", "Spin").parent.gameObject);
+			Assert.True(Session.TipShown("You are already doing an action."));
+			Assert.False(Session.ServerLogged("recv CS_ROOM_ACTION { 1:4 }", 1f));
+		}
+
+		// The stage's place (seat or watcher's place) where a dancer stands.
+		static Transform Place(DancePlayer dancer)
+		{
+			foreach (Transform place in StageMgr.Instance.StagePointObject.transform)
+			{
+				if (place.position == dancer.transform.position)
+				{
+					return place;
+				}
+			}
+			return null;
+		}
+
+		// The team a dancer's row shows (its Team1 or Team2 mark; 0 for neither).
+		static int Team(GUIBase room, string name)
+		{
+			Transform row = Session.Shown(room, "Main/PlayerList/ListGroup/PlayerGrid").Find(item => item.Find("Player/Name").GetComponent<UILabel>().text == name);
+			return row.Find("Team1").gameObject.activeSelf ? 1 : row.Find("Team2").gameObject.activeSelf ? 2 : 0;
 		}
 	}
 }
