@@ -68,6 +68,9 @@ public class FBCallbackLogic
     public void Init(FBInviteUI_UIData uiData)
     {
         m_UIData = uiData;
+        MonoToScript.GetInstance().RegisterFunction("FBCallbackLogic.OnCallBack", OnCallBack);
+        MonoToScript.GetInstance().RegisterFunction("FBCallbackLogic.OnShowDailyAward", OnShowDailyAward);
+        MonoToScript.GetInstance().RegisterFunction("FBCallbackLogic.OnGetDailyAward", OnGetDailyAward);
     }
 
     /// <summary>
@@ -78,6 +81,9 @@ public class FBCallbackLogic
     {
         m_FBCallbackPageList = null;
         m_UIData = null;
+        MonoToScript.GetInstance().UnregisterFunction("FBCallbackLogic.OnCallBack");
+        MonoToScript.GetInstance().UnregisterFunction("FBCallbackLogic.OnShowDailyAward");
+        MonoToScript.GetInstance().UnregisterFunction("FBCallbackLogic.OnGetDailyAward");
     }
 
     /// <summary>

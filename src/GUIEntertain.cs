@@ -1274,6 +1274,7 @@ public class GUIEntertain : GUIBase
 	/// Only Zenvalor and RALVILOR builds copy the code to the clipboard; other builds do nothing on this
 	/// click.
 	/// </summary>
+	[MonoToScriptFun("GUIEntertain.OnClick_Copy")]
 	private void OnClick_Copy(MonoToScriptBase MonoParam)
 	{
 		string shareCode = m_UIData.mEntertainCode_Text;
@@ -1289,6 +1290,7 @@ public class GUIEntertain : GUIBase
 		}
 	}
 
+	[MonoToScriptFun("GUIEntertain.OnClick_Paste")]
 	private void OnClick_Paste(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mFriendEntertainCode_Text = GameReport.GetClipBoardContent();
@@ -1300,6 +1302,7 @@ public class GUIEntertain : GUIBase
 	/// The template is hidden, and the previous entries are destroyed before the list is rebuilt
 	/// each time help opens.
 	/// </summary>
+	[MonoToScriptFun("GUIEntertain.OnClick_Help")]
 	private void OnClick_Help(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mHelpPanel_Active = true;
@@ -1399,6 +1402,7 @@ public class GUIEntertain : GUIBase
 	/// InfoGroup is scaled to zero so it stays hidden until a share target is picked, then restored
 	/// for the capture. VN builds show only the Facebook buttons.
 	/// </summary>
+	[MonoToScriptFun("GUIEntertain.OnClick_Share")]
 	private void OnClick_Share(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mSharePanel_Active = true;
@@ -1468,6 +1472,7 @@ public class GUIEntertain : GUIBase
 		}
 	}
 
+	[MonoToScriptFun("GUIEntertain.OnClick_ShowRecommendReceivePrize")]
 	private void OnClick_ShowRecommendReceivePrize(MonoToScriptBase MonoParam)
 	{
 		if(null == MonoParam)
@@ -1545,6 +1550,7 @@ public class GUIEntertain : GUIBase
 	/// matching entry suppresses the request. Any other status, or an id found in no list, sends
 	/// the claim to the server.
 	/// </summary>
+	[MonoToScriptFun("GUIEntertain.OnClick_GetRecommendReceivePrize")]
 	private void OnClick_GetRecommendReceivePrize(MonoToScriptBase MonoParam)
 	{
 		int id;
@@ -1663,6 +1669,7 @@ public class GUIEntertain : GUIBase
 		}
 	}
 
+	[MonoToScriptFun("GUIEntertain.OnClick_EntertainList")]
 	private void OnClick_EntertainList(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mFriendsListPanel_Active = true;
@@ -1773,6 +1780,7 @@ public class GUIEntertain : GUIBase
 		allFriendListItemObj.Clear();
 	}
 
+	[MonoToScriptFun("GUIEntertain.OnClick_RecommendPlayer")]
 	private void OnClick_RecommendPlayer(MonoToScriptBase MonoParam)
 	{
 		long charId;
@@ -1809,6 +1817,7 @@ public class GUIEntertain : GUIBase
 	/// The buttons and the close group are hidden before the capture so they do not appear in the
 	/// screenshot. The close group comes back in OnShareChptureSuccess.
 	/// </summary>
+	[MonoToScriptFun("GUIEntertain.OnShareTargetBtnClick")]
 	private void OnShareTargetBtnClick(MonoToScriptBase param)
 	{
 		ClientLog.Instance.LogEx("Weixin shared...");
@@ -1840,11 +1849,13 @@ public class GUIEntertain : GUIBase
 	}
 
 	//tip
+	[MonoToScriptFun("GUIEntertain.OnClick_CloseHelpPanel")]
 	private void OnClick_CloseHelpPanel(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mHelpPanel_Active = false;
 	}
 	
+	[MonoToScriptFun("GUIEntertain.OnClick_CloseSharePanel")]
 	private void OnClick_CloseSharePanel(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mSharePanel_Active = false;
@@ -1854,6 +1865,7 @@ public class GUIEntertain : GUIBase
 		EventMgr.Instance.FireEvent(EEventType.Open_Share, true);
 	}
 	
+	[MonoToScriptFun("GUIEntertain.OnClick_CloseEntertainPanel")]
 	private void OnClick_CloseEntertainPanel(MonoToScriptBase MonoParam)
 	{
 		m_UIData.mFriendsListPanel_Active = false;

@@ -173,11 +173,13 @@ public class GUIFBInvite : GUIBase
         int num = MonoParam.GetProgramParam1Int(0);
         FBMgr.GetInstance().SendFriendNumber(num);
     }
+    [MonoToScriptFunAttribute("GUIFBInvite.OnGetEveryDayInviteAward")]
     void OnGetEveryDayInviteAward(MonoToScriptBase MonoParam)
     {
         FBMgr.GetInstance().SendInviteList();
     }
     //当在点击获得祝福或召唤更多玩家面板切换头像时触发
+    [MonoToScriptFunAttribute("GUIFBInvite.OnChangeAvtPanel")]
     void OnChangeAvtPanel(MonoToScriptBase MonoParam)
     {
         // A social friend is checked first, then a ranking row. Ranking rows use their first
@@ -194,10 +196,12 @@ public class GUIFBInvite : GUIBase
             BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(rank.PlayerBaseInfos[0].CharId, BusinessCardQueryType.Friend);
         }
     }
+    [MonoToScriptFunAttribute("GUIFBInvite.OnClickLineShareBtn")]
     void OnClickLineShareBtn(MonoToScriptBase MonoParam)
     {
         ShareManager.m_Instance.StartDailyLineShare();
     }
+    [MonoToScriptFunAttribute("GUIFBInvite.OnClickFBShareBtn")]
     void OnClickFBShareBtn(MonoToScriptBase MonoParam)
     {
         ShareManager.m_Instance.StartDailyFbShare();
@@ -243,6 +247,7 @@ public class GUIFBInvite : GUIBase
     /// 點击邀請好友/獲得祝福/定期召回玩家按鈕處理
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIFBInvite.OnHeadTabBtn")]
     void OnHeadTabBtn(MonoToScriptBase MonoParam)
     {
         if (m_uiData != null)
@@ -273,6 +278,7 @@ public class GUIFBInvite : GUIBase
     /// 點击邀請好友
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIFBInvite.OnFetchInvite")]
     void OnFetchInvite(MonoToScriptBase MonoParam)
     {
         RalvilorChannelLogic.Instance.FaceBook_fetchInvitableFriends();
@@ -627,12 +633,14 @@ public class GUIFBInvite : GUIBase
         OnHidePopMenu(true);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnSendAllbtn")]
     void OnSendAllbtn(MonoToScriptBase MonoParam)
     {
         // Id 0 with the all flag set means the message applies to every friend.
         FBMgr.GetInstance().SendGiftMsg(0, true);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnGetAllbtn")]
     void OnGetAllbtn(MonoToScriptBase MonoParam)
     {
         // Id 0 with the all flag set claims from every friend.
@@ -680,6 +688,7 @@ public class GUIFBInvite : GUIBase
 
         PresentSystem.Instance.ShowBeginSendPresentUI(m_lCurrCharID);
     }
+    [MonoToScriptFunAttribute("GUIFBInvite.OnPrivateChat")]
     private void OnPrivateChat(MonoToScriptBase MonoParam)
     {
         OnHidePopMenu(true);
@@ -707,6 +716,7 @@ public class GUIFBInvite : GUIBase
     }
 
     //显示好友菜单
+    [MonoToScriptFunAttribute("GUIFBInvite.OnShowMenuGroup")]
     private void OnShowMenuGroup(MonoToScriptBase MonoParam)
     {
         // The parameter is either a social friend or a ranking row. Name and id are taken from
@@ -863,6 +873,7 @@ public class GUIFBInvite : GUIBase
     #endregion
     #endregion
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnGetShowAward")]
     void OnGetShowAward(MonoToScriptBase MonoParam)
     {
         NumberPrize number = MonoParam.GetProgramParam1() as NumberPrize;
@@ -879,6 +890,7 @@ public class GUIFBInvite : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnSendGift")]
     private void OnSendGift(MonoToScriptBase MonoParam)
     {
         var fBFriend = MonoParam.GetProgramParam1() as FBFriendBaseInfo;
@@ -886,6 +898,7 @@ public class GUIFBInvite : GUIBase
             FBMgr.GetInstance().SendGiftMsg(fBFriend.FriendBaseInfo.CharId, false);
     }
 	
+	[MonoToScriptFunAttribute("GUIFBInvite.OnGetGift")]
 	private void OnGetGift(MonoToScriptBase MonoParam)
 	{
         var fBFriend = MonoParam.GetProgramParam1() as FBFriendBaseInfo;
@@ -943,6 +956,7 @@ public class GUIFBInvite : GUIBase
     /// <summary>
     /// 邀請已勾選的好友
     /// </summary>
+    [MonoToScriptFunAttribute("GUIFBInvite.OnInvite")]
     private void OnInvite(MonoToScriptBase MonoParam)
     {
         m_friendType = FriendType.invite;
@@ -970,6 +984,7 @@ public class GUIFBInvite : GUIBase
     #endregion
 
     #region 排行榜
+    [MonoToScriptFunAttribute("GUIFBInvite.OnLvRank")]
     private void OnLvRank(MonoToScriptBase MonoParam)
     {
         nowRankType = RankType.level;
@@ -981,6 +996,7 @@ public class GUIFBInvite : GUIBase
         FBRankLogic.Instance.OnTableRank(1);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnCharmRank")]
     private void OnCharmRank(MonoToScriptBase MonoParam)
     {
         nowRankType = RankType.charm;
@@ -990,6 +1006,7 @@ public class GUIFBInvite : GUIBase
         FBRankLogic.Instance.OnTableRank(3);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnPopRank")]
     private void OnPopRank(MonoToScriptBase MonoParam)
     {
         nowRankType = RankType.popular;
@@ -999,6 +1016,7 @@ public class GUIFBInvite : GUIBase
         FBRankLogic.Instance.OnTableRank(2);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnTotalRank")]
     private void OnTotalRank(MonoToScriptBase MonoParam)
     {
         FBRankLogic.Instance.ChangeSearchState(false);
@@ -1023,6 +1041,7 @@ public class GUIFBInvite : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnWeekRank")]
     private void OnWeekRank(MonoToScriptBase MonoParam)
     {
         FBRankLogic.Instance.ChangeSearchState(false);
@@ -1085,6 +1104,7 @@ public class GUIFBInvite : GUIBase
         DynamicUI.GetInstance().ReturnToRootUI();
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnCallBackUI")]
     private void OnCallBackUI(MonoToScriptBase MonoParam)
     {
         ClearAll();
@@ -1102,6 +1122,7 @@ public class GUIFBInvite : GUIBase
         FBCallbackLogic.Instance.UpdateList(true);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnHasRecalledUI")]
     private void OnHasRecalledUI(MonoToScriptBase MonoParam)
     {
         ClearAll();
@@ -1111,6 +1132,7 @@ public class GUIFBInvite : GUIBase
         FBCallbackLogic.Instance.UpdateList(true);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnGiftUI")]
     private void OnGiftUI(MonoToScriptBase MonoParam)
     {
         // Opening the gift page clears the gift red point for the current channel.
@@ -1138,6 +1160,7 @@ public class GUIFBInvite : GUIBase
         FBGiftLogic.Instance.UpdateList(true);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnInviteUI")]
     private void OnInviteUI(MonoToScriptBase MonoParam)
     {
         ClearAll();
@@ -1199,6 +1222,7 @@ public class GUIFBInvite : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnInvitedUI")]
     private void OnInvitedUI(MonoToScriptBase MonoParam)
     {
         ClearAll();
@@ -1210,6 +1234,7 @@ public class GUIFBInvite : GUIBase
         SetProgress(FBMgr.GetInstance().m_GamePlayerList.Count);
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.ShowFriendPanel")]
     private void ShowFriendPanel(MonoToScriptBase MonoParam)
     {
         m_uiData.m_FriendPanelGo_Active = true;
@@ -1224,6 +1249,7 @@ public class GUIFBInvite : GUIBase
         DynamicUI.GetInstance().ReturnToRootUI();
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.ShowRankPanel")]
     private void ShowRankPanel(MonoToScriptBase MonoParam)
     {
         m_uiData.m_FriendPanelGo_Active = false;
@@ -1957,6 +1983,7 @@ public class GUIFBInvite : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnShowDailyInviteAward")]
     void OnShowDailyInviteAward(MonoToScriptBase MonoParam)
     {
         PrizeInfo prize = FBMgr.GetInstance().InviteEveryDayPrize;

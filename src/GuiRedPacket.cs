@@ -513,12 +513,14 @@ public class GuiRedPacket : GUIBase
     #region Command handles
 
     //发送红包
+    [MonoToScriptFunAttribute("GuiRedPacket.OnOpenSendPanel")]
     private void OnOpenSendPanel(MonoToScriptBase MonoParam)
     {
         showPage(RedPanelType.sendPanel);
     }
 
     //红包类型
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickTarget")]
     private void OnClickTarget(MonoToScriptBase MonoParam)
     {
         RedPacketTarget target = (RedPacketTarget)MonoParam.GetProgramParam1();
@@ -720,6 +722,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //点击展示红包类型
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickPopTarget")]
     private void OnClickPopTarget(MonoToScriptBase MonoParam)
     {
         if (m_UIData.PopupListTarget_Active)
@@ -769,6 +772,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //选中红包
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickSelectMoney")]
     private void OnClickSelectMoney(MonoToScriptBase MonoParam)
     {
         GameProductData pMoney;
@@ -961,6 +965,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //显示和隐藏选择红包道具类型
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickPopMoney")]
     private void OnClickPopMoney(MonoToScriptBase MonoParam)
     {
         if (m_UIData.PopupListMoney_Active)
@@ -988,12 +993,14 @@ public class GuiRedPacket : GUIBase
     }
 
     //关闭发送红包界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickCloseSend")]
     private void OnClickCloseSend(MonoToScriptBase MonoParam)
     {
         destroyPanel();
     }
 
     //发送红包
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickSendRedPacket")]
     private void OnClickSendRedPacket(MonoToScriptBase MonoParam)
     {
         string msg;
@@ -1260,6 +1267,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //关闭发送红包准备界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickCloseReady")]
     private void OnClickCloseReady(MonoToScriptBase MonoParam)
     {
         RedPacketMgr.instance.IsEnsureNext = false;
@@ -1267,6 +1275,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //打开红包准备界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickOpenReadyPanel")]
     private void OnClickOpenReadyPanel(MonoToScriptBase MonoParam)
     {
         showPage(RedPanelType.readyPanel);
@@ -1421,6 +1430,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //关闭抢红包无资格界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickCloseSorryPanel")]
     private void OnClickCloseSorryPanel(MonoToScriptBase MonoParam)
     {
         m_UIData.SorryPanel_Active = false;
@@ -1428,6 +1438,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //打开红包信息界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickOpenInfoPanel")]
     private void OnClickOpenInfoPanel(MonoToScriptBase MonoParam)
     {
         if (0 != curInfoRedId) {
@@ -1481,6 +1492,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //关闭继续抢界面-继续
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickCloseOkInfoPanel")]
     private void OnClickCloseOkInfoPanel(MonoToScriptBase MonoParam)
     {
         RedPacketMgr.instance.IsEnsureNext = true;
@@ -1508,6 +1520,7 @@ public class GuiRedPacket : GUIBase
     }
 
     //关闭继续抢界面
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickCloseNoInfoPanel")]
     private void OnClickCloseNoInfoPanel(MonoToScriptBase MonoParam)
     {
         RedPacketMgr.instance.IsEnsureNext = false;
@@ -1518,6 +1531,7 @@ public class GuiRedPacket : GUIBase
     }
 	
     //点击打开发送的红包历史记录
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHistoryOpen")]
     private void OnClickHistoryOpen(MonoToScriptBase MonoParam)
     {
         m_IsHistroyOpenDetail = E_OpenDetailType.send;
@@ -1527,6 +1541,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 点击打开发送历史系列记录
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHistorySend")]
     private void OnClickHistorySend(MonoToScriptBase MonoParam)
     {
         m_IsHistroyOpenDetail = E_OpenDetailType.send;
@@ -1540,6 +1555,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // “发送的红包”系列详情
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHistorySendDetail")]
     private void OnClickHistorySendDetail(MonoToScriptBase MonoParam)
     {
         clearHistory();
@@ -1552,6 +1568,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 点击历史接受记录
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHistoryReceive")]
     private void OnClickHistoryReceive(MonoToScriptBase MonoParam)
     {
         m_IsHistroyOpenDetail = E_OpenDetailType.receive;
@@ -1565,6 +1582,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 收到的红包历史记录详情系列
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHistoryReceiveDetail")]
     private void OnClickHistoryReceiveDetail(MonoToScriptBase MonoParam)
     {
         ReceiveLuckyMoneyBasicInfo basic = (ReceiveLuckyMoneyBasicInfo)MonoParam.GetProgramParam1();
@@ -1576,6 +1594,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 点击回退红包历史界面按钮
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHistoryClose")]
     private void OnClickHistoryClose(MonoToScriptBase MonoParam)
     {
         showPage(RedPanelType.sendPanel);
@@ -1761,6 +1780,7 @@ public class GuiRedPacket : GUIBase
         m_UIData.redpacketMask_Active = flag;
     }
 
+    [MonoToScriptFunAttribute("GuiRedPacket.TimeOutTips")]
     private void TimeOutTips(MonoToScriptBase MonoParam)
     {
         ClientLog.Instance.LogEx("Send redpacket time out..20s");
@@ -1778,6 +1798,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 红包帮助按钮
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHelpBtn")]
     private void OnClickHelpBtn(MonoToScriptBase MonoParam)
     {
         if (null != m_helpBook)
@@ -1787,6 +1808,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 快速聊天-世界按钮（回复按钮）
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickChatBtn")]
     private void OnClickChatBtn(MonoToScriptBase MonoParam)
     {
         if (m_sendPlayerBase == null)
@@ -1809,6 +1831,7 @@ public class GuiRedPacket : GUIBase
     }
 
     // 快速聊天-喇叭（感谢按钮）
+    [MonoToScriptFunAttribute("GuiRedPacket.OnClickHornBtn")]
     private void OnClickHornBtn(MonoToScriptBase MonoParam)
     {
         if (m_sendPlayerBase == null)

@@ -21,21 +21,21 @@ public class HistoryRecvItem
     /// Each *_Name string is compared with ExportData.VariableName in Init. A binding whose name
     /// matches no entry stays null until its property returns the shared fallback.
     /// </summary>
-    private string bestRecvObj_Name;
+    private string bestRecvObj_Name = "bestRecvObj";
     private GameObject _bestRecvObj;
-    private string diamondRecvLabel_Name;
+    private string diamondRecvLabel_Name = "diamondRecvLabel";
     private UILabel _diamondRecvLabel;
-    private string HistoryRecvItemEvt_Name;
+    private string HistoryRecvItemEvt_Name = "HistoryRecvItemEvt";
     private MonoToScriptParam1Event _HistoryRecvItemEvt;
-    private string HistoryRecvItemIcon_Name;
+    private string HistoryRecvItemIcon_Name = "HistoryRecvItemIcon";
     private UITexture _HistoryRecvItemIcon;
-    private string HistoryRecvItemTemplate_Name;
+    private string HistoryRecvItemTemplate_Name = "HistoryRecvItemTemplate";
     private GameObject _HistoryRecvItemTemplate;
-    private string itemRecvPlayer_Name;
+    private string itemRecvPlayer_Name = "itemRecvPlayer";
     private UIPlayerTitle _itemRecvPlayer;
-    private string timeRecvLabel_Name;
+    private string timeRecvLabel_Name = "timeRecvLabel";
     private UILabel _timeRecvLabel;
-    private string vipHead_Name;
+    private string vipHead_Name = "vipHead";
     private VipHeadIcon _vipHead;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Init(GameObject InRoot)

@@ -98,7 +98,7 @@ if (timeLabel_Name == cExportData.VariableName)
     public void Delete()
     {
         // Releases the icon display before the template goes, since that display was bound to the
-        // photo texture under the template. If nothing ever set IconDisplay, this call throws.
+        // photo texture under the template.
         IconDisplay.Delete();
         // Skips destruction when the template is the shared fallback from DefaultUIData, so that
         // one shared object stays alive for other entries. The getter falls back to that object
@@ -438,11 +438,7 @@ if (timeLabel_Name == cExportData.VariableName)
     #endregion
 
     #region 成员变量
-    /// <summary>
-    /// Public and never assigned here. It must be set before Init or Delete, both of which call it
-    /// without a null check.
-    /// </summary>
-    public BaseIconDisplay IconDisplay        = null;
+    public BaseIconDisplay IconDisplay        = new BaseIconDisplay();
     private string    bestObj_Name            = "bestObj";
     private GameObject    _bestObj            = null;
     private string    diamondLabel_Name       = "diamondLabel";

@@ -172,6 +172,7 @@ public class RechargeSystem : Sington<RechargeSystem>
         {
             m_FirstRechargeIds.AddRange(msg.FirstRechargeIds);
         }
+        RedPacketMgr.instance.RechargeRefreshHandler();
         if (CommonDefines.IsZenvalorVersion())
         {
             ZenvaLorChannelLogic.Instance.RegProducts(m_ProductList);

@@ -288,41 +288,6 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
-			// Job 78: the public screen's click on a flying red packet asks for the next one
-		// (CS_REQ_FIRST_LUCKY_MONEY_INFO); the server's packet (id, packets left, sender, words, kind) opens the red
-		// packet screen on its ready page with the words. Its open button grabs it (CS_REQ_GET_LUCKY_MONEY): the
-		// server's result shows the packet's words and the diamonds taken on the info page and counts one packet less; closing it offers the
-		// two left, and the back key closes the screen.
-		[Fact]
-		public void RedPacket_GrabFromThePacketScreen()
-		{
-			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
-			RedPacketMgr packets = RedPacketMgr.instance;
-
-			packets.OpenNextRed();
-
-			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
-			GuiRedPacket screen = null;
-			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().RedPacketUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
-			Transform ready = Session.Find(screen, "Main/ReadyPanel");
-			Assert.True(FrameLoop.Run(() => ready.gameObject.activeSelf, 5f));
-			Assert.Equal("Happy dancing", ready.Find("WordsLabel").GetComponent<UILabel>().text);
-			Assert.Equal(3, packets.RedPacketCount);
-			Assert.Equal(LuckyMoneyType.GUILD, packets.CurMoneyType);
-
-			Session.Click(ready.Find("OpenBtn").gameObject);
-
-			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
-			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel/Money/Diamond").GetComponent<UILabel>().text == "20", 5f));
-			Assert.True(Session.Find(screen, "Main/InfoPanel").gameObject.activeSelf);
-			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
-			Assert.Equal(2, packets.RedPacketCount);
-			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
-			Assert.True(Session.Find(screen, "Main/GoOnPanel").gameObject.activeSelf);
-			Assert.Equal("2 more red packets are waiting. Open them?", Session.Find(screen, "Main/GoOnPanel/Message").GetComponent<UILabel>().text);
-			screen.OnSystemKeyReturn();
-			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
-		}
 			// Job 73: the lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
 		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's three notices (a present and two
 		// friend requests) are its rows, newest first, their texts from the message table with the senders' names,

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using IxbeLix;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Job 78 from the red packet screen, the server answering from data/replies-redpacket.json (whose login turns the
+	// red-packet and top-up switches on and sends three red-packet tiers with the products).
+	public class RedPacketTests
+	{
+		// A packet from the server (CS_REQ_FIRST_LUCKY_MONEY_INFO) opens the red packet screen on its ready page; its open
+		// button grabs it (CS_REQ_GET_LUCKY_MONEY) and the info page shows the words and the diamonds taken. The info
+		// page's send button opens the send page: the money button lists the three tiers, the second is chosen and its
+		// diamonds and share shown; the send asks to confirm and orders the packet (CS_GENERATE_ORDER with the packet's
+		// amount, count, kind and words), and the server's refusal is tipped. The history lists the server's three sent
+		// packets, its receive tab the three received; a received one's details list its three receivers.
+		[Fact]
+		public void RedPacket_GrabSendAndHistory()
+		{
+			Assert.True(Session.ToLobby("data/replies-redpacket.json") || Session.InLobby(30f));
+			RedPacketMgr.instance.OpenNextRed();
+
+			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
+			GuiRedPacket screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().RedPacketUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Transform ready = Session.Find(screen, "Main/ReadyPanel");
+			Assert.True(FrameLoop.Run(() => ready.gameObject.activeSelf, 5f));
+			Assert.Equal("Happy dancing", ready.Find("WordsLabel").GetComponent<UILabel>().text);
+			Session.Click(ready.Find("OpenBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel/Money/Diamond").GetComponent<UILabel>().text == "20", 5f));
+			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
+
+			Session.Click(Session.Find(screen, "Main/InfoPanel/SendBtn").gameObject);
+			Transform send = Session.Find(screen, "Main/SendPanel");
+			Assert.True(send.gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/InfoPanel").gameObject.activeSelf);
+			Assert.Equal("Private red packet", send.Find("TitleLabel").GetComponent<UILabel>().text);
+			Assert.Equal("60", send.Find("Money/Diamond").GetComponent<UILabel>().text);
+			Session.Click(send.Find("Money/PopBtn").gameObject);
+			Assert.True(send.Find("MoneyList").gameObject.activeSelf);
+			List<Transform> tiers = Session.Shown(screen, "Main/SendPanel/MoneyList/Grid");
+			Assert.Equal(new[] { "60", "300", "980" }, tiers.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
+			Assert.Equal("30 in cash", tiers[1].Find("Price").GetComponent<UILabel>().text);
+			Session.Click(tiers[1].gameObject);
+			Assert.False(send.Find("MoneyList").gameObject.activeSelf);
+			Assert.Equal("300", send.Find("Money/Diamond").GetComponent<UILabel>().text);
+			Assert.Equal("300 diamonds each", send.Find("Average/Label").GetComponent<UILabel>().text);
+
+			Session.Type(send.Find("Words").gameObject, "Dance on");
+			Session.Click(send.Find("SendBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_GENERATE_ORDER"));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GENERATE_ORDER { 1:12 2:\"\" 3:{ 1:300 2:1 3:0 4:\"Dance on\" 5:0 } }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("The red packet could not be sent."), 5f));
+			Assert.False(Session.Find(screen, "Main/Mask").gameObject.activeSelf);
+
+			Session.Click(send.Find("HistoryBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LUCKY_MONEY_SEND { 1:0 }"));
+			Transform history = Session.Find(screen, "Main/HistoryPanel");
+			List<Transform> rows = null;
+			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(screen, "Main/HistoryPanel/Grid")).Count == 3, 5f));
+			Assert.Equal("Sent 3 red packets", history.Find("Message").GetComponent<UILabel>().text);
+			Assert.Equal("1340", history.Find("Diamond").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "300", "60", "980" }, rows.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "5/5", "2/4", "0/3" }, rows.ConvertAll(t => t.Find("Count").GetComponent<UILabel>().text));
+
+			Session.Click(history.Find("ReceiveTab").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LUCKY_MONEY_RECEIVE { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(screen, "Main/HistoryPanel/Grid")).Count == 3 && rows[0].name.StartsWith("Received"), 5f));
+			Assert.Equal("Received 3 red packets", history.Find("Message").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "20", "12", "7" }, rows.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Mika", "Sora", "Hana" }, rows.ConvertAll(t => t.Find("Player/Name").GetComponent<UILabel>().text));
+
+			Session.Click(rows[1].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LUCKY_MONEY_DETIAL { 1:8201 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel").gameObject.activeSelf, 5f));
+			Assert.Equal("Thanks for the dance", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
+			Assert.Equal("Opened 3/3, 30 diamonds in all", Session.Find(screen, "Main/InfoPanel/StateLabel").GetComponent<UILabel>().text);
+			List<Transform> receivers = Session.Shown(screen, "Main/InfoPanel/List");
+			Assert.Equal(new[] { "12", "7", "11" }, receivers.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
+			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => history.gameObject.activeSelf, 5f));
+			screen.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
+		}
+	}
+}
