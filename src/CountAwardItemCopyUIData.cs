@@ -5,15 +5,15 @@ using UnityEngine;
 /// </summary>
 public class CountAwardItemCopyUIData
 {
-	private string mCountAwardItemContent_Name;
+	private string mCountAwardItemContent_Name = "mCountAwardItemContent";
 
 	private UIItemContent _mCountAwardItemContent;
 
-	private string mCountAwardItemCopy_Name;
+	private string mCountAwardItemCopy_Name = "mCountAwardItemCopy";
 
 	private GameObject _mCountAwardItemCopy;
 
-	private string mCountAwardItemMono_Name;
+	private string mCountAwardItemMono_Name = "mCountAwardItemMono";
 
 	private MonoToScriptParam1Event _mCountAwardItemMono;
 

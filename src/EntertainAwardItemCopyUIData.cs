@@ -5,15 +5,15 @@ using UnityEngine;
 /// </summary>
 public class EntertainAwardItemCopyUIData
 {
-	private string awardLimitItemMono_Name;
+	private string awardLimitItemMono_Name = "awardLimitItemMono";
 
 	private MonoToScriptParam1Event _awardLimitItemMono;
 
-	private string firstLimitItemContent_Name;
+	private string firstLimitItemContent_Name = "firstLimitItemContent";
 
 	private UIItemContent _firstLimitItemContent;
 
-	private string mLimitItemCopy_Name;
+	private string mLimitItemCopy_Name = "mLimitItemCopy";
 
 	private GameObject _mLimitItemCopy;
 

@@ -10,8 +10,8 @@ namespace Game.Tests
 	public class RedPacketTests
 	{
 		// A packet from the server (CS_REQ_FIRST_LUCKY_MONEY_INFO) opens the red packet screen on its ready page; its open
-		// button grabs it (CS_REQ_GET_LUCKY_MONEY) and the info page shows the words and the diamonds taken. The info
-		// page's send button opens the send page: the money button lists the three tiers, the second is chosen and its
+		// button grabs it (CS_REQ_GET_LUCKY_MONEY) and the info page shows the words and the diamonds taken; closing it offers
+		// the two left, and going on opens the next (the server's same packet here). The info page's send button opens the send page: the money button lists the three tiers, the second is chosen and its
 		// diamonds and share shown; the send asks to confirm and orders the packet (CS_GENERATE_ORDER with the packet's
 		// amount, count, kind and words), and the server's refusal is tipped. The history lists the server's three sent
 		// packets, its receive tab the three received; a received one's details list its three receivers.
@@ -31,6 +31,16 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel/Money/Diamond").GetComponent<UILabel>().text == "20", 5f));
 			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
+			Assert.Equal(2, RedPacketMgr.instance.RedPacketCount);
+			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
+			Transform goOn = Session.Find(screen, "Main/GoOnPanel");
+			Assert.True(goOn.gameObject.activeSelf);
+			Assert.Equal("2 more red packets are waiting. Open them?", goOn.Find("Message").GetComponent<UILabel>().text);
+			Session.Click(goOn.Find("YesBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_FIRST_LUCKY_MONEY_INFO") == 2 && ready.gameObject.activeSelf, 5f));
+			Assert.False(goOn.gameObject.activeSelf);
+			Session.Click(ready.Find("OpenBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GET_LUCKY_MONEY") == 2 && Session.Find(screen, "Main/InfoPanel").gameObject.activeSelf, 5f));
 
 			Session.Click(Session.Find(screen, "Main/InfoPanel/SendBtn").gameObject);
 			Transform send = Session.Find(screen, "Main/SendPanel");

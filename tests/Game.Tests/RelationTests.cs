@@ -395,12 +395,14 @@ namespace Game.Tests
 		// the player's own code is shown and, with no recommender yet, the enter-a-code group. Its OK button with no code
 		// typed tips that a code has only letters and digits; a friend's code typed is named in the confirm box, whose OK
 		// sends it (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) and switches to the recommender group with that code.
+		// The count group lists the server's three prizes (taken, claimable, in progress with its target): the taken
+		// and the unreached one send no claim, the claimable one is claimed (CS_RECOMMEND_RECEIVE_PRIZE) and shows taken.
+		// The list button lists the three players the player recommended (CS_MY_RECOMMEND_PLAYER) with their levels.
 		[Fact]
 		public void Recommend_OwnCodeAndAFriendsCodeAccepted()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json"));
-			typeof(GUIGameMain).GetMethod("OnClickEntertain", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(DynamicUI.GetInstance().GameMainUI, new object[] { null });
+			Session.Press(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/LeftBtnGroup/mEntertain").gameObject);
 			GUIEntertain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().EntertainUI) != null && screen.IsActive(), 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_RECOMMEND_INFO { }"));
@@ -423,6 +425,30 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/After").gameObject.activeSelf, 10f));
 			Assert.False(Session.Find(screen, "Main/Before").gameObject.activeSelf);
 			Assert.Equal("MIKA0202", Session.Find(screen, "Main/After/Code").GetComponent<UILabel>().text);
+
+			Assert.Equal("3", Session.Find(screen, "Main/CountAward/Now").GetComponent<UILabel>().text);
+			List<Transform> prizes = Session.Shown(screen, "Main/CountAward/Grid");
+			Assert.Equal(new[] { "x2", "x3", "x1" }, prizes.ConvertAll(p => p.Find("Count").GetComponent<UILabel>().text));
+			Assert.True(prizes[0].Find("Finish").gameObject.activeSelf);
+			Assert.False(prizes[1].Find("Mask").gameObject.activeSelf);
+			Assert.True(prizes[2].Find("Mask").gameObject.activeSelf);
+			Assert.Equal("Invite 5", prizes[2].Find("Mask/Number").GetComponent<UILabel>().text);
+			Session.Press(prizes[2].gameObject);
+			Session.Press(prizes[0].gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_RECOMMEND_RECEIVE_PRIZE"));
+			Session.Press(prizes[1].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_RECOMMEND_RECEIVE_PRIZE { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => prizes[1].Find("Finish").gameObject.activeSelf, 5f));
+
+			Session.Click(Session.Find(screen, "Main/ListBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_MY_RECOMMEND_PLAYER"));
+			List<Transform> friends = null;
+			Assert.True(FrameLoop.Run(() => (friends = Session.Shown(screen, "Main/FriendsList/Grid")).Count == 3, 5f));
+			Assert.Equal(new[] { "Sora", "Hana", "Ren" }, friends.ConvertAll(f => f.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "LV 8", "LV 15", "LV 3" }, friends.ConvertAll(f => f.Find("Level").GetComponent<UILabel>().text));
+			Session.Click(Session.Find(screen, "Main/FriendsList/CloseBtn").gameObject);
+			Assert.False(Session.Find(screen, "Main/FriendsList").gameObject.activeSelf);
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
