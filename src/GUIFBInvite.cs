@@ -1068,6 +1068,7 @@ public class GUIFBInvite : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIFBInvite.OnDayRank")]
     private void OnDayRank(MonoToScriptBase MonoParam)
     {
         FBRankLogic.Instance.ChangeSearchState(false);

@@ -45,6 +45,22 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_GET_FB_INVITE_AWARD "));
 			Assert.True(FrameLoop.Run(() => rows[1].Find("Done").gameObject.activeSelf, 5f));
 			Assert.False(rows[1].Find("GetBtn").gameObject.activeSelf);
+
+			Session.Click(Session.Find(screen, "Main/FriendPage/RankTab").gameObject);
+			Assert.True(Session.Find(screen, "Main/RankPanel").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/RankPanel/Tabs/CharmBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "Main/RankPanel/FriendTab").gameObject);
+			Assert.True(Session.Find(screen, "Main/FriendPage").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/RankPanel").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/FriendPage/InviteUI").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/CallBackBtn").gameObject.activeSelf);
+
+			Session.Press(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn").gameObject);
+			Assert.True(Session.Find(screen, "Main/FriendPage/GiftUI").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI").gameObject.activeSelf);
+			Session.Press(Session.Find(screen, "Main/FriendPage/GiftUI/SendAllBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FB_SEND_GIFT"));
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
