@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -12,6 +13,10 @@ namespace Game.Tests
 		// states (CS_FB_INVITE_AWARD_INFO, Facebook): the server's count (3) shows with each row's progress, the first
 		// award taken, the second claimable, the third not reached. The third's claim is refused with a tip; the
 		// second's is sent (CS_GET_FB_INVITE_AWARD) and shows taken once the server's new states come.
+		// The rank tab shows the rank panel (its charm tab off in this build) and its friend tab the invite page again;
+		// the recall tab is off in this build. The gift tab asks for the gift friends (CS_FB_FRIEND_PAGE_LIST) and, with
+		// game names shown (the head button), lists the server's three: Sora's present to take, Hana to send one to, Ren
+		// done. Hana's send (CS_FB_SEND_GIFT), Sora's take (CS_FB_GET_GIFT) and the send-all go out.
 		[Fact]
 		public void Facebook_InviteAwards_ShowAndClaim()
 		{
@@ -59,8 +64,22 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/FriendPage/GiftUI").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI").gameObject.activeSelf);
+			Assert.True(Session.ServerLogged("recv CS_FB_FRIEND_PAGE_LIST { 1:1 "));
+			Session.Click(Session.Find(screen, "Main/FriendPage/HeadBtn").gameObject);
+			List<Transform> gifts = null;
+			Assert.True(FrameLoop.Run(() => (gifts = Session.Shown(screen, "Main/FriendPage/GiftUI/List/Grid/ListPage0000")).Count == 3, 5f));
+			Assert.Equal(new[] { "Sora", "Hana", "Ren" }, gifts.ConvertAll(g => g.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.True(gifts[0].Find("GetBtn").gameObject.activeSelf);
+			Assert.True(gifts[1].Find("SendBtn").gameObject.activeSelf);
+			Assert.False(gifts[1].Find("GetBtn").gameObject.activeSelf);
+			Assert.True(gifts[2].Find("Done").gameObject.activeSelf);
+			Assert.False(gifts[2].Find("SendBtn").gameObject.activeSelf);
+			Session.Press(gifts[1].Find("SendBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FB_SEND_GIFT { 1:20006 2:False "));
+			Session.Press(gifts[0].Find("GetBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FB_GET_GIFT"));
 			Session.Press(Session.Find(screen, "Main/FriendPage/GiftUI/SendAllBtn").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_FB_SEND_GIFT"));
+			Assert.True(Session.ServerLogged("recv CS_FB_SEND_GIFT { 1:0 2:True "));
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
