@@ -395,8 +395,9 @@ namespace Game.Tests
 		// the player's own code is shown and, with no recommender yet, the enter-a-code group. Its OK button with no code
 		// typed tips that a code has only letters and digits; a friend's code typed is named in the confirm box, whose OK
 		// sends it (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) and switches to the recommender group with that code.
-		// The count group lists the server's three prizes (taken, claimable, in progress with its target): the taken
-		// and the unreached one send no claim, the claimable one is claimed (CS_RECOMMEND_RECEIVE_PRIZE) and shows taken.
+		// The count group lists the server's three prizes (taken, claimable, in progress with its target): the unreached
+		// one only previews its prize with what it takes, the taken one sends nothing, and the claimable one is claimed
+		// (CS_RECOMMEND_RECEIVE_PRIZE) and shows taken.
 		// The list button lists the three players the player recommended (CS_MY_RECOMMEND_PLAYER) with their levels.
 		[Fact]
 		public void Recommend_OwnCodeAndAFriendsCodeAccepted()
@@ -434,6 +435,7 @@ namespace Game.Tests
 			Assert.True(prizes[2].Find("Mask").gameObject.activeSelf);
 			Assert.Equal("Invite 5", prizes[2].Find("Mask/Number").GetComponent<UILabel>().text);
 			Session.Press(prizes[2].gameObject);
+			Assert.Equal("Invite 5 friends to claim this prize", Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/Tips").GetComponent<UILabel>().text);
 			Session.Press(prizes[0].gameObject);
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_RECOMMEND_RECEIVE_PRIZE"));
