@@ -116,6 +116,7 @@ public class AthleticsPublicManager
             return;
         }
         EventMgr.Instance.RegisterEvent(EEventType.FashionShowFlashLight, new HandleEvent(this.OnFlashLightHandler));
+        MonoToScript.GetInstance().RegisterFunction("AthleticsPublicManager::onBeatHandler", new MonoToScript.MonoCallFunction(this.onBeatHandler));
         MainLoopScript.AddUpdateHandler(EUpdatePriority.Realtime, new MainLoopScript.UpdateHandler(this.UpdateFlashLightTime));
         UIAnimation[] componentsInChildren = null;
         if (null != this.mPanel.mUIData.mWeekFlashWhiteLight)
@@ -139,6 +140,7 @@ public class AthleticsPublicManager
     public void OnCloseUI()
     {
         EventMgr.Instance.UnRegisterEvent(EEventType.FashionShowFlashLight, new HandleEvent(this.OnFlashLightHandler));
+        MonoToScript.GetInstance().UnregisterFunction("AthleticsPublicManager::onBeatHandler");
         MainLoopScript.DelUpdateHandler(new MainLoopScript.UpdateHandler(this.UpdateFlashLightTime));
         this.mFreeWeekFlashLightList.Clear();
         this.mUseWeekFlashLightList.Clear();

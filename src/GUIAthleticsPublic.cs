@@ -1531,6 +1531,7 @@ public class GUIAthleticsPublic : GUIBase
     /// 离开房间确定按钮反馈函数
     /// </summary>
     /// <param name="MonoParam">按钮 只是为了方便事件响应处理编写的没作为</param>
+    [MonoToScriptFunAttribute("GUIAthleticsPublic.OnClickBtnReturn")]
     private void OnClickBtnReturn(MonoToScriptBase MonoParam)
     {
         MusicDanceMain.GetInstance().InDanceRoom = false;
@@ -1587,6 +1588,7 @@ public class GUIAthleticsPublic : GUIBase
     /// 点击motion按钮
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAthleticsPublic.OnClickBtnMotion")]
     void OnClickBtnMotion(MonoToScriptBase MonoParam)
     {
         m_ShowMotion = !m_ShowMotion;
@@ -1597,6 +1599,7 @@ public class GUIAthleticsPublic : GUIBase
     /// 点击表情
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAthleticsPublic.OnClickItemMotion")]
     void OnClickItemMotion(MonoToScriptBase MonoParam)
     {
         if (null == mMotionItemList)
@@ -1843,6 +1846,7 @@ public class GUIAthleticsPublic : GUIBase
 
 
     #region 打开关闭摄像头 //
+    [MonoToScriptFunAttribute("GUIAthleticsPublic.OnClickBtnCamera")]
     private void OnClickBtnCamera(MonoToScriptBase MonoParam)
     {
         MusicDanceMain.GetInstance().FixedCam = !MusicDanceMain.GetInstance().FixedCam;
@@ -1854,6 +1858,7 @@ public class GUIAthleticsPublic : GUIBase
     /// 点击了隐藏人物按钮
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAthleticsPublic.OnClickBtnPerformance")]
     private void OnClickBtnPerformance(MonoToScriptBase MonoParam)
     {
         if (MusicDanceMain.GetInstance().HideType >= EHideType.HideWing)

@@ -193,6 +193,7 @@ public class GUICrossCard : GUIBase
     {
     }
     //卡片飞出完成
+    [MonoToScriptFunAttribute("GUICrossCard.PokerFlyAniFinish")]
     private void PokerFlyAniFinish(MonoToScriptBase pMonoParam)
     {
         if (null == mPokerItemList)
@@ -219,6 +220,7 @@ public class GUICrossCard : GUIBase
         }
     }
     //点击卡牌物件
+    [MonoToScriptFunAttribute("GUICrossCard.OnClickItem")]
     private void OnClickItem(MonoToScriptBase pMonoParam)
     {
         if (CrossCardLogic.Instance.bClick)
@@ -324,6 +326,7 @@ public class GUICrossCard : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUICrossCard.OnRandomItem")]
     private void OnRandomItem(MonoToScriptBase pMonoParam)
     {
         // Upper bound is exclusive, so this yields 0..4, one per built slot. If fewer prizes than

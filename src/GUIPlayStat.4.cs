@@ -307,6 +307,7 @@ public partial class GUIPlayStat : GUIBase
 	/// <summary>
 	/// The button hides at once, so it cannot be pressed twice while the request is being sent.
 	/// </summary>
+	[MonoToScriptFunAttribute("GUIPlayStat.OnClickAddFriend")]
 	private void OnClickAddFriend(MonoToScriptBase MonoParam)
 	{
 		if (null != MonoParam.gameObject)
@@ -316,6 +317,7 @@ public partial class GUIPlayStat : GUIBase
 		FriendLogicMain.Instance.Send_CSAddFriendMsg(MonoParam.GetProgramParam1Long(0), EAddFriendUI.PlayStat);
 	}
 
+	[MonoToScriptFunAttribute("GUIPlayStat.OnClickReport")]
 	private void OnClickReport(MonoToScriptBase MonoParam)
 	{
 		if (null == MonoParam)
@@ -388,6 +390,7 @@ public partial class GUIPlayStat : GUIBase
 		PlayStatLogic.Instance.EnableTourStatAutoMove();
     }
 
+	[MonoToScriptFunAttribute("GUIPlayStat.OnClickGameResultLeft")]
 	private void OnClickGameResultLeft(MonoToScriptBase MonoParam)
 	{
 		if (null != this.ResultCenter)
@@ -396,6 +399,7 @@ public partial class GUIPlayStat : GUIBase
 		}
 	}
 
+	[MonoToScriptFunAttribute("GUIPlayStat.OnClickGameResultRight")]
 	private void OnClickGameResultRight(MonoToScriptBase MonoParam)
 	{
 		if (null != this.ResultCenter)

@@ -1369,6 +1369,7 @@ public partial class GUISelMusic : GUIBase
     }
 
     // 点击关闭音乐信息
+    [MonoToScriptFunAttribute("GUISelMusic.OnCloseMusicInfo")]
     private void OnCloseMusicInfo(MonoToScriptBase MonoParam)
     {
         CloseMusicInfoPanel();
@@ -1383,6 +1384,7 @@ public partial class GUISelMusic : GUIBase
     }
 
     // 点击取消随机点歌
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickCloseRandMusic")]
     private void OnClickCloseRandMusic(MonoToScriptBase MonoParam)
     {
         // 关闭随机点歌界面
@@ -1393,6 +1395,7 @@ public partial class GUISelMusic : GUIBase
     }
 
     // 点击收藏音乐按钮
+    [MonoToScriptFunAttribute("GUISelMusic.OnClickAddDelFavorite")]
     private void OnClickAddDelFavorite(MonoToScriptBase MonoParam)
     {
         MusicListTabLine MusicData = (MusicListTabLine)MonoParam.GetProgramParam1();

@@ -699,6 +699,7 @@ public class GUIStory : GUIBase {
 		}
 	}
 	
+	[MonoToScriptFunAttribute("GUIStory.ClickContinu")]
 	private void ClickContinu(MonoToScriptBase MonoParam)
 	{
 		// A click first finishes an intro card that is still typing and plays the NPC's regain
@@ -732,6 +733,7 @@ public class GUIStory : GUIBase {
 		m_bIntroducing=false;
 	}
 	
+	[MonoToScriptFunAttribute("GUIStory.ClickSkipGuide")]
 	private void ClickSkipGuide(MonoToScriptBase MonoParam)
 	{
 		// pass guide btn

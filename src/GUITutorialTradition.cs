@@ -140,6 +140,7 @@ public class GUITutorialTradition : GUIBase
         m_CurSlider = null;
     }
 
+	[MonoToScriptFunAttribute("GUITutorialTradition.OnClickUP")]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnClickUP(MonoToScriptBase MonoParam)
 	{
@@ -160,6 +161,7 @@ public class GUITutorialTradition : GUIBase
         
 	}
 
+	[MonoToScriptFunAttribute("GUITutorialTradition.OnClickDown")]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnClickDown(MonoToScriptBase MonoParam)
 	{
@@ -177,6 +179,7 @@ public class GUITutorialTradition : GUIBase
         
 	}
 
+	[MonoToScriptFunAttribute("GUITutorialTradition.OnClickLeft")]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnClickLeft(MonoToScriptBase MonoParam)
 	{
@@ -193,6 +196,7 @@ public class GUITutorialTradition : GUIBase
         }
 	}
 
+	[MonoToScriptFunAttribute("GUITutorialTradition.OnClickRight")]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnClickRight(MonoToScriptBase MonoParam)
 	{
@@ -211,6 +215,7 @@ public class GUITutorialTradition : GUIBase
 		
 	}
 
+	[MonoToScriptFunAttribute("GUITutorialTradition.OnClickBeat")]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnClickBeat(MonoToScriptBase MonoParam)
 	{
@@ -226,6 +231,7 @@ public class GUITutorialTradition : GUIBase
         m_UIData.mA3HandBlank_Active = false;
 	}
 
+	[MonoToScriptFunAttribute("GUITutorialTradition.OnClickBlank")]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnClickBlank(MonoToScriptBase MonoParam)
 	{

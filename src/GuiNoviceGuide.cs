@@ -844,6 +844,7 @@ public class GuiNoviceGuide : GUIBase
 	//除了二十步没做之外，其余所有步骤都是点击遮罩中间类型：
 	//出现遮罩 点击遮罩中间区域 可以关闭遮罩 并被该区域同RayCast所获取到的最上层UI响应点击 
 	//大多数为执行下一步
+	[MonoToScriptFunAttribute("GuiNoviceGuide.OnClickMaskBgCenter")]
 	void OnClickMaskBgCenter(MonoToScriptBase MonoParam)
 	{
 		if (null == m_CurNoviceInfo)
@@ -868,6 +869,7 @@ public class GuiNoviceGuide : GUIBase
 		}
 	}
 
+	[MonoToScriptFunAttribute("GuiNoviceGuide.OnClickMaskBg")]
 	void OnClickMaskBg(MonoToScriptBase MonoParam)
 	{
 		if (null == m_CurNoviceInfo)
@@ -887,14 +889,17 @@ public class GuiNoviceGuide : GUIBase
 		ClearGuideUI(null);
 	}
 
+	[MonoToScriptFunAttribute("GuiNoviceGuide.OnPressMaskBgCenter")]
 	void OnPressMaskBgCenter(MonoToScriptBase MonoParam, object UIMessageValue)
 	{
 	}
 
+	[MonoToScriptFunAttribute("GuiNoviceGuide.OnReleaseMaskBgCenter")]
 	void OnReleaseMaskBgCenter(MonoToScriptBase MonoParam, object UIMessageValue)
 	{
 	}
 
+	[MonoToScriptFunAttribute("GuiNoviceGuide.OnClickSkipGuide")]
 	void OnClickSkipGuide(MonoToScriptBase MonoParam)
 	{
 		NoviceGuideMgr.instance.SkipGuideStep();

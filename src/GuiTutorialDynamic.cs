@@ -237,6 +237,7 @@ public class GuiTutorialDynamic : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiTutorialDynamic.OnPressClickNote")]
     private void OnPressClickNote(MonoToScriptBase MonoParam, object UIMessageValue)
     {
         // Visuals change only if the guide accepts advancing; otherwise the note stays clickable.
@@ -252,6 +253,7 @@ public class GuiTutorialDynamic : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiTutorialDynamic.OnPressSlide")]
     private void OnPressSlide(MonoToScriptBase MonoParam, object UIMessageValue)
     {
         // Pressing only arms the check; Update finishes the slide when the finger reaches the end
@@ -274,6 +276,7 @@ public class GuiTutorialDynamic : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GuiTutorialDynamic.OnPressHold")]
     private void OnPressHold(MonoToScriptBase MonoParam, object UIMessageValue)
     {
         if (m_holdFinish)
@@ -299,6 +302,7 @@ public class GuiTutorialDynamic : GUIBase
         m_UIData.mHold3ScaleAni_Play(true);
     }
 
+    [MonoToScriptFunAttribute("GuiTutorialDynamic.OnReleaseHold")]
     private void OnReleaseHold(MonoToScriptBase MonoParam, object UIMessageValue)
     {
         if (m_holdFinish)

@@ -23,7 +23,7 @@ using System.Runtime.CompilerServices;
         /// <summary>
         /// 镜头移动去搂抱
         /// </summary>
-        List<SceneEventControl>                 m_lstCameraMove = null;
+        List<SceneEventControl>                 m_lstCameraMove = new List<SceneEventControl>();
 
 
         #region Stage Params 
@@ -659,7 +659,6 @@ using System.Runtime.CompilerServices;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SetMovingCamera()
 		{
-            // This assumes m_lstCameraMove has been created; the field starts as null.
             m_lstCameraMove.Clear();
 
             // Index order for PlayMovingCamera is preview first, then player 1 to 4 entry cameras.

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -105,6 +107,19 @@ namespace Game.Tests
 			List<string> combos = new List<string>();
 
 			List<string> shown = PlayTaps(new Dictionary<int, float> { { 1, 0f }, { 2, 0f }, { 4, 0f }, { 5, 0.22f }, { 6, 0f }, { 7, 0f }, { 8, 0f } }, combos);
+			// The round's corner buttons, shown since the countdown: the performance button hides the stage, then the
+			// players' wings as well, then shows all again. The fixed-camera button shows only at high graphics quality
+			// (not this device's default), so it stays hidden.
+			GameObject stage = (GameObject)typeof(StageMgr).GetField("m_StageObject", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(StageMgr.Instance);
+			Transform hide = Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "RightDownCorner/PerformanceBtn");
+			Assert.False(Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "RightDownCorner/CameraBtn").gameObject.activeSelf);
+			Assert.True(stage.activeSelf && hide.gameObject.activeInHierarchy);
+			Session.Click(hide.gameObject);
+			Assert.False(stage.activeSelf);
+			Session.Press(hide.gameObject);
+			Assert.False(stage.activeSelf);
+			Session.Press(hide.gameObject);
+			Assert.True(stage.activeSelf);
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
 			Assert.Equal(new List<string> { "2", "3", "2", "3", "4" }, combos);
@@ -112,6 +127,30 @@ namespace Game.Tests
 			Assert.Equal(fails + 1, Session.ServerLogCount("recv CS_DANCE_STATUS { 1:0 }"));
 			Assert.True(Session.ServerLogged("recv CS_SYNC_DANCE_INFO { 1:[{ 1:1 2:3 3:1 }] }"));
 			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 15f));
+			// The server's marks hold five card prizes (two draws left): the card screen deals five cards, whose fly-in's
+			// end (GUICrossCard.PokerFlyAniFinish) starts newbasecfg's 5 s countdown; the random button picks a card,
+			// which shows its face while the others show their second back, each card its prize. A click on another
+			// card then changes nothing (the pick is made), and 2 s after the pick (CardAnimationEndTime) the screen closes.
+			GUICrossCard cards = null;
+			Assert.True(FrameLoop.Run(() => (cards = DynamicUI.GetInstance().CrossCard) != null && Session.Find(cards, "Main/Countdown/Label") != null
+				&& Session.Find(cards, "Main/Countdown/Label").GetComponent<UILabel>().text == "5", 20f));
+			Assert.Equal("2", Session.Find(cards, "Main/Times/Value").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(cards, "Main/RandomBtn").gameObject);
+			List<Transform> dealt = new List<Transform>();
+			for (int i = 0; i < 5; i++)
+			{
+				dealt.Add(Session.Find(cards, "Main/Cards/Card" + i));
+			}
+			Transform picked = dealt.Find(c => c.Find("Back1").gameObject.activeSelf);
+			Assert.Single(dealt, c => c.Find("Back1").gameObject.activeSelf);
+			Assert.Equal(4, dealt.Count(c => c.Find("Back2").gameObject.activeSelf));
+			Assert.Equal(new HashSet<string> { "Rose", "Chocolate", "Teddy bear", "Crystal heart", "Flower" },
+				new HashSet<string>(dealt.Select(c => c.Find("Item/Name").GetComponent<UILabel>().text)));
+			string prize = picked.Find("Item/Name").GetComponent<UILabel>().text;
+			Session.Press(dealt.Find(c => c != picked).gameObject);
+			Assert.Single(dealt, c => c.Find("Back1").gameObject.activeSelf);
+			Assert.Equal(prize, picked.Find("Item/Name").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => !cards.IsCreate(), 5f));
 			// The server's marks (SC_DANCE_MARK_RESULT) lead the round's state machine to the result screen, which shows
 			// the player's mark (matched by the dancer's name the room's start gave the round): grade 9 as S, the server's score 8350.
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
@@ -119,6 +158,17 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => result.Find("GameResult1/Player1/Score").GetComponent<UILabel>().text == "8350", 10f));
 			Assert.Equal("S", result.Find("GameResult0/GradeEffRoot/Level").GetComponent<UILabel>().text);
 			Assert.Equal("Dancer", result.Find("GameResult1/Player1/Name").GetComponent<UILabel>().text);
+			// The player's own row offers no add-friend button. The first page's button shows the rank page and the rank
+			// page's button the first page again (before the screen turns the page itself after 5 s); the row's report
+			// button opens the report screen.
+			Assert.False(result.Find("GameResult1/Player1/+Button").gameObject.activeSelf);
+			Transform pages = result.parent;
+			Session.Click(result.Find("GameResult0/PageButton").gameObject);
+			Assert.True(FrameLoop.Run(() => pages.localPosition.x < -700f, 3f));
+			Session.Click(result.Find("GameResult1/PageButton").gameObject);
+			Assert.True(FrameLoop.Run(() => pages.localPosition.x > -100f, 3f));
+			Session.Click(result.Find("GameResult1/Player1/ReportButton").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.ReportUI), 10f));
 		}
 
 		// Plays the traditional round's ten windows (chart tramusicdata_1: 120 BPM, 4 beats an input, inputs from 1 s

@@ -21,9 +21,50 @@ namespace Game.Tests
 			return Session.Find(screen, path).GetComponent<UILabel>().text;
 		}
 
+		// The mode screen's Lovers Traditional entry opens the song screen in that mode; it lists the songs with a
+		// lovers-traditional chart (musiclist's field 28: both songs). A song's heart adds it to the favourites (its
+		// heart coloured) and a second click takes it out (grey). A song picked, the difficulty button opens its details
+		// (name, singer, BPM), whose close button hides them again.
+		[Fact]
+		public void LoversTraditional_ListsItsSongs_FavouritesAndDetails()
+		{
+			Assert.True(Session.ToLobby("data/replies-modeselect.json"));
+			Session.LobbyButton("MainUI_StartClick");
+			GUIBase modes = Opened(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, "ModeListUI/DragPanel/Grid/Mode3");
+			Session.Press(Session.Find(modes, "ModeListUI/DragPanel/Grid/Mode3").gameObject);
+			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
+			Assert.True(FrameLoop.Run(() => Text(songs, "Main/BottomGroup/ModeButton/ModeName") == "Lovers Traditional", 10f));
+			Dictionary<string, Transform> rows = null;
+			Assert.True(FrameLoop.Run(() => (rows = songs.GetUIObject().GetComponentsInChildren<UILabel>()
+				.Where(l => l.name == "SongName" && l.text != "" && l.transform.parent.gameObject.activeInHierarchy)
+				.ToDictionary(l => l.text, l => l.transform.parent)).Count == 2, 10f));
+			Assert.Equal(new HashSet<string> { "Stand-in Song", "Locked Song" }, new HashSet<string>(rows.Keys));
+
+			UISprite heart = rows["Stand-in Song"].Find("Favorite").GetComponent<UISprite>();
+			UISprite locked = rows["Locked Song"].Find("Favorite").GetComponent<UISprite>();
+			Session.Press(heart.gameObject);
+			Session.Press(locked.gameObject);
+			Assert.Equal("Common-HeartColor", heart.spriteName);
+			Assert.Equal("Common-HeartColor", locked.spriteName);
+			Session.Press(heart.gameObject);
+			Assert.Equal("Common-HeartGray", heart.spriteName);
+			Assert.Equal("Common-HeartColor", locked.spriteName);
+			Session.Press(locked.gameObject);
+			Assert.Equal("Common-HeartGray", locked.spriteName);
+
+			Session.Press(rows["Locked Song"].Find("Click").gameObject);
+			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
+			Transform details = Session.Find(songs, "MusicInfo");
+			Assert.True(details.gameObject.activeSelf);
+			Assert.Equal("Locked Song", Text(songs, "MusicInfo/MusicGroup/MusicName"));
+			Assert.Equal("BPM 128", Text(songs, "MusicInfo/MusicGroup/BPM"));
+			Session.Press(Session.Find(songs, "MusicInfo/CloseButton").gameObject);
+			Assert.False(details.gameObject.activeSelf);
+		}
+
 		// The lobby's start opens the mode screen, which names its four modes; a click on the rhythm mode opens the
 		// song screen in that mode. Its mode button opens the mode screen again, where the traditional mode reopens
-		// the song screen in that mode. A song picked there (downloaded first) and its OK start a quick match in it:
+		// the song screen in that mode, where the random panel opens and closes. A song picked there (downloaded first) and its OK start a quick match in it:
 		// the server is asked for the players to roll through and for the quick start, the waiting text shows, and
 		// the match screen shows the player in the first slot and the server's other players rolling in the three
 		// others (the server's list holds the player too, who is left out of them).
@@ -47,6 +88,18 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(songs, "Main/BottomGroup/ModeButton/ModeName") != null
 				&& Text(songs, "Main/BottomGroup/ModeButton/ModeName") == "Traditional", 10f));
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.MODESELECTMAIN));
+			// The list's first tile, with no name, is the random pick: picked, the difficulty button opens the random
+			// panel, whose close button hides it.
+			Transform random = Session.Find(songs, "DifficultySelect");
+			Transform tile = null;
+			Assert.True(FrameLoop.Run(() => (tile = Session.Find(songs, "Main/MusicSelect/MusicPanel/MusicList").Cast<Transform>()
+				.FirstOrDefault(t => t.gameObject.activeSelf && t.Find("SongName").GetComponent<UILabel>().text == "")) != null, 10f));
+			Session.Press(tile.Find("Click").gameObject);
+			Assert.False(random.gameObject.activeSelf);
+			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
+			Assert.True(random.gameObject.activeSelf);
+			Session.Press(random.Find("CloseButton").gameObject);
+			Assert.False(random.gameObject.activeSelf);
 			Transform song = null;
 			Assert.True(FrameLoop.Run(() => (song = songs.GetUIObject().GetComponentsInChildren<UILabel>()
 				.Where(l => l.name == "SongName" && l.text == "Stand-in Song").Select(l => l.transform.parent).FirstOrDefault()) != null, 10f));
