@@ -96,7 +96,7 @@ namespace Game.Tests
 		// CS_DANCE_STATUS 0 (the player's fail) and starts the combo label (shown from 2) again. Each hit scores base
 		// 1000 x the judgement's power / 1000 (great 600, master perfect 1000, plus the exact bonus 0.2): 6 x 1200 + 600
 		// in the score label. The inputs go out in CS_SYNC_DANCE_INFO (kind, judgement, hit), the end in CS_DANCE_FINISH,
-		// whose answer opens the result screen.
+		// whose answer deals the prize cards (job 29's card draw) and then opens the result screen (job 17).
 		[Fact]
 		public void Rhythm_TapsJudgedScoredAndSent()
 		{
@@ -260,7 +260,8 @@ namespace Game.Tests
 		// scores base (score table: Left 100, Right 200, Space 500, Left-and-Right 600) x perfect power 1000 / 1000 x (1000 +
 		// combo bonus, 200 from a perfect combo of 2) / 1000, x 0.5: window 1 (Left Right Left Space) 450, window 2 (Right
 		// Left Right Left-and-Right) 1100 x 1.2 x 0.5 = 660. Each new sequence sends the last one's judgement in
-		// CS_SYNC_DANCE_INFO (the wrong key's combo break sets isMiss false, the miss isMiss true).
+		// CS_SYNC_DANCE_INFO (the wrong key's combo break sets isMiss false, the miss isMiss true). The round's return
+		// button then leaves the room for the room list.
 		[Fact]
 		public void Traditional_KeysJudgedScoredAndSent()
 		{
@@ -293,6 +294,12 @@ namespace Game.Tests
 				}
 			}
 			Assert.Equal(new List<string> { "{ }", "{ 2:{ 1:5 2:False } }", "{ 2:{ 1:5 } }", "{ 2:{ 1:4 } }", "{ 2:{ 1:4 } }", "{ 2:{ 1:3 } }", "{ 2:{ 1:3 } }", "{ 2:{ 1:2 } }", "{ 2:{ 1:2 } }", "{ 2:{ 1:1 2:True } }" }, sent);
+			// The round's return button leaves it: the room is left (CS_EXIT_ROOM) and the room list opens.
+			int exits = Session.ServerLogCount("recv CS_EXIT_ROOM");
+			Session.Click(Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "LeftUpCorner/ReturnBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_EXIT_ROOM") > exits, 10f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.ROOMLIST), 10f));
+			Assert.False(MusicDanceMain.GetInstance().InDanceRoom);
 		}
 	}
 }

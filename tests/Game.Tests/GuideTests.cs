@@ -12,8 +12,9 @@ namespace Game.Tests
 		// function 4) asks for the game lines and opens the novice line screen, which lists the server's three lines.
 		// A line under maintenance is refused (nothing sent, the screen stays); the next line is asked for and the
 		// guide goes on to step 202, the traditional tutorial's auto-play bar (step 8, 2 s): its slider fills with the
-		// time elapsed over the step's time; step 203 shows the dynamic tutorial's three notes (step 4, 1 s), then the
-		// guide ends, closes both tutorials and reports it (CS_CLIENT_LOG, step type 1). The
+		// time elapsed over the step's time, and a tap on the screen (its blank back) fills it and goes on at once; step 203
+		// shows the dynamic tutorial's three notes (step 4, 1 s), a press on the tap note takes it away and ends the
+		// step, then the guide ends, closes both tutorials and reports it (CS_CLIENT_LOG, step type 1). The
 		// server's level-up (level 3) unlocks the lobby's exchange button, which the level table locks below level 3,
 		// and brings functiondirect's hint for it; the hint's mask click opens the exchange and the hint is done.
 		[Fact]
@@ -51,12 +52,18 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.InRange(early, 0.1f, 0.6f);
 			Assert.InRange(bar.sliderValue - early, 0.1f, 0.45f);
+			Transform blank = Session.Find(tutorial, "Main/ClickBlankBack");
+			Assert.True(blank.gameObject.activeSelf);
+			Session.Click(blank.gameObject);
+			Assert.Equal(1f, bar.sliderValue);
 			GuiTutorialDynamic notes = null;
-			Assert.True(FrameLoop.Run(() => Session.Find(notes = DynamicUI.GetInstance().TutorialDynamicUI, "Main/Hold3") != null, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(notes = DynamicUI.GetInstance().TutorialDynamicUI, "Main/Hold3") != null, 0.5f));
 			Assert.True(Session.Find(notes, "Main/Press1").gameObject.activeSelf);
 			Assert.True(Session.Find(notes, "Main/Slide2").gameObject.activeSelf);
 			Assert.True(Session.Find(notes, "Main/Hold3").gameObject.activeSelf);
 			Assert.False(Session.Find(notes, "Main/Hold3/Tip").gameObject.activeSelf);
+			Session.Click(Session.Find(notes, "Main/Press1/Model").gameObject);
+			Assert.False(Session.Find(notes, "Main/Press1").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => !NoviceGuideMgr.instance.IsPlayingGuide(), 5f));
 			Assert.True(FrameLoop.Run(() => !tutorial.IsCreate() && !notes.IsCreate(), 5f));
 			Assert.True(Session.ServerLogged("recv CS_CLIENT_LOG { 1:{ 1:\"2\" 2:\"Lobby first steps\" 3:1 "));

@@ -26,8 +26,9 @@ namespace Game.Tests
 
 		// The server answers the login with the account's characters: the character screen lists them with the
 		// first one chosen; the user picks the other and logs in with it (CS_SELECT_CHAR), and the server's user info
-		// leads to the lobby. There the line button asks for the server's lines, the change-line screen lists them,
-		// and the click on a line, confirmed in the message box, asks for it; the server's answer makes it the line.
+		// leads to the lobby. There the line button asks for the server's lines, the change-line screen lists them; a
+		// click on the line in use asks nothing, and the click on another, confirmed in the message box, asks for it;
+		// the server's answer makes it the line. The list opened again closes by its close button, the line kept.
 		[Fact]
 		public void ChooseCharacterThenLine_LogsInWithTheChosenCharacterAndSwitchesToTheChosenLine()
 		{
@@ -65,6 +66,9 @@ namespace Game.Tests
 			Assert.Equal(7, GUIChangeLine.GetQueryVersion());
 
 			int changes = Session.ServerLogCount("recv CS_CHANGE_GAME_LINE");
+			Session.Click(lines.GetChild(0).gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.False(MessageBox.Instance.IsShowingMsgBox());
 			Session.Click(lines.GetChild(1).gameObject);
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
@@ -76,6 +80,13 @@ namespace Game.Tests
 			Assert.Equal("Line 2", GUIChangeLine.GetServerName());
 			Assert.Equal("Line 2", lineLabel.text);
 			Assert.False(screen.IsCreate());
+
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Click(Session.Find(lobby, "GameMainUI/Line").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/LineGrid") != null && Session.Find(screen, "Main/LineGrid").childCount == 2, 10f));
+			Session.Click(Session.Find(screen, "Main/Close_Btn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+			Assert.Equal("Line 2", lineLabel.text);
 		}
 
 		// The rule of the character choice: a list from the server that leaves no character keeps the character

@@ -147,8 +147,8 @@ namespace Game.Tests
 		}
 
 		// Job 23: a tour stage's start (the start button's room request) is answered with the stage's story; the
-		// story screen shows its first line with the player's name in place of the "me" mark, the user's click shows
-		// the next, which moves on by itself after its end time, and the story closes after its last line.
+		// story screen shows its first line with the player's name in place of the "me" mark, the user's click on the
+		// screen shows the next, whose skip button (storyinfo's SkipToSentence 3) ends the story before its third line.
 		[Fact]
 		public void Story_PlaysTheServersStoryLineByLine()
 		{
@@ -166,9 +166,15 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => line.text == me + ", the lights are on you.", 10f));
 			Assert.Equal("Narrator", Session.Find(storyScreen, "Down/Name").GetComponent<UILabel>().text);
 
-			story.ShowNext();
+			Transform skip = Session.Find(storyScreen, "SkipGuideBtn");
+			Assert.False(skip.gameObject.activeSelf);
+
+			Session.Click(Session.Find(storyScreen, "HitBg").gameObject);
 			Assert.Equal("The crowd cheers.", line.text);
-			Assert.True(FrameLoop.Run(() => !story.IsPlayingStory(), 10f));
+			Assert.True(skip.gameObject.activeSelf);
+			Session.Click(skip.gameObject);
+			Assert.True(FrameLoop.Run(() => !story.IsPlayingStory(), 0.5f));
+			Assert.NotEqual("The curtain falls.", line.text);
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.StoryUI));
 		}
 
