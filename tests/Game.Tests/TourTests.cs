@@ -225,7 +225,7 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "Detail/Refresh").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_COST { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 30 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
-			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => title.text == "Park Concert", 10f));
 			Assert.Equal("60%", percent.text);
