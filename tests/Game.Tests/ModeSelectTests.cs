@@ -64,10 +64,11 @@ namespace Game.Tests
 
 		// The lobby's start opens the mode screen, which names its four modes; a click on the rhythm mode opens the
 		// song screen in that mode. Its mode button opens the mode screen again, where the traditional mode reopens
-		// the song screen in that mode, where the random panel opens and closes. A song picked there (downloaded first) and its OK start a quick match in it:
-		// the server is asked for the players to roll through and for the quick start, the waiting text shows, and
-		// the match screen shows the player in the first slot and the server's other players rolling in the three
-		// others (the server's list holds the player too, who is left out of them).
+		// the song screen in that mode; there the random pick's panel opens and closes. A song picked (downloaded
+		// first) and its OK start a quick match in it: the server is asked for the players to roll through and for the
+		// quick start, the waiting text shows, and the match screen shows the player in the first slot and the
+		// server's other players rolling in the three others (the server's list holds the player too, who is left out
+		// of them).
 		[Fact]
 		public void LobbyStart_ModeThenSongOpensTheQuickMatch()
 		{
