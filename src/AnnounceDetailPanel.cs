@@ -40,6 +40,7 @@ public class AnnounceDetailPanel {
 
         m_panelGO = panelGO;
         m_uiData.Init(panelGO);
+        MonoToScript.GetInstance().RegisterFunction("AnnounceDetailPanel::OnClickHelpBtn", OnClickHelpBtn);
         m_uiData.awardItemCopy_Active = false;
         m_uiData.limitLabel_Text = string.Empty;
         m_uiData.levelAwardPerLabel_Text = string.Empty;
@@ -280,6 +281,7 @@ public class AnnounceDetailPanel {
         // This does not hide the panel. It only releases the award items and drops the GameObject
         // reference.
         ClearData();
+        MonoToScript.GetInstance().UnregisterFunction("AnnounceDetailPanel::OnClickHelpBtn");
         m_panelGO = null;
     }
 

@@ -1352,6 +1352,7 @@ public class GUITourRaid : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickRaidType")]
     void OnClickRaidType(MonoToScriptBase MonoParam)
     {
         if (MonoParam.GetParamCount() < 1)
@@ -1363,10 +1364,12 @@ public class GUITourRaid : GUIBase
         Send_ReqTourChapterInfo(true);
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickClubRaidBegin")]
     void OnClickClubRaidBegin(MonoToScriptBase MonoParam)
     {
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickClubCheersRank")]
     void OnClickClubCheersRank(MonoToScriptBase MonoParam)
     {
     }
@@ -1511,11 +1514,13 @@ public class GUITourRaid : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickBossDescClose")]
     void OnClickBossDescClose(MonoToScriptBase MonoParam)
     {
         m_UIData.BossSkillDesc_Active = false;
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickBossDesc")]
     void OnClickBossDesc(MonoToScriptBase MonoParam)
     {
         if (MonoParam.GetParamCount() < 1)
@@ -1524,26 +1529,31 @@ public class GUITourRaid : GUIBase
         ShowSkillDetail(MonoParam.GetUIParam1Int());
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickMyTourBtn")]
     void OnClickMyTourBtn(MonoToScriptBase MonoParam)
     {
 
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickGuildTourBtn")]
     void OnClickGuildTourBtn(MonoToScriptBase MonoParam)
     {
 
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnClickActiveTourBtn")]
     void OnClickActiveTourBtn(MonoToScriptBase MonoParam)
     {
 
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnOpenStarHelp")]
     void OnOpenStarHelp(MonoToScriptBase MonoParam)
     {
         m_UIData.StarHelpPanel_Active = true;
     }
 
+    [MonoToScriptFunAttribute("GUITourRaid.OnCloseStarHelp")]
     void OnCloseStarHelp(MonoToScriptBase MonoParam)
     {
         m_UIData.StarHelpPanel_Active = false;

@@ -4,14 +4,14 @@
 public class TourSLevelAwardGroup_UIData {
 
     // ORIGINAL UI Widget Variable Names
-    private string awardItemGrid_Name;
-    private string finishTag_Name;
-    private string getAwardBtn_Name;
-    private string monoToScriptEvent_Name;
-    private string SLevelLabel_Name;
-    private string STitleLabel_Name;
-    private string tabCtrl_awardBtn_Name;
-    private string tourAwardGroupGO_Name;
+    private string awardItemGrid_Name = "awardItemGrid";
+    private string finishTag_Name = "finishTag";
+    private string getAwardBtn_Name = "getAwardBtn";
+    private string monoToScriptEvent_Name = "monoToScriptEvent";
+    private string SLevelLabel_Name = "SLevelLabel";
+    private string STitleLabel_Name = "STitleLabel";
+    private string tabCtrl_awardBtn_Name = "tabCtrl_awardBtn";
+    private string tourAwardGroupGO_Name = "tourAwardGroupGO";
 
     // ORIGINAL UI Widget Variables
     private UIGrid _awardItemGrid;

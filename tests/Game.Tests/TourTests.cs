@@ -24,7 +24,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-tour.json"));
 			// The chapters the game keeps until the next login (released as a relogin does), so that the screen asks.
 			TourRaidMgr.GetInstance().ClearCacheData();
-			GUITourRaid.OpenTourRaidUI(false);
+			Session.Press(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/TourRaid").gameObject);
 			GUITourRaid screen = Shown<GUITourRaid>(GUIDefines.UI_ASSET_ID.TOURRAID);
 			Assert.True(Session.ServerLogged("recv CS_REQ_TOUR_CHAPTER_INFO { 1:0 2:[0] }"));
 			return screen;
@@ -92,7 +92,8 @@ namespace Game.Tests
 
 		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
 		// claimed, claimable where the chapter's stars reach them and not yet reached above, and the star panel shows
-		// the stars against the top prize's. A claim marks the prize claimed.
+		// the stars against the top prize's, a row a prize. The 5-star row's claim button claims it: the row shows it
+		// claimed.
 		[Fact]
 		public void TourRaid_StarsGiveStarPrizes()
 		{
@@ -103,16 +104,23 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GET_TOUR_STAR_PRIZE_STATUS { 1:0 2:1 }"));
 			Assert.True(FrameLoop.Run(() => tour.GetChapterSLevelAwardList(1) != null, 10f));
 			List<TourRaidMgr.TourStarAward> awards = tour.GetChapterSLevelAwardList(1);
-			Assert.Equal(new int[] { 1, 3, 9 }, awards.Select(a => a.Prize.Stars));
+			Assert.Equal(new int[] { 1, 3, 5, 9 }, awards.Select(a => a.Prize.Stars));
 			Assert.Equal(5, tour.GetChapterStars(1));
 			Assert.True(awards[0].IsReceivedAward());
 			Assert.True(awards[1].CanShowAwardBtn());
-			Assert.True(awards[2].CannotGetAward());
+			Assert.True(awards[2].CanShowAwardBtn());
+			Assert.True(awards[3].CannotGetAward());
 			Assert.True(FrameLoop.Run(() => Label(screen, "StarAward/Count") == "5/9", 10f));
+			Assert.Equal("Earn stars in Chapter 1 for these prizes.", Label(screen, "StarAward/Tips"));
+			List<Transform> rows = Session.Shown(screen, "StarAward/Groups");
+			Assert.Equal(new string[] { "x1", "x3", "x5", "x9" }, rows.Select(r => r.Find("Stars").GetComponent<UILabel>().text));
+			Assert.Equal(new bool[] { true, false, false, false }, rows.Select(r => r.Find("Done").gameObject.activeSelf));
 
-			tour.Send_CSGetTourStarPrizeMsg(3, 1);
-			Assert.True(Session.ServerLogged("recv CS_GET_TOUR_STAR_PRIZE { 1:3 2:1 }"));
-			Assert.True(FrameLoop.Run(() => tour.GetTourStarAward(1, 3).IsReceivedAward(), 10f));
+			Session.Click(rows[2].Find("Claim").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_TOUR_STAR_PRIZE { 1:5 2:1 }"));
+			Assert.True(FrameLoop.Run(() => tour.GetTourStarAward(1, 5).IsReceivedAward(), 10f));
+			Assert.True(rows[2].Find("Done").gameObject.activeSelf);
+			Assert.False(rows[2].Find("Claim").gameObject.activeSelf);
 			Assert.False(tour.GetAllAwardOK(1));
 		}
 
@@ -142,22 +150,32 @@ namespace Game.Tests
 			Assert.Equal(10, tour.GetChapterStars(1));
 			Assert.Equal("1/5", Label(screen, "Main/LeftTimes/Value"));
 			Assert.False(Session.Find(screen, "Main/LeftTimes/BuyTimes").gameObject.activeSelf);
-			// With a try left, the start goes ahead without a purchase.
-			Assert.False(tour.CheckTourLeftTimes());
 		}
 
-		// Job 23: a tour stage's start (the start button's room request) is answered with the stage's story; the
-		// story screen shows its first line with the player's name in place of the "me" mark, the user's click shows
-		// the next, which moves on by itself after its end time, and the story closes after its last line.
+		// Jobs 22 and 23: a tour stage's start button. With no tries left it starts nothing and asks to buy a try
+		// first; after the OK it starts the stage (the tour room's request with the stage), answered with the
+		// stage's story; the story screen shows its first line with the player's name in place of the "me" mark, the
+		// user's click shows the next, which moves on by itself after its end time, and the story closes after its
+		// last line.
 		[Fact]
 		public void Story_PlaysTheServersStoryLineByLine()
 		{
 			GUITourRaid screen = OpenTourRaid();
 			TourRaidMgr tour = TourRaidMgr.GetInstance();
-			Session.Click(LevelIcon(screen, 2));
-			Assert.True(FrameLoop.Run(() => tour.currentTourRaidDetail != null && tour.currentTourRaidDetail.RaidId == 102, 10f));
-			tour.CreateTourRaidRoom();
+			Assert.True(FrameLoop.Run(() => tour.GetTourChapterInfo(1) != null, 10f));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/Title") == "Chapter One", 10f));
+			Session.Click(LevelIcon(screen, 1));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Detail/Name") == "First Stage", 10f));
+			GameObject start = Session.Find(screen, "Detail/Personal/Start").gameObject;
+			int rooms = Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM");
+			Session.Click(start);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Buy 1 more try for today?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Assert.Equal(rooms, Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM"));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => tour.tourLeftTimes == 1, 10f));
+			Session.Press(start);
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM"));
+			Assert.True(Session.ServerLogged("8:2 9:101 }"));
 			StoryManager story = StoryManager.GetInstance();
 			GUIStory storyScreen = Shown<GUIStory>(GUIDefines.UI_ASSET_ID.StoryUI);
 			Assert.True(story.IsPlayingStory());
@@ -184,7 +202,7 @@ namespace Game.Tests
 		static GUIAnnounce OpenAnnounce()
 		{
 			Assert.True(Session.ToLobby("data/replies-tour.json"));
-			AnnounceManager.getInstance().open(0, false);
+			Session.Press(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Announce").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_INFO"));
 			GUIAnnounce screen = Shown<GUIAnnounce>(GUIDefines.UI_ASSET_ID.AnnounceUI);
 			return screen;
@@ -225,6 +243,42 @@ namespace Game.Tests
 			Assert.Equal("60%", percent.text);
 		}
 
+		// Job 24: a gig taken and danced for its reward. The second gig's entry shows its job limit (a dancer of level
+		// 9) and the shared-room bonus (newbasecfg's 20%); its take button creates the gig's room (the gig room type,
+		// the gig's mode and level); the room's start plays the song, and the server's marks carry the gig's pass: the
+		// result shows the gig's success panel with its name and its three prizes.
+		[Fact]
+		public void Announce_TakenAndDancedForItsReward()
+		{
+			GUIAnnounce screen = OpenAnnounce();
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "3", 10f));
+			Session.Click(screen.GetUIItemForGuide(1));
+			Assert.Equal("Mall Opening", Session.Find(screen, "Detail/Title").GetComponent<UILabel>().text);
+			Assert.Equal("Needs Dancer level 9", Session.Find(screen, "Detail/Limit").GetComponent<UILabel>().text);
+			Assert.Equal("Play with others for 20% more prize.", Session.Find(screen, "Detail/Tips").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "Detail/Help").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Job level 9 of the 10 this gig asks: you earn 80% of its prize." && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+
+			Session.Click(Session.Find(screen, "Detail/Go").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"\" 2:1 5:1 7:\"\" 8:3 }"));
+			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 401, 10f));
+			Assert.True(MatchRoom.Instance.IsAnnounceRoom());
+			Assert.True(Session.ClickRoomStart());
+			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 40f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
+			Transform result = DynamicUI.GetInstance().PlayStatUI.GetUIObject().transform.Find("AnnounceSuccessGroup");
+			Assert.True(FrameLoop.Run(() => result.gameObject.activeSelf, 10f));
+			Transform info = result.Find("ResultInfoPanel/Grid/GameResult0");
+			Assert.Equal("Mall Opening", info.Find("InfoGroup/TitleInfo/ChapterAndRaidName").GetComponent<UILabel>().text);
+			List<Transform> prizes = new List<Transform>();
+			foreach (Transform prize in info.Find("AwardGroup/AwardPanel/Grid"))
+			{
+				prizes.Add(prize);
+			}
+			Assert.Equal(new string[] { "300", "15", "40" }, prizes.Select(p => p.Find("Count").GetComponent<UILabel>().text));
+		}
+
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
 		// table; the screen lays them out on the shop's page as they arrive. An item's buy button asks to
 		// confirm, and the OK buys it: one fewer in stock and the bought tip. A free refresh is sent at once; with
@@ -234,7 +288,7 @@ namespace Game.Tests
 		{
 			GUIAnnounce screen = OpenAnnounce();
 			AnnounceShopManager shop = AnnounceShopManager.getInstance();
-			shop.openAndCloseHandler();
+			Session.Click(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_SHOP_ITEMS { 1:-1 }"));
 			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 3, 10f));
 			Assert.Equal(new string[] { "Star Cap", "Glow Shoes", "Neon Jacket" }, shop.mItemList.Select(i => i.itemName));
@@ -277,7 +331,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-tour.json"));
 			if (RandomTaskManager.getInstance().panel == null)
 			{
-				RandomTaskManager.getInstance().openAndCloseHandler();
+				Session.LobbyButton("OnOpenImpromptu");
 			}
 			return Shown<GUIRandomTask>(GUIDefines.UI_ASSET_ID.RandomTaskUI);
 		}
