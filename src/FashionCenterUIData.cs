@@ -55,7 +55,7 @@ public class FashionCenterUIData
 	private GameObject _djdeskTip;
 	private string FashionCenterPreview_Name;
 	private GameObject _FashionCenterPreview;
-	private string FashionResouceDetailPanel_Name;
+	private string FashionResouceDetailPanel_Name = "FashionResouceDetailPanel";
 	private GameObject _FashionResouceDetailPanel;
 	private string FashionResourceGrid_Name = "FashionResourceGrid";
 	private UIGrid _FashionResourceGrid;
@@ -107,7 +107,7 @@ public class FashionCenterUIData
 	private UILabel _ItemDetailInfoDate;
 	private string ItemDetailInfoIcon_Name;
 	private UITexture _ItemDetailInfoIcon;
-	private string ItemDetailInfoTemplate_Name;
+	private string ItemDetailInfoTemplate_Name = "ItemDetailInfoTemplate";
 	private GameObject _ItemDetailInfoTemplate;
 	private string ItemDetailInfoTitle_Name;
 	private UILabel _ItemDetailInfoTitle;

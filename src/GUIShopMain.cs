@@ -332,6 +332,8 @@ public class GUIShopMain : GUIBase
         MonoToScript.GetInstance().RegisterFunction("GUIShopMain::OnSelectItem", OnSelectItem);
         MonoToScript.GetInstance().RegisterFunction("GUIShopMain::ShowDetailPanel", ShowDetailPanel);
         MonoToScript.GetInstance().RegisterFunction("GUIShopMain::HideDetailPanel", HideDetailPanel);
+        MonoToScript.GetInstance().RegisterFunction("GUIShopMain::OnRoomLeftBtn", OnRoomLeftBtn);
+        MonoToScript.GetInstance().RegisterFunction("GUIShopMain::OnRoomRightBtn", OnRoomRightBtn);
 
         // A client config timeout overrides the 8-second default when the config and its
         // TimeSetting are present.
@@ -532,6 +534,8 @@ public class GUIShopMain : GUIBase
         MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::OnSelectItem");
         MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::ShowDetailPanel");
         MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::HideDetailPanel");
+        MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::OnRoomLeftBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUIShopMain::OnRoomRightBtn");
 
         Mall.Instance.ClearPutOnAndBuySuccessAvatar();
         SetNextTimeAddButton(true);

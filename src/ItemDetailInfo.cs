@@ -8,11 +8,11 @@ public class ItemDetailInfo
 {
 	public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
-	private string ItemDetailInfoContent_Name;
+	private string ItemDetailInfoContent_Name = "ItemDetailInfoContent";
 
 	private UILabel _ItemDetailInfoContent;
 
-	private string ItemDetailInfoDate_Name;
+	private string ItemDetailInfoDate_Name = "ItemDetailInfoDate";
 
 	private UILabel _ItemDetailInfoDate;
 
@@ -24,7 +24,7 @@ public class ItemDetailInfo
 
 	private GameObject _ItemDetailInfoTemplate;
 
-	private string ItemDetailInfoTitle_Name;
+	private string ItemDetailInfoTitle_Name = "ItemDetailInfoTitle";
 
 	private UILabel _ItemDetailInfoTitle;
 

@@ -458,7 +458,7 @@ public class MallMainUIData
 	/// 1. 导出进来的脚本类型： UICenterOnChild
 	/// 2. 用于标志动态获得脚本的string类型	private string mPanelCenter_Name;
 	/// </summary>
-	private string			mPanelCenter_Name;
+	private string			mPanelCenter_Name = "mPanelCenter";
 	/// <summary>
 	/// _ mPanelCenter is for original components
 	/// 1. 导出进来的脚本类型： UICenterOnChild

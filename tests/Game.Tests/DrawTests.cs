@@ -230,6 +230,13 @@ namespace Game.Tests
 			UILabel time = Session.Find(screen, "Main/Time").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
 			Assert.Matches("^3652:05:[0-5][0-9]:[0-5][0-9]$", time.text);
+			// A prize held shows its details (the second prize, 60 diamonds), and its release hides them.
+			GameObject prize = Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_01/Item").gameObject;
+			prize.SendMessage("OnPress", true);
+			Assert.True(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
+			Assert.Equal("60", Session.Find(screen, "Main/Detail/Item/Count").GetComponent<UILabel>().text);
+			prize.SendMessage("OnPress", false);
+			Assert.False(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
 
 			Session.Click(Session.Find(screen, "Main/BuyBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));

@@ -108,6 +108,12 @@ namespace Game.Tests
 			Assert.True(left.Find("Add/AddButton").gameObject.activeSelf);
 			Assert.Equal(new[] { "150", "Sold out", "" }, new[] { Label(soldOut, "MoneyArea/Label"), Label(soldOut, "Count/Title"), Label(soldOut, "Count/Count") });
 			Assert.False(soldOut.Find("Add/AddButton").gameObject.activeSelf);
+			// An item held shows its details, and its release hides them.
+			GameObject back = left.Find("Back").gameObject;
+			back.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => Session.Find(sale, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 5f));
+			back.SendMessage("OnPress", false);
+			Assert.True(FrameLoop.Run(() => !Session.Find(sale, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 5f));
 
 			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
@@ -417,10 +423,19 @@ namespace Game.Tests
 			Session.Press(putOn);
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
 			Transform worn = Session.Find(screen, "Main/NowPanel/Grid/1UpBadge1");
-			Assert.True(FrameLoop.Run(() => Pressed(worn, tips) == "Star Badge", 10f));
-			Assert.Equal("1", Label(worn, "Name"));
+			Assert.True(FrameLoop.Run(() => Label(worn, "Name") == "1", 10f));
 			Assert.Equal("Moon Badge", Pressed(bag.GetChild(0).Find("Press"), tips));
 			Assert.NotEqual(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
+			Assert.True(FrameLoop.Run(() => Pressed(worn, tips) == "Star Badge", 10f));
+
+			// The worn slot's click picks its slot's sub-tab, which chooses the worn badge: the put-off asks its cost
+			// (badge 9001: 10 gold) and the OK sends its slot.
+			Session.Press(Session.Find(screen, "Main/PutOffBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.Equal("Take this badge off for 10 gold?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Press(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_PUT_OFF_BADGE { 1:1 }"));
 
 			BadgeMgr badges = BadgeMgr.GetInstance();
 			badges.CheckUnlockPostion(6);

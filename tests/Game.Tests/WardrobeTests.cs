@@ -405,6 +405,14 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => grid.childCount == 3, 10f));
 			Assert.Equal("Card Frames", Text(screen, "Main/Resource/Title"));
 			Assert.Equal(new[] { "Gold Frame 2 days left", "Silver Frame Expired", "Pink Frame Permanent" }, Frames(grid));
+			// A frame held shows its details, and its release hides them.
+			GameObject pink = grid.GetChild(2).gameObject;
+			pink.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Detail").gameObject.activeSelf, 5f));
+			Assert.Equal("Pink Frame", Text(screen, "Main/Detail/Info/Title"));
+			Assert.Equal("Permanent", Text(screen, "Main/Detail/Info/Date"));
+			pink.SendMessage("OnPress", false);
+			Assert.False(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
 
 			Session.Click(grid.GetChild(2).gameObject);
 			Session.Click(Session.Find(screen, "Main/ApplyBtn").gameObject);
