@@ -11,8 +11,8 @@ namespace Game.Tests
 	// Job 40's award bag adds data/replies-prizes.json (the server's waiting prize and its claim).
 	public class ItemTests
 	{
-		// Job 41: the mall asks for its version and the first page of the selected category; the page's two items (a
-		// title at 80% of 150, a plain item at 25) are kept in the mall cache and shown in the grid with their prices.
+		// Job 41: the mall asks for its version and the first pages of the selected category; the first page's two items
+		// (a title at 80% of 150, a plain item at 25) are kept in the mall cache and shown in the grid with their prices.
 		// The plain item's add button puts it in the cart and selects it; its details' buy opens the buy dialog, which
 		// names and prices it (int)(discount rate × cost + 0.001) × count; the buy sends the item, term and count, and
 		// the server's success takes it out of the cart.
@@ -27,8 +27,18 @@ namespace Game.Tests
 			GUIShopMain shop = null;
 			ShopMainUIEvent[] adds = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && (adds = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 2, 10f));
+				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 4, 10f));
 			ShopMainUIEvent title = adds.Single(e => e.mMallItem.ItemId == 5001), add = adds.Single(e => e.mMallItem.ItemId == 70001);
+			// Two pages: the page arrow moves the grid's centre from the first page (the title and the shard) to the
+			// second, which holds the other two items.
+			UICenterOnChild pages = Session.Find(shop, "Main/ItemSlot/Pannel/Grid").GetComponent<UICenterOnChild>();
+			Assert.Equal(0, pages.CenterIndex);
+			Session.Click(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
+			Assert.True(FrameLoop.Run(() => pages.centeredObject != null && pages.centeredObject.name == "SmallPage0001", 5f));
+			Assert.Equal(new[] { "60020:40", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
+				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
+			Session.Press(Session.Find(shop, "Main/ItemSlot/PageLeft").gameObject);
+			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0000", 5f));
 			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
 			Assert.Equal("150", title.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
 			Assert.Equal("25", add.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
