@@ -41,7 +41,7 @@ namespace Game.Tests
 			Assert.Equal("Trap Bomb", Label(screen, "Detail/Boss/Skill0/Name"));
 			Assert.Equal("skill_trap", Session.Find(screen, "Detail/Boss/Skill0/Icon").GetComponent<UISlicedSprite>().spriteName);
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUITourRaid.OnClickRaidBegin", null);
+			Session.Click(Session.Find(screen, "Detail/Personal/Start").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM"));
 			Assert.True(Session.ServerLogged("8:2 9:104 }"));
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 301, 10f));
