@@ -19,13 +19,21 @@ namespace Game.Tests
 		public void RedPacket_GrabSendAndHistory()
 		{
 			Assert.True(Session.ToLobby("data/replies-redpacket.json") || Session.InLobby(30f));
-			RedPacketMgr.instance.OpenNextRed();
+			Transform flying = null;
+			Assert.True(FrameLoop.Run(() => (flying = Session.Find(DynamicUI.GetInstance().PublicUI, "RedPacketEffect")) != null && flying.gameObject.activeSelf, 5f));
+			Assert.Equal("Server red packet", flying.Find("Main/MainPanel/Style/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Happy dancing", flying.Find("Main/MainPanel/Message").GetComponent<UILabel>().text);
+			Assert.Equal("60", flying.Find("Main/MainPanel/Money/Money").GetComponent<UILabel>().text);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
+			Session.Click(flying.Find("Main").gameObject);
+			Assert.False(flying.gameObject.activeSelf);
 
 			Assert.True(Session.ServerLogged("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
 			GuiRedPacket screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().RedPacketUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			Transform ready = Session.Find(screen, "Main/ReadyPanel");
 			Assert.True(FrameLoop.Run(() => ready.gameObject.activeSelf, 5f));
+			Assert.Equal("Server red packet", ready.Find("TitleLabel").GetComponent<UILabel>().text);
 			Assert.Equal("Happy dancing", ready.Find("WordsLabel").GetComponent<UILabel>().text);
 			Session.Click(ready.Find("OpenBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
