@@ -120,15 +120,18 @@ public class GUIGuildMain : GUIBase
         DynamicUI.GetInstance().ReturnToRootUI();
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnGuiGuildHonorPress")]
     void OnGuiGuildHonorPress(MonoToScriptBase mono)
     {
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnGuiGuildHonorHold")]
     void OnGuiGuildHonorHold(MonoToScriptBase mono)
     {
         m_UIData.mGuildHonorDetailPanel_Active = true;
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnGuiGuildHonorRelease")]
     void OnGuiGuildHonorRelease(MonoToScriptBase mono)
     {
         m_UIData.mGuildHonorDetailPanel_Active = false;
@@ -202,6 +205,7 @@ public class GUIGuildMain : GUIBase
     }
 
     //列表排序选项
+    [MonoToScriptFunAttribute("GUIGuildMain.ClickLocationOption")]
     void ClickLocationOption(MonoToScriptBase mono)
     {
         m_UIData.MemberSortPanel_Active = true;
@@ -213,6 +217,7 @@ public class GUIGuildMain : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.ClickLocationOptionDefault")]
     void ClickLocationOptionDefault(MonoToScriptBase mono)
     {
         if (null == cboGuildMemberListCtrlNew)
@@ -225,6 +230,7 @@ public class GUIGuildMain : GUIBase
         cboGuildMemberListCtrlNew.sortMember(GuildMemberListCtrlNew.SortType.SortDefault, positive);
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.ClickLocationOptionWeekC")]
     void ClickLocationOptionWeekC(MonoToScriptBase mono)
     {
         if (null == cboGuildMemberListCtrlNew)
@@ -234,6 +240,7 @@ public class GUIGuildMain : GUIBase
         bool positive = mono != null;
         cboGuildMemberListCtrlNew.sortMember(GuildMemberListCtrlNew.SortType.WeekC, positive);
     }
+    [MonoToScriptFunAttribute("GUIGuildMain.ClickLocationOptionLv")]
     void ClickLocationOptionLv(MonoToScriptBase mono)
     {
         if (null == cboGuildMemberListCtrlNew)
@@ -243,6 +250,7 @@ public class GUIGuildMain : GUIBase
         bool positive = mono != null;
         cboGuildMemberListCtrlNew.sortMember(GuildMemberListCtrlNew.SortType.Lv, positive);
     }
+    [MonoToScriptFunAttribute("GUIGuildMain.ClickLocationOptionVipLv")]
     void ClickLocationOptionVipLv(MonoToScriptBase mono)
     {
         if (null == cboGuildMemberListCtrlNew)
@@ -253,6 +261,7 @@ public class GUIGuildMain : GUIBase
         cboGuildMemberListCtrlNew.sortMember(GuildMemberListCtrlNew.SortType.VipLv, positive);
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OneBtnAgree")]
     void OneBtnAgree(MonoToScriptBase mono)
     {
         //全部同意
@@ -264,6 +273,7 @@ public class GUIGuildMain : GUIBase
         m_UIData.OneBtnAccept_Active = false;
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OneBtnDifuse")]
     void OneBtnDifuse(MonoToScriptBase mono)
     {
         //全部拒绝
@@ -1280,6 +1290,7 @@ public class GUIGuildMain : GUIBase
     }
     
     //New: 任务成就: 关闭排行奖励详情
+    [MonoToScriptFunAttribute("GUIGuildMain.CloseTaskAwardRank")]
     public void CloseTaskAwardRank(MonoToScriptBase mono)
     {
         DisableAllPanel();
@@ -2069,6 +2080,7 @@ public class GUIGuildMain : GUIBase
 
 
     //大卡上的加入按钮响应
+    [MonoToScriptFunAttribute("GUIGuildMain.OnClickGuildList")]
     void OnClickGuildList(MonoToScriptBase MonoParam)
     {
         if (null == MonoParam)
@@ -2080,6 +2092,7 @@ public class GUIGuildMain : GUIBase
     }
 
     //申请加入按钮
+    [MonoToScriptFunAttribute("GUIGuildMain.OnApplyJoinClick")]
     void OnApplyJoinClick(MonoToScriptBase MonoParam)
     {
         if (GuildListItemCopy.LastSelectGuildId == 0)
@@ -2109,6 +2122,7 @@ public class GUIGuildMain : GUIBase
 
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnNotApplyJoinClick")]
     void OnNotApplyJoinClick(MonoToScriptBase MonoParam)
     {
         if (null == MonoParam)
@@ -2311,6 +2325,7 @@ public class GUIGuildMain : GUIBase
         SetGuildHelpVisible(true);
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnHelpTabClick")]
     void OnHelpTabClick(MonoToScriptBase mono)
     {
         if (null == m_UIData)
@@ -2395,6 +2410,7 @@ public class GUIGuildMain : GUIBase
         m_UIData.mGuildHelpGrid.Reposition();
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnCloseHelpClick")]
     void OnCloseHelpClick(MonoToScriptBase mono)
     {
         SetGuildHelpVisible(false);
@@ -2439,6 +2455,7 @@ public class GUIGuildMain : GUIBase
         m_UIData.shopPageNumLabel_Text = (pageNum + 1) + "/" + GuildLogicMain.Instance.GetShopPageCount();
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnHoldSelectShopItem")]
     void OnHoldSelectShopItem(MonoToScriptBase monoParam)
     {
         IxbeLix.GuildShopItemInfo itemInfo = (IxbeLix.GuildShopItemInfo)monoParam.GetProgramParam1();
@@ -2468,6 +2485,7 @@ public class GUIGuildMain : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIGuildMain.OnReleaseSelectShopItem")]
     void OnReleaseSelectShopItem(MonoToScriptBase monoParam)
     {
         m_UIData.shopItemInfoTips_Active = false;
@@ -2565,6 +2583,7 @@ public class GUIGuildMain : GUIBase
     }
 
     // 重置玩家显示模型
+    [MonoToScriptFunAttribute("GUIGuildMain.OnResetShopAvtater")]
     void OnResetShopAvtater(MonoToScriptBase monoParam)
     {
         RefreshShopPlayerAvatar();

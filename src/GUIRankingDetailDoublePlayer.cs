@@ -294,6 +294,7 @@ public class GUIRankingDetailDoublePlayer : GUIBase
 
     // 膜拜1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIRankingDetailDoublePlayer.OnClickWorship1")]
     private void OnClickWorship1(MonoToScriptBase MonoParam)
     {
         // Checks run in a fixed order: daily uses left, then self, then already respected today.
@@ -319,6 +320,7 @@ public class GUIRankingDetailDoublePlayer : GUIBase
     
 	// 膜拜2
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIRankingDetailDoublePlayer.OnClickWorship2")]
     private void OnClickWorship2(MonoToScriptBase MonoParam)
     {
         if (RankingsLogic.Instance.GetWorshipRemainingTimes() <= 0)

@@ -98,6 +98,7 @@ public class GUIRankingMain : GUIBase
     /// 点击左箭头
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIRankingMain.OnClickLeftArrow")]
     private void OnClickLeftArrow(MonoToScriptBase MonoParam)
     {
         if (null != RankMainLoopPanel)
@@ -113,6 +114,7 @@ public class GUIRankingMain : GUIBase
     /// 点击右箭头
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIRankingMain.OnClickRightArrow")]
     private void OnClickRightArrow(MonoToScriptBase MonoParam)
     {
         if (null != RankMainLoopPanel)

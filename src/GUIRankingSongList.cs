@@ -57,6 +57,7 @@ public class GUIRankingSongList : GUIBase
 	#region Handle Mono_Message_Event 
     //查看选中音乐
     [MessageHandler((ushort)GIM.LOOK_SELECT_MUSIC)]
+    [MonoToScriptFunAttribute("GUIRankingSongList.OnLookSelectMusic")]
     private void OnLookSelectMusic(MonoToScriptBase MonoParam)
     {
         //摧毁播放器
@@ -77,6 +78,7 @@ public class GUIRankingSongList : GUIBase
     }
     //选中父物体
     [MessageHandler((ushort)GIM.SELECT_MUSIC_ITEM)]
+    [MonoToScriptFunAttribute("GUIRankingSongList.OnSelectMusicItem")]
     private void OnSelectMusicItem(MonoToScriptBase MonoParam)
     {
         {

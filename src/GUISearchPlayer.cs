@@ -128,6 +128,7 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickBusinessCard")]
 	private void OnClickBusinessCard(MonoToScriptBase param)
 	{
 		SearchPlayerMgr.GetInstance().OnSeeBusinessCard();
@@ -140,12 +141,14 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickFollowTarget")]
 	private void OnClickFollowTarget(MonoToScriptBase param)
 	{
 		SearchPlayerMgr.GetInstance().OnFollowTarget();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickAddFriend")]
 	private void OnClickAddFriend(MonoToScriptBase param)
 	{
 		SearchPlayerMgr.GetInstance().OnAddFriend();
@@ -166,18 +169,21 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickLocationKey")]
 	private void OnClickLocationKey(MonoToScriptBase param)
 	{
 		m_UIData.searchAreaOption_Active = !m_UIData.searchAreaOption_Active;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickSexKey")]
 	private void OnClickSexKey(MonoToScriptBase param)
 	{
 		m_UIData.searchSexOption_Active = !m_UIData.searchSexOption_Active;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickLocationOption")]
 	private void OnClickLocationOption(MonoToScriptBase param)
 	{
 		int locationKey = param.GetUIParam1Int(0);
@@ -186,6 +192,7 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickSexOption")]
 	private void OnClickSexOption(MonoToScriptBase param)
 	{
 		int sexKey = param.GetUIParam1Int(0);
@@ -194,6 +201,7 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickPhotoOption")]
 	private void OnClickPhotoOption(MonoToScriptBase param)
 	{
 		// The checkbox state is read after the click has toggled it, and is stored in the manager
@@ -204,6 +212,7 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnClickOnlineOption")]
 	private void OnClickOnlineOption(MonoToScriptBase param)
 	{
 		int onlineKey = m_UIData.OnLineCheckbox_isChecked ? 1 : 0;
@@ -212,6 +221,7 @@ public class GUISearchPlayer : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFunAttribute("GUISearchPlayer.OnSelectListItem")]
 	private void OnSelectListItem(MonoToScriptBase param)
 	{
 		if (param == null)

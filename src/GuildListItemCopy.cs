@@ -10,70 +10,70 @@ public class GuildListItemCopy : CommonListItemCopy
     public BaseIconDisplay IconDisplay = new BaseIconDisplay();
 
     //export variables
-    private string ApplyJoinEvent_Name;
+    private string ApplyJoinEvent_Name = "ApplyJoinEvent";
     private MonoToScriptNoParamEvent _ApplyJoinEvent;//Event
 
-    private string CancelJoinEvent_Name;
+    private string CancelJoinEvent_Name = "CancelJoinEvent";
     private MonoToScriptNoParamEvent _CancelJoinEvent;//Event
 
-    private string GuildItemApplyBtn_Name;
+    private string GuildItemApplyBtn_Name = "GuildItemApplyBtn";
     private GameObject _GuildItemApplyBtn;//Go
 
-    private string GuildItemApplyTag_Name;
+    private string GuildItemApplyTag_Name = "GuildItemApplyTag";
     private GameObject _GuildItemApplyTag;//Go
 
-    private string GuildItemCancelBtn_Name;
+    private string GuildItemCancelBtn_Name = "GuildItemCancelBtn";
     private GameObject _GuildItemCancelBtn;//Go
 
-    private string GuildItemClickEvent_Name;
+    private string GuildItemClickEvent_Name = "GuildItemClickEvent";
     private MonoToScriptNoParamEvent _GuildItemClickEvent;//Event
 
-    private string GuildItemCopyObject_Name;
+    private string GuildItemCopyObject_Name = "GuildItemCopyObject";
     private GameObject _GuildItemCopyObject;//Go
 
-    private string GuildItemGroupName_Name;
+    private string GuildItemGroupName_Name = "GuildItemGroupName";
     private UILabel _GuildItemGroupName;//Label
 
-    private string GuildItemHonor_Name;
+    private string GuildItemHonor_Name = "GuildItemHonor";
     private UILabel _GuildItemHonor;//Label
 
-    private string GuildItemHonorObject_Name;
+    private string GuildItemHonorObject_Name = "GuildItemHonorObject";
     private GameObject _GuildItemHonorObject;//Go
 
-    private string GuildItemIcon_Name;
+    private string GuildItemIcon_Name = "GuildItemIcon";
     private UITexture _GuildItemIcon;//Texture
 
-    private string GuildItemLevel_Name;
+    private string GuildItemLevel_Name = "GuildItemLevel";
     private UILabel _GuildItemLevel;//Label
 
-    private string GuildItemMemberCount_Name;
+    private string GuildItemMemberCount_Name = "GuildItemMemberCount";
     private UILabel _GuildItemMemberCount;//Label
 
-    private string GuildItemMemLevel_Name;
+    private string GuildItemMemLevel_Name = "GuildItemMemLevel";
     private UILabel _GuildItemMemLevel;//Label
 
-    private string GuildItemMemLevelObject_Name;
+    private string GuildItemMemLevelObject_Name = "GuildItemMemLevelObject";
     private GameObject _GuildItemMemLevelObject;//Go
 
-    private string GuildItemNotice_Name;
+    private string GuildItemNotice_Name = "GuildItemNotice";
     private UILabel _GuildItemNotice;//Label
 
-    private string GuildItemPop_Name;
+    private string GuildItemPop_Name = "GuildItemPop";
     private UILabel _GuildItemPop;//Label
 
-    private string GuildItemPopObject_Name;
+    private string GuildItemPopObject_Name = "GuildItemPopObject";
     private GameObject _GuildItemPopObject;//Go
 
-    private string GuildItemSelectedBack_Name;
+    private string GuildItemSelectedBack_Name = "GuildItemSelectedBack";
     private UISlicedSprite _GuildItemSelectedBack;//Sprite
 
-    private string GuildItemTabContent_Name;
+    private string GuildItemTabContent_Name = "GuildItemTabContent";
     private UITabcrtlContents _GuildItemTabContent;//TabControl
 
-    private string GuildItemVIPExp_Name;
+    private string GuildItemVIPExp_Name = "GuildItemVIPExp";
     private UILabel _GuildItemVIPExp;//Label
 
-    private string GuildItemVIPExpObject_Name;
+    private string GuildItemVIPExpObject_Name = "GuildItemVIPExpObject";
     private GameObject _GuildItemVIPExpObject;//Go
 
 

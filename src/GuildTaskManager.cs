@@ -46,6 +46,8 @@ public class GuildTaskManager : Sington<GuildTaskManager>
         Sington<GuildTaskPanel>.Instance.Init(obj);
         MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnGuildTaskAcceptClick", OnGuildTaskAcceptClick);
         MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnClickGetAwardBtn", OnClickGetAwardBtn);
+        MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnGuildTaskGotoClick", OnGuildTaskGotoClick);
+        MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnFlowTaskOwner", OnFlowTaskOwner);
     }
 
     public void OnDestroy()
@@ -53,6 +55,8 @@ public class GuildTaskManager : Sington<GuildTaskManager>
         Sington<GuildTaskPanel>.Instance.Destroy();
         MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnGuildTaskAcceptClick");
         MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnClickGetAwardBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnGuildTaskGotoClick");
+        MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnFlowTaskOwner");
     }
 
     public void ClearCache()

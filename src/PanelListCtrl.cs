@@ -34,9 +34,9 @@ public class PanelListCtrl : MonoBehaviour
     /// 如果for循环条件与数据数目一致是，表示等待最后一页数据的回调。会重复读取最后一页
     /// 如果for循环条件小于数据数目，那么调正for循环起始位置,但是Datas[i]要+1。
     /// </summary>
-    public List<object> ObjectListDatas;
+    public List<object> ObjectListDatas = new List<object>();
 
-    private List<GameObject> mObjList;
+    private List<GameObject> mObjList = new List<GameObject>();
 
     /// <summary>
     /// 排序规则为自上往下排序

@@ -209,6 +209,18 @@ public class PlayerChatPanel
 
         EventMgr.Instance.RegisterEvent(EEventType.Chat_ShowRightPop, ShowRightPopMenu);
         MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnSendMsg", delegate(MonoToScriptBase MonoParam) { OnSendMsg(); });
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickOtherHeadPic", OnClickOtherHeadPic);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickPopupMenuBlank", OnClickPopupMenuBlank);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnChatUI_WhisperClick", OnChatUI_WhisperClick);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnChatUI_AddFriend", OnChatUI_AddFriend);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnChatUI_ReportClick", OnChatUI_ReportClick);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnChatUI_ClickBusiness", OnChatUI_ClickBusiness);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnChatUI_ClickGift", OnChatUI_ClickGift);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnChatUI_FollowFriend", OnChatUI_FollowFriend);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickGuildRecruitEvent", OnClickGuildRecruitEvent);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickSoundEvent", OnClickSoundEvent);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickToggleMsgLock", OnClickToggleMsgLock);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickSpeakerHeadIcon", OnClickSpeakerHeadIcon);
 
         ConfigDB.ReadChatRecord(ref m_MessageList);
 

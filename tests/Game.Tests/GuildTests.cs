@@ -162,6 +162,87 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
+		// Job 75's search and members: out of a guild, the guild screen's search input and button send the typed name
+		// (CS_SEARCH_GUILD_LIST); the server's three guilds fill the list's first page, each row with its name, level and
+		// members, the selected row's apply button shown. The full guild's apply only tips; another's goes out
+		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. Back in the player's guild, the member button
+		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks.
+		[Fact]
+		public void Guild_SearchByName_ApplyAndShowMembers()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
+			GuildLogicMain guild = GuildLogicMain.Instance;
+			guild.Send_CSQuitGuildMsg();
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
+			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			GUIGuildMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+
+			// The list is built once the screen's resources are set up (DynamicUI's late init, up to 2 s after it opens).
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Type(Session.Find(screen, "MainUI/GroupInfoPanel/Main/SearchGroup/NameInput").gameObject, "Star");
+			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/SearchGroup/SearchBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SEARCH_GUILD_LIST { 1:\"Star\" }"));
+			Transform pages = Session.Find(screen, "MainUI/GroupInfoPanel/Main/List/Grid");
+			List<Transform> rows = new List<Transform>();
+			Assert.True(FrameLoop.Run(() =>
+			{
+				rows.Clear();
+				foreach (Transform page in pages)
+				{
+					foreach (Transform row in page.Find("Grid"))
+					{
+						if (row.gameObject.activeSelf && row.Find("Name").GetComponent<UILabel>().text != "---")
+						{
+							rows.Add(row);
+						}
+					}
+				}
+				return rows.Count == 3;
+			}, 5f));
+			Assert.Equal(new[] { "Starlight", "Star Steps", "Stardust" }, rows.ConvertAll(r => r.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal("Lv 5", rows[1].Find("Level").GetComponent<UILabel>().text);
+			Assert.Equal("30/30", rows[1].Find("MemberCount").GetComponent<UILabel>().text);
+			Assert.Equal("No notice yet.", rows[1].Find("Notice").GetComponent<UILabel>().text);
+			Assert.True(rows[0].Find("ApplyBtn").gameObject.activeSelf);
+
+			Session.Click(rows[1].gameObject);
+			Assert.True(rows[1].Find("ApplyBtn").gameObject.activeSelf && !rows[0].Find("ApplyBtn").gameObject.activeSelf);
+			Session.Click(rows[1].Find("ApplyBtn").gameObject);
+			Assert.True(Session.TipShown("This guild is full."));
+			Session.Press(rows[0].gameObject);
+			Session.Click(rows[0].Find("ApplyBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ADD_APPLY_LIST { 1:6001 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_ADD_APPLY_LIST "));
+			Assert.True(FrameLoop.Run(() => rows[0].Find("CancelBtn").gameObject.activeSelf && !rows[0].Find("ApplyBtn").gameObject.activeSelf, 5f));
+			Assert.True(Session.TipShown("Application sent."));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			screen = OpenMyGuildScreen();
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_MEM_LIST { 1:5001 "));
+			Transform members = Session.Find(screen, "MainUI/GuildMemberPanel/Main/GuildMembersInfo/Grid");
+			List<Transform> shown = new List<Transform>();
+			Assert.True(FrameLoop.Run(() =>
+			{
+				shown.Clear();
+				foreach (Transform row in members)
+				{
+					if (row.gameObject.activeSelf && row.Find("Player/Name").GetComponent<UILabel>().text != "")
+					{
+						shown.Add(row);
+					}
+				}
+				return shown.Count == 3;
+			}, 5f));
+			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
+			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
 		// Job 75's rename: an empty name is refused without a request; a good one goes out as CS_CHANGE_GUILD_NAME
 		// and the server's operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild.
 		[Fact]
