@@ -166,6 +166,55 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 1, 5f));
 			Assert.Equal("Rina", SearchRows(screen)[0]);
 			Assert.Equal(20004L, SearchPlayerMgr.GetInstance().SearchList[0].CharId);
+
+			// The filters and the shake: a shake (the phone's y acceleration up by the ini's ShakeForce, 2, between two
+			// of ShakePhoneInput's polls a second apart) within the shared cooldown only tips. The location key opens its
+			// options, the nearby one picked closes them; the sex key's third option, the photo and online boxes set the
+			// other filters. A shake after the cooldown tips that it searches and, after newbasecfg's ShakeSearchTime,
+			// sends the filters (CS_NEAR_QUERY_CHARACTER).
+			Input.acceleration = new Vector3(0f, 2.5f, 0f);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You are shaking too often, please wait a moment."), 1.5f));
+			Input.acceleration = Vector3.zero;
+			GameObject areas = Session.Find(screen, "Main/Filter/LocationOption").gameObject;
+			Session.Click(Session.Find(screen, "Main/Filter/LocationBtn").gameObject);
+			Assert.True(areas.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Filter/LocationOption/Option1").gameObject);
+			Assert.False(areas.activeSelf);
+			GameObject sexes = Session.Find(screen, "Main/Filter/SexOption").gameObject;
+			Session.Click(Session.Find(screen, "Main/Filter/SexBtn").gameObject);
+			Assert.True(sexes.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Filter/SexOption/Option2").gameObject);
+			Assert.False(sexes.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Filter/Photo").gameObject);
+			Session.Click(Session.Find(screen, "Main/Filter/Online").gameObject);
+			Assert.True(Session.Find(screen, "Main/Filter/Photo").GetComponent<UICheckbox>().isChecked);
+			Assert.True(Session.Find(screen, "Main/Filter/Online").GetComponent<UICheckbox>().isChecked);
+			nearQueries = Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER");
+			FrameLoop.Run(() => false, SearchPlayerMgr.GetInstance().SearchPlayerOffSetTime);
+			Input.acceleration = new Vector3(0f, 2.5f, 0f);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Searching for dancers..."), 1.5f));
+			Assert.Equal(nearQueries, Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER"));
+			Assert.True(Session.ServerLogged(" 3:2 4:True 5:True 6:True }"));
+			Input.acceleration = Vector3.zero;
+			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 3, 5f));
+
+			// A result row's click asks for the player's look (CS_SHOW_PLAYER_APPEARANCE_INFO); Toru, in the player's
+			// friend list, is shown from the answer kept for 10 s on the next click, with the follow and card buttons and
+			// without the add-friend one (a listed player is not added again): the follow sends CS_FOLLOW_FRIEND, the
+			// card opens his business card.
+			Transform toru = Session.Shown(screen, "Main/List/Grid")[2];
+			Session.Click(toru.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20003 "));
+			GameObject add = Session.Find(screen, "Main/Player/Buttons/AddFriendBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => FriendLogicMain.Instance.GetFriendInfo(20003).avtShowInfo != null, 5f));
+			Session.Press(toru.gameObject);
+			Assert.True(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject.activeSelf);
+			Assert.False(add.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20003 }"));
+			Session.Click(Session.Find(screen, "Main/Player/Buttons/CardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.BusinessCard), 5f));
+			Assert.Equal(20003L, BusinessCardMgr.Instance.SelectCharId);
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
