@@ -57,7 +57,43 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
+
+			// Job 62's head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
+			// add-friend button is off and its click sends nothing; Kenji's sends CS_ADD_FRIEND and his follow
+			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her.
+			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Anyone for a duet?"), 5f));
+			GameObject menu = Session.Find(chat, "Main/MainPanel/PopMenu/Menu").gameObject;
+			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
+			HeadMenu(chat, "Hi Dancer!", "AddFriend");
+			Assert.True(menu.activeSelf);
+			Assert.False(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/AddFriend").GetComponent<UIButton>().isEnabled);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(adds, Session.ServerLogCount("recv CS_ADD_FRIEND"));
+			HeadMenu(chat, "Anyone for a duet?", "AddFriend");
+			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20021 "));
+			HeadMenu(chat, "Anyone for a duet?", "Follow");
+			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20021 }"));
+			HeadMenu(chat, "Hi Dancer!", "Whisper");
+			Assert.Equal(ECHAT_CHANNEL.CHAT_CHANNEL_WHISPER, PlayerChat.Instance.ChatChannel);
+			Assert.Equal("Mika", PlayerChat.Instance.CurrChatToName);
+			// Back to the world channel for the class's other tests (the stand-in chat screen has no channel tabs).
+			PlayerChat.Instance.OpenChat(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD);
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+		}
+
+		// A click on the head of the chat row with the text, then (after the menu's tween) on the menu's button.
+		static void HeadMenu(GUIChatMain chat, string text, string button)
+		{
+			Transform row = null;
+			foreach (Transform r in Session.Find(chat, "Main/MainPanel/ChatPanel/DragPanel/Rows"))
+			{
+				if (r.gameObject.activeSelf && r.Find("Msg") != null && r.Find("Msg").GetComponent<UILabel>().text == text)
+				{
+					row = r;
+				}
+			}
+			Session.Press(row.Find("Photo").gameObject);
+			Session.Press(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/" + button).gameObject);
 		}
 
 		// A whisper received by a player in no guild: the lobby's chat screen asks for the whispers kept while offline
