@@ -190,13 +190,7 @@ namespace Game.Tests
 				rows.Clear();
 				foreach (Transform page in pages)
 				{
-					foreach (Transform row in page.Find("Grid"))
-					{
-						if (row.gameObject.activeSelf && row.Find("Name").GetComponent<UILabel>().text != "---")
-						{
-							rows.Add(row);
-						}
-					}
+					rows.AddRange(Filled(page.Find("Grid"), "Name"));
 				}
 				return rows.Count == 3;
 			}, 5f));
@@ -223,19 +217,8 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_MEM_LIST { 1:5001 "));
 			Transform members = Session.Find(screen, "MainUI/GuildMemberPanel/Main/GuildMembersInfo/Grid");
-			List<Transform> shown = new List<Transform>();
-			Assert.True(FrameLoop.Run(() =>
-			{
-				shown.Clear();
-				foreach (Transform row in members)
-				{
-					if (row.gameObject.activeSelf && row.Find("Player/Name").GetComponent<UILabel>().text != "")
-					{
-						shown.Add(row);
-					}
-				}
-				return shown.Count == 3;
-			}, 5f));
+			List<Transform> shown = null;
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 3, 5f));
 			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
 			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
@@ -307,6 +290,20 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("Price").GetComponent<UILabel>().text == "150", 5f));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
+		}
+
+		// The active rows under a list whose label at the given path shows text.
+		static List<Transform> Filled(Transform list, string label)
+		{
+			List<Transform> rows = new List<Transform>();
+			foreach (Transform row in list)
+			{
+				if (row.gameObject.activeSelf && row.Find(label).GetComponent<UILabel>().text != "")
+				{
+					rows.Add(row);
+				}
+			}
+			return rows;
 		}
 
 		// The message box's yes once it shows the given question (after the tips queued before it, earlier tests' too).
@@ -421,19 +418,8 @@ namespace Game.Tests
 			GUIBase screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().NoticeUI) != null && screen.IsCreate() && screen.IsLoaded(), 5f));
 			Transform grid = Session.Find(screen, "Main/Panel/List/Offset");
-			List<Transform> rows = new List<Transform>();
-			Assert.True(FrameLoop.Run(() =>
-			{
-				rows.Clear();
-				foreach (Transform row in grid)
-				{
-					if (row.gameObject.activeSelf && row.Find("Info").GetComponent<UILabel>().text != "")
-					{
-						rows.Add(row);
-					}
-				}
-				return rows.Count == 3;
-			}, 5f));
+			List<Transform> rows = null;
+			Assert.True(FrameLoop.Run(() => (rows = Filled(grid, "Info")).Count == 3, 5f));
 			Assert.Equal("Toru sent you a present.", rows[0].Find("Info").GetComponent<UILabel>().text);
 			Assert.Equal("Yuki wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
 			Assert.Equal("Mika wants to be your friend.", rows[2].Find("Info").GetComponent<UILabel>().text);
