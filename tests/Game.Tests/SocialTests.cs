@@ -57,7 +57,43 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
+
+			// Job 62's head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
+			// add-friend button is off and its click sends nothing; Kenji's sends CS_ADD_FRIEND and his follow
+			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her.
+			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Anyone for a duet?"), 5f));
+			GameObject menu = Session.Find(chat, "Main/MainPanel/PopMenu/Menu").gameObject;
+			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
+			HeadMenu(chat, "Hi Dancer!", "AddFriend");
+			Assert.True(menu.activeSelf);
+			Assert.False(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/AddFriend").GetComponent<UIButton>().isEnabled);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(adds, Session.ServerLogCount("recv CS_ADD_FRIEND"));
+			HeadMenu(chat, "Anyone for a duet?", "AddFriend");
+			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20021 "));
+			HeadMenu(chat, "Anyone for a duet?", "Follow");
+			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20021 }"));
+			HeadMenu(chat, "Hi Dancer!", "Whisper");
+			Assert.Equal(ECHAT_CHANNEL.CHAT_CHANNEL_WHISPER, PlayerChat.Instance.ChatChannel);
+			Assert.Equal("Mika", PlayerChat.Instance.CurrChatToName);
+			// Back to the world channel for the class's other tests (the stand-in chat screen has no channel tabs).
+			PlayerChat.Instance.OpenChat(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD);
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+		}
+
+		// A click on the head of the chat row with the text, then (after the menu's tween) on the menu's button.
+		static void HeadMenu(GUIChatMain chat, string text, string button)
+		{
+			Transform row = null;
+			foreach (Transform r in Session.Find(chat, "Main/MainPanel/ChatPanel/DragPanel/Rows"))
+			{
+				if (r.gameObject.activeSelf && r.Find("Msg") != null && r.Find("Msg").GetComponent<UILabel>().text == text)
+				{
+					row = r;
+				}
+			}
+			Session.Press(row.Find("Photo").gameObject);
+			Session.Press(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/" + button).gameObject);
 		}
 
 		// A whisper received by a player in no guild: the lobby's chat screen asks for the whispers kept while offline
@@ -166,6 +202,55 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 1, 5f));
 			Assert.Equal("Rina", SearchRows(screen)[0]);
 			Assert.Equal(20004L, SearchPlayerMgr.GetInstance().SearchList[0].CharId);
+
+			// The filters and the shake: a shake (the phone's y acceleration up by the ini's ShakeForce, 2, between two
+			// of ShakePhoneInput's polls a second apart) within the shared cooldown only tips. The location key opens its
+			// options, the nearby one picked closes them; the sex key's third option, the photo and online boxes set the
+			// other filters. A shake after the cooldown tips that it searches and, after newbasecfg's ShakeSearchTime,
+			// sends the filters (CS_NEAR_QUERY_CHARACTER).
+			Input.acceleration = new Vector3(0f, 2.5f, 0f);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You are shaking too often, please wait a moment."), 1.5f));
+			Input.acceleration = Vector3.zero;
+			GameObject areas = Session.Find(screen, "Main/Filter/LocationOption").gameObject;
+			Session.Click(Session.Find(screen, "Main/Filter/LocationBtn").gameObject);
+			Assert.True(areas.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Filter/LocationOption/Option1").gameObject);
+			Assert.False(areas.activeSelf);
+			GameObject sexes = Session.Find(screen, "Main/Filter/SexOption").gameObject;
+			Session.Click(Session.Find(screen, "Main/Filter/SexBtn").gameObject);
+			Assert.True(sexes.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Filter/SexOption/Option2").gameObject);
+			Assert.False(sexes.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Filter/Photo").gameObject);
+			Session.Click(Session.Find(screen, "Main/Filter/Online").gameObject);
+			Assert.True(Session.Find(screen, "Main/Filter/Photo").GetComponent<UICheckbox>().isChecked);
+			Assert.True(Session.Find(screen, "Main/Filter/Online").GetComponent<UICheckbox>().isChecked);
+			nearQueries = Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER");
+			FrameLoop.Run(() => false, SearchPlayerMgr.GetInstance().SearchPlayerOffSetTime);
+			Input.acceleration = new Vector3(0f, 2.5f, 0f);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Searching for dancers..."), 1.5f));
+			Assert.Equal(nearQueries, Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER"));
+			Assert.True(Session.ServerLogged(" 3:2 4:True 5:True 6:True }"));
+			Input.acceleration = Vector3.zero;
+			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 3, 5f));
+
+			// A result row's click asks for the player's look (CS_SHOW_PLAYER_APPEARANCE_INFO); Toru, in the player's
+			// friend list, is shown from the answer kept for 10 s on the next click, with the follow and card buttons and
+			// without the add-friend one (a listed player is not added again): the follow sends CS_FOLLOW_FRIEND, the
+			// card opens his business card.
+			Transform toru = Session.Shown(screen, "Main/List/Grid")[2];
+			Session.Click(toru.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20003 "));
+			GameObject add = Session.Find(screen, "Main/Player/Buttons/AddFriendBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => FriendLogicMain.Instance.GetFriendInfo(20003).avtShowInfo != null, 5f));
+			Session.Press(toru.gameObject);
+			Assert.True(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject.activeSelf);
+			Assert.False(add.activeSelf);
+			Session.Click(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20003 }"));
+			Session.Click(Session.Find(screen, "Main/Player/Buttons/CardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.BusinessCard), 5f));
+			Assert.Equal(20003L, BusinessCardMgr.Instance.SelectCharId);
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
