@@ -9,7 +9,7 @@ using Thrift.Protocol;
 /// </summary>
 public class GUIRankingDetailDoublePlayer : GUIBase
 {
-    RankingDetailDoubleUIData m_UIData = null;
+    RankingDetailDoubleUIData m_UIData = new RankingDetailDoubleUIData();
 
     // “排名Top”控件
     RankingPlayerTop cboRankingDoubleTop;
@@ -37,8 +37,6 @@ public class GUIRankingDetailDoublePlayer : GUIBase
         // 注册C++调用函数
         MonoToScript.GetInstance().RegisterFunction("GUIRankingDetailSinglePlayer.ClickAward", RankingAwardInfoPanel.OnClickAwardItem);
 
-        // m_UIData is declared null here and not assigned in this class, so it must be set before
-        // OnInitMainUI runs, or this call throws.
         m_UIData.Init(m_UIObject);
 
         cboRankingDoubleTop = NGUITools.FindChildComponent<RankingPlayerTop>(m_UIObject, "Main/ShowArea/TopInfo");
@@ -286,6 +284,7 @@ public class GUIRankingDetailDoublePlayer : GUIBase
     //////////////////////////////////////////////////////////////////////////
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [MonoToScriptFunAttribute("GUIRankingDetailDoublePlayer.OnClickCloseBtn")]
     private void OnClickCloseBtn(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.RankingDetailDouble);

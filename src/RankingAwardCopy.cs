@@ -6,9 +6,9 @@ using System.Runtime.CompilerServices;
 /// </summary>
 public class RankingAwardCopy : object
 {
-    string AwardMono_Name = default;
+    string AwardMono_Name = "AwardMono";
     MonoToScriptNoParamEvent _AwardMono = default;
-    string Icon_Name = default;
+    string Icon_Name = "Icon";
     UITexture _Icon = default;
 
     public MonoToScriptNoParamEvent AwardMono

@@ -10,18 +10,21 @@ namespace Game.Tests
 	// album, social invites and share), the server answering from data/replies-guild.json.
 	public class GuildTests
 	{
-		// Job 74: the lobby's ranking button (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
+		// Job 74: the lobby's ranking building (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
 		// popularity board opens the single-player board, which asks for the cheers done today
 		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's three players
 		// fill the first three places, their rank and score (rankingtitle's record text) shown. The second
 		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
-		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes.
+		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes. The award button asks for the
+		// board's rank prizes (CS_REQ_RANK_PRIZE): onthelist's three rank rows are listed, each with the server's prize,
+		// and a click on the second one's prize shows its detail (the public screen's DescribePanel). Back on the
+		// ranking screen, the two-player lovers' board (its switch on in the login's server info) opens and closes.
 		[Fact]
 		public void Rankings_BoardListsThePlayersAndCheersOnce()
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			RankingsLogic rankings = RankingsLogic.Instance;
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRanking", null);
+			ClickBuilding("Ranking");
 
 			GUIRankingMain main = null;
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
@@ -62,7 +65,33 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_WORSHIP_ON_RANK "));
 			Assert.True(FrameLoop.Run(() => rankings.IsWorshipedToday(20002), 5f));
 			Assert.Equal(left - 1, rankings.GetWorshipRemainingTimes());
+			Assert.True(Session.TipShown("The player gained 5 popularity."));
+			Assert.True(Session.TipShown("Cheers left today: " + (left - 1) + "/3"));
+
+			Session.Press(Session.Find(board, "Main/AwardBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_RANK_PRIZE { 1:2 }"));
+			List<Transform> prizes = null;
+			Assert.True(FrameLoop.Run(() => (prizes = Filled(Session.Find(board, "Main/AwardArea/AwardInfo/Grid"), "Label")).Count == 3
+				&& prizes.TrueForAll(row => row.Find("Awards/Item_00") != null), 5f));
+			Assert.Equal(new[] { "Rank 1  Prize free diamonds x100", "Rank 2  Prize free diamonds x50", "Rank 3 ~ 10  Prize free diamonds x20" },
+				prizes.ConvertAll(row => row.Find("Label").GetComponent<UILabel>().text));
+			Session.Click(prizes[1].Find("Awards/Item_00").gameObject);
+			GUIBase shown = DynamicUI.GetInstance().PublicUI;
+			Assert.True(Session.Find(shown, "DescribePanel").gameObject.activeSelf);
+			Assert.Equal("Chocolate", Session.Find(shown, "DescribePanel/BigIcon/Item/Name").GetComponent<UILabel>().text);
+			Assert.Equal("x5", Session.Find(shown, "DescribePanel/BigIcon/Item/Count").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
+			rankings.CloseMainUI();
+			Assert.True(Session.InLobby(10f));
+
+			ClickBuilding("Ranking");
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
+			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/LoversWeek").gameObject);
+			GUIBase pairs = null;
+			Assert.True(FrameLoop.Run(() => (pairs = DynamicUI.GetInstance().RankingDetailDouble) != null && pairs.IsCreate() && pairs.IsLoaded(), 10f));
+			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailSingle));
+			Session.Press(Session.Find(pairs, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
 			rankings.CloseMainUI();
 			Assert.True(Session.InLobby(10f));
 		}
@@ -77,7 +106,7 @@ namespace Game.Tests
 			return guild;
 		}
 
-		// In the player's guild, the lobby's guild button (GUIGameMain.OnClickGuild) opens the guild screen, whose start
+		// In the player's guild, the lobby's guild building (GUIGameMain.OnClickGuild) opens the guild screen, whose start
 		// asks for the guild (CS_QUERY_MY_GUILD_INFO) and then shows the detail board with its tabs.
 		static GUIGuildMain OpenMyGuildScreen()
 		{
@@ -85,7 +114,7 @@ namespace Game.Tests
 			InMyGuild();
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 5f));
 			asked++;
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			ClickBuilding("Guild");
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded()
 				&& Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 10f));
@@ -93,15 +122,15 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild button
+		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild building
 		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
 		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE): the player's 120 bound
 		// diamonds cover the cost (newbasecfg's CreatGuildFunction, func 3002: 100), and the server's player guild info
 		// and guild info show the new guild on the detail board, the player its leader. The sign button opens the
-		// sign-in prize (guildsign's next day, 50 coins and 20 contribution, with the level's 20 % bonus), whose yes
-		// signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done and counts the day, and the sign
-		// button goes. Out of the guild again, the 20 diamonds the server left after the create don't cover a second
-		// one: its yes only tips.
+		// sign-in prize (its title the days signed, message 43671; guildsign's next day, 50 coins and 20 contribution,
+		// with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
+		// and counts the day, and the sign button goes. Out of the guild again, the 20 diamonds the server left after the
+		// create don't cover a second one: its yes only tips.
 		[Fact]
 		public void Guild_CreateAndSignIn_FromTheGuildScreen()
 		{
@@ -111,7 +140,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			ClickBuilding("Guild");
 
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
@@ -137,6 +166,7 @@ namespace Game.Tests
 			Assert.True(sign.activeSelf);
 			Session.Click(sign);
 			Assert.True(Session.Find(screen, "MainUI/SignInGroup").gameObject.activeSelf);
+			Assert.Equal("Days signed in: 0", Session.Find(screen, "MainUI/SignInGroup/Title").GetComponent<UILabel>().text);
 			Assert.Equal("60", Session.Find(screen, "MainUI/SignInGroup/SignMoney/Count").GetComponent<UILabel>().text);
 			Assert.Equal("24", Session.Find(screen, "MainUI/SignInGroup/SignContribution/Count").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "MainUI/SignInGroup/OkBtn").gameObject);
@@ -150,7 +180,7 @@ namespace Game.Tests
 
 			guild.Send_CSQuitGuildMsg();
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			ClickBuilding("Guild");
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/CreateBtn").gameObject);
 			Session.Type(Session.Find(screen, "MainUI/CreateGroup/InputName/Input").gameObject, "Starlight");
@@ -174,7 +204,7 @@ namespace Game.Tests
 			GuildLogicMain guild = GuildLogicMain.Instance;
 			guild.Send_CSQuitGuildMsg();
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGuild", null);
+			ClickBuilding("Guild");
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 
@@ -290,6 +320,13 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("Price").GetComponent<UILabel>().text == "150", 5f));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
+		}
+
+		// The user's click on one of the lobby's buildings (gamemain_uipkg's GameMainUI/Buildings), once the lobby shows.
+		static void ClickBuilding(string name)
+		{
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Session.Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/Buildings/" + name).gameObject);
 		}
 
 		// The active rows under a list whose label at the given path shows text.
@@ -412,7 +449,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			NoticeSystem notices = NoticeSystem.Instance;
 
-			notices.OpenUI();
+			Session.LobbyButton("OnClickNotice");
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_NOTIFICATION_LIST"));
 			GUIBase screen = null;

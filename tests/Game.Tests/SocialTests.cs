@@ -182,7 +182,8 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-social.json"));
 			int searches = Session.ServerLogCount("recv CS_SEARCH_PLAYER");
 			int nearQueries = Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSearchBtn", null);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Session.Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/LeftBtnGroup/SearchBtn").gameObject);
 			GUISearchPlayer screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = (GUISearchPlayer)DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SearchPlayerUI)) != null && screen.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER") > nearQueries, 5f));
