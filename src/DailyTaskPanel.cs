@@ -32,11 +32,13 @@ public class DailyTaskPanel
     private void AddEvent()
     {
         EventMgr.Instance.RegisterEvent(EEventType.PublicUI_AwardPanel_Close, OnPublicAwardPanelClose);
+        MonoToScript.GetInstance().RegisterFunction("DailyTaskPanel.ClickGetAwardBtn", OnClickGetAwardBtn);
     }
 
     private void RemoveEvent()
     {
         EventMgr.Instance.UnRegisterEvent(EEventType.PublicUI_AwardPanel_Close, OnPublicAwardPanelClose);
+        MonoToScript.GetInstance().UnregisterFunction("DailyTaskPanel.ClickGetAwardBtn");
     }
 
     /// <summary>

@@ -136,6 +136,7 @@ public class GUIAchievement : GUIBase
     /// 报酬をもらえ
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIAchievement.GetOneAward")]
     void GetOneAward(MonoToScriptBase MonoParam)
     {
         List<CourseAwardItem> courseAwardList = new List<CourseAwardItem>();

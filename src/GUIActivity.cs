@@ -482,11 +482,13 @@ public class GUIActivity : GUIBase
         ActivityMgr.GetInstance().Send_CSGetActivityTargetPrizeMsg(m_iCurActivityID, iTargetID);
     }
 
+    [MonoToScriptFunAttribute("GUIActivity.OnClickRecharge")]
     void OnClickRecharge(MonoToScriptBase pMonoParam)
     {
         RechargeSystem.Instance.OpenRechargeUI(false, RechargeSystem.ExchargeFor.diamond);
     }
 
+    [MonoToScriptFunAttribute("GUIActivity.OnClickGotoBtn")]
     void OnClickGotoBtn(MonoToScriptBase pMonoParam)
     {
         IxbeLix.ActivityDetailInfo pInfo = ActivityMgr.GetInstance().GetActivityDetailInfo(m_iCurActivityID);
@@ -496,6 +498,7 @@ public class GUIActivity : GUIBase
         GotoEventHandler.GetInstance().GoTo(pInfo.SwitchUIID);
     }
 
+    [MonoToScriptFunAttribute("GUIActivity.OnClickAwardIcon")]
     void OnClickAwardIcon(MonoToScriptBase pMonoParam)
     {
         if (null == pMonoParam)

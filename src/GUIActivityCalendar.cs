@@ -118,6 +118,7 @@ public class GUIActivityCalendar : GUIBase
 	#region
 
 
+	[MonoToScriptFunAttribute("GUIActivityCalendar.OnClickActivityItem")]
 	private void OnClickActivityItem(MonoToScriptBase MonoParam)
 	{
 		int IParam = 0;
@@ -142,6 +143,7 @@ public class GUIActivityCalendar : GUIBase
 
 		ActivityCalendarMgr.GetInstance().Send_CSReqGetActiveTimeDetailMsg(IParam, szName, szText1,icon);
 	}
+	[MonoToScriptFunAttribute("GUIActivityCalendar.OnClickPreDay")]
 	private void OnClickPreDay(MonoToScriptBase MonoParam)
 	{
 		// Sunday sits at the end of this week order, so from Monday there is no previous day and
@@ -171,6 +173,7 @@ public class GUIActivityCalendar : GUIBase
 		MarkWeekHighlightTag (preNextDayOfWeek);
         ShowActivityCalendar(preNextDayOfWeek, m_activeTimeDataDic);
 	}
+	[MonoToScriptFunAttribute("GUIActivityCalendar.OnClickWeek")]
 	private void OnClickWeek(MonoToScriptBase MonoParam)
 	{
 		if (MonoParam == null)
@@ -574,6 +577,7 @@ public class GUIActivityCalendar : GUIBase
 	#endregion
 
 
+	[MonoToScriptFunAttribute("GUIActivityCalendar.OnGotoActivity")]
 	private void OnGotoActivity(MonoToScriptBase MonoParam)
 	{		
 		if (MonoParam == null) {

@@ -38,6 +38,7 @@ public class GUIAwardExchange : GUIBase
             ShowCostItemInfoView(change.SourceItemId);
     }
 
+    [MonoToScriptFunAttribute("GUIAwardExchange.OnClickCostItem")]
     private void OnClickCostItem(MonoToScriptBase MonoParam)
     {
         if(null == MonoParam)
@@ -74,6 +75,7 @@ public class GUIAwardExchange : GUIBase
         AutoShowUIMgr.GetInstance().CheckAutoShowNextUI();
     }
 
+    [MonoToScriptFunAttribute("GUIAwardExchange.OnClickLeftBtn")]
     private void OnClickLeftBtn(MonoToScriptBase MonoParam)
     {
         if (m_currentPage <= 1)
@@ -82,6 +84,7 @@ public class GUIAwardExchange : GUIBase
         SetChangeItemGridState();
     }
 
+    [MonoToScriptFunAttribute("GUIAwardExchange.OnClickRightBtn")]
     private void OnClickRightBtn(MonoToScriptBase MonoParam)
     {
         if(m_currentPage >= m_totalPage)

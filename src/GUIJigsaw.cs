@@ -369,6 +369,7 @@ public class GUIJigsaw : GUIBase
         JigsawMgr.GetInstance().Send_CSPuzzleRewardInfoMsg(m_iCurJigsawID);
     }
 
+    [MonoToScriptFunAttribute("GUIJigsaw.OnClickHelpBtn")]
     void OnClickHelpBtn(MonoToScriptBase pMonoParam)
     {
         if (m_helpBook != null)
@@ -389,6 +390,7 @@ public class GUIJigsaw : GUIBase
         ShowItemDetail(true, itemID);
     }
 
+    [MonoToScriptFunAttribute("GUIJigsaw.OnClickDetialBG")]
     void OnClickDetialBG(MonoToScriptBase pMonoParam)
     {
         ShowItemDetail(false);

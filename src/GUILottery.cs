@@ -61,6 +61,7 @@ public partial class GUILottery : GUIBase
     private float m_intervalAni;
     private float m_fStartTime;
     private bool isBreadLoaded;
+    [MonoToScriptFunAttribute("GUILottery.OnClickItemPress")]
     private void OnClickItemPress(MonoToScriptBase MonoParam)
     {
         if (MonoParam == null)
@@ -87,6 +88,7 @@ public partial class GUILottery : GUIBase
         }
         UpdateSelectObj(null);
     }
+    [MonoToScriptFunAttribute("GUILottery.OnClickItemHold")]
     private void OnClickItemHold(MonoToScriptBase MonoParam)
     {
         m_uiData.LotteryDetailPanel_Active = true;
@@ -132,6 +134,7 @@ public partial class GUILottery : GUIBase
             m_uiData.LotteryDetailPanelAni.Play(true);
         }
     }
+    [MonoToScriptFunAttribute("GUILottery.OnClickItemRelease")]
     private void OnClickItemRelease(MonoToScriptBase MonoParam)
     {
         m_uiData.LotteryDetailPanel_Active = false;

@@ -53,6 +53,7 @@ public class GUIOneMoneyActivity:GUIBase
 			return PrizeTypeBase.ITEMPRIZE;
 		}
 	}
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnClickItem")]
 	private void OnClickItem(MonoToScriptBase MonoParam)
 	{
 		DeposerInfo itemInfo = OneMoneyMgr.GetInstance()._currBuyInfo;
@@ -528,6 +529,7 @@ public class GUIOneMoneyActivity:GUIBase
 
 	}
 	//购买界面点减号
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnAddDecStep")]
 	private void OnAddDecStep(MonoToScriptBase MonoParam)
 	{
 		DeposerInfo info = OneMoneyMgr.GetInstance()._currBuyInfo;
@@ -867,11 +869,13 @@ public class GUIOneMoneyActivity:GUIBase
 	}
 	
 	//关闭&&打开 说明层 
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnClickHelp")]
 	private void OnClickHelp(MonoToScriptBase pMonoParam)
 	{
 		m_UIData.OneMoneyTipPanel_Active = true;
 		showHelpList(HelpInfoMgr.GetInstance().GetOneMoneyHelpList());		
 	}
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnCloseHelp")]
 	private void OnCloseHelp(MonoToScriptBase pMonoParam)
 	{
 		clearHelpList();
@@ -992,6 +996,7 @@ public class GUIOneMoneyActivity:GUIBase
 		return canBetNum;
 	}
 	//购买 关闭
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnCloseAward")]
 	public void OnCloseAward(MonoToScriptBase pMonoParam)
 	{
 		// Restores the default count of 1 and clears the checked prize index.
@@ -1031,6 +1036,7 @@ public class GUIOneMoneyActivity:GUIBase
 		}
 	}
 	//点详情item 显示详情项
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnClickDetail")]
 	private void OnClickDetail(MonoToScriptBase pMonoParam)
 	{
 		if (null == pMonoParam)
@@ -1070,6 +1076,7 @@ public class GUIOneMoneyActivity:GUIBase
 		
 	}
 	//关闭详情
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnCloseDetail")]
 	private void OnCloseDetail(MonoToScriptBase pMonoParam)
 	{
 		m_UIData.detailPanel_Active = false;
@@ -1078,11 +1085,13 @@ public class GUIOneMoneyActivity:GUIBase
 	}
 
 	//点击幸运榜 -玩家排行
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnClickRank")]
 	private void OnClickRank(MonoToScriptBase pMonoParam)
 	{
 		OneMoneyMgr.GetInstance().Send_CSGetOneMoneyRank();
 	}
 	//关闭幸运榜
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnCloseRank")]
 	private void OnCloseRank(MonoToScriptBase pMonoParam)
 	{
 		m_UIData.OneMoneyRankPanel_Active = false;
@@ -1091,16 +1100,19 @@ public class GUIOneMoneyActivity:GUIBase
 	}
 
 	//关闭我的奖励
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnCloseResult")]
 	private void OnCloseResult(MonoToScriptBase MonoParam)
 	{
 		clearResultList();		
 		m_UIData.ResultPanel_Active = false;
 	}
 	//关闭物品详情
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnHideAwardTip")]
 	private void OnHideAwardTip(MonoToScriptBase MonoParam)
 	{		
 		m_UIData.awardTipGo_Active = false;
 	}
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnShowAwardTip")]
 	private void OnShowAwardTip(MonoToScriptBase MonoParam)
 	{
 		if(MonoParam == null)
@@ -1117,6 +1129,7 @@ public class GUIOneMoneyActivity:GUIBase
 		SetDetailInfo(info);
 	}
 	//跳转到邮件界面
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnGotoMail")]
 	private void OnGotoMail(MonoToScriptBase MonoParam)
 	{		
 		//先关闭活动界面
@@ -1124,6 +1137,7 @@ public class GUIOneMoneyActivity:GUIBase
 		MailLogic.Instance.OpenUI();
 	}
     //显示玩家信息
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnShowPlayInfo")]
 	private void OnShowPlayInfo(MonoToScriptBase pMonoParam)
 	{
 		if (null == pMonoParam)
@@ -1135,6 +1149,7 @@ public class GUIOneMoneyActivity:GUIBase
 		BusinessCardMgr.Instance.ShowBusinessCard(CharID,true);
 	}
 	//添加好友 - TIP层
+	[MonoToScriptFunAttribute("GUIOneMoneyActivity.OnAddFriend")]
 	private void OnAddFriend(MonoToScriptBase pMonoParam)
 	{
 		if (null == pMonoParam)

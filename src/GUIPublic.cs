@@ -62,6 +62,7 @@ public class GUIPublic : GUIBase
     /// </summary>
     private List<object> m_listRalvilorShare;
 
+    [MonoToScriptFunAttribute("GUIPublic.OnClickProgressBarPanelMask")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickProgressBarPanelMask(MonoToScriptBase MonoParam)
     {
@@ -852,12 +853,14 @@ public class GUIPublic : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIPublic.OnShareCancelBtnClick")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnShareCancelBtnClick(MonoToScriptBase mono)
     {
         this.m_UIData.mfbSharePanel_Active = false;
     }
 
+    [MonoToScriptFunAttribute("GUIPublic.OnShareFackbookBtnClick")]
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnShareFackbookBtnClick(MonoToScriptBase mono)
     {

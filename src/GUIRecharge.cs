@@ -365,21 +365,25 @@ public class GUIRecharge : GUIBase
         showTab(4);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickRechargeClose")]
     private void OnClickRechargeClose(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickOpenVipPresent")]
     private void OnClickOpenVipPresent(MonoToScriptBase MonoParam)
     {
         showTab(5);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickVipPresentClose")]
     private void OnClickVipPresentClose(MonoToScriptBase MonoParam)
     {
         showTab(2);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickVipPreShow")]
     private void OnClickVipPreShow(MonoToScriptBase MonoParam)
     {
         if (1 < this.showVipNowLv)
@@ -389,6 +393,7 @@ public class GUIRecharge : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickFashionItem")]
     private void OnClickFashionItem(MonoToScriptBase MonoParam)
     {
         int itemID = MonoParam.GetProgramParam1Int(0);
@@ -400,6 +405,7 @@ public class GUIRecharge : GUIBase
         PublicUIMgr.Instance.ShowItemDescPanel(Prize);
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickAwardItem")]
     private void OnClickAwardItem(MonoToScriptBase MonoParam)
     {
         IxbeLix.ItemPrize ip = MonoParam.GetProgramParam1() as IxbeLix.ItemPrize;
@@ -415,6 +421,7 @@ public class GUIRecharge : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUIRecharge.OnClickOpenFirstRecharge")]
     private void OnClickOpenFirstRecharge(MonoToScriptBase MonoParam)
     {
         DynamicUI.GetInstance().ReturnToRootUI();

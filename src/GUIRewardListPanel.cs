@@ -79,6 +79,7 @@ public class GUIRewardListPanel : GUIBase
     /// Closing an effect popup files the prize into the list, which also moves on to the next
     /// prize.
     /// </summary>
+    [MonoToScriptFunAttribute("GUIRewardListPanel.OnCloseRewardShow")]
     private void OnCloseRewardShow(MonoToScriptBase MonoParam)
     {
         RemoveRewardEffect();

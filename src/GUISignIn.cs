@@ -15,6 +15,7 @@ public class GUISignIn : GUIBase
         SignInMgr.GetInstance().Send_CSReqSignIn();
     }
 
+    [MonoToScriptFunAttribute("GUISignIn.OnClickHelpBookBtn")]
     private void OnClickHelpBookBtn(MonoToScriptBase MonoParam)
     {
         if (m_helpBook != null)
@@ -23,6 +24,7 @@ public class GUISignIn : GUIBase
         }
     }
 
+    [MonoToScriptFunAttribute("GUISignIn.OnClickAwardItem")]
     private void OnClickAwardItem(MonoToScriptBase MonoParam)
     {
         GameObject obj = MonoParam.gameObject;

@@ -246,6 +246,7 @@ public class GUISysSettings : GUIBase
         PublicUIMgr.Instance.ShowSerialNoPanel();
     }
 
+    [MonoToScriptFunAttribute("GUISysSettings.OnClickUserMgr")]
     private void OnClickUserMgr(MonoToScriptBase MonoParam)
     {
         if (CommonDefines.IsSDKVersion() == false)
@@ -297,18 +298,21 @@ public class GUISysSettings : GUIBase
 
     #region === 外部链接 on click Start ===
 
+    [MonoToScriptFunAttribute("GUISysSettings.OnClickFacebookBtn")]
     void OnClickFacebookBtn(MonoToScriptBase monoParam)
     {
         string url = SysSettingsLogic.Instance.GetFacebookHomeUrl();
         OpenURL(url);
     }
 
+    [MonoToScriptFunAttribute("GUISysSettings.OnClickBahaBtn")]
     void OnClickBahaBtn(MonoToScriptBase monoParam)
     {
         string url = SysSettingsLogic.Instance.GetBaHaHomeUrl();
         OpenURL(url);
     }
 
+    [MonoToScriptFunAttribute("GUISysSettings.OnClickHomePage")]
     void OnClickHomePage(MonoToScriptBase monoParam)
     {
         string url = SysSettingsLogic.Instance.GetHomePageUrl();

@@ -9,27 +9,27 @@ using UnityEngine;
 /// </summary>
 public class OneMoneyRankItem_UIData
 {
-	private string addFriendGo_Name;
+	private string addFriendGo_Name = "addFriendGo";
 
 	private GameObject _addFriendGo;
 
-	private string dateLabel_Name;
+	private string dateLabel_Name = "dateLabel";
 
 	private UILabel _dateLabel;
 
-	private string itemRankName_Name;
+	private string itemRankName_Name = "itemRankName";
 
 	private UILabel _itemRankName;
 
-	private string MonoAddFriendEvent_Name;
+	private string MonoAddFriendEvent_Name = "MonoAddFriendEvent";
 
 	private MonoToScriptNoParamEvent _MonoAddFriendEvent;
 
-	private string MonoShowPlayerInfoEvent_Name;
+	private string MonoShowPlayerInfoEvent_Name = "MonoShowPlayerInfoEvent";
 
 	private MonoToScriptNoParamEvent _MonoShowPlayerInfoEvent;
 
-	private string OneMoneyRankItemTemplate_Name;
+	private string OneMoneyRankItemTemplate_Name = "OneMoneyRankItemTemplate";
 
 	private GameObject _OneMoneyRankItemTemplate;
 

@@ -25,7 +25,7 @@ public partial class OneMoneyWin_UIData {
 	private GameObject _awardNowGO;
 	private string awardProgressSprite_Name;
 	private UIFilledSprite _awardProgressSprite;
-	private string awardTipGo_Name;
+	private string awardTipGo_Name = "awardTipGo";
 	private GameObject _awardTipGo;
 	private string awardTotalGO_Name;
 	private GameObject _awardTotalGO;
@@ -45,7 +45,7 @@ public partial class OneMoneyWin_UIData {
 	private UILabel _dateLabel;
 	private string detailItemTemplate_Name;
 	private GameObject _detailItemTemplate;
-	private string detailPanel_Name;
+	private string detailPanel_Name = "detailPanel";
 	private GameObject _detailPanel;
 	private string diamondStatusTxt_Name;
 	private UILabel _diamondStatusTxt;
@@ -57,7 +57,7 @@ public partial class OneMoneyWin_UIData {
 	private UIDraggablePanel _dragPanelRank;
 	private string finishGroup_Name;
 	private GameObject _finishGroup;
-	private string grid_helpBook_Name;
+	private string grid_helpBook_Name = "grid_helpBook";
 	private UIGrid _grid_helpBook;
 	private string infoTxt_Name;
 	private UILabel _infoTxt;
@@ -109,13 +109,13 @@ public partial class OneMoneyWin_UIData {
 	private GameObject _numberStep;
 	private string OneMoneyBuyPanel_Name = "OneMoneyBuyPanel";
 	private GameObject _OneMoneyBuyPanel;
-	private string OneMoneyRankGrid_Name;
+	private string OneMoneyRankGrid_Name = "OneMoneyRankGrid";
 	private UIGrid _OneMoneyRankGrid;
-	private string OneMoneyRankItemTemplate_Name;
+	private string OneMoneyRankItemTemplate_Name = "OneMoneyRankItemTemplate";
 	private GameObject _OneMoneyRankItemTemplate;
-	private string OneMoneyRankPanel_Name;
+	private string OneMoneyRankPanel_Name = "OneMoneyRankPanel";
 	private GameObject _OneMoneyRankPanel;
-	private string OneMoneyTipPanel_Name;
+	private string OneMoneyTipPanel_Name = "OneMoneyTipPanel";
 	private GameObject _OneMoneyTipPanel;
 	private string pageCountLabel_Name;
 	private UILabel _pageCountLabel;
@@ -141,7 +141,7 @@ public partial class OneMoneyWin_UIData {
 	private UILabel _ResultitemTxt;
 	private string ResultListGrid_Name;
 	private UIGrid _ResultListGrid;
-	private string ResultPanel_Name;
+	private string ResultPanel_Name = "ResultPanel";
 	private GameObject _ResultPanel;
 	private string ResultPanelTitle_Name;
 	private UILabel _ResultPanelTitle;
@@ -169,7 +169,7 @@ public partial class OneMoneyWin_UIData {
 	private GameObject _tipGiftTagGo;
 	private string TipInstructionTxt_Name;
 	private UILabel _TipInstructionTxt;
-	private string tipItemTemplate_Name;
+	private string tipItemTemplate_Name = "tipItemTemplate";
 	private GameObject _tipItemTemplate;
 	private string tipTagGrid_Name;
 	private UIGrid _tipTagGrid;

@@ -3,17 +3,22 @@ using UnityEngine;
 using IxbeLix;
 
 /// <summary>
-/// Singleton for the activity detail panel. allAwardItemObj and m_itemPrizeList are never assigned
-/// here, so they must be set before Show runs.
+/// Singleton for the activity detail panel.
 /// </summary>
 public class PanelActivityCalendarDetail
 {
     ActivityCalendar_UIData m_UIData;
     private static PanelActivityCalendarDetail m_instance;
 
-    private List<GameObject> allAwardItemObj = null;
+    private List<GameObject> allAwardItemObj = new List<GameObject>();
 
-    List<ItemPrize> m_itemPrizeList = null;
+    List<ItemPrize> m_itemPrizeList = new List<ItemPrize>();
+
+    public PanelActivityCalendarDetail()
+    {
+        MonoToScript.GetInstance().RegisterFunction("PanelActivityCalendarDetail.OnClose", OnClose);
+        MonoToScript.GetInstance().RegisterFunction("PanelActivityCalendarDetail.OnClickAwardItem", OnClickAwardItem);
+    }
 
     public static PanelActivityCalendarDetail GetInstance()
     {

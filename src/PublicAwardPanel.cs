@@ -116,6 +116,8 @@ public class PublicAwardPanel
         Tips = string.Empty;
         
         visible = false;
+        MonoToScript.GetInstance().RegisterFunction("PublicAwardPanel.OnGetAwardBtn", OnGetAwardBtn);
+        MonoToScript.GetInstance().RegisterFunction("PublicAwardPanel.OnClickCloseBtn", OnClickCloseBtn);
     }
 
     /// <summary>
@@ -246,6 +248,8 @@ public class PublicAwardPanel
 
     public void Destroy()
     {
+        MonoToScript.GetInstance().UnregisterFunction("PublicAwardPanel.OnGetAwardBtn");
+        MonoToScript.GetInstance().UnregisterFunction("PublicAwardPanel.OnClickCloseBtn");
         Clear();
         m_itemList = null;
         if (null != m_awardsDataList)

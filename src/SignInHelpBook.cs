@@ -49,6 +49,7 @@ public class SignInHelpBook
         m_uiData.Init(panelGO);
         m_uiData.itemGO_helpBook_Active = false;
         visible = false;
+        MonoToScript.GetInstance().RegisterFunction("SignInHelpBook:OnClose", OnClose);
     }
 
     public void Show()
@@ -112,5 +113,6 @@ public class SignInHelpBook
         ClearData();
         m_panelGO = null;
         m_uiData.Delete();
+        MonoToScript.GetInstance().UnregisterFunction("SignInHelpBook:OnClose");
     }
 }

@@ -9,7 +9,7 @@ public class SysSettingsUIData
 {
     public UnityEngine.GameObject ObjectRoot;
 
-    private string BaHaDisBtn_Name;
+    private string BaHaDisBtn_Name = "BaHaDisBtn";
     /// <summary>
     /// Falls back to the DefaultUIData object when Init bound nothing or the bound object was
     /// destroyed. Unity's == treats a destroyed object as null, so the fallback is taken in that
@@ -78,7 +78,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _CustomServiceBtn;
 
-    private string FBPage_Btn_Name;
+    private string FBPage_Btn_Name = "FBPage_Btn";
     public UnityEngine.GameObject FBPage_Btn
     {
         get
@@ -158,7 +158,7 @@ public class SysSettingsUIData
     }
     private UIGrid _HighLvSwitchGrid;
 
-    private string HomePageBtn_Name;
+    private string HomePageBtn_Name = "HomePageBtn";
     public UnityEngine.GameObject HomePageBtn
     {
         get
@@ -203,7 +203,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _mUserManagerTip;
 
-    private string mUserMgrBtn_Name;
+    private string mUserMgrBtn_Name = "mUserMgrBtn";
     public UnityEngine.GameObject mUserMgrBtn
     {
         get
@@ -233,7 +233,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _QuitBtn;
 
-    private string SerialNoBtn_Name;
+    private string SerialNoBtn_Name = "SerialNoBtn";
     public UnityEngine.GameObject SerialNoBtn
     {
         get

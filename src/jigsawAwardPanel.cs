@@ -37,6 +37,8 @@ public class JigsawAwardPanel
         // Hides the template item so only the clones added under the grid show.
         m_uiData.itemGO_award_Active = false;
         visible = false;
+        MonoToScript.GetInstance().RegisterFunction("JigsawAwardPanel.OnClose", OnClose);
+        MonoToScript.GetInstance().RegisterFunction("JigsawAwardPanel.OnClickAwardItem", OnClickAwardItem);
     }
 
     public void SetRewards(PrizeInfo pInfo)
@@ -130,5 +132,7 @@ public class JigsawAwardPanel
         ClearAllAwardItems();
         m_uiData.Delete();
         m_panelGO = null;
+        MonoToScript.GetInstance().UnregisterFunction("JigsawAwardPanel.OnClose");
+        MonoToScript.GetInstance().UnregisterFunction("JigsawAwardPanel.OnClickAwardItem");
     }
 }

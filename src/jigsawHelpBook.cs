@@ -38,6 +38,7 @@ public class JigsawHelpBook
         m_uiData.itemGO_helpBook_Active = false;
 
         visible = false;
+        MonoToScript.GetInstance().RegisterFunction("JigsawHelpBook.OnClose", OnClose);
     }
 
     public void Show()
@@ -109,5 +110,6 @@ public class JigsawHelpBook
         ClearData();
         m_uiData.Delete();
         m_panelGO = null;
+        MonoToScript.GetInstance().UnregisterFunction("JigsawHelpBook.OnClose");
     }
 }

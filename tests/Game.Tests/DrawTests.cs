@@ -18,7 +18,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
 			int asked = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }");
-			LotteryMgr.Instance.RamdonItemOpenLotteryUI();
+			LobbyClick("TopRight/BtnGroup/EggBtn");
 			Assert.True(Session.ServerLogged("recv CS_QUERY_DEFAULT_LOTTERY_ID"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().LotteryUI, "Main/EggPanel/TopGroup/FreeTimes/Label") != null, 10f));
@@ -27,6 +27,15 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => free.text == "1", 10f));
 			Assert.True(Session.Find(screen, "Main/EggPanel/TopGroup/FreeTimes").gameObject.activeSelf);
 			return screen;
+		}
+
+		// A user's click on a lobby button shown by the login's switches (the lobby prefab sends it to its GUIGameMain handler).
+		static void LobbyClick(string button)
+		{
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Transform lobbyButton = Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/" + button);
+			Assert.True(lobbyButton.gameObject.activeInHierarchy, button);
+			Session.Press(lobbyButton.gameObject);
 		}
 
 		// Job 47: the lottery opens on the server's default egg with one free draw; the draw count's description
@@ -117,7 +126,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickJigsawBtn", null);
+			LobbyClick("TopRight/BtnGroup/JigsawBtn");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().JigsawUI, "Main/Left/Grid/Index000/Label") != null, 10f));
 			Transform screen = DynamicUI.GetInstance().JigsawUI.GetUIObject().transform;
@@ -156,13 +165,14 @@ namespace Game.Tests
 
 		// Job 54: the lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
 		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
-		// total; the next day's button shows Thursday's, whose unlimited joins read as such.
+		// total; the next day's button shows Thursday's, whose unlimited joins read as such; the previous day's button
+		// goes back to Wednesday, the week row's Thursday shows Thursday's again and its Monday (no activity) none.
 		[Fact]
 		public void ActivityCalendar_ListsTheServersDayAndTheNextOne()
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickActivityCalendar", null);
+			LobbyClick("LeftBtnGroup/ActivityCalendarBtn");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().ActivityCalendarUI, "Main/List/Grid/ActivityCalendarItem_00") != null, 10f));
 			Transform grid = DynamicUI.GetInstance().ActivityCalendarUI.GetUIObject().transform.Find("Main/List/Grid");
@@ -175,6 +185,12 @@ namespace Game.Tests
 			Transform item = grid.Find("ActivityCalendarItem_00");
 			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
 			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
+			Session.Click(grid.parent.parent.Find("PreBtn").gameObject);
+			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			Session.Click(grid.parent.parent.Find("Week/Day4").gameObject);
+			Assert.Equal("20:00-22:00", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			Session.Click(grid.parent.parent.Find("Week/Day1").gameObject);
+			Assert.Null(grid.Find("ActivityCalendarItem_00"));
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
 		}
 
@@ -186,7 +202,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickFirstRecharge", null);
+			LobbyClick("TopRight/BtnGroup/FirstRechargeBtn");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO") > asked, 10f));
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.FirstRechargeUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid") != null && Session.Find(screen, "Main/AwardGrid").childCount == 2, 10f));
@@ -199,7 +215,7 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_FIRST_RECHARGE_AWARD"));
 			Assert.True(FrameLoop.Run(() => !claim.activeSelf, 10f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIFirstRecharge.OnClick_GetAward", null);
+			Session.Press(claim);
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(1, Session.ServerLogCount("recv CS_FIRST_RECHARGE_AWARD"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
@@ -220,7 +236,7 @@ namespace Game.Tests
 			{
 				Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			}
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickLimitRecharge", null);
+			LobbyClick("LeftBtnGroup/limitRechargeBtn");
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitRechargeUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_01") != null, 10f));
 			Assert.NotNull(Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_00"));
@@ -260,7 +276,7 @@ namespace Game.Tests
 			Session.Click(DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/Start/StartButton").gameObject);
 			Assert.True(Session.SelectServer() && Session.InLobby(30f));
 			VNSDK.PendingPay = null;
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRechargeBtn", null);
+			LobbyClick("TopRight/BtnGroup/RechargeBtn");
 			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Recharge") != null, 10f));
 			Session.Click(Session.Find(screen, "Main/Tabs/Recharge").gameObject);
@@ -434,7 +450,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnShop", null);
+			LobbyClick("Buildings/Shop");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
 			GUIBase shop = DynamicUI.GetInstance().ShopMainUI;
 			Session.Click(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button3").gameObject);
@@ -498,14 +514,16 @@ namespace Game.Tests
 		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
 		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
 		// button adds a share up to the player's limit and once more is refused with a box naming the next VIP level
-		// (vipprivilege has levels above the player's), and the buy sends the shares (CS_DEPOSER: position, count,
-		// period); the server's result is told and the item's row updated.
+		// (vipprivilege has levels above the player's), the minus button takes one off, and the buy sends the shares
+		// (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated. The help
+		// button lists the note table's three raffle notes (its close clears them), the rank button asks for the
+		// lucky ones (CS_DEPOSER_LUCK_RANK).
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_OPEN_DEPOSER_PANEL");
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickOpenOneMoney", null);
+			LobbyClick("TopRight/BtnGroup/OneMoneyWinBtn");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_OPEN_DEPOSER_PANEL") > asked, 10f));
 			GUIBase screen = DynamicUI.GetInstance().OneMoneyActivity;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/List/Grid") != null && Session.Find(screen, "Main/List/Grid").childCount == 2, 10f));
@@ -530,6 +548,11 @@ namespace Game.Tests
 			Session.Click(buy.Find("AddBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You hold 2 shares; VIP1 may buy more."), 5f));
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
+			Session.Click(buy.Find("DecBtn").gameObject);
+			Assert.Equal("1 shares", buy.Find("Count").GetComponent<UILabel>().text);
+			Assert.Equal("2", buy.Find("Price").GetComponent<UILabel>().text);
+			Session.Click(buy.Find("AddBtn").gameObject);
+			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 
 			Session.Click(buy.Find("BuyBtn").gameObject);
 
@@ -539,6 +562,18 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => grid.childCount == 2 && grid.GetChild(0).Find("Shares").GetComponent<UILabel>().text == "64/200", 5f));
 			Assert.Equal("4 diamonds", grid.GetChild(0).Find("Bought").GetComponent<UILabel>().text);
 			Assert.Equal("0 diamonds", grid.GetChild(0).Find("Left").GetComponent<UILabel>().text);
+
+			Session.Press(Session.Find(screen, "Main/HelpBtn").gameObject);
+			Transform help = Session.Find(screen, "Main/TipPanel");
+			Assert.True(help.gameObject.activeSelf);
+			List<string> notes = Session.Shown(screen, "Main/TipPanel/Grid").Select(note => note.Find("Label").GetComponent<UILabel>().text).ToList();
+			Assert.Equal(new List<string> { "Each share costs the item's unit price in diamonds.", "Your VIP level sets how many shares you may buy.",
+				"When all shares are sold, one buyer wins the item by mail." }, notes);
+			Session.Press(help.Find("CloseBtn").gameObject);
+			Assert.False(help.gameObject.activeSelf);
+			Assert.Empty(Session.Shown(screen, "Main/TipPanel/Grid"));
+			Session.Press(Session.Find(screen, "Main/RankBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DEPOSER_LUCK_RANK"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}

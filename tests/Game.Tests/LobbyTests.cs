@@ -121,6 +121,20 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
 		}
 
+		// The billboard button (shown by the login's GameNotice switch) opens the version file's notice page
+		// (data/notice.html) only with the ini's ShowWeb megabytes free; the stand-in device reports none, so the click
+		// is refused with the low-memory tip (message 47159).
+		[Fact]
+		public void BillboardButton_RefusesTheNoticePageWithoutFreeMemory()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			Transform billboard = Lobby("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleBillboradBtn");
+			Assert.True(billboard.gameObject.activeInHierarchy);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Session.Press(billboard.gameObject);
+			Assert.True(Session.TipShown("Not enough free memory to open the page."));
+		}
+
 		// The login's server info turns the plaza (Ground) and guild switches off: the plaza and guild buildings open
 		// nothing and show the not-open box (message 149), which its OK button closes.
 		[Fact]

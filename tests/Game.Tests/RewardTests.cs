@@ -105,10 +105,12 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !ui.IsUICreated(GUIDefines.UI_ASSET_ID.ActiveMenu) && ui.GameMainUI.IsShow(), 10f));
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickSystemSetting", null);
+			Session.Press(Session.Find(ui.GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().SysSettingsUI != null && DynamicUI.GetInstance().SysSettingsUI.IsActive(), 10f));
 			// The settings screen's serial-number button (shown when the server's PackageCodeAndroid switch is on).
-			MonoToScript.GetInstance().CallFunctionNoParam("GUISysSettings.OnClickSerialNoAwardBtn", null);
+			GameObject serial = Session.Find(DynamicUI.GetInstance().SysSettingsUI, "MainUI/BaseSettingGroup/NormalPanel/SerialBtn").gameObject;
+			Assert.True(serial.activeSelf);
+			Session.Press(serial);
 			GUIPublic publicUI = DynamicUI.GetInstance().PublicUI;
 			Assert.True(Session.Find(publicUI, "SerialNoPanel").gameObject.activeSelf);
 			GameObject get = Session.Find(publicUI, "SerialNoPanel/GetBtn").gameObject;
@@ -189,7 +191,10 @@ namespace Game.Tests
 			Assert.Equal(2, line.m_Line);
 			Assert.Equal(501, line.m_Lime_message);
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTask", null);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			GameObject taskButton = Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/TopRight/BtnGroup/TaskBtn").gameObject;
+			Assert.True(taskButton.activeInHierarchy);
+			Session.Press(taskButton);
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().TaskUI, "Main/GroupUp/Grid/101") != null, 10f));
 			GUITask screen = DynamicUI.GetInstance().TaskUI;
 			Transform finished = Session.Find(screen, "Main/GroupUp/Grid/101");
