@@ -61,7 +61,8 @@ namespace Game.Tests
 			Assert.Equal(20001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
 			Assert.True(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/BreakIcon").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/Icon").gameObject.activeSelf);
-			LotteryMgr.Instance.CloseLotteryUI();
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
 		// Job 47's rule: ten draws with one free draw and no eggs cost 9 × the egg's price; without those diamonds
@@ -77,7 +78,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough diamonds."), 5f));
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_LOTTERY { 1:30001 2:10"));
-			LotteryMgr.Instance.CloseLotteryUI();
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
 		// Job 50: the lobby's lucky cat asks for its panel; the server's price, prize range, calls left (total −
@@ -88,7 +90,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
 			int asked = Session.ServerLogCount("recv CS_LUCK_CAT_PANEL");
-			CatMgr.GetInstance().ShowUI();
+			LobbyClick("TopRight/BtnGroup/LuckyCatBtn");
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LUCK_CAT_PANEL") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI) != null, 10f));
 			Transform screen = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI).transform;

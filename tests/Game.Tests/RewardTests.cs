@@ -314,14 +314,14 @@ namespace Game.Tests
 
 		// Job 57: the achievement screen asks for the progress and opens on its star-road tab, which asks for that
 		// tab's details and lists the server's rows; the tab's progress rate (1/100 %) is shown as a percentage; the
-		// athletics tab's click asks for its own rows and rate; a prize claim updates the rate.
+		// athletics tab's click asks for its own rows and rate; a reached row's claim (its prize in the public popup,
+		// whose get button sends it) updates the rate; a row not reached offers nothing.
 		[Fact]
 		public void Achievements_ShowsEachTabsRowsAndRateAndClaimsAPrize()
 		{
 			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
 			AchievementMgr achievements = AchievementMgr.GetInstance();
-			// The lobby's achievement button (MainUIButtonEvent.OnClickAchievementBtn) calls this.
-			achievements.ShowAchievementUI();
+			Session.LobbyButton("OnClickAchievementBtn");
 			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_PROCESS_INFO { 1:"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_DETAIL_INFO { 1:1 2:"));
 			GUIAchievement screen = DynamicUI.GetInstance().AchievementUI;
@@ -344,7 +344,18 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.3f);
 			Session.Click(Session.Find(screen, "Main/TopTab/StarRoad").gameObject);
 			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
-			achievements.Send_CSGetAchievePrize(1001);
+			// A row not yet reached offers no prize; the reached row's claim shows its prize in the public award popup,
+			// whose get button claims it.
+			Transform rows = Session.Find(screen, "Main/List/Grid");
+			GUIPublic publicUI = DynamicUI.GetInstance().PublicUI;
+			List<CourseAwardItem> shown = ShownAwards();
+			Session.Press(rows.GetChild(1).Find("GetBtn").gameObject);
+			Assert.Same(shown, ShownAwards());
+			Session.Press(rows.GetChild(0).Find("GetBtn").gameObject);
+			Assert.NotSame(shown, ShownAwards());
+			Assert.Single(ShownAwards());
+			Assert.True(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject.activeSelf);
+			Session.Press(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));
 			Assert.True(FrameLoop.Run(() => finishValue.text == "50.00%", 10f));
 			Assert.Equal(5000f, achievements.GetAchieveFromType((byte)EAchieveType.STAR).ProcessRate);
