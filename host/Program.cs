@@ -67,6 +67,23 @@ public static class Program
 		{
 			Create("CommonScript/SoundPlay/SoundPlayer" + i).AddComponent<AudioSource>();
 		}
+		// The Logo's notice panel (LogoLogic's UpdateNotice and its scale animation mainUIAnim, played when it opens)
+		// and the panel's close button.
+		GameObject notice = Create("UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo/UpdateNotice");
+		UIAnimation scale = notice.AddComponent<UIAnimation>();
+		scale.Style = UIAnimation.UIAnimationStyle.Scale;
+		scale.PlayOnEnable = true;
+		scale.fromParam = new Vector3(0.8f, 0.8f, 1f);
+		scale.toParam = Vector3.one;
+		scale.Duration = 0.3f;
+		notice.AddComponent<UIProgramData>().ExportData = new UIExportData[]
+		{
+			new UIExportData { VariableName = "UpdateNotice" },
+			new UIExportData { VariableName = "mainUIAnim", UIComponent = scale },
+		};
+		GameObject close = Create("UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo/UpdateNotice/CloseBtn");
+		close.AddComponent<UIButtonMessage>().functionName = "NGUICallNoParam";
+		close.AddComponent<MonoToScriptBase>().ScriptFunctionName = "Logo_CloseNotice";
 		// The scene's main camera, which Camera.main finds by its tag, behind the stage's origin and facing it.
 		GameObject camera = GameObject.Find("/CameraAxis/MainCamera");
 		camera.tag = "MainCamera";

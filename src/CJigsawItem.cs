@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class CJigsawItem
 {
-	private string mCurNum_Name = string.Empty;
+	private string mCurNum_Name = "mCurNum";
 	private UILabel _mCurNum;
 	//进度
 	public UILabel mCurNum
@@ -19,7 +19,7 @@ public class CJigsawItem
 		}
 	}
 	
-	private string mJigsawItemEvent_Name = string.Empty;
+	private string mJigsawItemEvent_Name = "mJigsawItemEvent";
 	private MonoToScriptParam1Event _mJigsawItemEvent;
 	//拼图碎片事件
 	public MonoToScriptParam1Event mJigsawItemEvent
@@ -34,7 +34,7 @@ public class CJigsawItem
 		}
 	}
 	
-	private string mJigsawItemSprite_Name = string.Empty;
+	private string mJigsawItemSprite_Name = "mJigsawItemSprite";
 	private UIFilledSprite _mJigsawItemSprite;
 	//拼图碎片图片
 	public UIFilledSprite mJigsawItemSprite
@@ -49,7 +49,7 @@ public class CJigsawItem
 		}
 	}
 	
-	private string mJigsawItemTemplate_Name = string.Empty;
+	private string mJigsawItemTemplate_Name = "mJigsawItemTemplate";
 	private GameObject _mJigsawItemTemplate;
 	//拼图碎片模板
 	public GameObject mJigsawItemTemplate

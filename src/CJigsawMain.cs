@@ -8,27 +8,27 @@ using UnityEngine;
 /// </summary>
 public class CJigsawMain
 {
-	private string mJigsawTemplate_Name;
+	private string mJigsawTemplate_Name = "mJigsawTemplate";
 
 	private GameObject _mJigsawTemplate;
 
-	private string mMainContent_Name;
+	private string mMainContent_Name = "mMainContent";
 
 	private UILabel _mMainContent;
 
-	private string mMainContentGroup_Name;
+	private string mMainContentGroup_Name = "mMainContentGroup";
 
 	private GameObject _mMainContentGroup;
 
-	private string mMainJigsawGroup_Name;
+	private string mMainJigsawGroup_Name = "mMainJigsawGroup";
 
 	private GameObject _mMainJigsawGroup;
 
-	private string mMainTitle_Name;
+	private string mMainTitle_Name = "mMainTitle";
 
 	private UILabel _mMainTitle;
 
-	private string mMainTitleGroup_Name;
+	private string mMainTitleGroup_Name = "mMainTitleGroup";
 
 	private GameObject _mMainTitleGroup;
 

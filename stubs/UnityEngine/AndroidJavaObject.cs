@@ -1,6 +1,7 @@
 // Part of the stand-in for the Unity engine: a Java object of the Android device. There is no Java VM here: a
 // call reaches a plug-in's stand-in where one is compiled in (a .NET class named as the Java class, whose static
-// methods stand for the Java methods); any other call does nothing and returns the default value.
+// methods stand for the Java methods, and whose nested classes stand for its static Java objects, named as the field);
+// any other call does nothing and returns the default value.
 using System;
 using System.Reflection;
 
@@ -43,6 +44,9 @@ namespace UnityEngine
 
 		public FieldType GetStatic<FieldType>(string fieldName)
 		{
+			Type field = m_StandIn == null ? null : m_StandIn.GetNestedType(fieldName);
+			if (field != null && typeof(FieldType) == typeof(AndroidJavaObject))
+				return (FieldType)(object)new AndroidJavaObject { m_StandIn = field };
 			return default(FieldType);
 		}
 

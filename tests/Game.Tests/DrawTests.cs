@@ -121,8 +121,10 @@ namespace Game.Tests
 		// the first one's end (server milliseconds) is counted down in days, hours and minutes from the server's
 		// time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
 		// lists the server's prize. A click on the second puzzle's row chooses it: its own end (two days sooner) is
-		// counted down, the view lists its two prizes, and the exchange asks for its reward (CS_GET_PUZZLE_REWARD),
-		// whose prize the reward list shows.
+		// counted down, its board (the puzzle's UiName, UI/jigsawboard_001_uipkg.bytes) shows its title, text and three
+		// pieces with the bag's counts, a piece's click shows that piece's detail (closed by its background), the view
+		// lists its two prizes, and the exchange asks for its reward (CS_GET_PUZZLE_REWARD), whose prize the reward list
+		// shows.
 		[Fact]
 		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
 		{
@@ -148,6 +150,22 @@ namespace Game.Tests
 
 			Session.Click(screen.Find("Main/Left/Grid/Index001").gameObject);
 			Assert.True(FrameLoop.Run(() => time.text.StartsWith("3650d 5h "), 5f));
+			Transform board = null;
+			Assert.True(FrameLoop.Run(() => screen.Find("Main/Board").childCount == 1 && (board = screen.Find("Main/Board").GetChild(0)) != null, 10f));
+			Func<Transform, string, string> text = (parent, path) => parent.Find(path).GetComponent<UILabel>().text;
+			Assert.Equal("Moon puzzle: Gather the moon's three pieces.", text(board, "Title") + ": " + text(board, "Content"));
+			Assert.Equal(new[] { "0/2", "0/1", "0/3" }, Enumerable.Range(1, 3).Select(i => text(board, "Pieces/Piece00" + i + "/Num")));
+			Transform detail = screen.Find("Main/Detail");
+			Assert.False(detail.gameObject.activeSelf);
+			foreach (string piece in new[] { "Piece002", "Piece003" })
+			{
+				Session.Press(board.Find("Pieces/" + piece).gameObject);
+				Assert.True(detail.gameObject.activeSelf);
+				Assert.Equal(piece == "Piece002" ? "Moon piece (middle): The moon puzzle's middle piece.\n" : "Moon piece (right): The moon puzzle's right piece.\n",
+					text(detail, "ItemCopy/Name") + ": " + text(detail, "Instruction"));
+				Session.Press(detail.Find("BG").gameObject);
+				Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf, 5f));
+			}
 			Session.Press(screen.Find("Main/ViewBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_PUZZLE_REWARD_INFO { 1:4 }"));
 			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_01") != null, 10f));
@@ -580,14 +598,16 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// The fruit slot machine as a fruit token from the bag opens it (the bag's use button, Wardrobe.UseItem, uses
-		// the selected token through Bag.UseItem; the token's CanUse flag lets it on to FruitSlotsMgr.UseItemOpenUI):
-		// the token's free draws and the prize pools are asked for and shown.
+		// The fruit slot machine as a fruit token from the bag opens it (the token's cell in the wardrobe, chosen, and its
+		// use button, Wardrobe.UseItem, which uses it through Bag.UseItem; the token's CanUse flag lets it on to
+		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown.
 		static Transform OpenFruitSlots()
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
-			Bag.Instance.UseItem(Bag.Instance.GetPropItemByTableID(50001).ID, 1);
+			Transform token = ItemTests.WardrobeCell("Fruit token");
+			Session.Press(token.Find("Back").gameObject);
+			Session.Press(token.Find("UseItem").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:0 2:50001 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().FruitSlotsUI, "Main/RightArea/AwardArea/Award1/Label") != null, 10f));

@@ -285,7 +285,7 @@ namespace Game.Tests
 
 		// The lobby's wardrobe button (MainUIButtonEvent.OnChangeCloth) opens the wardrobe; the first page's cell that
 		// shows the named item.
-		static Transform WardrobeCell(string name)
+		internal static Transform WardrobeCell(string name)
 		{
 			const string page = "Main/ItemSlot/Pannel/Grid/SmallPage0000/Grid";
 			Session.LobbyButton("OnChangeCloth");
@@ -331,8 +331,8 @@ namespace Game.Tests
 
 		// Job 40: a GM prize waiting on the server (its SC_USER_PRIZE_INFOS, answered here to the lobby's activity icon
 		// query, data/replies-prizes.json) opens the award bag, which lists the gold first, then the avatars with their
-		// term; its receive button claims them with the prize's type, id and param and closes, and the server's avatars
-		// arrive in the bag.
+		// term (one day, three days); its receive button claims them with the prize's type, id and param and closes,
+		// and the server's avatars arrive in the bag.
 		[Fact]
 		public void AwardBag_ShowsTheServersPrizesAndClaimsThem()
 		{
@@ -341,7 +341,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(bag = DynamicUI.GetInstance().AwardBagMainUI, "ItemPanel/Grid") != null
 				&& Session.Find(bag, "ItemPanel/Grid").childCount == 3, 10f));
 			Transform grid = Session.Find(bag, "ItemPanel/Grid");
-			Assert.Equal(new[] { "500gold", "Star HatX1\n1 day", "Moon WingsX1\n1 day" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
+			Assert.Equal(new[] { "500gold", "Star HatX1\n1 day", "Moon WingsX1\n3 days" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
 			int hats = Bag.Instance.GetAvatarCount(10011), wings = Bag.Instance.GetAvatarCount(10012);
 			Session.Click(Session.Find(bag, "ReceiveButton").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_GM_PRIZE { 1:1 2:3 3:0 }"));

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
@@ -122,17 +123,26 @@ namespace Game.Tests
 		}
 
 		// The billboard button (shown by the login's GameNotice switch) opens the version file's notice page
-		// (data/notice.html) only with the ini's ShowWeb megabytes free; the stand-in device reports none, so the click
-		// is refused with the low-memory tip (message 47159).
+		// (data/notice.html) with the channel and platform, as the device (stubs/UnityPlayer) has the ini's ShowWeb
+		// megabytes free: the start scene's notice panel opens, its scale animation ends in the web view, and the
+		// panel's close button (Logo_CloseNotice) shuts both.
 		[Fact]
-		public void BillboardButton_RefusesTheNoticePageWithoutFreeMemory()
+		public void BillboardButton_OpensTheNoticePage()
 		{
 			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
 			Transform billboard = Lobby("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleBillboradBtn");
 			Assert.True(billboard.gameObject.activeInHierarchy);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
 			Session.Press(billboard.gameObject);
-			Assert.True(Session.TipShown("Not enough free memory to open the page."));
+			GameObject notice = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + "Logo/UpdateNotice");
+			Assert.True(notice.activeInHierarchy);
+			UniWebView web = null;
+			Assert.True(FrameLoop.Run(() => (web = (UniWebView)Object.FindSceneObjectsOfType(typeof(UniWebView)).FirstOrDefault()) != null, 10f));
+			Assert.Equal("http://127.0.0.1:18810/notice.html?channel=channel&os=android",
+				typeof(UniWebView).GetField("mUrl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(web));
+			Session.Click(notice.transform.Find("CloseBtn").gameObject);
+			Assert.False(notice.activeSelf);
+			Assert.True(FrameLoop.Run(() => Object.FindSceneObjectsOfType(typeof(UniWebView)).Length == 0, 10f));
 		}
 
 		// The login's server info turns the plaza (Ground) and guild switches off: the plaza and guild buildings open
