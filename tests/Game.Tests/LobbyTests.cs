@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
@@ -119,6 +120,29 @@ namespace Game.Tests
 			Assert.Equal("http://127.0.0.1:18810/backflow.html?char=10001", WebViewUI_Mgr.GetInstance().currentULR);
 			Session.Click(Session.Find(DynamicUI.GetInstance().WebViewUI, "Title/CloseButton").gameObject);
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.WebViewUI), 10f));
+		}
+
+		// The billboard button (shown by the login's GameNotice switch) opens the version file's notice page
+		// (data/notice.html) with the channel and platform, as the device (stubs/UnityPlayer) has the ini's ShowWeb
+		// megabytes free: the start scene's notice panel opens, its scale animation ends in the web view, and the
+		// panel's close button (Logo_CloseNotice) shuts both.
+		[Fact]
+		public void BillboardButton_OpensTheNoticePage()
+		{
+			Assert.True(Session.ToLobby("data/replies-lobby.json") || Session.InLobby(30f));
+			Transform billboard = Lobby("GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleBillboradBtn");
+			Assert.True(billboard.gameObject.activeInHierarchy);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
+			Session.Press(billboard.gameObject);
+			GameObject notice = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + "Logo/UpdateNotice");
+			Assert.True(notice.activeInHierarchy);
+			UniWebView web = null;
+			Assert.True(FrameLoop.Run(() => (web = (UniWebView)Object.FindSceneObjectsOfType(typeof(UniWebView)).FirstOrDefault()) != null, 10f));
+			Assert.Equal("http://127.0.0.1:18810/notice.html?channel=channel&os=android",
+				typeof(UniWebView).GetField("mUrl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(web));
+			Session.Click(notice.transform.Find("CloseBtn").gameObject);
+			Assert.False(notice.activeSelf);
+			Assert.True(FrameLoop.Run(() => Object.FindSceneObjectsOfType(typeof(UniWebView)).Length == 0, 10f));
 		}
 
 		// The login's server info turns the plaza (Ground) and guild switches off: the plaza and guild buildings open
