@@ -34,6 +34,9 @@ public class CloseFriendHelpBook
         if (panelGO == null) return;
 
         m_panelGO = panelGO;
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendHelpBook.OnClickTab", OnClickTab);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendHelpBook.OnClickDivorceBtn", OnClickDivorceBtn);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendHelpBook.OnClosePanel", OnClosePanel);
 
         m_uiData.Init(m_panelGO);
 
@@ -132,6 +135,9 @@ public class CloseFriendHelpBook
 
     public void Destroy()
     {
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendHelpBook.OnClickTab");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendHelpBook.OnClickDivorceBtn");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendHelpBook.OnClosePanel");
         ClearList();
         m_uiData.Delete();
         m_panelGO = null;

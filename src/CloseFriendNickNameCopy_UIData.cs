@@ -1,6 +1,6 @@
 public class CloseFriendNickNameCopy_UIData
 {
-	string applyBtn_cf_Name;
+	string applyBtn_cf_Name = "applyBtn_cf";
 	UnityEngine.GameObject _applyBtn_cf;
 	public UnityEngine.GameObject applyBtn_cf
 	{
@@ -28,7 +28,7 @@ if(null != applyBtn_cf){
 		}
 }
 	}
-	string closeFriendNickNameItemGO_Name;
+	string closeFriendNickNameItemGO_Name = "closeFriendNickNameItemGO";
 	UnityEngine.GameObject _closeFriendNickNameItemGO;
 	public UnityEngine.GameObject closeFriendNickNameItemGO
 	{
@@ -53,7 +53,7 @@ if(null != closeFriendNickNameItemGO){
 		}
 }
 	}
-	string level_cf_Name;
+	string level_cf_Name = "level_cf";
 	UILabel _level_cf;
 	public UILabel level_cf
 	{
@@ -123,7 +123,7 @@ if(null != level_cf){
 		}
 }
 	}
-	string nickName_cf_Name;
+	string nickName_cf_Name = "nickName_cf";
 	UILabel _nickName_cf;
 	public UILabel nickName_cf
 	{
@@ -190,7 +190,7 @@ if(null != nickName_cf){
 		}
 }
 	}
-	string usingTag_cf_Name;
+	string usingTag_cf_Name = "usingTag_cf";
 	UnityEngine.GameObject _usingTag_cf;
 	public UnityEngine.GameObject usingTag_cf
 	{

@@ -15,6 +15,9 @@ public class CloseFriendNickNamePanel
 	{
 		EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_UseCustomNickName, this.OnUseCustomNickName);
 		EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_UseLevelNickName, this.OnUseLevelNickName);
+		MonoToScript.GetInstance().RegisterFunction("CloseFriendNickNamePanel.OnClickUseBtn", this.OnClickUseBtn);
+		MonoToScript.GetInstance().RegisterFunction("CloseFriendNickNamePanel.OnClickChangeBtn", this.OnClickChangeBtn);
+		MonoToScript.GetInstance().RegisterFunction("CloseFriendNickNamePanel.OnClosePanel", this.OnClosePanel);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,6 +25,9 @@ public class CloseFriendNickNamePanel
 	{
 		EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_UseCustomNickName, this.OnUseCustomNickName);
 		EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_UseLevelNickName, this.OnUseLevelNickName);
+		MonoToScript.GetInstance().UnregisterFunction("CloseFriendNickNamePanel.OnClickUseBtn");
+		MonoToScript.GetInstance().UnregisterFunction("CloseFriendNickNamePanel.OnClickChangeBtn");
+		MonoToScript.GetInstance().UnregisterFunction("CloseFriendNickNamePanel.OnClosePanel");
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

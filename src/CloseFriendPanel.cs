@@ -124,6 +124,11 @@ public class CloseFriendPanel
         EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_GetCurrentPanelInfo, GetCurrentCloseFriendInfo);
         MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickFriendItem", OnClickFriendItem);
         MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.SaveMyLoveWords", SaveMyLoveWords);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickCloseFriendAward", OnClickCloseFriendAward);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickLoveHelpBtn", OnClickLoveHelpBtn);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickLoveBtn", OnClickLoveBtn);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickFollowFriendRoom", OnClickFollowFriendRoom);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.ShowLoverHelpBook", ShowLoverHelpBook);
     }
 
     /// <summary>
@@ -141,6 +146,11 @@ public class CloseFriendPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.CloseFriend_GetCurrentPanelInfo, GetCurrentCloseFriendInfo);
         MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickFriendItem");
         MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.SaveMyLoveWords");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickCloseFriendAward");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickLoveHelpBtn");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickLoveBtn");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickFollowFriendRoom");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.ShowLoverHelpBook");
     }
 
     /// <summary>

@@ -178,6 +178,12 @@ public  class FriendDoubleFunBtnGroup
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickChangeActionBtn", OnClickChangeActionBtn);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickAction", OnClickAction);
         MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickUseActionBtn", OnClickUseActionBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.ShowEditNickNamePanel", ShowEditNickNamePanel);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickPresentBtn", OnClickPresentBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnCloseChangeActionPanel", OnCloseChangeActionPanel);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickHomeBtn", OnClickHomeBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickLoverPayBtn", OnClickLoverPayBtn);
+        MonoToScript.GetInstance().RegisterFunction("FriendDoubleFunBtnGroup.OnClickFollowFriendRoom", OnClickFollowFriendRoom);
     }
 
     /// <summary>
@@ -198,6 +204,12 @@ public  class FriendDoubleFunBtnGroup
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickChangeActionBtn");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickAction");
         MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickUseActionBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.ShowEditNickNamePanel");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickPresentBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnCloseChangeActionPanel");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickHomeBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickLoverPayBtn");
+        MonoToScript.GetInstance().UnregisterFunction("FriendDoubleFunBtnGroup.OnClickFollowFriendRoom");
     }
 
     /// <summary>

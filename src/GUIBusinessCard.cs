@@ -319,6 +319,7 @@ public class GUIBusinessCard : GUIBase
         }       
     }
 
+    [MonoToScriptFun("GUIBusinessCard.OnShowDetailPanel")]
     public void OnShowDetailPanel(MonoToScriptBase MonoParam)
     {
         if (TouchBodyMgr.GetInstance().isTouchState)
@@ -577,6 +578,7 @@ public class GUIBusinessCard : GUIBase
         m_uiData.shareBtn_Active = ShareManager.m_Instance.IsOpenShareFunc && isSelf;
     }
 
+    [MonoToScriptFun("GUIBusinessCard.OnClickReport")]
     private void OnClickReport(MonoToScriptBase MonoParam)
     {
         if (MonoParam == null)

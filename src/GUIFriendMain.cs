@@ -243,6 +243,7 @@ public class GUIFriendMain : GUIBase
 	{
 	}
 
+	[MonoToScriptFun("GUIFriendMain.SelectListItem")]
 	public void SelectListItem(MonoToScriptBase MonoParam)
 	{
 		FriendInfoSummary friendInfoSummary = MonoParam.GetProgramParam1() as FriendInfoSummary;
@@ -252,10 +253,12 @@ public class GUIFriendMain : GUIBase
 		}
 	}
 
+	[MonoToScriptFun("GUIFriendMain.OnClick_LovePoutinto")]
 	public void OnClick_LovePoutinto(MonoToScriptBase MonoParam)
 	{
 	}
 
+	[MonoToScriptFun("GUIFriendMain.OnClickCloseLovePourintoPanel")]
 	private void OnClickCloseLovePourintoPanel(MonoToScriptBase MonoParam)
 	{
 	}

@@ -176,6 +176,7 @@ public class GUIStarPlan : GUIBase
 
 	//奖励说明
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFun("GUIStarPlan.OnShowAwardDetail")]
 	private void OnShowAwardDetail(MonoToScriptBase MonoParam)
 	{
 		m_UIData.DetailInfoObj_Active = true;
@@ -192,6 +193,7 @@ public class GUIStarPlan : GUIBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	[MonoToScriptFun("GUIStarPlan.OnHideAwardDetail")]
 	private void OnHideAwardDetail(MonoToScriptBase MonoParam)
 	{
 		m_UIData.DetailInfoObj_Active = false;

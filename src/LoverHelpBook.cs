@@ -54,6 +54,9 @@ public class LoverHelpBook
 			return;
 		}
 		this.m_panelGO = panelGO;
+		MonoToScript.GetInstance().RegisterFunction("LoverHelpBook.OnClickTab", this.OnClickTab);
+		MonoToScript.GetInstance().RegisterFunction("LoverHelpBook.OnClickDivorceBtn", this.OnClickDivorceBtn);
+		MonoToScript.GetInstance().RegisterFunction("LoverHelpBook.OnClosePanel", this.OnClosePanel);
 		this.m_uiData.Init(this.m_panelGO);
 		// The template item stays hidden; only its active clones appear in the grid.
 		this.m_uiData.loverBookItemGO_Active = false;
@@ -172,6 +175,9 @@ public class LoverHelpBook
 
 	public void Destroy()
 	{
+		MonoToScript.GetInstance().UnregisterFunction("LoverHelpBook.OnClickTab");
+		MonoToScript.GetInstance().UnregisterFunction("LoverHelpBook.OnClickDivorceBtn");
+		MonoToScript.GetInstance().UnregisterFunction("LoverHelpBook.OnClosePanel");
 		this.ClearList();
 		this.m_uiData.Delete();
 		this.m_panelGO = null;

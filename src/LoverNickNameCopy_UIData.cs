@@ -7,15 +7,15 @@ using UnityEngine;
 /// widget. A missing widget reads back as false, an empty string or 0.
 /// </summary>
 public class LoverNickNameCopy_UIData {
-	private string LoverNickName_Name;
+	private string LoverNickName_Name = "LoverNickName";
 	private UILabel _LoverNickName;
-	private string loverNickNameApplyBtn_Name;
+	private string loverNickNameApplyBtn_Name = "loverNickNameApplyBtn";
 	private GameObject _loverNickNameApplyBtn;
-	private string loverNickNameItemGO_Name;
+	private string loverNickNameItemGO_Name = "loverNickNameItemGO";
 	private GameObject _loverNickNameItemGO;
-	private string loverNickNameLevel_Name;
+	private string loverNickNameLevel_Name = "loverNickNameLevel";
 	private UILabel _loverNickNameLevel;
-	private string LoverNickNameUsingTag_Name;
+	private string LoverNickNameUsingTag_Name = "LoverNickNameUsingTag";
 	private GameObject _LoverNickNameUsingTag;
 
 	public UILabel LoverNickName

@@ -28,6 +28,9 @@ public class LoverNickNamePanel  {
     {
         EventMgr.Instance.RegisterEvent(EEventType.Lover_UseCustomNickName, OnUseCustomNickName);
         EventMgr.Instance.RegisterEvent(EEventType.Lover_UseLevelNickName, OnUseLevelNickName);
+        MonoToScript.GetInstance().RegisterFunction("LoverNickNamePanel.OnClickUseBtn", OnClickUseBtn);
+        MonoToScript.GetInstance().RegisterFunction("LoverNickNamePanel.OnClickChangeBtn", OnClickChangeBtn);
+        MonoToScript.GetInstance().RegisterFunction("LoverNickNamePanel.OnClosePanel", OnClosePanel);
     }
 
     /// <summary>
@@ -37,6 +40,9 @@ public class LoverNickNamePanel  {
     {
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_UseCustomNickName, OnUseCustomNickName);
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_UseLevelNickName, OnUseLevelNickName);
+        MonoToScript.GetInstance().UnregisterFunction("LoverNickNamePanel.OnClickUseBtn");
+        MonoToScript.GetInstance().UnregisterFunction("LoverNickNamePanel.OnClickChangeBtn");
+        MonoToScript.GetInstance().UnregisterFunction("LoverNickNamePanel.OnClosePanel");
     }
 
     /// <summary>

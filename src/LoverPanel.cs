@@ -76,6 +76,10 @@ public class LoverPanel
         EventMgr.Instance.RegisterEvent(EEventType.Lover_OffLineShow, OnLoverFriendsOffline);
         MonoToScript.GetInstance().RegisterFunction("LoverPanel.SaveMyLoveWords", SaveMyLoveWords);
         MonoToScript.GetInstance().RegisterFunction("LoverPanel.GotoShopping", GotoShopping);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.OnClickLoveFriendAward", OnClickLoveFriendAward);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.OnClickLoveHelpBtn", OnClickLoveHelpBtn);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.OnClickLoveBtn", OnClickLoveBtn);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.ShowLoverHelpBook", ShowLoverHelpBook);
     }
 
     private void RemoveEvent()
@@ -88,6 +92,10 @@ public class LoverPanel
         EventMgr.Instance.UnRegisterEvent(EEventType.Lover_OffLineShow, OnLoverFriendsOffline);
         MonoToScript.GetInstance().UnregisterFunction("LoverPanel.SaveMyLoveWords");
         MonoToScript.GetInstance().UnregisterFunction("LoverPanel.GotoShopping");
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.OnClickLoveFriendAward");
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.OnClickLoveHelpBtn");
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.OnClickLoveBtn");
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.ShowLoverHelpBook");
     }
 
     private void OnLoverFriendsOffline(object param)

@@ -6,7 +6,7 @@ public class TrainingHelpBook_UIData
 {
 	
 	
-	private string dragPanel_helpBook_Name;
+	private string dragPanel_helpBook_Name = "dragPanel_helpBook";
 	
 	private UIDraggablePanel _dragPanel_helpBook;
 	
@@ -23,7 +23,7 @@ public class TrainingHelpBook_UIData
 	}
 	
 	
-	private string grid_helpBook_Name;
+	private string grid_helpBook_Name = "grid_helpBook";
 	
 	private UIGrid _grid_helpBook;
 	
@@ -40,7 +40,7 @@ public class TrainingHelpBook_UIData
 	}
 	
 	
-	private string helpBookGO_Name;
+	private string helpBookGO_Name = "helpBookGO";
 	
 	private UnityEngine.GameObject _helpBookGO;
 	
@@ -57,7 +57,7 @@ public class TrainingHelpBook_UIData
 	}
 	
 	
-	private string itemGO_helpBook_Name;
+	private string itemGO_helpBook_Name = "itemGO_helpBook";
 	
 	private UnityEngine.GameObject _itemGO_helpBook;
 	

@@ -68,10 +68,27 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 72: the wish screen opens on the player's open wishes (CS_QUERY_WISH, type NOT_OVER, the first 300); a
-		// wish made from the cart goes out as CS_MAKE_WISH and joins them, a deleted one (CS_DEL_WISH) leaves them.
+		// The wish screen's rows (one a wish, in the list's order) and what each shows: its items' names, counts and
+		// line totals (Count × Price).
+		static List<Transform> WishRows(GUIBase screen)
+		{
+			return Session.Shown(screen, "Main/WishList/Table").OrderBy(row => row.name).ToList();
+		}
+
+		static string WishText(Transform row)
+		{
+			return string.Join(", ", Session.Shown(DynamicUI.GetInstance().WishingUI, "Main/WishList/Table/" + row.name + "/Grid").Select(item =>
+				item.Find("NewName").GetComponent<UILabel>().text + " x" + item.Find("Count/Count").GetComponent<UILabel>().text + " " + item.Find("Price/Label").GetComponent<UILabel>().text));
+		}
+
+		// Job 72: the own wish screen (nothing in the first commit opens it but a wish made while it is closed, and
+		// nothing calls MakeWish: the test opens it through WishingSystem) asks for the open wishes (CS_QUERY_WISH, type
+		// NOT_OVER, the first 300) and draws a row for each of the three (the bundle's WishingListPanel under
+		// Main/WishList), each with its item, count and line total and the delete button shown to the owner. A wish made
+		// from the cart goes out as CS_MAKE_WISH and joins them as a fourth row. A row's delete button asks in a box
+		// (message 218), whose OK deletes that wish (CS_DEL_WISH) and takes its row off the list.
 		[Fact]
-		public void Wishes_OwnListMakeAndDelete()
+		public void Wishes_OwnListShowsItsThreeWishesAndDeletesOneByItsButton()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json"));
 			WishingSystem wishes = WishingSystem.Instance;
@@ -80,8 +97,11 @@ namespace Game.Tests
 			wishes.OpenWishingUI(PresentSystem.Instance.selfCharId);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WISH { 1:10001 2:0 3:0 4:300 }"));
-			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 1 && DynamicUI.GetInstance().WishingUI != null && DynamicUI.GetInstance().WishingUI.IsActive(), 10f));
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().WishingUI) != null && screen.IsActive() && WishRows(screen).Count == 3, 10f));
 			Assert.True(wishes.isSelf);
+			Assert.Equal(new[] { "Rose x1 30", "Chocolate x2 14", "Teddy bear x1 60" }, WishRows(screen).Select(WishText));
+			Assert.True(WishRows(screen).All(row => row.Find("DelButton").gameObject.activeSelf));
 
 			MallItem chocolate = new MallItem();
 			chocolate.ItemId = 60002;
@@ -90,12 +110,18 @@ namespace Game.Tests
 			cart.Count = 2;
 			wishes.MakeWish(new List<ShoppingCartItem> { cart });
 			Assert.True(Session.ServerLogged("recv CS_MAKE_WISH { 1:[{ 1:60002 2:2 3:"));
-			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 2, 10f));
+			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 4, 10f));
+			Assert.Equal(4, wishes.UnRealizedWishCount);
 
-			wishes.DelWishing(7001);
-			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7001 }"));
-			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 1, 10f));
-			wishes.CloseWishingUI();
+			Transform chocolateRow = WishRows(screen).Find(row => WishText(row) == "Chocolate x2 14");
+			Session.Click(chocolateRow.Find("DelButton").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Delete this wish?"), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7003 }"));
+			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 3, 10f));
+			Assert.DoesNotContain("Chocolate x2 14", WishRows(screen).Select(WishText));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WishingUI == null || !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
 
 		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×

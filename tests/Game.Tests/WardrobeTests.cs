@@ -201,6 +201,29 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
+		// Job 30: the page buttons (Wardrobe:OnLeftPageBtn, Wardrobe:OnRightPageBtn) move the page list's centre
+		// (UICenterOnChild, whose settling tells WardrobeBtnEvent.OnMovePage): the right button shows the second page's
+		// six locked cells and the page label 2 / 13, the left button the first page again; a left click on the first page
+		// stays there.
+		[Fact]
+		public void Wardrobe_PageButtonsTurnThePages()
+		{
+			GUIWardrobeNew screen = OpenWardrobe();
+			const string second = "Main/ItemSlot/Pannel/Grid/SmallPage0001/Grid";
+			Click("Main/ItemSlot/Btn/LeftPage");
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal("1 / 13", Text(screen, "Main/PageInfo/PageInfo"));
+			Click("Main/ItemSlot/Btn/RightPage");
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/PageInfo/PageInfo") == "2 / 13", 10f));
+			Assert.Equal(1, Wardrobe.Instance.CurrShowSmallPage);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, second) != null && Session.Shown(screen, second).Count == 6, 10f));
+			Assert.All(Session.Shown(screen, second), cell => Assert.Equal("locked", CellText(cell)));
+			Click("Main/ItemSlot/Btn/LeftPage");
+			Assert.True(FrameLoop.Run(() => Text(screen, "Main/PageInfo/PageInfo") == "1 / 13", 10f));
+			Assert.Equal(new[] { "Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt", "locked" }, Showing());
+			CloseWardrobe();
+		}
+
 		// Job 31: a click on the flowers (three owned) shows the cell's use button, which opens the count input; its
 		// plus button stops at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the cell shows the
 		// one left. The love letter is used on another player: its use opens the target screen, whose friend tab lists
