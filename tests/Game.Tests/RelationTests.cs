@@ -68,6 +68,13 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
+		// Whether the message box shows this text now (tips shown before it go first).
+		static bool BoxShows(string text)
+		{
+			Transform label = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label");
+			return MessageBox.Instance.IsShowingMsgBox() && label != null && label.GetComponent<UILabel>().text == text;
+		}
+
 		// The wish screen's rows (one a wish, in the list's order) and what each shows: its items' names, counts and
 		// line totals (Count × Price).
 		static List<Transform> WishRows(GUIBase screen)
@@ -115,7 +122,7 @@ namespace Game.Tests
 
 			Transform chocolateRow = WishRows(screen).Find(row => WishText(row) == "Chocolate x2 14");
 			Session.Click(chocolateRow.Find("DelButton").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Delete this wish?"), 5f));
+			Assert.True(FrameLoop.Run(() => BoxShows("Delete this wish?"), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7003 }"));
 			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 3, 10f));
@@ -227,6 +234,47 @@ namespace Game.Tests
 			close.AddCloseFriend(20004, "Rina");
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You cannot add more close friends."), 5f));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND"));
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 65: the close-friend page's nickname button (FriendDoubleFunBtnGroup.ShowEditNickNamePanel) opens the
+		// nickname panel for the shown friend (Mika): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
+		// Soulmate, LV3 Twin); her level 1's name is the one in use (tagged), and no row offers a use button (the levels
+		// above hers are not reached). The change button with no name typed does nothing; a typed name is confirmed in a
+		// box (60143), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel.
+		[Fact]
+		public void CloseFriends_NicknamePanelListsTheLevelNamesAndSavesOne()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
+			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
+			Session.Click(Session.FriendButton());
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
+			GameObject panel = Session.Find(screen, "MainUI/CloseFriendPanel/NickName").gameObject;
+			Assert.False(panel.activeSelf);
+
+			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/NickNameBtn").gameObject);
+			Assert.True(panel.activeSelf);
+			const string grid = "MainUI/CloseFriendPanel/NickName/Grid";
+			Assert.Equal(new[] { "LV1 Pal", "LV2 Soulmate", "LV3 Twin" }, Session.Shown(screen, grid).Select(row => row.Find("Level").GetComponent<UILabel>().text + " " + row.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { true, false, false }, Session.Shown(screen, grid).Select(row => row.Find("Using").gameObject.activeSelf));
+			Assert.All(Session.Shown(screen, grid), row => Assert.False(row.Find("UseBtn").gameObject.activeSelf));
+
+			GameObject change = Session.Find(screen, "MainUI/CloseFriendPanel/NickName/ChangeBtn").gameObject;
+			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Input").gameObject, "");
+			Session.Click(change);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.False(MessageBox.Instance.IsShowingMsgBox());
+			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Input").gameObject, "Dance buddy");
+			Session.Press(change);
+			Assert.True(FrameLoop.Run(() => BoxShows("Change the nickname?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_RELATIONSHIP"));
+			Assert.True(Session.ServerLog.Contains("20002") && Session.ServerLog.Contains("\"Dance buddy\""));
+			Assert.False(panel.activeSelf);
 			screen.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
@@ -375,12 +423,13 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
+		// Job 59: the lobby's star-plan button (StarPlanBtn: GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
 		// each opensystemguide row, open from its level (the player is level 1: step 1 open, steps 2 and 3 at 10 and 20
 		// locked); the first step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three
 		// currency prizes (bound diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are
 		// shown with the claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim
-		// sends nothing.
+		// sends nothing. A prize held (GUIStarPlan.OnShowAwardDetail, the item's hold) shows its detail with its count, a
+		// plain click does not, and the release hides it (OnHideAwardDetail).
 		[Fact]
 		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
 		{
@@ -388,7 +437,7 @@ namespace Game.Tests
 			StarPlanMgr plan = StarPlanMgr.Instance;
 			Assert.True(plan.mNewInfo());
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.ClickStarPlan", null);
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/LeftBtnGroup/StarPlanBtn").gameObject);
 
 			GUIStarPlan screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
@@ -404,6 +453,16 @@ namespace Game.Tests
 			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
 			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
 			Assert.True(claim.activeSelf);
+			GameObject detail = Session.Find(screen, "Main/DetailInfo").gameObject;
+			Assert.False(detail.activeSelf);
+			GameObject diamonds = Session.Shown(screen, "Main/awardGrid")[1].gameObject;
+			Session.Click(diamonds);
+			Assert.False(detail.activeSelf);
+			diamonds.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => detail.activeSelf, 5f));
+			Assert.Equal("x50", Session.Find(screen, "Main/DetailInfo/Item/Count").GetComponent<UILabel>().text);
+			diamonds.SendMessage("OnPress", false);
+			Assert.False(detail.activeSelf);
 
 			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));

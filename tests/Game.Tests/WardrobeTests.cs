@@ -468,8 +468,10 @@ namespace Game.Tests
 		// holds avatardiy's three colours (ids up to 500), and the dress costs 200 gold and one of the three patterns. A
 		// colour of blue balls (two a ball times the dress's dye level 2) is refused at the change button: the bag has
 		// none. The scarlet's four red balls are shown against the bag's five, its detail lists the cost, and its start
-		// asks first (a save binds the dress) and sends the dress with both areas in the scarlet at half brightness and
-		// alpha; the server's refusal shows its message and closes the detail.
+		// asks first (a save binds the dress) and sends the dress with both areas in the scarlet at the brightness and
+		// alpha set by the sliders' minus and plus buttons (a step of 1 with no ini brightregulate: brightness 0, alpha 1,
+		// a second plus stops at 1; the green ball's button shows its item in the ball tips, closed by their close button);
+		// the server's refusal shows its message and closes the detail.
 		[Fact]
 		public void Dye_SendsTheChangedAreasAndShowsTheServersRefusal()
 		{
@@ -498,13 +500,26 @@ namespace Game.Tests
 
 			Session.Press(colours[0].gameObject);
 			Assert.Equal(new[] { "5/4", "3/0", "0/0" }, Balls(synth, Dye + "Cost/"));
+			UISlider brightness = Session.Find(synth, Dye + "Brightness").GetComponent<UISlider>();
+			UISlider alpha = Session.Find(synth, Dye + "Alpha").GetComponent<UISlider>();
+			Session.Press(Session.Find(synth, Dye + "Brightness/Minus").gameObject);
+			Session.Press(Session.Find(synth, Dye + "Alpha/Plus").gameObject);
+			Assert.Equal(new[] { 0f, 1f }, new[] { brightness.sliderValue, alpha.sliderValue });
+			Session.Press(Session.Find(synth, Dye + "Alpha/Plus").gameObject);
+			Assert.Equal(1f, alpha.sliderValue);
+			Transform ballInfo = Session.Find(synth, "ColorDIY/BallInfo");
+			Session.Press(Session.Find(synth, Dye + "Cost/GreenBall").gameObject);
+			Assert.True(ballInfo.gameObject.activeSelf);
+			Assert.Equal("Green dye ball", Text(synth, "ColorDIY/BallInfo/Item/Name"));
+			Session.Press(Session.Find(synth, "ColorDIY/BallInfo/Close").gameObject);
+			Assert.False(ballInfo.gameObject.activeSelf);
 			Session.Press(Session.Find(synth, Dye + "ChangeBtn").gameObject);
 			Assert.True(detail.gameObject.activeSelf);
 			Assert.Equal(new[] { "4", "0", "0", "1", "200" }, Balls(synth, "ColorDIY/Detail/").Concat(new[] { Text(synth, "ColorDIY/Detail/Pattern"), Text(synth, "ColorDIY/Detail/Money") }));
 			Session.Press(detail.Find("Start").gameObject);
 			Assert.Equal("Evolving binds the item.", BoxText());
 			ClickOK();
-			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:502 2:{ 2:[{ 1:1 2:1 3:0.5 4:0.5 },{ 1:2 2:1 3:0.5 4:0.5 }] } }"));
+			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:502 2:{ 2:[{ 1:1 2:1 3:1 4:0 },{ 1:2 2:1 3:1 4:0 }] } }"));
 			Assert.True(Shows("Not enough gold, recharge?"));
 			Assert.False(detail.gameObject.activeSelf);
 			synth.OnSystemKeyReturn();
