@@ -288,7 +288,7 @@ namespace Game.Tests
 		// (FriendLogicMain.ShowPage): the lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
 		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level, the level
 		// nicknames by sex and the lover's words. The own words saved unchanged send nothing; typed and saved they go out as
-		// CS_SAVE_MOOD_WORDS. The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
+		// CS_SAVE_MOOD_WORDS; the heart button sends a heart to the lover (CS_HEART_ADD_BY_ITEM). The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
 		// level - 1). The break-up button's box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result
 		// leaves no lover and hides the panel.
 		[Fact]
@@ -346,6 +346,8 @@ namespace Game.Tests
 			Session.Type(input, "See you tonight");
 			Session.Press(save);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20004 2:\"See you tonight\" }"));
+			Session.Click(Session.Find(screen, "MainUI/LoverPanel/Main/HeartBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_HEART_ADD_BY_ITEM { 1:20004 }"));
 
 			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/DeleteBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Break up with Rina?"), 5f));
@@ -360,7 +362,10 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, level and mood. The card closed and asked again within the 5 s window is drawn from the cache without a
+		// name, level and mood; its report button opens the report screen, whose send reports the card with the ticked
+		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
+		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
+		// 5 s window is drawn from the cache without a
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
 		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads); its edit
 		// button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
@@ -388,6 +393,20 @@ namespace Game.Tests
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
+			Session.Click(Session.Find(card, "Main/Card/ReportBtn").gameObject);
+			GUIReport report = null;
+			Assert.True(FrameLoop.Run(() => (report = DynamicUI.GetInstance().ReportUI) != null && report.IsCreate() && report.IsLoaded(), 10f));
+			Session.Click(Session.Find(report, "Main/Reasons/Cheat").gameObject);
+			Session.Type(Session.Find(report, "Main/Input").gameObject, "Fake card");
+			Session.Click(Session.Find(report, "Main/SendBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_PICTURE_REPORT"));
+			string sent = Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_PICTURE_REPORT"));
+			sent = sent.Substring(0, sent.IndexOf('\n'));
+			foreach (string field in new[] { " 19:[\"0\",\"3\"] ", " 20:20002 ", " 22:\"Fake card\" ", " 24:2 " })
+			{
+				Assert.True(sent.Contains(field), sent);
+			}
+			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
 
 			card.OnSystemKeyReturn();
 			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
@@ -399,6 +418,9 @@ namespace Game.Tests
 			FrameLoop.Run(() => Time.realtimeSinceStartup > cards.GetCardCacheData(20002).lastReqTime, 6f);
 			Session.Click(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:4 3:0 }"));
+			Assert.True(FrameLoop.Run(() => card.IsCreate() && card.IsLoaded(), 10f));
+			Session.Press(Session.Find(card, "Side/MarryBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MARRY_CARD { 1:20002 }"));
 			card.OnSystemKeyReturn();
 
 			friends.OnSystemKeyReturn();
