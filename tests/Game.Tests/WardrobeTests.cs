@@ -204,7 +204,8 @@ namespace Game.Tests
 		// Job 30: the page buttons (Wardrobe:OnLeftPageBtn, Wardrobe:OnRightPageBtn) move the page list's centre
 		// (UICenterOnChild, whose settling tells WardrobeBtnEvent.OnMovePage): the right button shows the second page's
 		// six locked cells and the page label 2 / 13, the left button the first page again; a left click on the first page
-		// stays there.
+		// stays there. A cell held (its back's hold, GUIWardrobeNew::ShowDetailPanel) asks for the item's use condition
+		// (CS_USE_ITEM_CONDITION), whose answer opens the detail; the release hides it (HideDetailPanel; no answer here).
 		[Fact]
 		public void Wardrobe_PageButtonsTurnThePages()
 		{
@@ -221,6 +222,10 @@ namespace Game.Tests
 			Click("Main/ItemSlot/Btn/LeftPage");
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/PageInfo/PageInfo") == "1 / 13", 10f));
 			Assert.Equal(new[] { "Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt", "locked" }, Showing());
+			GameObject flowers = Cells()[1].Find("Back").gameObject;
+			flowers.SendMessage("OnPress", true);
+			Assert.True(Session.ServerLogged("recv CS_USE_ITEM_CONDITION"));
+			flowers.SendMessage("OnPress", false);
 			CloseWardrobe();
 		}
 
