@@ -242,9 +242,11 @@ namespace Game.Tests
 		// nickname panel for the shown friend (Mika): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
 		// Soulmate, LV3 Twin); her level 1's name is the one in use (tagged), and no row offers a use button (the levels
 		// above hers are not reached). The change button with no name typed does nothing; a typed name is confirmed in a
-		// box (60143), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel.
+		// box (60143), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel. The page's book button opens the
+		// close-friend help book on its first tab, the note table's two close-friend notes; the second tab shows the task
+		// note, the third (no compose notes) none, and the book's close button hides it.
 		[Fact]
-		public void CloseFriends_NicknamePanelListsTheLevelNamesAndSavesOne()
+		public void CloseFriends_NicknamePanelAndHelpBook()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
@@ -275,6 +277,19 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SAVE_RELATIONSHIP"));
 			Assert.True(Session.ServerLog.Contains("20002") && Session.ServerLog.Contains("\"Dance buddy\""));
 			Assert.False(panel.activeSelf);
+
+			GameObject book = Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook").gameObject;
+			Assert.False(book.activeSelf);
+			Session.Click(Session.Find(screen, "MainUI/CloseFriendPanel/Main/BookBtn").gameObject);
+			Assert.True(book.activeSelf);
+			const string notes = "MainUI/CloseFriendPanel/HelpBook/Grid";
+			Assert.Equal(new[] { "Close friends share a level that grows with intimacy.", "Each level gives the pair new nicknames." }, Session.Shown(screen, notes).Select(note => note.Find("Label").GetComponent<UILabel>().text));
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook/Tabs/Tab2").gameObject);
+			Assert.Equal(new[] { "Dance together to finish close-friend tasks." }, Session.Shown(screen, notes).Select(note => note.Find("Label").GetComponent<UILabel>().text));
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook/Tabs/Tab3").gameObject);
+			Assert.Empty(Session.Shown(screen, notes));
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook/Close").gameObject);
+			Assert.False(book.activeSelf);
 			screen.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
