@@ -68,10 +68,34 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 72: the wish screen opens on the player's open wishes (CS_QUERY_WISH, type NOT_OVER, the first 300); a
-		// wish made from the cart goes out as CS_MAKE_WISH and joins them, a deleted one (CS_DEL_WISH) leaves them.
+		// Whether the message box shows this text now (tips shown before it go first).
+		static bool BoxShows(string text)
+		{
+			Transform label = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/TxtMode/Label");
+			return MessageBox.Instance.IsShowingMsgBox() && label != null && label.GetComponent<UILabel>().text == text;
+		}
+
+		// The wish screen's rows (one a wish, in the list's order) and what each shows: its items' names, counts and
+		// line totals (Count × Price).
+		static List<Transform> WishRows(GUIBase screen)
+		{
+			return Session.Shown(screen, "Main/WishList/Table").OrderBy(row => row.name).ToList();
+		}
+
+		static string WishText(Transform row)
+		{
+			return string.Join(", ", Session.Shown(DynamicUI.GetInstance().WishingUI, "Main/WishList/Table/" + row.name + "/Grid").Select(item =>
+				item.Find("NewName").GetComponent<UILabel>().text + " x" + item.Find("Count/Count").GetComponent<UILabel>().text + " " + item.Find("Price/Label").GetComponent<UILabel>().text));
+		}
+
+		// Job 72: the own wish screen (nothing in the first commit opens it but a wish made while it is closed, and
+		// nothing calls MakeWish: the test opens it through WishingSystem) asks for the open wishes (CS_QUERY_WISH, type
+		// NOT_OVER, the first 300) and draws a row for each of the three (the bundle's WishingListPanel under
+		// Main/WishList), each with its item, count and line total and the delete button shown to the owner. A wish made
+		// from the cart goes out as CS_MAKE_WISH and joins them as a fourth row. A row's delete button asks in a box
+		// (message 218), whose OK deletes that wish (CS_DEL_WISH) and takes its row off the list.
 		[Fact]
-		public void Wishes_OwnListMakeAndDelete()
+		public void Wishes_OwnListShowsItsThreeWishesAndDeletesOneByItsButton()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json"));
 			WishingSystem wishes = WishingSystem.Instance;
@@ -80,8 +104,11 @@ namespace Game.Tests
 			wishes.OpenWishingUI(PresentSystem.Instance.selfCharId);
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WISH { 1:10001 2:0 3:0 4:300 }"));
-			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 1 && DynamicUI.GetInstance().WishingUI != null && DynamicUI.GetInstance().WishingUI.IsActive(), 10f));
+			GUIBase screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().WishingUI) != null && screen.IsActive() && WishRows(screen).Count == 3, 10f));
 			Assert.True(wishes.isSelf);
+			Assert.Equal(new[] { "Rose x1 30", "Chocolate x2 14", "Teddy bear x1 60" }, WishRows(screen).Select(WishText));
+			Assert.True(WishRows(screen).All(row => row.Find("DelButton").gameObject.activeSelf));
 
 			MallItem chocolate = new MallItem();
 			chocolate.ItemId = 60002;
@@ -90,12 +117,18 @@ namespace Game.Tests
 			cart.Count = 2;
 			wishes.MakeWish(new List<ShoppingCartItem> { cart });
 			Assert.True(Session.ServerLogged("recv CS_MAKE_WISH { 1:[{ 1:60002 2:2 3:"));
-			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 2, 10f));
+			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 4, 10f));
+			Assert.Equal(4, wishes.UnRealizedWishCount);
 
-			wishes.DelWishing(7001);
-			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7001 }"));
-			Assert.True(FrameLoop.Run(() => wishes.UnRealizedWishCount == 1, 10f));
-			wishes.CloseWishingUI();
+			Transform chocolateRow = WishRows(screen).Find(row => WishText(row) == "Chocolate x2 14");
+			Session.Click(chocolateRow.Find("DelButton").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxShows("Delete this wish?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7003 }"));
+			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 3, 10f));
+			Assert.DoesNotContain("Chocolate x2 14", WishRows(screen).Select(WishText));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WishingUI == null || !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
 
 		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
@@ -205,6 +238,62 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
+		// Job 65: the close-friend page's nickname button (FriendDoubleFunBtnGroup.ShowEditNickNamePanel) opens the
+		// nickname panel for the shown friend (Mika): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
+		// Soulmate, LV3 Twin); her level 1's name is the one in use (tagged), and no row offers a use button (the levels
+		// above hers are not reached). The change button with no name typed does nothing; a typed name is confirmed in a
+		// box (60143), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel. The page's book button opens the
+		// close-friend help book on its first tab, the note table's two close-friend notes; the second tab shows the task
+		// note, the third (no compose notes) none, and the book's close button hides it.
+		[Fact]
+		public void CloseFriends_NicknamePanelAndHelpBook()
+		{
+			Assert.True(Session.ToLobby("data/replies-relations.json") || Session.InLobby(30f));
+			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.HaveThisCloseFriend(20002), 10f));
+			Session.Click(Session.FriendButton());
+			GUIFriendMain screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
+			GameObject panel = Session.Find(screen, "MainUI/CloseFriendPanel/NickName").gameObject;
+			Assert.False(panel.activeSelf);
+
+			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/NickNameBtn").gameObject);
+			Assert.True(panel.activeSelf);
+			const string grid = "MainUI/CloseFriendPanel/NickName/Grid";
+			Assert.Equal(new[] { "LV1 Pal", "LV2 Soulmate", "LV3 Twin" }, Session.Shown(screen, grid).Select(row => row.Find("Level").GetComponent<UILabel>().text + " " + row.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { true, false, false }, Session.Shown(screen, grid).Select(row => row.Find("Using").gameObject.activeSelf));
+			Assert.All(Session.Shown(screen, grid), row => Assert.False(row.Find("UseBtn").gameObject.activeSelf));
+
+			GameObject change = Session.Find(screen, "MainUI/CloseFriendPanel/NickName/ChangeBtn").gameObject;
+			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Input").gameObject, "");
+			Session.Click(change);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.False(MessageBox.Instance.IsShowingMsgBox());
+			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Input").gameObject, "Dance buddy");
+			Session.Press(change);
+			Assert.True(FrameLoop.Run(() => BoxShows("Change the nickname?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SAVE_RELATIONSHIP"));
+			Assert.True(Session.ServerLog.Contains("20002") && Session.ServerLog.Contains("\"Dance buddy\""));
+			Assert.False(panel.activeSelf);
+
+			GameObject book = Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook").gameObject;
+			Assert.False(book.activeSelf);
+			Session.Click(Session.Find(screen, "MainUI/CloseFriendPanel/Main/BookBtn").gameObject);
+			Assert.True(book.activeSelf);
+			const string notes = "MainUI/CloseFriendPanel/HelpBook/Grid";
+			Assert.Equal(new[] { "Close friends share a level that grows with intimacy.", "Each level gives the pair new nicknames." }, Session.Shown(screen, notes).Select(note => note.Find("Label").GetComponent<UILabel>().text));
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook/Tabs/Tab2").gameObject);
+			Assert.Equal(new[] { "Dance together to finish close-friend tasks." }, Session.Shown(screen, notes).Select(note => note.Find("Label").GetComponent<UILabel>().text));
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook/Tabs/Tab3").gameObject);
+			Assert.Empty(Session.Shown(screen, notes));
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/HelpBook/Close").gameObject);
+			Assert.False(book.activeSelf);
+			screen.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+		}
+
 		// Job 66: with no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
 		// box, whose OK proposes to the shown close friend (CS_BE_MY_LOVER), and the server's SC_BE_LOVERS_RESULT makes her
 		// the lover. The lover page's wedding button (shown to a lover not yet married; its handler LoverPanel.GotoShopping
@@ -214,7 +303,7 @@ namespace Game.Tests
 		// (FriendLogicMain.ShowPage): the lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
 		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level, the level
 		// nicknames by sex and the lover's words. The own words saved unchanged send nothing; typed and saved they go out as
-		// CS_SAVE_MOOD_WORDS. The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
+		// CS_SAVE_MOOD_WORDS; the heart button sends a heart to the lover (CS_HEART_ADD_BY_ITEM). The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
 		// level - 1). The break-up button's box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result
 		// leaves no lover and hides the panel.
 		[Fact]
@@ -272,6 +361,8 @@ namespace Game.Tests
 			Session.Type(input, "See you tonight");
 			Session.Press(save);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20004 2:\"See you tonight\" }"));
+			Session.Click(Session.Find(screen, "MainUI/LoverPanel/Main/HeartBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_HEART_ADD_BY_ITEM { 1:20004 }"));
 
 			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/DeleteBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Break up with Rina?"), 5f));
@@ -286,7 +377,10 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, level and mood. The card closed and asked again within the 5 s window is drawn from the cache without a
+		// name, level and mood; its report button opens the report screen, whose send reports the card with the ticked
+		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
+		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
+		// 5 s window is drawn from the cache without a
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
 		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads); its edit
 		// button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
@@ -314,6 +408,20 @@ namespace Game.Tests
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
+			Session.Click(Session.Find(card, "Main/Card/ReportBtn").gameObject);
+			GUIReport report = null;
+			Assert.True(FrameLoop.Run(() => (report = DynamicUI.GetInstance().ReportUI) != null && report.IsCreate() && report.IsLoaded(), 10f));
+			Session.Click(Session.Find(report, "Main/Reasons/Cheat").gameObject);
+			Session.Type(Session.Find(report, "Main/Input").gameObject, "Fake card");
+			Session.Click(Session.Find(report, "Main/SendBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_PICTURE_REPORT"));
+			string sent = Session.ServerLog.Substring(Session.ServerLog.IndexOf("recv CS_PICTURE_REPORT"));
+			sent = sent.Substring(0, sent.IndexOf('\n'));
+			foreach (string field in new[] { " 19:[\"0\",\"3\"] ", " 20:20002 ", " 22:\"Fake card\" ", " 24:2 " })
+			{
+				Assert.True(sent.Contains(field), sent);
+			}
+			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
 
 			card.OnSystemKeyReturn();
 			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
@@ -325,6 +433,9 @@ namespace Game.Tests
 			FrameLoop.Run(() => Time.realtimeSinceStartup > cards.GetCardCacheData(20002).lastReqTime, 6f);
 			Session.Click(Session.Find(friends, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 2:4 3:0 }"));
+			Assert.True(FrameLoop.Run(() => card.IsCreate() && card.IsLoaded(), 10f));
+			Session.Press(Session.Find(card, "Side/MarryBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MARRY_CARD { 1:20002 }"));
 			card.OnSystemKeyReturn();
 
 			friends.OnSystemKeyReturn();
@@ -349,12 +460,13 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 59: the lobby's star-plan button (GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
+		// Job 59: the lobby's star-plan button (StarPlanBtn: GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
 		// each opensystemguide row, open from its level (the player is level 1: step 1 open, steps 2 and 3 at 10 and 20
 		// locked); the first step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three
 		// currency prizes (bound diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are
 		// shown with the claim button. Claiming (CS_SUPER_STAR_RECIEVE_PRIZE) marks the tile finished; a second claim
-		// sends nothing.
+		// sends nothing. A prize held (GUIStarPlan.OnShowAwardDetail, the item's hold) shows its detail with its count, a
+		// plain click does not, and the release hides it (OnHideAwardDetail).
 		[Fact]
 		public void StarPlan_ScreenShowsTheStepsAPrizeAndClaimsIt()
 		{
@@ -362,7 +474,7 @@ namespace Game.Tests
 			StarPlanMgr plan = StarPlanMgr.Instance;
 			Assert.True(plan.mNewInfo());
 
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.ClickStarPlan", null);
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/LeftBtnGroup/StarPlanBtn").gameObject);
 
 			GUIStarPlan screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().ChatStarPlanUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
@@ -378,6 +490,16 @@ namespace Game.Tests
 			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
 			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
 			Assert.True(claim.activeSelf);
+			GameObject detail = Session.Find(screen, "Main/DetailInfo").gameObject;
+			Assert.False(detail.activeSelf);
+			GameObject diamonds = Session.Shown(screen, "Main/awardGrid")[1].gameObject;
+			Session.Click(diamonds);
+			Assert.False(detail.activeSelf);
+			diamonds.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => detail.activeSelf, 5f));
+			Assert.Equal("x50", Session.Find(screen, "Main/DetailInfo/Item/Count").GetComponent<UILabel>().text);
+			diamonds.SendMessage("OnPress", false);
+			Assert.False(detail.activeSelf);
 
 			Session.Click(claim);
 			Assert.True(Session.ServerLogged("recv CS_SUPER_STAR_RECIEVE_PRIZE { 1:1 }"));
