@@ -187,7 +187,7 @@ public partial class GroundRoomUIData {
 	/// Tab controls use the UITabCrtl type name exactly as spelled. The fallback is typed with that
 	/// same name.
 	/// </summary>
-	string chooseSongChannel_TabCtrl_Name;
+	string chooseSongChannel_TabCtrl_Name = "chooseSongChannel_TabCtrl";
 	UITabCrtl _chooseSongChannel_TabCtrl;
 	public UITabCrtl chooseSongChannel_TabCtrl
 	{
@@ -200,7 +200,7 @@ public partial class GroundRoomUIData {
 			return _chooseSongChannel_TabCtrl;
 		}
 	}
-	string chooseSongItemGO_Name;
+	string chooseSongItemGO_Name = "chooseSongItemGO";
 	GameObject _chooseSongItemGO;
 	public GameObject chooseSongItemGO
 	{
@@ -230,7 +230,7 @@ public partial class GroundRoomUIData {
 			return _chooseSongList_dragPanel;
 		}
 	}
-	string chooseSongList_TabCtrl_Name;
+	string chooseSongList_TabCtrl_Name = "chooseSongList_TabCtrl";
 	UITabCrtl _chooseSongList_TabCtrl;
 	public UITabCrtl chooseSongList_TabCtrl
 	{
@@ -243,7 +243,7 @@ public partial class GroundRoomUIData {
 			return _chooseSongList_TabCtrl;
 		}
 	}
-	string chooseSongListGrid_Name;
+	string chooseSongListGrid_Name = "chooseSongListGrid";
 	UIGrid _chooseSongListGrid;
 	public UIGrid chooseSongListGrid
 	{
@@ -256,7 +256,7 @@ public partial class GroundRoomUIData {
 			return _chooseSongListGrid;
 		}
 	}
-	string chooseSongPanelGO_Name;
+	string chooseSongPanelGO_Name = "chooseSongPanelGO";
 	GameObject _chooseSongPanelGO;
 	public GameObject chooseSongPanelGO
 	{
@@ -492,7 +492,7 @@ public partial class GroundRoomUIData {
 	UIMoneySpin _FingerGuessWinAnim;
 	string fireworkDetailGO_Name;
 	GameObject _fireworkDetailGO;
-	string FireworksBarGO_Name;
+	string FireworksBarGO_Name = "FireworksBarGO";
 	GameObject _FireworksBarGO;
 	string fireworksFireBtn_Name;
 	GameObject _fireworksFireBtn;

@@ -1,11 +1,15 @@
-// Part of the stand-in for the Unity engine: a box collider keeps its centre and size.
+// Part of the stand-in for the Unity engine: a box collider keeps its centre and size (serialized as m_Center, m_Size).
 namespace UnityEngine
 {
 	public class BoxCollider : Collider
 	{
-		public Vector3 center { get; set; }
+		Vector3 m_Center;
 
-		public Vector3 size { get; set; } = Vector3.one;
+		Vector3 m_Size = Vector3.one;
+
+		public Vector3 center { get { return m_Center; } set { m_Center = value; } }
+
+		public Vector3 size { get { return m_Size; } set { m_Size = value; } }
 
 		public override Bounds bounds
 		{

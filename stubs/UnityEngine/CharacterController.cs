@@ -1,13 +1,37 @@
-// Part of the stand-in for the Unity engine: moves its object by the motion given; nothing blocks it.
+// Part of the stand-in for the Unity engine: moves its object by the motion given; nothing blocks it. As the physics
+// step does, a move that takes the object's position into or out of the box of an enabled trigger collider of an
+// active object sends OnTriggerEnter or OnTriggerExit (with that collider) to the object.
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
 	public class CharacterController : Collider
 	{
+		readonly List<Collider> m_Inside = new List<Collider>();
+
 		public float height { get; set; } = 2f;
 
 		public CollisionFlags Move(Vector3 motion)
 		{
 			transform.position += motion;
+			foreach (GameObject go in GameObject.s_All.ToArray())
+			{
+				foreach (Collider c in go.GetComponents<Collider>())
+				{
+					if (c == this || !c.isTrigger)
+						continue;
+					bool inside = go.activeInHierarchy && c.enabled && c.bounds.Contains(transform.position);
+					if (inside && !m_Inside.Contains(c))
+					{
+						m_Inside.Add(c);
+						gameObject.SendMessage("OnTriggerEnter", c, SendMessageOptions.DontRequireReceiver);
+					}
+					else if (!inside && m_Inside.Remove(c))
+					{
+						gameObject.SendMessage("OnTriggerExit", c, SendMessageOptions.DontRequireReceiver);
+					}
+				}
+			}
 			return CollisionFlags.None;
 		}
 	}

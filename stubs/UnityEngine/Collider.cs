@@ -5,7 +5,9 @@ namespace UnityEngine
 	{
 		public bool enabled { get; set; } = true;
 
-		public bool isTrigger { get; set; }
+		bool m_IsTrigger;
+
+		public bool isTrigger { get { return m_IsTrigger; } set { m_IsTrigger = value; } }
 
 		public virtual Bounds bounds
 		{

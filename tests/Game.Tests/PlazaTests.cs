@@ -23,18 +23,17 @@ namespace Game.Tests
 			}
 		}
 
-		// The plaza as the plaza list's join sends it (CS_JOIN_DANCE_ROOM on the ground channel, 5): the server's
-		// SC_JOIN_DANCE_ROOM of a ground room (room type 4) puts the player in it and opens its screen.
-		static GroundRoom InPlaza(int roomId = 7)
+		// The plaza as the player joins it: the lobby's plaza button opens the hot-spring list, and the room's row joins
+		// it (CS_JOIN_DANCE_ROOM on the ground channel, 5): the server's SC_JOIN_DANCE_ROOM of a ground room (room type
+		// 4) puts the player in it and opens its screen.
+		static GroundRoom InPlaza(string name = "Sunny Plaza")
 		{
-			Assert.True(Session.ToLobby("data/replies-plaza.json"));
+			GUIBase list = OpenHotSpringList();
 			GroundRoom room = GroundRoom.GetInstance();
-			int sent = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM { 1:" + roomId + " ");
 			// The game takes one join each 2 s.
 			FrameLoop.Run(() => false, 2.1f);
-			HotSpringListMgr.GetInstance().Send_JoinRoomMsg(roomId, "");
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM { 1:" + roomId + " 2:\"\" 3:5 }") > sent, 5f));
-			Assert.True(FrameLoop.Run(() => room.IsInGroundRoom() && room.GetRoomId() == roomId
+			Session.Press(Row(list, name).gameObject);
+			Assert.True(FrameLoop.Run(() => room.IsInGroundRoom() && room.GetRoomName() == name
 				&& DynamicUI.GetInstance().GroundRoomUI != null && DynamicUI.GetInstance().GroundRoomUI.IsLoaded(), 10f));
 			return room;
 		}
@@ -43,9 +42,9 @@ namespace Game.Tests
 		// member's area change (SC_UPDATE_GROUND_AREA) takes her into the hot spring. The leader's lock button
 		// (its handler) sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
 		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
-		// opens it with a tip; a firework (CS_REQ_LIGHT_FIRE_WORKS) is announced with the lighter's name.
+		// opens it with a tip.
 		[Fact]
-		public void Plaza_EnterLockActionsAndFireworks()
+		public void Plaza_EnterLockAndActions()
 		{
 			GroundRoom room = InPlaza();
 			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
@@ -79,19 +78,18 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_UNLOCK_ACTION { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => room.IsActionUnlock(1), 5f));
 			Assert.True(Session.TipShown("Action Wave unlocked."));
-
-			room.Send_CSReqLightFireWorks(3, 1);
-			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:1 2:3 }"));
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
 		}
 
 		// Job 82's walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
 		// camera maps the screen without perspective) and taps the ground ahead: the tap sends the move from where she
 		// stands to the point tapped (CS_CLICK_MOVE; a second tap within the click interval is dropped), she walks there
 		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE, its
-		// doubles) to its end, (3.5, 4.5).
+		// doubles) to its end, (3.5, 4.5). Her walk ends on the stage's fireworks point, whose use button asks for its
+		// state (CS_ENTER_GROUND_ACTION_STATUS); the server's answer shows the fireworks bar: Golden Rain chosen shows
+		// its price, and the fire button lights it (CS_REQ_LIGHT_FIRE_WORKS), announced with the lighter's name; a
+		// second press within its cooldown sends nothing.
 		[Fact]
-		public void Plaza_Walk_TapTheGroundAndAnotherPlayerMoves()
+		public void Plaza_Walk_TapTheGroundAnotherPlayerMovesAndFireworks()
 		{
 			GroundRoom room = InPlaza();
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GroundRoomUI.IsCreate() && StageMgr.Instance.StageObject != null, 10f));
@@ -104,13 +102,34 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_CLICK_MOVE"));
 			double[] move = Fields("CS_CLICK_MOVE");
 			Assert.Equal(new double[] { 0, 0, 0, 0, 0 }, new double[] { move[0], move[1], move[2], move[3], move[4] });
-			Assert.InRange(move[5], 1.7, 1.76);
+			Assert.InRange(move[5], 3.7, 3.76);
 			Assert.True(Session.ServerLogged("recv CS_STOP_MOVE"));
 			double[] stop = Fields("CS_STOP_MOVE");
 			Assert.InRange(stop[0], -0.01, 0.01);
-			Assert.InRange(stop[2], 1.6, 1.9);
+			Assert.InRange(stop[2], 3.6, 3.9);
 			Transform mika = room.GetRoomPlayer(20002).transform;
 			Assert.True(FrameLoop.Run(() => Mathf.Abs(mika.position.x - 3.5f) < 0.2f && Mathf.Abs(mika.position.z - 4.5f) < 0.2f, 5f));
+
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
+			GameObject bar = Session.Find(screen, "Main/Fireworks").gameObject;
+			Assert.False(bar.activeSelf);
+			GameObject use = Session.Find(screen, "Main/SceneAction/UseBtn").gameObject;
+			Assert.True(use.activeSelf);
+			Session.Press(use);
+			Assert.True(Session.ServerLogged("recv CS_ENTER_GROUND_ACTION_STATUS { 1:11 2:1 "));
+			Assert.True(FrameLoop.Run(() => bar.activeSelf, 5f));
+			Assert.Equal(GroundActionStatus.FireWorksArea, room.GetRoomPlayerInfo(10001).GetActionStatus());
+			List<Transform> fireworks = Session.Shown(screen, "Main/Fireworks/Grid");
+			Assert.Single(fireworks);
+			Session.Press(fireworks[0].Find("Icon").gameObject);
+			Assert.Equal("100", Session.Find(screen, "Main/Fireworks/Money/Count").GetComponent<UILabel>().text);
+			int lit = Session.ServerLogCount("recv CS_REQ_LIGHT_FIRE_WORKS");
+			Session.Press(Session.Find(screen, "Main/Fireworks/FireBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:1 2:3 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
+			// A second light within the firework's cooldown (3 s) is not sent.
+			Session.Press(Session.Find(screen, "Main/Fireworks/FireBtn").gameObject);
+			Assert.Equal(lit + 1, Session.ServerLogCount("recv CS_REQ_LIGHT_FIRE_WORKS"));
 		}
 
 		// A press of the mouse at one point of the screen and its release at another, a frame between each.
@@ -143,8 +162,8 @@ namespace Game.Tests
 		public void HotSpring_RandomJoinExitAndJoinARow()
 		{
 			GUIBase list = OpenHotSpringList();
-			Assert.Equal(new List<string> { "Sunny Plaza", "Moon Spring", "Star Garden" }, Rooms(list, "Name"));
-			Assert.Equal(new List<string> { "3/20", "1/20", "2/20" }, Rooms(list, "Count"));
+			Assert.Equal(new List<string> { "Sunny Plaza", "Star Garden", "Rose Court", "Maple Yard", "Lake Terrace" }, Rooms(list, "Name"));
+			Assert.Equal(new List<string> { "3/20", "2/20", "2/20", "2/20", "4/20" }, Rooms(list, "Count"));
 
 			Session.Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
 
@@ -156,8 +175,7 @@ namespace Game.Tests
 			Assert.False(GroundRoom.GetInstance().IsInGroundRoom());
 
 			list = OpenHotSpringList();
-			Transform row = Session.Shown(list, "Main/RoomArea/Panel/Grid")[0].Find("Grid").Cast<Transform>().First(room => room.Find("Name").GetComponent<UILabel>().text == "Sunny Plaza");
-			Session.Press(row.gameObject);
+			Session.Press(Row(list, "Sunny Plaza").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:7 2:\"\" 3:5 }"));
 			Assert.Equal("Sunny Plaza", PlazaName());
@@ -201,11 +219,17 @@ namespace Game.Tests
 		static GUIBase OpenHotSpringList()
 		{
 			Assert.True(Session.ToLobby("data/replies-plaza.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickGroundRoomList", null);
+			Session.Press(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/GroundRoomList").gameObject);
 			GUIBase list = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(list = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.HotSpringList), "Main/RandJoinBtn") != null, 10f));
-			Assert.True(FrameLoop.Run(() => Rooms(list, "Name").Count == 3, 10f));
+			Assert.True(FrameLoop.Run(() => Rooms(list, "Name").Count == 5, 10f));
 			return list;
+		}
+
+		// The hot-spring list's row of the room of that name.
+		static Transform Row(GUIBase list, string name)
+		{
+			return Session.Shown(list, "Main/RoomArea/Panel/Grid")[0].Find("Grid").Cast<Transform>().First(room => room.Find("Name").GetComponent<UILabel>().text == name);
 		}
 
 		// The texts of a label of the hot-spring list's room rows shown, page by page.
@@ -225,20 +249,55 @@ namespace Game.Tests
 			return texts;
 		}
 
-		// Job 83: the plaza's song queue comes with the join (Mika's song, instance 501); the player's song choice
-		// (CS_ADD_GROUND_MUSIC) is queued behind it with a tip.
+		// Job 83 from the jukebox's buttons: its queue comes with the join (Mika's song, instance 501); its choose
+		// button opens the choose panel, whose first channel tab lists the music list's songs. OK with no song chosen
+		// is refused; a song's download button fetches it (its tag goes), the song chosen and OK show the cost box,
+		// whose OK queues it (CS_ADD_GROUND_MUSIC, for no one else): the queue shows the player's song behind Mika's.
 		[Fact]
-		public void Plaza_Jukebox_AddASong()
+		public void Plaza_Jukebox_ChooseDownloadAndAddASong()
 		{
 			GroundRoom room = InPlaza();
-			Assert.Equal(new long[] { 501 }, QueuedSongs(room));
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
+			Assert.True(FrameLoop.Run(() => screen.IsCreate(), 5f));
+			Session.Press(Session.Find(screen, "Main/SongBtn").gameObject);
+			Assert.Equal(new List<string> { "Mika" }, Songs(screen, "Player/Name"));
+			Session.Press(Session.Find(screen, "Main/SongList/ChooseBtn").gameObject);
+			Assert.False(Session.Find(screen, "Main/SongList").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/ChooseSong").gameObject.activeSelf);
+			List<Transform> choices = null;
+			Assert.True(FrameLoop.Run(() => (choices = Session.Shown(screen, "Main/ChooseSong/Panel/Grid")).Count == 2, 5f));
+			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, choices.ConvertAll(song => song.Find("Name").GetComponent<UILabel>().text).OrderBy(name => name).ToList());
 
-			room.Send_CSAddGroundMusic(1, 10001);
+			int added = Session.ServerLogCount("recv CS_ADD_GROUND_MUSIC");
+			Session.Press(Session.Find(screen, "Main/ChooseSong/OKBtn").gameObject);
+			Assert.Equal("Choose a song first.", OpenBox("Main/TxtMode").transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.Equal(added, Session.ServerLogCount("recv CS_ADD_GROUND_MUSIC"));
 
-			Assert.True(Session.ServerLogged("recv CS_ADD_GROUND_MUSIC { 1:1 2:10001 }"));
+			Transform choice = choices.Find(song => song.Find("Name").GetComponent<UILabel>().text == "Stand-in Song");
+			Session.Press(choice.Find("DownloadBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(1) && !choice.Find("DownloadBtn/Tag").gameObject.activeSelf, 10f));
+			Session.Press(choice.gameObject);
+			Session.Press(Session.Find(screen, "Main/ChooseSong/OKBtn").gameObject);
+			GameObject box = OpenBox("Main/MoneyMode");
+			Assert.Equal("Play Stand-in Song in the plaza?", box.transform.Find("Main/MoneyMode/Label").GetComponent<UILabel>().text);
+			Assert.Equal("30", box.transform.Find("Main/MoneyMode/Count").GetComponent<UILabel>().text);
+			Session.Click(box.transform.Find("Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_ADD_GROUND_MUSIC { 1:1 2:0 }"));
 			Assert.True(FrameLoop.Run(() => QueuedSongs(room).Length == 2, 5f));
-			Assert.Equal(new long[] { 501, 502 }, QueuedSongs(room));
 			Assert.True(Session.TipShown("Your song joins the queue."));
+			Session.Press(Session.Find(screen, "Main/ChooseSong/SongListBtn").gameObject);
+			Assert.Equal(new List<string> { "Mika", "Dancer" }, Songs(screen, "Player/Name"));
+		}
+
+		// The message box once it shows the group (its text or its money mode).
+		static GameObject OpenBox(string group)
+		{
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+				&& box.GetUIObject().transform.Find(group).gameObject.activeSelf, 10f));
+			return box.GetUIObject();
 		}
 
 		// Jobs 82 and 83 from the plaza screen's own buttons, in a plaza of four (room 12: the player, Nora, Kai, whom
@@ -252,7 +311,7 @@ namespace Game.Tests
 		[Fact]
 		public void Plaza_PlayerList_ActionAndTopASong()
 		{
-			GroundRoom room = InPlaza(12);
+			GroundRoom room = InPlaza("Lake Terrace");
 			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
 			Assert.True(FrameLoop.Run(() => screen.IsCreate() && room.GetRoomPlayerInfo(20004) != null
 				&& room.GetRoomPlayerInfo(20004).GetPlayerStatus() == GroundPlayerStatus.HotSpring, 5f));
@@ -319,7 +378,7 @@ namespace Game.Tests
 		[Fact]
 		public void Plaza_TreasureBoxes_RefreshOpenAndVanish()
 		{
-			GroundRoom room = InPlaza(9);
+			GroundRoom room = InPlaza("Star Garden");
 			IDictionary chests = (IDictionary)typeof(GroundRoom).GetField("m_dictChest", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
 			FieldInfo opened = typeof(GroundRoomChest).GetField("m_bOpened", BindingFlags.NonPublic | BindingFlags.Instance);
 
@@ -334,7 +393,7 @@ namespace Game.Tests
 		[Fact]
 		public void Plaza_RideTogether_AcceptAndGetOff()
 		{
-			GroundRoom room = InPlaza(10);
+			GroundRoom room = InPlaza("Rose Court");
 			GUIMessageBox box = null;
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
 
@@ -358,7 +417,7 @@ namespace Game.Tests
 		[Fact]
 		public void Plaza_FingerGuess_AnswerChooseAndWin()
 		{
-			GroundRoom room = InPlaza(11);
+			GroundRoom room = InPlaza("Maple Yard");
 			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
 			GUIMessageBox box = null;
 			// The plaza screen stands (its events registered) before the player answers.
