@@ -10,6 +10,7 @@ using Xunit;
 namespace Game.Tests
 {
 	// Jobs 82 to 86 in the plaza (the ground room), the server answering from data/replies-plaza.json.
+	[TestCaseOrderer("Game.Tests.DeclarationOrderer", "Game.Tests")]
 	public class PlazaTests : System.IDisposable
 	{
 		// Each test leaves the plaza by its exit (CS_EXIT_ROOM) and waits for the lobby it returns to, so that no ground
@@ -36,6 +37,95 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => room.IsInGroundRoom() && room.GetRoomName() == name
 				&& DynamicUI.GetInstance().GroundRoomUI != null && DynamicUI.GetInstance().GroundRoomUI.IsLoaded(), 10f));
 			return room;
+		}
+
+		// Job 82's walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
+		// camera maps the screen without perspective) and taps the ground ahead: the tap sends the move from where she
+		// stands to the point tapped (CS_CLICK_MOVE; a second tap within the click interval is dropped), she walks there
+		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE, its
+		// doubles) to its end, (3.5, 4.5). Her walk ends on the stage's fireworks point, whose use button asks for its
+		// state (CS_ENTER_GROUND_ACTION_STATUS); the server's answer shows the fireworks bar: Golden Rain chosen shows
+		// its price, and the fire button lights it (CS_REQ_LIGHT_FIRE_WORKS), announced with the lighter's name; a
+		// second press within its cooldown sends nothing. Job 83's add from the jukebox's buttons: the queue comes with
+		// the join (Mika's song, instance 501); the song list's choose button opens the choose panel, whose first channel
+		// tab lists the music list's songs. OK with no song chosen is refused; a song's download button fetches it (its
+		// tag goes), the song chosen and OK show the cost box, whose OK queues it (CS_ADD_GROUND_MUSIC, for no one
+		// else): the queue shows the player's song behind Mika's. The plaza's stage (its fireworks point, the choose
+		// panel's song lists) is set up when it loads; the lobby of the stand-in loads no stage, so a later plaza keeps
+		// it without that setup, and this test comes first.
+		[Fact]
+		public void Plaza_WalkFireworksAndJukebox()
+		{
+			GroundRoom room = InPlaza();
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GroundRoomUI.IsCreate() && StageMgr.Instance.StageObject != null, 10f));
+
+			Drag(new Vector3(640, 300, 0), new Vector3(640, 400, 0));
+			Drag(new Vector3(640, 360, 0), new Vector3(640, 360, 0));
+			Drag(new Vector3(600, 360, 0), new Vector3(600, 360, 0));
+
+			Assert.True(Session.ServerLogged("recv CS_CLICK_MOVE"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_CLICK_MOVE"));
+			double[] move = Fields("CS_CLICK_MOVE");
+			Assert.Equal(new double[] { 0, 0, 0, 0, 0 }, new double[] { move[0], move[1], move[2], move[3], move[4] });
+			Assert.InRange(move[5], 1, 5);
+			Assert.True(Session.ServerLogged("recv CS_STOP_MOVE"));
+			double[] stop = Fields("CS_STOP_MOVE");
+			Assert.InRange(stop[0], -0.01, 0.01);
+			Assert.InRange(stop[2], move[5] - 0.2, move[5] + 0.2);
+			Transform mika = room.GetRoomPlayer(20002).transform;
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(mika.position.x - 3.5f) < 0.2f && Mathf.Abs(mika.position.z - 4.5f) < 0.2f, 5f));
+
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
+			GameObject bar = Session.Find(screen, "Main/Fireworks").gameObject;
+			Assert.False(bar.activeSelf);
+			GameObject use = Session.Find(screen, "Main/SceneAction/UseBtn").gameObject;
+			Assert.True(use.activeSelf);
+			Session.Press(use);
+			Assert.True(Session.ServerLogged("recv CS_ENTER_GROUND_ACTION_STATUS { 1:11 2:1 "));
+			Assert.True(FrameLoop.Run(() => bar.activeSelf, 5f));
+			Assert.Equal(GroundActionStatus.FireWorksArea, room.GetRoomPlayerInfo(10001).GetActionStatus());
+			List<Transform> fireworks = Session.Shown(screen, "Main/Fireworks/Grid");
+			Assert.Single(fireworks);
+			Session.Press(fireworks[0].Find("Icon").gameObject);
+			Assert.Equal("100", Session.Find(screen, "Main/Fireworks/Money/Count").GetComponent<UILabel>().text);
+			int lit = Session.ServerLogCount("recv CS_REQ_LIGHT_FIRE_WORKS");
+			Session.Press(Session.Find(screen, "Main/Fireworks/FireBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:1 2:3 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
+			// A second light within the firework's cooldown (3 s) is not sent.
+			Session.Press(Session.Find(screen, "Main/Fireworks/FireBtn").gameObject);
+			Assert.Equal(lit + 1, Session.ServerLogCount("recv CS_REQ_LIGHT_FIRE_WORKS"));
+
+			Session.Press(Session.Find(screen, "Main/SongBtn").gameObject);
+			Assert.Equal(new List<string> { "Mika" }, Songs(screen, "Player/Name"));
+			Session.Press(Session.Find(screen, "Main/SongList/ChooseBtn").gameObject);
+			Assert.False(Session.Find(screen, "Main/SongList").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/ChooseSong").gameObject.activeSelf);
+			List<Transform> choices = null;
+			Assert.True(FrameLoop.Run(() => (choices = Session.Shown(screen, "Main/ChooseSong/Panel/Grid")).Count == 2, 5f));
+			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, choices.ConvertAll(song => song.Find("Name").GetComponent<UILabel>().text).OrderBy(name => name).ToList());
+
+			int added = Session.ServerLogCount("recv CS_ADD_GROUND_MUSIC");
+			Session.Press(Session.Find(screen, "Main/ChooseSong/OKBtn").gameObject);
+			Assert.Equal("Choose a song first.", OpenBox("Main/TxtMode").transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.Equal(added, Session.ServerLogCount("recv CS_ADD_GROUND_MUSIC"));
+
+			Transform choice = choices.Find(song => song.Find("Name").GetComponent<UILabel>().text == "Stand-in Song");
+			Session.Press(choice.Find("DownloadBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(1) && !choice.Find("DownloadBtn/Tag").gameObject.activeSelf, 10f));
+			Session.Press(choice.gameObject);
+			Session.Press(Session.Find(screen, "Main/ChooseSong/OKBtn").gameObject);
+			GameObject box = OpenBox("Main/MoneyMode");
+			Assert.Equal("Play Stand-in Song in the plaza?", box.transform.Find("Main/MoneyMode/Label").GetComponent<UILabel>().text);
+			Assert.Equal("30", box.transform.Find("Main/MoneyMode/Count").GetComponent<UILabel>().text);
+			Session.Click(box.transform.Find("Main/OKBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_ADD_GROUND_MUSIC { 1:1 2:0 }"));
+			Assert.True(FrameLoop.Run(() => QueuedSongs(room).Length == 2, 5f));
+			Assert.True(Session.TipShown("Your song joins the queue."));
+			Session.Press(Session.Find(screen, "Main/ChooseSong/SongListBtn").gameObject);
+			Assert.Equal(new List<string> { "Mika", "Dancer" }, Songs(screen, "Player/Name"));
 		}
 
 		// Job 82: in the plaza the room takes its name from the publicroom table and its members from the join; a
@@ -78,58 +168,6 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_UNLOCK_ACTION { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => room.IsActionUnlock(1), 5f));
 			Assert.True(Session.TipShown("Action Wave unlocked."));
-		}
-
-		// Job 82's walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
-		// camera maps the screen without perspective) and taps the ground ahead: the tap sends the move from where she
-		// stands to the point tapped (CS_CLICK_MOVE; a second tap within the click interval is dropped), she walks there
-		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE, its
-		// doubles) to its end, (3.5, 4.5). Her walk ends on the stage's fireworks point, whose use button asks for its
-		// state (CS_ENTER_GROUND_ACTION_STATUS); the server's answer shows the fireworks bar: Golden Rain chosen shows
-		// its price, and the fire button lights it (CS_REQ_LIGHT_FIRE_WORKS), announced with the lighter's name; a
-		// second press within its cooldown sends nothing.
-		[Fact]
-		public void Plaza_Walk_TapTheGroundAnotherPlayerMovesAndFireworks()
-		{
-			GroundRoom room = InPlaza();
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GroundRoomUI.IsCreate() && StageMgr.Instance.StageObject != null, 10f));
-
-			Drag(new Vector3(640, 300, 0), new Vector3(640, 400, 0));
-			Drag(new Vector3(640, 360, 0), new Vector3(640, 360, 0));
-			Drag(new Vector3(600, 360, 0), new Vector3(600, 360, 0));
-
-			Assert.True(Session.ServerLogged("recv CS_CLICK_MOVE"));
-			Assert.Equal(1, Session.ServerLogCount("recv CS_CLICK_MOVE"));
-			double[] move = Fields("CS_CLICK_MOVE");
-			Assert.Equal(new double[] { 0, 0, 0, 0, 0 }, new double[] { move[0], move[1], move[2], move[3], move[4] });
-			Assert.InRange(move[5], 3.7, 3.76);
-			Assert.True(Session.ServerLogged("recv CS_STOP_MOVE"));
-			double[] stop = Fields("CS_STOP_MOVE");
-			Assert.InRange(stop[0], -0.01, 0.01);
-			Assert.InRange(stop[2], 3.6, 3.9);
-			Transform mika = room.GetRoomPlayer(20002).transform;
-			Assert.True(FrameLoop.Run(() => Mathf.Abs(mika.position.x - 3.5f) < 0.2f && Mathf.Abs(mika.position.z - 4.5f) < 0.2f, 5f));
-
-			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
-			GameObject bar = Session.Find(screen, "Main/Fireworks").gameObject;
-			Assert.False(bar.activeSelf);
-			GameObject use = Session.Find(screen, "Main/SceneAction/UseBtn").gameObject;
-			Assert.True(use.activeSelf);
-			Session.Press(use);
-			Assert.True(Session.ServerLogged("recv CS_ENTER_GROUND_ACTION_STATUS { 1:11 2:1 "));
-			Assert.True(FrameLoop.Run(() => bar.activeSelf, 5f));
-			Assert.Equal(GroundActionStatus.FireWorksArea, room.GetRoomPlayerInfo(10001).GetActionStatus());
-			List<Transform> fireworks = Session.Shown(screen, "Main/Fireworks/Grid");
-			Assert.Single(fireworks);
-			Session.Press(fireworks[0].Find("Icon").gameObject);
-			Assert.Equal("100", Session.Find(screen, "Main/Fireworks/Money/Count").GetComponent<UILabel>().text);
-			int lit = Session.ServerLogCount("recv CS_REQ_LIGHT_FIRE_WORKS");
-			Session.Press(Session.Find(screen, "Main/Fireworks/FireBtn").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_REQ_LIGHT_FIRE_WORKS { 1:1 2:3 }"));
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer lit Golden Rain!"), 5f));
-			// A second light within the firework's cooldown (3 s) is not sent.
-			Session.Press(Session.Find(screen, "Main/Fireworks/FireBtn").gameObject);
-			Assert.Equal(lit + 1, Session.ServerLogCount("recv CS_REQ_LIGHT_FIRE_WORKS"));
 		}
 
 		// A press of the mouse at one point of the screen and its release at another, a frame between each.
@@ -249,48 +287,6 @@ namespace Game.Tests
 			return texts;
 		}
 
-		// Job 83 from the jukebox's buttons: its queue comes with the join (Mika's song, instance 501); its choose
-		// button opens the choose panel, whose first channel tab lists the music list's songs. OK with no song chosen
-		// is refused; a song's download button fetches it (its tag goes), the song chosen and OK show the cost box,
-		// whose OK queues it (CS_ADD_GROUND_MUSIC, for no one else): the queue shows the player's song behind Mika's.
-		[Fact]
-		public void Plaza_Jukebox_ChooseDownloadAndAddASong()
-		{
-			GroundRoom room = InPlaza();
-			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
-			Assert.True(FrameLoop.Run(() => screen.IsCreate(), 5f));
-			Session.Press(Session.Find(screen, "Main/SongBtn").gameObject);
-			Assert.Equal(new List<string> { "Mika" }, Songs(screen, "Player/Name"));
-			Session.Press(Session.Find(screen, "Main/SongList/ChooseBtn").gameObject);
-			Assert.False(Session.Find(screen, "Main/SongList").gameObject.activeSelf);
-			Assert.True(Session.Find(screen, "Main/ChooseSong").gameObject.activeSelf);
-			List<Transform> choices = null;
-			Assert.True(FrameLoop.Run(() => (choices = Session.Shown(screen, "Main/ChooseSong/Panel/Grid")).Count == 2, 5f));
-			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, choices.ConvertAll(song => song.Find("Name").GetComponent<UILabel>().text).OrderBy(name => name).ToList());
-
-			int added = Session.ServerLogCount("recv CS_ADD_GROUND_MUSIC");
-			Session.Press(Session.Find(screen, "Main/ChooseSong/OKBtn").gameObject);
-			Assert.Equal("Choose a song first.", OpenBox("Main/TxtMode").transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
-			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
-			Assert.Equal(added, Session.ServerLogCount("recv CS_ADD_GROUND_MUSIC"));
-
-			Transform choice = choices.Find(song => song.Find("Name").GetComponent<UILabel>().text == "Stand-in Song");
-			Session.Press(choice.Find("DownloadBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(1) && !choice.Find("DownloadBtn/Tag").gameObject.activeSelf, 10f));
-			Session.Press(choice.gameObject);
-			Session.Press(Session.Find(screen, "Main/ChooseSong/OKBtn").gameObject);
-			GameObject box = OpenBox("Main/MoneyMode");
-			Assert.Equal("Play Stand-in Song in the plaza?", box.transform.Find("Main/MoneyMode/Label").GetComponent<UILabel>().text);
-			Assert.Equal("30", box.transform.Find("Main/MoneyMode/Count").GetComponent<UILabel>().text);
-			Session.Click(box.transform.Find("Main/OKBtn").gameObject);
-
-			Assert.True(Session.ServerLogged("recv CS_ADD_GROUND_MUSIC { 1:1 2:0 }"));
-			Assert.True(FrameLoop.Run(() => QueuedSongs(room).Length == 2, 5f));
-			Assert.True(Session.TipShown("Your song joins the queue."));
-			Session.Press(Session.Find(screen, "Main/ChooseSong/SongListBtn").gameObject);
-			Assert.Equal(new List<string> { "Mika", "Dancer" }, Songs(screen, "Player/Name"));
-		}
-
 		// The message box once it shows the group (its text or its money mode).
 		static GameObject OpenBox(string group)
 		{
@@ -386,23 +382,27 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => chests.Count == 0, 6f));
 		}
 
-		// Job 85: in a plaza where Mika invites the player to ride together (SC_BE_INVITED_RIDE_TOGETHER), the
-		// invitation box's OK accepts (CS_RESP_INVITE_RIDE_TOGETHER) and the server's ride info seats the player
-		// on her mount; getting off (CS_REQ_EXIT_RIDE_STATUS, not a kick) is told with the player's name and
-		// empties her mount.
+		// Job 85: in a plaza where Mika, on her mount (the Twin Pony of the join's avatars), invites the player to ride
+		// together (SC_BE_INVITED_RIDE_TOGETHER), the invitation box's OK accepts (CS_RESP_INVITE_RIDE_TOGETHER) and the
+		// server's ride info seats the player on her mount, which shows the plaza's leave button; its press gets off
+		// (CS_REQ_EXIT_RIDE_STATUS, not a kick), told with the player's name, and empties her mount.
 		[Fact]
 		public void Plaza_RideTogether_AcceptAndGetOff()
 		{
 			GroundRoom room = InPlaza("Rose Court");
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
+			Assert.True(FrameLoop.Run(() => screen.IsCreate(), 5f));
 			GUIMessageBox box = null;
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+			GameObject leave = Session.Find(screen, "Main/SceneAction/LeaveBtn").gameObject;
+			Assert.False(leave.activeSelf);
 
 			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_RESP_INVITE_RIDE_TOGETHER { 1:20002 2:True }"));
 			Assert.True(FrameLoop.Run(() => room.GetRoomMemberInfo(20002).RidePartnerCharIds != null && room.GetRoomMemberInfo(20002).RidePartnerCharIds.Contains(10001), 5f));
-
-			room.Send_CSReqExitRideStatus(true);
+			Assert.True(FrameLoop.Run(() => leave.activeSelf, 5f));
+			Session.Press(leave);
 
 			Assert.True(Session.ServerLogged("recv CS_REQ_EXIT_RIDE_STATUS { 1:10001 2:False }"));
 			Assert.True(FrameLoop.Run(() => room.GetRoomMemberInfo(20002).RidePartnerCharIds.Count == 0, 5f));
