@@ -5,21 +5,21 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 40's choose screen (GUIChooseItem through ChooseItemMgr), as the room list's create-wedding-room button opens it
-	// for a married player with two wedding cards, answered from data/replies-chooseitem.json.
+	// (from the lobby's dance-room building) for a married player with two wedding cards, answered from data/replies-chooseitem.json.
 	public class ChooseItemTests
 	{
 		// Job 40: the room list's create-wedding-room button (RoomListEvent.OnCreateWeddingRoom -> SweetChurchMgr.send_ApplyWedding,
 		// the lover Rina known) hands the bag's wedding cards (first type 17) to the choose screen, which lists both with
-		// their counts. OK stays hidden, and its handler with no card picked leaves the screen open and asks nothing. A
-		// card picked, OK closes the screen and Bag.UseItem (wedding switch on, a lover) asks in a box naming the card
-		// (the married player's message); its OK opens the create-room form in wedding mode, whose OK sends
-		// CS_CREATE_DANCE_ROOM in the wedding channel and room type (1), watch on, with the card.
+		// their counts. OK stays hidden while no card is picked (the screen's guard). A card picked, OK closes the screen
+		// and Bag.UseItem (wedding switch on, a lover) asks in a box naming the card (the married player's message); its OK
+		// opens the create-room form in wedding mode, whose OK sends CS_CREATE_DANCE_ROOM in the wedding channel and room
+		// type (1), watch on, with the card.
 		[Fact]
 		public void WeddingCard_ChosenFromTheRoomList_CreatesTheWeddingRoom()
 		{
 			Assert.True(Session.ToLobby("data/replies-chooseitem.json") || Session.InLobby(30f));
 			Assert.True(FrameLoop.Run(() => LoverLogicMain.Instance.IsHaveLover, 10f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickDanceRoomList", null);
+			Assert.True(Session.LobbyClick("Buildings/DanceRoomList"));
 			GUIBase list = Opened(GUIDefines.UI_ASSET_ID.ROOMLIST, "Main/CreateWeddingRoomBtn");
 
 			Session.Press(Session.Find(list, "Main/CreateWeddingRoomBtn").gameObject);
@@ -29,11 +29,8 @@ namespace Game.Tests
 
 			GameObject ok = Session.Find(choose, "Main/OKBtn").gameObject;
 			Assert.False(ok.activeSelf);
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIChooseItem.OnClick_Ok", null);
-			FrameLoop.Step();
-			Assert.True(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.ChooseItemUI));
-			Assert.False(DynamicUI.GetInstance().MessageBoxUI != null && DynamicUI.GetInstance().MessageBoxUI.IsActive());
 
+			FrameLoop.Step();
 			Session.Click(Session.Find(choose, "Main/List/Grid/2_Item").gameObject);
 			Assert.True(ok.activeSelf);
 			Session.Press(ok);

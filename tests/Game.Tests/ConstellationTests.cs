@@ -8,12 +8,12 @@ namespace Game.Tests
 	// The task screen's constellation lottery and star swap (job 48), answered from data/replies-constellation.json.
 	public class ConstellationTests
 	{
-		// The task screen as the lobby's task button opens it (GUIGameMain.OnClickTask), and the click on one of its
+		// The task screen as the lobby's task button opens it (its click sent to GUIGameMain.OnClickTask), and the click on one of its
 		// constellation buttons.
 		static void FromTaskScreen(string button)
 		{
 			Assert.True(Session.ToLobby("data/replies-constellation.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTask", null);
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/TaskBtn"));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().TaskUI, button) != null, 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().TaskUI, button).gameObject);
 		}

@@ -5,9 +5,10 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 16 from the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
-	// and Mika) is created through RoomListMgrNew and started with the room screen's start button, as in DanceTests; the server
-	// starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4, chart
-	// TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then a game section).
+	// and Mika) is created from the create form of the room list that the lobby's dance-room building opens, and started
+	// with the room screen's start button, as in DanceTests; the server starts the lovers rhythm mode
+	// (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4, chart TxtData/dynlvsdata_1_txtpkg.bytes:
+	// an input section, then a game section).
 	public class CoupleTests
 	{
 		static LoverMode.LoverModeAthleticsState State
@@ -15,14 +16,15 @@ namespace Game.Tests
 			get { return LoverMode.GetInstance().GetLoverAthleticState(); }
 		}
 
-		// A name-board button of the lovers mode. PlayerOverHeadBar.ResetLoverChooseBtn gives its event the player's
-		// id, and the event calls the LoverMode handler it names; the stand-in player model has no name-height bone,
-		// so the 3D board with these buttons is not shown, and the click goes to the handler with what the button holds.
-		static void ClickLoverButton(string handler, long charId)
+		// A lovers' choose button (SelectBtn, AgreeBtn, DisagreeBtn) of a room player's 3D name board: the name board
+		// prefab's LoverChoose group, which DancePlayer.EnableNameBoard puts on the model's name-height bone, each button
+		// given that player's id (PlayerOverHeadBar.ResetLoverChooseBtn); null while it is not shown.
+		static GameObject LoverButton(long charId, string button)
 		{
-			MonoToScriptNoParamEvent evt = new GameObject("LoverBtn").AddComponent<MonoToScriptNoParamEvent>();
-			evt.SetProgramParam1(charId);
-			MonoToScript.GetInstance().CallFunctionNoParam(handler, evt);
+			DancePlayer player = MatchRoom.Instance.GetRoomPlayerFromId(charId);
+			Transform bone = player == null ? null : System.Array.Find(player.GetComponentsInChildren<Transform>(true), t => t.name == "PlayerNameHeight");
+			Transform found = bone == null ? null : bone.Find("LoverChoose/Grid/" + button);
+			return found != null && found.gameObject.activeInHierarchy ? found.gameObject : null;
 		}
 
 		static string Text(GameObject root, string path)
@@ -31,8 +33,9 @@ namespace Game.Tests
 		}
 
 		// Job 16: the round's show ends in CS_LOVERS_SHOW_FINISH, whose SC_LOVERS_PAIR_STEP_BEGIN starts the choose.
-		// A button naming no room player sends nothing; the partner's sends CS_DANCE_LOVER_CHOOSE (by hand, type 0).
-		// The server's round 1 puts Mika kneeling before the player, whose agree sends CS_DANCE_LOVER_AGREE_CHOOSE;
+		// The partner's name board shows the choose button, the player's own none (no one chooses oneself); its click
+		// sends CS_DANCE_LOVER_CHOOSE (by hand, type 0). The server's round 1 puts Mika kneeling before the player, and
+		// Mika's board then shows the agree button: its click sends CS_DANCE_LOVER_AGREE_CHOOSE;
 		// round 4 (the pair matched, team 1) leads to the dance (CS_SHOW_FINISH). The server's heart burst for team 1
 		// (SC_LOVERS_DANCE_BURST, 3 s) sets the player's burst (new notes are heart notes) until its countdown ends. The
 		// game section opens the privity screen: the player's question (AqIndexMap 0: the first), the three answers, and
@@ -42,21 +45,26 @@ namespace Game.Tests
 		public void Couple_ChooseAgreeAndPrivityGame()
 		{
 			Assert.True(Session.ToLobby("data/replies-couple.json") || Session.InLobby(30f));
-			RoomListMgrNew.Instance.InitCreateRoom();
-			RoomListMgrNew.Instance.SureCreateRoom();
+			Assert.True(Session.LobbyClick("Buildings/DanceRoomList"));
+			Transform button = null;
+			Assert.True(FrameLoop.Run(() => (button = Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ROOMLIST), "Main/CreateRoomBtn")) != null, 10f));
+			Session.Press(button.gameObject);
+			Assert.True(FrameLoop.Run(() => (button = Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CreateRoomUI), "Main/OK")) != null, 10f));
+			FrameLoop.Step();
+			Session.Press(button.gameObject);
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 201, 10f));
 			Assert.True(Session.ClickRoomStart());
 			Assert.True(Session.ServerLogged("recv CS_LOVERS_SHOW_FINISH", 30f));
 			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_SELECT_LOVER, 20f));
 
-			int chooses = Session.ServerLogCount("recv CS_DANCE_LOVER_CHOOSE");
-			ClickLoverButton("LoverMode.ClickBtnLoverSelect", 30003);
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(chooses, Session.ServerLogCount("recv CS_DANCE_LOVER_CHOOSE"));
-			ClickLoverButton("LoverMode.ClickBtnLoverSelect", 20002);
+			GameObject choose = null;
+			Assert.True(FrameLoop.Run(() => (choose = LoverButton(20002, "SelectBtn")) != null, 10f));
+			Assert.Null(LoverButton(PlayerControl.GetInstance().ControlPlayer.CharId, "SelectBtn"));
+			Session.Click(choose);
 			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_CHOOSE { 1:20002 2:0 }", 5f));
 			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_AGREE_LOVER_GROUND_1_COUNTDOWN, 20f));
-			ClickLoverButton("LoverMode.ClickBtnLoverAgree", 20002);
+			Assert.True(FrameLoop.Run(() => (choose = LoverButton(20002, "AgreeBtn")) != null, 10f));
+			Session.Click(choose);
 			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_AGREE_CHOOSE { 1:20002 2:True }", 5f));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_FINISH", 20f));
 			Assert.Equal(1, LoverMode.GetInstance().GetLoverModeMyTeamID());

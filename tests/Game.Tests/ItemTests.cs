@@ -21,7 +21,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
-			LobbyButton("GUIGameMain.OnShop");
+			Assert.True(Session.LobbyClick("Buildings/Shop"));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION { 1:False }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
 			GUIShopMain shop = null;
@@ -104,7 +104,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
-			LobbyButton("GUIGameMain.OnClickLimitBuyMall");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/LimitBuyBtn"));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_VERSION { 1:True }"));
 			GUIBase sale = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(sale = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitBuyUI), "Main/ItemSlot") != null, 10f));
@@ -142,7 +142,8 @@ namespace Game.Tests
 			// The lobby asks for the list itself once it is set up (and its buttons registered).
 			Assert.True(FrameLoop.Run(() => exchange.ChangeItemList.Count == 2, 10f));
 			int asked = Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST");
-			LobbyButton("GUIGameMain.OnClickAwardExchange");
+			// The level table opens the button from level 3, the login's level.
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/AwardExchangeBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST") > asked, 10f));
 			GUIBase screen = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().AwardExchangeUI, "Main/Pages/Grid") != null
@@ -282,16 +283,6 @@ namespace Game.Tests
 			synth.OnSystemKeyReturn();
 			synth.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
-		}
-
-		// Waits for the lobby's set-up to register its button's handler (a lobby shown again after another main screen
-		// registers them a frame or more after it shows).
-		static void LobbyButton(string handler)
-		{
-			System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(MonoToScript)
-				.GetField("m_dicFunctions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(MonoToScript.GetInstance());
-			Assert.True(FrameLoop.Run(() => handlers.Contains(handler), 10f));
-			MonoToScript.GetInstance().CallFunctionNoParam(handler, null);
 		}
 
 		static string Label(Transform row, string path)

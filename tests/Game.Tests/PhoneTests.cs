@@ -11,13 +11,18 @@ namespace Game.Tests
 	{
 		const string Number = "13800138000";
 
-		// The lobby's bind-phone entry (GUIGameMain.BindphoneEntry) opens the screen.
+		// The lobby's bind-phone button, which the server's bind notice at login shows (a binding hides it: then a new
+		// login), sends its click to GUIGameMain.BindphoneEntry, which opens the screen.
 		static GUIBindPhone OpenScreen()
 		{
 			// After a change of server the game's own login from the login screen may still be on its way when
 			// Session's login gives up; it reaches the lobby.
 			Assert.True(Session.ToLobby("data/replies-phone.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("BindphoneEntry", null);
+			if (!Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/TopButtonGroup/BindPhoneButton").gameObject.activeInHierarchy)
+			{
+				Assert.True(Session.ToLoginScreen() && Session.LogIn());
+			}
+			Assert.True(Session.LobbyClick("TopButtonGroup/BindPhoneButton"));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().BindPhoneUI != null && DynamicUI.GetInstance().BindPhoneUI.IsActive(), 10f));
 			FrameLoop.Step();
 			return DynamicUI.GetInstance().BindPhoneUI;

@@ -21,7 +21,7 @@ namespace Game.Tests
 		public void Presents_RankedPlayersButton_OpensTheSendScreenAndSends()
 		{
 			Assert.True(Session.ToLobby("data/replies-present.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickRanking", null);
+			Assert.True(Session.LobbyClick("Buildings/Ranking"));
 			GUIRankingMain main = null;
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
 			Session.Click(Session.Find(main, "Main/RankingMainPanel/LoopPanel/PopularityWeek").gameObject);

@@ -238,5 +238,22 @@ namespace Game.Tests
 			}
 			return items.Exists(item => item != null && (string)item.GetType().GetField("szInfo").GetValue(item) == text);
 		}
+
+		// A user's click on a lobby button, at its path under the lobby prefab's GameMainUI, once it shows and the lobby's
+		// set-up has registered the handler it sends its click to (a lobby shown again after another main screen registers
+		// them a frame or more after it shows). False when the button stays hidden or its handler unregistered.
+		public static bool LobbyClick(string path)
+		{
+			Transform button = null;
+			System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(MonoToScript)
+				.GetField("m_dicFunctions", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MonoToScript.GetInstance());
+			if (!FrameLoop.Run(() => (button = Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/" + path)) != null && button.gameObject.activeInHierarchy
+				&& handlers.Contains(button.GetComponent<MonoToScriptBase>().ScriptFunctionName), 10f))
+			{
+				return false;
+			}
+			Press(button.gameObject);
+			return true;
+		}
 	}
 }
