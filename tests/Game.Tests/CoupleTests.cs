@@ -5,10 +5,9 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 16 from the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
-	// and Mika) is created from the create form of the room list that the lobby's dance-room building opens, and started
-	// with the room screen's start button, as in DanceTests; the server starts the lovers rhythm mode
-	// (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4, chart TxtData/dynlvsdata_1_txtpkg.bytes:
-	// an input section, then a game section).
+	// and Mika) is created and started as in DanceTests (the room list's create form, the room screen's start button);
+	// the server starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4,
+	// chart TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then a game section).
 	public class CoupleTests
 	{
 		static LoverMode.LoverModeAthleticsState State
@@ -45,15 +44,7 @@ namespace Game.Tests
 		public void Couple_ChooseAgreeAndPrivityGame()
 		{
 			Assert.True(Session.ToLobby("data/replies-couple.json") || Session.InLobby(30f));
-			Assert.True(Session.LobbyClick("Buildings/DanceRoomList"));
-			Transform button = null;
-			Assert.True(FrameLoop.Run(() => (button = Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ROOMLIST), "Main/CreateRoomBtn")) != null, 10f));
-			Session.Press(button.gameObject);
-			Assert.True(FrameLoop.Run(() => (button = Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CreateRoomUI), "Main/OK")) != null, 10f));
-			FrameLoop.Step();
-			Session.Press(button.gameObject);
-			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 201, 10f));
-			Assert.True(Session.ClickRoomStart());
+			DanceTests.StartRound();
 			Assert.True(Session.ServerLogged("recv CS_LOVERS_SHOW_FINISH", 30f));
 			Assert.True(FrameLoop.Run(() => State == LoverMode.LoverModeAthleticsState.STATE_SELECT_LOVER, 20f));
 

@@ -7,30 +7,48 @@ using Xunit;
 namespace Game.Tests
 {
 	// Jobs 13, 14 and 17 from the lobby: the dance round from the room's start to its result, answered from
-	// data/replies-dance.json. A round starts from the room screen's start button: the room created through
-	// RoomListMgrNew (the room list's create), then the leader's click on its start button (GUIMatchRoom.OnClickStart:
-	// MatchRoom.Start, CS_REQ_START_ROOM_DANCE), answered with SC_BEGIN_LOAD_MUSIC and SC_START_PREPARE_DANCE; the
-	// loaded song and chart open the mode's screen, whose CS_PREPARE_DANCE_FINISH the server answers with SC_START_DANCE.
+	// data/replies-dance.json. A round starts from the room screen's start button: the room created from the create
+	// form of the room list that the lobby's dance-room building opens, then the leader's click on its start button
+	// (GUIMatchRoom.OnClickStart: MatchRoom.Start, CS_REQ_START_ROOM_DANCE), answered with SC_BEGIN_LOAD_MUSIC and
+	// SC_START_PREPARE_DANCE; the loaded song and chart open the mode's screen, whose CS_PREPARE_DANCE_FINISH the server
+	// answers with SC_START_DANCE.
 	public class DanceTests
 	{
 		const string PlayRoot = "/UI Root (2D)/UICamera/Anchor/UIRootPanel/MusicPlayUIRoot";
 
-		static void StartRound(int roomId = 201)
+		// The room list as the lobby's dance-room building opens it.
+		static GUIBase RoomList()
 		{
-			RoomListMgrNew.Instance.InitCreateRoom();
-			RoomListMgrNew.Instance.SureCreateRoom();
+			Assert.True(Session.LobbyClick("Buildings/DanceRoomList"));
+			GUIBase list = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(list = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ROOMLIST), "Main/CreateRoomBtn") != null, 10f));
+			return list;
+		}
+
+		// The room made from the room list's create form (its create button, then the form's OK), and the leader's start.
+		internal static void StartRound(int roomId = 201)
+		{
+			Session.Press(Session.Find(RoomList(), "Main/CreateRoomBtn").gameObject);
+			Transform ok = null;
+			Assert.True(FrameLoop.Run(() => (ok = Session.Find(DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CreateRoomUI), "Main/OK")) != null, 10f));
+			FrameLoop.Step();
+			Session.Press(ok.gameObject);
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == roomId, 10f));
 			Assert.True(Session.ClickRoomStart());
 		}
 
-		// Job 11's start, by a member: in Mika's room (joined, CS_JOIN_DANCE_ROOM) the player is no leader, so the room
-		// screen shows the ready button and hides the start button; its handler (GUIMatchRoom.OnClickStart, as the
-		// button sends it) checks the leader and starts nothing.
+		// Job 11's start, by a member: in Mika's room (joined by a click on its row of the room list, CS_JOIN_DANCE_ROOM)
+		// the player is no leader, so the room screen shows the ready button and hides the start button; its handler
+		// (GUIMatchRoom.OnClickStart, as the button sends it: a hidden button takes no user's click) checks the leader
+		// and starts nothing.
 		[Fact]
 		public void Start_ByAMember_StartsNothing()
 		{
 			Assert.True(Session.ToLobby("data/replies-dance.json") || Session.InLobby(30f));
-			RoomListMgrNew.Instance.JoinRoom(new IxbeLix.DanceRoomInfo { RoomId = 203 });
+			GUIBase list = RoomList();
+			UILabel room = null;
+			Assert.True(FrameLoop.Run(() => (room = System.Array.Find(list.GetUIObject().GetComponentsInChildren<UILabel>(), l => l.name == "Name" && l.text == "Mika's Room")) != null, 10f));
+			Session.Press(room.transform.parent.gameObject);
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:203"));
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 203 && MatchRoom.Instance.IsLeader(20002), 10f));
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom);
