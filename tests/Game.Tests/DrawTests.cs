@@ -18,7 +18,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
 			int asked = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }");
-			LobbyClick("TopRight/BtnGroup/EggBtn");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/EggBtn"));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_DEFAULT_LOTTERY_ID"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:30001 }") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().LotteryUI, "Main/EggPanel/TopGroup/FreeTimes/Label") != null, 10f));
@@ -29,14 +29,6 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// A user's click on a lobby button shown by the login's switches (the lobby prefab sends it to its GUIGameMain handler).
-		static void LobbyClick(string button)
-		{
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
-			Transform lobbyButton = Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/" + button);
-			Assert.True(lobbyButton.gameObject.activeInHierarchy, button);
-			Session.Press(lobbyButton.gameObject);
-		}
 
 		// Job 47: the lottery opens on the server's default egg with one free draw; the draw count's description
 		// charges diamonds only for the draws the free one does not cover; a picked egg and the hit button send one
@@ -90,7 +82,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
 			int asked = Session.ServerLogCount("recv CS_LUCK_CAT_PANEL");
-			LobbyClick("TopRight/BtnGroup/LuckyCatBtn");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/LuckyCatBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LUCK_CAT_PANEL") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI) != null, 10f));
 			Transform screen = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.CatUI).transform;
@@ -130,7 +122,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
-			LobbyClick("TopRight/BtnGroup/JigsawBtn");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/JigsawBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().JigsawUI, "Main/Left/Grid/Index000/Label") != null, 10f));
 			Transform screen = DynamicUI.GetInstance().JigsawUI.GetUIObject().transform;
@@ -192,7 +184,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json"));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME");
-			LobbyClick("LeftBtnGroup/ActivityCalendarBtn");
+			Assert.True(Session.LobbyClick("LeftBtnGroup/ActivityCalendarBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_ACTIVE_TIME") > asked, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().ActivityCalendarUI, "Main/List/Grid/ActivityCalendarItem_00") != null, 10f));
 			Transform grid = DynamicUI.GetInstance().ActivityCalendarUI.GetUIObject().transform.Find("Main/List/Grid");
@@ -222,7 +214,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO");
-			LobbyClick("TopRight/BtnGroup/FirstRechargeBtn");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/FirstRechargeBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_FIRST_RECHARGE_INFO") > asked, 10f));
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.FirstRechargeUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid") != null && Session.Find(screen, "Main/AwardGrid").childCount == 2, 10f));
@@ -256,7 +248,7 @@ namespace Game.Tests
 			{
 				Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			}
-			LobbyClick("LeftBtnGroup/limitRechargeBtn");
+			Assert.True(Session.LobbyClick("LeftBtnGroup/limitRechargeBtn"));
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LimitRechargeUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_01") != null, 10f));
 			Assert.NotNull(Session.Find(screen, "Main/AwardGrid/LimitRechargeItem_00"));
@@ -303,7 +295,7 @@ namespace Game.Tests
 			Session.Click(DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/Start/StartButton").gameObject);
 			Assert.True(Session.SelectServer() && Session.InLobby(30f));
 			VNSDK.PendingPay = null;
-			LobbyClick("TopRight/BtnGroup/RechargeBtn");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/RechargeBtn"));
 			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Recharge") != null, 10f));
 			Session.Click(Session.Find(screen, "Main/Tabs/Recharge").gameObject);
@@ -477,7 +469,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
-			LobbyClick("Buildings/Shop");
+			Assert.True(Session.LobbyClick("Buildings/Shop"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
 			GUIBase shop = DynamicUI.GetInstance().ShopMainUI;
 			Session.Click(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button3").gameObject);
@@ -550,7 +542,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_OPEN_DEPOSER_PANEL");
-			LobbyClick("TopRight/BtnGroup/OneMoneyWinBtn");
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/OneMoneyWinBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_OPEN_DEPOSER_PANEL") > asked, 10f));
 			GUIBase screen = DynamicUI.GetInstance().OneMoneyActivity;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/List/Grid") != null && Session.Find(screen, "Main/List/Grid").childCount == 2, 10f));

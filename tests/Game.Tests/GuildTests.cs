@@ -24,7 +24,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			RankingsLogic rankings = RankingsLogic.Instance;
-			ClickBuilding("Ranking");
+			Assert.True(Session.LobbyClick("Buildings/Ranking"));
 
 			GUIRankingMain main = null;
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
@@ -84,7 +84,7 @@ namespace Game.Tests
 			rankings.CloseMainUI();
 			Assert.True(Session.InLobby(10f));
 
-			ClickBuilding("Ranking");
+			Assert.True(Session.LobbyClick("Buildings/Ranking"));
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/LoversWeek").gameObject);
 			GUIBase pairs = null;
@@ -114,7 +114,7 @@ namespace Game.Tests
 			InMyGuild();
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 5f));
 			asked++;
-			ClickBuilding("Guild");
+			Assert.True(Session.LobbyClick("Buildings/Guild"));
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded()
 				&& Session.ServerLogCount("recv CS_QUERY_MY_GUILD_INFO") > asked, 10f));
@@ -140,7 +140,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
 
-			ClickBuilding("Guild");
+			Assert.True(Session.LobbyClick("Buildings/Guild"));
 
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
@@ -180,7 +180,7 @@ namespace Game.Tests
 
 			guild.Send_CSQuitGuildMsg();
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
-			ClickBuilding("Guild");
+			Assert.True(Session.LobbyClick("Buildings/Guild"));
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/CreateBtn").gameObject);
 			Session.Type(Session.Find(screen, "MainUI/CreateGroup/InputName/Input").gameObject, "Starlight");
@@ -204,7 +204,7 @@ namespace Game.Tests
 			GuildLogicMain guild = GuildLogicMain.Instance;
 			guild.Send_CSQuitGuildMsg();
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo == null && !guild.isInGuild, 5f));
-			ClickBuilding("Guild");
+			Assert.True(Session.LobbyClick("Buildings/Guild"));
 			GUIGuildMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().GuildMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 
@@ -322,12 +322,6 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// The user's click on one of the lobby's buildings (gamemain_uipkg's GameMainUI/Buildings), once the lobby shows.
-		static void ClickBuilding(string name)
-		{
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GameMainUI.IsShow(), 10f));
-			Session.Press(DynamicUI.GetInstance().GameMainUI.GetUIObject().transform.Find("GameMainUI/Buildings/" + name).gameObject);
-		}
 
 		// The active rows under a list whose label at the given path shows text.
 		static List<Transform> Filled(Transform list, string label)
