@@ -89,6 +89,7 @@ public class GUIRankingMain : GUIBase
     /// 关闭排行榜
     /// </summary>
     /// <param name="MonoParam"></param>
+    [MonoToScriptFunAttribute("GUIRankingMain.OnClickCloseRanking")]
     private void OnClickCloseRanking(MonoToScriptBase MonoParam)
     {
         RankingsLogic.Instance.CloseMainUI();

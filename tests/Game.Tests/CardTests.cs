@@ -26,7 +26,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-card.json") || Session.InLobby(30f));
 			FrameLoop.Run(() => false, 2f);
-			Session.LobbyButton("OnOpenBusinessCardUI");
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));

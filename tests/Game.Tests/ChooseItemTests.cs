@@ -49,7 +49,7 @@ namespace Game.Tests
 			Session.Press(Session.Find(form, "Main/Close").gameObject);
 			if (RoomListMgrNew.Instance.IsShowRoomListUI() && PublicUIMgr.Instance.FunReturn != null)
 			{
-				PublicUIMgr.Instance.FunReturn();
+				Session.PublicReturn();
 			}
 			Assert.True(Session.InLobby(10f));
 		}

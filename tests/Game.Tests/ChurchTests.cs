@@ -104,7 +104,7 @@ namespace Game.Tests
 
 			// The room's return (the one it gives the public screen) leaves the wedding for the church, and the church's
 			// return goes to the lobby.
-			PublicUIMgr.Instance.FunReturn();
+			Session.PublicReturn();
 			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && Session.Find(screen, "Main/ReturnBtn") != null, 10f));
 			Session.Press(Session.Find(screen, "Main/ReturnBtn").gameObject);

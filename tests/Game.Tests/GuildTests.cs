@@ -81,7 +81,7 @@ namespace Game.Tests
 			Assert.Equal("Chocolate", Session.Find(shown, "DescribePanel/BigIcon/Item/Name").GetComponent<UILabel>().text);
 			Assert.Equal("x5", Session.Find(shown, "DescribePanel/BigIcon/Item/Count").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
-			rankings.CloseMainUI();
+			Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 
 			Assert.True(Session.LobbyClick("Buildings/Ranking"));
@@ -92,7 +92,7 @@ namespace Game.Tests
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailSingle));
 			Session.Press(Session.Find(pairs, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
-			rankings.CloseMainUI();
+			Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
 
@@ -408,7 +408,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
 			NoticeSystem notices = NoticeSystem.Instance;
 
-			Session.LobbyButton("OnClickNotice");
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleNoticeBtn"));
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_NOTIFICATION_LIST"));
 			GUIBase screen = null;

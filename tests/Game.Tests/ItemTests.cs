@@ -295,7 +295,7 @@ namespace Game.Tests
 		internal static Transform WardrobeCell(string name)
 		{
 			const string page = "Main/ItemSlot/Pannel/Grid/SmallPage0000/Grid";
-			Session.LobbyButton("OnChangeCloth");
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleWardrobeBtn"));
 			Transform cell = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, page) != null
 				&& (cell = Session.Shown(DynamicUI.GetInstance().WardrobeNewMainUI, page).Find(c => Label(c, "Name") == name)) != null, 10f));
@@ -402,7 +402,7 @@ namespace Game.Tests
 		public void Badges_WearsASavedBadge()
 		{
 			Assert.True(Session.ToLobby("data/replies-items.json") || Session.InLobby(30f));
-			Session.LobbyButton("OnClickBadgeBtn");
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleBadgeBtn"));
 			GUIBase screen = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));

@@ -29,7 +29,7 @@ namespace Game.Tests
 		public void LoversTraditional_ListsItsSongs_FavouritesAndDetails()
 		{
 			Assert.True(Session.ToLobby("data/replies-modeselect.json"));
-			Session.LobbyButton("MainUI_StartClick");
+			Assert.True(Session.LobbyClick("StartBtn"));
 			GUIBase modes = Opened(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, "ModeListUI/DragPanel/Grid/Mode3");
 			Session.Press(Session.Find(modes, "ModeListUI/DragPanel/Grid/Mode3").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
@@ -73,7 +73,7 @@ namespace Game.Tests
 		public void LobbyStart_ModeThenSongOpensTheQuickMatch()
 		{
 			Assert.True(Session.ToLobby("data/replies-modeselect.json"));
-			Session.LobbyButton("MainUI_StartClick");
+			Assert.True(Session.LobbyClick("StartBtn"));
 			GUIBase modes = Opened(GUIDefines.UI_ASSET_ID.MODESELECTMAIN, "ModeListUI/DragPanel/Grid/Mode3/Name");
 			Assert.True(FrameLoop.Run(() => Text(modes, "ModeListUI/DragPanel/Grid/Mode3/Name") != "", 10f));
 			Assert.Equal(new string[] { "Rhythm", "Traditional", "Lovers Rhythm", "Lovers Traditional" },

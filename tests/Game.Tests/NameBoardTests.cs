@@ -51,9 +51,9 @@ namespace Game.Tests
 			Assert.True(boards["Dancer"].Find("Name2D/OwnerTag").gameObject.activeSelf);
 			Assert.False(boards["Mika"].Find("Name2D/OwnerTag").gameObject.activeSelf);
 
-			PublicUIMgr.Instance.FunReturn();
+			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f));
-			PublicUIMgr.Instance.FunReturn();
+			Session.PublicReturn();
 			Session.InLobby(10f);
 		}
 	}

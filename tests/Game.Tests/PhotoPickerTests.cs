@@ -22,7 +22,7 @@ namespace Game.Tests
 		public void PhotoPicker_HeadFromTheAlbum_CroppedShownAndUploaded()
 		{
 			Assert.True(Session.ToLobby("data/replies-picker.json") || Session.InLobby(30f));
-			Session.LobbyButton("OnOpenBusinessCardUI");
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));

@@ -73,10 +73,10 @@ namespace Game.Tests
 			Assert.False(send.IsCreate());
 
 			// The public screen's return leaves the mall (the other screens shown again), then the board and the rankings.
-			PublicUIMgr.Instance.FunReturn();
+			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => !shop.IsCreate(), 5f));
 			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
-			RankingsLogic.Instance.CloseMainUI();
+			Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
 
@@ -90,7 +90,7 @@ namespace Game.Tests
 		public void Presents_OwnCardsPresentsButton_ShowsReceivedAndGivenPresents()
 		{
 			Assert.True(Session.ToLobby("data/replies-present.json") || Session.InLobby(30f));
-			Session.LobbyButton("OnOpenBusinessCardUI");
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));

@@ -442,7 +442,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 
 			FrameLoop.Run(() => false, 2f);
-			Session.LobbyButton("OnOpenBusinessCardUI");
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));

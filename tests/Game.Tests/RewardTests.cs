@@ -321,7 +321,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rewards.json") || Session.InLobby(30f));
 			AchievementMgr achievements = AchievementMgr.GetInstance();
-			Session.LobbyButton("OnClickAchievementBtn");
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleArchievementBtn"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_PROCESS_INFO { 1:"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_ACHIEVE_DETAIL_INFO { 1:1 2:"));
 			GUIAchievement screen = DynamicUI.GetInstance().AchievementUI;

@@ -21,13 +21,13 @@ namespace Game.Tests
 				FrameLoop.Step();
 				if (PublicUIMgr.Instance.FunReturn != null)
 				{
-					PublicUIMgr.Instance.FunReturn();
+					Session.PublicReturn();
 					FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f);
 				}
 			}
 			if (RoomListMgrNew.Instance.IsShowRoomListUI() && PublicUIMgr.Instance.FunReturn != null)
 			{
-				PublicUIMgr.Instance.FunReturn();
+				Session.PublicReturn();
 			}
 			Session.InLobby(10f);
 		}

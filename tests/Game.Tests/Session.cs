@@ -203,14 +203,12 @@ namespace Game.Tests
 			return true;
 		}
 
-		// A click on a lobby button whose handler is MainUIButtonEvent's (the lobby stand-in has no such buttons): the
-		// handler named gets the click as the button's SendMessage gives it.
-		public static void LobbyButton(string handler)
+		// A user's click on the public screen's return button (PublicUIEvent.OnReturn), once the 0.8 s in which it ignores
+		// a press after its last have passed.
+		public static void PublicReturn()
 		{
-			GameObject button = new GameObject(handler);
-			button.AddComponent<MainUIButtonEvent>();
-			button.SendMessage(handler);
-			UnityEngine.Object.Destroy(button);
+			FrameLoop.Run(() => false, 0.9f);
+			Click(Find(DynamicUI.GetInstance().PublicUI, "ReturnBtn").gameObject);
 		}
 
 		// The active clones under a grid of a screen, in the grid's order.
@@ -241,14 +239,15 @@ namespace Game.Tests
 
 		// A user's click on a lobby button, at its path under the lobby prefab's GameMainUI, once it shows and the lobby's
 		// set-up has registered the handler it sends its click to (a lobby shown again after another main screen registers
-		// them a frame or more after it shows). False when the button stays hidden or its handler unregistered.
+		// them a frame or more after it shows; a MainUIButtonEvent button sends its click to its own handler). False when the
+		// button stays hidden or its handler unregistered.
 		public static bool LobbyClick(string path)
 		{
 			Transform button = null;
 			System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(MonoToScript)
 				.GetField("m_dicFunctions", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MonoToScript.GetInstance());
 			if (!FrameLoop.Run(() => (button = Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/" + path)) != null && button.gameObject.activeInHierarchy
-				&& handlers.Contains(button.GetComponent<MonoToScriptBase>().ScriptFunctionName), 10f))
+				&& (button.GetComponent<MonoToScriptBase>() == null || handlers.Contains(button.GetComponent<MonoToScriptBase>().ScriptFunctionName)), 10f))
 			{
 				return false;
 			}

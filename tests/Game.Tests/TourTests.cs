@@ -337,7 +337,7 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-tour.json"));
 			if (RandomTaskManager.getInstance().panel == null)
 			{
-				Session.LobbyButton("OnOpenImpromptu");
+				Assert.True(Session.LobbyClick("LeftBtnGroup/ImpromptuBtn"));
 			}
 			return Shown<GUIRandomTask>(GUIDefines.UI_ASSET_ID.RandomTaskUI);
 		}

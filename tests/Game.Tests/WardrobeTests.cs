@@ -18,7 +18,7 @@ namespace Game.Tests
 		static GUIWardrobeNew OpenWardrobe()
 		{
 			Assert.True(Session.ToLobby("data/replies-wardrobe.json") && Session.ToLoginScreen() && Session.LogIn());
-			Session.LobbyButton("OnChangeCloth");
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleWardrobeBtn"));
 			Assert.True(FrameLoop.Run(() => Cells().Count == 6, 10f));
 			return DynamicUI.GetInstance().WardrobeNewMainUI;
 		}
@@ -332,7 +332,7 @@ namespace Game.Tests
 		public void Preview_ShowsAnExchangePrizeAndItsSuit()
 		{
 			Assert.True(Session.ToLobby("data/replies-wardrobe.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickAwardExchange", null);
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/AwardExchangeBtn"));
 			GUIBase exchange = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(exchange = DynamicUI.GetInstance().AwardExchangeUI, "Main/Pages/Grid") != null
 				&& Session.Find(exchange, "Main/Pages/Grid").childCount == 1 && Session.Find(exchange, "Main/Pages/Grid").GetChild(0).Find("Grid").childCount == 2, 10f));
@@ -369,7 +369,7 @@ namespace Game.Tests
 		public void Training_TrainsAJobAndBuysATraining()
 		{
 			Assert.True(Session.ToLobby("data/replies-wardrobe.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTraining", null);
+			Assert.True(Session.LobbyClick("Buildings/Training"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_TRAIN_INFO { 1:"));
 			GUITraining screen = DynamicUI.GetInstance().TrainingUI;
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "2/5", 10f));
@@ -408,7 +408,7 @@ namespace Game.Tests
 
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickTraining", null);
+			Assert.True(Session.LobbyClick("Buildings/Training"));
 			Assert.True(Session.ServerLogged("recv CS_REQ_TRAIN_INFO { 1:7 }"));
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "2/5", 10f));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
@@ -424,7 +424,7 @@ namespace Game.Tests
 		public void FashionCenter_ShowsTimeLeftDeletesAndRenews()
 		{
 			Assert.True(Session.ToLobby("data/replies-wardrobe.json") || Session.InLobby(30f));
-			MonoToScript.GetInstance().CallFunctionNoParam("GUIGameMain.OnClickFashion", null);
+			Assert.True(Session.LobbyClick("Buildings/Fashion"));
 			GuiFashionCenter screen = DynamicUI.GetInstance().FashionCenterUI;
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/CardFrame") != null, 10f));
 			Session.Click(Session.Find(screen, "Main/Tabs/CardFrame").gameObject);
