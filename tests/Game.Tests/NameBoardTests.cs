@@ -33,7 +33,7 @@ namespace Game.Tests
 
 		// The player's own room made from the room list's create form (MatchRoom.PlacePlayer shows each seated player's
 		// board, low): the boards carry the two players' names, and only the leader's shows the owner tag. The test
-		// leaves the room and the room list by the public screen's return.
+		// leaves the room, once its screen stands, and the room list by the public screen's return, as RoomTests do.
 		[Fact]
 		public void DanceRoom_EachPlayerShowsANameBoard_TheLeadersWithTheOwnerTag()
 		{
@@ -51,9 +51,13 @@ namespace Game.Tests
 			Assert.True(boards["Dancer"].Find("Name2D/OwnerTag").gameObject.activeSelf);
 			Assert.False(boards["Mika"].Find("Name2D/OwnerTag").gameObject.activeSelf);
 
+			Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
 			PublicUIMgr.Instance.FunReturn();
 			Assert.True(FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f));
-			PublicUIMgr.Instance.FunReturn();
+			if (PublicUIMgr.Instance.FunReturn != null)
+			{
+				PublicUIMgr.Instance.FunReturn();
+			}
 			Session.InLobby(10f);
 		}
 	}
