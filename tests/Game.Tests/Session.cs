@@ -79,8 +79,10 @@ namespace Game.Tests
 				// A user's next login comes later than the game's per-message send limits (the lobby's line query: 2 s).
 				s_LastConnect = Time.realtimeSinceStartup;
 			}
-			// A destroyed screen counts as loaded (its counts are reset), so the login screen the switch creates is awaited.
+			// A destroyed screen counts as loaded (its counts are reset), so the login screen the switch creates is awaited,
+			// and its game-info part too (a server changed while that part still downloads would fail its load).
 			return FrameLoop.Run(() => DynamicUI.GetInstance().LoginUI != null && DynamicUI.GetInstance().LoginUI.IsCreate() && DynamicUI.GetInstance().LoginUI.IsLoaded()
+				&& DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.LOGIN_GAMEINFO) && DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.LOGIN_GAMEINFO).IsLoaded()
 				&& GlobalScriptInstanceMgr.Instance._DataLoader.IsSecondDataLoad(), 30f);
 		}
 
