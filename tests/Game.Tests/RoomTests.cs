@@ -155,7 +155,13 @@ namespace Game.Tests
 			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
 			FrameLoop.Step();
+			int sent = Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM");
 			Session.Press(Session.Find(form, "Main/OK").gameObject);
+			// A create within 2 s of the last (a test before may have made a room just now) is not sent: OK again.
+			if (!FrameLoop.Run(() => Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM") > sent, 2.1f))
+			{
+				Session.Press(Session.Find(form, "Main/OK").gameObject);
+			}
 			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
 			FrameLoop.Run(() => Labels(room, "Name").Count == 2, 10f);
 			Assert.Equal(new List<string> { "Dancer", "Mika" }, Labels(room, "Name"));
