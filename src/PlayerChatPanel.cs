@@ -247,6 +247,18 @@ public class PlayerChatPanel
 
         EventMgr.Instance.UnRegisterEvent(EEventType.Chat_ShowRightPop, ShowRightPopMenu);
         MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnSendMsg");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickOtherHeadPic");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickPopupMenuBlank");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnChatUI_WhisperClick");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnChatUI_AddFriend");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnChatUI_ReportClick");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnChatUI_ClickBusiness");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnChatUI_ClickGift");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnChatUI_FollowFriend");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickGuildRecruitEvent");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickSoundEvent");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickToggleMsgLock");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickSpeakerHeadIcon");
 
         m_SingleLineShowText.ClearToInit();
         m_SingleLineShowVoice.ClearToInit();
