@@ -6,7 +6,8 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 78 from the red packet screen, the server answering from data/replies-redpacket.json (whose login turns the
-	// red-packet and top-up switches on and sends three red-packet tiers with the products).
+	// red-packet and top-up switches on and sends three red-packet tiers with the products; Mika's server red packet is
+	// broadcast in answer to the lobby's notice query, so it flies while the lobby stands: its effect shows only 3 s).
 	public class RedPacketTests
 	{
 		// A packet from the server (CS_REQ_FIRST_LUCKY_MONEY_INFO) opens the red packet screen on its ready page; its open
