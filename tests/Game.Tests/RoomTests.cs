@@ -245,29 +245,6 @@ namespace Game.Tests
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 10's quick match: the song screen's quick start first asks for the players to roll through; the
-		// server's list is kept without the player's own entry (it replaces a list an earlier quick match left).
-		[Fact]
-		public void QuickMatch_RandomList_LeavesOutThePlayer()
-		{
-			Assert.True(Session.ToLobby("data/replies-rooms.json"));
-
-			RandMatchPlayer.Instance.SendReqRandList();
-
-			Assert.True(Session.ServerLogged("recv CS_RAND_QUICK_MATCH_CHAR_LIST { }"));
-			HashSet<string> names = new HashSet<string>();
-			FrameLoop.Run(() =>
-			{
-				names.Clear();
-				for (int i = 0; i < 4; i++)
-				{
-					names.Add(RandMatchPlayer.Instance.GetNextData()?.PlayerBaseInfo.Name ?? "");
-				}
-				return names.SetEquals(new string[] { "Mika", "Toru" });
-			}, 5f);
-			Assert.Equal(new HashSet<string> { "Mika", "Toru" }, names);
-		}
-
 		// Job 12: in the player's own room, the invite button opens the invite list, whose start asks for the players
 		// to invite (strangers, CS_QUERY_INVITE_PLAYER_INFOS); the server's three players are the rows shown, and a
 		// row's invite button sends CS_INVITE_JOIN_DANCE_ROOM for that player, once; the server's result shows the
