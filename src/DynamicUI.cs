@@ -658,6 +658,8 @@ public partial class DynamicUI {
 			ChatContactInfoMgr.Instance.Dispose();
             
 			FriendLogicMain.Instance.Dispose();
+			// The private red packet's receiver is the friend last selected: none for the next account.
+			RedPacketMgr.instance.setPersonInfo(0, null);
 
 			BadgeMgr.GetInstance().Dispose();
 			AchievementMgr.GetInstance().Dispose();
