@@ -40,9 +40,10 @@ namespace UnityEngine
 			get { return 2f / Mathf.Max(1, Screen.height); }
 		}
 
+		// As in the engine, the view follows the camera's position and rotation only, not its scale.
 		public Vector3 WorldToScreenPoint(Vector3 position)
 		{
-			Vector3 local = transform.InverseTransformPoint(position);
+			Vector3 local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
 			float k = UnitsPerPixel;
 			return new Vector3(local.x / k + Screen.width * 0.5f, local.y / k + Screen.height * 0.5f, local.z);
 		}
@@ -50,7 +51,7 @@ namespace UnityEngine
 		public Vector3 ScreenToWorldPoint(Vector3 position)
 		{
 			float k = UnitsPerPixel;
-			return transform.TransformPoint(new Vector3((position.x - Screen.width * 0.5f) * k, (position.y - Screen.height * 0.5f) * k, position.z));
+			return transform.position + transform.rotation * new Vector3((position.x - Screen.width * 0.5f) * k, (position.y - Screen.height * 0.5f) * k, position.z);
 		}
 
 		public Vector3 WorldToViewportPoint(Vector3 position)

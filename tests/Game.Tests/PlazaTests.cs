@@ -51,13 +51,12 @@ namespace Game.Tests
 		// tab lists the music list's songs. OK with no song chosen is refused; a song's download button fetches it (its
 		// tag goes), the song chosen and OK show the cost box, whose OK queues it (CS_ADD_GROUND_MUSIC, for no one
 		// else): the queue shows the player's song behind Mika's. The plaza's stage (its fireworks point, the choose
-		// panel's song lists) is set up when it loads; the lobby of the stand-in loads no stage, so a later plaza keeps
-		// it without that setup, and this test comes first.
+		// panel's song lists) is set up when it loads, after the lobby's stage it replaces; this test comes first.
 		[Fact]
 		public void Plaza_WalkFireworksAndJukebox()
 		{
 			GroundRoom room = InPlaza();
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GroundRoomUI.IsCreate() && StageMgr.Instance.StageObject != null, 10f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GroundRoomUI.IsCreate() && StageMgr.Instance.StageObject != null && StageMgr.Instance.CurStage.ID == 1, 10f));
 
 			Drag(new Vector3(640, 300, 0), new Vector3(640, 400, 0));
 			Drag(new Vector3(640, 360, 0), new Vector3(640, 360, 0));
