@@ -29,7 +29,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _BaHaDisBtn;
 
-    private string BaseSetting_Name;
+    private string BaseSetting_Name = "BaseSetting";
     public UnityEngine.GameObject BaseSetting
     {
         get
@@ -44,7 +44,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _BaseSetting;
 
-    private string BtnGrid_Name;
+    private string BtnGrid_Name = "BtnGrid";
     /// <summary>
     /// Grid accessors fall back to DefaultUIData's typed default, not a GameObject. Callers
     /// therefore always work through a UIGrid reference.
@@ -63,7 +63,7 @@ public class SysSettingsUIData
     }
     private UIGrid _BtnGrid;
 
-    private string CustomServiceBtn_Name;
+    private string CustomServiceBtn_Name = "CustomServiceBtn";
     public UnityEngine.GameObject CustomServiceBtn
     {
         get
@@ -93,7 +93,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _FBPage_Btn;
 
-    private string GroundPlayerCount_Name;
+    private string GroundPlayerCount_Name = "GroundPlayerCount";
     /// <summary>
     /// The bound component can be null after Init when the exported component is not a UILabel,
     /// because the "as" cast yields null. In that case this getter supplies the default label
@@ -113,7 +113,7 @@ public class SysSettingsUIData
     }
     private UILabel _GroundPlayerCount;
 
-    private string GroundPlayerSil_Name;
+    private string GroundPlayerSil_Name = "GroundPlayerSil";
     public UISlider GroundPlayerSil
     {
         get
@@ -128,7 +128,7 @@ public class SysSettingsUIData
     }
     private UISlider _GroundPlayerSil;
 
-    private string HighLvSettingTips_Name;
+    private string HighLvSettingTips_Name = "HighLvSettingTips";
     public UnityEngine.GameObject HighLvSettingTips
     {
         get
@@ -143,7 +143,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _HighLvSettingTips;
 
-    private string HighLvSwitchGrid_Name;
+    private string HighLvSwitchGrid_Name = "HighLvSwitchGrid";
     public UIGrid HighLvSwitchGrid
     {
         get
@@ -173,7 +173,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _HomePageBtn;
 
-    private string MainObj_Name;
+    private string MainObj_Name = "MainObj";
     public UnityEngine.GameObject MainObj
     {
         get
@@ -188,7 +188,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _MainObj;
 
-    private string mUserManagerTip_Name;
+    private string mUserManagerTip_Name = "mUserManagerTip";
     public UnityEngine.GameObject mUserManagerTip
     {
         get
@@ -218,7 +218,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _mUserMgrBtn;
 
-    private string QuitBtn_Name;
+    private string QuitBtn_Name = "QuitBtn";
     public UnityEngine.GameObject QuitBtn
     {
         get
@@ -248,7 +248,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _SerialNoBtn;
 
-    private string SwitchSetting_Name;
+    private string SwitchSetting_Name = "SwitchSetting";
     public UnityEngine.GameObject SwitchSetting
     {
         get
@@ -263,7 +263,7 @@ public class SysSettingsUIData
     }
     private UnityEngine.GameObject _SwitchSetting;
 
-    private string TopTipMessageLab_Name;
+    private string TopTipMessageLab_Name = "TopTipMessageLab";
     public UILabel TopTipMessageLab
     {
         get

@@ -2,7 +2,7 @@
 // its login signs in a local guest at once and answers OnVNLoginSuccessCallback to the scene, as the SDK does
 // through UnitySendMessage (the VNCallback that PlatformControl adds receives it). A share (Facebook or Zalo feed)
 // only waits for its user: nothing answers it until a test finishes it as the user would (UserFinishesShare). A
-// pay (the store's purchase) is only kept: the stand-in store never pays it. Its other calls do nothing.
+// pay (the store's purchase) and a customer-support call are only kept: the stand-in store never pays it. Its other calls do nothing.
 using UnityEngine;
 
 namespace com.zenvalor.brivorix.unisdk4UnityPlugin
@@ -34,6 +34,14 @@ namespace com.zenvalor.brivorix.unisdk4UnityPlugin
 		public static void vnPay(string pay)
 		{
 			PendingPay = pay;
+		}
+
+		// The last customer-support call handed over (the player's JSON); the SDK's own support page is not shown.
+		public static string PendingCustomerSupport;
+
+		public static void vnCustomerSuppport(string customer)
+		{
+			PendingCustomerSupport = customer;
 		}
 
 		// The user ends the waiting share: posted (onShareSuccess) or cancelled (onShareFail), as the SDK answers.

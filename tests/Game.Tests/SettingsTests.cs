@@ -1,14 +1,16 @@
 using System;
+using com.zenvalor.brivorix.unisdk4UnityPlugin;
 using IxbeLix;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-	// Job 7: the settings screen from the lobby (its prefab: the music and graphics sliders with the graphics arrows,
-	// the world-chat switch, a high-level switch, job 1's update button and the close button, each sending to the
-	// screen's event scripts), its controls and the save on closing, against the stand-in server (the settings
-	// messages have no answer).
+	// Job 7: the settings screen from the lobby (its prefab: the Base and Switch tabs, the music, effects and graphics
+	// sliders with their arrows, the world-chat, power and batch-download switches, the customer-service button, a
+	// high-level switch on the switch page, job 1's update button and the close button, each sending to the screen's
+	// event scripts; MainUI's UIParams name the switches' off and on pictures), its controls and the save on closing,
+	// against the stand-in server (the settings messages have no answer).
 	public class SettingsTests
 	{
 		const string Normal = "MainUI/BaseSettingGroup/NormalPanel/";
@@ -27,8 +29,9 @@ namespace Game.Tests
 		}
 
 		// Job 7: the music slider (its percent shown, both shown again on reopening), the world-chat switch (sent at
-		// once as CS_SETTINGS) and the stranger-gift-effect switch (sent in the packed options of CS_OPTION_SET_SAVE
-		// when the screen closes); the game keeps the values and saves the base settings to PlayerPrefs.
+		// once as CS_SETTINGS) and, on the page of the Switch tab, the stranger-gift-effect switch (its on/off picture;
+		// sent in the packed options of CS_OPTION_SET_SAVE when the screen closes); the Base tab shows the base page
+		// again; the game keeps the values and saves the base settings to PlayerPrefs.
 		[Fact]
 		public void Settings_ChangedAndClosed_AreSentAndKept()
 		{
@@ -44,7 +47,21 @@ namespace Game.Tests
 			Assert.Equal("7", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, Normal + "Switch7").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(chatSent) == chatCount + 1, 10f));
-			Session.Click(Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").gameObject);
+			GameObject basePage = Session.Find(screen, "MainUI/BaseSettingGroup").gameObject;
+			GameObject switchPage = Session.Find(screen, "MainUI/SwitchSetting").gameObject;
+			Assert.True(basePage.activeSelf);
+			Assert.False(switchPage.activeSelf);
+			Session.Press(Session.Find(screen, "MainUI/TopTable/SwitchBtn").gameObject);
+			Assert.False(basePage.activeSelf);
+			Assert.True(switchPage.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/TopTable/SwitchBtn/Tips").gameObject.activeSelf);
+			UISprite giftPicture = Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").GetComponent<UISprite>();
+			Assert.Equal(gift ? "Switch_On" : "Switch_Off", giftPicture.spriteName);
+			Session.Click(giftPicture.gameObject);
+			Assert.Equal(gift ? "Switch_Off" : "Switch_On", giftPicture.spriteName);
+			Session.Press(Session.Find(screen, "MainUI/TopTable/BaseBtn").gameObject);
+			Assert.True(basePage.activeSelf);
+			Assert.False(switchPage.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
@@ -63,11 +80,30 @@ namespace Game.Tests
 		}
 
 		// The rule: the graphics slider (0..1) maps to the levels 0..2 by rounding slider×2, and the arrows step the
-		// slider by 0.5 from level/2 (level 1 is 0.5), clamped to 0..1.
+		// slider by 0.5 from level/2 (level 1 is 0.5), clamped to 0..1. The music and effects arrows step their slider
+		// by 0.1 from the kept volume, clamped to 0..1; the slider's change keeps the volume and shows its percent.
 		[Fact]
 		public void GraphicsSlider_MapsToLevels_AndTheArrowsStepByHalf()
 		{
 			GUISysSettings screen = OpenScreen();
+			UISlider music = Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>();
+			UISlider effects = Session.Find(screen, Normal + "EfxVolume").gameObject.GetComponent<UISlider>();
+			music.sliderValue = 0.5f;
+			Session.Press(Session.Find(screen, Normal + "GameVolume/Right").gameObject);
+			Session.Press(Session.Find(screen, Normal + "GameVolume/Right").gameObject);
+			Assert.Equal(0.7f, music.sliderValue, 4);
+			Assert.Equal("70", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").GetComponent<UILabel>().text);
+			Session.Press(Session.Find(screen, Normal + "GameVolume/Left").gameObject);
+			Assert.Equal(0.6f, SysSettingsLogic.Instance.SysSettingData.MusicVolume, 4);
+			effects.sliderValue = 0.95f;
+			Session.Press(Session.Find(screen, Normal + "EfxVolume/Right").gameObject);
+			Assert.Equal(1f, effects.sliderValue);
+			Session.Press(Session.Find(screen, Normal + "EfxVolume/Right").gameObject);
+			Assert.Equal(1f, effects.sliderValue);
+			Session.Press(Session.Find(screen, Normal + "EfxVolume/Left").gameObject);
+			Assert.Equal(0.9f, SysSettingsLogic.Instance.SysSettingData.SoundVolume, 4);
+			Assert.Equal("90", Session.Find(screen, Normal + "EfxVolume/LabelGroup/Percent").GetComponent<UILabel>().text);
+
 			UISlider graphics = Session.Find(screen, Normal + "Graphics").gameObject.GetComponent<UISlider>();
 			GameObject left = Session.Find(screen, Normal + "Graphics/Left").gameObject;
 			GameObject right = Session.Find(screen, Normal + "Graphics/Right").gameObject;
@@ -93,6 +129,40 @@ namespace Game.Tests
 			Session.Press(right);
 			Assert.Equal(1f, graphics.sliderValue);
 			Assert.Equal(2, data.GraphicsQuality);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
+		}
+
+		// The power and batch-download switches show their on/off picture and the power switch its text in the info
+		// label; a second click turns each back. The customer-service button, shown in this VN build, hands the
+		// player's name and level to the VN SDK's customer support.
+		[Fact]
+		public void Switches_ShowTheirPicture_AndCustomerServiceGetsThePlayer()
+		{
+			GUISysSettings screen = OpenScreen();
+			SysSettingsLogic.SettingData data = SysSettingsLogic.Instance.SysSettingData;
+			GameObject power = Session.Find(screen, Normal + "Switch6").gameObject;
+			GameObject batch = Session.Find(screen, Normal + "Switch9").gameObject;
+			bool powerOn = data.IsSwitch(ESysBaseSwitch.Power);
+			bool batchOn = data.IsSwitch(ESysBaseSwitch.BatchMusicDownload);
+
+			Session.Press(power);
+			Assert.Equal(powerOn ? "Switch_Off" : "Switch_On", power.GetComponent<UISlicedSprite>().spriteName);
+			Assert.Equal(powerOn ? "The game runs at its full frame rate." : "The game runs at a lower frame rate to save power.", Session.Find(screen, Normal + "Info").GetComponent<UILabel>().text);
+			Session.Press(power);
+			Assert.Equal(powerOn ? "Switch_On" : "Switch_Off", power.GetComponent<UISlicedSprite>().spriteName);
+			Assert.Equal(powerOn ? "Power saving on" : "Power saving off", Session.Find(screen, Normal + "Title").GetComponent<UILabel>().text);
+			Session.Press(batch);
+			Assert.Equal(batchOn ? "Switch_Off" : "Switch_On", batch.GetComponent<UISlicedSprite>().spriteName);
+			Session.Press(batch);
+			Assert.Equal(batchOn, data.IsSwitch(ESysBaseSwitch.BatchMusicDownload));
+
+			GameObject service = Session.Find(screen, Normal + "CustomServiceBtn").gameObject;
+			Assert.True(service.activeSelf);
+			VNSDK.PendingCustomerSupport = null;
+			Session.Press(service);
+			Assert.Contains("\"roleName\":\"" + PlayerControl.GetInstance().GetControlPlayerName() + "\"", VNSDK.PendingCustomerSupport);
+			Assert.Contains("\"level\":\"", VNSDK.PendingCustomerSupport);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
