@@ -199,7 +199,8 @@ public partial class GUIMatchRoom : GUIBase
 			}
 		}
 
-		// Change team is offered only to the leader, on a seated player, in lovers modes.
+		// Change team is offered only to the leader, on a seated player, in lovers rhythm mode (MatchRoom.ChangeTeamById
+		// sends nothing in lovers traditional).
 		if (bInWeddingRoom)
 		{
 			ActiveOperateButton(m_OperateChangeTeamContent, false);
@@ -209,7 +210,7 @@ public partial class GUIMatchRoom : GUIBase
 			EDanceMode eDanceMode = MatchRoom.Instance.DanceMode;
 			if (bSelfLeader && !bObserver)
 			{
-				if (MusicDanceMain.IsDynamicLoversMode(eDanceMode) || MusicDanceMain.IsTraditionalLoversMode(eDanceMode))
+				if (MusicDanceMain.IsDynamicLoversMode(eDanceMode))
 				{
 					ActiveOperateButton(m_OperateChangeTeamContent, true);
 				}
