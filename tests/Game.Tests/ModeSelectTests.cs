@@ -16,6 +16,13 @@ namespace Game.Tests
 			return screen;
 		}
 
+		// The random panel's ticks: easy, normal, hard, songs to download.
+		static bool[] Ticks(Transform random)
+		{
+			return new[] { "DifficultGroup/Label1", "DifficultGroup/Label2", "DifficultGroup/Label3", "Label4" }
+				.Select(box => random.Find(box + "/Checkbox/Checkmark").gameObject.activeSelf).ToArray();
+		}
+
 		static string Text(GUIBase screen, string path)
 		{
 			return Session.Find(screen, path).GetComponent<UILabel>().text;
@@ -64,7 +71,7 @@ namespace Game.Tests
 
 		// The lobby's start opens the mode screen, which names its four modes; a click on the rhythm mode opens the
 		// song screen in that mode. Its mode button opens the mode screen again, where the traditional mode reopens
-		// the song screen in that mode; there the random pick's panel opens and closes. A song picked (downloaded
+		// the song screen in that mode; there the random pick's panel opens, its level and download checkboxes tick, and it closes. A song picked (downloaded
 		// first) and its OK start a quick match in it: the server is asked for the players to roll through and for the
 		// quick start, the waiting text shows, and the match screen shows the player in the first slot and the
 		// server's other players rolling in the three others (the server's list holds the player too, who is left out
@@ -99,6 +106,16 @@ namespace Game.Tests
 			Assert.False(random.gameObject.activeSelf);
 			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
 			Assert.True(random.gameObject.activeSelf);
+			// Its checkboxes: easy (ticked by the random pick) is the only level, so unticking it is refused with a tip;
+			// hard ticked, easy then unticks, and the songs still to download are let in.
+			Assert.Equal(new[] { true, false, false, false }, Ticks(random));
+			Session.Press(random.Find("DifficultGroup/Label1/Checkbox").gameObject);
+			Assert.True(Session.TipShown("Keep at least one difficulty for the random pick."));
+			Assert.Equal(new[] { true, false, false, false }, Ticks(random));
+			Session.Press(random.Find("DifficultGroup/Label3/Checkbox").gameObject);
+			Session.Press(random.Find("DifficultGroup/Label1/Checkbox").gameObject);
+			Session.Press(random.Find("Label4/Checkbox").gameObject);
+			Assert.Equal(new[] { false, false, true, true }, Ticks(random));
 			Session.Press(random.Find("CloseButton").gameObject);
 			Assert.False(random.gameObject.activeSelf);
 			Transform song = null;

@@ -33,8 +33,8 @@ namespace Game.Tests
 		}
 
 		// Job 9: in the player's own room, the leader's song button opens the song screen; its start asks for the lock
-		// state of the songs the music list locks (song 2: Lock 1) and lists both songs. The hot tab asks for the hot
-		// list and shows its songs in its order. The locked song is picked and OK shows the price box (Tariff 100,
+		// state of the songs the music list locks (song 2: Lock 1) and lists both songs. The filter strip's arrow centres
+		// its next tab, the hot tab, which asks for the hot list and shows its songs in its order. The locked song is picked and OK shows the price box (Tariff 100,
 		// UnLock 0 = diamonds); its OK buys it (CS_BUY_UNLOCK_MUSIC) and the server's unlock opens it, so OK now sets
 		// it as the room's song (CS_SET_ROOM_MUSIC) and the room shows the server's choice.
 		[Fact]
@@ -51,6 +51,12 @@ namespace Game.Tests
 			Assert.Equal(new List<string> { "Stand-in Song", "Locked Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
 			Assert.True(SelectMuscMgr.Instance.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy));
 
+			// The filter strip's arrow brings its next tab (hot) to the centre, and at the strip's end stays there.
+			UICenterOnChild strip = Session.Find(songs, "Main/FilterGroup/Panel/Grid").GetComponent<UICenterOnChild>();
+			Session.Press(Session.Find(songs, "Main/FilterGroup/DownButton").gameObject);
+			Assert.Equal("Button1", strip.centeredObject.name);
+			Session.Press(Session.Find(songs, "Main/FilterGroup/DownButton").gameObject);
+			Assert.Equal("Button1", strip.centeredObject.name);
 			Session.Press(Session.Find(songs, "Main/FilterGroup/Panel/Grid/Button1").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_HOT_MUSIC_LIST"));
 			FrameLoop.Run(() => Labels(songs, "SongName").FindAll(name => name != "").IndexOf("Locked Song") == 0, 5f);
@@ -76,7 +82,8 @@ namespace Game.Tests
 
 		// Job 9's high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
 		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1 = 2, tagged for this screen); the server's
-		// ranking fills the details' three record rows with the players' names and best scores.
+		// ranking fills the details' three record rows with the players' names and best scores; the difficulty tabs
+		// change the song's level.
 		[Fact]
 		public void SelectMusic_SongDetails_ShowTheSongsRecords()
 		{
@@ -96,6 +103,21 @@ namespace Game.Tests
 			Assert.Equal("812000", Text(songs, "MusicInfo/Record/Record1/Group/Score"));
 			Assert.Equal("Rina", Text(songs, "MusicInfo/Record/Record2/Group/Name"));
 			Assert.Equal("640500", Text(songs, "MusicInfo/Record/Record2/Group/Score"));
+
+			// The details' difficulty tabs: the song's easy and normal charts (Lv 1, Lv 2), no hard one. Normal asks for its
+			// own records and shows them; easy again shows the records it keeps, without asking again.
+			Transform tabs = Session.Find(songs, "MusicInfo/MusicDifficulty");
+			Assert.Equal("Lv 1", tabs.Find("MusicDifficulty0/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Lv 2", tabs.Find("MusicDifficulty1/Label").GetComponent<UILabel>().text);
+			Assert.False(tabs.Find("MusicDifficulty2").gameObject.activeSelf);
+			int easyQueries = Session.ServerLogCount("4:{ 1:1 3:1 4:0 5:1 }");
+			Session.Press(tabs.Find("MusicDifficulty1").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:1 5:1 } }"));
+			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Toru", 5f));
+			Assert.Equal("905300", Text(songs, "MusicInfo/Record/Record0/Group/Score"));
+			Session.Press(tabs.Find("MusicDifficulty0").gameObject);
+			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
+			Assert.Equal(easyQueries, Session.ServerLogCount("4:{ 1:1 3:1 4:0 5:1 }"));
 		}
 
 		// The room list as the lobby's dance-room building opens it (its click goes to GUIGameMain.OnClickDanceRoomList),
