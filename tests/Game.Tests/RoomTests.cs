@@ -197,8 +197,9 @@ namespace Game.Tests
 
 		// Job 10: the room list shows the server's first page (CS_QUERY_DANCE_ROOM_INFOS of the free channel, all
 		// modes): each room's title and id. Its create button opens the create-room form; the name list offers the
-		// room filter table's names, the lock switch makes a password (typed over here), and OK sends
-		// CS_CREATE_DANCE_ROOM with that name and password; the server's SC_JOIN_DANCE_ROOM makes the player the
+		// room filter table's names, the lock switch makes a password (typed over here), the channel button opens the
+		// channel list, whose performance entry replaces the free channel (its text cleared), and OK sends
+		// CS_CREATE_DANCE_ROOM with that name, password and channel; the server's SC_JOIN_DANCE_ROOM makes the player the
 		// new room's leader.
 		[Fact]
 		public void RoomList_ShowsRooms_CreateRoomThroughItsForm()
@@ -222,15 +223,40 @@ namespace Game.Tests
 			UIInput password = Session.Find(form, "Main/LockInstall/Input").GetComponent<UIInput>();
 			Assert.Matches("^[1-9][0-9]{3}$", password.text);
 			Session.Type(password.gameObject, "2468");
+			UILabel channel = Session.Find(form, "Main/ChannelInstall/Popup/Label").GetComponent<UILabel>();
+			Assert.Equal("Free channel: open to every dancer.", channel.text);
+			Session.Press(Session.Find(form, "Main/ChannelInstall/Popup/Button").gameObject);
+			Assert.True(Session.Find(form, "Main/ChannelInstall/List").gameObject.activeSelf);
+			Session.Press(Session.Find(form, "Main/ChannelInstall/List/Performance").gameObject);
+			Assert.False(Session.Find(form, "Main/ChannelInstall/List").gameObject.activeSelf);
+			Assert.Equal("", channel.text);
 
 			Session.Press(Session.Find(form, "Main/OK").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"2468\" 2:1 3:"));
-			Assert.Contains(" 4:0 5:0 6:True 7:\"Pro Battle\" 8:0 }", Session.ServerLog);
+			Assert.Contains(" 4:2 5:0 6:True 7:\"Pro Battle\" 8:0 }", Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 101, 5f));
 			Assert.Equal("Dance Hall", MatchRoom.Instance.RoomName);
 			Assert.True(MatchRoom.Instance.IsLeader(10001));
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
+		}
+
+		// Job 10's quick join: the room list's quick-join button asks the server for any free-channel room
+		// (CS_RAND_JOIN_DANCE_ROOM), and its SC_JOIN_DANCE_ROOM seats the player in Toru's Open Floor.
+		[Fact]
+		public void RoomList_QuickJoin_EntersTheServersRoom()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase list = OpenRoomList();
+			// After the 2 s limit on these requests (a test before may have sent one just now).
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Press(Session.Find(list, "Main/QuickJoinBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 1:0 "));
+			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
+			Assert.True(FrameLoop.Run(() => Names(room, "PlayerGrid").Count == 2, 10f));
+			Assert.Equal(new List<string> { "Toru", "Dancer" }, Names(room, "PlayerGrid"));
+			Assert.Equal("Open Floor", Text(room, "Main/Top/RoomName"));
 		}
 
 		// Job 10's password rule: a click on the locked room's row joins it with no password, answered with
@@ -407,14 +433,26 @@ namespace Game.Tests
 			Assert.Null(MatchRoom.Instance.GetRoomPlayerInfoFromId(20002));
 		}
 
-		// Rina's Stage (room 104) joined from the room list: the server seats Rina, Kai and the player, who leads it, in
-		// lovers rhythm mode (its teams: the player and Rina, Kai alone), with Toru watching.
-		static GUIBase JoinRinasStage()
+		// Rina's Stage (room 104) joined from the room list, by its row or by its id typed into the search field (a typed
+		// id that is no number only brings the tip): the server seats Rina, Kai and the player, who leads it, in lovers
+		// rhythm mode (its teams: the player and Rina, Kai alone), with Toru watching.
+		static GUIBase JoinRinasStage(bool byId = false)
 		{
 			GUIBase list = OpenRoomList();
 			// After the 2 s limit on joins (a test before may have joined a room just now).
 			FrameLoop.Run(() => false, 2.1f);
-			Session.Press(Row(list, "Name", "Rina's Stage").parent.gameObject);
+			if (byId)
+			{
+				Session.Type(Session.Find(list, "Main/Search/Input").gameObject, "1O4");
+				Session.Press(Session.Find(list, "Main/Search/JoinBtn").gameObject);
+				Assert.True(Session.TipShown("Please enter a valid room ID."));
+				Session.Type(Session.Find(list, "Main/Search/Input").gameObject, "104");
+				Session.Press(Session.Find(list, "Main/Search/JoinBtn").gameObject);
+			}
+			else
+			{
+				Session.Press(Row(list, "Name", "Rina's Stage").parent.gameObject);
+			}
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:104 2:\"\" 3:0 }"));
 			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
 			Assert.True(FrameLoop.Run(() => Names(room, "PlayerGrid").Count == 3, 10f));
@@ -486,7 +524,7 @@ namespace Game.Tests
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 11's teams and actions in Rina's Stage: the leader moves Kai to the other team from his seat menu
+		// Job 11's teams and actions in Rina's Stage (joined by its typed id): the leader moves Kai to the other team from his seat menu
 		// (CS_CHANGE_TEAM) and the server's teams show on the rows (Kai now with the player, Rina alone). The action
 		// button opens the action panel with roomaction's single actions (the plaza's Wave and three more); one is played (CS_ROOM_ACTION) and
 		// closes the panel, and another picked while it still runs is refused with the tip.
@@ -494,7 +532,7 @@ namespace Game.Tests
 		public void DanceRoom_ChangeTeamAndPlayAnAction()
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
-			GUIBase screen = JoinRinasStage();
+			GUIBase screen = JoinRinasStage(true);
 			Assert.True(FrameLoop.Run(() => Team(screen, "Kai") == 2, 5f));
 			Assert.Equal(1, Team(screen, "Rina"));
 
