@@ -138,6 +138,13 @@ namespace Game.Tests
 			Assert.False(stage.activeSelf);
 			Session.Press(hide.gameObject);
 			Assert.True(stage.activeSelf);
+			// The round's three prop slots (AthleticsPropController) stand in the rhythm modes' row (AthleticesPropsD), each
+			// with the bag's count of its prop; nothing in the code fills the room's props, so the slots hold none and a
+			// slot's click uses nothing (no CS_USE_ITEM).
+			Transform props = Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "AthleticesPropsD/AthleticsProps/Grid");
+			Assert.Equal(new[] { "0", "0", "0" }, Enumerable.Range(0, 3).Select(i => props.Find("Item" + i + "/Count").GetComponent<UILabel>().text));
+			Session.Press(props.Find("Item1").gameObject);
+			Assert.DoesNotContain("recv CS_USE_ITEM", Session.ServerLog);
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
 			Assert.Equal(new List<string> { "2", "3", "2", "3", "4" }, combos);
@@ -288,6 +295,8 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("send SC_START_DANCE", 20f));
 			int start = Session.ServerLog.LastIndexOf("send SC_START_DANCE");
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().TrdtMainUI != null && DynamicUI.GetInstance().TrdtMainUI.IsCreate(), 20f));
+			// The prop slots stand in the traditional modes' column (AthleticesPropsT).
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "AthleticesPropsT/AthleticsProps/Grid/Item2") != null, 5f));
 			// The dancer carries the traditional result (traditionplayerresult_uipkg, put at the foot) with its ResultValue
 			// label shown; nothing in the code calls DancePlayer.ShowInputResultEffect, so the label shows no text.
 			UILabel value = null;
