@@ -242,7 +242,7 @@ namespace Game.Tests
 		}
 
 		// Job 10's quick join: the room list's quick-join button asks the server for any free-channel room
-		// (CS_RAND_JOIN_DANCE_ROOM), and its SC_JOIN_DANCE_ROOM seats the player in Toru's Open Floor.
+		// (CS_RAND_JOIN_DANCE_ROOM), and its SC_JOIN_DANCE_ROOM seats the player beside Toru in Open Floor.
 		[Fact]
 		public void RoomList_QuickJoin_EntersTheServersRoom()
 		{
@@ -257,6 +257,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Names(room, "PlayerGrid").Count == 2, 10f));
 			Assert.Equal(new List<string> { "Toru", "Dancer" }, Names(room, "PlayerGrid"));
 			Assert.Equal("Open Floor", Text(room, "Main/Top/RoomName"));
+			// The room is in lovers traditional mode, where the player leads: Toru's seat menu offers the kick, but its
+			// team button is disabled (MatchRoom.ChangeTeamById sends nothing in this mode).
+			Transform menu = OpenSeatMenu(room, "Toru");
+			Assert.NotEqual(UIStateContents.State.Disable, menu.Find("Grid/6Kick").GetComponent<UITabcrtlContents>().NowState);
+			Assert.Equal(UIStateContents.State.Disable, menu.Find("Grid/9Team").GetComponent<UITabcrtlContents>().NowState);
 		}
 
 		// Job 10's password rule: a click on the locked room's row joins it with no password, answered with
