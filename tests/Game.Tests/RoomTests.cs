@@ -33,8 +33,8 @@ namespace Game.Tests
 		}
 
 		// Job 9: in the player's own room, the leader's song button opens the song screen; its start asks for the lock
-		// state of the songs the music list locks (song 2: Lock 1) and lists both songs. The hot tab asks for the hot
-		// list and shows its songs in its order. The locked song is picked and OK shows the price box (Tariff 100,
+		// state of the songs the music list locks (song 2: Lock 1) and lists both songs. The filter strip's arrow centres
+		// its next tab, the hot tab, which asks for the hot list and shows its songs in its order. The locked song is picked and OK shows the price box (Tariff 100,
 		// UnLock 0 = diamonds); its OK buys it (CS_BUY_UNLOCK_MUSIC) and the server's unlock opens it, so OK now sets
 		// it as the room's song (CS_SET_ROOM_MUSIC) and the room shows the server's choice.
 		[Fact]
@@ -51,6 +51,12 @@ namespace Game.Tests
 			Assert.Equal(new List<string> { "Stand-in Song", "Locked Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
 			Assert.True(SelectMuscMgr.Instance.IsMusicLock(2, EMusicLevel.EMusicLevel_Easy));
 
+			// The filter strip's arrow brings its next tab (hot) to the centre, and at the strip's end stays there.
+			UICenterOnChild strip = Session.Find(songs, "Main/FilterGroup/Panel/Grid").GetComponent<UICenterOnChild>();
+			Session.Press(Session.Find(songs, "Main/FilterGroup/DownButton").gameObject);
+			Assert.Equal("Button1", strip.centeredObject.name);
+			Session.Press(Session.Find(songs, "Main/FilterGroup/DownButton").gameObject);
+			Assert.Equal("Button1", strip.centeredObject.name);
 			Session.Press(Session.Find(songs, "Main/FilterGroup/Panel/Grid/Button1").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_HOT_MUSIC_LIST"));
 			FrameLoop.Run(() => Labels(songs, "SongName").FindAll(name => name != "").IndexOf("Locked Song") == 0, 5f);
@@ -76,7 +82,8 @@ namespace Game.Tests
 
 		// Job 9's high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
 		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1 = 2, tagged for this screen); the server's
-		// ranking fills the details' three record rows with the players' names and best scores.
+		// ranking fills the details' three record rows with the players' names and best scores; the difficulty tabs
+		// change the song's level.
 		[Fact]
 		public void SelectMusic_SongDetails_ShowTheSongsRecords()
 		{
@@ -96,6 +103,21 @@ namespace Game.Tests
 			Assert.Equal("812000", Text(songs, "MusicInfo/Record/Record1/Group/Score"));
 			Assert.Equal("Rina", Text(songs, "MusicInfo/Record/Record2/Group/Name"));
 			Assert.Equal("640500", Text(songs, "MusicInfo/Record/Record2/Group/Score"));
+
+			// The details' difficulty tabs: the song's easy and normal charts (Lv 1, Lv 2), no hard one. Normal asks for its
+			// own records and shows them; easy again shows the records it keeps, without asking again.
+			Transform tabs = Session.Find(songs, "MusicInfo/MusicDifficulty");
+			Assert.Equal("Lv 1", tabs.Find("MusicDifficulty0/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Lv 2", tabs.Find("MusicDifficulty1/Label").GetComponent<UILabel>().text);
+			Assert.False(tabs.Find("MusicDifficulty2").gameObject.activeSelf);
+			int easyQueries = Session.ServerLogCount("4:{ 1:1 3:1 4:0 5:1 }");
+			Session.Press(tabs.Find("MusicDifficulty1").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:1 5:1 } }"));
+			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Toru", 5f));
+			Assert.Equal("905300", Text(songs, "MusicInfo/Record/Record0/Group/Score"));
+			Session.Press(tabs.Find("MusicDifficulty0").gameObject);
+			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
+			Assert.Equal(easyQueries, Session.ServerLogCount("4:{ 1:1 3:1 4:0 5:1 }"));
 		}
 
 		// The room list as the lobby's dance-room building opens it (its click goes to GUIGameMain.OnClickDanceRoomList),
@@ -175,8 +197,9 @@ namespace Game.Tests
 
 		// Job 10: the room list shows the server's first page (CS_QUERY_DANCE_ROOM_INFOS of the free channel, all
 		// modes): each room's title and id. Its create button opens the create-room form; the name list offers the
-		// room filter table's names, the lock switch makes a password (typed over here), and OK sends
-		// CS_CREATE_DANCE_ROOM with that name and password; the server's SC_JOIN_DANCE_ROOM makes the player the
+		// room filter table's names, the lock switch makes a password (typed over here), the channel button opens the
+		// channel list, whose performance entry replaces the free channel (its text cleared), and OK sends
+		// CS_CREATE_DANCE_ROOM with that name, password and channel; the server's SC_JOIN_DANCE_ROOM makes the player the
 		// new room's leader.
 		[Fact]
 		public void RoomList_ShowsRooms_CreateRoomThroughItsForm()
@@ -200,15 +223,45 @@ namespace Game.Tests
 			UIInput password = Session.Find(form, "Main/LockInstall/Input").GetComponent<UIInput>();
 			Assert.Matches("^[1-9][0-9]{3}$", password.text);
 			Session.Type(password.gameObject, "2468");
+			UILabel channel = Session.Find(form, "Main/ChannelInstall/Popup/Label").GetComponent<UILabel>();
+			Assert.Equal("Free channel: open to every dancer.", channel.text);
+			Session.Press(Session.Find(form, "Main/ChannelInstall/Popup/Button").gameObject);
+			Assert.True(Session.Find(form, "Main/ChannelInstall/List").gameObject.activeSelf);
+			Session.Press(Session.Find(form, "Main/ChannelInstall/List/Performance").gameObject);
+			Assert.False(Session.Find(form, "Main/ChannelInstall/List").gameObject.activeSelf);
+			Assert.Equal("", channel.text);
 
 			Session.Press(Session.Find(form, "Main/OK").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"2468\" 2:1 3:"));
-			Assert.Contains(" 4:0 5:0 6:True 7:\"Pro Battle\" 8:0 }", Session.ServerLog);
+			Assert.Contains(" 4:2 5:0 6:True 7:\"Pro Battle\" 8:0 }", Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 101, 5f));
 			Assert.Equal("Dance Hall", MatchRoom.Instance.RoomName);
 			Assert.True(MatchRoom.Instance.IsLeader(10001));
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
+		}
+
+		// Job 10's quick join: the room list's quick-join button asks the server for any free-channel room
+		// (CS_RAND_JOIN_DANCE_ROOM), and its SC_JOIN_DANCE_ROOM seats the player beside Toru in Open Floor.
+		[Fact]
+		public void RoomList_QuickJoin_EntersTheServersRoom()
+		{
+			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
+			GUIBase list = OpenRoomList();
+			// After the 2 s limit on these requests (a test before may have sent one just now).
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Press(Session.Find(list, "Main/QuickJoinBtn").gameObject);
+
+			Assert.True(Session.ServerLogged("recv CS_RAND_JOIN_DANCE_ROOM { 1:0 "));
+			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
+			Assert.True(FrameLoop.Run(() => Names(room, "PlayerGrid").Count == 2, 10f));
+			Assert.Equal(new List<string> { "Toru", "Dancer" }, Names(room, "PlayerGrid"));
+			Assert.Equal("Open Floor", Text(room, "Main/Top/RoomName"));
+			// The room is in lovers traditional mode, where the player leads: Toru's seat menu offers the kick, but its
+			// team button is disabled (MatchRoom.ChangeTeamById sends nothing in this mode).
+			Transform menu = OpenSeatMenu(room, "Toru");
+			Assert.NotEqual(UIStateContents.State.Disable, menu.Find("Grid/6Kick").GetComponent<UITabcrtlContents>().NowState);
+			Assert.Equal(UIStateContents.State.Disable, menu.Find("Grid/9Team").GetComponent<UITabcrtlContents>().NowState);
 		}
 
 		// Job 10's password rule: a click on the locked room's row joins it with no password, answered with
@@ -385,14 +438,26 @@ namespace Game.Tests
 			Assert.Null(MatchRoom.Instance.GetRoomPlayerInfoFromId(20002));
 		}
 
-		// Rina's Stage (room 104) joined from the room list: the server seats Rina, Kai and the player, who leads it, in
-		// lovers rhythm mode (its teams: the player and Rina, Kai alone), with Toru watching.
-		static GUIBase JoinRinasStage()
+		// Rina's Stage (room 104) joined from the room list, by its row or by its id typed into the search field (a typed
+		// id that is no number only brings the tip): the server seats Rina, Kai and the player, who leads it, in lovers
+		// rhythm mode (its teams: the player and Rina, Kai alone), with Toru watching.
+		static GUIBase JoinRinasStage(bool byId = false)
 		{
 			GUIBase list = OpenRoomList();
 			// After the 2 s limit on joins (a test before may have joined a room just now).
 			FrameLoop.Run(() => false, 2.1f);
-			Session.Press(Row(list, "Name", "Rina's Stage").parent.gameObject);
+			if (byId)
+			{
+				Session.Type(Session.Find(list, "Main/Search/Input").gameObject, "1O4");
+				Session.Press(Session.Find(list, "Main/Search/JoinBtn").gameObject);
+				Assert.True(Session.TipShown("Please enter a valid room ID."));
+				Session.Type(Session.Find(list, "Main/Search/Input").gameObject, "104");
+				Session.Press(Session.Find(list, "Main/Search/JoinBtn").gameObject);
+			}
+			else
+			{
+				Session.Press(Row(list, "Name", "Rina's Stage").parent.gameObject);
+			}
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:104 2:\"\" 3:0 }"));
 			GUIBase room = Opened(GUIDefines.UI_ASSET_ID.MatchRoom, "Main/Top/RoomName");
 			Assert.True(FrameLoop.Run(() => Names(room, "PlayerGrid").Count == 3, 10f));
@@ -464,7 +529,7 @@ namespace Game.Tests
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 11's teams and actions in Rina's Stage: the leader moves Kai to the other team from his seat menu
+		// Job 11's teams and actions in Rina's Stage (joined by its typed id): the leader moves Kai to the other team from his seat menu
 		// (CS_CHANGE_TEAM) and the server's teams show on the rows (Kai now with the player, Rina alone). The action
 		// button opens the action panel with roomaction's single actions (the plaza's Wave and three more); one is played (CS_ROOM_ACTION) and
 		// closes the panel, and another picked while it still runs is refused with the tip.
@@ -472,7 +537,7 @@ namespace Game.Tests
 		public void DanceRoom_ChangeTeamAndPlayAnAction()
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
-			GUIBase screen = JoinRinasStage();
+			GUIBase screen = JoinRinasStage(true);
 			Assert.True(FrameLoop.Run(() => Team(screen, "Kai") == 2, 5f));
 			Assert.Equal(1, Team(screen, "Rina"));
 
