@@ -27,7 +27,8 @@ namespace Game.Tests
 		// The server answers the login with the account's characters: the character screen lists them with the
 		// first one chosen; the user picks the other and logs in with it (CS_SELECT_CHAR), and the server's user info
 		// leads to the lobby. There the line button asks for the server's lines, the change-line screen lists them; a
-		// click on the line in use asks nothing, and the click on another, confirmed in the message box, asks for it;
+		// click on the line in use asks nothing, a click on another declined in the message box (its cancel button) asks
+		// nothing, and one confirmed (its OK) asks for it;
 		// the server's answer makes it the line. The list opened again closes by its close button, the line kept.
 		[Fact]
 		public void ChooseCharacterThenLine_LogsInWithTheChosenCharacterAndSwitchesToTheChosenLine()
@@ -73,7 +74,15 @@ namespace Game.Tests
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
 			Assert.Equal("Change to this line?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			// The box's cancel button declines: the box closes, nothing is asked and the line stays.
+			Assert.True(box.Find("CancelBtn").gameObject.activeSelf);
+			Session.Click(box.Find("CancelBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
+			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(changes, Session.ServerLogCount("recv CS_CHANGE_GAME_LINE"));
+			Assert.Equal("Local", lineLabel.text);
+			Session.Press(lines.GetChild(1).gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
 			Session.Click(box.Find("OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_GAME_LINE { 1:\"2\" }"));
 			Assert.True(FrameLoop.Run(() => GUIChangeLine.GetServerLineId() == "2", 10f));
