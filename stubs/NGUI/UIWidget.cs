@@ -18,7 +18,7 @@ public class UIWidget : MonoBehaviour
 	}
 
 	Color mColor = Color.white;
-	Pivot mPivot = Pivot.Center;
+	[SerializeField] Pivot mPivot = Pivot.Center;
 	int mDepth = 0;
 	Material mMat;
 	Transform mTrans;
