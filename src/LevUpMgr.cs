@@ -360,6 +360,12 @@ public class LevUpMgr
     private static readonly LevUpMgr s_Instance = new LevUpMgr();
     public static LevUpMgr Instance { get { return s_Instance; } }
 
+    // The load callback is heard from the start (it was never registered, so an entry never left Loading).
+    LevUpMgr()
+    {
+        EventMgr.Instance.RegisterEvent(EEventType.EffectLoadSucess, EffectLoadScuess);
+    }
+
     /// <summary>
     /// Load callback. obj holds the effect ID as a boxed int. Only the head entry can advance.
     /// Callbacks for other IDs are ignored.
@@ -373,7 +379,7 @@ public class LevUpMgr
 
         int nEffcetID = ( int )obj;
 
-        LevupItem pItem = m_lstItems[ 0 ];
+        LevupItem pItem = m_lstItems.Count > 0 ? m_lstItems[ 0 ] : null;
 
         if ( null == pItem )
         {

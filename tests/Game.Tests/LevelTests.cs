@@ -24,6 +24,13 @@ namespace Game.Tests
 			Assert.False(Session.Find(levUp, "LevUpView").gameObject.activeSelf);
 			Assert.Equal("Local idol", Session.Find(levUp, "PopView/PopularityTitle").GetComponent<UILabel>().text);
 			Assert.Equal("Popularity level 2 reached!", Session.Find(levUp, "PopView/LevelTips").GetComponent<UILabel>().text);
+			// The VIP liveness level-up sent with it (SC_ACTIVE_LEVEL_UP, level 3) shows in the public screen's LevUp group
+			// (LevUpMgr, its effect then its level); a click on the group closes it before its 10 s.
+			Transform tip = Session.Find(DynamicUI.GetInstance().PublicUI, "LevUp");
+			Assert.True(FrameLoop.Run(() => tip.gameObject.activeSelf && tip.Find("LevUp").GetComponent<UILabel>().text == "Lv 3", 8f));
+			Session.Click(tip.gameObject);
+			Assert.True(FrameLoop.Run(() => !tip.gameObject.activeSelf, 1f));
+			Assert.Equal("", tip.Find("LevUp").GetComponent<UILabel>().text);
 			int asked = Session.ServerLogCount("recv CS_POP_LEVEL_PRIZED_STATUS { }");
 
 			Session.Click(Session.Find(levUp, "PopView/AwardButton").gameObject);
