@@ -108,7 +108,8 @@ namespace Game.Tests
 			// ClientLogin.OnLogin takes one connect each 5 s (the tip OPERATION_TOO_FREQUENCY otherwise).
 			FrameLoop.Run(() => Time.realtimeSinceStartup > s_LastConnect + 5.1f, 6f);
 			s_LastConnect = Time.realtimeSinceStartup;
-			login.SelectServerLogin("Local", "Line 1", "1");
+			// The list's login button (LoginEvent.OnClick_SelectServerLogin) logs in to the line the list chose.
+			Click(DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/SelectServer/ServerGroup/LoginButton").gameObject);
 			return true;
 		}
 
@@ -132,7 +133,7 @@ namespace Game.Tests
 		}
 
 		// The server choice once the login screen shows the gateway's server list (its Main/SelectServer group): the
-		// line of data/gateway's server, as the list's login button sends it (ClientLogin.SelectServerLogin).
+		// line of data/gateway's server, chosen by the list, logged in to by the list's login button.
 		public static bool SelectServer()
 		{
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
