@@ -1,6 +1,7 @@
 // Plain stand-in of the VN channel's sign-in SDK (a Java plug-in on the device, reached through AndroidJavaClass):
 // its login signs in a local guest at once and answers OnVNLoginSuccessCallback to the scene, as the SDK does
-// through UnitySendMessage (the VNCallback that PlatformControl adds receives it). A share (Facebook or Zalo feed)
+// through UnitySendMessage (the VNCallback that PlatformControl adds receives it); its logout only marks the user
+// signed out. A share (Facebook or Zalo feed)
 // only waits for its user: nothing answers it until a test finishes it as the user would (UserFinishesShare). A
 // pay (the store's purchase) is only kept: the stand-in store never pays it. Its other calls do nothing.
 using UnityEngine;
@@ -9,8 +10,17 @@ namespace com.zenvalor.brivorix.unisdk4UnityPlugin
 {
 	public static class VNSDK
 	{
+		// Whether the user signed out (vnLogout) since the last sign-in.
+		public static bool SignedOut;
+
+		public static void vnLogout()
+		{
+			SignedOut = true;
+		}
+
 		public static void vnAutoLogin()
 		{
+			SignedOut = false;
 			foreach (GameObject go in Object.FindSceneObjectsOfType(typeof(GameObject)))
 				go.SendMessage("OnVNLoginSuccessCallback", "{\"userID\":\"10001\",\"userName\":\"guest\",\"sessionID\":\"local\",\"loginType\":\"GU_VN\",\"socialID\":\"\"}", SendMessageOptions.DontRequireReceiver);
 		}

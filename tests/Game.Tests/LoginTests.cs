@@ -11,7 +11,8 @@ namespace Game.Tests
 		// Job 3: the start button of the SDK build signs in through the VN SDK; its callback asks the gateway for
 		// the server list, the server's choice connects, CS_TOKEN_LOGIN carries the gateway's session and the SDK's
 		// login type, and the server's user, bag and body info lead to the lobby. The switch account
-		// (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) closes the connection and goes back to the login screen.
+		// (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) closes the connection and goes back to the login screen,
+		// whose account button signs the channel user out.
 		[Fact]
 		public void ChannelLogin_FromTheStartButton_EntersTheLobby_AndSwitchAccountReturns()
 		{
@@ -47,6 +48,13 @@ namespace Game.Tests
 			Assert.True(DynamicUI.GetInstance().isOnLoginUI);
 			Assert.False(Session.InLobby());
 			Assert.False(GlobalScriptInstanceMgr.Instance._NetWork.IsConnected());
+			// The start view's account button, shown for the saved channel user, signs that user out of the SDK.
+			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_START);
+			GameObject accountButton = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/Start/AccountManageButton").gameObject;
+			Assert.True(accountButton.activeInHierarchy);
+			Assert.False(com.zenvalor.brivorix.unisdk4UnityPlugin.VNSDK.SignedOut);
+			Session.Press(accountButton);
+			Assert.True(com.zenvalor.brivorix.unisdk4UnityPlugin.VNSDK.SignedOut);
 		}
 
 		// The wrong password: the server's SC_SYSTEM_INFO 1001 (ERR_PASSWD_INVALID) resets the connection, the
