@@ -84,6 +84,18 @@ public static class Program
 		GameObject close = Create("UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo/UpdateNotice/CloseBtn");
 		close.AddComponent<UIButtonMessage>().functionName = "NGUICallNoParam";
 		close.AddComponent<MonoToScriptBase>().ScriptFunctionName = "Logo_CloseNotice";
+		// Beside it the no-Wi-Fi update panel (LogoLogic.ShowNoWifiUpdate, shown when a resource download starts off
+		// Wi-Fi) with its accept and quit buttons (LogoUIEvent).
+		Create("UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo/UpdateNoWIFI").AddComponent<UIProgramData>().ExportData = new UIExportData[]
+		{
+			new UIExportData { VariableName = "UpdateNoWIFI" },
+		};
+		foreach (string[] button in new string[][] { new[] { "AcceptBtn", "OnAcceptUpdate" }, new[] { "QuitBtn", "OnQuitGame" } })
+		{
+			GameObject go = Create("UI Root (2D)/UICamera/Anchor/UIRootPanel/Logo/UpdateNoWIFI/" + button[0]);
+			go.AddComponent<LogoUIEvent>();
+			go.AddComponent<UIButtonMessage>().functionName = button[1];
+		}
 		// The scene's main camera, which Camera.main finds by its tag, behind the stage's origin and facing it.
 		GameObject camera = GameObject.Find("/CameraAxis/MainCamera");
 		camera.tag = "MainCamera";
