@@ -21,6 +21,7 @@ namespace Game.Tests
 		// its login button (UIButtonMessage to LoginEvent's OnClick_LoginStart); the gateway's server list, the choice
 		// of its server and the socket login follow, and the server's user, bag and body info lead to the lobby. The
 		// screen's version label, bound through LoginPhoneUIData, shows the version GUILogin set.
+		// The account's next login lists its line under the recent logins.
 		[Fact]
 		public void Login_WithAccountAndPassword_EntersTheLobby()
 		{
@@ -39,6 +40,25 @@ namespace Game.Tests
 			Assert.Matches("recv CS_USER_PASSWD.*dancer.*secret", Session.ServerLog);
 			Assert.Equal("Dancer", ControlPlayer.UserInfo.Name);
 			Assert.NotNull(Sington<EventTipsMgr>.Instance.curUITips);
+
+			// The account's next login lists the line it used under the recent logins, whose arrows keep the only one
+			// centred; the list's login button enters the lobby again.
+			Assert.True(Session.ToLoginScreen());
+			screen = DynamicUI.GetInstance().LoginUI;
+			main = screen.GetUIObject().transform.Find("Main");
+			screen.SwitchGroup(GUILogin.GROUP_TYPE.GROUP_TYPE_ACCOUNT);
+			Assert.Equal("dancer", main.Find("AccountManage/Login/Account/AccountInput").GetComponent<UIInput>().text);
+			Session.Type(main.Find("AccountManage/Login/Password/PasswordInput").gameObject, "secret");
+			Session.Press(main.Find("AccountManage/Login/LoginButton").gameObject);
+			Transform recent = main.Find("SelectServer/ServerGroup/RecentLogin");
+			Assert.True(FrameLoop.Run(() => recent.gameObject.activeInHierarchy && recent.Find("ServerName/Panel/Grid").childCount == 1, 10f));
+			Assert.Equal("Local", recent.Find("ServerName/Panel/Grid").GetChild(0).Find("Label").GetComponent<UILabel>().text);
+			Assert.Equal("Local", main.Find("SelectServer/ServerGroup/Panel/Grid").GetChild(0).Find("SrvName").GetComponent<UILabel>().text);
+			Session.Press(recent.Find("NextButton").gameObject);
+			Session.Press(recent.Find("PrevButton").gameObject);
+			Assert.Equal(0, screen.RecentCenter.CenterIndex);
+			Assert.True(Session.ChooseServer());
+			Assert.True(Session.InLobby(30f));
 		}
 	}
 }
