@@ -580,7 +580,7 @@ public partial class PresentSystem
 	                csMsg.ItemId = presentReciverInfo.presentItem.ItemId;
 				}
             }
-            else if (GUICommonSendPresent.m_gPresent.m_eType == GUICommonSendPresent.ESendPresentType.Register)
+            else if (GUICommonSendPresent.m_gPresent.m_eType == GUICommonSendPresent.ESendPresentType.Wardrobe)
             {
                 csMsg = new CSDonateItemCountMsg();
 				csMsg.TargetCharId = GUICommonSendPresent.m_gPresent.m_lTargetID;
@@ -623,7 +623,7 @@ public partial class PresentSystem
 
 			name = presentReciverInfo.name;
 		}
-		else if (GUICommonSendPresent.m_gPresent.m_eType == GUICommonSendPresent.ESendPresentType.Register)
+		else if (GUICommonSendPresent.m_gPresent.m_eType == GUICommonSendPresent.ESendPresentType.Wardrobe)
 		{
 			if (_msg.TargetCharId != GUICommonSendPresent.m_gPresent.m_lTargetID ||
 				_msg.ItemId != GUICommonSendPresent.m_gPresent.m_nID)
@@ -747,7 +747,7 @@ public partial class PresentSystem
 						gPresent.Desc,
                         bIfShowVip);
 				}
-				else if (GUICommonSendPresent.m_gPresent.m_eType == GUICommonSendPresent.ESendPresentType.Register)
+				else if (GUICommonSendPresent.m_gPresent.m_eType == GUICommonSendPresent.ESendPresentType.Wardrobe)
 				{
 					Wardrobe.Instance.SendPresent(
 						GUICommonSendPresent.m_gPresent.m_lTargetID,

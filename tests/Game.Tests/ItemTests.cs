@@ -35,7 +35,7 @@ namespace Game.Tests
 			Assert.Equal(0, pages.CenterIndex);
 			Session.Click(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject != null && pages.centeredObject.name == "SmallPage0001", 5f));
-			Assert.Equal(new[] { "60020:40", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
+			Assert.Equal(new[] { "60020:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
 				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
 			Session.Press(Session.Find(shop, "Main/ItemSlot/PageLeft").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0000", 5f));
@@ -94,11 +94,70 @@ namespace Game.Tests
 			Assert.Contains("5001", sent);
 			Assert.Contains("70001", sent);
 			Assert.True(FrameLoop.Run(() => ShoppingCart.Instance.Items.Count == 0 && !cart.IsCreate(), 10f));
+
+			// The second page's hat (week 15, month 30, permanent 40) and teddy bear (a count item, 60) in the cart: the
+			// bear's plus held adds one each 0.2 s until its release, its minus held takes off down to 1 and no further;
+			// the hat's term buttons price its row, and the diamond total follows. The cart's give button hides the cart
+			// behind the target screen, whose close shows it again.
+			Session.Press(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
+			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0001", 5f));
+			ShopMainUIEvent hatAdd = adds.Single(e => e.mMallItem.ItemId == 60020);
+			hatAdd.SendMessage("OnAdd");
+			adds.Single(e => e.mMallItem.ItemId == 60003).SendMessage("OnAdd");
+			Session.Press(cartButton);
+			Assert.True(FrameLoop.Run(() => cart.IsCreate() && Session.Find(cart, "Main/ItemGrid") != null && Session.Find(cart, "Main/ItemGrid").childCount == 2, 10f));
+			rows = Session.Find(cart, "Main/ItemGrid");
+			Transform hat = rows.Find("CartItem_00"), bear = rows.Find("CartItem_01");
+			UIInput count = bear.Find("ChangeCount/Input").GetComponent<UIInput>();
+			UILabel total = Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>();
+			Assert.Equal(new[] { "40", "1", "100" }, new[] { Label(hat, "Price/Price"), count.text, total.text });
+			GameObject plus = bear.Find("ChangeCount/Add").gameObject, minus = bear.Find("ChangeCount/Dec").gameObject;
+			plus.SendMessage("OnPress", true);
+			FrameLoop.Run(() => false, 0.5f);
+			plus.SendMessage("OnPress", false);
+			int held = int.Parse(count.text);
+			Assert.True(held >= 2);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(new[] { held.ToString(), (40 + 60 * held).ToString() }, new[] { count.text, total.text });
+			minus.SendMessage("OnPress", true);
+			FrameLoop.Run(() => false, 0.2f * held + 0.6f);
+			minus.SendMessage("OnPress", false);
+			Assert.Equal(new[] { "1", "100" }, new[] { count.text, total.text });
+			Session.Press(hat.Find("SelectTime/MidTime").gameObject);
+			Assert.Equal(new[] { "30", "90" }, new[] { Label(hat, "Price/Price"), total.text });
+			Session.Press(hat.Find("SelectTime/ShortTime").gameObject);
+			Assert.Equal(new[] { "15", "75" }, new[] { Label(hat, "Price/Price"), total.text });
+			Session.Press(Session.Find(cart, "Main/Gift").gameObject);
+			GUIBase targets = DynamicUI.GetInstance().SelectTargetUI;
+			Assert.True(FrameLoop.Run(() => Session.Find(targets, "Main/CloseButton") != null, 10f));
+			Assert.False(cart.GetUIObject().activeSelf);
+			Session.Press(Session.Find(targets, "Main/CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => cart.GetUIObject().activeSelf, 5f));
+			Session.Press(Session.Find(cart, "Main/Close").gameObject);
+			Assert.True(FrameLoop.Run(() => !cart.IsCreate(), 10f));
+
+			// The hat's buy dialog opens on its shortest term (a week, 15); its term checkboxes choose a month (30) or
+			// permanent (40), and the buy sends the term chosen last (EValidTimeType: 3 a month).
+			Session.Click(hatAdd.transform.parent.parent.parent.Find("Back").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(shop, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
+			Session.Press(Session.Find(shop, "Main/ItemSlot/DetailInfo/BuyButton").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(dialog = DynamicUI.GetInstance().GetUIBase<GUIBuyshopItem>(GUIDefines.UI_ASSET_ID.ShopBuyItem), "Main/InfoArea/BuyButton") != null, 10f));
+			price = Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/Label").GetComponent<UILabel>();
+			Assert.Equal("15", price.text);
+			Session.Click(Session.Find(dialog, "Main/InfoArea/Time1/Checkbox").gameObject);
+			Assert.Equal("40", price.text);
+			Session.Click(Session.Find(dialog, "Main/InfoArea/Time2/Checkbox").gameObject);
+			Assert.Equal("30", price.text);
+			Assert.True(Session.Find(dialog, "Main/InfoArea/Time2/Checkbox/Checkmark").gameObject.activeSelf);
+			Assert.False(Session.Find(dialog, "Main/InfoArea/Time3/Checkbox/Checkmark").gameObject.activeSelf);
+			Session.Press(Session.Find(dialog, "Main/InfoArea/BuyButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:3 2:60020 3:1 }"));
 		}
 
 		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
 		// which asks for the sale's version and page (the limit flag set); each of the page's items shows its price
-		// (50% of 200 = 100) and how many are left (3; none left: sold out, without its add button).
+		// (50% of 200 = 100) and how many are left (3; none left: sold out, without its add button). The held item's
+		// details show its name, description, price and discounted price.
 		[Fact]
 		public void LimitBuy_ShowsTheSalesItemsAndWhatIsLeft()
 		{
@@ -122,6 +181,9 @@ namespace Game.Tests
 			GameObject back = left.Find("Back").gameObject;
 			back.SendMessage("OnPress", true);
 			Assert.True(FrameLoop.Run(() => Session.Find(sale, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 5f));
+			Transform detail = Session.Find(sale, "Main/ItemSlot/DetailInfo");
+			Assert.Equal(new[] { "Sale Cap", "A cap from the sale.", "200", "100" }, new[] { Label(detail, "ItemCopy/Name"), Label(detail, "Instruction"),
+				Label(detail, "Price/Original/Price/Label"), Label(detail, "Price/Discount/Price/Label") });
 			back.SendMessage("OnPress", false);
 			Assert.True(FrameLoop.Run(() => !Session.Find(sale, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 5f));
 
@@ -395,8 +457,8 @@ namespace Game.Tests
 		// Job 39: the lobby's badge button (MainUIButtonEvent.OnClickBadgeBtn) opens the badge screen, which asks for the
 		// worn and saved badges and lays the server's two saved ones into the bag's cells, the new one first with its
 		// mark; pressing a cell shows its badge's name, description and term in the tips. The put-on with no badge chosen
-		// is refused with a tip and nothing is sent; a chosen badge never worn before is put on free (no cost box), its
-		// position sent, and the server's update shows it in the worn slot and leaves the other one alone in the bag. A
+		// is refused with a tip and nothing is sent; a chosen badge never worn before is put on free (no cost box, the
+		// free tip 49221), its position sent, and the server's update shows it in the worn slot and leaves the other one alone in the bag. A
 		// locked slot asks the server once: its refusal tip is kept for the slot and shown again without a second request.
 		[Fact]
 		public void Badges_WearsASavedBadge()
@@ -423,6 +485,7 @@ namespace Game.Tests
 			Assert.Equal(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
 			Session.Press(putOn);
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
+			Assert.True(Session.TipShown("A badge's first wear is free."));
 			Transform worn = Session.Find(screen, "Main/NowPanel/Grid/1UpBadge1");
 			Assert.True(FrameLoop.Run(() => Label(worn, "Name") == "1", 10f));
 			Assert.Equal("Moon Badge", Pressed(bag.GetChild(0).Find("Press"), tips));

@@ -278,6 +278,36 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
+		// Jobs 30, 71: the give button (WardrobeBtnEvent.OnClickSendGiftBtn) refuses the expired shirt with a tip; a red
+		// dress (baseavatar's gift flag) opens the target screen, which lists the friends of the dress's sex (male: Toru,
+		// not Mika), and the friend's OK opens the send screen; its send asks
+		// how many were given today (CS_DONATE_ITEM_COUNT), the answer is asked for confirmation, and the OK gives the
+		// dress (CS_DONATE_ITEM: count 1, the bag instance, the friend).
+		[Fact]
+		public void Wardrobe_GivesAnItemToAFriend()
+		{
+			OpenWardrobe();
+			Click(Cells()[4], "Back");
+			Click("Main/ItemSlot/Btn/SendGiftBtn");
+			Assert.True(Shows("This item can't be given."));
+			Click(Cells()[2], "Back");
+			long dress = Wardrobe.Instance.SelectItem.BagItem.ID;
+			Click("Main/ItemSlot/Btn/SendGiftBtn");
+			GUISelectTarget targets = DynamicUI.GetInstance().SelectTargetUI;
+			Assert.True(FrameLoop.Run(() => Targets(targets).Count == 1, 10f));
+			Assert.Equal("Toru", Targets(targets)[0].Find("Player/Name").GetComponent<UILabel>().text);
+			Session.Click(Targets(targets)[0].Find("FrameBack").gameObject);
+			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
+			GUICommonSendPresent send = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(send = DynamicUI.GetInstance().CommonSendPresentUI, "Main/InfoArea/SendButton") != null, 10f));
+			Session.Press(Session.Find(send, "Main/InfoArea/SendButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM_COUNT { 1:20003 2:10002 }"));
+			Assert.Equal("Present 3 of 5 to Toru today.", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM { 1:1 2:" + dress + " 3:20003"));
+			CloseWardrobe();
+		}
+
 		// Job 33: the wardrobe's suit button opens the suit panel, which asks for the suit slots: five rows, the third
 		// locked with the server's message. Save with no slot chosen is refused. The dress tried on from its cell is
 		// saved in slot 1, whose row then shows it; the use button's box wears slot 1 (the row's in-use mark), and the
