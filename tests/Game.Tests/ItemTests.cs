@@ -382,6 +382,13 @@ namespace Game.Tests
 			Assert.Equal(new long[] { 1, 2 }, awards.Select(a => a.UniqueId));
 			Assert.Equal(new int[] { 100, 2 }, awards.Select(a => a.count));
 			Assert.Equal(70001, awards[1].itemId);
+			// The award list's arrows move it a cell (its grid's width) on and back.
+			GUIBase boxScreen = DynamicUI.GetInstance().GiftBoxUI;
+			Transform awardList = Session.Find(boxScreen, "MainUI/Preview/AwardGroup/AwardPanel");
+			Session.Click(Session.Find(boxScreen, "MainUI/Preview/AwardGroup/NextButton").gameObject);
+			Assert.Equal(-100f, awardList.localPosition.x);
+			Session.Click(Session.Find(boxScreen, "MainUI/Preview/AwardGroup/PrevButton").gameObject);
+			Assert.Equal(0f, awardList.localPosition.x);
 
 			Session.Click(Session.Find(DynamicUI.GetInstance().GiftBoxUI, "MainUI/UseButton").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_USE_ITEM") > used, 10f));
