@@ -163,17 +163,36 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 30: the white shirt's table row doesn't allow deleting, so the delete button only tips (no box, nothing
-		// sent); the dress is deleted after the box's OK and leaves the page.
+		// Jobs 30, 71: the white shirt's table row doesn't allow deleting, so the delete button only tips (no box, nothing
+		// sent), nor giving (the give button, WardrobeBtnEvent.OnClickSendGiftBtn, tips). A red dress (baseavatar's gift
+		// flag) is given: the target screen lists the friends of the dress's sex (male: Toru, not Mika), the friend's OK
+		// opens the send screen, whose send asks how many were given today (CS_DONATE_ITEM_COUNT), and the answer's box
+		// OK gives it (CS_DONATE_ITEM: count 1, the bag instance, the friend). The dress is deleted after the box's OK and
+		// leaves the page.
 		[Fact]
-		public void Wardrobe_DeletesOnlyADeletableItem()
+		public void Wardrobe_GivesAndDeletesOnlyWhatItsRowAllows()
 		{
 			OpenWardrobe();
 			Click(Cells()[4], "Back");
 			Click("Main/ItemSlot/Btn/DelBtn");
 			Assert.True(Shows("This item cannot be deleted."));
 			Assert.False(MessageBox.Instance.IsShowingMsgBox());
+			Click("Main/ItemSlot/Btn/SendGiftBtn");
+			Assert.True(Shows("This item can't be given."));
 			Click(Cells()[2], "Back");
+			Click("Main/ItemSlot/Btn/SendGiftBtn");
+			GUISelectTarget targets = DynamicUI.GetInstance().SelectTargetUI;
+			Assert.True(FrameLoop.Run(() => Targets(targets).Count == 1, 10f));
+			Assert.Equal("Toru", Targets(targets)[0].Find("Player/Name").GetComponent<UILabel>().text);
+			Session.Click(Targets(targets)[0].Find("FrameBack").gameObject);
+			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
+			GUICommonSendPresent send = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(send = DynamicUI.GetInstance().CommonSendPresentUI, "Main/InfoArea/SendButton") != null, 10f));
+			Session.Press(Session.Find(send, "Main/InfoArea/SendButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM_COUNT { 1:20003 2:10002 }"));
+			Assert.Equal("Present 3 of 5 to Toru today.", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM { 1:1 2:503 3:20003"));
 			Click("Main/ItemSlot/Btn/DelBtn");
 			Assert.Equal("Delete this item?", BoxText());
 			ClickOK();
@@ -275,36 +294,6 @@ namespace Game.Tests
 			Assert.True(Showing("Flower x1", "Red Dress", "Red Dress", "White Shirt", "locked", "locked"));
 			Assert.Null(Bag.Instance.FindItem(602L));
 			Assert.False(targets.IsCreate());
-			CloseWardrobe();
-		}
-
-		// Jobs 30, 71: the give button (WardrobeBtnEvent.OnClickSendGiftBtn) refuses the expired shirt with a tip; a red
-		// dress (baseavatar's gift flag) opens the target screen, which lists the friends of the dress's sex (male: Toru,
-		// not Mika), and the friend's OK opens the send screen; its send asks
-		// how many were given today (CS_DONATE_ITEM_COUNT), the answer is asked for confirmation, and the OK gives the
-		// dress (CS_DONATE_ITEM: count 1, the bag instance, the friend).
-		[Fact]
-		public void Wardrobe_GivesAnItemToAFriend()
-		{
-			OpenWardrobe();
-			Click(Cells()[4], "Back");
-			Click("Main/ItemSlot/Btn/SendGiftBtn");
-			Assert.True(Shows("This item can't be given."));
-			Click(Cells()[2], "Back");
-			long dress = Wardrobe.Instance.SelectItem.BagItem.ID;
-			Click("Main/ItemSlot/Btn/SendGiftBtn");
-			GUISelectTarget targets = DynamicUI.GetInstance().SelectTargetUI;
-			Assert.True(FrameLoop.Run(() => Targets(targets).Count == 1, 10f));
-			Assert.Equal("Toru", Targets(targets)[0].Find("Player/Name").GetComponent<UILabel>().text);
-			Session.Click(Targets(targets)[0].Find("FrameBack").gameObject);
-			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
-			GUICommonSendPresent send = null;
-			Assert.True(FrameLoop.Run(() => Session.Find(send = DynamicUI.GetInstance().CommonSendPresentUI, "Main/InfoArea/SendButton") != null, 10f));
-			Session.Press(Session.Find(send, "Main/InfoArea/SendButton").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM_COUNT { 1:20003 2:10002 }"));
-			Assert.Equal("Present 3 of 5 to Toru today.", BoxText());
-			ClickOK();
-			Assert.True(Session.ServerLogged("recv CS_DONATE_ITEM { 1:1 2:" + dress + " 3:20003"));
 			CloseWardrobe();
 		}
 
