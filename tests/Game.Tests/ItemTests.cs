@@ -500,9 +500,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Pressed(worn, tips) == "Star Badge", 10f));
 
 			// The worn slot's click picks its slot's sub-tab, which chooses the worn badge: the put-off asks its cost
-			// (badge 9001: 10 gold) and the OK sends its slot.
+			// (badge 9001: 10 gold; its box shows after the free tip's 2 s) and the OK sends its slot.
 			Session.Press(Session.Find(screen, "Main/PutOffBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 10f));
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.Equal("Take this badge off for 10 gold?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
 			Session.Press(box.Find("OKBtn").gameObject);
