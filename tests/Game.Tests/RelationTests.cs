@@ -127,6 +127,15 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7003 }"));
 			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 3, 10f));
 			Assert.DoesNotContain("Chocolate x2 14", WishRows(screen).Select(WishText));
+
+			Session.Click(WishRows(screen).Find(row => WishText(row) == "Rose x1 30").Find("Achieve/AchieveButton").gameObject);
+			GUIBase list = null;
+			Assert.True(FrameLoop.Run(() => (list = DynamicUI.GetInstance().FriendListUI) != null && list.IsActive() && Session.Shown(list, "Main/FriendsInfo/Offset").Count == 3, 10f));
+			List<Transform> friends = Rows(list, "Main/FriendsInfo/Offset");
+			Assert.Equal(new[] { "Mika", "Toru", "Yuki" }, friends.Select(row => row.Find("Player/Name").GetComponent<UILabel>().text).OrderBy(name => name));
+			Session.Click(friends.Find(row => row.Find("Player/Name").GetComponent<UILabel>().text == "Toru").Find("Back").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQUEST_HELP_WISH { 1:20003 2:7001 3:\"Toru\" }"));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().FriendListUI == null || !DynamicUI.GetInstance().FriendListUI.IsActive(), 5f));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WishingUI == null || !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
@@ -158,12 +167,15 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:0 "));
 			Assert.True(FrameLoop.Run(() => name.text == "Mika", 10f));
 
-			wishes.AchieveWishing(20002, 7101);
+			Session.Click(Session.Find(screen, "Main/Bottom/Ensure").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxShows("Fulfil this wish?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_OVER_WISH { 1:20002 2:7101 }"));
 			Assert.True(FrameLoop.Run(() => wishes.RealizedWishCount == 1, 10f));
 			Assert.Equal(0, wishes.UnRealizedWishCount);
-			wishes.CloseAchieveWishingUI();
-			wishes.CloseWishingUI();
+			Assert.False(screen.IsActive());
+			Session.Click(Session.Find(DynamicUI.GetInstance().WishingUI, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
 
 		// The active clones under a panel's grid of the friend screen, in the grid's order.
@@ -196,6 +208,14 @@ namespace Game.Tests
 			const string friends = "MainUI/FriendPanel/FriendsInfo/Offset";
 			Assert.True(FrameLoop.Run(() => Rows(screen, friends).Count == 3, 10f));
 			Assert.Equal(new[] { "Mika 30", "Toru 15", "Yuki 8" }, Rows(screen, friends).Select(row => row.Find("Player/Name").GetComponent<UILabel>().text + " " + row.Find("FriendValue/Value").GetComponent<UILabel>().text));
+			Transform yuki = Rows(screen, friends)[2];
+			Assert.False(yuki.Find("DeleteButton").gameObject.activeSelf);
+			Session.Click(yuki.Find("Back").gameObject);
+			Assert.True(FrameLoop.Run(() => yuki.Find("DeleteButton").gameObject.activeSelf && !Rows(screen, friends)[0].Find("DeleteButton").gameObject.activeSelf, 5f));
+			Session.Click(yuki.Find("DeleteButton").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxShows("Remove Yuki from your friends?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DELETE_FRIEND { 1:20005 }"));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
 
 			const string grid = "MainUI/CloseFriendPanel/Main/List";
@@ -408,6 +428,9 @@ namespace Game.Tests
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
+			Assert.False(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(card, "Main/Card/FollowBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20002 }"));
 			Session.Click(Session.Find(card, "Main/Card/ReportBtn").gameObject);
 			GUIReport report = null;
 			Assert.True(FrameLoop.Run(() => (report = DynamicUI.GetInstance().ReportUI) != null && report.IsCreate() && report.IsLoaded(), 10f));
@@ -446,7 +469,18 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));
+			Assert.False(Session.Find(card, "Main/Card/FollowBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(card, "Main/Card/PopBtn").gameObject);
+			GUIPopularity popularity = null;
+			Assert.True(FrameLoop.Run(() => (popularity = DynamicUI.GetInstance().PopularityUI) != null && popularity.IsCreate() && popularity.IsLoaded(), 10f));
+			Assert.Equal("Lv 1", Session.Find(popularity, "Main/Now/Level").GetComponent<UILabel>().text);
+			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.PopularityUI);
 			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
+			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "Not this");
+			Session.Click(Session.Find(card, "Edit/EditPanel/Cancel").gameObject);
+			Assert.False(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
+			Assert.Equal("Hi there", mood.text);
+			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
 			Session.Click(secret.gameObject);
