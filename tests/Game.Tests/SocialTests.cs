@@ -70,7 +70,9 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(adds, Session.ServerLogCount("recv CS_ADD_FRIEND"));
 			HeadMenu(chat, "Anyone for a duet?", "AddFriend");
+			Assert.True(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/AddFriend").GetComponent<UIButton>().isEnabled);
 			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20021 "));
+			Assert.True(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/Whisper").GetComponent<UIButton>().isEnabled);
 			HeadMenu(chat, "Anyone for a duet?", "Follow");
 			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20021 }"));
 			HeadMenu(chat, "Hi Dancer!", "Whisper");
@@ -78,6 +80,16 @@ namespace Game.Tests
 			Assert.Equal("Mika", PlayerChat.Instance.CurrChatToName);
 			// Back to the world channel for the class's other tests (the stand-in chat screen has no channel tabs).
 			PlayerChat.Instance.OpenChat(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD);
+			HeadMenu(chat, "Anyone for a duet?", "Card");
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
+				&& Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Duets only", 10f));
+			adds = Session.ServerLogCount("recv CS_ADD_FRIEND { 1:20021 ");
+			Assert.True(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_ADD_FRIEND { 1:20021 ") == adds + 1, 5f));
+			card.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
