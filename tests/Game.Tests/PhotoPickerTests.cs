@@ -28,7 +28,13 @@ namespace Game.Tests
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));
 			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
-			Session.Click(Session.Find(card, "Edit/EditPanel/BaseInfo/Photo").gameObject);
+			GameObject photoButton = Session.Find(card, "Edit/EditPanel/BaseInfo/Photo").gameObject;
+			Session.Click(photoButton);
+			GameObject choice = Session.Find(card, "Edit/EditPanel/PrePhotoPickerCtrl").gameObject;
+			Assert.True(choice.activeInHierarchy);
+			Session.Click(Session.Find(card, "Edit/EditPanel/PrePhotoPickerCtrl/Cancel").gameObject);
+			Assert.False(choice.activeSelf);
+			Session.Press(photoButton);
 			Assert.True(Session.Find(card, "Edit/EditPanel/PrePhotoPickerCtrl/Camera").gameObject.activeInHierarchy);
 			GameObject album = Session.Find(card, "Edit/EditPanel/PrePhotoPickerCtrl/Album").gameObject;
 			Assert.True(album.activeInHierarchy);
@@ -41,12 +47,19 @@ namespace Game.Tests
 			Session.Click(confirm);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Choose a photo first."), 5f));
 
-			string photo = Path.Combine(Path.GetTempPath(), "picker-photo-" + System.Guid.NewGuid().ToString("N") + ".jpg");
-			File.WriteAllBytes(photo, new Texture2D(320, 200).EncodeToJPG());
-			ImagePickerAndroid.UserPicksFile(photo);
-			File.Delete(photo);
 			UITexture shown = Session.Find(picker, "Main/PhotoClip/ClipPanel/Photo").GetComponent<UITexture>();
+			PickPhoto(200, 320);
+			Assert.True(FrameLoop.Run(() => shown.mainTexture != null && shown.mainTexture.width == 200 && shown.mainTexture.height == 320, 10f));
+			Session.Click(Session.Find(picker, "Main/PhotoClip/Rotate").gameObject);
+			Assert.Equal(90f, shown.transform.localRotation.eulerAngles.z, 1);
+			Session.Click(Session.Find(picker, "Main/PhotoClip/ReTake").gameObject);
+			Assert.True(FrameLoop.Run(() => ImagePickerAndroid.PendingPick != null, 5f));
+			PickPhoto(320, 200);
 			Assert.True(FrameLoop.Run(() => shown.mainTexture != null && shown.mainTexture.width == 320 && shown.mainTexture.height == 200, 10f));
+			Session.Press(Session.Find(picker, "Main/PhotoClip/Rotate").gameObject);
+			Session.Press(Session.Find(picker, "Main/PhotoClip/Rotate").gameObject);
+			Session.Press(Session.Find(picker, "Main/PhotoClip/Rotate").gameObject);
+			Assert.Equal(0f, shown.transform.localRotation.eulerAngles.z % 360f, 1);
 			Session.Press(confirm);
 			UITexture head = Session.Find(card, "Edit/EditPanel/BaseInfo/Photo/PhotoTex").GetComponent<UITexture>();
 			Assert.True(FrameLoop.Run(() => head.mainTexture != null && head.mainTexture.width == 150 && head.mainTexture.height == 150, 5f));
@@ -69,6 +82,15 @@ namespace Game.Tests
 			Assert.Equal(150, cardHead.mainTexture.width);
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
+		}
+
+		// The user's choice in the image picker: a picture of the size, from a file.
+		static void PickPhoto(int width, int height)
+		{
+			string photo = Path.Combine(Path.GetTempPath(), "picker-photo-" + System.Guid.NewGuid().ToString("N") + ".jpg");
+			File.WriteAllBytes(photo, new Texture2D(width, height).EncodeToJPG());
+			ImagePickerAndroid.UserPicksFile(photo);
+			File.Delete(photo);
 		}
 
 		// The size of the picture in a file, read as the game reads pictures (a file:// download).
