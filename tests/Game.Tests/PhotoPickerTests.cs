@@ -9,9 +9,10 @@ namespace Game.Tests
 	public class PhotoPickerTests
 	{
 		// Job 69: the own card's edit button opens the editor, whose head picture (BusinessCardEditorEvent.OnChangeHeadIcon)
-		// shows the source choice (camera, album); the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
+		// shows the source choice (camera, album), which its cancel hides; the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
 		// picker (PhotoPickerMgr.PickHeadIcon: GUIPhotoPicker), which asks the image-picker plug-in for a picture. Its
-		// confirm before a picture is loaded is refused (tip); the user's 320x200 picture is shown for cropping, the
+		// confirm before a picture is loaded is refused (tip); the user's 200x320 picture is shown, the rotate button turns
+		// it, and the retake asks the plug-in again; the user's 320x200 picture is shown for cropping, turned upright, the
 		// confirm crops it and the editor shows the 150x150 head while the picker hides. The editor's done button saves
 		// the card (CS_SAVE_BUSINESS_CARD_INFO) and starts the upload: the head and its 256x256 second crop are written as
 		// JPEG and posted to the version file's upload address (the stand-in server keeps them). Once both are in

@@ -93,7 +93,9 @@ namespace Game.Tests
 		// NOT_OVER, the first 300) and draws a row for each of the three (the bundle's WishingListPanel under
 		// Main/WishList), each with its item, count and line total and the delete button shown to the owner. A wish made
 		// from the cart goes out as CS_MAKE_WISH and joins them as a fourth row. A row's delete button asks in a box
-		// (message 218), whose OK deletes that wish (CS_DEL_WISH) and takes its row off the list.
+		// (message 218), whose OK deletes that wish (CS_DEL_WISH) and takes its row off the list. A row's achieve button
+		// (WishingUIEvent.OnAchieve) opens the friend list (friendlist_uipkg) with the three friends; a friend's row
+		// (FriendListUIEvent.OnButtonClick) asks that friend to help with the wish (CS_REQUEST_HELP_WISH) and closes the list.
 		[Fact]
 		public void Wishes_OwnListShowsItsThreeWishesAndDeletesOneByItsButton()
 		{
@@ -143,8 +145,8 @@ namespace Game.Tests
 		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
 		// Price) and the wish's total per currency (Σ Price × Count: currency 1, diamonds, 12×3 + 7×2; currency 2, tickets,
 		// 60×2; SimpleMallItem's currency is a Thrift byte) and, once the player's appearance arrives (as the player's
-		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; CS_OVER_WISH fulfils it and moves it to the
-		// realized list.
+		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; its ensure button asks in a box (message
+		// 216), whose OK fulfils it (CS_OVER_WISH), closes the screen and moves the wish to the realized list.
 		[Fact]
 		public void Wishes_FulfilAnothersWish_ShowsTheTotalPerCurrency()
 		{
@@ -186,7 +188,8 @@ namespace Game.Tests
 
 		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
 		// friend screen on its friends page: a row for each of the three two-way friends of the login's friend list with its
-		// intimacy, online first, then by intimacy (Yuki's 8 last). Its close-friend page (FriendLogicMain.ShowPage, the
+		// intimacy, online first, then by intimacy (Yuki's 8 last). A row clicked is selected and shows its delete button,
+		// which asks in a box (message 73) whose OK sends CS_DELETE_FRIEND. Its close-friend page (FriendLogicMain.ShowPage, the
 		// first commit's only page switch: no tab handler calls it) shows the close-friend panel, which asks for the
 		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
 		// intimacy), intimacy to the next level, nicknames and words. A
@@ -397,13 +400,14 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, level and mood; its report button opens the report screen, whose send reports the card with the ticked
+		// name, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
 		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
 		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
 		// 5 s window is drawn from the cache without a
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
-		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads); its edit
-		// button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
+		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads): no follow
+		// button; its popularity button opens the popularity screen at Lv 1; a mood typed in the editor and cancelled is not
+		// shown. Its edit button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
 		// unchecked), and the typed mood saved by the done button goes out with only the changed fields
 		// (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]

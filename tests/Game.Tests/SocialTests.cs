@@ -59,8 +59,9 @@ namespace Game.Tests
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
 
 			// Job 62's head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
-			// add-friend button is off and its click sends nothing; Kenji's sends CS_ADD_FRIEND and his follow
-			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her.
+			// add-friend button is off and its click sends nothing; Kenji's is on and sends CS_ADD_FRIEND and his follow
+			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her. Kenji's card button opens his
+			// business card, whose add-friend button (a stranger's) sends CS_ADD_FRIEND again.
 			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Anyone for a duet?"), 5f));
 			GameObject menu = Session.Find(chat, "Main/MainPanel/PopMenu/Menu").gameObject;
 			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
