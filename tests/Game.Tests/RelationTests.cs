@@ -93,7 +93,9 @@ namespace Game.Tests
 		// NOT_OVER, the first 300) and draws a row for each of the three (the bundle's WishingListPanel under
 		// Main/WishList), each with its item, count and line total and the delete button shown to the owner. A wish made
 		// from the cart goes out as CS_MAKE_WISH and joins them as a fourth row. A row's delete button asks in a box
-		// (message 218), whose OK deletes that wish (CS_DEL_WISH) and takes its row off the list.
+		// (message 218), whose OK deletes that wish (CS_DEL_WISH) and takes its row off the list. A row's achieve button
+		// (WishingUIEvent.OnAchieve) opens the friend list (friendlist_uipkg) with the three friends; a friend's row
+		// (FriendListUIEvent.OnButtonClick) asks that friend to help with the wish (CS_REQUEST_HELP_WISH) and closes the list.
 		[Fact]
 		public void Wishes_OwnListShowsItsThreeWishesAndDeletesOneByItsButton()
 		{
@@ -127,6 +129,15 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_DEL_WISH { 1:7003 }"));
 			Assert.True(FrameLoop.Run(() => WishRows(screen).Count == 3, 10f));
 			Assert.DoesNotContain("Chocolate x2 14", WishRows(screen).Select(WishText));
+
+			Session.Click(WishRows(screen).Find(row => WishText(row) == "Rose x1 30").Find("Achieve/AchieveButton").gameObject);
+			GUIBase list = null;
+			Assert.True(FrameLoop.Run(() => (list = DynamicUI.GetInstance().FriendListUI) != null && list.IsActive() && Session.Shown(list, "Main/FriendsInfo/Offset").Count == 3, 10f));
+			List<Transform> friends = Rows(list, "Main/FriendsInfo/Offset");
+			Assert.Equal(new[] { "Mika", "Toru", "Yuki" }, friends.Select(row => row.Find("Player/Name").GetComponent<UILabel>().text).OrderBy(name => name));
+			Session.Click(friends.Find(row => row.Find("Player/Name").GetComponent<UILabel>().text == "Toru").Find("Back").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQUEST_HELP_WISH { 1:20003 2:7001 3:\"Toru\" }"));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().FriendListUI == null || !DynamicUI.GetInstance().FriendListUI.IsActive(), 5f));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WishingUI == null || !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
@@ -134,8 +145,8 @@ namespace Game.Tests
 		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
 		// Price) and the wish's total per currency (Σ Price × Count: currency 1, diamonds, 12×3 + 7×2; currency 2, tickets,
 		// 60×2; SimpleMallItem's currency is a Thrift byte) and, once the player's appearance arrives (as the player's
-		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; CS_OVER_WISH fulfils it and moves it to the
-		// realized list.
+		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; its ensure button asks in a box (message
+		// 216), whose OK fulfils it (CS_OVER_WISH), closes the screen and moves the wish to the realized list.
 		[Fact]
 		public void Wishes_FulfilAnothersWish_ShowsTheTotalPerCurrency()
 		{
@@ -158,12 +169,15 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:0 "));
 			Assert.True(FrameLoop.Run(() => name.text == "Mika", 10f));
 
-			wishes.AchieveWishing(20002, 7101);
+			Session.Click(Session.Find(screen, "Main/Bottom/Ensure").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxShows("Fulfil this wish?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_OVER_WISH { 1:20002 2:7101 }"));
 			Assert.True(FrameLoop.Run(() => wishes.RealizedWishCount == 1, 10f));
 			Assert.Equal(0, wishes.UnRealizedWishCount);
-			wishes.CloseAchieveWishingUI();
-			wishes.CloseWishingUI();
+			Assert.False(screen.IsActive());
+			Session.Click(Session.Find(DynamicUI.GetInstance().WishingUI, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
 
 		// The active clones under a panel's grid of the friend screen, in the grid's order.
@@ -174,7 +188,8 @@ namespace Game.Tests
 
 		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
 		// friend screen on its friends page: a row for each of the three two-way friends of the login's friend list with its
-		// intimacy, online first, then by intimacy (Yuki's 8 last). Its close-friend page (FriendLogicMain.ShowPage, the
+		// intimacy, online first, then by intimacy (Yuki's 8 last). A row clicked is selected and shows its delete button,
+		// which asks in a box (message 73) whose OK sends CS_DELETE_FRIEND. Its close-friend page (FriendLogicMain.ShowPage, the
 		// first commit's only page switch: no tab handler calls it) shows the close-friend panel, which asks for the
 		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
 		// intimacy), intimacy to the next level, nicknames and words. A
@@ -196,6 +211,14 @@ namespace Game.Tests
 			const string friends = "MainUI/FriendPanel/FriendsInfo/Offset";
 			Assert.True(FrameLoop.Run(() => Rows(screen, friends).Count == 3, 10f));
 			Assert.Equal(new[] { "Mika 30", "Toru 15", "Yuki 8" }, Rows(screen, friends).Select(row => row.Find("Player/Name").GetComponent<UILabel>().text + " " + row.Find("FriendValue/Value").GetComponent<UILabel>().text));
+			Transform yuki = Rows(screen, friends)[2];
+			Assert.False(yuki.Find("DeleteButton").gameObject.activeSelf);
+			Session.Click(yuki.Find("Back").gameObject);
+			Assert.True(FrameLoop.Run(() => yuki.Find("DeleteButton").gameObject.activeSelf && !Rows(screen, friends)[0].Find("DeleteButton").gameObject.activeSelf, 5f));
+			Session.Click(yuki.Find("DeleteButton").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxShows("Remove Yuki from your friends?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_DELETE_FRIEND { 1:20005 }"));
 			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
 
 			const string grid = "MainUI/CloseFriendPanel/Main/List";
@@ -377,13 +400,14 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, level and mood; its report button opens the report screen, whose send reports the card with the ticked
+		// name, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
 		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
 		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
 		// 5 s window is drawn from the cache without a
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
-		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads); its edit
-		// button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
+		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads): no follow
+		// button; its popularity button opens the popularity screen at Lv 1; a mood typed in the editor and cancelled is not
+		// shown. Its edit button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
 		// unchecked), and the typed mood saved by the done button goes out with only the changed fields
 		// (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
@@ -408,6 +432,9 @@ namespace Game.Tests
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
+			Assert.False(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(card, "Main/Card/FollowBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20002 }"));
 			Session.Click(Session.Find(card, "Main/Card/ReportBtn").gameObject);
 			GUIReport report = null;
 			Assert.True(FrameLoop.Run(() => (report = DynamicUI.GetInstance().ReportUI) != null && report.IsCreate() && report.IsLoaded(), 10f));
@@ -446,7 +473,18 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));
+			Assert.False(Session.Find(card, "Main/Card/FollowBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(card, "Main/Card/PopBtn").gameObject);
+			GUIPopularity popularity = null;
+			Assert.True(FrameLoop.Run(() => (popularity = DynamicUI.GetInstance().PopularityUI) != null && popularity.IsCreate() && popularity.IsLoaded(), 10f));
+			Assert.Equal("Lv 1", Session.Find(popularity, "Main/Now/Level").GetComponent<UILabel>().text);
+			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.PopularityUI);
 			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
+			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "Not this");
+			Session.Click(Session.Find(card, "Edit/EditPanel/Cancel").gameObject);
+			Assert.False(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
+			Assert.Equal("Hi there", mood.text);
+			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
 			Session.Click(secret.gameObject);

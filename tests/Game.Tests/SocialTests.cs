@@ -59,8 +59,9 @@ namespace Game.Tests
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
 
 			// Job 62's head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
-			// add-friend button is off and its click sends nothing; Kenji's sends CS_ADD_FRIEND and his follow
-			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her.
+			// add-friend button is off and its click sends nothing; Kenji's is on and sends CS_ADD_FRIEND and his follow
+			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her. Kenji's card button opens his
+			// business card, whose add-friend button (a stranger's) sends CS_ADD_FRIEND again.
 			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Anyone for a duet?"), 5f));
 			GameObject menu = Session.Find(chat, "Main/MainPanel/PopMenu/Menu").gameObject;
 			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
@@ -70,7 +71,9 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(adds, Session.ServerLogCount("recv CS_ADD_FRIEND"));
 			HeadMenu(chat, "Anyone for a duet?", "AddFriend");
+			Assert.True(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/AddFriend").GetComponent<UIButton>().isEnabled);
 			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20021 "));
+			Assert.True(Session.Find(chat, "Main/MainPanel/PopMenu/Menu/Grid/Whisper").GetComponent<UIButton>().isEnabled);
 			HeadMenu(chat, "Anyone for a duet?", "Follow");
 			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20021 }"));
 			HeadMenu(chat, "Hi Dancer!", "Whisper");
@@ -78,6 +81,16 @@ namespace Game.Tests
 			Assert.Equal("Mika", PlayerChat.Instance.CurrChatToName);
 			// Back to the world channel for the class's other tests (the stand-in chat screen has no channel tabs).
 			PlayerChat.Instance.OpenChat(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD);
+			HeadMenu(chat, "Anyone for a duet?", "Card");
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
+				&& Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Duets only", 10f));
+			adds = Session.ServerLogCount("recv CS_ADD_FRIEND { 1:20021 ");
+			Assert.True(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
+			Session.Click(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_ADD_FRIEND { 1:20021 ") == adds + 1, 5f));
+			card.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
