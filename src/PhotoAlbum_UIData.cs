@@ -7,22 +7,22 @@ public class PhotoAlbum_UIData
 {
 	public GameObject ObjectRoot;
 	
-	private string photoAlbumDetailPanelScritp_Name ;
+	private string photoAlbumDetailPanelScritp_Name = "photoAlbumDetailPanelScritp";
 	private PhotoAlbumDetailPanel _photoAlbumDetailPanelScritp ;
 	
-	private string photoAlbumListPanelGO_Name ;
+	private string photoAlbumListPanelGO_Name = "photoAlbumListPanelGO";
 	private GameObject _photoAlbumListPanelGO ;
 	
-	private string photoAlbumListPanelScript_Name ;
+	private string photoAlbumListPanelScript_Name = "photoAlbumListPanelScript";
 	private PhotoAlbumListPanel _photoAlbumListPanelScript ;
 	
-	private string photoDetailPanelGO_Name ;
+	private string photoDetailPanelGO_Name = "photoDetailPanelGO";
 	private GameObject _photoDetailPanelGO ;
 	
-	private string photoListPanelGO_Name ;
+	private string photoListPanelGO_Name = "photoListPanelGO";
 	private GameObject _photoListPanelGO ;
 	
-	private string photoPickerPanelGO_Name ;
+	private string photoPickerPanelGO_Name = "photoPickerPanelGO";
 	private GameObject _photoPickerPanelGO ;
 	
 	/// <summary>
