@@ -197,6 +197,7 @@ public class GuildLogicMain
         if (null != null_obj)
             m_ClientLoader = null_obj.GetComponent<ClientDataLoader>();
         m_DynamicUI = DynamicUI.GetInstance();
+        EventMgr.Instance.RegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
     }
 
     /// <summary>

@@ -196,7 +196,9 @@ namespace Game.Tests
 		// (CS_SEARCH_GUILD_LIST); the server's three guilds fill the list's first page, each row with its name, level and
 		// members, the selected row's apply button shown. The full guild's apply only tips; another's goes out
 		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. Back in the player's guild, the member button
-		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks.
+		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks. A member's row chosen asks
+		// for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer the detail's worship,
+		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
 		[Fact]
 		public void Guild_SearchByName_ApplyAndShowMembers()
 		{
@@ -252,28 +254,93 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
 			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
+			Transform ctrl = Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo");
+			Session.Click(shown[2].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20012 2:3 }"));
+			Assert.True(FrameLoop.Run(() => screen.CurrentAvtShowInfo != null && screen.CurrentAvtShowInfo.PlayerBaseInfo.Name == "Omar", 5f));
+			Session.Press(ctrl.Find("WorshipBtn").gameObject);
+			Session.Press(ctrl.Find("AppointBtn").gameObject);
+			Session.Press(ctrl.Find("DismissBtn").gameObject);
+			foreach (string sent in new[] { "CS_GUILD_WORSHIP", "CS_REQ_APPOINT_GUILD_DEPUTY", "CS_REQ_CANCLE_GUILD_DEPUTY" })
+			{
+				Assert.True(Session.ServerLogged("recv " + sent + " { 1:20012 }"), sent);
+			}
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's rename: an empty name is refused without a request; a good one goes out as CS_CHANGE_GUILD_NAME
-		// and the server's operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild.
+		// Job 75's donation: in the player's guild the detail board's donate button shows the donate group with
+		// newbasecfg's steps and limits in its texts; an OK with nothing chosen only tips (43697). Each add steps its amount
+		// (100 gold, 10 bound diamonds); the OK sends them (CS_GUILD_DONATE) and the detail board is back. The group's close
+		// button, too, goes back to the detail board.
+		[Fact]
+		public void Guild_Donate_StepsTheAmountsAndSendsThem()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
+			GUIGuildMain screen = OpenMyGuildScreen();
+			Transform donate = Session.Find(screen, "MainUI/DonateGroup");
+			GameObject board = Session.Find(screen, "MainUI/GroupDetailInfo").gameObject;
+			GameObject open = board.transform.Find("LeftGroup/LeftButtonGroup/DonateBtn").gameObject;
+			Session.Click(open);
+			Assert.True(donate.gameObject.activeSelf && !board.activeSelf);
+			Assert.Equal("Donate gold: 100 gold for 1 contribution", donate.Find("Donate1/Intro").GetComponent<UILabel>().text);
+			Assert.Equal("Up to 100 bound diamonds a day", donate.Find("Donate2/Max").GetComponent<UILabel>().text);
+			int sent = Session.ServerLogCount("recv CS_GUILD_DONATE");
+			Session.Click(donate.Find("OkBtn").gameObject);
+			Assert.True(Session.TipShown("Choose an amount to donate."));
+			Session.Press(donate.Find("Donate1/AddBtn").gameObject);
+			Session.Press(donate.Find("Donate1/AddBtn").gameObject);
+			Session.Press(donate.Find("Donate2/AddBtn").gameObject);
+			Assert.Equal("200", donate.Find("Donate1/Input/Label").GetComponent<UILabel>().text);
+			Assert.Equal("10", donate.Find("Donate2/Input/Label").GetComponent<UILabel>().text);
+			Assert.Equal(sent, Session.ServerLogCount("recv CS_GUILD_DONATE"));
+			Session.Press(donate.Find("OkBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GUILD_DONATE { 1:200 2:10 }"));
+			Assert.True(board.activeSelf && !donate.gameObject.activeSelf);
+
+			Session.Press(open);
+			Session.Press(donate.Find("CloseBtn").gameObject);
+			Assert.True(board.activeSelf && !donate.gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 75's rename: the bag's guild rename item (Bag.UseItem: GuildLogicMain.ShowChangeNameUI) opens the guild
+		// rename screen (guildrename_uipkg, uiassetlist 134) with the guild's name; its cancel closes it. An emptied name
+		// confirmed is refused without a request; a good one confirmed goes out as CS_CHANGE_GUILD_NAME and the server's
+		// operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild and closes the screen.
 		[Fact]
 		public void Guild_Rename_EmptyIsRefused_AndTheServersYesRenames()
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json"));
 			GuildLogicMain guild = InMyGuild();
 			int sent = Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME");
+			GUIGuildRename rename = OpenRename(guild);
+			Assert.Equal(guild.GuildName, Session.Find(rename, "Main/InputName/InputName/Label").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(rename, "Main/Cancel").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GuildRenameUI == null || !DynamicUI.GetInstance().GuildRenameUI.IsCreate(), 5f));
 
-			guild.Send_ChangeName("");
-			FrameLoop.Run(() => false, 0.5f);
+			rename = OpenRename(guild);
+			Session.Type(Session.Find(rename, "Main/InputName/InputName").gameObject, "");
+			Session.Click(Session.Find(rename, "Main/Sure").gameObject);
+			ClickYes("Rename the guild?");
+			Assert.True(Session.TipShown("This guild name cannot be used."));
 			Assert.Equal(sent, Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME"));
 
-			guild.Send_ChangeName("Starlight");
-
+			Session.Type(Session.Find(rename, "Main/InputName/InputName").gameObject, "Starlight");
+			Session.Press(Session.Find(rename, "Main/Sure").gameObject);
+			ClickYes("Rename the guild?");
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_GUILD_NAME { 1:\"Starlight\" }"));
-			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight", 5f));
+			Assert.True(FrameLoop.Run(() => guild.GuildName == "Starlight" && !rename.IsCreate(), 5f));
 			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
+		}
+
+		static GUIGuildRename OpenRename(GuildLogicMain guild)
+		{
+			guild.ShowChangeNameUI();
+			GUIGuildRename rename = null;
+			Assert.True(FrameLoop.Run(() => (rename = DynamicUI.GetInstance().GuildRenameUI) != null && rename.IsCreate() && rename.IsLoaded(), 10f));
+			return rename;
 		}
 			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
 		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
@@ -456,7 +523,9 @@ namespace Game.Tests
 			Assert.Equal(0, marquee.textCount);
 		}
 			// Job 69: a player's photo album opens on the album screen, whose start asks for the photos
-		// (CS_PIC_SHOW); a like (CS_PIC_ACTION UP) counts on the photo and is remembered. The album's report
+		// (CS_PIC_SHOW); the business card's photo (PhotoAlbumMgr.ShowPhotoDetailPanel) shows the detail panel on the
+		// first photo. Its like (CS_PIC_ACTION UP) counts on the photo and is remembered, so its dislike sends nothing;
+		// its gift goes out (GIFT) and its comment tips that it is not open. The album's report
 		// button opens the report screen (invalid picture ticked); its send button reports the album's first
 		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
 		// report screen.
@@ -472,11 +541,21 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => album.PhotoCount == 2, 5f));
 			Assert.Equal("photos/20002/a.jpg", album.PhotoAlbumInfoList[0].Pic);
 
-			album.PhotoActionUp("photos/20002/a.jpg");
+			album.ShowPhotoDetailPanel(20002, album.PhotoAlbumInfoList[0]);
+			Transform detail = Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/PhotoDetail");
+			Assert.True(detail.gameObject.activeSelf);
+			Assert.Equal("photos/20002/a.jpg", DynamicUI.GetInstance().PhotoAlbum.photoAlbumDetailPanel.CurrPhotoId);
+			Session.Click(detail.Find("LikeBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:0 2:\"photos/20002/a.jpg\" 3:20002 }"));
 			Assert.True(FrameLoop.Run(() => album.PhotoAlbumInfoList[0].UpCount == 5, 5f));
 			Assert.True(album.photoAlbumLikeHateRecord.hasClickLike("photos/20002/a.jpg"));
+			Session.Press(detail.Find("HateBtn").gameObject);
+			Session.Press(detail.Find("GiftBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:3 2:\"photos/20002/a.jpg\" 3:20002 }"));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_PIC_ACTION { 1:1 "));
+			Session.Press(detail.Find("CommentBtn").gameObject);
+			Assert.True(Session.TipShown("This feature is not open yet."));
 
 			Session.Click(Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/ReportBtn").gameObject);
 			GUIBase report = null;
