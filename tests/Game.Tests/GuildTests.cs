@@ -130,7 +130,7 @@ namespace Game.Tests
 		// sign-in prize (its title the days signed, message 43671; guildsign's next day, 50 coins and 20 contribution,
 		// with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
 		// and counts the day, and the sign button goes. Out of the guild again, the 20 diamonds the server left after the
-		// create don't cover a second one: its yes only tips.
+		// create don't cover a second one: its yes only tips, and the create group's close goes back to the guild list.
 		[Fact]
 		public void Guild_CreateAndSignIn_FromTheGuildScreen()
 		{
@@ -188,6 +188,9 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("Not enough diamonds to create a guild."));
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(1, Session.ServerLogCount("recv CS_GUILD_CREATE "));
+			Session.Click(Session.Find(screen, "MainUI/CreateGroup/CloseBtn").gameObject);
+			Assert.False(Session.Find(screen, "MainUI/CreateGroup").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "MainUI/GroupInfoPanel").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}

@@ -11,7 +11,8 @@ namespace Game.Tests
 	public class PresentTests
 	{
 		// Job 71: the lobby's ranking button opens the rankings, whose weekly popularity board shows the first place's
-		// appearance (CS_SHOW_PLAYER_APPEARANCE_INFO); its send-present button (RankingSinglePlayerDetailBtnEvent)
+		// appearance (CS_SHOW_PLAYER_APPEARANCE_INFO); its add button asks to befriend that player (CS_ADD_FRIEND), and
+		// its send-present button (RankingSinglePlayerDetailBtnEvent)
 		// opens the mall for a present to that player (PresentSystem.ShowBeginSendPresentUI), listing the server's two
 		// presents with their prices. A present chosen and the mall's present button open the send screen
 		// (GUICommonSendPresent): price × count, a count over the ini's limit (999) cut to it, the words; its send
@@ -30,7 +31,9 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:7 "));
 			GameObject present = Session.Find(board, "Main/PlayArea/BtnGroup/FuncBtn/PresentButton").gameObject;
 			Assert.True(FrameLoop.Run(() => present.activeInHierarchy, 10f));
-			Session.Click(present);
+			Session.Click(Session.Find(board, "Main/PlayArea/BtnGroup/FuncBtn/AddButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ADD_FRIEND { 1:20002 "));
+			Session.Press(present);
 
 			// The mall for the present: both presents with their prices.
 			GUIShopMain shop = null;
