@@ -54,6 +54,14 @@ public class GUIRandomTask : GUIBase
     {
         mGUIRandomTaskData.Init(m_UIObject);
 
+        // The reel's speeds (units a second): speed-up, hold at the top speed for mTime seconds, slow-down to the
+        // crawl at which a frame's travel stays within the 5 unit stop window.
+        mAddSpeed = 1000f;
+        mMaxSpeed = 1500f;
+        mTime = 1f;
+        mSubSpeed = 1000f;
+        mMinSpeed = 100f;
+
         PlayerAvatarBodyCtrl playerAvatar = NGUITools.FindChildComponent<PlayerAvatarBodyCtrl>(m_UIObject, "PlayerInfo");
         if (null != playerAvatar)
         {

@@ -92,7 +92,8 @@ namespace Game.Tests
 
 		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
 		// claimed, claimable where the chapter's stars reach them and not yet reached above, and the star panel shows
-		// the stars against the top prize's, a row a prize. The 5-star row's claim button claims it: the row shows it
+		// the stars against the top prize's, a row a prize. The 9-star row's claim, not reached, is disabled (its
+		// collider and button message off) and sends nothing; the 5-star row's claim button claims it: the row shows it
 		// claimed.
 		[Fact]
 		public void TourRaid_StarsGiveStarPrizes()
@@ -116,8 +117,12 @@ namespace Game.Tests
 			Assert.Equal(new string[] { "x1", "x3", "x5", "x9" }, rows.Select(r => r.Find("Stars").GetComponent<UILabel>().text));
 			Assert.Equal(new bool[] { true, false, false, false }, rows.Select(r => r.Find("Done").gameObject.activeSelf));
 
+			Assert.False(rows[3].Find("Claim").GetComponent<BoxCollider>().enabled);
+			Assert.True(rows[2].Find("Claim").GetComponent<BoxCollider>().enabled);
+			Session.Click(rows[3].Find("Claim").gameObject);
 			Session.Click(rows[2].Find("Claim").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_TOUR_STAR_PRIZE { 1:5 2:1 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_GET_TOUR_STAR_PRIZE {"));
 			Assert.True(FrameLoop.Run(() => tour.GetTourStarAward(1, 5).IsReceivedAward(), 10f));
 			Assert.True(rows[2].Find("Done").gameObject.activeSelf);
 			Assert.False(rows[2].Find("Claim").gameObject.activeSelf);
@@ -217,7 +222,8 @@ namespace Game.Tests
 		// Job 24: the lobby's announcement button opens the screen, which asks for the gigs; the plays left and the
 		// refresh time (hhmm) are shown. A gig's entry opens its details: the reward percentage is picked by the gap
 		// between the job level the player's level asks for and the gig's, clamped to 0..the table's largest gap,
-		// and the free rooms show used/total. A refresh asks its cost, and the user's OK replaces the gig.
+		// and the free rooms show used/total. A refresh asks its cost, and the user's OK replaces the gig. The add-times
+		// button asks the cost of a play (48010), and the user's OK buys it.
 		[Fact]
 		public void Announce_RewardByJobLevelGapAndRefresh()
 		{
@@ -247,6 +253,13 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => title.text == "Park Concert", 10f));
 			Assert.Equal("60%", percent.text);
+
+			Session.Press(Session.Find(screen, "Main/AddTimes").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ADD_ANNOUNCE_COST"));
+			Assert.True(FrameLoop.Run(() => BoxText() == "Buy 1 more gig play for 40 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ADD_ANNOUNCE_TIMES"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "4", 10f));
 		}
 
 		// Job 24: a gig taken and danced for its reward. The second gig's entry shows its job limit (a dancer of level
@@ -344,7 +357,9 @@ namespace Game.Tests
 
 		// Job 26: the improvise screen opens on the server's task info (plays left, coupons, the current task with
 		// its table name); the skip button asks to pay the first config row's price and the user's OK passes the
-		// task; the buy button asks the server's price for more plays, and the user's OK buys them.
+		// task; the begin button draws the next: the reel spins (a second click while it runs sends nothing) and stops
+		// on the server's task, which the screen then shows; the buy button asks the server's price for more plays, and
+		// the user's OK buys them.
 		[Fact]
 		public void Improvise_QuickPassAtTheFirstRowsPriceAndBuyPlays()
 		{
@@ -361,6 +376,15 @@ namespace Game.Tests
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUICK_PASS_IMPROVISE_TASK"));
 			Assert.True(FrameLoop.Run(() => tasks.mCurrSelectTaskData == null, 10f));
+			Assert.Equal("", screen.mRandomTaskSubPanel.mName.text);
+
+			Session.Press(Session.Find(screen, "Main/Begin").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_RAND_TASKS"));
+			Assert.True(FrameLoop.Run(() => screen.isMachineRuning(), 10f));
+			Session.Press(Session.Find(screen, "Main/Begin").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.isMachineRuning(), 20f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_REQ_IMPROVISE_RAND_TASKS"));
+			Assert.Equal("Crowd pleaser", screen.mRandomTaskSubPanel.mName.text);
 
 			Session.Click(Session.Find(screen, "Main/BuyTimes").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_PLAY_COUNT { 1:0 }"));
