@@ -74,6 +74,45 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
+		// Job 47's egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs (the
+		// first, the current egg, picked); its close button hides it. The OK on the current egg changes nothing; a
+		// picked other egg and the OK switch the lottery to it and ask its free draws.
+		[Fact]
+		public void Lottery_EggChoicePanelSwitchesTheEgg()
+		{
+			GUILottery screen = OpenLottery();
+			GameObject buy = Session.Find(screen, "Main/EggPanel/BottomGroup/BuyEgg").gameObject;
+			GameObject panel = Session.Find(screen, "Main/SelectPanel").gameObject;
+			int queries = Session.ServerLogCount("recv CS_QUERY_CAN_USE_LOTTERY_ITEMS");
+			int counts = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT");
+			Session.Click(buy);
+			Assert.True(panel.activeSelf);
+			Session.Click(Session.Find(screen, "Main/SelectPanel/Close").gameObject);
+			Assert.False(panel.activeSelf);
+
+			Session.Press(buy);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_CAN_USE_LOTTERY_ITEMS") > queries + 1, 10f));
+			List<Transform> eggs = null;
+			Assert.True(FrameLoop.Run(() => (eggs = Session.Shown(screen, "Main/SelectPanel/Grid")).Count == 2, 10f));
+			Assert.Equal(new string[] { "30001", "40001" }, eggs.Select(e => e.name));
+			Assert.Equal(30001, LotteryMgr.Instance.SelectEggID);
+			Session.Click(Session.Find(screen, "Main/SelectPanel/OK").gameObject);
+			Assert.False(panel.activeSelf);
+			Assert.Equal(counts, Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT"));
+
+			List<Transform> before = eggs;
+			Session.Press(buy);
+			// The reopened panel lists the server's eggs again, in new cells.
+			Assert.True(FrameLoop.Run(() => (eggs = Session.Shown(screen, "Main/SelectPanel/Grid")).Count == 2 && !eggs.Intersect(before).Any(), 10f));
+			Session.Click(eggs[1].Find("Egg").gameObject);
+			Session.Press(Session.Find(screen, "Main/SelectPanel/OK").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:40001 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/TopGroup/FreeTimes/Label").GetComponent<UILabel>().text == "2", 10f));
+			Assert.False(panel.activeSelf);
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
 		// Job 50: the lobby's lucky cat asks for its panel; the server's price, prize range, calls left (total −
 		// used), winners and end time (server seconds less the real time since the reply) are shown; a call sends the
 		// draw's id (CS_DRAW_MONEY), the won diamonds spin onto the counter digit by digit and a box tells the sum.
