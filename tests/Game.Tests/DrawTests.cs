@@ -324,7 +324,8 @@ namespace Game.Tests
 		// screen; its top-up tab lists the server's products (SC_APP_PURCHASE_INFOS at login: name, price, diamonds)
 		// and shows the player's VIP level (3); a product's buy asks the server for an order (CS_GENERATE_ORDER) and
 		// hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's user), which never pays: the record
-		// tab lists the order as still purchasing and nothing asks the server to grant it.
+		// tab lists the order as still purchasing and nothing asks the server to grant it; the order's row copies its
+		// number and its check button asks the server to check it.
 		[Fact]
 		public void Recharge_ListsTheServersProductsAndLeavesTheOrderUnpaid()
 		{
@@ -365,6 +366,12 @@ namespace Game.Tests
 			Assert.Equal("30", newest.Find("Money").GetComponent<UILabel>().text);
 			Assert.Equal("Purchasing", newest.Find("State").GetComponent<UILabel>().text);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_CHECK_RECHARGE_RESULT"));
+			// The row's copy button copies its order number (the tip), its check button asks the server to check it.
+			Session.Click(newest.Find("Copy").gameObject);
+			Assert.True(Session.TipShown("Order number copied."));
+			Assert.True(newest.Find("Check").gameObject.activeSelf);
+			Session.Click(newest.Find("Check").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_CHECK_RECHARGE_RESULT { 1:\"ORD20261213000042\" 2:2"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
