@@ -9,7 +9,7 @@
 public class DetailPanelItemCopy_UIData
 {
 
-	private string awardItemCopy_Name;
+	private string awardItemCopy_Name = "UIModule_ItemContent";
 	private UIItemContent _awardItemCopy;
 	public UIItemContent awardItemCopy
 	{

@@ -217,7 +217,8 @@ namespace Game.Tests
 		// Job 54: the lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
 		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
 		// total; the next day's button shows Thursday's, whose unlimited joins read as such; the previous day's button
-		// goes back to Wednesday, the week row's Thursday shows Thursday's again and its Monday (no activity) none.
+		// goes back to Wednesday, the week row's Thursday shows Thursday's again, whose click shows its details with the
+		// server's prizes, and its Monday (no activity) none.
 		[Fact]
 		public void ActivityCalendar_ListsTheServersDayAndTheNextOne()
 		{
@@ -240,6 +241,13 @@ namespace Game.Tests
 			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("Week/Day4").gameObject);
 			Assert.Equal("20:00-22:00", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			// The activity's click asks its details: the server's prizes, a row each with the item's name and count.
+			Session.Click(grid.Find("ActivityCalendarItem_00").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVE_TIME_DETAIL { 1:12"));
+			Transform awards = grid.parent.parent.Find("Detail/Award/Grid");
+			Assert.True(FrameLoop.Run(() => awards.childCount == 2, 10f));
+			Assert.Equal(new[] { "Rose 3", "Chocolate 1" }, awards.Cast<Transform>().Select(a => a.Find("Name").GetComponent<UILabel>().text + " " + a.Find("Count").GetComponent<UILabel>().text));
+			Session.Click(grid.parent.parent.Find("Detail/CloseBtn").gameObject);
 			Session.Click(grid.parent.parent.Find("Week/Day1").gameObject);
 			Assert.Null(grid.Find("ActivityCalendarItem_00"));
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
