@@ -590,7 +590,7 @@ namespace Game.Tests
 		// (vipprivilege has levels above the player's), the minus button takes one off, and the buy sends the shares
 		// (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated. The help
 		// button lists the note table's three raffle notes (its close clears them), the rank button asks for the
-		// lucky ones (CS_DEPOSER_LUCK_RANK).
+		// lucky ones (CS_DEPOSER_LUCK_RANK), listed with their prizes and the open dates and rounds (28216).
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -647,6 +647,9 @@ namespace Game.Tests
 			Assert.Empty(Session.Shown(screen, "Main/TipPanel/Grid"));
 			Session.Press(Session.Find(screen, "Main/RankBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DEPOSER_LUCK_RANK"));
+			List<Transform> lucky = null;
+			Assert.True(FrameLoop.Run(() => (lucky = Session.Shown(screen, "Main/RankPanel/Grid")).Count == 2, 10f));
+			Assert.Equal(new[] { "Rose 13/12/2026, round 3", "Chocolate 11/12/2026, round 2" }, lucky.Select(r => r.Find("Name").GetComponent<UILabel>().text + " " + r.Find("Date").GetComponent<UILabel>().text));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
