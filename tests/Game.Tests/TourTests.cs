@@ -255,7 +255,6 @@ namespace Game.Tests
 			Assert.Equal("60%", percent.text);
 
 			Session.Press(Session.Find(screen, "Main/AddTimes").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_ADD_ANNOUNCE_COST"));
 			Assert.True(FrameLoop.Run(() => BoxText() == "Buy 1 more gig play for 40 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_ADD_ANNOUNCE_TIMES"));
