@@ -201,6 +201,38 @@ namespace Game.Tests
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.StoryUI));
 		}
 
+		// Jobs 22 and 23: a tour stage played to its pass (data/replies-tourround.json over the tour replies: three tries,
+		// the tour room, marks with the tour pass). Stage 102's start creates the tour room, whose start plays the song;
+		// the result's TourStatGroup shows the chapter and stage and the pass's two prizes.
+		[Fact]
+		public void TourRaid_PassedStageShowsItsResult()
+		{
+			Assert.True(Session.ToLobby("data/replies-tour.json", "data/replies-tourround.json"));
+			TourRaidMgr.GetInstance().ClearCacheData();
+			Session.Press(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/TourRaid").gameObject);
+			GUITourRaid screen = Shown<GUITourRaid>(GUIDefines.UI_ASSET_ID.TOURRAID);
+			Assert.True(FrameLoop.Run(() => TourRaidMgr.GetInstance().tourLeftTimes == 3, 10f));
+			Session.Click(LevelIcon(screen, 2));
+			Assert.True(FrameLoop.Run(() => Label(screen, "Detail/Name") == "Big Stage", 10f));
+			Session.Press(Session.Find(screen, "Detail/Personal/Start").gameObject);
+			Assert.True(Session.ServerLogged("8:2 9:102 }"));
+			Transform info = PlayedRoundsResult("TourStatGroup");
+			Assert.Equal("Chapter One - Big Stage", info.Find("InfoGroup/TitleInfo/ChapterAndRaidName").GetComponent<UILabel>().text);
+			Assert.Equal(new string[] { "120", "25" }, info.Find("AwardGroup/AwardPanel/Grid").Cast<Transform>().Select(p => p.Find("Count").GetComponent<UILabel>().text));
+		}
+
+		// The room's start (by its leader) plays the song; the result screen's group for the round (its page, GameResult0)
+		// once the marks have shown it.
+		static Transform PlayedRoundsResult(string group)
+		{
+			Assert.True(Session.ClickRoomStart());
+			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 40f));
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
+			Transform result = DynamicUI.GetInstance().PlayStatUI.GetUIObject().transform.Find(group);
+			Assert.True(FrameLoop.Run(() => result.gameObject.activeSelf, 10f));
+			return result.Find("ResultInfoPanel/Grid/GameResult0");
+		}
+
 		// The text of the message box shown or waiting to be shown.
 		static string BoxText()
 		{
@@ -282,12 +314,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_CREATE_DANCE_ROOM { 1:\"\" 2:1 5:1 7:\"\" 8:3 }"));
 			Assert.True(FrameLoop.Run(() => MatchRoom.Instance.RoomID == 401, 10f));
 			Assert.True(MatchRoom.Instance.IsAnnounceRoom());
-			Assert.True(Session.ClickRoomStart());
-			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 40f));
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
-			Transform result = DynamicUI.GetInstance().PlayStatUI.GetUIObject().transform.Find("AnnounceSuccessGroup");
-			Assert.True(FrameLoop.Run(() => result.gameObject.activeSelf, 10f));
-			Transform info = result.Find("ResultInfoPanel/Grid/GameResult0");
+			Transform info = PlayedRoundsResult("AnnounceSuccessGroup");
 			Assert.Equal("Mall Opening", info.Find("InfoGroup/TitleInfo/ChapterAndRaidName").GetComponent<UILabel>().text);
 			List<Transform> prizes = new List<Transform>();
 			foreach (Transform prize in info.Find("AwardGroup/AwardPanel/Grid"))
