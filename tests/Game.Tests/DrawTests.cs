@@ -32,7 +32,8 @@ namespace Game.Tests
 
 		// Job 47: the lottery opens on the server's default egg with one free draw; the draw count's description
 		// charges diamonds only for the draws the free one does not cover; a picked egg and the hit button send one
-		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place.
+		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place; the prize pool's cell is
+		// selected and used.
 		[Fact]
 		public void Lottery_FreeDrawBreaksTheEggAndShowsTheServersPrize()
 		{
@@ -53,6 +54,17 @@ namespace Game.Tests
 			Assert.Equal(20001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
 			Assert.True(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/BreakIcon").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/Icon").gameObject.activeSelf);
+
+			// The prize pool (awardshow group 2) lists the egg's prize in a cell the screen builds; the cell's click
+			// selects it (shows its use button), whose click uses the item and asks its free draws.
+			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
+			Transform prop = null;
+			Assert.True(FrameLoop.Run(() => (prop = Session.Find(screen, "Main/CheckPanel/Main/Award/Grid/Award0/Grid/20001/Prop")) != null && prop.gameObject.activeInHierarchy, 10f));
+			Assert.False(prop.Find("Button").gameObject.activeSelf);
+			Session.Click(prop.gameObject);
+			Assert.True(prop.Find("Button").gameObject.activeSelf);
+			Session.Click(prop.Find("Button").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:20001 }"));
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
