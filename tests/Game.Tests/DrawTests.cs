@@ -32,7 +32,8 @@ namespace Game.Tests
 
 		// Job 47: the lottery opens on the server's default egg with one free draw; the draw count's description
 		// charges diamonds only for the draws the free one does not cover; a picked egg and the hit button send one
-		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place.
+		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place; the prize pool's cell is
+		// selected and used.
 		[Fact]
 		public void Lottery_FreeDrawBreaksTheEggAndShowsTheServersPrize()
 		{
@@ -53,6 +54,17 @@ namespace Game.Tests
 			Assert.Equal(20001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
 			Assert.True(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/BreakIcon").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/Icon").gameObject.activeSelf);
+
+			// The prize pool (awardshow group 2) lists the egg's prize in a cell the screen builds; the cell's click
+			// selects it (shows its use button), whose click uses the item and asks its free draws.
+			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
+			Transform prop = null;
+			Assert.True(FrameLoop.Run(() => (prop = Session.Find(screen, "Main/CheckPanel/Main/Award/Grid/Award0/Grid/20001/Prop")) != null && prop.gameObject.activeInHierarchy, 10f));
+			Assert.False(prop.Find("Button").gameObject.activeSelf);
+			Session.Click(prop.gameObject);
+			Assert.True(prop.Find("Button").gameObject.activeSelf);
+			Session.Click(prop.Find("Button").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:20001 }"));
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
@@ -70,6 +82,45 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough diamonds."), 5f));
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_LOTTERY { 1:30001 2:10"));
+			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+		}
+
+		// Job 47's egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs (the
+		// first, the current egg, picked); its close button hides it. The OK on the current egg changes nothing; a
+		// picked other egg and the OK switch the lottery to it and ask its free draws.
+		[Fact]
+		public void Lottery_EggChoicePanelSwitchesTheEgg()
+		{
+			GUILottery screen = OpenLottery();
+			GameObject buy = Session.Find(screen, "Main/EggPanel/BottomGroup/BuyEgg").gameObject;
+			GameObject panel = Session.Find(screen, "Main/SelectPanel").gameObject;
+			int queries = Session.ServerLogCount("recv CS_QUERY_CAN_USE_LOTTERY_ITEMS");
+			int counts = Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT");
+			Session.Click(buy);
+			Assert.True(panel.activeSelf);
+			Session.Click(Session.Find(screen, "Main/SelectPanel/Close").gameObject);
+			Assert.False(panel.activeSelf);
+
+			Session.Press(buy);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_CAN_USE_LOTTERY_ITEMS") > queries + 1, 10f));
+			List<Transform> eggs = null;
+			Assert.True(FrameLoop.Run(() => (eggs = Session.Shown(screen, "Main/SelectPanel/Grid")).Count == 2, 10f));
+			Assert.Equal(new string[] { "30001", "40001" }, eggs.Select(e => e.name));
+			Assert.Equal(30001, LotteryMgr.Instance.SelectEggID);
+			Session.Click(Session.Find(screen, "Main/SelectPanel/OK").gameObject);
+			Assert.False(panel.activeSelf);
+			Assert.Equal(counts, Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT"));
+
+			List<Transform> before = eggs;
+			Session.Press(buy);
+			// The reopened panel lists the server's eggs again, in new cells.
+			Assert.True(FrameLoop.Run(() => (eggs = Session.Shown(screen, "Main/SelectPanel/Grid")).Count == 2 && !eggs.Intersect(before).Any(), 10f));
+			Session.Click(eggs[1].Find("Egg").gameObject);
+			Session.Press(Session.Find(screen, "Main/SelectPanel/OK").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:40001 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/TopGroup/FreeTimes/Label").GetComponent<UILabel>().text == "2", 10f));
+			Assert.False(panel.activeSelf);
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
@@ -178,7 +229,8 @@ namespace Game.Tests
 		// Job 54: the lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
 		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
 		// total; the next day's button shows Thursday's, whose unlimited joins read as such; the previous day's button
-		// goes back to Wednesday, the week row's Thursday shows Thursday's again and its Monday (no activity) none.
+		// goes back to Wednesday, the week row's Thursday shows Thursday's again, whose click shows its details with the
+		// server's prizes, and its Monday (no activity) none.
 		[Fact]
 		public void ActivityCalendar_ListsTheServersDayAndTheNextOne()
 		{
@@ -201,6 +253,13 @@ namespace Game.Tests
 			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("Week/Day4").gameObject);
 			Assert.Equal("20:00-22:00", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			// The activity's click asks its details: the server's prizes, a row each with the item's name and count.
+			Session.Click(grid.Find("ActivityCalendarItem_00").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVE_TIME_DETAIL { 1:12"));
+			Transform awards = grid.parent.parent.Find("Detail/Award/Grid");
+			Assert.True(FrameLoop.Run(() => awards.childCount == 2, 10f));
+			Assert.Equal(new[] { "Rose 3", "Chocolate 1" }, awards.Cast<Transform>().Select(a => a.Find("Name").GetComponent<UILabel>().text + " " + a.Find("Count").GetComponent<UILabel>().text));
+			Session.Click(grid.parent.parent.Find("Detail/CloseBtn").gameObject);
 			Session.Click(grid.parent.parent.Find("Week/Day1").gameObject);
 			Assert.Null(grid.Find("ActivityCalendarItem_00"));
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
@@ -285,7 +344,8 @@ namespace Game.Tests
 		// screen; its top-up tab lists the server's products (SC_APP_PURCHASE_INFOS at login: name, price, diamonds)
 		// and shows the player's VIP level (3); a product's buy asks the server for an order (CS_GENERATE_ORDER) and
 		// hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's user), which never pays: the record
-		// tab lists the order as still purchasing and nothing asks the server to grant it.
+		// tab lists the order as still purchasing and nothing asks the server to grant it; the order's row copies its
+		// number and its check button asks the server to check it.
 		[Fact]
 		public void Recharge_ListsTheServersProductsAndLeavesTheOrderUnpaid()
 		{
@@ -326,6 +386,12 @@ namespace Game.Tests
 			Assert.Equal("30", newest.Find("Money").GetComponent<UILabel>().text);
 			Assert.Equal("Purchasing", newest.Find("State").GetComponent<UILabel>().text);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_CHECK_RECHARGE_RESULT"));
+			// The row's copy button copies its order number (the tip), its check button asks the server to check it.
+			Session.Click(newest.Find("Copy").gameObject);
+			Assert.True(Session.TipShown("Order number copied."));
+			Assert.True(newest.Find("Check").gameObject.activeSelf);
+			Session.Click(newest.Find("Check").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_CHECK_RECHARGE_RESULT { 1:\"ORD20261213000042\" 2:2"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
@@ -536,7 +602,7 @@ namespace Game.Tests
 		// (vipprivilege has levels above the player's), the minus button takes one off, and the buy sends the shares
 		// (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated. The help
 		// button lists the note table's three raffle notes (its close clears them), the rank button asks for the
-		// lucky ones (CS_DEPOSER_LUCK_RANK).
+		// lucky ones (CS_DEPOSER_LUCK_RANK), listed with their prizes and the open dates and rounds (28216).
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -593,6 +659,9 @@ namespace Game.Tests
 			Assert.Empty(Session.Shown(screen, "Main/TipPanel/Grid"));
 			Session.Press(Session.Find(screen, "Main/RankBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DEPOSER_LUCK_RANK"));
+			List<Transform> lucky = null;
+			Assert.True(FrameLoop.Run(() => (lucky = Session.Shown(screen, "Main/RankPanel/Grid")).Count == 2, 10f));
+			Assert.Equal(new[] { "Rose 13/12/2026, round 3", "Chocolate 11/12/2026, round 2" }, lucky.Select(r => r.Find("Name").GetComponent<UILabel>().text + " " + r.Find("Date").GetComponent<UILabel>().text));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
