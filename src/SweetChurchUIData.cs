@@ -110,10 +110,10 @@ public class SweetChurchUIData
 	private string FinishState_Name;
 	private UnityEngine.GameObject _FinishState;
 	/// UIName: 'iconMono1'
-	private string iconMono1_Name;
+	private string iconMono1_Name = "iconMono1";
 	private MonoToScriptNoParamEvent _iconMono1;
 	/// UIName: 'iconMono2'
-	private string iconMono2_Name;
+	private string iconMono2_Name = "iconMono2";
 	private MonoToScriptNoParamEvent _iconMono2;
 	/// UIName: 'InfoBlessLabel'
 	private string InfoBlessLabel_Name = "InfoBlessLabel";

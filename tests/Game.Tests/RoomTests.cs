@@ -322,7 +322,7 @@ namespace Game.Tests
 			Assert.False(room.IsLeader(10001));
 			Assert.True(room.GetRoomPlayerInfoFromId(20002).MemInfo.IsReady);
 			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
-			Assert.True(Session.TipShown("Only the room leader can choose the song."));
+			Assert.True(Session.TipShown("Only the room leader can change the room's settings."));
 
 			Session.Press(Session.Find(screen, "Main/Bottom/ButtonGroup/ReadyButton").gameObject);
 
