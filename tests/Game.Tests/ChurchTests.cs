@@ -65,6 +65,12 @@ namespace Game.Tests
 			Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }"));
 			Assert.True(FrameLoop.Run(() => bless.text == "82", 10f));
+			// With the couple's looks in (SC_SHOW_PLAYER_APPEARANCE_INFO), the bride's head asks for her card (CS_SHOW_BUSINESS_CARD_INFO).
+			Session.Press(Session.Find(screen, "Main/Info/FemaleHead").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20004"));
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate(), 10f));
+			card.OnSystemKeyReturn();
 
 			// The church's rooms: two weddings going on, the first chosen; return goes back to the notices.
 			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
@@ -73,6 +79,8 @@ namespace Game.Tests
 			rows = Rows(screen, "Main/Rooms/Panel/Grid");
 			Assert.Equal("Mika & Rina", rows[0].Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("5002", rows[1].Find("ID").GetComponent<UILabel>().text);
+			Session.Press(Session.Find(screen, "Main/Rooms/EnterMyRoomBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You have no wedding room of your own: book a wedding with your lover first."), 5f));
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/Notice").gameObject.activeSelf);
 
@@ -101,6 +109,18 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_WED_FIREWORKS { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Dancer set off fireworks for the couple: bless +6."), 5f));
 			Assert.Equal((before + 6).ToString(), count.text);
+
+			// A guest sees no thanks or photo group before those steps; the bless object, its collider on for a guest, offers
+			// the bless (cost box, CS_REQ_WEDING_BLESS for the couple).
+			Assert.False(Session.Find(room, "Main/WeddingGroup/ThankGuest").gameObject.activeInHierarchy);
+			Assert.False(Session.Find(room, "Main/WeddingGroup/StepPhoto").gameObject.activeInHierarchy);
+			Transform blessObj = Session.Find(room, "Main/Bottom/ButtonGroup/WeddingGroup/Bless");
+			Assert.True(blessObj.GetComponent<BoxCollider>().enabled);
+			Session.Press(blessObj.gameObject);
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
+				&& box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text.StartsWith("Bless"), 5f));
+			Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }") == 2, 5f));
 
 			// The room's return (the one it gives the public screen) leaves the wedding for the church, and the church's
 			// return goes to the lobby.
