@@ -131,7 +131,7 @@ namespace Game.Tests
 		// member's area change (SC_UPDATE_GROUND_AREA) takes her into the hot spring. The leader's lock button
 		// (its handler) sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
 		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
-		// opens it with a tip.
+		// opens it with a tip, and the wave then plays; the side Show button folds without an error logged.
 		[Fact]
 		public void Plaza_EnterLockAndActions()
 		{
@@ -167,6 +167,26 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_UNLOCK_ACTION { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => room.IsActionUnlock(1), 5f));
 			Assert.True(Session.TipShown("Action Wave unlocked."));
+
+			// Unlocked, the Wave plays (roomaction 1's main action) and is sent (CS_ROOM_ACTION); a second Wave while it runs
+			// is refused. The side Show button then folds the side buttons in and out with its sounds.
+			Session.Press(Session.Find(screen, "Main/SingleActBtn").gameObject);
+			wave = Session.Shown(screen, "Main/SingleActPanel/Grid")[0];
+			Assert.False(wave.Find("Lock").gameObject.activeSelf);
+			Session.Press(wave.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ROOM_ACTION { 1:1 }"));
+			Assert.True(room.GetRoomPlayerInfo(10001).IsDoingAction());
+			Session.Press(Session.Find(screen, "Main/SingleActBtn").gameObject);
+			Session.Press(Session.Shown(screen, "Main/SingleActPanel/Grid")[0].gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You are already doing an action."), 5f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_ROOM_ACTION"));
+			System.IO.TextWriter stderr = System.Console.Error;
+			System.IO.StringWriter logged = new System.IO.StringWriter();
+			System.Console.SetError(logged);
+			Session.Press(Session.Find(screen, "Main/Side/ShowBtn").gameObject);
+			Session.Press(Session.Find(screen, "Main/Side/ShowBtn").gameObject);
+			System.Console.SetError(stderr);
+			Assert.DoesNotContain("Exception", logged.ToString());
 		}
 
 		// A press of the mouse at one point of the screen and its release at another, a frame between each.
