@@ -127,6 +127,17 @@ namespace Game.Tests
 			Session.PublicReturn();
 			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && Session.Find(screen, "Main/ReturnBtn") != null, 10f));
+			// The bless ranking (rankingtitle row 24) opens the two-player ranking screen; its return comes back to the church.
+			System.IO.TextWriter stderr = System.Console.Error;
+			System.IO.StringWriter logged = new System.IO.StringWriter();
+			System.Console.SetError(logged);
+			Session.Press(Session.Find(screen, "Main/Notice/BlessRankBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.RankingDetailDouble) != null, 10f));
+			System.Console.SetError(stderr);
+			Assert.DoesNotContain("Exception", logged.ToString());
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && screen.IsLoaded()
+				&& Rows(screen, "Main/Notice/Panel/Grid").Count == 3, 10f));
 			Session.Press(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
