@@ -374,6 +374,14 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_TOP_GROUND_MUSIC { 1:603 }"));
 			Assert.True(FrameLoop.Run(() => Songs(screen, "Player/Name")[1] == "Dancer", 5f));
 			Assert.Equal(new List<string> { "Nora", "Dancer", "Kai" }, Songs(screen, "Player/Name"));
+
+			// Nora's follow hangs the follow arrow (effectlist 5002) under the player's foot.
+			Session.Press(Session.Find(screen, "Main/PlayerList/ShowBtn").gameObject);
+			rows = Session.Shown(screen, "Main/PlayerList/Panel/Grid");
+			Session.Press(rows.Find(row => row.Find("Title/Name").GetComponent<UILabel>().text == "Nora").gameObject);
+			Session.Press(Session.Find(screen, "Main/OperateMenu/FollowBtn").gameObject);
+			Assert.False(menu.activeSelf);
+			Assert.NotNull(typeof(GroundRoom).GetField("m_followArrowInst", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room));
 		}
 
 		// The texts of a label of the jukebox's queued songs, in the list's order (the rows' names are their places).
