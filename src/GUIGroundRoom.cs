@@ -44,8 +44,8 @@ public partial class GUIGroundRoom : GUIBase
     private FingerGuessState m_FingerGuessState = FingerGuessState.None;   // 爆骰子玩法状态
     private int m_iFingerGuessSelect;  // 玩家选择
     private IxbeLix.SCFingerGuessResult m_FingerGuessResult;  // 爆骰子结果
-    private SOUND_ID[] m_OnRandomSoundID = new SOUND_ID[3];
-    private SOUND_ID[] m_OffRandomSoundID = new SOUND_ID[3];
+    private SOUND_ID[] m_OnRandomSoundID = { SOUND_ID.SOUND_ID_SCALE_BUTTON_ON_1, SOUND_ID.SOUND_ID_SCALE_BUTTON_ON_2, SOUND_ID.SOUND_ID_SCALE_BUTTON_ON_3 };
+    private SOUND_ID[] m_OffRandomSoundID = { SOUND_ID.SOUND_ID_SCALE_BUTTON_OFF_1, SOUND_ID.SOUND_ID_SCALE_BUTTON_OFF_2, SOUND_ID.SOUND_ID_SCALE_BUTTON_OFF_3 };
     private List<GroundUIDoubleActCopy> m_listDoubleActionList = new List<GroundUIDoubleActCopy>();
     private List<GroundUISingleActCopy> m_listSingleActionList = new List<GroundUISingleActCopy>();
     private List<GroundUIPlayerCopy> m_listPlayerUI = new List<GroundUIPlayerCopy>();
@@ -401,12 +401,6 @@ public partial class GUIGroundRoom : GUIBase
         // sets up its own music.
         SoundTools.StopMusic();
         MusicPlayerMgr.Instance.Destory();
-        m_OnRandomSoundID[0] = SOUND_ID.SOUND_ID_SCALE_BUTTON_ON_1;
-        m_OnRandomSoundID[1] = SOUND_ID.SOUND_ID_SCALE_BUTTON_ON_2;
-        m_OnRandomSoundID[2] = SOUND_ID.SOUND_ID_SCALE_BUTTON_ON_3;
-        m_OffRandomSoundID[0] = SOUND_ID.SOUND_ID_SCALE_BUTTON_OFF_1;
-        m_OffRandomSoundID[1] = SOUND_ID.SOUND_ID_SCALE_BUTTON_OFF_2;
-        m_OffRandomSoundID[2] = SOUND_ID.SOUND_ID_SCALE_BUTTON_OFF_3;
         if (null != m_UIData.songName)
         {
             m_UIData.songName.AutoMove = true;
