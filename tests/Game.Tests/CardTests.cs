@@ -48,6 +48,10 @@ namespace Game.Tests
 			Assert.Equal(1f, bar.sliderValue);
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_TOUCH_FRIEND"));
+			// The own card's gift button offers no present to oneself: no mall opens.
+			Session.Press(Session.Find(card, "Main/Detail/GiftBtn").gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.ESHOP));
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
@@ -84,6 +88,19 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => popularity.text == "Popularity +2", 10f));
 			Assert.Equal("Friendship +1", Session.Find(card, "Main/Detail/AddValueMsgGroup/Label2").GetComponent<UILabel>().text);
 			Assert.True(Session.Find(card, "Main/Detail/AddValueMsgGroup").gameObject.activeSelf);
+
+			// The gift button hides every screen (moved out of sight) and opens the mall to give Mika a present, her
+			// model on show; the mall's return brings the card back.
+			Session.Press(Session.Find(card, "Main/Detail/GiftBtn").gameObject);
+			GUIShopMain shop = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && Mall.Instance.GetShopPlayer() != null, 10f));
+			Assert.Equal(EShopUsage.Donate, Mall.Instance.GetShopUsage());
+			Assert.Equal("Mika", Mall.Instance.GetShopPlayer().PlayerName);
+			Assert.Equal(20002, PresentSystem.Instance.presentReciverInfo.charId);
+			Assert.Equal(3000f, card.GetUIObject().transform.localPosition.y);
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => !shop.IsCreate(), 5f));
+			Assert.Equal(0f, card.GetUIObject().transform.localPosition.y);
 			card.OnSystemKeyReturn();
 			friends.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
