@@ -392,6 +392,17 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase screen = EnterOwnRoom();
+			// Job 62: the chat's long-press button shows only while dancing or at a wedding (MusicDanceMain.InDanceRoom,
+			// WeddingProcessLogic.bStart); in the room the chat keeps its click button, which opens the full chat (its
+			// handler, OpenChatCtrl.OnHoldChat, is the long press's), closed again by the return key.
+			GUIChatMain chat = DynamicUI.GetInstance().ChatUI;
+			Assert.False(Session.Find(chat, "Main/GamingButton").gameObject.activeSelf);
+			Transform chatPanel = Session.Find(chat, "Main/MainPanel");
+			Assert.Equal(-2000f, chatPanel.localPosition.y);
+			Session.Press(Session.Find(chat, "Main/ChatButton").gameObject);
+			Assert.Equal(0f, chatPanel.localPosition.y);
+			Assert.True(chat.OnSystemKeyReturn());
+			Assert.Equal(-2000f, chatPanel.localPosition.y);
 
 			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SceneRight").gameObject);
 
