@@ -308,7 +308,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's rename: the bag's guild rename item (Bag.UseItem: GuildLogicMain.ShowChangeNameUI) opens the guild
+		// Job 75's rename: the wardrobe's guild rename card (its use button, Bag.UseItem: GuildLogicMain.ShowChangeNameUI) opens the guild
 		// rename screen (guildrename_uipkg, uiassetlist 134) with the guild's name; its cancel closes it. An emptied name
 		// confirmed is refused without a request; a good one confirmed goes out as CS_CHANGE_GUILD_NAME and the server's
 		// operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild and closes the screen.
@@ -318,12 +318,14 @@ namespace Game.Tests
 			Assert.True(Session.ToLobby("data/replies-guild.json"));
 			GuildLogicMain guild = InMyGuild();
 			int sent = Session.ServerLogCount("recv CS_CHANGE_GUILD_NAME");
-			GUIGuildRename rename = OpenRename(guild);
+			GUIGuildRename rename = OpenRename();
 			Assert.Equal(guild.GuildName, Session.Find(rename, "Main/InputName/InputName/Label").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(rename, "Main/Cancel").gameObject);
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GuildRenameUI == null || !DynamicUI.GetInstance().GuildRenameUI.IsCreate(), 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, "PlayerInfo/Btn/ReturnBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
 
-			rename = OpenRename(guild);
+			rename = OpenRename();
 			Session.Type(Session.Find(rename, "Main/InputName/InputName").gameObject, "");
 			Session.Click(Session.Find(rename, "Main/Sure").gameObject);
 			ClickYes("Rename the guild?");
@@ -338,9 +340,12 @@ namespace Game.Tests
 			Assert.Equal("Starlight", PlayerControl.GetInstance().ControlPlayer.GuildName);
 		}
 
-		static GUIGuildRename OpenRename(GuildLogicMain guild)
+		// The wardrobe's guild rename card, chosen, and its use button.
+		static GUIGuildRename OpenRename()
 		{
-			guild.ShowChangeNameUI();
+			Transform card = ItemTests.WardrobeCell("Guild rename card");
+			Session.Press(card.Find("Back").gameObject);
+			Session.Press(card.Find("UseItem").gameObject);
 			GUIGuildRename rename = null;
 			Assert.True(FrameLoop.Run(() => (rename = DynamicUI.GetInstance().GuildRenameUI) != null && rename.IsCreate() && rename.IsLoaded(), 10f));
 			return rename;
