@@ -530,9 +530,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !marquee.Visible, 10f));
 			Assert.Equal(0, marquee.textCount);
 		}
-			// Job 69: a player's photo album opens on the album screen, whose start asks for the photos
-		// (CS_PIC_SHOW); the business card's photo (PhotoAlbumMgr.ShowPhotoDetailPanel) shows the detail panel on the
-		// first photo. Its like (CS_PIC_ACTION UP) counts on the photo and is remembered, so its dislike sends nothing;
+			// Job 69: the weekly popularity board's card button (RankingSinglePlayerDetailBtnEvent.OnCardButtonClick) opens
+		// the ranked player's business card (Mika; the server sends her photos with it). The card's photo
+		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album, whose start asks for the photos (CS_PIC_SHOW);
+		// its detail panel's show events go out before the album stands, so the detail panel on the first photo shows
+		// on the photo's next click. Its like (CS_PIC_ACTION UP) counts on the photo and is remembered, so its dislike sends nothing;
 		// its gift goes out (GIFT) and its comment tips that it is not open. The album's report
 		// button opens the report screen (invalid picture ticked); its send button reports the album's first
 		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
@@ -542,14 +544,28 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json"));
 			PhotoAlbumMgr album = PhotoAlbumMgr.Instance;
+			Assert.True(Session.LobbyClick("Buildings/Ranking"));
+			GUIRankingMain main = null;
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
+			Session.Click(Session.Find(main, "Main/RankingMainPanel/LoopPanel/PopularityWeek").gameObject);
+			GUIRankingDetailSinglePlayer board = null;
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded() && board.detailCharId == 20002, 10f));
+			GameObject cardBtn = Session.Find(board, "Main/PlayArea/BtnGroup/FuncBtn/CardButton").gameObject;
+			Assert.True(FrameLoop.Run(() => cardBtn.activeInHierarchy, 10f));
+			Session.Click(cardBtn);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002 "));
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
+				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Mika", 10f));
 
-			album.ShowUI(20002);
-
+			GameObject photo = Session.Find(card, "Main/Card/Photo").gameObject;
+			Session.Click(photo);
 			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:20002 2:0"));
 			Assert.True(FrameLoop.Run(() => album.PhotoCount == 2, 5f));
 			Assert.Equal("photos/20002/a.jpg", album.PhotoAlbumInfoList[0].Pic);
 
-			album.ShowPhotoDetailPanel(20002, album.PhotoAlbumInfoList[0]);
+			Session.Press(photo);
 			Transform detail = Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/PhotoDetail");
 			Assert.True(detail.gameObject.activeSelf);
 			Assert.Equal("photos/20002/a.jpg", DynamicUI.GetInstance().PhotoAlbum.photoAlbumDetailPanel.CurrPhotoId);
