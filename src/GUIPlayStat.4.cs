@@ -351,6 +351,7 @@ public partial class GUIPlayStat : GUIBase
     /// One claim button serves both the announce panel and the tour panel: it plays whichever award
     /// fly-outs exist and unlocks dragging.
     /// </summary>
+    [MonoToScriptFunAttribute("GUIPlayStat.OnClickGetAward")]
     private void OnClickGetAward(MonoToScriptBase MonoParam)
     {
 		if (null != mAnnounceSuccessPanel.mAwardObjectFly)

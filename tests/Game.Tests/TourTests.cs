@@ -203,7 +203,8 @@ namespace Game.Tests
 
 		// Jobs 22 and 23: a tour stage played to its pass (data/replies-tourround.json over the tour replies: three tries,
 		// the tour room, marks with the tour pass). Stage 102's start creates the tour room, whose start plays the song;
-		// the result's TourStatGroup shows the chapter and stage and the pass's two prizes.
+		// the result's TourStatGroup shows the chapter and stage and the pass's two prizes; its claim button, shown
+		// once the pass's effect ends, hides when clicked and lets the result be dragged.
 		[Fact]
 		public void TourRaid_PassedStageShowsItsResult()
 		{
@@ -219,6 +220,12 @@ namespace Game.Tests
 			Transform info = PlayedRoundsResult("TourStatGroup");
 			Assert.Equal("Chapter One - Big Stage", info.Find("InfoGroup/TitleInfo/ChapterAndRaidName").GetComponent<UILabel>().text);
 			Assert.Equal(new string[] { "120", "25" }, info.Find("AwardGroup/AwardPanel/Grid").Cast<Transform>().Select(p => p.Find("Count").GetComponent<UILabel>().text));
+			GameObject claim = info.Find("AwardBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => claim.activeSelf, 10f));
+			Assert.False(info.GetComponent<BoxCollider>().enabled);
+			Session.Click(claim);
+			Assert.False(claim.activeSelf);
+			Assert.True(info.GetComponent<BoxCollider>().enabled);
 		}
 
 		// The room's start (by its leader) plays the song; the result screen's group for the round (its page, GameResult0)
