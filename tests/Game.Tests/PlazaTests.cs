@@ -180,6 +180,13 @@ namespace Game.Tests
 			Session.Press(Session.Shown(screen, "Main/SingleActPanel/Grid")[0].gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You are already doing an action."), 5f));
 			Assert.Equal(1, Session.ServerLogCount("recv CS_ROOM_ACTION"));
+			// The Wave's clip (Player/groundroom_dance, 2 s) ends, the action's end is sent (CS_ENTER_GROUND_ACTION_STATUS,
+			// status 0) and another Wave from the list, left open by the refusal, plays.
+			Assert.True(FrameLoop.Run(() => !room.GetRoomPlayerInfo(10001).IsDoingAction(), 5f));
+			Assert.True(Session.ServerLogged("recv CS_ENTER_GROUND_ACTION_STATUS { 1:0 "));
+			Session.Press(Session.Shown(screen, "Main/SingleActPanel/Grid")[0].gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_ROOM_ACTION") == 2, 5f));
+			Assert.True(room.GetRoomPlayerInfo(10001).IsDoingAction());
 			System.IO.TextWriter stderr = System.Console.Error;
 			System.IO.StringWriter logged = new System.IO.StringWriter();
 			System.Console.SetError(logged);
