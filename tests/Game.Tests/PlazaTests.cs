@@ -131,7 +131,8 @@ namespace Game.Tests
 		// member's area change (SC_UPDATE_GROUND_AREA) takes her into the hot spring. The leader's lock button
 		// (its handler) sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
 		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
-		// opens it with a tip, and the wave then plays; the side Show button folds without an error logged.
+		// opens it with a tip, and the wave then plays, ends and plays again; a walk then takes the player into the hot
+		// spring, whose first pose she takes; the side Show button folds without an error logged.
 		[Fact]
 		public void Plaza_EnterLockAndActions()
 		{
@@ -187,6 +188,28 @@ namespace Game.Tests
 			Session.Press(Session.Shown(screen, "Main/SingleActPanel/Grid")[0].gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_ROOM_ACTION") == 2, 5f));
 			Assert.True(room.GetRoomPlayerInfo(10001).IsDoingAction());
+			// The second Wave over, a tap on the stage's SpringIn entry walks her there and its use button takes her into the
+			// hot spring (CS_CHANGE_GROUND_AREA, status 1, at SpringOut); the spring bar shows springidleaction's two poses,
+			// the first is sent (CS_ENTER_GROUND_ACTION_STATUS, status 12, pose 1) and chosen again sends nothing.
+			Assert.True(FrameLoop.Run(() => !room.GetRoomPlayerInfo(10001).IsDoingAction(), 5f));
+			Drag(new Vector3(640, 300, 0), new Vector3(640, 400, 0));
+			Vector3 tap = Camera.main.WorldToScreenPoint(StageMgr.Instance.StageObject.transform.Find("InteractiveGroup/SpringIn").position);
+			Drag(tap, tap);
+			GameObject use = Session.Find(screen, "Main/SceneAction/UseBtn").gameObject;
+			Assert.True(FrameLoop.Run(() => use.activeInHierarchy, 5f));
+			Assert.False(Session.Find(screen, "Main/SpringBar").gameObject.activeSelf);
+			Session.Press(use);
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_GROUND_AREA { 1:1 2:-12 3:0 4:-12 }"));
+			Assert.Equal(GroundPlayerStatus.HotSpring, room.GetRoomPlayerInfo(10001).GetPlayerStatus());
+			Assert.True(Session.Find(screen, "Main/SpringBar").gameObject.activeSelf);
+			List<Transform> poses = Session.Shown(screen, "Main/SpringBar/Grid");
+			Assert.Equal(new List<string> { "spring_sit", "spring_float" }, poses.ConvertAll(pose => pose.Find("Icon").GetComponent<UISprite>().spriteName));
+			Session.Press(poses[0].gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ENTER_GROUND_ACTION_STATUS { 1:12 3:1 }"));
+			Assert.Equal(GroundActionStatus.ActionInSpring, room.GetRoomPlayerInfo(10001).GetActionStatus());
+			Session.Press(poses[0].gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(1, Session.ServerLogCount("recv CS_ENTER_GROUND_ACTION_STATUS { 1:12"));
 			System.IO.TextWriter stderr = System.Console.Error;
 			System.IO.StringWriter logged = new System.IO.StringWriter();
 			System.Console.SetError(logged);
