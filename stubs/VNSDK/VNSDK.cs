@@ -1,9 +1,9 @@
 // Plain stand-in of the VN channel's sign-in SDK (a Java plug-in on the device, reached through AndroidJavaClass):
 // its login signs in a local guest at once and answers OnVNLoginSuccessCallback to the scene, as the SDK does
 // through UnitySendMessage (the VNCallback that PlatformControl adds receives it); its logout only marks the user
-// signed out. A share (Facebook or Zalo feed)
-// only waits for its user: nothing answers it until a test finishes it as the user would (UserFinishesShare). A
-// pay (the store's purchase) and a customer-support call are only kept: the stand-in store never pays it. Its other calls do nothing.
+// signed out. A share (Facebook or Zalo feed) only waits for its user: nothing answers it until a test finishes it as
+// the user would (UserFinishesShare). A pay (the store's purchase) is only kept: the stand-in store never pays it. A
+// customer-support call is only kept too. Its other calls do nothing.
 using UnityEngine;
 
 namespace com.zenvalor.brivorix.unisdk4UnityPlugin
