@@ -534,15 +534,8 @@ namespace Game.Tests
 		public void PointShop_ListsTheOrdersAppealsOneAndBindsTheEmail()
 		{
 			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json") || Session.InLobby(30f));
-			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
-			Assert.True(Session.LobbyClick("Buildings/Shop"));
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
+			ShopMainUIEvent[] goods = OpenPointGoods();
 			GUIBase shop = DynamicUI.GetInstance().ShopMainUI;
-			Session.Click(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button3").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 2:False 3:3 ")), 10f));
-			ShopMainUIEvent[] goods = null;
-			Assert.True(FrameLoop.Run(() => (goods = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
-				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "ExchangeButton" && e.mMallItem != null).OrderBy(e => e.mMallItem.ItemId).ToArray()).Length == 2, 10f));
 			Assert.Equal(new[] { "200", "800" }, goods.OrderBy(e => e.mMallItem.ItemId).Select(e => e.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text).ToArray());
 
 			Session.Click(Session.Find(shop, "Main/BottomButton/OrderInfo").gameObject);
@@ -592,6 +585,57 @@ namespace Game.Tests
 			Session.Click(Session.Find(exchange, "Main/OKButton").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_BUY_POINT_ITEM { 1:70010 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogged("recv CS_POINT_ORDER_CHECK { 1:2003 ") && !exchange.IsCreate(), 10f));
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
+		// The mall's point tab from the lobby: the point goods asked for (category 3), their exchange buttons by good.
+		static ShopMainUIEvent[] OpenPointGoods()
+		{
+			int asked = Session.ServerLogCount("recv CS_QUERY_MALL {");
+			Assert.True(Session.LobbyClick("Buildings/Shop"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_QUERY_MALL {") > asked, 10f));
+			GUIBase shop = DynamicUI.GetInstance().ShopMainUI;
+			Session.Click(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button3").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 2:False 3:3 ")), 10f));
+			ShopMainUIEvent[] goods = null;
+			Assert.True(FrameLoop.Run(() => (goods = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
+				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "ExchangeButton" && e.mMallItem != null).OrderBy(e => e.mMallItem.ItemId).ToArray()).Length == 2, 10f));
+			return goods;
+		}
+
+		// Job 45 with the server's ScoreMallCheckCode switch on (replies-pointcode.json's login, with the bound
+		// address): the exchange screen shows the address, the code group and its OK locked; the code button asks for the order (CS_BUY_POINT_ITEM), counts the
+		// ini's 30 s down on its label and is locked meanwhile, and the server's order unlocks the OK. An OK with no
+		// code is refused with a tip and sends nothing; with the typed code it confirms the order (CS_POINT_ORDER_CHECK)
+		// and the server's success closes the screen.
+		[Fact]
+		public void PointShop_ExchangeCodeCountsDownAndConfirmsTheOrder()
+		{
+			Assert.True(Session.ToLobby("data/replies-recharge.json", "data/replies-vip.json", "data/replies-pointcode.json") || Session.InLobby(30f));
+			ShopMainUIEvent[] goods = OpenPointGoods();
+			Session.Click(goods[0].transform.parent.parent.parent.Find("Back").gameObject);
+			Session.Click(goods[0].gameObject);
+			GUIBase exchange = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(exchange = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.Score_Mall_Exchange), "Main/Code/Button") != null, 10f));
+			GameObject code = Session.Find(exchange, "Main/Code/Button").gameObject, ok = Session.Find(exchange, "Main/OKButton").gameObject;
+			Assert.Equal("dancer@example.com", Session.Find(exchange, "Main/Mail/Input/Input/Label").GetComponent<UILabel>().text);
+			Assert.True(code.transform.parent.gameObject.activeSelf);
+			Assert.False(ok.GetComponent<BoxCollider>().enabled);
+
+			Session.Click(code);
+			Assert.True(Session.ServerLogged("recv CS_BUY_POINT_ITEM { 1:70010 }"));
+			UILabel countdown = Session.Find(exchange, "Main/Code/Button/Tips").GetComponent<UILabel>();
+			Assert.Equal("30", countdown.text);
+			Assert.False(code.GetComponent<BoxCollider>().enabled);
+			Assert.True(FrameLoop.Run(() => countdown.text == "29" && ok.GetComponent<BoxCollider>().enabled, 3f));
+			Assert.False(code.GetComponent<BoxCollider>().enabled);
+
+			Session.Click(ok);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Please enter the check code."), 5f));
+			Session.Type(Session.Find(exchange, "Main/Code/Input/Input").gameObject, "8642");
+			Session.Press(ok);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogged("recv CS_POINT_ORDER_CHECK { 1:2003 2:\"8642\" }") && !exchange.IsCreate(), 10f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_POINT_ORDER_CHECK"));
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
