@@ -897,6 +897,8 @@ namespace GUIDefines
                     continue;
                 }
                 GameObject srvObj = UnityEngine.Object.Instantiate(this.m_SrvBase) as GameObject;
+                // The template ServerBase was hidden at init, so its clone starts hidden too.
+                srvObj.SetActive(true);
                 int lineIndex = 0;
                 // Padded to four digits (server 7 becomes "0007") so that sorting clones by name
                 // keeps list order for up to 10000 servers.
