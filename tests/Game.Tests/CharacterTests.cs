@@ -35,7 +35,8 @@ namespace Game.Tests
 		}
 
 		// The sex tabs and look buttons choose a look (noviceavatar: two looks a sex) and show its introduction: the
-		// boy's tab his first look, his second look button that one, the girl's tab her first look. The random button
+		// boy's tab his first look, his second look button that one, the girl's tab her first look. Each shown look
+		// wears its sex's head icon (playericon 101 the boy's, 201 the girl's), the one the create request sends. The random button
 		// asks for another name and shows it; the user types a name and confirms; the server creates the character
 		// with the chosen look, and its user info leads to the lobby with the typed name.
 		[Fact]
@@ -49,10 +50,14 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "Main/BoyModels/Model_2").gameObject);
 			Assert.Equal(2, CreatePlayerLogic.Instance.CreateData.ModelId);
 			Assert.True(FrameLoop.Run(() => intro.text == "The idol: bright stage smile.", 10f));
+			Assert.Equal("101", Session.Find(screen, "Main/Stage/BoyParent02").GetComponentInChildren<DancePlayer>().HeadIconId);
 			Session.Click(Session.Find(screen, "Main/Sex/Girl").gameObject);
 			Assert.Equal(1, CreatePlayerLogic.Instance.CreateData.Sex);
 			Assert.Equal(3, CreatePlayerLogic.Instance.CreateData.ModelId);
 			Assert.True(FrameLoop.Run(() => intro.text == "The pop star: sings as she dances.", 10f));
+			string icon = Session.Find(screen, "Main/Stage/GirlParent01").GetComponentInChildren<DancePlayer>().HeadIconId;
+			Assert.Equal("201", icon);
+			Assert.Equal("playericon201_iconpkg", UserHeadIconLoader.GetHeadIconRes(icon));
 			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:2 }", Session.ServerLog);
 			int asks = Session.ServerLogCount("recv CS_RAND_CHAR_NAME");
 			Session.Type(Session.Find(screen, "Main/Name/InputName").gameObject, "x");
@@ -62,7 +67,7 @@ namespace Game.Tests
 
 			TypeAndConfirm(screen, "Moonwalker");
 			Assert.True(Session.ServerLogged("recv CS_CREATE_NEW_CHAR"));
-			Assert.Matches("recv CS_CREATE_NEW_CHAR \\{ 1:1 2:3 .*4:\"Moonwalker\" \\}", Session.ServerLog);
+			Assert.Contains("recv CS_CREATE_NEW_CHAR { 1:1 2:3 3:\"201\" 4:\"Moonwalker\" }", Session.ServerLog);
 			Assert.True(Session.InLobby(30f));
 			Assert.Null(CreatePlayerLogic.Instance.panel);
 			Assert.Equal("Moonwalker", ControlPlayer.UserInfo.Name);
