@@ -65,6 +65,10 @@ namespace Game.Tests
 			Assert.True(prop.Find("Button").gameObject.activeSelf);
 			Session.Click(prop.Find("Button").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:20001 }"));
+			// The pool's close button (LotteryUIEvent.CloseViewPool) hides it and shows the eggs again.
+			Session.Click(Session.Find(screen, "Main/CheckPanel/Close").gameObject);
+			Assert.False(Session.Find(screen, "Main/CheckPanel").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/EggPanel").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
@@ -86,9 +90,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 47's egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs (the
+		// Job 47's egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs by name (the
 		// first, the current egg, picked); its close button hides it. The OK on the current egg changes nothing; a
-		// picked other egg and the OK switch the lottery to it and ask its free draws.
+		// picked other egg and the OK switch the lottery to it and ask its free draws; its draw sends its lottery id.
 		[Fact]
 		public void Lottery_EggChoicePanelSwitchesTheEgg()
 		{
@@ -107,6 +111,7 @@ namespace Game.Tests
 			List<Transform> eggs = null;
 			Assert.True(FrameLoop.Run(() => (eggs = Session.Shown(screen, "Main/SelectPanel/Grid")).Count == 2, 10f));
 			Assert.Equal(new string[] { "30001", "40001" }, eggs.Select(e => e.name));
+			Assert.Equal(new string[] { "Golden egg", "Silver egg" }, eggs.Select(e => e.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(30001, LotteryMgr.Instance.SelectEggID);
 			Session.Click(Session.Find(screen, "Main/SelectPanel/OK").gameObject);
 			Assert.False(panel.activeSelf);
@@ -121,6 +126,13 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:40001 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/TopGroup/FreeTimes/Label").GetComponent<UILabel>().text == "2", 10f));
 			Assert.False(panel.activeSelf);
+			// A draw of the picked egg sends its lottery id (the lottery row's ItemID), and its prize takes the egg's place.
+			Assert.Equal("Silver egg", Session.Find(screen, "Main/EggPanel/TopGroup/EggName").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "Main/EggPanel/Eggs/Egg1").gameObject);
+			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/HitButton").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_LOTTERY { 1:40001 2:1 3:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/Rewards/Reward1").gameObject.activeSelf, 10f));
+			Assert.Equal(60001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
