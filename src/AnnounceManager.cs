@@ -429,7 +429,7 @@ public class AnnounceManager
     {
         if (Time.realtimeSinceStartup < mCDEndTime)
         {
-            MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ANNOUNCE_TIPS, 2f);
+            MessageBox.Instance.CreateTipIdBox((int)LangType.ANNOUNCE_IS_IN_CD, 2f);
             return true;
         }
         return false;

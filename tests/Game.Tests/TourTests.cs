@@ -248,10 +248,18 @@ namespace Game.Tests
 			return box == null ? null : (string)box.GetType().GetField("szInfo").GetValue(box);
 		}
 
-		// The lobby's announcement button (GUIGameMain.OnClickAnnounce) opens the screen, which asks for the gigs.
-		static GUIAnnounce OpenAnnounce()
+		// The lobby's announcement button (GUIGameMain.OnClickAnnounce) opens the screen, which asks for the gigs. A screen
+		// that a test before left open is left first as a user leaves it: its return button closes the detail or the
+		// shop, then the screen.
+		static GUIAnnounce OpenAnnounce(params string[] replies)
 		{
-			Assert.True(Session.ToLobby("data/replies-tour.json"));
+			Assert.True(Session.ToLobby(replies.Length > 0 ? replies : new string[] { "data/replies-tour.json" }));
+			GUIBase left = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.AnnounceUI);
+			for (int i = 0; i < 3 && left != null && left.IsCreate(); i++)
+			{
+				Session.Press(Session.Find(left, "Main/Return").gameObject);
+			}
+			Assert.True(FrameLoop.Run(() => left == null || !left.IsCreate(), 5f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/Announce").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_ANNOUNCE_INFO"));
 			GUIAnnounce screen = Shown<GUIAnnounce>(GUIDefines.UI_ASSET_ID.AnnounceUI);
@@ -374,6 +382,41 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP"));
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP") == 2, 10f));
+
+			// The preview button lists the preview table's sets, each named, with its rewards; the shop's return button
+			// closes the preview, then the shop (the dresser shown with it hides); the screen's shop button opens it
+			// again at once, and the instruction panel's close hides the shop panel with it.
+			Session.Click(Session.Find(screen, "Shop/Preview").gameObject);
+			List<Transform> sets = Session.Shown(screen, "Shop/PreviewGrid");
+			Assert.Equal(new string[] { "Starry Night set", "Twin Pony look" }, sets.Select(p => p.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new string[] { "10011", "10012" }, sets[0].Find("Grid").Cast<Transform>().Where(r => r.gameObject.activeSelf).Select(r => r.name));
+			GameObject shopPanel = Session.Find(screen, "Shop").gameObject;
+			GameObject dresser = Session.Find(screen, "Shop/Avatar").gameObject;
+			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
+			Assert.True(shop.IsOpen() && dresser.activeSelf);
+			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
+			Assert.False(shop.IsOpen() || dresser.activeSelf);
+			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
+			Assert.True(shop.IsOpen() && shopPanel.activeSelf && dresser.activeSelf);
+			Session.Press(Session.Find(screen, "Main/Help").gameObject);
+			Session.Press(Session.Find(screen, "Instruction/Close").gameObject);
+			Assert.False(shopPanel.activeSelf || Session.Find(screen, "Instruction").gameObject.activeSelf);
+		}
+
+		// Job 24: a gig still cooling down (the server's cooldown, with plays left) is not taken: its take button tells
+		// the cooldown's own message and creates no room.
+		[Fact]
+		public void Announce_CoolingGigIsNotTaken()
+		{
+			GUIAnnounce screen = OpenAnnounce("data/replies-tour.json", "data/replies-gigcd.json");
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "2", 10f));
+			Session.Click(screen.GetUIItemForGuide(0));
+			Assert.Equal("Park Concert", Session.Find(screen, "Detail/Title").GetComponent<UILabel>().text);
+			int rooms = Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM");
+			Session.Click(Session.Find(screen, "Detail/Go").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("This gig is cooling down. Try again soon."), 5f));
+			FrameLoop.Run(() => false, 1f);
+			Assert.Equal(rooms, Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM"));
 		}
 
 		// The lobby's improvise button (MainUIButtonEvent.OnOpenImpromptu, RandomTaskManager.openAndCloseHandler) opens
