@@ -366,6 +366,8 @@ public class AnnounceManager
     public void CloseShop()
     {
         AnnounceShopManager.getInstance().sureClose();
+        // sureClose drops the shop's button handlers with its open flag; the shop stays on this screen, so they come back.
+        AnnounceShopManager.getInstance().initUI();
         if (mPanel != null)
         {
             mPanel.HideShopPanel();

@@ -385,7 +385,7 @@ namespace Game.Tests
 
 			// The preview button lists the preview table's sets, each named, with its rewards; the shop's return button
 			// closes the preview, then the shop (the dresser shown with it hides); the screen's shop button opens it
-			// again at once, and the instruction panel's close hides the shop panel with it.
+			// again at once, its return closes it again, and the instruction panel's close hides the shop panel with it.
 			Session.Click(Session.Find(screen, "Shop/Preview").gameObject);
 			List<Transform> sets = Session.Shown(screen, "Shop/PreviewGrid");
 			Assert.Equal(new string[] { "Starry Night set", "Twin Pony look" }, sets.Select(p => p.Find("Name").GetComponent<UILabel>().text));
@@ -398,6 +398,9 @@ namespace Game.Tests
 			Assert.False(shop.IsOpen() || dresser.activeSelf);
 			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Assert.True(shop.IsOpen() && shopPanel.activeSelf && dresser.activeSelf);
+			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
+			Assert.False(shop.IsOpen() || dresser.activeSelf);
+			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Session.Press(Session.Find(screen, "Main/Help").gameObject);
 			Session.Press(Session.Find(screen, "Instruction/Close").gameObject);
 			Assert.False(shopPanel.activeSelf || Session.Find(screen, "Instruction").gameObject.activeSelf);
