@@ -21,7 +21,7 @@ public class NormalDanceResustReward
             return _NormalDanceResustRewardItem;
         }
     }
-    private string NormalDanceResustRewardItem_Name;
+    private string NormalDanceResustRewardItem_Name = "NormalDanceResustRewardItem";
     private UIItemContent _NormalDanceResustRewardItem;
 
     public GameObject NormalDanceResustRewardItemObj
@@ -36,7 +36,7 @@ public class NormalDanceResustReward
             return _NormalDanceResustRewardItemObj;
         }
     }
-    private string NormalDanceResustRewardItemObj_Name;
+    private string NormalDanceResustRewardItemObj_Name = "NormalDanceResustRewardItemObj";
     private GameObject _NormalDanceResustRewardItemObj;
 
     public GameObject NormalRewardItemTag
@@ -50,7 +50,7 @@ public class NormalDanceResustReward
             return _NormalRewardItemTag;
         }
     }
-    private string NormalRewardItemTag_Name;
+    private string NormalRewardItemTag_Name = "NormalRewardItemTag";
     private GameObject _NormalRewardItemTag;
 
     public UILabel NormalRewardItemTagValue
@@ -64,7 +64,7 @@ public class NormalDanceResustReward
             return _NormalRewardItemTagValue;
         }
     }
-    private string NormalRewardItemTagValue_Name;
+    private string NormalRewardItemTagValue_Name = "NormalRewardItemTagValue";
     private UILabel _NormalRewardItemTagValue;
 
     /// <summary>

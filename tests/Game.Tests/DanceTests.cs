@@ -114,7 +114,8 @@ namespace Game.Tests
 		// CS_DANCE_STATUS 0 (the player's fail) and starts the combo label (shown from 2) again. Each hit scores base
 		// 1000 x the judgement's power / 1000 (great 600, master perfect 1000, plus the exact bonus 0.2): 6 x 1200 + 600
 		// in the score label. The inputs go out in CS_SYNC_DANCE_INFO (kind, judgement, hit), the end in CS_DANCE_FINISH,
-		// whose answer deals the prize cards (job 29's card draw) and then opens the result screen (job 17).
+		// whose answer deals the prize cards (job 29's card draw) and then opens the result screen (job 17). The round's
+		// emote panel sends an emote and shows the server's; the result lists the marks' extra drops.
 		[Fact]
 		public void Rhythm_TapsJudgedScoredAndSent()
 		{
@@ -145,6 +146,23 @@ namespace Game.Tests
 			Assert.Equal(new[] { "0", "0", "0" }, Enumerable.Range(0, 3).Select(i => props.Find("Item" + i + "/Count").GetComponent<UILabel>().text));
 			Session.Press(props.Find("Item1").gameObject);
 			Assert.DoesNotContain("recv CS_USE_ITEM", Session.ServerLog);
+			// The emote button opens the emote panel: a button for each open ingameexpression row (1 smile, 2 heart; 3 is
+			// closed). The heart sends CS_GAMEING_EXPRESSION 2 and masks every emote for the cooldown (1 s), in which the
+			// smile sends nothing; the server's SC_GAMEING_EXPRESSION (the player's heart) plays the heart's effect
+			// (effectlist 3102) at the player's row of the score list (newbasecfg DanceCfg's ScorePenalExpressionSwitch 1).
+			GUIAthleticsPublic round = DynamicUI.GetInstance().AthleticsPublicUI;
+			int smiles = Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }");
+			Session.Click(Session.Find(round, "RightDownCorner/MotionBtn").gameObject);
+			Transform grid = Session.Find(round, "RightDownCorner/MotionPanel/Grid");
+			List<Transform> emotes = Enumerable.Range(0, grid.childCount).Select(i => grid.GetChild(i)).ToList();
+			Assert.Equal(new[] { "expression_smile", "expression_heart" }, emotes.Select(e => e.Find("MotionItem/BG").GetComponent<UISlicedSprite>().spriteName));
+			Session.Click(emotes[1].Find("MotionItem").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GAMEING_EXPRESSION { 1:2 }", 5f));
+			Assert.All(emotes, e => Assert.True(e.Find("MotionItem/Mark").gameObject.activeSelf));
+			Session.Click(emotes[0].Find("MotionItem").gameObject);
+			Transform motionPos = Session.Find(round, "PlayerInfoList/Player1/MotionPos");
+			Assert.True(FrameLoop.Run(() => motionPos.Find("expression_heart_particlepkg(Clone)") != null, 5f));
+			Assert.Equal(smiles, Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }"));
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
 			Assert.Equal(new List<string> { "2", "3", "2", "3", "4" }, combos);
@@ -183,6 +201,13 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => result.Find("GameResult1/Player1/Score").GetComponent<UILabel>().text == "8350", 10f));
 			Assert.Equal("S", result.Find("GameResult0/GradeEffRoot/Level").GetComponent<UILabel>().text);
 			Assert.Equal("Dancer", result.Find("GameResult1/Player1/Name").GetComponent<UILabel>().text);
+			// The marks' extra drops come first, in gameawardorder's order (row 1: prize 2, tagged Event; row 2: prize 1,
+			// tagged Extra), then the trophy, exp and coupon (gold) with no tag.
+			Transform rewards = result.Find("GameResult0/Reward/Grid");
+			Assert.Equal(5, rewards.childCount);
+			Assert.Equal(new[] { "Bound diamond x5 Event", "Star shard x2 Extra", "Gold x20 " }, new[] { 0, 1, 4 }.Select(i => rewards.GetChild(i)).Select(r =>
+				r.Find("Content/Name").GetComponent<UILabel>().text + " " + r.Find("Content/Count").GetComponent<UILabel>().text + " "
+				+ (r.Find("Tag").gameObject.activeSelf ? r.Find("Tag/Value").GetComponent<UILabel>().text : "")));
 			// The player's own row offers no add-friend button. The first page's button shows the rank page and the rank
 			// page's button the first page again (before the screen turns the page itself after 5 s); the row's report
 			// button opens the report screen.

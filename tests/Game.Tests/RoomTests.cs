@@ -83,7 +83,7 @@ namespace Game.Tests
 		// Job 9's high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
 		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1 = 2, tagged for this screen); the server's
 		// ranking fills the details' three record rows with the players' names and best scores; the difficulty tabs
-		// change the song's level.
+		// change the song's level, and a level with fewer records shows the no-score tip in the rows left over.
 		[Fact]
 		public void SelectMusic_SongDetails_ShowTheSongsRecords()
 		{
@@ -115,8 +115,20 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:1 5:1 } }"));
 			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Toru", 5f));
 			Assert.Equal("905300", Text(songs, "MusicInfo/Record/Record0/Group/Score"));
+			// The normal level has one record: the rows beyond it hide their player and show the no-score tip instead.
+			Transform records = Session.Find(songs, "MusicInfo/Record");
+			Assert.False(records.Find("Record0/Tip").gameObject.activeSelf);
+			for (int i = 1; i < CommonHeader.RECORD_NUM; i++)
+			{
+				Assert.False(records.Find("Record" + i + "/Group").gameObject.activeSelf);
+				Assert.True(records.Find("Record" + i + "/Tip").gameObject.activeSelf);
+				Assert.Equal("No score yet", Text(songs, "MusicInfo/Record/Record" + i + "/Tip"));
+				Assert.False(records.Find("Record" + i + "/Loading").gameObject.activeSelf);
+			}
 			Session.Press(tabs.Find("MusicDifficulty0").gameObject);
 			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
+			Assert.True(records.Find("Record2/Group").gameObject.activeSelf);
+			Assert.False(records.Find("Record2/Tip").gameObject.activeSelf);
 			Assert.Equal(easyQueries, Session.ServerLogCount("4:{ 1:1 3:1 4:0 5:1 }"));
 		}
 
