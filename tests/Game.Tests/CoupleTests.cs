@@ -6,8 +6,8 @@ namespace Game.Tests
 {
 	// Job 16 from the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
 	// and Mika) is created and started as in DanceTests (the room list's create form, the room screen's start button);
-	// the server starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with one privity game, SC_START_PREPARE_DANCE mode 4,
-	// chart TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then a game section).
+	// the server starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with a privity and a touch-heart game, SC_START_PREPARE_DANCE mode 4,
+	// chart TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then two game sections).
 	public class CoupleTests
 	{
 		static LoverMode.LoverModeAthleticsState State
@@ -40,6 +40,8 @@ namespace Game.Tests
 		// game section opens the privity screen: the player's question (AqIndexMap 0: the first), the three answers, and
 		// the answer time of 4.5 s shown in whole seconds, truncated: 4, 3, 2, 1, 0. The answer picked sends
 		// CS_LOVERS_GAME with its index, and the server's SC_LOVERS_GAME shows both answers and the score rolled to +500.
+		// The burst starts the couple's dance (SC_LOVERS_MODE_INIT's RandomDanceStep 1, 2: lovermodedance rows) for both
+		// partners until it ends; a second game section holds the touch-heart game.
 		[Fact]
 		public void Couple_ChooseAgreeAndPrivityGame()
 		{
@@ -59,8 +61,12 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_DANCE_LOVER_AGREE_CHOOSE { 1:20002 2:True }", 5f));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_FINISH", 20f));
 			Assert.Equal(1, LoverMode.GetInstance().GetLoverModeMyTeamID());
+			DancePlayer me = PlayerControl.GetInstance().ControlPlayer, mika = MatchRoom.Instance.GetRoomPlayerFromId(20002);
+			Assert.False(me.IsPlayingLoverDoubleDance() || mika.IsPlayingLoverDoubleDance());
 			Assert.True(FrameLoop.Run(() => LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
+			Assert.True(FrameLoop.Run(() => me.IsPlayingLoverDoubleDance() && mika.IsPlayingLoverDoubleDance(), 5f));
 			Assert.True(FrameLoop.Run(() => !LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
+			Assert.True(FrameLoop.Run(() => !me.IsPlayingLoverDoubleDance() && !mika.IsPlayingLoverDoubleDance(), 5f));
 
 			GUIAthleticsGamePrivity privity = DynamicUI.GetInstance().AthleticsGamePrivityUI;
 			Assert.True(FrameLoop.Run(() => privity.State == GUIAthleticsGamePrivity.EPrivityState.Answer, 30f));
@@ -97,6 +103,27 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Stat/Score") == "+500", 10f));
 			Assert.Equal("Sun", Text(screen, "Main/Stat/AnswerGroup/Answer1/Answer"));
 			Assert.Equal("Sun", Text(screen, "Main/Stat/AnswerGroup/Answer2/Answer"));
+
+			// The second game section opens the touch-heart screen (game 2: redhearttype row 2, five steps of two taps, by
+			// click) with its tip. A tap before the touching starts counts nothing; five taps then fill the player's heart
+			// (right) to 2 of 5, sent in CS_LOVERS_GAME (touch-heart request, index 2), and the server's partner index 4
+			// (SC_SYNC_TOUCH_HEART_PROCESS) fills the partner's heart (left) to 4 of 5.
+			GUIAthleticsGameTouchHeart heart = null;
+			Assert.True(FrameLoop.Run(() => (heart = DynamicUI.GetInstance().AthleticsGameTouchHeart) != null && heart.State == GUIAthleticsGameTouchHeart.ETouchHeartState.Begin2, 20f));
+			GameObject touch = heart.GetUIObject();
+			Assert.True(touch.transform.Find("Main/Tip").gameObject.activeSelf);
+			Assert.Equal("Tap the heart together to fill it!", Text(touch, "Main/Tip"));
+			GameObject area = touch.transform.Find("Main").gameObject;
+			Session.Click(area);
+			Assert.True(FrameLoop.Run(() => heart.State == GUIAthleticsGameTouchHeart.ETouchHeartState.TouchHeart, 5f));
+			for (int i = 0; i < 5; i++)
+			{
+				Session.Click(area);
+			}
+			UISlider mine = touch.transform.Find("Main/RightHeart/ProgressBar").GetComponent<UISlider>();
+			UISlider partner = touch.transform.Find("Main/LeftHeart/ProgressBar").GetComponent<UISlider>();
+			Assert.True(Session.ServerLogged("recv CS_LOVERS_GAME { 2:{ } 10:2 }", 5f));
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(mine.sliderValue - 0.4f) < 0.001f && Mathf.Abs(partner.sliderValue - 0.8f) < 0.001f, 5f));
 			// The round goes on to its end and the result screen, as the server's marks lead it.
 			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 30f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
