@@ -175,6 +175,17 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !sign.activeSelf, 5f));
 			Assert.True(guild.IsSigned());
 			Assert.Equal(1, guild.SignDay);
+
+			Transform notice = board.Find("Main/Info/Notice/Input");
+			Assert.True(notice.gameObject.activeSelf && board.Find("Main/Button/DissolveBtn").gameObject.activeSelf);
+			Assert.False(board.Find("Main/Button/QuitBtn").gameObject.activeSelf);
+			Session.Type(notice.gameObject, "Practice at nine");
+			Session.Click(notice.Find("OkBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_MODIFY_NOTICE { 1:\"Practice at nine\" }"));
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo.NoticeBoard == "Practice at nine", 5f));
+			Session.Click(board.Find("LeftGroup/LeftButtonGroup/InviteBtn").gameObject);
+			ClickYes("Call for new members with a recruit horn? You have 0.");
+			Assert.True(Session.ServerLogged("recv CS_GUILD_WORLD_INVITE"));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 
@@ -268,6 +279,84 @@ namespace Game.Tests
 			{
 				Assert.True(Session.ServerLogged("recv " + sent + " { 1:20012 }"), sent);
 			}
+
+			GameObject kick = shown[2].Find("KickOffBtn").gameObject;
+			Assert.True(kick.activeSelf);
+			Session.Click(kick);
+			ClickYes("Remove this member from the guild?");
+			Assert.True(Session.ServerLogged("recv CS_GUILD_KICK_PLAYER { 1:20012 }"));
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 2, 5f));
+
+			GameObject applies = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button5").gameObject;
+			Session.Click(applies);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_APPLY_LIST"));
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 2 && shown[0].Find("Player/Name").GetComponent<UILabel>().text == "Lena", 5f));
+			Assert.True(shown[1].Find("YesOrNoGroup").gameObject.activeSelf);
+			Session.Click(shown[0].Find("YesOrNoGroup/AgreeBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ALLOW_JOIN_GUILD { 1:20021 }"));
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 1 && shown[0].Find("Player/Name").GetComponent<UILabel>().text == "Theo", 5f));
+			Session.Press(shown[0].Find("YesOrNoGroup/DisagreeBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GUILD_REUSE_APPLY { 1:20022 }"));
+
+			Session.Press(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 3, 5f));
+			GameObject transfer = ctrl.Find("TranBtn").gameObject;
+			Session.Click(shown[1].gameObject);
+			Assert.True(transfer.activeSelf);
+			Session.Click(transfer);
+			ClickYes("Hand the guild over to Nadia?");
+			Assert.True(Session.ServerLogged("recv CS_TRANSFER_DEGREE { 1:20011 }"));
+			Assert.True(FrameLoop.Run(() => !guild.IsGuildLeader() && !transfer.activeSelf && !applies.activeSelf, 5f));
+			Assert.True(Session.TipShown("Nadia is the new guild leader."));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 75's rights as a plain member (replies-guildmember.json: the guild led by Nadia, the player's degree member,
+		// guildauthority 0): the detail board has no notice input, recruit call or dissolve, only the quit; the apply tab
+		// is hidden, and a member's row offers no kick and the detail no transfer. The task tab shows Nadia's task 2 going
+		// (its name, text and prize; the follow-owner button as she took it); its go-to (guildquest's GoTo, the rankings)
+		// opens the ranking screen. Back in the guild, the quit's yes leaves it (CS_QUIT_GUILD) for the guild list.
+		[Fact]
+		public void Guild_Member_SeesNoLeaderRights_FollowsTheTaskAndQuits()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json"));
+			GUIGuildMain screen = OpenMyGuildScreen();
+			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			Assert.False(GuildLogicMain.Instance.IsGuildLeader());
+			foreach (string hidden in new[] { "Main/Info/Notice/Input", "Main/Button/DissolveBtn", "LeftGroup/LeftButtonGroup/InviteBtn" })
+			{
+				Assert.False(board.Find(hidden).gameObject.activeSelf, hidden);
+			}
+			Assert.True(board.Find("Main/Button/QuitBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button5").gameObject.activeSelf);
+
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			List<Transform> shown = null;
+			Assert.True(FrameLoop.Run(() => (shown = Filled(Session.Find(screen, "MainUI/GuildMemberPanel/Main/GuildMembersInfo/Grid"), "Player/Name")).Count == 3, 5f));
+			Session.Click(shown[2].gameObject);
+			Assert.False(shown[2].Find("KickOffBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo/TranBtn").gameObject.activeSelf);
+
+			Session.Press(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button4").gameObject);
+			Transform going = Session.Find(screen, "MainUI/TaskPanel/Going");
+			Assert.True(FrameLoop.Run(() => going.gameObject.activeSelf, 5f));
+			Transform info = Session.Find(screen, "MainUI/TaskPanel/Info");
+			Assert.Equal("Top the Charts", info.Find("Name").GetComponent<UILabel>().text);
+			Assert.Equal("Cheer for three players on the rankings.", info.Find("Desc").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "Chocolate" }, Filled(info.Find("Awards"), "Name").ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
+			Assert.True(going.Find("FlowOwnerBtn").gameObject.activeSelf);
+			Session.Click(going.Find("GotoBtn").gameObject);
+			GUIRankingMain ranking = null;
+			Assert.True(FrameLoop.Run(() => (ranking = DynamicUI.GetInstance().RankingMain) != null && ranking.IsCreate() && ranking.IsLoaded(), 10f));
+			Session.Press(Session.Find(ranking, "Main/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			screen = OpenMyGuildScreen();
+			Session.Click(Session.Find(screen, "MainUI/GroupDetailInfo/Main/Button/QuitBtn").gameObject);
+			ClickYes("Leave the guild?");
+			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
+			Assert.True(FrameLoop.Run(() => GuildLogicMain.Instance.MyGuildInfo == null && Session.Find(screen, "MainUI/GroupInfoPanel").gameObject.activeSelf, 5f));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
@@ -367,6 +456,7 @@ namespace Game.Tests
 			Transform pages = Session.Find(screen, "MainUI/ShopPanel/Pages");
 			Assert.True(FrameLoop.Run(() => pages.childCount == 2, 5f));
 			Assert.Equal("150", Session.Find(screen, "MainUI/ShopPanel/Money").GetComponent<UILabel>().text);
+			Assert.Equal("05:30", Session.Find(screen, "MainUI/ShopPanel/RefreshTime").GetComponent<UILabel>().text);
 			Transform page1 = pages.GetChild(0).Find("Grid");
 			Assert.Equal(6, page1.childCount);
 			Assert.Equal("300", page1.GetChild(0).Find("Price").GetComponent<UILabel>().text);
@@ -447,15 +537,21 @@ namespace Game.Tests
 			GameObject accept = panel.Find("AcceptBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Tasks left today: 3/3", 5f));
 			Assert.True(accept.activeSelf);
+			Assert.Equal("Group Dance", panel.Find("Info/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Dance three songs with your guild.", panel.Find("Info/Desc").GetComponent<UILabel>().text);
+			Assert.Equal("3/5", panel.Find("Info/NeedOnline").GetComponent<UILabel>().text);
+			List<Transform> prizes = Filled(panel.Find("Info/Awards"), "Name");
+			Assert.Equal(new[] { "Rose", "Teddy bear" }, prizes.ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "x3", "x1" }, prizes.ConvertAll(p => p.Find("Count").GetComponent<UILabel>().text));
 			Session.Click(accept);
 
-			Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
+			Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:1 2:False }"));
 			Assert.True(FrameLoop.Run(() => panel.Find("Going").gameObject.activeSelf && !accept.activeSelf, 5f));
 			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Time left: 00:00", 3f));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 2 && accept.activeSelf, 5f));
 
 			Session.Click(panel.Find("AwardBtn").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
+			Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 3, 5f));
 
 			GameObject rank = panel.Find("RankBtn").gameObject;
