@@ -186,6 +186,11 @@ namespace Game.Tests
 			Session.Click(board.Find("LeftGroup/LeftButtonGroup/InviteBtn").gameObject);
 			ClickYes("Call for new members with a recruit horn? You have 0.");
 			Assert.True(Session.ServerLogged("recv CS_GUILD_WORLD_INVITE"));
+			Transform picker = board.Find("Main/PrePhotoPickerCtrl");
+			Session.Press(board.Find("Main/Info/Photo/Button").gameObject);
+			Assert.True(picker.gameObject.activeSelf);
+			Session.Press(picker.Find("CancelBtn").gameObject);
+			Assert.False(picker.gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 
@@ -316,15 +321,17 @@ namespace Game.Tests
 		// guildauthority 0): the detail board has no notice input, recruit call or dissolve, only the quit; the apply tab
 		// is hidden, and a member's row offers no kick and the detail no transfer. The task tab shows Nadia's task 2 going
 		// (its name, text and prize; the follow-owner button as she took it); its go-to (guildquest's GoTo, the rankings)
-		// opens the ranking screen. Back in the guild, the quit's yes leaves it (CS_QUIT_GUILD) for the guild list.
+		// opens the ranking screen. Back in the guild, the quit's yes leaves it (CS_QUIT_GUILD) for the guild list. Logged in
+		// again as a deputy (replies-guilddeputy.json, guildauthority 2), the player has the notice input, the recruit call
+		// and the apply tab, and Omar's row the kick; not the dissolve, the icon or the transfer.
 		[Fact]
-		public void Guild_Member_SeesNoLeaderRights_FollowsTheTaskAndQuits()
+		public void Guild_MemberAndDeputy_SeeTheirRights_TheMemberFollowsTheTaskAndQuits()
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json"));
 			GUIGuildMain screen = OpenMyGuildScreen();
 			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
 			Assert.False(GuildLogicMain.Instance.IsGuildLeader());
-			foreach (string hidden in new[] { "Main/Info/Notice/Input", "Main/Button/DissolveBtn", "LeftGroup/LeftButtonGroup/InviteBtn" })
+			foreach (string hidden in new[] { "Main/Info/Notice/Input", "Main/Button/DissolveBtn", "LeftGroup/LeftButtonGroup/InviteBtn", "Main/Info/Photo/Button" })
 			{
 				Assert.False(board.Find(hidden).gameObject.activeSelf, hidden);
 			}
@@ -357,6 +364,25 @@ namespace Game.Tests
 			ClickYes("Leave the guild?");
 			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
 			Assert.True(FrameLoop.Run(() => GuildLogicMain.Instance.MyGuildInfo == null && Session.Find(screen, "MainUI/GroupInfoPanel").gameObject.activeSelf, 5f));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json", "data/replies-guilddeputy.json"));
+			screen = OpenMyGuildScreen();
+			board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			foreach (string shownPart in new[] { "Main/Info/Notice/Input", "LeftGroup/LeftButtonGroup/InviteBtn", "Main/Button/QuitBtn" })
+			{
+				Assert.True(board.Find(shownPart).gameObject.activeSelf, shownPart);
+			}
+			Assert.False(board.Find("Main/Button/DissolveBtn").gameObject.activeSelf || board.Find("Main/Info/Photo/Button").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button5").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			Assert.True(FrameLoop.Run(() => (shown = Filled(Session.Find(screen, "MainUI/GuildMemberPanel/Main/GuildMembersInfo/Grid"), "Player/Name")).Count == 3, 5f));
+			Session.Click(shown[2].gameObject);
+			Assert.True(shown[2].Find("KickOffBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo/TranBtn").gameObject.activeSelf);
+			Session.Click(shown[0].gameObject);
+			Assert.False(shown[0].Find("KickOffBtn").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
