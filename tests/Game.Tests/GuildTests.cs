@@ -129,7 +129,9 @@ namespace Game.Tests
 		// and guild info show the new guild on the detail board, the player its leader. The sign button opens the
 		// sign-in prize (its title the days signed, message 43671; guildsign's next day, 50 coins and 20 contribution,
 		// with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
-		// and counts the day, and the sign button goes. Out of the guild again, the 20 diamonds the server left after the
+		// and counts the day, and the sign button goes. As leader (guildauthority 1) the board has the notice input, whose
+		// OK sends the typed notice (CS_MODIFY_NOTICE), the recruit call, whose yes sends CS_GUILD_WORLD_INVITE, the icon's
+		// photo choice (cancelled) and the dissolve, not the quit. Out of the guild again, the 20 diamonds the server left after the
 		// create don't cover a second one: its yes only tips, and the create group's close goes back to the guild list.
 		[Fact]
 		public void Guild_CreateAndSignIn_FromTheGuildScreen()
@@ -218,6 +220,10 @@ namespace Game.Tests
 		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks. A member's row chosen asks
 		// for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer the detail's worship,
 		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
+		// The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's member quit takes the row
+		// off. The apply tab lists the server's two applicants: one agreed (CS_ALLOW_JOIN_GUILD), the other refused
+		// (CS_GUILD_REUSE_APPLY). Nadia's row chosen, the transfer's yes sends CS_TRANSFER_DEGREE; the server's new leader
+		// makes the player a member, whose transfer and apply tab go.
 		[Fact]
 		public void Guild_SearchByName_ApplyAndShowMembers()
 		{
@@ -467,9 +473,9 @@ namespace Game.Tests
 		}
 			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
 		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
-		// the guild's own items first, with their prices and amounts left. The crown costs more coins than the guild
-		// has: its buy only tips. The gloves' buy box's yes sends CS_BUY_GUILD_ITEM and the server's next price and
-		// amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
+		// the guild's own items first, with their prices and amounts left, and the free-buy reset time (refreshtime 7).
+		// The crown costs more coins than the guild has: its buy only tips. The gloves' buy box's yes sends
+		// CS_BUY_GUILD_ITEM and the server's next price and amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
 		[Fact]
 		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
 		{
@@ -543,7 +549,8 @@ namespace Game.Tests
 
 			// Job 77: the guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
 		// the task panel, which asks for its state (CS_REQ_GUILD_TASK_PANEL_INFO): the server's task to accept shows the
-		// tasks left today and the accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
+		// tasks left today, task 1's name, text, needed online count (3 online of guildquest's 5) and prizes, and the
+		// accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
 		// server's doing info: the going group shows, and the panel's 1 s timer counts the task's time down; it has run
 		// out, so the panel asks again and the task is back to accept. The member prize button sends
 		// CS_GET_GUILD_TASK_MEMBER_PRIZE, whose success asks for the panel again. The rank prize button asks for the
