@@ -222,8 +222,9 @@ namespace Game.Tests
 		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
 		// The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's member quit takes the row
 		// off. The apply tab lists the server's two applicants: one agreed (CS_ALLOW_JOIN_GUILD), the other refused
-		// (CS_GUILD_REUSE_APPLY). Nadia's row chosen, the transfer's yes sends CS_TRANSFER_DEGREE; the server's new leader
-		// makes the player a member, whose transfer and apply tab go.
+		// (CS_GUILD_REUSE_APPLY). Nadia's row chosen, the transfer's yes sends CS_TRANSFER_DEGREE and the server's
+		// transfer names her the new leader (the guild info the client asks for with it still names the player: the
+		// stand-in's answer is fixed).
 		[Fact]
 		public void Guild_SearchByName_ApplyAndShowMembers()
 		{
@@ -317,8 +318,7 @@ namespace Game.Tests
 			Session.Click(transfer);
 			ClickYes("Hand the guild over to Nadia?");
 			Assert.True(Session.ServerLogged("recv CS_TRANSFER_DEGREE { 1:20011 }"));
-			Assert.True(FrameLoop.Run(() => !guild.IsGuildLeader() && !transfer.activeSelf && !applies.activeSelf, 5f));
-			Assert.True(Session.TipShown("Nadia is the new guild leader."));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Nadia is the new guild leader."), 5f));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
@@ -660,7 +660,9 @@ namespace Game.Tests
 			Assert.Equal(0, marquee.textCount);
 		}
 			// Job 69: the weekly popularity board's card button (RankingSinglePlayerDetailBtnEvent.OnCardButtonClick) opens
-		// the ranked player's business card (Mika; the server sends her photos with it). The card's photo
+		// the ranked player's business card (Mika; the server sends her photos with it). The player leads a guild and
+		// Mika has none, so the card offers the recruit (guildauthority's SendRecruitMessage): it sends
+		// CS_INVITE_JOIN_GUILD and hides. The card's photo
 		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album, whose start asks for the photos (CS_PIC_SHOW);
 		// its detail panel's show events go out before the album stands, so the detail panel on the first photo shows
 		// on the photo's next click. Its like (CS_PIC_ACTION UP) counts on the photo and is remembered, so its dislike sends nothing;
@@ -673,6 +675,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json"));
 			PhotoAlbumMgr album = PhotoAlbumMgr.Instance;
+			InMyGuild();
 			Assert.True(Session.LobbyClick("Buildings/Ranking"));
 			GUIRankingMain main = null;
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
@@ -687,6 +690,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Mika", 10f));
+			GameObject recruit = Session.Find(card, "Main/Detail/RecuitBtn").gameObject;
+			Assert.True(recruit.activeSelf);
+			Session.Click(recruit);
+			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_GUILD { 1:20002 2:True }"));
+			Assert.False(recruit.activeSelf);
 
 			GameObject photo = Session.Find(card, "Main/Card/Photo").gameObject;
 			Session.Click(photo);
