@@ -129,7 +129,9 @@ namespace Game.Tests
 		// and guild info show the new guild on the detail board, the player its leader. The sign button opens the
 		// sign-in prize (its title the days signed, message 43671; guildsign's next day, 50 coins and 20 contribution,
 		// with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
-		// and counts the day, and the sign button goes. Out of the guild again, the 20 diamonds the server left after the
+		// and counts the day, and the sign button goes. As leader (guildauthority 1) the board has the notice input, whose
+		// OK sends the typed notice (CS_MODIFY_NOTICE), the recruit call, whose yes sends CS_GUILD_WORLD_INVITE, the icon's
+		// photo choice (cancelled) and the dissolve, not the quit. Out of the guild again, the 20 diamonds the server left after the
 		// create don't cover a second one: its yes only tips, and the create group's close goes back to the guild list.
 		[Fact]
 		public void Guild_CreateAndSignIn_FromTheGuildScreen()
@@ -175,6 +177,22 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !sign.activeSelf, 5f));
 			Assert.True(guild.IsSigned());
 			Assert.Equal(1, guild.SignDay);
+
+			Transform notice = board.Find("Main/Info/Notice/Input");
+			Assert.True(notice.gameObject.activeSelf && board.Find("Main/Button/DissolveBtn").gameObject.activeSelf);
+			Assert.False(board.Find("Main/Button/QuitBtn").gameObject.activeSelf);
+			Session.Type(notice.gameObject, "Practice at nine");
+			Session.Click(notice.Find("OkBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_MODIFY_NOTICE { 1:\"Practice at nine\" }"));
+			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo.NoticeBoard == "Practice at nine", 5f));
+			Session.Click(board.Find("LeftGroup/LeftButtonGroup/InviteBtn").gameObject);
+			ClickYes("Call for new members with a recruit horn? You have 0.");
+			Assert.True(Session.ServerLogged("recv CS_GUILD_WORLD_INVITE"));
+			Transform picker = board.Find("Main/PrePhotoPickerCtrl");
+			Session.Press(board.Find("Main/Info/Photo/Button").gameObject);
+			Assert.True(picker.gameObject.activeSelf);
+			Session.Press(picker.Find("CancelBtn").gameObject);
+			Assert.False(picker.gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 
@@ -202,6 +220,11 @@ namespace Game.Tests
 		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks. A member's row chosen asks
 		// for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer the detail's worship,
 		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
+		// The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's member quit takes the row
+		// off. The apply tab lists the server's two applicants: one agreed (CS_ALLOW_JOIN_GUILD), the other refused
+		// (CS_GUILD_REUSE_APPLY). Nadia's row chosen, the transfer's yes sends CS_TRANSFER_DEGREE and the server's
+		// transfer names her the new leader (the guild info the client asks for with it still names the player: the
+		// stand-in's answer is fixed).
 		[Fact]
 		public void Guild_SearchByName_ApplyAndShowMembers()
 		{
@@ -268,6 +291,104 @@ namespace Game.Tests
 			{
 				Assert.True(Session.ServerLogged("recv " + sent + " { 1:20012 }"), sent);
 			}
+
+			GameObject kick = shown[2].Find("KickOffBtn").gameObject;
+			Assert.True(kick.activeSelf);
+			Session.Click(kick);
+			ClickYes("Remove this member from the guild?");
+			Assert.True(Session.ServerLogged("recv CS_GUILD_KICK_PLAYER { 1:20012 }"));
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 2, 5f));
+
+			GameObject applies = Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button5").gameObject;
+			Session.Click(applies);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_APPLY_LIST"));
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 2 && shown[0].Find("Player/Name").GetComponent<UILabel>().text == "Lena", 5f));
+			Assert.True(shown[1].Find("YesOrNoGroup").gameObject.activeSelf);
+			Session.Click(shown[0].Find("YesOrNoGroup/AgreeBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_ALLOW_JOIN_GUILD { 1:20021 }"));
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 1 && shown[0].Find("Player/Name").GetComponent<UILabel>().text == "Theo", 5f));
+			Session.Press(shown[0].Find("YesOrNoGroup/DisagreeBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GUILD_REUSE_APPLY { 1:20022 }"));
+
+			Session.Press(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 3, 5f));
+			GameObject transfer = ctrl.Find("TranBtn").gameObject;
+			Session.Click(shown[1].gameObject);
+			Assert.True(transfer.activeSelf);
+			Session.Click(transfer);
+			ClickYes("Hand the guild over to Nadia?");
+			Assert.True(Session.ServerLogged("recv CS_TRANSFER_DEGREE { 1:20011 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Nadia is the new guild leader."), 5f));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 75's rights as a plain member (replies-guildmember.json: the guild led by Nadia, the player's degree member,
+		// guildauthority 0): the detail board has no notice input, recruit call or dissolve, only the quit; the apply tab
+		// is hidden, and a member's row offers no kick and the detail no transfer. The task tab shows Nadia's task 2 going
+		// (its name, text and prize; the follow-owner button as she took it); its go-to (guildquest's GoTo, the rankings)
+		// opens the ranking screen. Back in the guild, the quit's yes leaves it (CS_QUIT_GUILD) for the guild list. Logged in
+		// again as a deputy (replies-guilddeputy.json, guildauthority 2), the player has the notice input, the recruit call
+		// and the apply tab, and Omar's row the kick; not the dissolve, the icon or the transfer.
+		[Fact]
+		public void Guild_MemberAndDeputy_SeeTheirRights_TheMemberFollowsTheTaskAndQuits()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json"));
+			GUIGuildMain screen = OpenMyGuildScreen();
+			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			Assert.False(GuildLogicMain.Instance.IsGuildLeader());
+			foreach (string hidden in new[] { "Main/Info/Notice/Input", "Main/Button/DissolveBtn", "LeftGroup/LeftButtonGroup/InviteBtn", "Main/Info/Photo/Button" })
+			{
+				Assert.False(board.Find(hidden).gameObject.activeSelf, hidden);
+			}
+			Assert.True(board.Find("Main/Button/QuitBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button5").gameObject.activeSelf);
+
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			List<Transform> shown = null;
+			Assert.True(FrameLoop.Run(() => (shown = Filled(Session.Find(screen, "MainUI/GuildMemberPanel/Main/GuildMembersInfo/Grid"), "Player/Name")).Count == 3, 5f));
+			Session.Click(shown[2].gameObject);
+			Assert.False(shown[2].Find("KickOffBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo/TranBtn").gameObject.activeSelf);
+
+			Session.Press(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button4").gameObject);
+			Transform going = Session.Find(screen, "MainUI/TaskPanel/Going");
+			Assert.True(FrameLoop.Run(() => going.gameObject.activeSelf, 5f));
+			Transform info = Session.Find(screen, "MainUI/TaskPanel/Info");
+			Assert.Equal("Top the Charts", info.Find("Name").GetComponent<UILabel>().text);
+			Assert.Equal("Cheer for three players on the rankings.", info.Find("Desc").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "Chocolate" }, Filled(info.Find("Awards"), "Name").ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
+			Assert.True(going.Find("FlowOwnerBtn").gameObject.activeSelf);
+			Session.Click(going.Find("GotoBtn").gameObject);
+			GUIRankingMain ranking = null;
+			Assert.True(FrameLoop.Run(() => (ranking = DynamicUI.GetInstance().RankingMain) != null && ranking.IsCreate() && ranking.IsLoaded(), 10f));
+			Session.Press(Session.Find(ranking, "Main/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			screen = OpenMyGuildScreen();
+			Session.Click(Session.Find(screen, "MainUI/GroupDetailInfo/Main/Button/QuitBtn").gameObject);
+			ClickYes("Leave the guild?");
+			Assert.True(Session.ServerLogged("recv CS_QUIT_GUILD"));
+			Assert.True(FrameLoop.Run(() => GuildLogicMain.Instance.MyGuildInfo == null && Session.Find(screen, "MainUI/GroupInfoPanel").gameObject.activeSelf, 5f));
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+
+			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json", "data/replies-guilddeputy.json"));
+			screen = OpenMyGuildScreen();
+			board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			foreach (string shownPart in new[] { "Main/Info/Notice/Input", "LeftGroup/LeftButtonGroup/InviteBtn", "Main/Button/QuitBtn" })
+			{
+				Assert.True(board.Find(shownPart).gameObject.activeSelf, shownPart);
+			}
+			Assert.False(board.Find("Main/Button/DissolveBtn").gameObject.activeSelf || board.Find("Main/Info/Photo/Button").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button5").gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button2").gameObject);
+			Assert.True(FrameLoop.Run(() => (shown = Filled(Session.Find(screen, "MainUI/GuildMemberPanel/Main/GuildMembersInfo/Grid"), "Player/Name")).Count == 3, 5f));
+			Session.Click(shown[2].gameObject);
+			Assert.True(shown[2].Find("KickOffBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo/TranBtn").gameObject.activeSelf);
+			Session.Click(shown[0].gameObject);
+			Assert.False(shown[0].Find("KickOffBtn").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
@@ -352,9 +473,9 @@ namespace Game.Tests
 		}
 			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
 		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
-		// the guild's own items first, with their prices and amounts left. The crown costs more coins than the guild
-		// has: its buy only tips. The gloves' buy box's yes sends CS_BUY_GUILD_ITEM and the server's next price and
-		// amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
+		// the guild's own items first, with their prices and amounts left, and the free-buy reset time (refreshtime 7).
+		// The crown costs more coins than the guild has: its buy only tips. The gloves' buy box's yes sends
+		// CS_BUY_GUILD_ITEM and the server's next price and amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
 		[Fact]
 		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
 		{
@@ -367,6 +488,7 @@ namespace Game.Tests
 			Transform pages = Session.Find(screen, "MainUI/ShopPanel/Pages");
 			Assert.True(FrameLoop.Run(() => pages.childCount == 2, 5f));
 			Assert.Equal("150", Session.Find(screen, "MainUI/ShopPanel/Money").GetComponent<UILabel>().text);
+			Assert.Equal("05:30", Session.Find(screen, "MainUI/ShopPanel/RefreshTime").GetComponent<UILabel>().text);
 			Transform page1 = pages.GetChild(0).Find("Grid");
 			Assert.Equal(6, page1.childCount);
 			Assert.Equal("300", page1.GetChild(0).Find("Price").GetComponent<UILabel>().text);
@@ -427,7 +549,8 @@ namespace Game.Tests
 
 			// Job 77: the guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
 		// the task panel, which asks for its state (CS_REQ_GUILD_TASK_PANEL_INFO): the server's task to accept shows the
-		// tasks left today and the accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
+		// tasks left today, task 1's name, text, needed online count (3 online of guildquest's 5) and prizes, and the
+		// accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
 		// server's doing info: the going group shows, and the panel's 1 s timer counts the task's time down; it has run
 		// out, so the panel asks again and the task is back to accept. The member prize button sends
 		// CS_GET_GUILD_TASK_MEMBER_PRIZE, whose success asks for the panel again. The rank prize button asks for the
@@ -447,15 +570,21 @@ namespace Game.Tests
 			GameObject accept = panel.Find("AcceptBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Tasks left today: 3/3", 5f));
 			Assert.True(accept.activeSelf);
+			Assert.Equal("Group Dance", panel.Find("Info/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Dance three songs with your guild.", panel.Find("Info/Desc").GetComponent<UILabel>().text);
+			Assert.Equal("3/5", panel.Find("Info/NeedOnline").GetComponent<UILabel>().text);
+			List<Transform> prizes = Filled(panel.Find("Info/Awards"), "Name");
+			Assert.Equal(new[] { "Rose", "Teddy bear" }, prizes.ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "x3", "x1" }, prizes.ConvertAll(p => p.Find("Count").GetComponent<UILabel>().text));
 			Session.Click(accept);
 
-			Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:301 2:False }"));
+			Assert.True(Session.ServerLogged("recv CS_ACCEPT_GUILD_TASK { 1:1 2:False }"));
 			Assert.True(FrameLoop.Run(() => panel.Find("Going").gameObject.activeSelf && !accept.activeSelf, 5f));
 			Assert.True(FrameLoop.Run(() => panel.Find("Times").GetComponent<UILabel>().text == "Time left: 00:00", 3f));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 2 && accept.activeSelf, 5f));
 
 			Session.Click(panel.Find("AwardBtn").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:301 }"));
+			Assert.True(Session.ServerLogged("recv CS_GET_GUILD_TASK_MEMBER_PRIZE { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_GUILD_TASK_PANEL_INFO") == queries + 3, 5f));
 
 			GameObject rank = panel.Find("RankBtn").gameObject;
@@ -531,7 +660,9 @@ namespace Game.Tests
 			Assert.Equal(0, marquee.textCount);
 		}
 			// Job 69: the weekly popularity board's card button (RankingSinglePlayerDetailBtnEvent.OnCardButtonClick) opens
-		// the ranked player's business card (Mika; the server sends her photos with it). The card's photo
+		// the ranked player's business card (Mika; the server sends her photos with it). The player leads a guild and
+		// Mika has none, so the card offers the recruit (guildauthority's SendRecruitMessage): it sends
+		// CS_INVITE_JOIN_GUILD and hides. The card's photo
 		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album, whose start asks for the photos (CS_PIC_SHOW);
 		// its detail panel's show events go out before the album stands, so the detail panel on the first photo shows
 		// on the photo's next click. Its like (CS_PIC_ACTION UP) counts on the photo and is remembered, so its dislike sends nothing;
@@ -544,6 +675,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json"));
 			PhotoAlbumMgr album = PhotoAlbumMgr.Instance;
+			InMyGuild();
 			Assert.True(Session.LobbyClick("Buildings/Ranking"));
 			GUIRankingMain main = null;
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
@@ -558,6 +690,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Mika", 10f));
+			GameObject recruit = Session.Find(card, "Main/Detail/RecuitBtn").gameObject;
+			Assert.True(recruit.activeSelf);
+			Session.Click(recruit);
+			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_GUILD { 1:20002 2:True }"));
+			Assert.False(recruit.activeSelf);
 
 			GameObject photo = Session.Find(card, "Main/Card/Photo").gameObject;
 			Session.Click(photo);
