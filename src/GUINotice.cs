@@ -24,6 +24,12 @@ public class GUINotice : GUIBase
 		m_NoticeList.UpdateItemList(listNotice.ConvertAll<OptListCtrl.OptListItem>(n => n), true);
 	}
 
+	[MonoToScriptFunAttribute("GUINotice.OnClickClose")]
+	private void OnClickClose(MonoToScriptBase MonoParam)
+	{
+		DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.NoticeUI);
+	}
+
 	public override void OnDestroyUI()
 	{
 		m_NoticeList = null;

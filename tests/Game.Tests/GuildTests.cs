@@ -476,7 +476,8 @@ namespace Game.Tests
 		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's three notices (a present and two
 		// friend requests) are its rows, newest first, their texts from the message table with the senders' names,
 		// and shown counts as read. Mika's request's add button sends the request (CS_ADD_FRIEND) and hides; answering
-		// it removes its notice here and on the server (CS_DELETE_NOTIFICATION).
+		// it removes its notice here and on the server (CS_DELETE_NOTIFICATION). The close button (GUINotice.OnClickClose)
+		// closes the screen.
 		[Fact]
 		public void Notices_ScreenListsTheFeedAndAnsweredRequestsGo()
 		{
@@ -506,7 +507,8 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_DELETE_NOTIFICATION { 1:[7001] }"));
 			Assert.Equal(new[] { 7002L, 7003L }, notices.NoticeList.ConvertAll(n => n.NotificationId));
-			DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.NoticeUI);
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
 		// Job 73's top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world

@@ -466,6 +466,8 @@ namespace Game.Tests
 		// mark; pressing a cell shows its badge's name, description and term in the tips. The put-on with no badge chosen
 		// is refused with a tip and nothing is sent; a chosen badge never worn before is put on free (no cost box, the
 		// free tip 49221), its position sent, and the server's update shows it in the worn slot and leaves the other one alone in the bag. A
+		// badge worn before (the Moon Badge) asks its cost first: alone its own (badge 9002: 20 gold, message 20087), with
+		// the Star Badge the batch's (49230); each box's cancel sends nothing, and a second click takes it off the preview. A
 		// locked slot asks the server once: its refusal tip is kept for the slot and shown again without a second request.
 		[Fact]
 		public void Badges_WearsASavedBadge()
@@ -488,8 +490,15 @@ namespace Game.Tests
 			Session.Click(putOn);
 			Assert.True(Session.TipShown("Choose a badge first."));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_PUT_ON_BADGE"));
+			Session.Click(bag.GetChild(0).gameObject);
+			Assert.Equal("Put this badge on again for 20 gold?", CancelledBox(putOn));
+			Session.Press(bag.GetChild(0).gameObject);
 			Session.Click(bag.GetChild(1).gameObject);
 			Assert.Equal(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
+			Session.Press(bag.GetChild(0).gameObject);
+			Assert.Equal("Put on 2 badges? 1 of them were worn before and cost 20 gold.", CancelledBox(putOn));
+			Session.Press(bag.GetChild(0).gameObject);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_PUT_ON_BADGE"));
 			Session.Press(putOn);
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
 			Assert.True(Session.TipShown("A badge's first wear is free."));
@@ -517,6 +526,18 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_REQ_BADGE_UNLOCK_INFO"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsShow(), 10f));
+		}
+
+		// The text of the box a click on the button shows, which its cancel then closes.
+		static string CancelledBox(GameObject button)
+		{
+			Session.Press(button);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			string text = box.Find("TxtMode/Label").GetComponent<UILabel>().text;
+			Session.Press(box.Find("CancelBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
+			return text;
 		}
 
 		// A press on a badge's object (its tips show while it is held) and the tips' title then.

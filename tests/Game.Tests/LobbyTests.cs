@@ -30,11 +30,19 @@ namespace Game.Tests
 		// The lobby's start asks for the activity icon states and the game lines. Each button shows its state from
 		// the answer (hot, new, a countdown), the line label the line of the login, and the top-right buttons are
 		// laid out: of the 15 shown, the 14 without a countdown fill the main row and the counting one is pushed to
-		// the second row.
+		// the second row. The login's event notice (SC_UPDATE_PLAYER_EVENT_NOTICE) tells of three unread mails, so the
+		// lobby (started anew by a new login) shows the new-mail tip (remind row of type Mail: message 37500 and its
+		// picture) until its animation hides it.
 		[Fact]
 		public void Lobby_ShowsIconStatesLineAndButtonRows()
 		{
-			Assert.True(Session.ToLobby("data/replies-lobby.json"));
+			Assert.True(Session.ToLobby("data/replies-lobby.json") && Session.ToLoginScreen() && Session.LogIn());
+			Transform tip = Lobby("GameMainUI/ScaleBtnGroup/TipsGroup");
+			Assert.True(FrameLoop.Run(() => tip.gameObject.activeSelf, 5f));
+			Assert.Equal(3, MailLogic.Instance.ReadMailCount());
+			Assert.Equal("You have new mail.", DataLoader.GetInstance().GetMessageTxt(tip.Find("Label").GetComponent<UILabel>().MsgId));
+			Assert.Equal("Tips_Mail", tip.Find("Back").GetComponent<UISlicedSprite>().spriteName);
+			Assert.True(FrameLoop.Run(() => !tip.gameObject.activeSelf, 10f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_GAME_LINE_INFO"));
 			Assert.True(Session.ServerLogged("recv CS_ACTIVITY_ICON_STATE_LIST"));
 			Assert.True(FrameLoop.Run(() => MainBtnStateMgr.Instance.DicInfo.ContainsKey("LimitBuyBtn"), 5f));

@@ -29,13 +29,15 @@ namespace Game.Tests
 		}
 
 		// Job 7: the music slider (its percent shown, both shown again on reopening), the world-chat switch (sent at
-		// once as CS_SETTINGS) and, on the page of the Switch tab, the stranger-gift-effect switch (its on/off picture;
-		// sent in the packed options of CS_OPTION_SET_SAVE when the screen closes); the Base tab shows the base page
-		// again; the game keeps the values and saves the base settings to PlayerPrefs.
+		// once as CS_SETTINGS) and, on the page of the Switch tab, the stranger-gift-effect switch, whose row shows as
+		// the login's OptionsSwitch has its bit 7 (data/replies-settings.json, whose options have the effect on): its
+		// on/off picture, its tip from optionsfunctionality's row (messages 36093, 36094); sent in the packed options
+		// of CS_OPTION_SET_SAVE when the screen closes; the Base tab shows the base page again; the game keeps the
+		// values and saves the base settings to PlayerPrefs.
 		[Fact]
 		public void Settings_ChangedAndClosed_AreSentAndKept()
 		{
-			GUISysSettings screen = OpenScreen();
+			GUISysSettings screen = OpenScreen("data/replies-settings.json");
 			bool web = SysSettingsLogic.Instance.LimitWeb;
 			bool gift = Sington<SysHighLvSettingMgr>.Instance.GetOptionSetByType(OptionsType.STRANGER_GIFT_EFFECT);
 			string chatSent = "recv CS_SETTINGS { 1:" + (web ? 0 : 1) + " }";
@@ -55,10 +57,13 @@ namespace Game.Tests
 			Assert.False(basePage.activeSelf);
 			Assert.True(switchPage.activeSelf);
 			Assert.False(Session.Find(screen, "MainUI/TopTable/SwitchBtn/Tips").gameObject.activeSelf);
-			UISprite giftPicture = Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").GetComponent<UISprite>();
+			Assert.True(Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").gameObject.activeSelf);
+			UISprite giftPicture = Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift/Switch").GetComponent<UISprite>();
 			Assert.Equal(gift ? "Switch_On" : "Switch_Off", giftPicture.spriteName);
 			Session.Click(giftPicture.gameObject);
 			Assert.Equal(gift ? "Switch_Off" : "Switch_On", giftPicture.spriteName);
+			Assert.Equal(gift ? "Other players' gift effects are hidden." : "Other players' gift effects are shown.",
+				DataLoader.GetInstance().GetMessageTxt(Session.Find(screen, "MainUI/SwitchSetting/TipLabel").GetComponent<UILabel>().MsgId));
 			Session.Press(Session.Find(screen, "MainUI/TopTable/BaseBtn").gameObject);
 			Assert.True(basePage.activeSelf);
 			Assert.False(switchPage.activeSelf);
@@ -72,7 +77,7 @@ namespace Game.Tests
 			Assert.StartsWith("0:0.07;", ConfigDB.ReadSysSetting());
 
 			// Reopened, the screen shows the saved volume on its slider and percent.
-			screen = OpenScreen();
+			screen = OpenScreen("data/replies-settings.json");
 			Assert.Equal(0.07f, Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>().sliderValue);
 			Assert.Equal("7", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
@@ -82,6 +87,8 @@ namespace Game.Tests
 		// The rule: the graphics slider (0..1) maps to the levels 0..2 by rounding slider×2, and the arrows step the
 		// slider by 0.5 from level/2 (level 1 is 0.5), clamped to 0..1. The music and effects arrows step their slider
 		// by 0.1 from the kept volume, clamped to 0..1; the slider's change keeps the volume and shows its percent.
+		// The nearby-players slider shows its count (message 37348): the ini's [GroundRoom] minimum 5 plus the slider's
+		// share of the range up to the count for this machine's memory (30 at 3072 MB or more).
 		[Fact]
 		public void GraphicsSlider_MapsToLevels_AndTheArrowsStepByHalf()
 		{
@@ -103,6 +110,11 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, Normal + "EfxVolume/Left").gameObject);
 			Assert.Equal(0.9f, SysSettingsLogic.Instance.SysSettingData.SoundVolume, 4);
 			Assert.Equal("90", Session.Find(screen, Normal + "EfxVolume/LabelGroup/Percent").GetComponent<UILabel>().text);
+			UISlider nearby = Session.Find(screen, Normal + "GroundPlayerSil").GetComponent<UISlider>();
+			nearby.sliderValue = 0.4f;
+			Assert.Equal("Players shown nearby: 15", Session.Find(screen, Normal + "GroundPlayerSil/Count").GetComponent<UILabel>().text);
+			nearby.sliderValue = 1f;
+			Assert.Equal("Players shown nearby: 30", Session.Find(screen, Normal + "GroundPlayerSil/Count").GetComponent<UILabel>().text);
 
 			UISlider graphics = Session.Find(screen, Normal + "Graphics").gameObject.GetComponent<UISlider>();
 			GameObject left = Session.Find(screen, Normal + "Graphics/Left").gameObject;
@@ -133,9 +145,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// The power and batch-download switches show their on/off picture and the power switch its text in the info
-		// label; a second click turns each back. The customer-service button, shown in this VN build, hands the
-		// player's name and level to the VN SDK's customer support.
+		// The power and batch-download switches show their on/off picture and their text in the title and info labels
+		// (the batch download's: messages 520, 514 with the songs left to download, 515); a second click turns each
+		// back. With no OptionsSwitch bit at login (data/replies-login.json) the Switch tab hides the gift-effect row.
+		// The customer-service button, shown in this VN build, hands the player's name and level to the VN SDK's
+		// customer support.
 		[Fact]
 		public void Switches_ShowTheirPicture_AndCustomerServiceGetsThePlayer()
 		{
@@ -152,10 +166,15 @@ namespace Game.Tests
 			Session.Press(power);
 			Assert.Equal(powerOn ? "Switch_On" : "Switch_Off", power.GetComponent<UISlicedSprite>().spriteName);
 			Assert.Equal(powerOn ? "Power saving on" : "Power saving off", Session.Find(screen, Normal + "Title").GetComponent<UILabel>().text);
+			UILabel info = Session.Find(screen, Normal + "Info").GetComponent<UILabel>();
+			string off = "Batch download off: a song downloads when you choose it.", on = "^Batch download on: [0-9]+ songs to download, about";
 			Session.Press(batch);
 			Assert.Equal(batchOn ? "Switch_Off" : "Switch_On", batch.GetComponent<UISlicedSprite>().spriteName);
+			Assert.Equal("Batch music download", Session.Find(screen, Normal + "Title").GetComponent<UILabel>().text);
+			Assert.Matches(batchOn ? "^" + off : on, info.text);
 			Session.Press(batch);
 			Assert.Equal(batchOn, data.IsSwitch(ESysBaseSwitch.BatchMusicDownload));
+			Assert.Matches(batchOn ? on : "^" + off, info.text);
 
 			GameObject service = Session.Find(screen, Normal + "CustomServiceBtn").gameObject;
 			Assert.True(service.activeSelf);
@@ -163,6 +182,8 @@ namespace Game.Tests
 			Session.Press(service);
 			Assert.Contains("\"roleName\":\"" + PlayerControl.GetInstance().GetControlPlayerName() + "\"", VNSDK.PendingCustomerSupport);
 			Assert.Contains("\"level\":\"", VNSDK.PendingCustomerSupport);
+			Session.Press(Session.Find(screen, "MainUI/TopTable/SwitchBtn").gameObject);
+			Assert.False(Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}

@@ -204,7 +204,8 @@ namespace Game.Tests
 		}
 
 		// Job 30: a click on the first locked cell offers the unlock at the basecfg price; the OK asks for one cell more,
-		// and the server's count is the bag's size: no cell is locked any more and the bag fits on one page.
+		// and the server's count is the bag's size: no cell is locked any more and the bag fits on one page. A red dress
+		// tried on (unbound, giftable) makes the return ask first (message 30047); its OK closes the wardrobe.
 		[Fact]
 		public void Wardrobe_ExpandsTheBagByOneCell()
 		{
@@ -217,7 +218,11 @@ namespace Game.Tests
 			Assert.True(Showing("Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt"));
 			Assert.Equal(31, Bag.Instance.CellCount);
 			Assert.Equal("1 / 1", Text(screen, "Main/PageInfo/PageInfo"));
-			CloseWardrobe();
+			Click(Cells()[2], "Back");
+			Click("PlayerInfo/Btn/ReturnBtn");
+			Assert.Equal("Your outfit has items you can still give away; wearing them binds them to you. Wear it?", BoxText());
+			ClickOK();
+			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 30: the page buttons (Wardrobe:OnLeftPageBtn, Wardrobe:OnRightPageBtn) move the page list's centre
