@@ -466,8 +466,8 @@ namespace Game.Tests
 		// mark; pressing a cell shows its badge's name, description and term in the tips. The put-on with no badge chosen
 		// is refused with a tip and nothing is sent; a chosen badge never worn before is put on free (no cost box, the
 		// free tip 49221), its position sent, and the server's update shows it in the worn slot and leaves the other one alone in the bag. A
-		// badge worn before (the Moon Badge) asks its cost first: alone its own (badge 9002: 20 gold, message 20087), with
-		// the Star Badge the batch's (49230); each box's cancel sends nothing, and a second click takes it off the preview. A
+		// badge worn before (the Moon Badge) asks its cost first: with the Star Badge the batch's (message 49230), alone its
+		// own (badge 9002: 20 gold, 20087); each box's cancel sends nothing, and a second click takes a badge off the preview. A
 		// locked slot asks the server once: its refusal tip is kept for the slot and shown again without a second request.
 		[Fact]
 		public void Badges_WearsASavedBadge()
@@ -490,15 +490,15 @@ namespace Game.Tests
 			Session.Click(putOn);
 			Assert.True(Session.TipShown("Choose a badge first."));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_PUT_ON_BADGE"));
-			Session.Click(bag.GetChild(0).gameObject);
-			Assert.Equal("Put this badge on again for 20 gold?", CancelledBox(putOn));
-			Session.Press(bag.GetChild(0).gameObject);
 			Session.Click(bag.GetChild(1).gameObject);
-			Assert.Equal(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
 			Session.Press(bag.GetChild(0).gameObject);
 			Assert.Equal("Put on 2 badges? 1 of them were worn before and cost 20 gold.", CancelledBox(putOn));
+			Session.Press(bag.GetChild(1).gameObject);
+			Assert.Equal("Put this badge on again for 20 gold?", CancelledBox(putOn));
 			Session.Press(bag.GetChild(0).gameObject);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_PUT_ON_BADGE"));
+			Session.Press(bag.GetChild(1).gameObject);
+			Assert.Equal(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
 			Session.Press(putOn);
 			Assert.True(Session.ServerLogged("recv CS_PUT_ON_BADGE { 1:[101] }"));
 			Assert.True(Session.TipShown("A badge's first wear is free."));
