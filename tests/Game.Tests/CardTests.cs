@@ -18,9 +18,9 @@ namespace Game.Tests
 
 		// The lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card with the player's model, whose
 		// touch animations (touchanimationclick's parts 1 to 3) and then the touch cursors are loaded. The touch button
-		// switches the card to touch mode (the touchable icon). A press held on the model is a drag touch and shows the drag
-		// cursor until it is let go; a touch then fills the bar (newbasecfg's TouchCfg) and, on the own card, plays the win
-		// there without telling the server.
+		// switches the card to touch mode (the touchable icon). A press held on the model is a drag touch: it shows the drag
+		// cursor and plays touchanimationslide's animation until it is let go and its end has played; a touch then fills the
+		// bar (newbasecfg's TouchCfg) and, on the own card, plays the win there without telling the server.
 		[Fact]
 		public void OwnCard_OpensWithTheModel_AndATouchFillsTheBarUnreported()
 		{
@@ -42,8 +42,12 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.2f);
 			part.gameObject.SendMessage("OnPress", true);
 			Assert.True(FrameLoop.Run(() => GameObject.Find("touchhand_particlepkg(Clone)") != null, 1f));
+			Assert.True(part.TouchPlayer.IsPlayingAnim(900));
+			UISlicedSprite icon = Session.Find(card, "Main/Detail/TouchBtn/Icon").GetComponent<UISlicedSprite>();
+			Assert.Equal("touchoff", icon.spriteName);
 			part.gameObject.SendMessage("OnPress", false);
 			Assert.Null(GameObject.Find("touchhand_particlepkg(Clone)"));
+			Assert.True(FrameLoop.Run(() => icon.spriteName == "touchon", 5f));
 			Session.Click(part.gameObject);
 			Assert.Equal(1f, bar.sliderValue);
 			FrameLoop.Run(() => false, 1f);
@@ -58,7 +62,8 @@ namespace Game.Tests
 
 		// A friend's card (the close-friend page's card button, after the card query's 2 s send limit) shows her model. A touch before the touch button only turns
 		// her; in touch mode a touch on her model fills the bar and sends CS_TOUCH_FRIEND (her id, no guild, the touched
-		// part, the day's first full bar), and the server's SC_TOUCH_RESULT shows the popularity and friendship gained.
+		// part, the day's first full bar), and the server's SC_TOUCH_RESULT shows the popularity and friendship gained. A drag on
+		// her model before that plays the slide animation.
 		[Fact]
 		public void FriendsCard_ATouchIsSentAndTheServersGainShown()
 		{
@@ -82,6 +87,17 @@ namespace Game.Tests
 			Assert.Equal(0, Session.ServerLogCount("recv CS_TOUCH_FRIEND"));
 
 			Session.Click(Session.Find(card, "Main/Detail/TouchBtn").gameObject);
+			// A drag on her model (held and moved both ways) plays touchanimationslide's animation on her until let go.
+			DancePlayer mika = part.TouchPlayer;
+			Assert.False(mika.IsPlayingAnim(900));
+			Input.mousePosition = new Vector3(100, 100, 0);
+			part.gameObject.SendMessage("OnPress", true);
+			Input.mousePosition = new Vector3(160, 150, 0);
+			Assert.True(FrameLoop.Run(() => mika.IsPlayingAnim(900), 1f));
+			UISlicedSprite icon = Session.Find(card, "Main/Detail/TouchBtn/Icon").GetComponent<UISlicedSprite>();
+			Assert.Equal("touchoff", icon.spriteName);
+			part.gameObject.SendMessage("OnPress", false);
+			Assert.True(FrameLoop.Run(() => icon.spriteName == "touchon", 5f));
 			Session.Click(part.gameObject);
 			Assert.True(Session.ServerLogged("recv CS_TOUCH_FRIEND { 1:20002 2:0 3:1 4:1 }"));
 			UILabel popularity = Session.Find(card, "Main/Detail/AddValueMsgGroup/Label1").GetComponent<UILabel>();
