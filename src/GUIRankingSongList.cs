@@ -16,8 +16,8 @@ public class GUIRankingSongList : GUIBase
     private UITabCrtl m_MusicPanelTab = null;
 
 
-    private List<UIRankingMusicItem> m_lstItem = null;
-    private Dictionary<ushort, UIRankingMusicItem> m_dicItem = null;
+    private List<UIRankingMusicItem> m_lstItem = new List<UIRankingMusicItem>();
+    private Dictionary<ushort, UIRankingMusicItem> m_dicItem = new Dictionary<ushort, UIRankingMusicItem>();
     private UIRankingMusicItem m_LastSelect = null;
     private Vector4 m_oldClipRect;
     private UIPanel m_MusicListPanel = null;

@@ -7,8 +7,8 @@ using UnityEngine;
 /// and queues widget refreshes so they run in Update.
 /// </summary>
 public class MusicCoverLoader {
-    private List<LoadCoverItem> m_lstItem;
-    private List<LoadCoverParam> m_lstRefresh;
+    private List<LoadCoverItem> m_lstItem = new List<LoadCoverItem>();
+    private List<LoadCoverParam> m_lstRefresh = new List<LoadCoverParam>();
     private static readonly MusicCoverLoader s_Instance = new MusicCoverLoader();
 
     public static MusicCoverLoader Instance {

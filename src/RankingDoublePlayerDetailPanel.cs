@@ -11,11 +11,10 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
 {
 
     /// <summary>
-    /// Both arrays are indexed 0 and 1 for the two slots; the properties below assume each has
-    /// length 2 before any access.
+    /// Both arrays are indexed 0 and 1 for the two slots.
     /// </summary>
-    private long[] currDetailCharId;
-    private int[] currDetailPoseId;
+    private long[] currDetailCharId = new long[2];
+    private int[] currDetailPoseId = new int[2];
     public long CurrDetailCharId1
     {
         get

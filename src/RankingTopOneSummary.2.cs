@@ -20,13 +20,13 @@ public class RankingTopOneSummary : MonoBehaviour
 
 	private bool isOpen;
 
-	private List<long> m_charIdList;
+	private List<long> m_charIdList = new List<long>();
 
-	private List<string> m_nameList;
+	private List<string> m_nameList = new List<string>();
 
-	private List<byte> m_sexList;
+	private List<byte> m_sexList = new List<byte>();
 
-	private List<string> m_headIconList;
+	private List<string> m_headIconList = new List<string>();
 
 	public bool IsOpen
 	{

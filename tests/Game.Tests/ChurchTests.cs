@@ -132,7 +132,18 @@ namespace Game.Tests
 			System.IO.StringWriter logged = new System.IO.StringWriter();
 			System.Console.SetError(logged);
 			Session.Press(Session.Find(screen, "Main/Notice/BlessRankBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.RankingDetailDouble) != null, 10f));
+			GUIBase pairs = null;
+			Assert.True(FrameLoop.Run(() => (pairs = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.RankingDetailDouble)) != null, 10f));
+			// Its list asks for the first page (CS_QUERY_RANK_LIST) and shows the server's three couples; the third chosen asks
+			// for the couple's looks (CS_SHOW_PLAYER_APPEARANCE_INFO, ranking kind 7), whose answer shows the pair's buttons.
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:24 2:0 "));
+			Transform third = Session.Find(pairs, "Main/ShowArea/NormalPhotoShow/Third");
+			Assert.True(FrameLoop.Run(() => third.Find("Score").GetComponent<UILabel>().text == "12 pts", 5f));
+			Assert.Equal("Mika", Session.Find(pairs, "Main/ShowArea/NormalPhotoShow/First/Player1/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Aki", third.Find("Player2/Name").GetComponent<UILabel>().text);
+			Session.Click(third.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20006 2:7 3:20008 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(pairs, "Main/PlayArea/BtnGroup/FuncBtn").gameObject.activeSelf, 5f));
 			System.Console.SetError(stderr);
 			Assert.DoesNotContain("Exception", logged.ToString());
 			Session.PublicReturn();

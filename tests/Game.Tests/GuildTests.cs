@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using IxbeLix;
 using Legacy26;
 using UnityEngine;
@@ -90,10 +91,63 @@ namespace Game.Tests
 			GUIBase pairs = null;
 			Assert.True(FrameLoop.Run(() => (pairs = DynamicUI.GetInstance().RankingDetailDouble) != null && pairs.IsCreate() && pairs.IsLoaded(), 10f));
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailSingle));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:5 2:0 "));
+			Transform rows = Session.Find(pairs, "Main/ShowArea/NormalPhotoShow");
+			Assert.True(FrameLoop.Run(() => rows.Find("Third/Score").GetComponent<UILabel>().text != "", 5f));
+			Assert.Equal(new[] { "Ken & Aya 980 pts", "Leo & Nana 760 pts", "Sam & Hana 430 pts" }, new[] { "First", "Second", "Third" }.Select(place => Pair(rows.Find(place))));
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20021 2:7 3:20022 }"));
+			Session.Click(rows.Find("Second").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 2:7 3:20024 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(pairs, "Main/PlayArea/BtnGroup/FuncBtn").gameObject.activeSelf, 5f));
+			Session.Click(rows.Find("Second").gameObject);
+			Session.Click(Session.Find(pairs, "Main/WorshipBtn2").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:5 2:20024 }"));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 "));
 			Session.Press(Session.Find(pairs, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
-			Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
+
+			// The song-points board opens the song list (its first difficulty tab on, the hard one chosen by its tab); the
+			// goddess and guild boards list the server's answers to their queries (the guild's CS_QUERY_GUILD_RANK_LIST).
+			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePoints").gameObject);
+			GUIRankingSongList songs = null;
+			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
+			List<Transform> songRows = null;
+			Assert.True(FrameLoop.Run(() => (songRows = Session.Shown(songs, "Main/RightGroup/MusicPanel/MusicList")).Count == 2, 5f));
+			Assert.Equal(new[] { "Stand-in Song", "Locked Song" }, songRows.Select(row => row.Find("Group/MusicName").GetComponent<UILabel>().text));
+			Assert.Equal(EMusicLevel.EMusicLevel_Easy, SelectMuscMgr.Instance.MusicDifficulty);
+			Session.Click(Session.Find(songs, "Main/RightGroup/DifficultySelect/2Hard").gameObject);
+			Assert.Equal(EMusicLevel.EMusicLevel_Hard, RankingsLogic.Instance.CurrentSelMusicLevel);
+			Session.Click(songRows[1].gameObject);
+			Assert.True(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
+			Assert.False(songRows[0].Find("Group/LookBtn").gameObject.activeSelf);
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
+			Session.Press(Session.Find(main, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
+			string[][] boards = { new[] { "GoddessWeek", "CS_QUERY_RANK_LIST { 1:14 2:0 ", "First", "2600 pts", "2100 pts" },
+				new[] { "GuildExpWeek", "CS_QUERY_GUILD_RANK_LIST { 1:50 2:0 ", "FirstGuild", "9100 pts", "7300 pts" } };
+			foreach (string[] kind in boards)
+			{
+				Assert.True(Session.LobbyClick("Buildings/Ranking"));
+				Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
+				Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/" + kind[0]).gameObject);
+				Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
+				Assert.True(Session.ServerLogged("recv " + kind[1]));
+				Transform places = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
+				Assert.True(FrameLoop.Run(() => places.Find("Second/Score").GetComponent<UILabel>().text == kind[4], 5f));
+				Assert.Equal(kind[3], places.Find(kind[2] + "/Score").GetComponent<UILabel>().text);
+				Assert.Equal("", places.Find("Third/Score").GetComponent<UILabel>().text);
+				Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
+				Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
+				Assert.True(Session.InLobby(10f));
+			}
+		}
+
+		// A two-player board's row: its pair's names and score.
+		static string Pair(Transform row)
+		{
+			return row.Find("Player1/Name").GetComponent<UILabel>().text + " & " + row.Find("Player2/Name").GetComponent<UILabel>().text + " "
+				+ row.Find("Score").GetComponent<UILabel>().text;
 		}
 
 			// The player's guild as the guild screen's start asks for it (CS_QUERY_MY_GUILD_INFO): the server's
