@@ -19,7 +19,8 @@ namespace Game.Tests
 		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes. The award button asks for the
 		// board's rank prizes (CS_REQ_RANK_PRIZE): onthelist's three rank rows are listed, each with the server's prize,
 		// and a click on the second one's prize shows its detail (the public screen's DescribePanel). Back on the
-		// ranking screen, the two-player lovers' board (its switch on in the login's server info) opens and closes.
+		// ranking screen, the goddess and guild boards list their pages, the two-player lovers' board (its switch on in the
+		// login's server info) lists its pairs and shows a chosen pair's buttons, and the song-points board opens the song list.
 		[Fact]
 		public void Rankings_BoardListsThePlayersAndCheersOnce()
 		{
@@ -85,6 +86,25 @@ namespace Game.Tests
 			Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 
+			// The goddess and guild boards list the server's answers to their queries (the guild's CS_QUERY_GUILD_RANK_LIST).
+			string[][] boards = { new[] { "GoddessWeek", "CS_QUERY_RANK_LIST { 1:14 2:0 ", "First", "2600 pts", "2100 pts" },
+				new[] { "GuildExpWeek", "CS_QUERY_GUILD_RANK_LIST { 1:50 2:0 ", "FirstGuild", "9100 pts", "7300 pts" } };
+			foreach (string[] kind in boards)
+			{
+				Assert.True(Session.LobbyClick("Buildings/Ranking"));
+				Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
+				Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/" + kind[0]).gameObject);
+				Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
+				Assert.True(Session.ServerLogged("recv " + kind[1]));
+				Transform places = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
+				Assert.True(FrameLoop.Run(() => places.Find("Second/Score").GetComponent<UILabel>().text == kind[4], 5f));
+				Assert.Equal(kind[3], places.Find(kind[2] + "/Score").GetComponent<UILabel>().text);
+				Assert.Equal("", places.Find("Third/Score").GetComponent<UILabel>().text);
+				Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
+				Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
+				Assert.True(Session.InLobby(10f));
+			}
+
 			Assert.True(Session.LobbyClick("Buildings/Ranking"));
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/LoversWeek").gameObject);
@@ -106,8 +126,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(pairs, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
 
-			// The song-points board opens the song list (its first difficulty tab on, the hard one chosen by its tab); the
-			// goddess and guild boards list the server's answers to their queries (the guild's CS_QUERY_GUILD_RANK_LIST).
+			// The song-points board opens the song list: the songs, the first difficulty tab on, the hard one chosen by its
+			// tab, a song chosen by its row showing its look button.
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePoints").gameObject);
 			GUIRankingSongList songs = null;
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
@@ -124,23 +144,6 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
 			Session.Press(Session.Find(main, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
-			string[][] boards = { new[] { "GoddessWeek", "CS_QUERY_RANK_LIST { 1:14 2:0 ", "First", "2600 pts", "2100 pts" },
-				new[] { "GuildExpWeek", "CS_QUERY_GUILD_RANK_LIST { 1:50 2:0 ", "FirstGuild", "9100 pts", "7300 pts" } };
-			foreach (string[] kind in boards)
-			{
-				Assert.True(Session.LobbyClick("Buildings/Ranking"));
-				Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
-				Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/" + kind[0]).gameObject);
-				Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
-				Assert.True(Session.ServerLogged("recv " + kind[1]));
-				Transform places = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
-				Assert.True(FrameLoop.Run(() => places.Find("Second/Score").GetComponent<UILabel>().text == kind[4], 5f));
-				Assert.Equal(kind[3], places.Find(kind[2] + "/Score").GetComponent<UILabel>().text);
-				Assert.Equal("", places.Find("Third/Score").GetComponent<UILabel>().text);
-				Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
-				Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
-				Assert.True(Session.InLobby(10f));
-			}
 		}
 
 		// A two-player board's row: its pair's names and score.
