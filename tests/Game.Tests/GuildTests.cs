@@ -127,7 +127,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
 
 			// The song-points board opens the song list: the songs, the first difficulty tab on, the hard one chosen by its
-			// tab, a song chosen by its row showing its look button.
+			// tab, a song chosen by its row showing its look button, which opens the song's points board (the server's page
+			// for the song, mode and level).
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePoints").gameObject);
 			GUIRankingSongList songs = null;
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
@@ -140,6 +141,12 @@ namespace Game.Tests
 			Session.Click(songRows[1].gameObject);
 			Assert.True(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
 			Assert.False(songRows[0].Find("Group/LookBtn").gameObject.activeSelf);
+			Session.Click(songRows[1].Find("Group/LookBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 "));
+			Transform points = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
+			Assert.True(FrameLoop.Run(() => points.Find("Second/Score").GetComponent<UILabel>().text == "2800 pts", 5f));
+			Assert.Equal("3100 pts", points.Find("First/Score").GetComponent<UILabel>().text);
 			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
 			Session.Press(Session.Find(main, "Main/CloseBtn").gameObject);
