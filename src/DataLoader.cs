@@ -8,7 +8,7 @@ public partial class DataLoader
 {
 
 	private static DataLoader s_Instance = null;
-	private List<MarryThanking> marryThankList;
+	private List<MarryThanking> marryThankList = new List<MarryThanking>();
 	private int _guildExpMaxLv = 0;
 	private int _guildHonorMaxLv = 0;
 

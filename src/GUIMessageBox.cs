@@ -229,7 +229,7 @@ public class GUIMessageBox : GUIBase
         m_uiData.checkBoxGO_Active = bShow;
         if(m_uiData.UICheckBox != null)
         {
-            m_uiData.UICheckBox.Set(bShow, false);
+            m_uiData.UICheckBox.Set(false, false);
         }
     }
 

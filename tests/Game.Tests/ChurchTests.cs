@@ -5,7 +5,9 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The wedding church (job 67) from the lobby's wedding-hall building, answered from data/replies-church.json.
+	// The wedding church (job 67) from the lobby's wedding-hall building, answered from data/replies-church.json. The
+	// tests run in the order they are declared (a church shown before keeps its rows, which the first test's clicks expect fresh).
+	[TestCaseOrderer("Game.Tests.DeclarationOrderer", "Game.Tests")]
 	public class ChurchTests
 	{
 		// The shown rows (a row holds a Btn) under a list's grid, in page order.
@@ -72,10 +74,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate(), 10f));
 			card.OnSystemKeyReturn();
 
-			// The church's rooms: two weddings going on, the first chosen; return goes back to the notices.
+			// The church's rooms: three weddings going on, the first chosen; return goes back to the notices.
 			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_WEDDING_ROOMS"));
-			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 2, 10f));
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 3, 10f));
 			rows = Rows(screen, "Main/Rooms/Panel/Grid");
 			Assert.Equal("Mika & Rina", rows[0].Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("5002", rows[1].Find("ID").GetComponent<UILabel>().text);
@@ -87,7 +89,7 @@ namespace Game.Tests
 			// Entered again, the first wedding's join (CS_JOIN_DANCE_ROOM on the wedding channel) clicked twice within
 			// 2 s is sent once, and the server seats the guest at Mika and Rina's wedding.
 			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 2, 10f));
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 3, 10f));
 			int joins = Session.ServerLogCount("recv CS_JOIN_DANCE_ROOM");
 			Session.Click(Session.Find(screen, "Main/Rooms/EnterOtherRoomBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:5001 2:\"\" 3:1 }"));
@@ -111,16 +113,31 @@ namespace Game.Tests
 			Assert.Equal((before + 6).ToString(), count.text);
 
 			// A guest sees no thanks or photo group before those steps; the bless object, its collider on for a guest, offers
-			// the bless (cost box, CS_REQ_WEDING_BLESS for the couple).
+			// the bless (its box: the text alone, the "don't ask again" box shown unticked; CS_REQ_WEDING_BLESS for the
+			// couple). Not ticked, the next bless asks again; ticked and confirmed, the one after is sent unasked.
 			Assert.False(Session.Find(room, "Main/WeddingGroup/ThankGuest").gameObject.activeInHierarchy);
 			Assert.False(Session.Find(room, "Main/WeddingGroup/StepPhoto").gameObject.activeInHierarchy);
 			Transform blessObj = Session.Find(room, "Main/Bottom/ButtonGroup/WeddingGroup/Bless");
 			Assert.True(blessObj.GetComponent<BoxCollider>().enabled);
+			Transform check = box.GetUIObject().transform.Find("Main/CheckBox");
+			for (int blessed = 2; blessed <= 3; blessed++)
+			{
+				Session.Press(blessObj.gameObject);
+				Assert.True(FrameLoop.Run(() => box.GetUIObject().activeSelf && text.text.StartsWith("Bless"), 5f));
+				Assert.True(check.gameObject.activeSelf && box.GetUIObject().transform.Find("Main/TxtMode").gameObject.activeSelf);
+				Assert.False(box.GetUIObject().transform.Find("Main/MoneyMode").gameObject.activeSelf);
+				Assert.False(check.GetComponent<UICheckbox>().isChecked);
+				if (blessed == 3)
+				{
+					Session.Click(check.gameObject);
+					Assert.True(check.GetComponent<UICheckbox>().isChecked);
+				}
+				Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+				Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }") == blessed, 5f));
+			}
 			Session.Press(blessObj.gameObject);
-			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
-				&& box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text.StartsWith("Bless"), 5f));
-			Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }") == 2, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_WEDING_BLESS { 1:20002 2:20004 }") == 4, 5f));
+			Assert.False(box.GetUIObject().activeSelf);
 
 			// The room's return (the one it gives the public screen) leaves the wedding for the church, and the church's
 			// return goes to the lobby.
@@ -136,6 +153,64 @@ namespace Game.Tests
 			System.Console.SetError(stderr);
 			Assert.DoesNotContain("Exception", logged.ToString());
 			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && screen.IsLoaded()
+				&& Rows(screen, "Main/Notice/Panel/Grid").Count == 3, 10f));
+			Session.Press(Session.Find(screen, "Main/ReturnBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 67's own wedding: the rooms' third row, the player's wedding with Aki, seats him as the groom and leader. The
+		// wedding's start button asks to go on (box 39410) and sends CS_NEXT_WEDDING_STEP; the server's steps (start to
+		// thanks, SC_WEDDING_STEP) bring the couple's thanks panel: marrythanking's three gifts with their diamond costs.
+		// The 30-diamond gift is refused (the player has no diamonds), the free one is sent
+		// (CS_WEDDING_THANK), closing the panel, and the server's thanks is told with its item.
+		[Fact]
+		public void Church_OwnWeddingThanksTheGuests()
+		{
+			Assert.True(Session.ToLobby("data/replies-church.json") || Session.InLobby(30f));
+			// A church shown before (the first test's) stands until the new one replaces it.
+			GameObject before = DynamicUI.GetInstance().SweetChurchUI == null ? null : DynamicUI.GetInstance().SweetChurchUI.GetUIObject();
+			Session.Click(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/Buildings/WeddingHall").gameObject);
+			GUISweetChurch screen = null;
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && screen.IsLoaded()
+				&& screen.GetUIObject() != before && Rows(screen, "Main/Notice/Panel/Grid").Count == 3, 10f));
+			Session.Press(Session.Find(screen, "Main/Notice/EnterChurchBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Rows(screen, "Main/Rooms/Panel/Grid").Count == 3, 10f));
+			Transform own = Rows(screen, "Main/Rooms/Panel/Grid")[2];
+			Assert.Equal("Dancer & Aki", own.Find("Name").GetComponent<UILabel>().text);
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Press(own.Find("Btn").gameObject);
+			Session.Press(Session.Find(screen, "Main/Rooms/EnterOtherRoomBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_JOIN_DANCE_ROOM { 1:5003 "));
+
+			GUIBase room = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(room = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.MatchRoom), "Main/Top/RoomName") != null
+				&& Session.Find(room, "Main/Top/RoomName").GetComponent<UILabel>().text == "Dancer & Aki", 10f));
+			Transform start = Session.Find(room, "Main/Bottom/ButtonGroup/WeddingGroup/StartButton");
+			Assert.True(FrameLoop.Run(() => start.gameObject.activeInHierarchy, 5f));
+			Session.Press(start.gameObject);
+			GUIMessageBox box = null;
+			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
+			Assert.Equal("Go on to the next step: Start the wedding?", box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_NEXT_WEDDING_STEP { 1:1 }"));
+			Transform thanks = Session.Find(room, "Main/WeddingGroup/ThankGuest");
+			Assert.True(FrameLoop.Run(() => thanks.gameObject.activeInHierarchy, 10f));
+			Assert.Equal(new List<string> { "0", "10", "30" }, new List<string> { "Item1", "Item2", "Item3" }.ConvertAll(item => thanks.Find("Items/" + item + "/Cost").GetComponent<UILabel>().text));
+			Session.Press(thanks.Find("Items/Item3").gameObject);
+			Assert.Equal("30", thanks.Find("Price").GetComponent<UILabel>().text);
+			Session.Press(thanks.Find("OKBtn").gameObject);
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_WEDDING_THANK"));
+			Assert.True(thanks.gameObject.activeSelf);
+			Session.Press(thanks.Find("Items/Item1").gameObject);
+			Session.Press(thanks.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_WEDDING_THANK { 1:1 2:\"Thank you all for coming to our wedding!\" }"));
+			Assert.False(thanks.gameObject.activeSelf);
+			// The thanker's name comes from the wedding stage's players (WeddingData.ManName), which no stage here sets up.
+			Assert.True(FrameLoop.Run(() => Session.TipShown(" thanked the guests with Rose."), 5f));
+			Session.PublicReturn();
+			Assert.True(Session.ServerLogged("recv CS_EXIT_ROOM"));
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().SweetChurchUI) != null && screen.IsCreate() && screen.IsLoaded()
 				&& Rows(screen, "Main/Notice/Panel/Grid").Count == 3, 10f));
 			Session.Press(Session.Find(screen, "Main/ReturnBtn").gameObject);
