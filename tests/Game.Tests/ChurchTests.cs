@@ -6,7 +6,8 @@ using Xunit;
 namespace Game.Tests
 {
 	// The wedding church (job 67) from the lobby's wedding-hall building, answered from data/replies-church.json. The
-	// tests run in the order they are declared (a church shown before keeps its rows, which the first test's clicks expect fresh).
+	// tests run in the order they are declared: the first expects a church never shown before (one opened again stands on
+	// the old screen until the new one replaces it).
 	[TestCaseOrderer("Game.Tests.DeclarationOrderer", "Game.Tests")]
 	public class ChurchTests
 	{

@@ -399,6 +399,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf
 				&& box.GetUIObject().transform.Find("Main/MoneyMode").gameObject.activeSelf, 10f));
 			Assert.Equal("Move your song to the top of the queue?", box.GetUIObject().transform.Find("Main/MoneyMode/Label").GetComponent<UILabel>().text);
+			// The cost box shows its own text alone: the text group, which held the last tip, is hidden.
+			Assert.False(box.GetUIObject().transform.Find("Main/TxtMode").gameObject.activeSelf);
 			Assert.Equal("20", box.GetUIObject().transform.Find("Main/MoneyMode/Count").GetComponent<UILabel>().text);
 			Session.Click(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_TOP_GROUND_MUSIC { 1:603 }"));
@@ -425,17 +427,47 @@ namespace Game.Tests
 			return room.GetChoosedSongList().MusicList.ConvertAll(song => song.MusiceInstanceId).ToArray();
 		}
 
-		// Job 86: the plaza's treasure boxes as the server broadcasts them on entering (boxes at positions 0, 1
-		// and 2): the box at 1 is taken away, the one at 2 has finished its opening, and the one at 0 is opened:
-		// it stays open for the box table's disappear time (4 s), then goes.
+		// Job 86: the plaza's treasure boxes as the server broadcasts them on entering (boxes at positions 0, 1 and 2, each
+		// placed at its groundroomcoordinate row; the box at 1 is taken away). The player walks into the box at 2, whose use
+		// button asks to open it (CS_OPEN_BOX): the server refuses (SC_CAN_OPEN_BOX, another player has it), the opening bar
+		// stays shut and the box goes (SC_OPEN_BOX_FINISH_BROADCAST). She walks into the box at 0: granted, it opens
+		// (SC_OPEN_BOX_BROADCAST), the bar runs the box table's 3 s and its end is sent (CS_OPEN_BOX_FINISH); the opened box
+		// stays for its disappear time (4 s), then goes.
 		[Fact]
-		public void Plaza_TreasureBoxes_RefreshOpenAndVanish()
+		public void Plaza_TreasureBoxes_WalkInAndOpen()
 		{
 			GroundRoom room = InPlaza("Star Garden");
+			GUIGroundRoom screen = DynamicUI.GetInstance().GroundRoomUI;
 			IDictionary chests = (IDictionary)typeof(GroundRoom).GetField("m_dictChest", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
+			FieldInfo model = typeof(GroundRoomChest).GetField("m_ObjChestRoot", BindingFlags.NonPublic | BindingFlags.Instance);
 			FieldInfo opened = typeof(GroundRoomChest).GetField("m_bOpened", BindingFlags.NonPublic | BindingFlags.Instance);
+			Assert.True(FrameLoop.Run(() => screen.IsCreate() && StageMgr.Instance.StageObject != null && StageMgr.Instance.CurStage.ID == 1 && chests.Count == 2
+				&& model.GetValue(chests[0]) != null && model.GetValue(chests[2]) != null, 10f));
+			Transform taken = ((GameObject)model.GetValue(chests[2])).transform;
+			Transform box = ((GameObject)model.GetValue(chests[0])).transform;
+			Assert.Equal(new Vector3(-4, 0, 3), taken.position);
+			Assert.Equal(new Vector3(-3, 0, 6), box.position);
+			GameObject use = Session.Find(screen, "Main/SceneAction/UseBtn").gameObject;
+			GameObject bar = Session.Find(DynamicUI.GetInstance().PublicUI, "ProgressBarPanel").gameObject;
 
-			Assert.True(FrameLoop.Run(() => chests.Count == 1 && chests.Contains(0) && (bool)opened.GetValue(chests[0]), 3f));
+			Drag(new Vector3(640, 300, 0), new Vector3(640, 400, 0));
+			Vector3 tap = Camera.main.WorldToScreenPoint(taken.position);
+			Drag(tap, tap);
+			Assert.True(FrameLoop.Run(() => use.activeInHierarchy, 5f));
+			Session.Press(use);
+			Assert.True(Session.ServerLogged("recv CS_OPEN_BOX { 1:2 }"));
+			Assert.True(FrameLoop.Run(() => !chests.Contains(2), 5f));
+			Assert.False(bar.activeSelf);
+			Assert.Equal(0, Session.ServerLogCount("recv CS_OPEN_BOX_FINISH"));
+
+			tap = Camera.main.WorldToScreenPoint(box.position);
+			Drag(tap, tap);
+			Assert.True(FrameLoop.Run(() => use.activeInHierarchy, 5f));
+			Session.Press(use);
+			Assert.True(Session.ServerLogged("recv CS_OPEN_BOX { 1:0 }"));
+			Assert.True(FrameLoop.Run(() => (bool)opened.GetValue(chests[0]) && bar.activeSelf, 5f));
+			Assert.True(Session.ServerLogged("recv CS_OPEN_BOX_FINISH { 1:0 }", 5f));
+			Assert.True(FrameLoop.Run(() => !bar.activeSelf, 5f));
 			Assert.True(FrameLoop.Run(() => chests.Count == 0, 6f));
 		}
 
