@@ -1,4 +1,5 @@
-// Part of the stand-in for the Unity engine: moves its object by the motion given; nothing blocks it. As the physics
+// Part of the stand-in for the Unity engine: moves its object by the motion given; a fall stops on the top of a solid
+// collider under it (nothing else blocks it). As the physics
 // step does, a move that takes the object's position into or out of the box of an enabled trigger collider of an
 // active object sends OnTriggerEnter or OnTriggerExit (with that collider) to the object.
 using System.Collections.Generic;
@@ -13,7 +14,24 @@ namespace UnityEngine
 
 		public CollisionFlags Move(Vector3 motion)
 		{
-			transform.position += motion;
+			Vector3 from = transform.position;
+			Vector3 to = from + motion;
+			CollisionFlags flags = CollisionFlags.None;
+			// A fall stops on the top of a solid collider under the controller (the ground), as the engine's does.
+			foreach (GameObject go in GameObject.s_All.ToArray())
+			{
+				foreach (Collider c in go.GetComponents<Collider>())
+				{
+					Bounds b = c.bounds;
+					if (c != this && !c.isTrigger && c.enabled && go.activeInHierarchy && from.y >= b.max.y && to.y < b.max.y
+						&& to.x >= b.min.x && to.x <= b.max.x && to.z >= b.min.z && to.z <= b.max.z)
+					{
+						to.y = b.max.y;
+						flags = CollisionFlags.Below;
+					}
+				}
+			}
+			transform.position = to;
 			foreach (GameObject go in GameObject.s_All.ToArray())
 			{
 				foreach (Collider c in go.GetComponents<Collider>())
@@ -32,7 +50,7 @@ namespace UnityEngine
 					}
 				}
 			}
-			return CollisionFlags.None;
+			return flags;
 		}
 	}
 
