@@ -138,10 +138,10 @@ namespace Game.Tests
 			Assert.Equal(EMusicLevel.EMusicLevel_Easy, SelectMuscMgr.Instance.MusicDifficulty);
 			Session.Click(Session.Find(songs, "Main/RightGroup/DifficultySelect/2Hard").gameObject);
 			Assert.Equal(EMusicLevel.EMusicLevel_Hard, RankingsLogic.Instance.CurrentSelMusicLevel);
-			Session.Click(songRows[1].gameObject);
-			Assert.True(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
-			Assert.False(songRows[0].Find("Group/LookBtn").gameObject.activeSelf);
-			Session.Click(songRows[1].Find("Group/LookBtn").gameObject);
+			Session.Click(songRows[0].gameObject);
+			Assert.True(songRows[0].Find("Group/LookBtn").gameObject.activeSelf);
+			Assert.False(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
+			Session.Click(songRows[0].Find("Group/LookBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 "));
 			Transform points = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
