@@ -61,6 +61,13 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/NameLabel").GetComponent<UILabel>().text == "Red Dress", 5f));
 			ControlPlayer model = PlayerControl.GetInstance().ControlPlayer;
 			Assert.Equal(10002, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(10002).ePart).nAvatarID);
+			// The preview's left arrow steps back from the first of the lottery's outfits (awardshow group 1) to the last,
+			// which the model wears; the right arrow steps forward to the first again.
+			Session.Press(Session.Find(screen, "Main/PlayerBack/LeftBtn").gameObject);
+			Assert.Equal("White Shirt", Session.Find(screen, "Main/NameLabel").GetComponent<UILabel>().text);
+			Assert.Equal(10001, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(10001).ePart).nAvatarID);
+			Session.Press(Session.Find(screen, "Main/PlayerBack/RightBtn").gameObject);
+			Assert.Equal("Red Dress", Session.Find(screen, "Main/NameLabel").GetComponent<UILabel>().text);
 
 			Session.Click(Session.Find(screen, "Main/Checkbox").gameObject);
 			GameObject roll = Session.Find(screen, "Main/OpenButton").gameObject;

@@ -133,6 +133,25 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_LOTTERY { 1:40001 2:1 3:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/Rewards/Reward1").gameObject.activeSelf, 10f));
 			Assert.Equal(60001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
+			// The picked egg's pool lists its two prizes (awardshow group 3); its preview dresses a model in the egg's first
+			// outfit (group 1) and names it, and the arrows step through the outfits both ways, wrapping at the end.
+			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
+			List<Transform> awards = Session.Shown(screen, "Main/CheckPanel/Main/Award/Grid");
+			Assert.Equal(new[] { "Flowers", "Clothes" }, awards.Select(a => a.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "60001", "10001" }, awards.Select(a => a.Find("Grid").GetChild(0).name));
+			UILabel outfit = Session.Find(screen, "Main/CheckPanel/PlayerBack/NameLabel").GetComponent<UILabel>();
+			DancePlayer model = Session.Find(screen, "Main/CheckPanel/PlayerBack/BGP/Back").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
+			Assert.Equal("Red Dress", outfit.text);
+			Assert.Same(Session.Find(screen, "Main/CheckPanel/PlayerBack/PlayerPos"), model.transform.parent);
+			Assert.Equal(10002, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(10002).ePart).nAvatarID);
+			GameObject right = Session.Find(screen, "Main/CheckPanel/PlayerBack/RightBtn").gameObject;
+			Session.Press(right);
+			Assert.Equal("White Shirt", outfit.text);
+			Assert.Equal(10001, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(10001).ePart).nAvatarID);
+			Session.Press(right);
+			Assert.Equal("Red Dress", outfit.text);
+			Session.Press(Session.Find(screen, "Main/CheckPanel/PlayerBack/LeftBtn").gameObject);
+			Assert.Equal("White Shirt", outfit.text);
 			Session.Click(Session.Find(screen, "Main/ReturnBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
