@@ -240,8 +240,10 @@ public class GUIRankingSongList : GUIBase
         // InitData find the items ready.
         ResetMoveOffset();
         InitMusicMaxListItem();
-        // Difficulty and mode are set before InitData, since the data is built from them.
+        // Difficulty and mode are set before InitData, since the data is built from them. The
+        // rankings' level opens on Easy as well (the activity's prizes and the look read it).
         SelectMuscMgr.Instance.MusicDifficulty = EMusicLevel.EMusicLevel_Easy;
+        RankingsLogic.Instance.CurrentSelMusicLevel = EMusicLevel.EMusicLevel_Easy;
         SelectMuscMgr.Instance.MusicMode = RankingsLogic.Instance.CurrentSelMusicMode;
         SelectMuscMgr.Instance.InitData(EMusicType.All);
         // The cached activity message is shown once here. Later updates arrive through

@@ -18,9 +18,10 @@ namespace Game.Tests
 		// one was cheered today: choosing him and cheering sends nothing and tips; the first one's cheer goes
 		// out (CS_WORSHIP_ON_RANK) and counts against newbasecfg's Ranking.WorshipTimes. The award button asks for the
 		// board's rank prizes (CS_REQ_RANK_PRIZE): onthelist's three rank rows are listed, each with the server's prize,
-		// and a click on the second one's prize shows its detail (the public screen's DescribePanel). Back on the
-		// ranking screen, the goddess and guild boards list their pages, the two-player lovers' board (its switch on in the
-		// login's server info) lists its pairs and shows a chosen pair's buttons, and the song-points board opens the song list.
+		// and a click on the second one's prize shows its detail (the public screen's DescribePanel); the prizes' close hides
+		// them. Back on the ranking screen, the goddess and guild boards list their pages, the two-player lovers' board (its
+		// switch on in the login's server info) lists its pairs, shows a chosen pair's buttons and its own rank prizes
+		// (CS_REQ_RANK_PRIZE { 1:5 }), and the song-points board opens the song list.
 		[Fact]
 		public void Rankings_BoardListsThePlayersAndCheersOnce()
 		{
@@ -82,6 +83,8 @@ namespace Game.Tests
 			Assert.True(Session.Find(shown, "DescribePanel").gameObject.activeSelf);
 			Assert.Equal("Chocolate", Session.Find(shown, "DescribePanel/BigIcon/Item/Name").GetComponent<UILabel>().text);
 			Assert.Equal("x5", Session.Find(shown, "DescribePanel/BigIcon/Item/Count").GetComponent<UILabel>().text);
+			Session.Press(Session.Find(board, "Main/AwardArea/CloseBtn").gameObject);
+			Assert.False(Session.Find(board, "Main/AwardArea").gameObject.activeSelf);
 			Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
 			Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
@@ -123,21 +126,36 @@ namespace Game.Tests
 			Session.Click(Session.Find(pairs, "Main/WorshipBtn2").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:5 2:20024 }"));
 			Assert.Equal(1, Session.ServerLogCount("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 "));
+			Session.Press(Session.Find(pairs, "Main/AwardBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_RANK_PRIZE { 1:5 }"));
+			Assert.True(FrameLoop.Run(() => (prizes = Filled(Session.Find(pairs, "Main/AwardArea/AwardInfo/Grid"), "Label")).Count == 2
+				&& prizes.TrueForAll(row => row.Find("Awards/Item_00") != null), 5f));
+			Assert.Equal(new[] { "Rank 1  Prize free diamonds x200", "Rank 2 ~ 5  Prize free diamonds x80" }, prizes.ConvertAll(row => row.Find("Label").GetComponent<UILabel>().text));
+			Session.Press(Session.Find(pairs, "Main/AwardArea/CloseBtn").gameObject);
+			Assert.False(Session.Find(pairs, "Main/AwardArea").gameObject.activeSelf);
 			Session.Press(Session.Find(pairs, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
 
-			// The song-points board opens the song list: the songs, the first difficulty tab on, the hard one chosen by its
-			// tab, a song chosen by its row showing its look button, which opens the song's points board (the server's page
-			// for the song, mode and level).
+			// The song-points board opens the song list: the songs, the first difficulty tab on, the server's music activity
+			// (CS_QUERY_MUSIC_ACTIVITY: title, songs and the chosen level's prizes), the hard one chosen by its tab, a song
+			// chosen by its row showing its look button, which opens the song's points board (the server's page for the song,
+			// mode and level).
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePoints").gameObject);
 			GUIRankingSongList songs = null;
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
 			List<Transform> songRows = null;
 			Assert.True(FrameLoop.Run(() => (songRows = Session.Shown(songs, "Main/RightGroup/MusicPanel/MusicList")).Count == 2, 5f));
 			Assert.Equal(new[] { "Stand-in Song", "Locked Song" }, songRows.Select(row => row.Find("Group/MusicName").GetComponent<UILabel>().text));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_MUSIC_ACTIVITY"));
+			string activity = "Main/LeftGroup/RankingInfo/ActivityInfo/ActivityInfoPanel";
+			Assert.True(FrameLoop.Run(() => Session.Find(songs, activity).gameObject.activeSelf, 5f));
+			Assert.Equal("Spring song week: top scores win prizes.", Session.Find(songs, activity + "/Instruction/Instruction").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "Stand-in Song", "Locked Song" }, Session.Shown(songs, activity + "/Song/Grid").Select(song => song.GetComponent<UILabel>().text));
 			Assert.Equal(EMusicLevel.EMusicLevel_Easy, SelectMuscMgr.Instance.MusicDifficulty);
+			Assert.Equal("Rank 1  100diamonds, Rosex1\n", Session.Find(songs, activity + "/Reward/Reward0").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(songs, "Main/RightGroup/DifficultySelect/2Hard").gameObject);
 			Assert.Equal(EMusicLevel.EMusicLevel_Hard, RankingsLogic.Instance.CurrentSelMusicLevel);
+			Assert.Equal("Rank 1  300diamonds, Teddy bearx1\nRank 2 ~ 5  50diamonds, Rosex3\n", Session.Find(songs, activity + "/Reward/Reward0").GetComponent<UILabel>().text);
 			Session.Click(songRows[0].gameObject);
 			Assert.True(songRows[0].Find("Group/LookBtn").gameObject.activeSelf);
 			Assert.False(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
@@ -194,7 +212,7 @@ namespace Game.Tests
 		// sign-in prize (its title the days signed, message 43671; guildsign's next day, 50 coins and 20 contribution,
 		// with the level's 20 % bonus), whose yes signs in (CS_GUILD_SIGN_IN): the server's guild property marks it done
 		// and counts the day, and the sign button goes. As leader (guildauthority 1) the board has the notice input, whose
-		// OK sends the typed notice (CS_MODIFY_NOTICE), the recruit call, whose yes sends CS_GUILD_WORLD_INVITE, the icon's
+		// OK sends the typed notice (CS_MODIFY_NOTICE; the saved notice tips), the recruit call, whose yes sends CS_GUILD_WORLD_INVITE, the icon's
 		// photo choice (cancelled) and the dissolve, not the quit. Out of the guild again, the 20 diamonds the server left after the
 		// create don't cover a second one: its yes only tips, and the create group's close goes back to the guild list.
 		[Fact]
@@ -249,6 +267,7 @@ namespace Game.Tests
 			Session.Click(notice.Find("OkBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_MODIFY_NOTICE { 1:\"Practice at nine\" }"));
 			Assert.True(FrameLoop.Run(() => guild.MyGuildInfo.NoticeBoard == "Practice at nine", 5f));
+			Assert.True(Session.TipShown("The guild notice is saved."));
 			Session.Click(board.Find("LeftGroup/LeftButtonGroup/InviteBtn").gameObject);
 			ClickYes("Call for new members with a recruit horn? You have 0.");
 			Assert.True(Session.ServerLogged("recv CS_GUILD_WORLD_INVITE"));
