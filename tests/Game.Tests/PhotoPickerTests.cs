@@ -11,8 +11,10 @@ namespace Game.Tests
 		// Job 69: the own card's edit button opens the editor, whose head picture (BusinessCardEditorEvent.OnChangeHeadIcon)
 		// shows the source choice (camera, album), which its cancel hides; the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
 		// picker (PhotoPickerMgr.PickHeadIcon: GUIPhotoPicker), which asks the image-picker plug-in for a picture. Its
-		// confirm before a picture is loaded is refused (tip); the user's 200x320 picture is shown, the rotate button turns
-		// it, and the retake asks the plug-in again; the user's 320x200 picture is shown for cropping, turned upright, the
+		// confirm before a picture is loaded is refused (tip); a picture picked and cancelled (the crop view's cancel button,
+		// PhotoPickerEvent.OnCancel) closes the picker with nothing cropped or sent, and the album opens it again; the
+		// user's 200x320 picture is shown, the rotate button turns it, and the retake asks the plug-in again; the user's
+		// 320x200 picture is shown for cropping, turned upright, the
 		// confirm crops it and the editor shows the 150x150 head while the picker hides. The editor's done button saves
 		// the card (CS_SAVE_BUSINESS_CARD_INFO) and starts the upload: the head and its 256x256 second crop are written as
 		// JPEG and posted to the version file's upload address (the stand-in server keeps them). Once both are in
@@ -47,6 +49,22 @@ namespace Game.Tests
 			GameObject confirm = Session.Find(picker, "Main/PhotoClip/Confirm").gameObject;
 			Session.Click(confirm);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Choose a photo first."), 5f));
+			UITexture head = Session.Find(card, "Edit/EditPanel/BaseInfo/Photo/PhotoTex").GetComponent<UITexture>();
+			Texture noHead = head.mainTexture;
+			UITexture cancelled = Session.Find(picker, "Main/PhotoClip/ClipPanel/Photo").GetComponent<UITexture>();
+			PickPhoto(320, 200);
+			Assert.True(FrameLoop.Run(() => cancelled.mainTexture != null && cancelled.mainTexture.width == 320, 10f));
+			int logAt = Session.ServerLog.Length;
+			Session.Click(Session.Find(picker, "Main/PhotoClip/Cancel").gameObject);
+			Assert.True(FrameLoop.Run(() => !picker.IsCreate(), 5f));
+			FrameLoop.Run(() => false, 1f);
+			Assert.DoesNotMatch("http |recv CS_(?!CLIENT_PING)", Session.ServerLog.Substring(logAt));
+			Assert.Same(noHead, head.mainTexture);
+			Session.Press(photoButton);
+			Session.Click(album);
+			Assert.True(FrameLoop.Run(() => (picker = DynamicUI.GetInstance().PhotoPicker) != null && picker.IsCreate() && picker.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => ImagePickerAndroid.PendingPick != null, 5f));
+			confirm = Session.Find(picker, "Main/PhotoClip/Confirm").gameObject;
 
 			UITexture shown = Session.Find(picker, "Main/PhotoClip/ClipPanel/Photo").GetComponent<UITexture>();
 			PickPhoto(200, 320);
@@ -62,7 +80,6 @@ namespace Game.Tests
 			Session.Press(Session.Find(picker, "Main/PhotoClip/Rotate").gameObject);
 			Assert.Equal(0f, shown.transform.localRotation.eulerAngles.z % 360f, 1);
 			Session.Press(confirm);
-			UITexture head = Session.Find(card, "Edit/EditPanel/BaseInfo/Photo/PhotoTex").GetComponent<UITexture>();
 			Assert.True(FrameLoop.Run(() => head.mainTexture != null && head.mainTexture.width == 150 && head.mainTexture.height == 150, 5f));
 			Assert.False(Session.Find(picker, "Main/PhotoClip").gameObject.activeSelf);
 			string headName = card.businessCardEditor.HeadIconId;

@@ -383,10 +383,15 @@ namespace Game.Tests
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REFRESH_ANNOUNCE_SHOP") == 2, 10f));
 
-			// The preview button lists the preview table's sets, each named, with its rewards; the shop's return button
-			// closes the preview, then the shop (the dresser shown with it hides); the screen's shop button opens it
-			// again at once, its return closes it again, and the instruction panel's close hides the shop panel with it.
+			// The preview button lists the preview table's sets for her sex, each named, with its rewards, and slides them
+			// in over the shop's cells (its item detail shrunk); the shop's return button slides the preview out and the
+			// cells back, then the shop out (the dresser shown with it hides) and the gig list back; the screen's shop
+			// button opens it again at once, its return closes it again, and the instruction panel's close hides the
+			// shop panel with it.
+			Transform cells = Session.Find(screen, "Shop/Panel"), setList = Session.Find(screen, "Shop/PreviewGrid"), gigs = Session.Find(screen, "Main/TVList");
 			Session.Click(Session.Find(screen, "Shop/Preview").gameObject);
+			Assert.True(FrameLoop.Run(() => setList.localPosition.x == 0f && cells.localPosition.x == 2000f, 2f));
+			Assert.Equal(Vector3.zero, Session.Find(screen, "Shop/PreviewDetail").localScale);
 			List<Transform> sets = Session.Shown(screen, "Shop/PreviewGrid");
 			Assert.Equal(new string[] { "Starry Night set", "Twin Pony look" }, sets.Select(p => p.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new string[] { "10011", "10012" }, sets[0].Find("Grid").Cast<Transform>().Where(r => r.gameObject.activeSelf).Select(r => r.name));
@@ -394,16 +399,28 @@ namespace Game.Tests
 			GameObject dresser = Session.Find(screen, "Shop/Avatar").gameObject;
 			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
 			Assert.True(shop.IsOpen() && dresser.activeSelf);
+			Assert.True(FrameLoop.Run(() => setList.localPosition.x == 2000f && cells.localPosition.x == 0f, 2f));
 			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
 			Assert.False(shop.IsOpen() || dresser.activeSelf);
+			Assert.True(FrameLoop.Run(() => cells.localPosition.x == 2000f && gigs.localPosition.x == 0f, 2f));
 			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Assert.True(shop.IsOpen() && shopPanel.activeSelf && dresser.activeSelf);
+			Assert.True(FrameLoop.Run(() => cells.localPosition.x == 0f && gigs.localPosition.x == -2000f, 2f));
 			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
 			Assert.False(shop.IsOpen() || dresser.activeSelf);
 			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Session.Press(Session.Find(screen, "Main/Help").gameObject);
 			Session.Press(Session.Find(screen, "Instruction/Close").gameObject);
 			Assert.False(shopPanel.activeSelf || Session.Find(screen, "Instruction").gameObject.activeSelf);
+
+			// A player of the other sex (replies-male.json's login) is shown the set for him, its unisex watch with it.
+			screen = OpenAnnounce("data/replies-tour.json", "data/replies-male.json");
+			Session.Click(Session.Find(screen, "Main/ShopBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => shop.IsOpen() && Session.Find(screen, "Shop").gameObject.activeSelf, 10f));
+			Session.Click(Session.Find(screen, "Shop/Preview").gameObject);
+			sets = Session.Shown(screen, "Shop/PreviewGrid");
+			Assert.Equal(new string[] { "Stage Suit set" }, sets.Select(p => p.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal(new string[] { "10031", "10032" }, sets[0].Find("Grid").Cast<Transform>().Where(r => r.gameObject.activeSelf).Select(r => r.name));
 		}
 
 		// Job 24: a gig still cooling down (the server's cooldown, with plays left) is not taken: its take button tells
