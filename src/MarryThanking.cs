@@ -9,7 +9,7 @@ public class MarryThanking : TBase
 	private int _iD;
 	private int _thankingItemID;
 	private int _cost;
-	private bool _candyNumber;
+	private int _candyNumber;
 
 	public Isset __isset;
 	[Serializable]
@@ -44,7 +44,7 @@ public class MarryThanking : TBase
 		set { __isset.cost = true; _cost = value; }
 	}
 
-	public bool CandyNumber
+	public int CandyNumber
 	{
 		get { return _candyNumber; }
 		set { __isset.candyNumber = true; _candyNumber = value; }
@@ -95,9 +95,9 @@ public class MarryThanking : TBase
 				}
 				break;
 			case 4:
-				if (field.Type == TType.Bool)
+				if (field.Type == TType.I32)
 				{
-					CandyNumber = iprot.ReadBool();
+					CandyNumber = iprot.ReadI32();
 				}
 				else
 				{
@@ -149,10 +149,10 @@ public class MarryThanking : TBase
 		if (__isset.candyNumber)
 		{
 			field.Name = "candyNumber";
-			field.Type = TType.Bool;
+			field.Type = TType.I32;
 			field.ID = 4;
 			oprot.WriteFieldBegin(field);
-			oprot.WriteBool(CandyNumber);
+			oprot.WriteI32(CandyNumber);
 			oprot.WriteFieldEnd();
 		}
 		oprot.WriteFieldStop();

@@ -173,8 +173,9 @@ namespace Game.Tests
 
 		// Job 67's own wedding: the rooms' third row, the player's wedding with Aki, seats him as the groom and leader. The
 		// wedding's start button asks to go on (box 39410) and sends CS_NEXT_WEDDING_STEP; the server's steps (start to
-		// thanks, SC_WEDDING_STEP) bring the couple's thanks panel: marrythanking's three gifts with their diamond costs.
-		// The 30-diamond gift is refused (the player has no diamonds), the free one is sent
+		// thanks, SC_WEDDING_STEP) bring the couple's thanks panel: marrythanking's three gifts with their diamond costs,
+		// the chosen gift's candy count and the guests (the room's four less the couple).
+		// The 30-diamond gift is refused with the recharge tip (the player has no diamonds), the free one is sent
 		// (CS_WEDDING_THANK), closing the panel, and the server's thanks is told with its item.
 		[Fact]
 		public void Church_OwnWeddingThanksTheGuests()
@@ -209,9 +210,13 @@ namespace Game.Tests
 			Transform thanks = Session.Find(room, "Main/WeddingGroup/ThankGuest");
 			Assert.True(FrameLoop.Run(() => thanks.gameObject.activeInHierarchy, 10f));
 			Assert.Equal(new List<string> { "0", "10", "30" }, new List<string> { "Item1", "Item2", "Item3" }.ConvertAll(item => thanks.Find("Items/" + item + "/Cost").GetComponent<UILabel>().text));
+			Assert.Equal("2 guests came to your wedding.", thanks.Find("GuestCount").GetComponent<UILabel>().text);
+			Assert.Equal("1", thanks.Find("Count").GetComponent<UILabel>().text);
 			Session.Press(thanks.Find("Items/Item3").gameObject);
 			Assert.Equal("30", thanks.Find("Price").GetComponent<UILabel>().text);
+			Assert.Equal("20", thanks.Find("Count").GetComponent<UILabel>().text);
 			Session.Press(thanks.Find("OKBtn").gameObject);
+			Assert.True(Session.TipShown("Not enough diamonds, recharge?"));
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_WEDDING_THANK"));
 			Assert.True(thanks.gameObject.activeSelf);

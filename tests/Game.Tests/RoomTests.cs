@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Legacy26;
 using UnityEngine;
 using Xunit;
@@ -425,6 +426,20 @@ namespace Game.Tests
 			Assert.Equal("Star Deck", Text(screen, "Main/Top/SceneSetupGroup/SceneName"));
 			Assert.Equal(12, MatchRoom.Instance.GetAthliceStageID());
 			Assert.Equal("Stand-in Song", Text(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName"));
+			// The performance button (InviteRoomEvent.OnHide) hides the stage, then the players' wings as well, then
+			// shows all again, its icon following.
+			GameObject stage = (GameObject)typeof(StageMgr).GetField("m_StageObject", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(StageMgr.Instance);
+			Transform hide = Session.Find(screen, "Main/Top/PerformanceBtn");
+			Assert.True(stage.activeSelf);
+			Session.Press(hide.gameObject);
+			Assert.False(stage.activeSelf);
+			Assert.Equal("Common-Performance002", hide.Find("Icon").GetComponent<UISlicedSprite>().spriteName);
+			Session.Press(hide.gameObject);
+			Assert.False(stage.activeSelf);
+			Assert.Equal("Common-Performance003", hide.Find("Icon").GetComponent<UISlicedSprite>().spriteName);
+			Session.Press(hide.gameObject);
+			Assert.True(stage.activeSelf);
+			Assert.Equal("Common-Performance001", hide.Find("Icon").GetComponent<UISlicedSprite>().spriteName);
 		}
 
 		// A click on the player's seat in the room's list opens the seat's menu over that player's dancer, placed by
