@@ -32,7 +32,7 @@ namespace Game.Tests
 			MailLogic mail = MailLogic.Instance;
 			int queries = Session.ServerLogCount("recv CS_QUERY_RECIVE_MAIL { 1:0 2:9 }");
 
-			mail.OpenUI();
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleMailButton"));
 
 			GUIMail screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().MailUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));

@@ -205,7 +205,8 @@ namespace Game.Tests
 
 		// Job 30: a click on the first locked cell offers the unlock at the basecfg price; the OK asks for one cell more,
 		// and the server's count is the bag's size: no cell is locked any more and the bag fits on one page. A red dress
-		// tried on (unbound, giftable) makes the return ask first (message 30047); its OK closes the wardrobe.
+		// tried on (unbound, giftable) makes the return ask first (message 30047) whether to take it off: its OK closes the
+		// wardrobe without wearing it (nothing sent), and the Cancel of the next visit wears it (CS_CHANGE_AVATAR).
 		[Fact]
 		public void Wardrobe_ExpandsTheBagByOneCell()
 		{
@@ -218,11 +219,22 @@ namespace Game.Tests
 			Assert.True(Showing("Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt"));
 			Assert.Equal(31, Bag.Instance.CellCount);
 			Assert.Equal("1 / 1", Text(screen, "Main/PageInfo/PageInfo"));
+			const string leave = "Your outfit has items you can still give away; wearing them binds them to you. Take them off?";
+			int changes = Session.ServerLogCount("recv CS_CHANGE_AVATAR");
 			Click(Cells()[2], "Back");
 			Click("PlayerInfo/Btn/ReturnBtn");
-			Assert.Equal("Your outfit has items you can still give away; wearing them binds them to you. Wear it?", BoxText());
+			Assert.Equal(leave, BoxText());
 			ClickOK();
 			Assert.True(Session.InLobby(10f));
+			Assert.Equal(changes, Session.ServerLogCount("recv CS_CHANGE_AVATAR"));
+			Assert.True(Session.LobbyClick("ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleWardrobeBtn"));
+			Assert.True(FrameLoop.Run(() => Cells().Count == 5, 10f));
+			Click(Cells()[2], "Back");
+			Click("PlayerInfo/Btn/ReturnBtn");
+			Assert.Equal(leave, BoxText());
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/CancelBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+			Assert.True(Session.ServerLogged("recv CS_CHANGE_AVATAR { 1:[503] }"));
 		}
 
 		// Job 30: the page buttons (Wardrobe:OnLeftPageBtn, Wardrobe:OnRightPageBtn) move the page list's centre
@@ -230,6 +242,8 @@ namespace Game.Tests
 		// six locked cells and the page label 2 / 13, the left button the first page again; a left click on the first page
 		// stays there. A cell held (its back's hold, GUIWardrobeNew::ShowDetailPanel) asks for the item's use condition
 		// (CS_USE_ITEM_CONDITION), whose answer opens the detail; the release hides it (HideDetailPanel; no answer here).
+		// The item tab (WardrobeBtnEvent.OnClickLv1) lists the two items and brings its sub-tabs into the Lv3 bar, whose
+		// consumables tab (OnClickLv3, baseitem's third type 13) lists the flowers alone.
 		[Fact]
 		public void Wardrobe_PageButtonsTurnThePages()
 		{
@@ -250,6 +264,11 @@ namespace Game.Tests
 			flowers.SendMessage("OnPress", true);
 			Assert.True(Session.ServerLogged("recv CS_USE_ITEM_CONDITION"));
 			flowers.SendMessage("OnPress", false);
+			Click("Main/ShopType/Lv1/Item");
+			Assert.True(Showing("Love letter x1", "Flower x3", "locked", "locked", "locked", "locked"));
+			Assert.Equal(new[] { "Button0", "Button13", "Button14", "Button15", "Button16" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
+			Click("Main/ShopType/Lv3/Grid/Button13");
+			Assert.True(Showing("Flower x3", "locked", "locked", "locked", "locked", "locked"));
 			CloseWardrobe();
 		}
 
