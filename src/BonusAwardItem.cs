@@ -52,8 +52,9 @@ public class BonusAwardItem : UIGridItem {
 
     public void Update(CourseAwardItem itemData)
     {
-        // itemData must not be null; the name label is not set here and keeps its last value.
+        // itemData must not be null.
         SetAwardIcon(itemData.iconId);
+        awardName = itemData.name;
         awardCount = itemData.count.ToString();
         bonusTagVisible = itemData.isBonus;
     }

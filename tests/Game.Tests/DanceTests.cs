@@ -160,8 +160,12 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GAMEING_EXPRESSION { 1:2 }", 5f));
 			Assert.All(emotes, e => Assert.True(e.Find("MotionItem/Mark").gameObject.activeSelf));
 			Session.Click(emotes[0].Find("MotionItem").gameObject);
-			Transform motionPos = Session.Find(round, "PlayerInfoList/Player1/MotionPos");
+			Transform motionPos = Session.Find(round, "PlayerInfoList/Player2/MotionPos");
 			Assert.True(FrameLoop.Run(() => motionPos.Find("expression_heart_particlepkg(Clone)") != null, 5f));
+			// The four room players' running marks (SC_SYNC_MARK_INFO, the answer to each CS_SYNC_DANCE_INFO) fill the
+			// score list in rank order: the player second, under Mika.
+			Assert.Equal(new[] { "Mika 9100", "Dancer 7800", "Toru 6500", "Aya 5200" }, Enumerable.Range(1, 4).Select(i => Session.Find(round, "PlayerInfoList/Player" + i + "/Player/Name").GetComponent<UILabel>().text
+				+ " " + Session.Find(round, "PlayerInfoList/Player" + i + "/Score").GetComponent<UILabel>().text));
 			Assert.Equal(smiles, Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }"));
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
@@ -202,12 +206,15 @@ namespace Game.Tests
 			Assert.Equal("S", result.Find("GameResult0/GradeEffRoot/Level").GetComponent<UILabel>().text);
 			Assert.Equal("Dancer", result.Find("GameResult1/Player1/Name").GetComponent<UILabel>().text);
 			// The marks' extra drops come first, in gameawardorder's order (row 1: prize 2, tagged Event; row 2: prize 1,
-			// tagged Extra), then the trophy, exp and coupon (gold) with no tag.
+			// tagged Extra), then the trophy, exp and coupon (gold) with no tag, each named by newbasecfg's IconCfg item of
+			// its kind; the trophy shows its item's icon.
 			Transform rewards = result.Find("GameResult0/Reward/Grid");
 			Assert.Equal(5, rewards.childCount);
-			Assert.Equal(new[] { "Bound diamond x5 Event", "Star shard x2 Extra", "Gold x20 " }, new[] { 0, 1, 4 }.Select(i => rewards.GetChild(i)).Select(r =>
+			Assert.Equal(new[] { "Bound diamond x5 Event", "Star shard x2 Extra", "Trophy x3 ", "Exp x30 ", "Gold x20 " }, rewards.Cast<Transform>().Select(r =>
 				r.Find("Content/Name").GetComponent<UILabel>().text + " " + r.Find("Content/Count").GetComponent<UILabel>().text + " "
 				+ (r.Find("Tag").gameObject.activeSelf ? r.Find("Tag/Value").GetComponent<UILabel>().text : "")));
+			UITexture cup = rewards.GetChild(2).Find("Content/Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => cup.mainTexture != null && cup.mainTexture.name == "trophy_iconpkg", 10f));
 			// The player's own row offers no add-friend button. The first page's button shows the rank page and the rank
 			// page's button the first page again (before the screen turns the page itself after 5 s); the row's report
 			// button opens the report screen.

@@ -203,7 +203,8 @@ namespace Game.Tests
 
 		// Jobs 22 and 23: a tour stage played to its pass (data/replies-tourround.json over the tour replies: three tries,
 		// the tour room, marks with the tour pass). Stage 102's start creates the tour room, whose start plays the song;
-		// the result's TourStatGroup shows the chapter and stage and the pass's two prizes; its claim button, shown
+		// the result's TourStatGroup shows the chapter and stage and the pass's two prizes, named (messages 452, 451) and
+		// drawn by newbasecfg's IconCfg for their kind; its claim button, shown
 		// once the pass's effect ends, hides when clicked and lets the result be dragged.
 		[Fact]
 		public void TourRaid_PassedStageShowsItsResult()
@@ -219,7 +220,10 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("8:2 9:102 }"));
 			Transform info = PlayedRoundsResult("TourStatGroup");
 			Assert.Equal("Chapter One - Big Stage", info.Find("InfoGroup/TitleInfo/ChapterAndRaidName").GetComponent<UILabel>().text);
-			Assert.Equal(new string[] { "120", "25" }, info.Find("AwardGroup/AwardPanel/Grid").Cast<Transform>().Select(p => p.Find("Count").GetComponent<UILabel>().text));
+			Transform prizes = info.Find("AwardGroup/AwardPanel/Grid");
+			Assert.Equal(new string[] { "diamonds 120", "gold 25" }, prizes.Cast<Transform>().Select(p => p.Find("Name").GetComponent<UILabel>().text + " " + p.Find("Count").GetComponent<UILabel>().text));
+			UITexture icon = prizes.GetChild(0).Find("Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => icon.mainTexture != null && icon.mainTexture.name == "diamond_iconpkg", 10f));
 			GameObject claim = info.Find("AwardBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => claim.activeSelf, 10f));
 			Assert.False(info.GetComponent<BoxCollider>().enabled);
@@ -311,7 +315,7 @@ namespace Game.Tests
 		// Job 24: a gig taken and danced for its reward. The second gig's entry shows its job limit (a dancer of level
 		// 9) and the shared-room bonus (newbasecfg's 20%); its take button creates the gig's room (the gig room type,
 		// the gig's mode and level); the room's start plays the song, and the server's marks carry the gig's pass: the
-		// result shows the gig's success panel with its name and its three prizes.
+		// result shows the gig's success panel with its name and its three prizes by name.
 		[Fact]
 		public void Announce_TakenAndDancedForItsReward()
 		{
@@ -336,7 +340,7 @@ namespace Game.Tests
 			{
 				prizes.Add(prize);
 			}
-			Assert.Equal(new string[] { "300", "15", "40" }, prizes.Select(p => p.Find("Count").GetComponent<UILabel>().text));
+			Assert.Equal(new string[] { "bound diamonds 300", "diamonds 15", "gold 40" }, prizes.Select(p => p.Find("Name").GetComponent<UILabel>().text + " " + p.Find("Count").GetComponent<UILabel>().text));
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
