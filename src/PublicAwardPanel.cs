@@ -22,7 +22,7 @@ public class PublicAwardPanel
 
     private bool                  m_visible = false;
 
-    private List<PublicAwardItem> m_itemList;
+    private List<PublicAwardItem> m_itemList = new List<PublicAwardItem>();
 
     private AwardsType            m_curAwardType = AwardsType.None;
 

@@ -17,6 +17,26 @@ namespace Game.Tests
 			return (List<CourseAwardItem>)typeof(PublicAwardPanel).GetField("m_awardsDataList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
 		}
 
+		// The public award popup's prize cells (built once its open animation ends): each one's name and count, then its
+		// tips line.
+		static string[] AwardPopup()
+		{
+			GUIPublic publicUI = DynamicUI.GetInstance().PublicUI;
+			return Session.Shown(publicUI, "AwardPanel/List/Grid").Select(cell => cell.Find("Name").GetComponent<UILabel>().text + " "
+				+ cell.Find("Count").GetComponent<UILabel>().text).Append(Session.Find(publicUI, "AwardPanel/Tips").GetComponent<UILabel>().text).ToArray();
+		}
+
+		// A click on the public award popup's close button when it shows: a popup a screen before left open is closed before
+		// a click under it, as a user must (a popup opened over one still open keeps the first one's cells).
+		static void CloseAwardPopup()
+		{
+			Transform panel = Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel");
+			if (panel != null && panel.gameObject.activeSelf)
+			{
+				Session.Press(panel.Find("CloseBtn").gameObject);
+			}
+		}
+
 		// The activity screen's rows: each activity's icon and the marks it shows (a prize to claim, new, hot).
 		static string[] ActivityRows(GUIBase screen)
 		{
@@ -84,6 +104,7 @@ namespace Game.Tests
 			Assert.True(activities.GetMainUIActivityBtnHasPrize());
 
 			Transform firstTarget = ShownPanel(screen).Find("Targets").Cast<Transform>().First(t => t.gameObject.activeSelf);
+			CloseAwardPopup();
 			Session.Click(firstTarget.Find("Award/Btn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_TARGET_PRIZE { 1:5 2:7 3:1 }"));
 			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 4 && ActivityPanel(screen)[1] == "Log in 3 days Activity_Prized 100", 10f));
@@ -91,6 +112,8 @@ namespace Game.Tests
 			CourseAwardItem award = Assert.Single(ShownAwards());
 			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.FREE_IB), award.itemId);
 			Assert.Equal(100, award.count);
+			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
+			Assert.Equal(new[] { "Bound diamond x100", "Your prizes:" }, AwardPopup());
 			Assert.Equal("act_login hot", ActivityRows(screen)[0]);
 			Assert.False(activities.GetMainUIActivityBtnHasPrize());
 
@@ -155,12 +178,15 @@ namespace Game.Tests
 			Assert.Equal(new[] { "x10 signed", "x20 signed", "x30", "x40" }, SignInDays(screen));
 
 			GameObject signInButton = Session.Find(screen, "Main/SignInBtn").gameObject;
+			CloseAwardPopup();
 			Session.Click(signInButton);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SIGN_IN { 1:12 2:3 }"));
 			Assert.True(FrameLoop.Run(() => SignInDays(screen)[2] == "x30 signed", 10f));
 			CourseAwardItem award = Assert.Single(ShownAwards());
 			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.FREE_IB), award.itemId);
 			Assert.Equal(30, award.count);
+			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
+			Assert.Equal(new[] { "Bound diamond x30", "Signed in! Your prizes:" }, AwardPopup());
 
 			Session.Press(signInButton);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You have signed in today."), 5f));
@@ -176,9 +202,10 @@ namespace Game.Tests
 		}
 
 		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
-		// task table gives them, and a line not open yet as its placeholder. The lobby's task button opens the screen
-		// on the main tab, whose rows show the tasks' texts and progress and offer the claim only for a finished
-		// task; its claim shows the prize and keeps it claimed; the daily tab shows the daily task; close closes.
+		// task table gives them, and a line not open yet as its placeholder (its message). The lobby's task button opens
+		// the screen on the main tab, whose rows show the tasks' texts and progress and offer the claim only for a
+		// finished task; its claim shows the prize in the award popup, whose close redraws the row without its claim;
+		// the daily tab shows the daily task; close closes.
 		[Fact]
 		public void Tasks_ShowsTheServersTasksAndClaimsAFinishedOne()
 		{
@@ -205,6 +232,7 @@ namespace Game.Tests
 			Assert.False(open.Find("GetAward").gameObject.activeSelf);
 			Assert.True(Session.Find(screen, "Main/GroupUp").gameObject.activeSelf);
 
+			CloseAwardPopup();
 			Session.Click(finished.Find("GetAward").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_COMPLETE_COURSE_TASK { 1:101 }"));
@@ -212,6 +240,12 @@ namespace Game.Tests
 			CourseAwardItem award = Assert.Single(ShownAwards());
 			Assert.Equal(GlobalFunction.GetMoneyItemId(NumberType.COUPON), award.itemId);
 			Assert.Equal(50, award.count);
+			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
+			Assert.Equal(new[] { "Gold x50", "Task done! Your prizes:" }, AwardPopup());
+			Assert.Equal("Make a friend to open this task line.", Session.Find(screen, "Main/GroupUp/Grid/0/Desc").GetComponent<UILabel>().text);
+			CloseAwardPopup();
+			Assert.True(FrameLoop.Run(() => !Session.Find(screen, "Main/GroupUp/Grid/101/GetAward").gameObject.activeSelf, 5f));
+			Assert.Equal(1, Session.ServerLogCount("recv CS_COMPLETE_COURSE_TASK { 1:101 }"));
 
 			Session.Click(Session.Find(screen, "Main/Tabs/Daily").gameObject);
 			Assert.Equal(ETaskType.DAILY, screen.curTaskType);
@@ -315,7 +349,7 @@ namespace Game.Tests
 		// Job 57: the achievement screen asks for the progress and opens on its star-road tab, which asks for that
 		// tab's details and lists the server's rows; the tab's progress rate (1/100 %) is shown as a percentage; the
 		// athletics tab's click asks for its own rows and rate; a reached row's claim (its prize in the public popup,
-		// whose get button sends it) updates the rate; a row not reached offers nothing.
+		// whose get button sends it and tips) updates the rate; a row not reached offers nothing.
 		[Fact]
 		public void Achievements_ShowsEachTabsRowsAndRateAndClaimsAPrize()
 		{
@@ -349,14 +383,18 @@ namespace Game.Tests
 			Transform rows = Session.Find(screen, "Main/List/Grid");
 			GUIPublic publicUI = DynamicUI.GetInstance().PublicUI;
 			List<CourseAwardItem> shown = ShownAwards();
+			CloseAwardPopup();
 			Session.Press(rows.GetChild(1).Find("GetBtn").gameObject);
 			Assert.Same(shown, ShownAwards());
 			Session.Press(rows.GetChild(0).Find("GetBtn").gameObject);
 			Assert.NotSame(shown, ShownAwards());
 			Assert.Single(ShownAwards());
+			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
+			Assert.Equal(new[] { "Gold x20", "" }, AwardPopup());
 			Assert.True(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject.activeSelf);
 			Session.Press(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Achievement prize claimed."), 10f));
 			Assert.True(FrameLoop.Run(() => finishValue.text == "50.00%", 10f));
 			Assert.Equal(5000f, achievements.GetAchieveFromType((byte)EAchieveType.STAR).ProcessRate);
 			Assert.Equal(0, achievements.GetCompleteAchievementCount());
