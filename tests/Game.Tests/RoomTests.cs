@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using Legacy26;
 using UnityEngine;
 using Xunit;
@@ -428,7 +427,7 @@ namespace Game.Tests
 			Assert.Equal("Stand-in Song", Text(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName"));
 			// The performance button (InviteRoomEvent.OnHide) hides the stage, then the players' wings as well, then
 			// shows all again, its icon following.
-			GameObject stage = (GameObject)typeof(StageMgr).GetField("m_StageObject", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(StageMgr.Instance);
+			GameObject stage = StageMgr.Instance.StageObject;
 			Transform hide = Session.Find(screen, "Main/Top/PerformanceBtn");
 			Assert.True(stage.activeSelf);
 			Session.Press(hide.gameObject);
