@@ -159,8 +159,8 @@ namespace Game.Tests
 
 		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state and lists the month's days
 		// from the sign table, the days signed marked. Its sign-in button sends the next day (signed + 1); the server's
-		// day picks that day's reward from the table (list[day - 1]) and marks the day. The button, now disabled, only
-		// tips. The close button closes; a second opening (the month's rows shown from the cache, then the server's
+		// day picks that day's reward from the table (list[day - 1]) and marks the day; a day's click shows its prize's
+		// text. The button, now disabled, only tips. The close button closes; a second opening (the month's rows shown from the cache, then the server's
 		// answer) lists each day once.
 		[Fact]
 		public void SignIn_SignsTheNextDayAndShowsItsReward()
@@ -187,6 +187,10 @@ namespace Game.Tests
 			Assert.Equal(30, award.count);
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Bound diamond x30", "Signed in! Your prizes:" }, AwardPopup());
+			CloseAwardPopup();
+			Session.Press(Session.Shown(screen, "Main/AwardList")[2].gameObject);
+			Assert.True(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
+			Assert.Equal("Diamonds bound to your account, for the shop.", Session.Find(screen, "Main/Detail/Desc").GetComponent<UILabel>().text);
 
 			Session.Press(signInButton);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You have signed in today."), 5f));
@@ -254,6 +258,8 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "Main/Daily").gameObject.activeSelf);
 			Assert.Equal("Sign in today.", daily.Find("Desc").GetComponent<UILabel>().text);
 
+			// The not-open line's row loads its icon (socialtaskactive 2's icon_social, a blank picture) at each opening.
+			Assert.Equal(0, Session.ServerLogCount("icon_social.bytes 404"));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsActive(), 5f));
 		}
@@ -349,7 +355,7 @@ namespace Game.Tests
 		// Job 57: the achievement screen asks for the progress and opens on its star-road tab, which asks for that
 		// tab's details and lists the server's rows; the tab's progress rate (1/100 %) is shown as a percentage; the
 		// athletics tab's click asks for its own rows and rate; a reached row's claim (its prize in the public popup,
-		// whose get button sends it and tips) updates the rate; a row not reached offers nothing.
+		// whose get button sends it and tips) updates the rate and hides the row's get button, as a row not reached does.
 		[Fact]
 		public void Achievements_ShowsEachTabsRowsAndRateAndClaimsAPrize()
 		{
@@ -377,15 +383,16 @@ namespace Game.Tests
 
 			FrameLoop.Run(() => false, 0.3f);
 			Session.Click(Session.Find(screen, "Main/TopTab/StarRoad").gameObject);
-			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
-			// A row not yet reached offers no prize; the reached row's claim shows its prize in the public award popup,
-			// whose get button claims it.
+			// The tab shows its cached rows at once, and the server's answer draws them anew.
 			Transform rows = Session.Find(screen, "Main/List/Grid");
+			Transform cached = rows.GetChild(0);
+			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2 && rows.GetChild(0) != cached, 10f));
+			// A row not yet reached hides its get button; the reached row's claim shows its prize in the public award
+			// popup, whose get button claims it.
 			GUIPublic publicUI = DynamicUI.GetInstance().PublicUI;
 			List<CourseAwardItem> shown = ShownAwards();
 			CloseAwardPopup();
-			Session.Press(rows.GetChild(1).Find("GetBtn").gameObject);
-			Assert.Same(shown, ShownAwards());
+			Assert.False(rows.GetChild(1).Find("GetBtn").gameObject.activeSelf);
 			Session.Press(rows.GetChild(0).Find("GetBtn").gameObject);
 			Assert.NotSame(shown, ShownAwards());
 			Assert.Single(ShownAwards());
@@ -396,6 +403,9 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Achievement prize claimed."), 10f));
 			Assert.True(FrameLoop.Run(() => finishValue.text == "50.00%", 10f));
+			// The claimed row moves last and hides its get button.
+			Assert.Equal(new[] { "Five songs 1 / 5", "Rising star 10 / 10" }, AchievementRows(screen));
+			Assert.False(rows.GetChild(1).Find("GetBtn").gameObject.activeSelf);
 			Assert.Equal(5000f, achievements.GetAchieveFromType((byte)EAchieveType.STAR).ProcessRate);
 			Assert.Equal(0, achievements.GetCompleteAchievementCount());
 			DynamicUI.GetInstance().ReturnToRootUI();
