@@ -1244,6 +1244,22 @@ public class GUIMail : GUIBase
     }
     
     /////////////////////////
+    // Claims the selected mail's attachment; the answer swaps the button for the received mark.
+    [MonoToScriptFunAttribute("GUIMail.OnClickReceiveBtn")]
+    void OnClickReceiveBtn(MonoToScriptBase MonoParam)
+    {
+        MailLogic.Instance.QueryRewardMailMsg(MailLogic.Instance.CurSelectMailItemID);
+    }
+
+    // Goes to the selected mail's goto, whose parameter SetMailGotoButton stored.
+    [MonoToScriptFunAttribute("GUIMail.OnClickGotoBtn")]
+    void OnClickGotoBtn(MonoToScriptBase MonoParam)
+    {
+        MailLogic.MailDataInfo info = MailLogic.Instance.getMailDataInfo(MailLogic.Instance.CurSelectMailItemID);
+        GotoEventHandler.GetInstance().GoTo(MailLogic.Instance.GetMailGotoId(info.mailItem));
+    }
+
+    [MonoToScriptFunAttribute("GUIMail.OnClickCloseUI")]
     void OnClickCloseUI(MonoToScriptBase MonoParam)
     {
         // Every close path, whether the back key or the system switch, returns to the root UI.

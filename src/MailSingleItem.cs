@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// One row of the mail list, reused while the list scrolls: it shows the mail bound to it and its
+/// One row of the mail list, reused while the list scrolls: it shows the mail bound to it (title,
+/// sender, and one of the Unread, Read and Received marks, redrawn each time a mail is set) and its
 /// highlight. Selecting a row (Selected) makes its mail the current one, marks it read and asks for
 /// its content; UpdateSelected only redraws the highlight after a rebind. The selected mail id is
 /// kept across rows, so a selection survives scrolling.
@@ -15,6 +16,9 @@ public class MailSingleItem : MonoBehaviour
 
 	private MailLogic.MailDataInfo m_MailData = null;
 	private UITabcrtlContents m_TabContents = null;
+	private UILabel m_lblTitle = null;
+	private UILabel m_lblSender = null;
+	private static readonly string[] s_StateMarks = { "Unread", "Read", "Received" };
 
 	public long MailID
 	{
@@ -34,7 +38,41 @@ public class MailSingleItem : MonoBehaviour
 			}
 			return m_MailData;
 		}
-		set { m_MailData = value; }
+		set
+		{
+			m_MailData = value;
+			ShowMail();
+		}
+	}
+
+	void ShowMail()
+	{
+		if (null == m_lblTitle)
+		{
+			m_lblTitle = NGUITools.FindChildComponent<UILabel>(gameObject, "Title");
+			m_lblSender = NGUITools.FindChildComponent<UILabel>(gameObject, "Sender");
+		}
+		if (null == m_MailData || null == m_MailData.mailItem)
+		{
+			return;
+		}
+		if (null != m_lblTitle)
+		{
+			m_lblTitle.text = m_MailData.mailItem.Title;
+		}
+		if (null != m_lblSender)
+		{
+			m_lblSender.text = m_MailData.mailItem.Name;
+		}
+		// The marks in the order of MailLogic.ClientMailStateEm: unread, read, claimed.
+		for (int i = 0; i < s_StateMarks.Length; ++i)
+		{
+			GameObject mark = NGUITools.FindChild(gameObject, s_StateMarks[i]);
+			if (null != mark)
+			{
+				mark.SetActive(m_MailData.ClientMailState == i);
+			}
+		}
 	}
 
 	public bool UpdateSelected

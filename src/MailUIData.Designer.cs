@@ -4,17 +4,17 @@ public partial class MailUIData
 {
     #region Field
     public GameObject ObjectRoot;
-    private string GotoButton_Name;
+    private string GotoButton_Name = "GotoButton";
     private GameObject _GotoButton;
-    private string GotoButtonLabel_Name;
+    private string GotoButtonLabel_Name = "GotoButtonLabel";
     private UILabel _GotoButtonLabel;
-    private string MailListTab_Name;
+    private string MailListTab_Name = "MailListTab";
     private GameObject _MailListTab;
-    private string ReceiveButton_Name;
+    private string ReceiveButton_Name = "ReceiveButton";
     private GameObject _ReceiveButton;
-    private string RightIconDragPanel_Name;
+    private string RightIconDragPanel_Name = "RightIconDragPanel";
     private UIDraggablePanel _RightIconDragPanel;
-    private string RightPanelTweenOut_Name;
+    private string RightPanelTweenOut_Name = "RightPanelTweenOut";
     private TweenPosition _RightPanelTweenOut;
     #endregion
 

@@ -23,8 +23,10 @@ namespace Game.Tests
 		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
 		// size 9): three rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
 		// title, sender, body and the coins attachment. The other row clicked shows its details; the
-		// first clicked again is drawn from the kept details without a request. The attachment claimed
-		// (CS_GET_REWARD_BY_MAIL) marks it taken, and the taken mails are saved to the local file the next start reads.
+		// first clicked again is drawn from the kept details without a request. The rows show their titles, senders and
+		// unread, read or claimed marks, the item cell its name and count. The receive button claims the attachment
+		// (CS_GET_REWARD_BY_MAIL), which marks it taken and shows Received, and the taken mails are saved to the local file
+		// the next start reads. Deleting an unclaimed mail asks (232) and is refused (571); the close button leaves.
 		[Fact]
 		public void Mail_ScreenListsReadsAndClaimsAMail()
 		{
@@ -47,6 +49,11 @@ namespace Game.Tests
 			Assert.Equal("From: System", from.text);
 			Assert.Equal("Coins inside", body.text);
 			Assert.Equal("x300", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/0/Count").GetComponent<UILabel>().text);
+			Assert.Equal("Rose", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/60001/Name").GetComponent<UILabel>().text);
+			Assert.Equal("x2", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/60001/Count").GetComponent<UILabel>().text);
+			Assert.Equal("A gift", MailRows(screen)[1].transform.Find("Title").GetComponent<UILabel>().text);
+			Assert.Equal("Mika", MailRows(screen)[1].transform.Find("Sender").GetComponent<UILabel>().text);
+			Assert.True(MailRows(screen)[2].transform.Find("Read").gameObject.activeSelf && !MailRows(screen)[2].transform.Find("Unread").gameObject.activeSelf);
 
 			Session.Click(MailRows(screen)[1].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:501 }"));
@@ -59,13 +66,23 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(asked, Session.ServerLogCount("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 
-			mail.QueryRewardMailMsg(502);
+			GameObject receive = Session.Find(screen, "MainUI/Right/MiddleArea/ReceiveButton").gameObject;
+			Assert.True(receive.activeSelf);
+			Session.Press(receive);
 			Assert.True(Session.ServerLogged("recv CS_GET_REWARD_BY_MAIL { 1:502 }"));
 			Assert.True(FrameLoop.Run(() => mail.GetClientMailStateById(502) == (int)MailLogic.ClientMailStateEm.READYTAKE, 10f));
+			Assert.True(Session.Find(screen, "MainUI/Right/MiddleArea/Received").gameObject.activeSelf && !receive.activeSelf);
+			Assert.True(MailRows(screen)[0].transform.Find("Received").gameObject.activeSelf);
 			List<MailLogic.MailDataInfo> saved = mail.ReadMailDataFromConfigDB();
 			Assert.Equal(new long[] { 501, 502 }, saved.Select(m => m.mailItem.MailId).OrderBy(id => id));
 			Assert.Equal("Welcome", saved.Find(m => m.mailItem.MailId == 502).mailInfoItem.Title);
-			DynamicUI.GetInstance().ReturnToRootUI();
+
+			mail.ReMoveMailDataInfoItem(500);
+			Assert.True(FrameLoop.Run(() => BoxShows("Delete this mail?"), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Claim the attachment before you delete this mail."), 10f));
+			Session.Press(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().MailUI == null || !DynamicUI.GetInstance().MailUI.IsActive(), 10f));
 		}
 
 		// Whether the message box shows this text now (tips shown before it go first).
