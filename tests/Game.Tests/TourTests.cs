@@ -362,7 +362,17 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && (items = Session.Shown(screen, "Shop/Panel/Grid/" + pages.GetChild(0).name + "/Grid")).Count == 3, 10f));
 			Assert.Equal(new string[] { "120", "80", "200" }, items.Select(i => i.Find("Price").GetComponent<UILabel>().text));
 			// The first open shows the server's free refreshes left.
-			Assert.StartsWith("1/", Session.Find(screen, "Shop/FreeTimes").GetComponent<UILabel>().text);
+			Assert.StartsWith("1/", Session.Find(screen, "Shop/Panel/FreeTimes").GetComponent<UILabel>().text);
+			// Holding an item's back shows its detail, named from the avatar table; the release hides it.
+			Transform detail = Session.Find(screen, "Shop/ItemDetail");
+			for (int i = 0; i < 2; i++)
+			{
+				items[i].Find("Bg").gameObject.SendMessage("OnPress", true);
+				Assert.True(FrameLoop.Run(() => detail.gameObject.activeSelf && detail.localScale == Vector3.one, 2f));
+				Assert.Equal(new string[] { "Star Cap", "Glow Shoes" }[i], detail.Find("Item/Name").GetComponent<UILabel>().text);
+				items[i].Find("Bg").gameObject.SendMessage("OnPress", false);
+				Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf, 2f));
+			}
 
 			Session.Click(items[1].Find("Buy").gameObject);
 			Assert.True(FrameLoop.Run(() => BoxText() == "Buy this item?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
@@ -371,11 +381,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Bought."), 10f));
 			Assert.Equal(2, shop.mItemList[1].itemCount);
 
-			GameObject refresh = Session.Find(screen, "Shop/Refresh").gameObject;
+			GameObject refresh = Session.Find(screen, "Shop/Panel/Refresh").gameObject;
 			Session.Click(refresh);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_SHOP"));
 			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 1 && shop.mItemList[0].itemName == "Neon Jacket", 10f));
-			Assert.Equal("50", Session.Find(screen, "Shop/Cost").GetComponent<UILabel>().text);
+			Assert.Equal("50", Session.Find(screen, "Shop/Panel/Cost").GetComponent<UILabel>().text);
 			Assert.False(MessageBox.Instance.IsShowingMsgBox());
 
 			// No free refresh left: the user's next click (after the button's click limit) asks to confirm the server's
@@ -393,7 +403,7 @@ namespace Game.Tests
 			// button opens it again at once, its return closes it again, and the instruction panel's close hides the
 			// shop panel with it.
 			Transform cells = Session.Find(screen, "Shop/Panel"), setList = Session.Find(screen, "Shop/PreviewGrid"), gigs = Session.Find(screen, "Main/TVList");
-			Session.Click(Session.Find(screen, "Shop/Preview").gameObject);
+			Session.Click(Session.Find(screen, "Shop/Panel/Preview").gameObject);
 			Assert.True(FrameLoop.Run(() => setList.localPosition.x == 0f && cells.localPosition.x == 2000f, 2f));
 			Assert.Equal(Vector3.zero, Session.Find(screen, "Shop/PreviewDetail").localScale);
 			List<Transform> sets = Session.Shown(screen, "Shop/PreviewGrid");
@@ -401,16 +411,23 @@ namespace Game.Tests
 			Assert.Equal(new string[] { "10011", "10012" }, sets[0].Find("Grid").Cast<Transform>().Where(r => r.gameObject.activeSelf).Select(r => r.name));
 			GameObject shopPanel = Session.Find(screen, "Shop").gameObject;
 			GameObject dresser = Session.Find(screen, "Shop/Avatar").gameObject;
-			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
+			Session.Press(Session.Find(screen, "Shop/Avatar/Return").gameObject);
 			Assert.True(shop.IsOpen() && dresser.activeSelf);
 			Assert.True(FrameLoop.Run(() => setList.localPosition.x == 2000f && cells.localPosition.x == 0f, 2f));
-			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
+			Session.Press(Session.Find(screen, "Shop/Avatar/Return").gameObject);
 			Assert.False(shop.IsOpen() || dresser.activeSelf);
 			Assert.True(FrameLoop.Run(() => cells.localPosition.x == 2000f && gigs.localPosition.x == 0f, 2f));
+			// Nothing of the shop stays on the gig screen: its return and preview close hide with the dresser (the preview
+			// close no longer slides the cells back over the gigs), its refresh, counts and preview button are out with the cells.
+			Assert.False(Session.Find(screen, "Shop/Avatar/Return").gameObject.activeInHierarchy);
+			Session.Press(Session.Find(screen, "Shop/Avatar/PreviewClose").gameObject);
+			Assert.False(FrameLoop.Run(() => cells.localPosition.x != 2000f, 0.5f));
+			Transform root = screen.GetUIObject().transform;
+			Assert.All(new string[] { "Refresh", "FreeTimes", "Cost", "Preview" }, b => Assert.InRange(root.InverseTransformPoint(Session.Find(screen, "Shop/Panel/" + b).position).x, 1999f, 2001f));
 			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Assert.True(shop.IsOpen() && shopPanel.activeSelf && dresser.activeSelf);
 			Assert.True(FrameLoop.Run(() => cells.localPosition.x == 0f && gigs.localPosition.x == -2000f, 2f));
-			Session.Press(Session.Find(screen, "Shop/Return").gameObject);
+			Session.Press(Session.Find(screen, "Shop/Avatar/Return").gameObject);
 			Assert.False(shop.IsOpen() || dresser.activeSelf);
 			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Session.Press(Session.Find(screen, "Main/Help").gameObject);
@@ -421,7 +438,7 @@ namespace Game.Tests
 			screen = OpenAnnounce("data/replies-tour.json", "data/replies-male.json");
 			Session.Click(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => shop.IsOpen() && Session.Find(screen, "Shop").gameObject.activeSelf, 10f));
-			Session.Click(Session.Find(screen, "Shop/Preview").gameObject);
+			Session.Click(Session.Find(screen, "Shop/Panel/Preview").gameObject);
 			sets = Session.Shown(screen, "Shop/PreviewGrid");
 			Assert.Equal(new string[] { "Stage Suit set" }, sets.Select(p => p.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new string[] { "10031", "10032" }, sets[0].Find("Grid").Cast<Transform>().Where(r => r.gameObject.activeSelf).Select(r => r.name));
