@@ -166,6 +166,8 @@ namespace Game.Tests
 			// score list in rank order: the player second, under Mika.
 			Assert.Equal(new[] { "Mika 9100", "Dancer 7800", "Toru 6500", "Aya 5200" }, Enumerable.Range(1, 4).Select(i => Session.Find(round, "PlayerInfoList/Player" + i + "/Player/Name").GetComponent<UILabel>().text
 				+ " " + Session.Find(round, "PlayerInfoList/Player" + i + "/Score").GetComponent<UILabel>().text));
+			// Each slot's name back is the prefab's own one (mPlayerInfoParams) for the player, the other one for the rest.
+			Assert.Equal(new[] { "Athletics-NameBack", "Athletics-NameBackSelf", "Athletics-NameBack", "Athletics-NameBack" }, Enumerable.Range(1, 4).Select(i => Session.Find(round, "PlayerInfoList/Player" + i + "/NameBack").GetComponent<UISprite>().spriteName));
 			Assert.Equal(smiles, Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }"));
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
@@ -204,17 +206,19 @@ namespace Game.Tests
 			Transform result = DynamicUI.GetInstance().PlayStatUI.GetUIObject().transform.Find("NormalStatGroup/ResultInfoPanel/Grid");
 			Assert.True(FrameLoop.Run(() => result.Find("GameResult1/Player1/Score").GetComponent<UILabel>().text == "8350", 10f));
 			Assert.Equal("S", result.Find("GameResult0/GradeEffRoot/Level").GetComponent<UILabel>().text);
-			Assert.Equal("Dancer", result.Find("GameResult1/Player1/Name").GetComponent<UILabel>().text);
+			// The rank page lists the four players' final marks in rank order.
+			Assert.Equal(new[] { "Dancer 8350", "Mika 8120", "Toru 6900", "Aya 5600" }, Enumerable.Range(1, 4).Select(i => result.Find("GameResult1/Player" + i + "/Name").GetComponent<UILabel>().text
+				+ " " + result.Find("GameResult1/Player" + i + "/Score").GetComponent<UILabel>().text));
 			// The marks' extra drops come first, in gameawardorder's order (row 1: prize 2, tagged Event; row 2: prize 1,
 			// tagged Extra), then the trophy, exp and coupon (gold) with no tag, each named by newbasecfg's IconCfg item of
-			// its kind; the trophy shows its item's icon.
+			// its kind; each shows its item's icon.
 			Transform rewards = result.Find("GameResult0/Reward/Grid");
 			Assert.Equal(5, rewards.childCount);
 			Assert.Equal(new[] { "Bound diamond x5 Event", "Star shard x2 Extra", "Trophy x3 ", "Exp x30 ", "Gold x20 " }, rewards.Cast<Transform>().Select(r =>
 				r.Find("Content/Name").GetComponent<UILabel>().text + " " + r.Find("Content/Count").GetComponent<UILabel>().text + " "
 				+ (r.Find("Tag").gameObject.activeSelf ? r.Find("Tag/Value").GetComponent<UILabel>().text : "")));
-			UITexture cup = rewards.GetChild(2).Find("Content/Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => cup.mainTexture != null && cup.mainTexture.name == "trophy_iconpkg", 10f));
+			string[] icons = { "starshard_iconpkg", "trophy_iconpkg", "exp_iconpkg", "gold_iconpkg" };
+			Assert.True(FrameLoop.Run(() => icons.SequenceEqual(Enumerable.Range(1, 4).Select(i => rewards.GetChild(i).Find("Content/Icon").GetComponent<UITexture>().mainTexture?.name)), 10f));
 			// The player's own row offers no add-friend button. The first page's button shows the rank page and the rank
 			// page's button the first page again (before the screen turns the page itself after 5 s); the row's report
 			// button opens the report screen.

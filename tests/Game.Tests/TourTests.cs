@@ -203,8 +203,9 @@ namespace Game.Tests
 
 		// Jobs 22 and 23: a tour stage played to its pass (data/replies-tourround.json over the tour replies: three tries,
 		// the tour room, marks with the tour pass). Stage 102's start creates the tour room, whose start plays the song;
-		// the result's TourStatGroup shows the chapter and stage and the pass's two prizes, named (messages 452, 451) and
-		// drawn by newbasecfg's IconCfg for their kind; its claim button, shown
+		// the result's TourStatGroup shows the chapter and stage, the pass's two prizes and its three extra ones (exp,
+		// popularity, an item; each marked Bonus), named (messages 452, 451, 455, 456, the item's row) and drawn by
+		// newbasecfg's IconCfg for their kind (the item by its icon); its claim button, shown
 		// once the pass's effect ends, hides when clicked and lets the result be dragged.
 		[Fact]
 		public void TourRaid_PassedStageShowsItsResult()
@@ -221,15 +222,21 @@ namespace Game.Tests
 			Transform info = PlayedRoundsResult("TourStatGroup");
 			Assert.Equal("Chapter One - Big Stage", info.Find("InfoGroup/TitleInfo/ChapterAndRaidName").GetComponent<UILabel>().text);
 			Transform prizes = info.Find("AwardGroup/AwardPanel/Grid");
-			Assert.Equal(new string[] { "diamonds 120", "gold 25" }, prizes.Cast<Transform>().Select(p => p.Find("Name").GetComponent<UILabel>().text + " " + p.Find("Count").GetComponent<UILabel>().text));
-			UITexture icon = prizes.GetChild(0).Find("Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => icon.mainTexture != null && icon.mainTexture.name == "diamond_iconpkg", 10f));
+			Assert.Equal(new string[] { "diamonds 120 ", "gold 25 ", "exp 50 Bonus", "popularity 10 Bonus", "Red dye ball 1 Bonus" }, prizes.Cast<Transform>().Select(Prize));
+			string[] icons = { "diamond_iconpkg", "gold_iconpkg", "exp_iconpkg", "popularity_iconpkg", "reddyeball_iconpkg" };
+			Assert.True(FrameLoop.Run(() => icons.SequenceEqual(prizes.Cast<Transform>().Select(p => p.Find("Icon").GetComponent<UITexture>().mainTexture?.name)), 10f));
 			GameObject claim = info.Find("AwardBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => claim.activeSelf, 10f));
 			Assert.False(info.GetComponent<BoxCollider>().enabled);
 			Session.Click(claim);
 			Assert.False(claim.activeSelf);
 			Assert.True(info.GetComponent<BoxCollider>().enabled);
+		}
+
+		// A result prize row: its name, count and, for an extra prize, its Bonus mark.
+		static string Prize(Transform p)
+		{
+			return p.Find("Name").GetComponent<UILabel>().text + " " + p.Find("Count").GetComponent<UILabel>().text + " " + (p.Find("Bonus").gameObject.activeSelf ? "Bonus" : "");
 		}
 
 		// The room's start (by its leader) plays the song; the result screen's group for the round (its page, GameResult0)
@@ -315,7 +322,8 @@ namespace Game.Tests
 		// Job 24: a gig taken and danced for its reward. The second gig's entry shows its job limit (a dancer of level
 		// 9) and the shared-room bonus (newbasecfg's 20%); its take button creates the gig's room (the gig room type,
 		// the gig's mode and level); the room's start plays the song, and the server's marks carry the gig's pass: the
-		// result shows the gig's success panel with its name and its three prizes by name.
+		// result shows the gig's success panel with its name and its three prizes and two extra ones (gig coins, message
+		// 735, and an item; marked Bonus) by name and icon.
 		[Fact]
 		public void Announce_TakenAndDancedForItsReward()
 		{
@@ -340,7 +348,9 @@ namespace Game.Tests
 			{
 				prizes.Add(prize);
 			}
-			Assert.Equal(new string[] { "bound diamonds 300", "diamonds 15", "gold 40" }, prizes.Select(p => p.Find("Name").GetComponent<UILabel>().text + " " + p.Find("Count").GetComponent<UILabel>().text));
+			Assert.Equal(new string[] { "bound diamonds 300 ", "diamonds 15 ", "gold 40 ", "gig coins 8 Bonus", "Blue dye ball 1 Bonus" }, prizes.Select(Prize));
+			string[] icons = { "bounddiamond_iconpkg", "diamond_iconpkg", "gold_iconpkg", "announcecoin_iconpkg", "bluedyeball_iconpkg" };
+			Assert.True(FrameLoop.Run(() => icons.SequenceEqual(prizes.Select(p => p.Find("Icon").GetComponent<UITexture>().mainTexture?.name)), 10f));
 		}
 
 		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
