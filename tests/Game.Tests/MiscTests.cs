@@ -82,24 +82,24 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 29: a player's card (BusinessCardMgr.ShowBusinessCard, as the friend list's card button) is asked for
-		// (CS_SHOW_BUSINESS_CARD_INFO) and the server's card holds the player's games and wins per mode; the card's
-		// competition button (BusinessCardEditorEvent.OnMyCompetitionClick) opens the competition screen, whose first
-		// three rows show each mode's name, games and win rate in percent with two decimals (3 of 4: 75.00%; no games:
-		// 0.00%); its close button closes it.
+		// Job 29: the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card, asked for
+		// (CS_SHOW_BUSINESS_CARD_INFO); the server's card holds the player's games and wins per mode. The card's
+		// competition button (Main/Card/CompetitionBtn, BusinessCardEditorEvent.OnMyCompetitionClick) opens the
+		// competition screen, whose first three rows show each mode's name, games and win rate in percent with two
+		// decimals (3 of 4: 75.00%; no games: 0.00%); its close button closes it.
 		[Fact]
 		public void Competition_FromACard_ShowsGamesAndWinRates()
 		{
 			Assert.True(Session.ToLobby("data/replies-misc.json") || Session.InLobby(30f));
 			BusinessCardMgr cards = BusinessCardMgr.Instance;
-			cards.ShowBusinessCard(20005, false);
-			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20005"));
-			Assert.True(FrameLoop.Run(() => cards.CurrBusinessCardInfo != null, 10f));
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
+				&& cards.CurrBusinessCardInfo != null, 10f));
+			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:10001"));
 			Assert.Equal(4, cards.CurrBusinessCardInfo.DynamicCount);
 
-			GameObject card = new GameObject("CompetitionBtn");
-			card.AddComponent<BusinessCardEditorEvent>();
-			card.SendMessage("OnMyCompetitionClick");
+			Session.Click(Session.Find(card, "Main/Card/CompetitionBtn").gameObject);
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CompetitionUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Competition/Grid/12") != null, 10f));
 			// The screen asks the manager for the card once its resources are set up, a moment after it shows.
@@ -118,7 +118,6 @@ namespace Game.Tests
 
 			Press(screen, "Main/CloseBtn");
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
-			Object.Destroy(card);
 			cards.CloseUI();
 		}
 	}
