@@ -243,7 +243,9 @@ namespace Game.Tests
 		// stays there. A cell held (its back's hold, GUIWardrobeNew::ShowDetailPanel) asks for the item's use condition
 		// (CS_USE_ITEM_CONDITION), whose answer opens the detail; the release hides it (HideDetailPanel; no answer here).
 		// The item tab (WardrobeBtnEvent.OnClickLv1) lists the two items and brings its sub-tabs into the Lv3 bar, whose
-		// consumables tab (OnClickLv3, baseitem's third type 13) lists the flowers alone.
+		// consumables tab (OnClickLv3, baseitem's third type 13) lists the flowers alone. The clothes tab's tops tab
+		// (baseavatar's third type 3) lists the dresses and the shirt, its hair tab nothing; the accessories tab has
+		// none of them.
 		[Fact]
 		public void Wardrobe_PageButtonsTurnThePages()
 		{
@@ -269,6 +271,14 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Button0", "Button13", "Button14", "Button15", "Button16" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
 			Click("Main/ShopType/Lv3/Grid/Button13");
 			Assert.True(Showing("Flower x3", "locked", "locked", "locked", "locked", "locked"));
+			Click("Main/ShopType/Lv1/Avatar");
+			Assert.Equal(new[] { "Button0", "Button1", "Button2", "Button3", "Button4", "Button5" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
+			Click("Main/ShopType/Lv3/Grid/Button3");
+			Assert.True(Showing("Red Dress", "Red Dress", "White Shirt", "locked", "locked", "locked"));
+			Click("Main/ShopType/Lv3/Grid/Button1");
+			Assert.True(Showing("locked", "locked", "locked", "locked", "locked", "locked"));
+			Click("Main/ShopType/Lv1/Accessories");
+			Assert.True(Showing("locked", "locked", "locked", "locked", "locked", "locked"));
 			CloseWardrobe();
 		}
 
