@@ -60,6 +60,10 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
 			Transform prop = null;
 			Assert.True(FrameLoop.Run(() => (prop = Session.Find(screen, "Main/CheckPanel/Main/Award/Grid/Award0/Grid/20001/Prop")) != null && prop.gameObject.activeInHierarchy, 10f));
+			// The egg's preview (awardshow group 4) dresses the model in the prize, baseavatar's Golden Jacket, and names it.
+			DancePlayer model = Session.Find(screen, "Main/CheckPanel/PlayerBack/BGP/Back").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
+			Assert.Equal("Golden Jacket", Session.Find(screen, "Main/CheckPanel/PlayerBack/NameLabel").GetComponent<UILabel>().text);
+			Assert.Equal(20001, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(20001).ePart).nAvatarID);
 			Assert.False(prop.Find("Button").gameObject.activeSelf);
 			Session.Click(prop.gameObject);
 			Assert.True(prop.Find("Button").gameObject.activeSelf);
