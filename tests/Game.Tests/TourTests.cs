@@ -371,8 +371,10 @@ namespace Game.Tests
 			List<Transform> items = null;
 			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && (items = Session.Shown(screen, "Shop/Panel/Grid/" + pages.GetChild(0).name + "/Grid")).Count == 3, 10f));
 			Assert.Equal(new string[] { "120", "80", "200" }, items.Select(i => i.Find("Price").GetComponent<UILabel>().text));
-			// The first open shows the server's free refreshes left.
-			Assert.StartsWith("1/", Session.Find(screen, "Shop/Panel/FreeTimes").GetComponent<UILabel>().text);
+			// The first open shows the server's free refreshes left, and not the cost.
+			GameObject free = Session.Find(screen, "Shop/Panel/Free").gameObject, manual = Session.Find(screen, "Shop/Panel/Manual").gameObject;
+			Assert.True(free.activeSelf && !manual.activeSelf);
+			Assert.StartsWith("1/", free.transform.Find("FreeTimes").GetComponent<UILabel>().text);
 			// Holding an item's back shows its detail, named from the avatar table; the release hides it.
 			Transform detail = Session.Find(screen, "Shop/ItemDetail");
 			for (int i = 0; i < 2; i++)
@@ -395,7 +397,9 @@ namespace Game.Tests
 			Session.Click(refresh);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_SHOP"));
 			Assert.True(FrameLoop.Run(() => shop.mItemList.Count == 1 && shop.mItemList[0].itemName == "Neon Jacket", 10f));
-			Assert.Equal("50", Session.Find(screen, "Shop/Panel/Cost").GetComponent<UILabel>().text);
+			// The last free refresh spent: the cost shows in place of the free count.
+			Assert.True(manual.activeSelf && !free.activeSelf);
+			Assert.Equal("50", manual.transform.Find("Cost").GetComponent<UILabel>().text);
 			Assert.False(MessageBox.Instance.IsShowingMsgBox());
 
 			// No free refresh left: the user's next click (after the button's click limit) asks to confirm the server's
@@ -433,7 +437,7 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Shop/Avatar/PreviewClose").gameObject);
 			Assert.False(FrameLoop.Run(() => cells.localPosition.x != 2000f, 0.5f));
 			Transform root = screen.GetUIObject().transform;
-			Assert.All(new string[] { "Refresh", "FreeTimes", "Cost", "Preview" }, b => Assert.InRange(root.InverseTransformPoint(Session.Find(screen, "Shop/Panel/" + b).position).x, 1999f, 2001f));
+			Assert.All(new string[] { "Refresh", "Free/FreeTimes", "Manual/Cost", "Preview" }, b => Assert.InRange(root.InverseTransformPoint(Session.Find(screen, "Shop/Panel/" + b).position).x, 1999f, 2001f));
 			Session.Press(Session.Find(screen, "Main/ShopBtn").gameObject);
 			Assert.True(shop.IsOpen() && shopPanel.activeSelf && dresser.activeSelf);
 			Assert.True(FrameLoop.Run(() => cells.localPosition.x == 0f && gigs.localPosition.x == -2000f, 2f));
