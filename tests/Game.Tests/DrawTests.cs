@@ -64,6 +64,9 @@ namespace Game.Tests
 			DancePlayer model = Session.Find(screen, "Main/CheckPanel/PlayerBack/BGP/Back").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
 			Assert.Equal("Golden Jacket", Session.Find(screen, "Main/CheckPanel/PlayerBack/NameLabel").GetComponent<UILabel>().text);
 			Assert.Equal(20001, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(20001).ePart).nAvatarID);
+			// The cell's UIItemContent names the prize and its count.
+			Assert.Equal("Golden Jacket", prop.parent.Find("Name").GetComponent<UILabel>().text);
+			Assert.Equal("X 1", prop.parent.Find("Count").GetComponent<UILabel>().text);
 			Assert.False(prop.Find("Button").gameObject.activeSelf);
 			Session.Click(prop.gameObject);
 			Assert.True(prop.Find("Button").gameObject.activeSelf);
@@ -143,6 +146,7 @@ namespace Game.Tests
 			List<Transform> awards = Session.Shown(screen, "Main/CheckPanel/Main/Award/Grid");
 			Assert.Equal(new[] { "Flowers", "Clothes" }, awards.Select(a => a.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "60001", "10001" }, awards.Select(a => a.Find("Grid").GetChild(0).name));
+			Assert.Equal(new[] { "Rose X 1", "White Shirt X 1" }, awards.Select(a => a.Find("Grid").GetChild(0)).Select(c => c.Find("Name").GetComponent<UILabel>().text + " " + c.Find("Count").GetComponent<UILabel>().text));
 			UILabel outfit = Session.Find(screen, "Main/CheckPanel/PlayerBack/NameLabel").GetComponent<UILabel>();
 			DancePlayer model = Session.Find(screen, "Main/CheckPanel/PlayerBack/BGP/Back").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
 			Assert.Equal("Red Dress", outfit.text);

@@ -191,6 +191,11 @@ namespace Game.Tests
 			Session.Press(Session.Shown(screen, "Main/AwardList")[2].gameObject);
 			Assert.True(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
 			Assert.Equal("Diamonds bound to your account, for the shop.", Session.Find(screen, "Main/Detail/Desc").GetComponent<UILabel>().text);
+			// The detail's own cell names the day's prize and count; a day without a VIP level shows no level and no tag.
+			Transform detailItem = Session.Find(screen, "Main/Detail/Item");
+			Assert.Equal("Bound diamond x30", detailItem.Find("Item/Name").GetComponent<UILabel>().text + " " + detailItem.Find("Item/Count").GetComponent<UILabel>().text);
+			Assert.Equal("", detailItem.Find("Vip").GetComponent<UILabel>().text);
+			Assert.False(detailItem.Find("Tag").gameObject.activeSelf);
 
 			Session.Press(signInButton);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You have signed in today."), 5f));
