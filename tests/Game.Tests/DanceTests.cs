@@ -209,6 +209,10 @@ namespace Game.Tests
 			// The rank page lists the four players' final marks in rank order.
 			Assert.Equal(new[] { "Dancer 8350", "Mika 8120", "Toru 6900", "Aya 5600" }, Enumerable.Range(1, 4).Select(i => result.Find("GameResult1/Player" + i + "/Name").GetComponent<UILabel>().text
 				+ " " + result.Find("GameResult1/Player" + i + "/Score").GetComponent<UILabel>().text));
+			// Each row's grade copies its GradeSprites template (indexed SSS 0 to C 5): the others' grades 3-5 show A, B and C,
+			// the player's 9 (S on the first page) is beyond the templates and stays blank. Only the own row holds the frame.
+			Assert.Equal(new[] { "", "A", "B", "C" }, Enumerable.Range(1, 4).Select(i => result.Find("GameResult1/Player" + i + "/Grade").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { true, false, false, false }, Enumerable.Range(1, 4).Select(i => result.Find("GameResult1/Player" + i + "/SelectSliceBack")?.gameObject.activeSelf == true));
 			// The marks' extra drops come first, in gameawardorder's order (row 1: prize 2, tagged Event; row 2: prize 1,
 			// tagged Extra), then the trophy, exp and coupon (gold) with no tag, each named by newbasecfg's IconCfg item of
 			// its kind; each shows its item's icon.
