@@ -10,7 +10,7 @@ public static class Program
 	// Path from the scene root, then the components Unity would find on that object.
 	static readonly object[][] Scene =
 	{
-		new object[] { "CommonScript/GameLogic", typeof(MainLoopScript), typeof(ClientDataLoader), typeof(PlatformControl), typeof(UserPicUploaderTools) },
+		new object[] { "CommonScript/GameLogic", typeof(MainLoopScript), typeof(ClientDataLoader), typeof(PlatformControl), typeof(UserPicUploaderTools), typeof(LoadModel2TexEvent) },
 		new object[] { "CommonScript/ClientNetwork", typeof(ClientNetwork), typeof(ClientLogin) },
 		new object[] { "CommonScript/SoundPlay/MusicPlayer", typeof(AudioSource) },
 		new object[] { "CommonScript/Chat", typeof(SoundRecord) },

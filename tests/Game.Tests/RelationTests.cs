@@ -128,6 +128,9 @@ namespace Game.Tests
 			Assert.True(wishes.isSelf);
 			Assert.Equal(new[] { "Rose x1 30", "Chocolate x2 14", "Teddy bear x1 60" }, WishRows(screen).Select(WishText));
 			Assert.True(WishRows(screen).All(row => row.Find("DelButton").gameObject.activeSelf));
+			// A wished item's picture is shown, with its icon, once loaded.
+			UITexture rose = WishRows(screen)[0].Find("Grid").GetComponentInChildren<WishingItemSummay>().transform.Find("Cloth/Texture").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => rose.mainTexture?.name == "rose_iconpkg" && rose.gameObject.activeInHierarchy, 5f));
 
 			MallItem chocolate = new MallItem();
 			chocolate.ItemId = 60002;
