@@ -140,13 +140,15 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_LOTTERY { 1:40001 2:1 3:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/Rewards/Reward1").gameObject.activeSelf, 10f));
 			Assert.Equal(60001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
-			// The picked egg's pool lists its two prizes (awardshow group 3); its preview dresses a model in the egg's first
+			// The picked egg's pool lists its two prizes (awardshow group 3) with their pictures; its preview dresses a model in the egg's first
 			// outfit (group 1) and names it, and the arrows step through the outfits both ways, wrapping at the end.
 			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
 			List<Transform> awards = Session.Shown(screen, "Main/CheckPanel/Main/Award/Grid");
 			Assert.Equal(new[] { "Flowers", "Clothes" }, awards.Select(a => a.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "60001", "10001" }, awards.Select(a => a.Find("Grid").GetChild(0).name));
 			Assert.Equal(new[] { "Rose X 1", "White Shirt X 1" }, awards.Select(a => a.Find("Grid").GetChild(0)).Select(c => c.Find("Name").GetComponent<UILabel>().text + " " + c.Find("Count").GetComponent<UILabel>().text));
+			UITexture rose = awards[0].Find("Grid").GetChild(0).Find("Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => rose.mainTexture?.name == "rose_iconpkg" && rose.gameObject.activeInHierarchy, 5f));
 			UILabel outfit = Session.Find(screen, "Main/CheckPanel/PlayerBack/NameLabel").GetComponent<UILabel>();
 			DancePlayer model = Session.Find(screen, "Main/CheckPanel/PlayerBack/BGP/Back").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
 			Assert.Equal("Red Dress", outfit.text);
