@@ -98,6 +98,7 @@ namespace Game.Tests
 				&& cards.CurrBusinessCardInfo != null, 10f));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_BUSINESS_CARD_INFO { 1:10001"));
 			Assert.Equal(4, cards.CurrBusinessCardInfo.DynamicCount);
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Dancer", 10f));
 
 			Session.Click(Session.Find(card, "Main/Card/CompetitionBtn").gameObject);
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CompetitionUI);
