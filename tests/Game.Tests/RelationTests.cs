@@ -24,7 +24,7 @@ namespace Game.Tests
 		// size 9): three rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
 		// title, sender, body and the coins attachment. The other row clicked shows its details; the
 		// first clicked again is drawn from the kept details without a request. The rows show their titles, senders and
-		// unread, read or claimed marks, the item cell its name and count. The receive button claims the attachment
+		// unread, read or claimed marks, the item cell its name and count, it and the coins cell their pictures. The receive button claims the attachment
 		// (CS_GET_REWARD_BY_MAIL), which marks it taken and shows Received, and the taken mails are saved to the local file
 		// the next start reads. Deleting an unclaimed mail asks (232) and is refused (571); the close button leaves.
 		[Fact]
@@ -51,6 +51,11 @@ namespace Game.Tests
 			Assert.Equal("x300", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/0/Count").GetComponent<UILabel>().text);
 			Assert.Equal("Rose", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/60001/Name").GetComponent<UILabel>().text);
 			Assert.Equal("x2", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/60001/Count").GetComponent<UILabel>().text);
+			// The item's and the diamonds' pictures are shown, with their icons, once loaded (each drawing of the details
+			// makes new cells, so they are looked up each frame).
+			System.Func<string, UITexture> picture = cell => Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/" + cell + "/Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => picture("60001").mainTexture?.name == "rose_iconpkg" && picture("60001").gameObject.activeInHierarchy
+				&& picture("0").mainTexture?.name == "diamond_iconpkg" && picture("0").gameObject.activeInHierarchy, 5f));
 			Assert.Equal("A gift", MailRows(screen)[1].transform.Find("Title").GetComponent<UILabel>().text);
 			Assert.Equal("Mika", MailRows(screen)[1].transform.Find("Sender").GetComponent<UILabel>().text);
 			Assert.True(MailRows(screen)[2].transform.Find("Read").gameObject.activeSelf && !MailRows(screen)[2].transform.Find("Unread").gameObject.activeSelf);
