@@ -86,7 +86,7 @@ namespace Game.Tests
 		// Job 71: the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own business card, whose
 		// presents button (BusinessCardEditorEvent.OnMyPresentClick: PresentSystem.ShowPresentUI) opens the presents
 		// screen (GUIPresent) on the received page: the server's gifts (CS_MY_GIFTS) one row a donor, with each
-		// present's name, total price and count. The received tab clicked again asks for the next page, and the
+		// present's name, total price, count and picture. The received tab clicked again asks for the next page, and the
 		// server's repeated gifts are skipped by their wish id (still two rows). The given-statistics tab asks for the
 		// own donations (CS_MY_DONATES) and lists each receiver's diamonds and tickets, fewest diamonds first.
 		[Fact]
@@ -106,6 +106,10 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Mika", "Toru" }, rows.Select(r => r.Find("PlayerInfo/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Rose 30 3", "Crystal heart 50 1" }, Cells(rows[0]));
 			Assert.Equal(new[] { "Rose 50 5" }, Cells(rows[1]));
+			// Each present's picture is shown, with its item's icon, once loaded.
+			UITexture[] pictures = Shown(rows[0].Find("Grid")).Select(c => c.Find("Cloth/Texture").GetComponent<UITexture>()).ToArray();
+			Assert.True(FrameLoop.Run(() => pictures.Select(p => p.mainTexture?.name).SequenceEqual(new[] { "rose_iconpkg", "crystalheart_iconpkg" })
+				&& pictures.All(p => p.gameObject.activeInHierarchy), 5f));
 
 			int asked = Session.ServerLogCount("recv CS_MY_GIFTS { 1:10001 2:2 ");
 			Session.Press(Session.Find(screen, "Main/TopButton/ButtonPanel/ButtonRecv").gameObject);
