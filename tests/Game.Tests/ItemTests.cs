@@ -37,6 +37,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => pages.centeredObject != null && pages.centeredObject.name == "SmallPage0001", 5f));
 			Assert.Equal(new[] { "60020:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
 				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
+			// The teddy bear's cell shows its picture (baseitem's icon) a frame or two after it is drawn.
+			UITexture bearIcon = adds.Single(e => e.mMallItem.ItemId == 60003).transform.parent.parent.parent.Find("Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => bearIcon.mainTexture?.name == "teddybear_iconpkg" && bearIcon.gameObject.activeInHierarchy, 5f));
 			Session.Press(Session.Find(shop, "Main/ItemSlot/PageLeft").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0000", 5f));
 			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
@@ -108,6 +111,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => cart.IsCreate() && Session.Find(cart, "Main/ItemGrid") != null && Session.Find(cart, "Main/ItemGrid").childCount == 2, 10f));
 			rows = Session.Find(cart, "Main/ItemGrid");
 			Transform hat = rows.Find("CartItem_00"), bear = rows.Find("CartItem_01");
+			UITexture bearPicture = bear.Find("Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => bearPicture.mainTexture?.name == "teddybear_iconpkg" && bearPicture.gameObject.activeInHierarchy, 5f));
 			UIInput count = bear.Find("ChangeCount/Input").GetComponent<UIInput>();
 			UILabel total = Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>();
 			Assert.Equal(new[] { "40", "1", "100" }, new[] { Label(hat, "Price/Price"), count.text, total.text });
