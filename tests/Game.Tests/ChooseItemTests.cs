@@ -26,6 +26,10 @@ namespace Game.Tests
 			GUIBase choose = Opened(GUIDefines.UI_ASSET_ID.ChooseItemUI, "Main/List/Grid/2_Item");
 			Assert.Equal(new List<string> { "Rose wedding card", "Crystal wedding card" }, Labels(choose, "Name"));
 			Assert.Equal(new List<string> { "1", "2" }, Labels(choose, "Count"));
+			// Each card shows its picture once loaded.
+			UITexture[] pictures = { Session.Find(choose, "Main/List/Grid/1_Item/Icon").GetComponent<UITexture>(), Session.Find(choose, "Main/List/Grid/2_Item/Icon").GetComponent<UITexture>() };
+			Assert.True(FrameLoop.Run(() => pictures[0].mainTexture?.name == "roseweddingcard_iconpkg" && pictures[1].mainTexture?.name == "crystalweddingcard_iconpkg"
+				&& pictures[0].gameObject.activeInHierarchy && pictures[1].gameObject.activeInHierarchy, 5f));
 
 			GameObject ok = Session.Find(choose, "Main/OKBtn").gameObject;
 			Assert.False(ok.activeSelf);

@@ -404,6 +404,9 @@ namespace Game.Tests
 				&& Session.Find(rewards, "Main/List/Grid").childCount == 3 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
 			Transform list = Session.Find(rewards, "Main/List/Grid");
 			Assert.Equal(new[] { "Gold x100", "Star shard x2", "Rose x1" }, Enumerable.Range(0, 3).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
+			// Each prize shows its picture once loaded.
+			UITexture[] pictures = Enumerable.Range(0, 3).Select(i => list.GetChild(i).Find("Icon").GetComponent<UITexture>()).ToArray();
+			Assert.True(FrameLoop.Run(() => pictures.Select(p => p.mainTexture?.name).SequenceEqual(new[] { "gold_iconpkg", "starshard_iconpkg", "rose_iconpkg" }) && pictures.All(p => p.gameObject.activeInHierarchy), 5f));
 			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
 			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, "PlayerInfo/Btn/ReturnBtn").gameObject);
