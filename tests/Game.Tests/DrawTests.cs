@@ -32,8 +32,8 @@ namespace Game.Tests
 
 		// Job 47: the lottery opens on the server's default egg with one free draw; the draw count's description
 		// charges diamonds only for the draws the free one does not cover; a picked egg and the hit button send one
-		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place; the prize pool's cell is
-		// selected and used.
+		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place (its name, count and picture); the
+		// prize pool's cell is selected and used, and held it shows the prize's detail.
 		[Fact]
 		public void Lottery_FreeDrawBreaksTheEggAndShowsTheServersPrize()
 		{
@@ -54,6 +54,11 @@ namespace Game.Tests
 			Assert.Equal(20001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
 			Assert.True(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/BreakIcon").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/EggPanel/Eggs/Egg2/Icon").gameObject.activeSelf);
+			// The prize's place (Reward2's UIItemContent) names it and its count and shows its picture.
+			Assert.Equal("Golden Jacket", prize.transform.Find("Name").GetComponent<UILabel>().text);
+			Assert.Equal("X 1", prize.transform.Find("Count").GetComponent<UILabel>().text);
+			UITexture picture = prize.transform.Find("Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => picture.mainTexture?.name == "goldenjacket_iconpkg" && picture.gameObject.activeInHierarchy, 5f));
 
 			// The prize pool (awardshow group 2) lists the egg's prize in a cell the screen builds; the cell's click
 			// selects it (shows its use button), whose click uses the item and asks its free draws.
@@ -67,6 +72,18 @@ namespace Game.Tests
 			// The cell's UIItemContent names the prize and its count.
 			Assert.Equal("Golden Jacket", prop.parent.Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("X 1", prop.parent.Find("Count").GetComponent<UILabel>().text);
+			// Holding the cell (GUILottery.OnClickItemHold) opens the prize's detail, with its name, picture, description
+			// and term; letting go closes it.
+			Transform detail = Session.Find(screen, "Main/DetailPanel");
+			Assert.False(detail.gameObject.activeSelf);
+			prop.parent.gameObject.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => detail.gameObject.activeSelf && detail.localScale == Vector3.one
+				&& detail.Find("Info/Item/Name")?.GetComponent<UILabel>().text == "Golden Jacket", 2f));
+			Assert.Equal(new[] { "A jacket from the golden egg.", "Permanent" }, new[] { "Info/Content", "Info/Date" }.Select(l => detail.Find(l).GetComponent<UILabel>().text));
+			UITexture detailPicture = detail.Find("Info/Item/Icon").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => detailPicture.mainTexture?.name == "goldenjacket_iconpkg" && detailPicture.gameObject.activeInHierarchy, 5f));
+			prop.parent.gameObject.SendMessage("OnPress", false);
+			Assert.False(detail.gameObject.activeSelf);
 			Assert.False(prop.Find("Button").gameObject.activeSelf);
 			Session.Click(prop.gameObject);
 			Assert.True(prop.Find("Button").gameObject.activeSelf);
