@@ -30,6 +30,15 @@ namespace Game.Tests
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));
+			// The rest of the card from its reply: popularity title and level from the table (the player's level 1), the exp
+			// bar within level 1's band (50 of 0 to 200), the gifts given, birthday and city (the gifts received are the
+			// player's own count, which the card takes from the login).
+			Assert.Equal("Rising star", Session.Find(card, "Main/Card/Pop/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Lv1", Session.Find(card, "Main/Card/Pop/Level").GetComponent<UILabel>().text);
+			Assert.Equal(0.25f, Session.Find(card, "Main/Card/Exp").GetComponent<UISlider>().sliderValue);
+			Assert.Equal("4", Session.Find(card, "Main/Card/GiveGift").GetComponent<UILabel>().text);
+			Assert.Equal("Birthday 3/9", Session.Find(card, "Main/Card/Birthday").GetComponent<UILabel>().text);
+			Assert.Equal("Lisbon", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null, 10f));
 			Assert.Equal(0, part.TouchPlayer.PlayerSex);
@@ -78,6 +87,15 @@ namespace Game.Tests
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Mika", 10f));
+			// Her popularity title (level 3, female) and level, her star bar (25 stars within star level 2's 15 to 30), gift
+			// counts, birthday and city, all from her card.
+			Assert.Equal("Dance queen", Session.Find(card, "Main/Card/Pop/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Lv3", Session.Find(card, "Main/Card/Pop/Level").GetComponent<UILabel>().text);
+			Assert.Equal(10f / 15f, Session.Find(card, "Main/Card/Star/Bar").GetComponent<UISlider>().sliderValue);
+			Assert.Equal("21", Session.Find(card, "Main/Card/RecvGift").GetComponent<UILabel>().text);
+			Assert.Equal("13", Session.Find(card, "Main/Card/GiveGift").GetComponent<UILabel>().text);
+			Assert.Equal("Birthday 7/7", Session.Find(card, "Main/Card/Birthday").GetComponent<UILabel>().text);
+			Assert.Equal("Osaka", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
 			FrameLoop.Run(() => false, 0.2f);
