@@ -45,6 +45,14 @@ namespace Game.Tests
 			List<Transform> rows = Session.Shown(screen, "Main/List/Grid");
 			Assert.Equal(new[] { "1", "2", "3" }, rows.Select(row => row.Find("Level").GetComponent<UILabel>().text));
 			Assert.Equal("Dance king", rows[2].Find("Title").GetComponent<UILabel>().text);
+			// Only the next level's row (3) shows the progress from level 2 (300) to 3 (600) at 400 popularity; the
+			// others show their level's popularity.
+			Assert.True(rows[2].Find("Progress").gameObject.activeSelf);
+			Assert.False(rows[2].Find("Value").gameObject.activeSelf);
+			Assert.Equal(1f / 3f, rows[2].Find("Progress/Bar").GetComponent<UIFilledSprite>().fillAmount, 3);
+			Assert.Equal("33.3 %", rows[2].Find("Progress/Percent").GetComponent<UILabel>().text);
+			Assert.Equal("pop3", rows[2].Find("Icon").GetComponent<UISprite>().spriteName);
+			Assert.False(rows[0].Find("Progress").gameObject.activeSelf || rows[1].Find("Progress").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(rows[1].Find("GetAward").gameObject.activeSelf);
 			Assert.False(rows[2].Find("GetAward").gameObject.activeSelf || rows[2].Find("Finish").gameObject.activeSelf);
