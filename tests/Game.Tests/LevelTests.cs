@@ -50,7 +50,8 @@ namespace Game.Tests
 			Assert.True(rows[2].Find("Progress").gameObject.activeSelf);
 			Assert.False(rows[2].Find("Value").gameObject.activeSelf);
 			Assert.Equal(1f / 3f, rows[2].Find("Progress/Bar").GetComponent<UIFilledSprite>().fillAmount, 3);
-			Assert.Equal("33.3 %", rows[2].Find("Progress/Percent").GetComponent<UILabel>().text);
+			// "33.3 %" in the invariant culture; the screen formats with the current one ({0:P1}).
+			Assert.Equal((1f / 3f).ToString("P1"), rows[2].Find("Progress/Percent").GetComponent<UILabel>().text);
 			Assert.Equal("pop3", rows[2].Find("Icon").GetComponent<UISprite>().spriteName);
 			Assert.False(rows[0].Find("Progress").gameObject.activeSelf || rows[1].Find("Progress").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf, 10f));
