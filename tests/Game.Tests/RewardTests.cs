@@ -26,6 +26,14 @@ namespace Game.Tests
 				+ cell.Find("Count").GetComponent<UILabel>().text).Append(Session.Find(publicUI, "AwardPanel/Tips").GetComponent<UILabel>().text).ToArray();
 		}
 
+		// Whether a prize cell shows the item's picture: its Icon holds the item's icon (loaded a frame or two after the
+		// cell is drawn) and is shown.
+		static bool ShowsPicture(Transform cell, string icon)
+		{
+			UITexture picture = cell.Find("Icon")?.GetComponent<UITexture>();
+			return picture != null && picture.mainTexture?.name == icon && picture.gameObject.activeInHierarchy;
+		}
+
 		// A click on the public award popup's close button when it shows: a popup a screen before left open is closed before
 		// a click under it, as a user must (a popup opened over one still open keeps the first one's cells).
 		static void CloseAwardPopup()
@@ -158,9 +166,10 @@ namespace Game.Tests
 		}
 
 		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state and lists the month's days
-		// from the sign table, the days signed marked. Its sign-in button sends the next day (signed + 1); the server's
-		// day picks that day's reward from the table (list[day - 1]) and marks the day; a day's click shows its prize's
-		// text. The button, now disabled, only tips. The close button closes; a second opening (the month's rows shown from the cache, then the server's
+		// from the sign table with their prizes' pictures, the days signed marked. Its sign-in button sends the next day
+		// (signed + 1); the server's day picks that day's reward from the table (list[day - 1]), shown with its picture in
+		// the award popup, and marks the day; a day's click shows its prize's text and picture. The button, now disabled,
+		// only tips. The close button closes; a second opening (the month's rows shown from the cache, then the server's
 		// answer) lists each day once.
 		[Fact]
 		public void SignIn_SignsTheNextDayAndShowsItsReward()
@@ -176,6 +185,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => ui.SignInUI != null && ui.SignInUI.IsLoaded() && SignInDays(ui.SignInUI).Length == 4, 10f));
 			GUISignIn screen = ui.SignInUI;
 			Assert.Equal(new[] { "x10 signed", "x20 signed", "x30", "x40" }, SignInDays(screen));
+			// Each day's cell shows its prize's picture (the bound diamond's).
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/AwardList").All(row => ShowsPicture(row.Find("Item"), "bounddiamond_iconpkg")), 5f));
 
 			GameObject signInButton = Session.Find(screen, "Main/SignInBtn").gameObject;
 			CloseAwardPopup();
@@ -187,13 +198,16 @@ namespace Game.Tests
 			Assert.Equal(30, award.count);
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Bound diamond x30", "Signed in! Your prizes:" }, AwardPopup());
+			Assert.True(FrameLoop.Run(() => ShowsPicture(Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid")[0], "bounddiamond_iconpkg"), 5f));
 			CloseAwardPopup();
 			Session.Press(Session.Shown(screen, "Main/AwardList")[2].gameObject);
 			Assert.True(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
 			Assert.Equal("Diamonds bound to your account, for the shop.", Session.Find(screen, "Main/Detail/Desc").GetComponent<UILabel>().text);
-			// The detail's own cell names the day's prize and count; a day without a VIP level shows no level and no tag.
+			// The detail's own cell names the day's prize and count and shows its picture; a day without a VIP level shows no
+			// level and no tag.
 			Transform detailItem = Session.Find(screen, "Main/Detail/Item");
 			Assert.Equal("Bound diamond x30", detailItem.Find("Item/Name").GetComponent<UILabel>().text + " " + detailItem.Find("Item/Count").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => ShowsPicture(detailItem.Find("Item"), "bounddiamond_iconpkg"), 5f));
 			Assert.Equal("", detailItem.Find("Vip").GetComponent<UILabel>().text);
 			Assert.False(detailItem.Find("Tag").gameObject.activeSelf);
 
@@ -251,6 +265,7 @@ namespace Game.Tests
 			Assert.Equal(50, award.count);
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Gold x50", "Task done! Your prizes:" }, AwardPopup());
+			Assert.True(FrameLoop.Run(() => ShowsPicture(Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid")[0], "gold_iconpkg"), 5f));
 			Assert.Equal("Make a friend to open this task line.", Session.Find(screen, "Main/GroupUp/Grid/0/Desc").GetComponent<UILabel>().text);
 			CloseAwardPopup();
 			Assert.True(FrameLoop.Run(() => !Session.Find(screen, "Main/GroupUp/Grid/101/GetAward").gameObject.activeSelf, 5f));
@@ -403,6 +418,7 @@ namespace Game.Tests
 			Assert.Single(ShownAwards());
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Gold x20", "" }, AwardPopup());
+			Assert.True(FrameLoop.Run(() => ShowsPicture(Session.Shown(publicUI, "AwardPanel/List/Grid")[0], "gold_iconpkg"), 5f));
 			Assert.True(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject.activeSelf);
 			Session.Press(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));
