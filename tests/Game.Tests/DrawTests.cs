@@ -60,21 +60,18 @@ namespace Game.Tests
 			UITexture picture = prize.transform.Find("Icon").GetComponent<UITexture>();
 			Assert.True(FrameLoop.Run(() => picture.mainTexture?.name == "goldenjacket_iconpkg" && picture.gameObject.activeInHierarchy, 5f));
 			// The other four eggs show prizes picked at random from the egg's pool (ShowOtherLotteryGift fills
-			// Main/EggPanel/ShowRewards/Reward0 to Reward4, all but the broken egg's): each a pool prize's count, the
-			// Golden Jacket (X 1) with its name and picture.
+			// Main/EggPanel/ShowRewards/Reward0 to Reward4, all but the broken egg's): each a pool prize's name, count and
+			// picture, the Golden Jacket X 1 or the Golden Cap X 5.
 			int[] others = { 0, 1, 3, 4 };
 			Assert.True(FrameLoop.Run(() => others.All(i => Session.Find(screen, "Main/EggPanel/ShowRewards/Reward" + i).gameObject.activeSelf), 5f));
 			Assert.False(Session.Find(screen, "Main/EggPanel/ShowRewards/Reward2").gameObject.activeSelf);
+			var pool = new Dictionary<string, string[]> { { "Golden Jacket", new[] { "X 1", "goldenjacket_iconpkg" } }, { "Golden Cap", new[] { "X 5", "goldencap_iconpkg" } } };
 			foreach (Transform other in others.Select(i => Session.Find(screen, "Main/EggPanel/ShowRewards/Reward" + i)))
 			{
-				string count = other.Find("Count").GetComponent<UILabel>().text;
-				Assert.Contains(count, new[] { "X 1", "X 5" });
-				if (count == "X 1")
-				{
-					Assert.Equal("Golden Jacket", other.Find("Name").GetComponent<UILabel>().text);
-					UITexture otherPicture = other.Find("Icon").GetComponent<UITexture>();
-					Assert.True(FrameLoop.Run(() => otherPicture.mainTexture?.name == "goldenjacket_iconpkg" && otherPicture.gameObject.activeInHierarchy, 5f));
-				}
+				string[] shown = pool[other.Find("Name").GetComponent<UILabel>().text];
+				Assert.Equal(shown[0], other.Find("Count").GetComponent<UILabel>().text);
+				UITexture otherPicture = other.Find("Icon").GetComponent<UITexture>();
+				Assert.True(FrameLoop.Run(() => otherPicture.mainTexture?.name == shown[1] && otherPicture.gameObject.activeInHierarchy, 5f));
 			}
 
 			// The prize pool (awardshow group 2) lists the egg's prize in a cell the screen builds; the cell's click
