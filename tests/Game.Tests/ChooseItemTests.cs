@@ -27,9 +27,8 @@ namespace Game.Tests
 			Assert.Equal(new List<string> { "Rose wedding card", "Crystal wedding card" }, Labels(choose, "Name"));
 			Assert.Equal(new List<string> { "1", "2" }, Labels(choose, "Count"));
 			// Each card shows its picture once loaded.
-			UITexture[] pictures = { Session.Find(choose, "Main/List/Grid/1_Item/Icon").GetComponent<UITexture>(), Session.Find(choose, "Main/List/Grid/2_Item/Icon").GetComponent<UITexture>() };
-			Assert.True(FrameLoop.Run(() => pictures[0].mainTexture?.name == "roseweddingcard_iconpkg" && pictures[1].mainTexture?.name == "crystalweddingcard_iconpkg"
-				&& pictures[0].gameObject.activeInHierarchy && pictures[1].gameObject.activeInHierarchy, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(choose, "Main/List/Grid/1_Item/Icon"), "roseweddingcard_iconpkg")
+				&& Session.ShowsPicture(Session.Find(choose, "Main/List/Grid/2_Item/Icon"), "crystalweddingcard_iconpkg"), 5f));
 
 			GameObject ok = Session.Find(choose, "Main/OKBtn").gameObject;
 			Assert.False(ok.activeSelf);

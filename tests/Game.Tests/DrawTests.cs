@@ -57,8 +57,7 @@ namespace Game.Tests
 			// The prize's place (Reward2's UIItemContent) names it and its count and shows its picture.
 			Assert.Equal("Golden Jacket", prize.transform.Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("X 1", prize.transform.Find("Count").GetComponent<UILabel>().text);
-			UITexture picture = prize.transform.Find("Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => picture.mainTexture?.name == "goldenjacket_iconpkg" && picture.gameObject.activeInHierarchy, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.transform.Find("Icon"), "goldenjacket_iconpkg"), 5f));
 			// The other four eggs show prizes picked at random from the egg's pool (ShowOtherLotteryGift fills
 			// Main/EggPanel/ShowRewards/Reward0 to Reward4, all but the broken egg's): each a pool prize's name, count and
 			// picture, the Golden Jacket X 1 or the Golden Cap X 5.
@@ -70,8 +69,7 @@ namespace Game.Tests
 			{
 				string[] shown = pool[other.Find("Name").GetComponent<UILabel>().text];
 				Assert.Equal(shown[0], other.Find("Count").GetComponent<UILabel>().text);
-				UITexture otherPicture = other.Find("Icon").GetComponent<UITexture>();
-				Assert.True(FrameLoop.Run(() => otherPicture.mainTexture?.name == shown[1] && otherPicture.gameObject.activeInHierarchy, 5f));
+				Assert.True(FrameLoop.Run(() => Session.ShowsPicture(other.Find("Icon"), shown[1]), 5f));
 			}
 
 			// The prize pool (awardshow group 2) lists the egg's prize in a cell the screen builds; the cell's click
@@ -94,8 +92,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => detail.gameObject.activeSelf && detail.localScale == Vector3.one
 				&& detail.Find("Info/Item/Name")?.GetComponent<UILabel>().text == "Golden Jacket", 2f));
 			Assert.Equal(new[] { "A jacket from the golden egg.", "Permanent" }, new[] { "Info/Content", "Info/Date" }.Select(l => detail.Find(l).GetComponent<UILabel>().text));
-			UITexture detailPicture = detail.Find("Info/Item/Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => detailPicture.mainTexture?.name == "goldenjacket_iconpkg" && detailPicture.gameObject.activeInHierarchy, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(detail.Find("Info/Item/Icon"), "goldenjacket_iconpkg"), 5f));
 			prop.parent.gameObject.SendMessage("OnPress", false);
 			Assert.False(detail.gameObject.activeSelf);
 			Assert.False(prop.Find("Button").gameObject.activeSelf);
@@ -178,8 +175,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Flowers", "Clothes" }, awards.Select(a => a.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "60001", "10001" }, awards.Select(a => a.Find("Grid").GetChild(0).name));
 			Assert.Equal(new[] { "Rose X 1", "White Shirt X 1" }, awards.Select(a => a.Find("Grid").GetChild(0)).Select(c => c.Find("Name").GetComponent<UILabel>().text + " " + c.Find("Count").GetComponent<UILabel>().text));
-			UITexture rose = awards[0].Find("Grid").GetChild(0).Find("Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => rose.mainTexture?.name == "rose_iconpkg" && rose.gameObject.activeInHierarchy, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(awards[0].Find("Grid").GetChild(0).Find("Icon"), "rose_iconpkg"), 5f));
 			UILabel outfit = Session.Find(screen, "Main/CheckPanel/PlayerBack/NameLabel").GetComponent<UILabel>();
 			DancePlayer model = Session.Find(screen, "Main/CheckPanel/PlayerBack/BGP/Back").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
 			Assert.Equal("Red Dress", outfit.text);

@@ -38,8 +38,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { "60020:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
 				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
 			// The teddy bear's cell shows its picture (baseitem's icon) a frame or two after it is drawn.
-			UITexture bearIcon = adds.Single(e => e.mMallItem.ItemId == 60003).transform.parent.parent.parent.Find("Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => bearIcon.mainTexture?.name == "teddybear_iconpkg" && bearIcon.gameObject.activeInHierarchy, 5f));
+			Transform bearIcon = adds.Single(e => e.mMallItem.ItemId == 60003).transform.parent.parent.parent.Find("Icon");
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(bearIcon, "teddybear_iconpkg"), 5f));
 			Session.Press(Session.Find(shop, "Main/ItemSlot/PageLeft").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0000", 5f));
 			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
@@ -111,8 +111,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => cart.IsCreate() && Session.Find(cart, "Main/ItemGrid") != null && Session.Find(cart, "Main/ItemGrid").childCount == 2, 10f));
 			rows = Session.Find(cart, "Main/ItemGrid");
 			Transform hat = rows.Find("CartItem_00"), bear = rows.Find("CartItem_01");
-			UITexture bearPicture = bear.Find("Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => bearPicture.mainTexture?.name == "teddybear_iconpkg" && bearPicture.gameObject.activeInHierarchy, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(bear.Find("Icon"), "teddybear_iconpkg"), 5f));
 			UIInput count = bear.Find("ChangeCount/Input").GetComponent<UIInput>();
 			UILabel total = Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>();
 			Assert.Equal(new[] { "40", "1", "100" }, new[] { Label(hat, "Price/Price"), count.text, total.text });
@@ -405,8 +404,8 @@ namespace Game.Tests
 			Transform list = Session.Find(rewards, "Main/List/Grid");
 			Assert.Equal(new[] { "Gold x100", "Star shard x2", "Rose x1" }, Enumerable.Range(0, 3).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
 			// Each prize shows its picture once loaded.
-			UITexture[] pictures = Enumerable.Range(0, 3).Select(i => list.GetChild(i).Find("Icon").GetComponent<UITexture>()).ToArray();
-			Assert.True(FrameLoop.Run(() => pictures.Select(p => p.mainTexture?.name).SequenceEqual(new[] { "gold_iconpkg", "starshard_iconpkg", "rose_iconpkg" }) && pictures.All(p => p.gameObject.activeInHierarchy), 5f));
+			string[] icons = { "gold_iconpkg", "starshard_iconpkg", "rose_iconpkg" };
+			Assert.True(FrameLoop.Run(() => Enumerable.Range(0, 3).All(i => Session.ShowsPicture(list.GetChild(i).Find("Icon"), icons[i])), 5f));
 			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
 			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().WardrobeNewMainUI, "PlayerInfo/Btn/ReturnBtn").gameObject);

@@ -107,9 +107,10 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Rose 30 3", "Crystal heart 50 1" }, Cells(rows[0]));
 			Assert.Equal(new[] { "Rose 50 5" }, Cells(rows[1]));
 			// Each present's picture is shown, with its item's icon, once loaded.
-			UITexture[] pictures = Shown(rows[0].Find("Grid")).Select(c => c.Find("Cloth/Texture").GetComponent<UITexture>()).ToArray();
-			Assert.True(FrameLoop.Run(() => pictures.Select(p => p.mainTexture?.name).SequenceEqual(new[] { "rose_iconpkg", "crystalheart_iconpkg" })
-				&& pictures.All(p => p.gameObject.activeInHierarchy), 5f));
+			List<Transform> presents = Shown(rows[0].Find("Grid"));
+			Assert.Equal(2, presents.Count);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(presents[0].Find("Cloth/Texture"), "rose_iconpkg")
+				&& Session.ShowsPicture(presents[1].Find("Cloth/Texture"), "crystalheart_iconpkg"), 5f));
 
 			int asked = Session.ServerLogCount("recv CS_MY_GIFTS { 1:10001 2:2 ");
 			Session.Press(Session.Find(screen, "Main/TopButton/ButtonPanel/ButtonRecv").gameObject);

@@ -53,9 +53,8 @@ namespace Game.Tests
 			Assert.Equal("x2", Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/60001/Count").GetComponent<UILabel>().text);
 			// The item's and the diamonds' pictures are shown, with their icons, once loaded (each drawing of the details
 			// makes new cells, so they are looked up each frame).
-			System.Func<string, UITexture> picture = cell => Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/" + cell + "/Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => picture("60001").mainTexture?.name == "rose_iconpkg" && picture("60001").gameObject.activeInHierarchy
-				&& picture("0").mainTexture?.name == "diamond_iconpkg" && picture("0").gameObject.activeInHierarchy, 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/60001/Icon"), "rose_iconpkg")
+				&& Session.ShowsPicture(Session.Find(screen, "MainUI/Right/MiddleArea/GiftIcon/Grid/0/Icon"), "diamond_iconpkg"), 5f));
 			Assert.Equal("A gift", MailRows(screen)[1].transform.Find("Title").GetComponent<UILabel>().text);
 			Assert.Equal("Mika", MailRows(screen)[1].transform.Find("Sender").GetComponent<UILabel>().text);
 			Assert.True(MailRows(screen)[2].transform.Find("Read").gameObject.activeSelf && !MailRows(screen)[2].transform.Find("Unread").gameObject.activeSelf);
@@ -134,8 +133,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Rose x1 30", "Chocolate x2 14", "Teddy bear x1 60" }, WishRows(screen).Select(WishText));
 			Assert.True(WishRows(screen).All(row => row.Find("DelButton").gameObject.activeSelf));
 			// A wished item's picture is shown, with its icon, once loaded.
-			UITexture rose = WishRows(screen)[0].Find("Grid").GetComponentInChildren<WishingItemSummay>().transform.Find("Cloth/Texture").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => rose.mainTexture?.name == "rose_iconpkg" && rose.gameObject.activeInHierarchy, 5f));
+			Transform rose = WishRows(screen)[0].Find("Grid").GetComponentInChildren<WishingItemSummay>().transform.Find("Cloth/Texture");
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(rose, "rose_iconpkg"), 5f));
 
 			MallItem chocolate = new MallItem();
 			chocolate.ItemId = 60002;

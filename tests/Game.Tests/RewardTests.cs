@@ -26,14 +26,6 @@ namespace Game.Tests
 				+ cell.Find("Count").GetComponent<UILabel>().text).Append(Session.Find(publicUI, "AwardPanel/Tips").GetComponent<UILabel>().text).ToArray();
 		}
 
-		// Whether a prize cell shows the item's picture: its Icon holds the item's icon (loaded a frame or two after the
-		// cell is drawn) and is shown.
-		static bool ShowsPicture(Transform cell, string icon)
-		{
-			UITexture picture = cell.Find("Icon")?.GetComponent<UITexture>();
-			return picture != null && picture.mainTexture?.name == icon && picture.gameObject.activeInHierarchy;
-		}
-
 		// A click on the public award popup's close button when it shows: a popup a screen before left open is closed before
 		// a click under it, as a user must (a popup opened over one still open keeps the first one's cells).
 		static void CloseAwardPopup()
@@ -186,7 +178,7 @@ namespace Game.Tests
 			GUISignIn screen = ui.SignInUI;
 			Assert.Equal(new[] { "x10 signed", "x20 signed", "x30", "x40" }, SignInDays(screen));
 			// Each day's cell shows its prize's picture (the bound diamond's).
-			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/AwardList").All(row => ShowsPicture(row.Find("Item"), "bounddiamond_iconpkg")), 5f));
+			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/AwardList").All(row => Session.ShowsPicture(row.Find("Item/Icon"), "bounddiamond_iconpkg")), 5f));
 
 			GameObject signInButton = Session.Find(screen, "Main/SignInBtn").gameObject;
 			CloseAwardPopup();
@@ -198,7 +190,7 @@ namespace Game.Tests
 			Assert.Equal(30, award.count);
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Bound diamond x30", "Signed in! Your prizes:" }, AwardPopup());
-			Assert.True(FrameLoop.Run(() => ShowsPicture(Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid")[0], "bounddiamond_iconpkg"), 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid")[0].Find("Icon"), "bounddiamond_iconpkg"), 5f));
 			CloseAwardPopup();
 			Session.Press(Session.Shown(screen, "Main/AwardList")[2].gameObject);
 			Assert.True(Session.Find(screen, "Main/Detail").gameObject.activeSelf);
@@ -207,7 +199,7 @@ namespace Game.Tests
 			// level and no tag.
 			Transform detailItem = Session.Find(screen, "Main/Detail/Item");
 			Assert.Equal("Bound diamond x30", detailItem.Find("Item/Name").GetComponent<UILabel>().text + " " + detailItem.Find("Item/Count").GetComponent<UILabel>().text);
-			Assert.True(FrameLoop.Run(() => ShowsPicture(detailItem.Find("Item"), "bounddiamond_iconpkg"), 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(detailItem.Find("Item/Icon"), "bounddiamond_iconpkg"), 5f));
 			Assert.Equal("", detailItem.Find("Vip").GetComponent<UILabel>().text);
 			Assert.False(detailItem.Find("Tag").gameObject.activeSelf);
 
@@ -265,7 +257,7 @@ namespace Game.Tests
 			Assert.Equal(50, award.count);
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Gold x50", "Task done! Your prizes:" }, AwardPopup());
-			Assert.True(FrameLoop.Run(() => ShowsPicture(Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid")[0], "gold_iconpkg"), 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid")[0].Find("Icon"), "gold_iconpkg"), 5f));
 			Assert.Equal("Make a friend to open this task line.", Session.Find(screen, "Main/GroupUp/Grid/0/Desc").GetComponent<UILabel>().text);
 			CloseAwardPopup();
 			Assert.True(FrameLoop.Run(() => !Session.Find(screen, "Main/GroupUp/Grid/101/GetAward").gameObject.activeSelf, 5f));
@@ -418,7 +410,7 @@ namespace Game.Tests
 			Assert.Single(ShownAwards());
 			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
 			Assert.Equal(new[] { "Gold x20", "" }, AwardPopup());
-			Assert.True(FrameLoop.Run(() => ShowsPicture(Session.Shown(publicUI, "AwardPanel/List/Grid")[0], "gold_iconpkg"), 5f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Shown(publicUI, "AwardPanel/List/Grid")[0].Find("Icon"), "gold_iconpkg"), 5f));
 			Assert.True(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject.activeSelf);
 			Session.Press(Session.Find(publicUI, "AwardPanel/GetBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACHIEVE_PRIZE { 1:1001 }"));

@@ -228,6 +228,14 @@ namespace Game.Tests
 			return items;
 		}
 
+		// Whether an item picture (the UITexture on the object) holds the named icon, loaded a frame or two after its cell
+		// is drawn, and is shown.
+		public static bool ShowsPicture(Transform picture, string icon)
+		{
+			UITexture texture = picture?.GetComponent<UITexture>();
+			return texture != null && texture.mainTexture?.name == icon && texture.gameObject.activeInHierarchy;
+		}
+
 		// Whether a tip box with the text is shown or waits to be shown (MessageBox keeps them until its screen shows them).
 		public static bool TipShown(string text)
 		{

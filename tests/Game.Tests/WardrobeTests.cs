@@ -146,8 +146,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Love letter x1", "Flower x3", "Red Dress", "Red Dress", "White Shirt", "locked" }, Showing());
 			Assert.Equal("1 / 13", Text(screen, "Main/PageInfo/PageInfo"));
 			// The flowers' cell shows their picture (baseitem's icon) a frame or two after it is drawn.
-			UITexture flowers = Cells()[1].Find("Icon").GetComponent<UITexture>();
-			Assert.True(FrameLoop.Run(() => flowers.mainTexture?.name == "flower_iconpkg" && flowers.gameObject.activeInHierarchy, 5f));
+			Transform flowers = Cells()[1].Find("Icon");
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(flowers, "flower_iconpkg"), 5f));
 			Click("Main/ItemSlot/Btn/SellBtn");
 			Assert.True(Shows("Choose an item first."));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_QUERY_SELL_ITEM_PRICE"));
