@@ -1,7 +1,7 @@
 public enum EMallItemType
 {
-	AvatarItem,
-	ITEM_TYPE_AVATAR,
-	ITEM_TYPE_TITLE,
-	Item,
+	Item = 1,
+	AvatarItem = 2,
+	ITEM_TYPE_AVATAR = 2,
+	ITEM_TYPE_TITLE = 3,
 }
