@@ -12,10 +12,11 @@ namespace Game.Tests
 	public class ItemTests
 	{
 		// Job 41: the mall asks for its version and the first pages of the selected category; the first page's two items
-		// (a title at 80% of 150, a plain item at 25) are kept in the mall cache and shown in the grid with their prices.
-		// The plain item's add button puts it in the cart and selects it; its details' buy opens the buy dialog, which
-		// names and prices it (int)(discount rate × cost + 0.001) × count; the buy sends the item, term and count, and
-		// the server's success takes it out of the cart.
+		// (an outfit, type 2, at 80% of 150, a plain item, type 1, at 25) are kept in the mall cache and shown in the grid
+		// with their prices, names and pictures. A click on the outfit tries it on the shop's model and selects it; a click
+		// on the plain item selects it and shows its details; its add button puts it in the cart; the details' buy opens
+		// the buy dialog, which names and prices it (int)(discount rate × cost + 0.001) × count; the buy sends the item,
+		// term and count, and the server's success takes it out of the cart.
 		[Fact]
 		public void Shop_BrowsesTheMallAndBuysAnItem()
 		{
@@ -28,31 +29,37 @@ namespace Game.Tests
 			ShopMainUIEvent[] adds = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(shop = DynamicUI.GetInstance().ShopMainUI, "Main") != null && (adds = shop.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
 				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 4, 10f));
-			ShopMainUIEvent title = adds.Single(e => e.mMallItem.ItemId == 5001), add = adds.Single(e => e.mMallItem.ItemId == 70001);
-			// Two pages: the page arrow moves the grid's centre from the first page (the title and the shard) to the
+			ShopMainUIEvent jacketAdd = adds.Single(e => e.mMallItem.ItemId == 20001), add = adds.Single(e => e.mMallItem.ItemId == 70001);
+			// Two pages: the page arrow moves the grid's centre from the first page (the jacket and the shard) to the
 			// second, which holds the other two items.
 			UICenterOnChild pages = Session.Find(shop, "Main/ItemSlot/Pannel/Grid").GetComponent<UICenterOnChild>();
 			Assert.Equal(0, pages.CenterIndex);
 			Session.Click(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject != null && pages.centeredObject.name == "SmallPage0001", 5f));
-			Assert.Equal(new[] { "60020:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
+			Assert.Equal(new[] { "20002:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
 				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
 			// The teddy bear's cell shows its picture (baseitem's icon) a frame or two after it is drawn.
 			Transform bearIcon = adds.Single(e => e.mMallItem.ItemId == 60003).transform.parent.parent.parent.Find("Icon");
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(bearIcon, "teddybear_iconpkg"), 5f));
 			Session.Press(Session.Find(shop, "Main/ItemSlot/PageLeft").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0000", 5f));
-			Assert.Same(title.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(5001));
-			Assert.Equal("150", title.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			Assert.Same(jacketAdd.mMallItem, CommonDataCache.GetMallInstance().GetMallItemData(20001));
+			Assert.Equal("150", jacketAdd.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
 			Assert.Equal("25", add.transform.parent.parent.parent.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			Transform jacket = jacketAdd.transform.parent.parent.parent, shard = add.transform.parent.parent.parent;
+			Assert.Equal(new[] { "Golden Jacket", "Star shard" }, new[] { Label(jacket, "Name"), Label(shard, "Name") });
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(jacket.Find("Icon"), "goldenjacket_iconpkg") && Session.ShowsPicture(shard.Find("Icon"), "starshard_iconpkg"), 5f));
+			Session.Click(jacket.Find("Back").gameObject);
+			Assert.Same(jacketAdd.mMallItem, Mall.Instance.GetSelectedMallItem());
+			Assert.Equal(20001, Mall.Instance.GetShopPlayer().GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(20001).ePart).nAvatarID);
+
+			// A click on the item selects it and shows its details, whose buy button opens the buy dialog.
 			MallItem item = add.mMallItem;
+			Session.Press(shard.Find("Back").gameObject);
+			Assert.Same(item, Mall.Instance.GetSelectedMallItem());
+			Assert.True(FrameLoop.Run(() => Session.Find(shop, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
 			add.SendMessage("OnAdd");
 			Assert.Equal(1, Assert.Single(ShoppingCart.Instance.Items, i => i.MallItem.ItemId == 70001).Count);
-			Assert.Same(item, Mall.Instance.GetSelectedMallItem());
-
-			// A click on the item shows its details, whose buy button opens the buy dialog.
-			Session.Click(add.transform.parent.parent.parent.Find("Back").gameObject);
-			Assert.True(FrameLoop.Run(() => Session.Find(shop, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
 			Session.Click(Session.Find(shop, "Main/ItemSlot/DetailInfo/BuyButton").gameObject);
 			GUIBuyshopItem dialog = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(dialog = DynamicUI.GetInstance().GetUIBase<GUIBuyshopItem>(GUIDefines.UI_ASSET_ID.ShopBuyItem), "Main/InfoArea/BuyButton") != null, 10f));
@@ -73,7 +80,7 @@ namespace Game.Tests
 			GameObject cartButton = Session.Find(shop, "Main/BottomButton/ShoppingCart").gameObject;
 			Session.Click(cartButton);
 			Assert.True(Session.TipShown("Your cart is empty."));
-			title.SendMessage("OnAdd");
+			jacketAdd.SendMessage("OnAdd");
 			add.SendMessage("OnAdd");
 			Session.Press(cartButton);
 			GUIBase cart = null;
@@ -94,7 +101,7 @@ namespace Game.Tests
 			Session.Click(box.Find("OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_BUY_MULTI_ITEMS {"));
 			string sent = Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_BUY_MULTI_ITEMS")).Split('\n')[0];
-			Assert.Contains("5001", sent);
+			Assert.Contains("20001", sent);
 			Assert.Contains("70001", sent);
 			Assert.True(FrameLoop.Run(() => ShoppingCart.Instance.Items.Count == 0 && !cart.IsCreate(), 10f));
 
@@ -104,7 +111,7 @@ namespace Game.Tests
 			// behind the target screen, whose close shows it again.
 			Session.Press(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0001", 5f));
-			ShopMainUIEvent hatAdd = adds.Single(e => e.mMallItem.ItemId == 60020);
+			ShopMainUIEvent hatAdd = adds.Single(e => e.mMallItem.ItemId == 20002);
 			hatAdd.SendMessage("OnAdd");
 			adds.Single(e => e.mMallItem.ItemId == 60003).SendMessage("OnAdd");
 			Session.Press(cartButton);
@@ -155,13 +162,13 @@ namespace Game.Tests
 			Assert.True(Session.Find(dialog, "Main/InfoArea/Time2/Checkbox/Checkmark").gameObject.activeSelf);
 			Assert.False(Session.Find(dialog, "Main/InfoArea/Time3/Checkbox/Checkmark").gameObject.activeSelf);
 			Session.Press(Session.Find(dialog, "Main/InfoArea/BuyButton").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:3 2:60020 3:1 }"));
+			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:3 2:20002 3:1 }"));
 		}
 
 		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
 		// which asks for the sale's version and page (the limit flag set); each of the page's items shows its price
 		// (50% of 200 = 100) and how many are left (3; none left: sold out, without its add button). The held item's
-		// details show its name, description, price and discounted price.
+		// details show its name, description, price and discounted price; a click on it tries it on.
 		[Fact]
 		public void LimitBuy_ShowsTheSalesItemsAndWhatIsLeft()
 		{
@@ -176,7 +183,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (adds = sale.GetUIObject().GetComponentsInChildren<ShopMainUIEvent>(true)
 				.Where(e => e.gameObject.name == "BackGround" && e.transform.parent.name == "AddButton" && e.mMallItem != null).ToArray()).Length == 2, 10f));
 			Transform left = adds.Single(e => e.mMallItem.ItemId == 5101).transform.parent.parent.parent;
-			Transform soldOut = adds.Single(e => e.mMallItem.ItemId == 5102).transform.parent.parent.parent;
+			Transform soldOut = adds.Single(e => e.mMallItem.ItemId == 10042).transform.parent.parent.parent;
 			Assert.Equal(new[] { "100", "Left:", "3" }, new[] { Label(left, "MoneyArea/Label"), Label(left, "Count/Title"), Label(left, "Count/Count") });
 			Assert.True(left.Find("Add/AddButton").gameObject.activeSelf);
 			Assert.Equal(new[] { "150", "Sold out", "" }, new[] { Label(soldOut, "MoneyArea/Label"), Label(soldOut, "Count/Title"), Label(soldOut, "Count/Count") });
@@ -190,6 +197,10 @@ namespace Game.Tests
 				Label(detail, "Price/Original/Price/Label"), Label(detail, "Price/Discount/Price/Label") });
 			back.SendMessage("OnPress", false);
 			Assert.True(FrameLoop.Run(() => !Session.Find(sale, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 5f));
+			// A click on the cap (an outfit, type 2) selects it and tries it on the sale's model.
+			Session.Press(back);
+			Assert.Same(adds.Single(e => e.mMallItem.ItemId == 5101).mMallItem, LimitBuyMgr.Instance.GetSelectedMallItem());
+			Assert.Equal(5101, LimitBuyMgr.Instance.GetShopPlayer().GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(5101).ePart).nAvatarID);
 
 			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
