@@ -14,10 +14,11 @@ namespace Game.Tests
 		// appearance (CS_SHOW_PLAYER_APPEARANCE_INFO); its add button asks to befriend that player (CS_ADD_FRIEND), and
 		// its send-present button (RankingSinglePlayerDetailBtnEvent)
 		// opens the mall for a present to that player (PresentSystem.ShowBeginSendPresentUI), listing the server's two
-		// presents with their prices. A present chosen and the mall's present button open the send screen
-		// (GUICommonSendPresent): price × count, a count over the ini's limit (999) cut to it, the words; its send
-		// asks how many were sent today (CS_DONATE_ITEM_COUNT), the server's answer is asked for confirmation, and the
-		// present goes out as CS_DONATE, the server's SC_DONATE_OK shown as the sent tip.
+		// presents with their prices and pictures. A present chosen (picked by the mall) and the mall's present button
+		// open the send screen (GUICommonSendPresent): the present's name and picture, price × count, a count over the
+		// ini's limit (999) cut to it, the words; its send asks how many were sent today (CS_DONATE_ITEM_COUNT), the
+		// server's answer is asked for confirmation, and the present goes out as CS_DONATE, the server's SC_DONATE_OK
+		// shown as the sent tip.
 		[Fact]
 		public void Presents_RankedPlayersButton_OpensTheSendScreenAndSends()
 		{
@@ -45,7 +46,10 @@ namespace Game.Tests
 			Transform heart = cells.Single(e => e.mMallItem.ItemId == 60005).transform.parent.parent.parent;
 			Assert.Equal("10", rose.Find("MoneyArea/Label").GetComponent<UILabel>().text);
 			Assert.Equal("50", heart.Find("MoneyArea/Label").GetComponent<UILabel>().text);
+			// A base item (mall item type 1) shows its picture and is picked.
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(heart.Find("Icon"), "crystalheart_iconpkg"), 5f));
 			Session.Click(heart.Find("Back").gameObject);
+			Assert.Equal(60005, Mall.Instance.GetSelectedMallItem()?.ItemId);
 			Session.Click(heart.Find("Add/PresentButton").gameObject);
 
 			// The send screen: price × count; a count over the limit is cut to it.
@@ -56,6 +60,9 @@ namespace Game.Tests
 			// The count box takes its typed input from its Start (the frame after the screen stands).
 			Assert.True(FrameLoop.Run(() => count.GetComponent<UIInput>().onSubmit != null, 5f));
 			Assert.Equal("50", price.text);
+			// The present's name and picture.
+			Assert.Equal("Crystal heart", Session.Find(send, "Main/InfoArea/PresentItem/Info/Present/Name").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(send, "Main/InfoArea/PresentItem/Info/Present/Icon"), "crystalheart_iconpkg"), 5f));
 			Session.Type(count, "3\n");
 			Assert.Equal("150", price.text);
 			Session.Type(count, "5000\n");
