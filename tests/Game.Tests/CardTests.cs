@@ -31,14 +31,16 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));
 			// The rest of the card from its reply: popularity title and level from the table (the player's level 1), the exp
-			// bar within level 1's band (50 of 0 to 200), the gifts given, birthday and city (the gifts received are the
-			// player's own count, which the card takes from the login).
+			// bar within level 1's band (50 of 0 to 200), the gifts given, birthday, star sign and city and the ID under its
+			// title (the gifts received are the player's own count, which the card takes from the login).
 			Assert.Equal("Rising star", Session.Find(card, "Main/Card/Pop/Name").GetComponent<UILabel>().text);
 			Assert.Equal("Lv1", Session.Find(card, "Main/Card/Pop/Level").GetComponent<UILabel>().text);
 			Assert.Equal(0.25f, Session.Find(card, "Main/Card/Exp").GetComponent<UISlider>().sliderValue);
 			Assert.Equal("4", Session.Find(card, "Main/Card/GiveGift").GetComponent<UILabel>().text);
 			Assert.Equal("Birthday 3/9", Session.Find(card, "Main/Card/Birthday").GetComponent<UILabel>().text);
+			Assert.Equal("Pisces", Session.Find(card, "Main/Card/Constellation").GetComponent<UILabel>().text);
 			Assert.Equal("Lisbon", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
+			Assert.Equal("ID: 000,000,000", Session.Find(card, "Main/Card/UID").GetComponent<UILabel>().text);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null, 10f));
 			Assert.Equal(0, part.TouchPlayer.PlayerSex);
@@ -69,7 +71,8 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// A friend's card (the close-friend page's card button, after the card query's 2 s send limit) shows her model. A touch before the touch button only turns
+		// A friend's card (the close-friend page's card button, after the card query's 2 s send limit; the own card, opened
+		// first by the lobby's card button, gives the player's place) shows her model. A touch before the touch button only turns
 		// her; in touch mode a touch on her model fills the bar and sends CS_TOUCH_FRIEND (her id, no guild, the touched
 		// part, the day's first full bar), and the server's SC_TOUCH_RESULT shows the popularity and friendship gained. A drag on
 		// her model before that plays the slide animation.
@@ -77,6 +80,12 @@ namespace Game.Tests
 		public void FriendsCard_ATouchIsSentAndTheServersGainShown()
 		{
 			Assert.True(Session.ToLobby("data/replies-relations.json", "data/replies-card.json") || Session.InLobby(30f));
+			FrameLoop.Run(() => false, 2f);
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
+			GUIBusinessCard own = null;
+			Assert.True(FrameLoop.Run(() => (own = DynamicUI.GetInstance().BusinessCard) != null && own.IsCreate() && own.IsLoaded() && Session.Find(own, "Main/Card/City").GetComponent<UILabel>().text == "Lisbon", 10f));
+			own.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
 			Session.Click(Session.FriendButton());
 			GUIFriendMain friends = null;
 			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
@@ -87,15 +96,19 @@ namespace Game.Tests
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text == "Mika", 10f));
-			// Her popularity title (level 3, female) and level, her star bar (25 stars within star level 2's 15 to 30), gift
-			// counts, birthday and city, all from her card.
+			// Her popularity title (level 3, female) and level, her exp bar (350 within level 2's 200 to 500), her star bar (25
+			// stars within star level 2's 15 to 30), gift counts, birthday, star sign and city, all from her card, and her
+			// distance from the player's place (Lisbon to Osaka, rounded up to whole km).
 			Assert.Equal("Dance queen", Session.Find(card, "Main/Card/Pop/Name").GetComponent<UILabel>().text);
 			Assert.Equal("Lv3", Session.Find(card, "Main/Card/Pop/Level").GetComponent<UILabel>().text);
+			Assert.Equal(0.5f, Session.Find(card, "Main/Card/Exp").GetComponent<UISlider>().sliderValue);
 			Assert.Equal(10f / 15f, Session.Find(card, "Main/Card/Star/Bar").GetComponent<UISlider>().sliderValue);
 			Assert.Equal("21", Session.Find(card, "Main/Card/RecvGift").GetComponent<UILabel>().text);
 			Assert.Equal("13", Session.Find(card, "Main/Card/GiveGift").GetComponent<UILabel>().text);
 			Assert.Equal("Birthday 7/7", Session.Find(card, "Main/Card/Birthday").GetComponent<UILabel>().text);
+			Assert.Equal("Cancer", Session.Find(card, "Main/Card/Constellation").GetComponent<UILabel>().text);
 			Assert.Equal("Osaka", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
+			Assert.Equal("Within 11091 km", Session.Find(card, "Main/Card/Distance").GetComponent<UILabel>().text);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
 			FrameLoop.Run(() => false, 0.2f);
