@@ -127,7 +127,8 @@ namespace Game.Tests
 
 		// Job 47's egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs by name (the
 		// first, the current egg, picked); its close button hides it. The OK on the current egg changes nothing; a
-		// picked other egg and the OK switch the lottery to it and ask its free draws; its draw sends its lottery id.
+		// picked other egg and the OK switch the lottery to it, ask its free draws and show the eggs the bag holds;
+		// its ten-draw names the eggs and diamonds, and its draw sends its lottery id and shows the prize with its term.
 		[Fact]
 		public void Lottery_EggChoicePanelSwitchesTheEgg()
 		{
@@ -161,13 +162,23 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GET_FREE_LOTTERY_COUNT { 1:1 2:40001 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/TopGroup/FreeTimes/Label").GetComponent<UILabel>().text == "2", 10f));
 			Assert.False(panel.activeSelf);
-			// A draw of the picked egg sends its lottery id (the lottery row's ItemID), and its prize takes the egg's place.
+			// The picked egg shows the bag's three silver eggs; ten draws, which they cover in part, name the eggs and
+			// the diamonds for the rest ((10 - 3 eggs - 2 free) × 80).
 			Assert.Equal("Silver egg", Session.Find(screen, "Main/EggPanel/TopGroup/EggName").GetComponent<UILabel>().text);
+			Assert.Equal("3 left", Session.Find(screen, "Main/EggPanel/TopGroup/Number/Num").GetComponent<UILabel>().text);
+			GameObject tenDraws = Session.Find(screen, "Main/EggPanel/BottomGroup/SelectArea/Check0/Checkbox").gameObject;
+			Session.Click(tenDraws);
+			Assert.Equal("Eggs: 3 of 10, diamonds: 400", Session.Find(screen, "Main/EggPanel/BottomGroup/Descript").GetComponent<UILabel>().text);
+			Session.Click(tenDraws);
+			// A draw of the picked egg sends its lottery id (the lottery row's ItemID), and its prize, a White Shirt
+			// for 3 days, takes the egg's place with its term.
 			Session.Click(Session.Find(screen, "Main/EggPanel/Eggs/Egg1").gameObject);
 			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/HitButton").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_LOTTERY { 1:40001 2:1 3:1 }"));
-			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/EggPanel/Rewards/Reward1").gameObject.activeSelf, 10f));
-			Assert.Equal(60001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
+			Transform prize = Session.Find(screen, "Main/EggPanel/Rewards/Reward1");
+			Assert.True(FrameLoop.Run(() => prize.gameObject.activeSelf, 10f));
+			Assert.Equal(10001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
+			Assert.Equal(new[] { "White Shirt", "3 days" }, new[] { "Name", "Time" }.Select(l => prize.Find(l).GetComponent<UILabel>().text));
 			// The picked egg's pool lists its two prizes (awardshow group 3) with their pictures; its preview dresses a model in the egg's first
 			// outfit (group 1) and names it, and the arrows step through the outfits both ways, wrapping at the end.
 			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
