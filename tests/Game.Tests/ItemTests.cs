@@ -58,7 +58,7 @@ namespace Game.Tests
 			Session.Press(shard.Find("Back").gameObject);
 			Assert.Same(item, Mall.Instance.GetSelectedMallItem());
 			Assert.True(FrameLoop.Run(() => Session.Find(shop, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
-			add.SendMessage("OnAdd");
+			Session.Click(add.gameObject);
 			Assert.Equal(1, Assert.Single(ShoppingCart.Instance.Items, i => i.MallItem.ItemId == 70001).Count);
 			Session.Click(Session.Find(shop, "Main/ItemSlot/DetailInfo/BuyButton").gameObject);
 			GUIBuyshopItem dialog = null;
@@ -80,8 +80,8 @@ namespace Game.Tests
 			GameObject cartButton = Session.Find(shop, "Main/BottomButton/ShoppingCart").gameObject;
 			Session.Click(cartButton);
 			Assert.True(Session.TipShown("Your cart is empty."));
-			jacketAdd.SendMessage("OnAdd");
-			add.SendMessage("OnAdd");
+			Session.Click(jacketAdd.gameObject);
+			Session.Press(add.gameObject);
 			Session.Press(cartButton);
 			GUIBase cart = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(cart = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SHOPPINGCART), "Main/ItemGrid") != null, 10f));
@@ -98,8 +98,9 @@ namespace Game.Tests
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 15f));
 			Assert.Equal("Buy everything in the cart?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			int bought = Session.ServerLogCount("recv CS_BUY_MULTI_ITEMS {");
 			Session.Click(box.Find("OKBtn").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_BUY_MULTI_ITEMS {"));
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_BUY_MULTI_ITEMS {") > bought, 10f));
 			string sent = Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_BUY_MULTI_ITEMS")).Split('\n')[0];
 			Assert.Contains("20001", sent);
 			Assert.Contains("70001", sent);
@@ -112,8 +113,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject.name == "SmallPage0001", 5f));
 			ShopMainUIEvent hatAdd = adds.Single(e => e.mMallItem.ItemId == 20002);
-			hatAdd.SendMessage("OnAdd");
-			adds.Single(e => e.mMallItem.ItemId == 60003).SendMessage("OnAdd");
+			Session.Click(hatAdd.gameObject);
+			Session.Click(adds.Single(e => e.mMallItem.ItemId == 60003).gameObject);
 			Session.Press(cartButton);
 			Assert.True(FrameLoop.Run(() => cart.IsCreate() && Session.Find(cart, "Main/ItemGrid") != null && Session.Find(cart, "Main/ItemGrid").childCount == 2, 10f));
 			rows = Session.Find(cart, "Main/ItemGrid");
@@ -168,7 +169,8 @@ namespace Game.Tests
 		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
 		// which asks for the sale's version and page (the limit flag set); each of the page's items shows its price
 		// (50% of 200 = 100) and how many are left (3; none left: sold out, without its add button). The held item's
-		// details show its name, description, price and discounted price; a click on it tries it on.
+		// details show its name, description, price and discounted price; a click on it tries it on. The cells show their
+		// names and pictures; the cap's add button and the sale's cart button buy it from the sale (CS_BUY_MULTI_ITEMS 2:True).
 		[Fact]
 		public void LimitBuy_ShowsTheSalesItemsAndWhatIsLeft()
 		{
@@ -201,6 +203,18 @@ namespace Game.Tests
 			Session.Press(back);
 			Assert.Same(adds.Single(e => e.mMallItem.ItemId == 5101).mMallItem, LimitBuyMgr.Instance.GetSelectedMallItem());
 			Assert.Equal(5101, LimitBuyMgr.Instance.GetShopPlayer().GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(5101).ePart).nAvatarID);
+			Assert.Equal(new[] { "Sale Cap", "Glow Shoes" }, new[] { Label(left, "Name"), Label(soldOut, "Name") });
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(left.Find("Icon"), "salecap_iconpkg") && Session.ShowsPicture(soldOut.Find("Icon"), "glowshoes_iconpkg"), 5f));
+			Session.Click(left.Find("Add/AddButton/BackGround").gameObject);
+			Assert.Equal("1", Label(Session.Find(sale, "Main/BuyButton"), "NumBack/Label"));
+			Session.Click(Session.Find(sale, "Main/BuyButton").gameObject);
+			GUIBase cart = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(cart = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SHOPPINGCART), "Main/Buy") != null, 10f));
+			Session.Press(Session.Find(cart, "Main/Buy").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 15f));
+			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_MULTI_ITEMS { 1:[{ 1:5101 2:1 3:4 }] 2:True }"));
+			Assert.True(FrameLoop.Run(() => !cart.IsCreate(), 10f));
 
 			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
