@@ -52,6 +52,11 @@ namespace Game.Tests
 			Session.Click(jacket.Find("Back").gameObject);
 			Assert.Same(jacketAdd.mMallItem, Mall.Instance.GetSelectedMallItem());
 			Assert.Equal(20001, Mall.Instance.GetShopPlayer().GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(20001).ePart).nAvatarID);
+			// The jacket's model loads: the shop's loading group shows, and hides once it is in, not by its 6 s timeout with tip 423.
+			GameObject loading = Session.Find(shop, "PlayerInfo/PlayerBack/Loading").gameObject;
+			Assert.True(loading.activeSelf);
+			Assert.True(FrameLoop.Run(() => !loading.activeSelf, 8f));
+			Assert.False(Session.TipShown(DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.DOWNLOAD_ASPECT_TIMEOUT)));
 
 			// A click on the item selects it and shows its details, whose buy button opens the buy dialog.
 			MallItem item = add.mMallItem;
