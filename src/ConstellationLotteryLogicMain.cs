@@ -24,6 +24,8 @@ public class ConstellationLotteryLogicMain
     {
         m_PlayerControl = PlayerControl.GetInstance();
         EventMgr.Instance.RegisterEvent(EEventType.Mall_MallsInfo, Recv_GetKeyPrice);
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateItemCount, UpdateItemCount);
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateDeleteItem, UpdateDeleteItem);
     }
     #region Member Tabel
     private LotteryData m_LotteryData;

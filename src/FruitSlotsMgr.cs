@@ -98,6 +98,8 @@ public class FruitSlotsMgr
         m_bGoToIndex = false;
 
         m_FruitSlotsCfg = GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().FruitSlots;
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateItemCount, UpdateItemCount);
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateDeleteItem, UpdateDeleteItem);
     }
 
     public long CurrentItemId

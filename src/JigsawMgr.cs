@@ -16,6 +16,15 @@ public class JigsawMgr
     private static JigsawMgr m_instance = null;
     #endregion
 
+    #region 构造函数
+    public JigsawMgr()
+    {
+        EventMgr.Instance.RegisterEvent(EEventType.Item_Add, new HandleEvent(UpdateItem));
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateItemCount, new HandleEvent(UpdateItem));
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateDeleteItem, new HandleEvent(UpdateItem));
+    }
+    #endregion
+
     #region 析构函数
     /// <summary>
     /// Drops the three item-change handlers so bag changes stop recomputing the reward marker.

@@ -340,6 +340,8 @@ public class LotteryMgr
 
         m_AwardShowAvatarIndex = 0;
         m_bViewLotteryPool = false;
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateItemCount, UpdateItemCount);
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateDeleteItem, UpdateDeleteItem);
     }
 
     /// <summary>

@@ -43,7 +43,7 @@ namespace Game.Tests
 		// (awardshow group 1 of lottery 40001: the Red Dress, named and worn). Three draws with one key cost (3 − 1) ×
 		// 20 diamonds of the 70: the box asks, its OK starts the wheel, whose auto-stop time (1 s) sends the draw, and
 		// the server's three prizes are listed with their terms (0: one day, 2: a week). The server's charge leaves 30
-		// diamonds, so the next three draws ((3 − 1) × 20 = 40) are refused with the tip and not sent.
+		// diamonds and takes the key (its count shows 0), so the next three draws (3 × 20 = 60) are refused with the tip and not sent.
 		[Fact]
 		public void Lottery_ShowsTheOpenSignsDrawsThreePrizesAndRefusesWithoutTheDiamonds()
 		{
@@ -87,6 +87,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "X 1", "X 2", "X 1" }, Labels(prizes, "CountLabel"));
 			Assert.Equal(new[] { "1 day", "1 day", "7 days" }, Labels(prizes, "TimeLabel"));
 			Assert.True(FrameLoop.Run(() => Bag.Instance.Diamond == 30, 5f));
+			Assert.Equal("0", Session.Find(screen, "Main/Leave/Number").GetComponent<UILabel>().text);
 
 			Session.Press(roll);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough diamonds for the keys."), 5f));

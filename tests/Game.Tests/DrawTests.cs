@@ -179,6 +179,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => prize.gameObject.activeSelf, 10f));
 			Assert.Equal(10001, Assert.Single(LotteryMgr.Instance.lastResult.ItemList).ItemId);
 			Assert.Equal(new[] { "White Shirt", "3 days" }, new[] { "Name", "Time" }.Select(l => prize.Find(l).GetComponent<UILabel>().text));
+			// The server's item update for the used egg lowers the count shown.
+			Assert.Equal("2 left", Session.Find(screen, "Main/EggPanel/TopGroup/Number/Num").GetComponent<UILabel>().text);
 			// The picked egg's pool lists its two prizes (awardshow group 3) with their pictures; its preview dresses a model in the egg's first
 			// outfit (group 1) and names it, and the arrows step through the outfits both ways, wrapping at the end.
 			Session.Click(Session.Find(screen, "Main/EggPanel/BottomGroup/ViewBtn").gameObject);
@@ -238,19 +240,22 @@ namespace Game.Tests
 			Session.Click(screen.Find("Main/CloseButton").gameObject);
 		}
 
-		// Job 52: the lobby's jigsaw button opens the puzzle screen, which asks for the puzzles; the server's two
+		// Job 52: the lobby's jigsaw button (its prize mark on: the bag holds the second puzzle's pieces) opens the puzzle
+		// screen, which asks for the puzzles; the server's two
 		// puzzles are listed by name (the first row from the first template, the second from the odd rows' one) and
-		// the first one's end (server milliseconds) is counted down in days, hours and minutes from the server's
+		// the first one's (clicked) end (server milliseconds) is counted down in days, hours and minutes from the server's
 		// time; the view button asks for the puzzle's reward (CS_PUZZLE_REWARD_INFO) and the award panel
 		// lists the server's prize. A click on the second puzzle's row chooses it: its own end (two days sooner) is
 		// counted down, its board (the puzzle's UiName, UI/jigsawboard_001_uipkg.bytes) shows its title, text and three
 		// pieces with the bag's counts, a piece's click shows that piece's detail (closed by its background), the view
-		// lists its two prizes, and the exchange asks for its reward (CS_GET_PUZZLE_REWARD), whose prize the reward list
-		// shows.
+		// lists its two prizes, and the exchange asks for its reward (CS_GET_PUZZLE_REWARD): the server deletes the pieces, which
+		// takes the lobby's mark off, and the reward list shows the prize.
 		[Fact]
 		public void Jigsaw_ListsThePuzzleWithItsCountdownAndShowsItsReward()
 		{
 			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			Transform mark = Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/TopRight/BtnGroup/JigsawBtn/Tips");
+			Assert.True(FrameLoop.Run(() => mark.gameObject.activeSelf, 10f));
 			int asked = Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO");
 			Assert.True(Session.LobbyClick("TopRight/BtnGroup/JigsawBtn"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_ALL_PUZZLE_INFO") > asked, 10f));
@@ -259,8 +264,9 @@ namespace Game.Tests
 			Assert.Equal("Star puzzle", screen.Find("Main/Left/Grid/Index000/Label").GetComponent<UILabel>().text);
 			Assert.False(screen.Find("Main/Left/Grid/Index000/Tips").gameObject.activeSelf);
 			Assert.Equal("Moon puzzle", screen.Find("Main/Left/Grid/Index001/Label").GetComponent<UILabel>().text);
+			Session.Press(screen.Find("Main/Left/Grid/Index000").gameObject);
 			UILabel time = screen.Find("Main/Time").GetComponent<UILabel>();
-			Assert.True(FrameLoop.Run(() => time.text != "", 5f));
+			Assert.True(FrameLoop.Run(() => time.text.StartsWith("3652d "), 5f));
 			Assert.Matches("^3652d 5h [0-5]?[0-9]m$", time.text);
 
 			Session.Click(screen.Find("Main/ViewBtn").gameObject);
@@ -270,13 +276,14 @@ namespace Game.Tests
 			Assert.True(screen.Find("Main/Award").gameObject.activeSelf);
 			Assert.Null(screen.Find("Main/Award/Grid/AwardPanelItem_01"));
 
+			// The moon puzzle, whose pieces the bag holds, was shown first; its board is loaded anew.
+			Transform opened = screen.Find("Main/Board").GetChild(0), board = null;
 			Session.Click(screen.Find("Main/Left/Grid/Index001").gameObject);
 			Assert.True(FrameLoop.Run(() => time.text.StartsWith("3650d 5h "), 5f));
-			Transform board = null;
-			Assert.True(FrameLoop.Run(() => screen.Find("Main/Board").childCount == 1 && (board = screen.Find("Main/Board").GetChild(0)) != null, 10f));
+			Assert.True(FrameLoop.Run(() => screen.Find("Main/Board").childCount == 1 && (board = screen.Find("Main/Board").GetChild(0)) != opened, 10f));
 			Func<Transform, string, string> text = (parent, path) => parent.Find(path).GetComponent<UILabel>().text;
 			Assert.Equal("Moon puzzle: Gather the moon's three pieces.", text(board, "Title") + ": " + text(board, "Content"));
-			Assert.Equal(new[] { "0/2", "0/1", "0/3" }, Enumerable.Range(1, 3).Select(i => text(board, "Pieces/Piece00" + i + "/Num")));
+			Assert.Equal(new[] { "2/2", "1/1", "3/3" }, Enumerable.Range(1, 3).Select(i => text(board, "Pieces/Piece00" + i + "/Num")));
 			Transform detail = screen.Find("Main/Detail");
 			Assert.False(detail.gameObject.activeSelf);
 			foreach (string piece in new[] { "Piece002", "Piece003" })
@@ -295,6 +302,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Rose x1", "Chocolate x2" }, new[] { prize("AwardPanelItem_00"), prize("AwardPanelItem_01") });
 			Session.Click(screen.Find("Main/ExchangeBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_PUZZLE_REWARD { 1:4 }"));
+			Assert.True(FrameLoop.Run(() => !mark.gameObject.activeSelf, 5f));
 			GUIBase rewards = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(rewards = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ItemReward), "Main/List/Grid") != null
 				&& Session.Find(rewards, "Main/List/Grid").childCount == 1 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
@@ -813,7 +821,8 @@ namespace Game.Tests
 
 		// Job 49: with two fruit tokens a roll starts (the machine's start, FruitSlotsMgr.StartSlotClick) and after
 		// the spin-up asks the server (CS_SLOT_DO_DRAW, token and one roll); the light runs round until it stops on
-		// the server's slot, which then stays lit, and the prize is taken (CS_TAKE_SLOT_PRIZE).
+		// the server's slot, which then stays lit, and the prize is taken (CS_TAKE_SLOT_PRIZE); the token the server
+		// takes leaves one shown.
 		[Fact]
 		public void FruitSlots_RollStopsOnTheServersSlotAndTakesThePrize()
 		{
@@ -825,6 +834,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SLOT_DO_DRAW { 1:50001 2:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE") > taken, 15f));
 			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon05/SliceBack").GetComponent<UISprite>().spriteName);
+			Assert.Equal("1 left", screen.Find("Main/Top/Number/Num").GetComponent<UILabel>().text);
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
