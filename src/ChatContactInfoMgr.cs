@@ -24,6 +24,15 @@ public class ChatContactInfoMgr {
 	ChatContactInfoMgr()
 	{
 		EventMgr.Instance.RegisterEvent(EEventType.UpdateFriendList, OnFriendListUpdate);
+		EventMgr.Instance.RegisterEvent(EEventType.AddOneCloseFriend, OnAddOneCloseFriend);
+		EventMgr.Instance.RegisterEvent(EEventType.CloseFriend_RefreshFriendList, OnRefreshCloseFriend);
+		EventMgr.Instance.RegisterEvent(EEventType.Lover_RefreshLover, OnRefreshLover);
+		EventMgr.Instance.RegisterEvent(EEventType.Guild_MemInfoListUpdate, OnCompanyListUpdate);
+		EventMgr.Instance.RegisterEvent(EEventType.Guild_AddMem, OnCompanyListAdd);
+		EventMgr.Instance.RegisterEvent(EEventType.Guild_DelMem, OnCompanyListDelete);
+		EventMgr.Instance.RegisterEvent(EEventType.Guild_Dissolve, OnCompanyListDissolve);
+		EventMgr.Instance.RegisterEvent(EEventType.RecvOnlineIdList, OnRecvOnlineIdList);
+		EventMgr.Instance.RegisterEvent(EEventType.UpdatePlayerOnlineState, OnPlayerOnlineState);
 	}
 	
 	public ERelationType ChatType { get { return m_eChatType; } }

@@ -333,6 +333,20 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_DANCE_ROOM { 1:20004 }"));
 			Assert.Equal(invites + 1, Session.ServerLogCount("recv CS_INVITE_JOIN_DANCE_ROOM"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Rina has received your invitation."), 5f));
+
+			// The type tabs list the chat's contacts: the login's close friend (offline) and lover (online), and the guild
+			// members the screen asked for, marked offline as the guild's online list (CS_QUERY_ONLINE_CHAR) tells.
+			System.Func<string, bool> offline = name => Row(invite, "Name", name).parent.parent.Find("OffLine").gameObject.activeSelf;
+			Session.Press(Session.Find(invite, "Main/TypeGrid/CloseFriend").gameObject);
+			Assert.Equal(new List<string> { "Aya" }, Labels(invite, "Name"));
+			Assert.True(offline("Aya"));
+			Session.Press(Session.Find(invite, "Main/TypeGrid/Lover").gameObject);
+			Assert.Equal(new List<string> { "Ren" }, Labels(invite, "Name"));
+			Assert.False(offline("Ren"));
+			Session.Press(Session.Find(invite, "Main/TypeGrid/Guild").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_ONLINE_CHAR { 1:[20033,20034] 2:5 }"));
+			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 2 && !offline("Sora"), 5f));
+			Assert.True(offline("Hana"));
 			Session.Press(Session.Find(invite, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !invite.IsCreate(), 5f));
 		}
