@@ -37,6 +37,7 @@ public class GUIPopularity : GUIBase
         if (null != cfg && null != cfg.LevelControlCfg)
             m_OpenLimit = cfg.LevelControlCfg.MaxPopLevel;
 
+        EventMgr.Instance.RegisterEvent(EEventType.UpdateChatProperty, UpdateChatProperty);
         Init();
     }
 
@@ -137,6 +138,7 @@ public class GUIPopularity : GUIBase
 
     public override void OnDestroyUI()
     {
+        EventMgr.Instance.UnRegisterEvent(EEventType.UpdateChatProperty, UpdateChatProperty);
         Clear();
         // The static card is cleared so a later window cannot show this player's data.
         s_CardInfo = null;

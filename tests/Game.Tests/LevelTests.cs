@@ -62,6 +62,8 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));
 			Assert.True(FrameLoop.Run(() => rows[1].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.False(rows[1].Find("GetAward").gameObject.activeSelf);
+			// The claim's property update (popularity 450, flags: UpdateChatProperty) moves the next level's bar to half.
+			Assert.True(FrameLoop.Run(() => rows[2].Find("Progress/Bar").GetComponent<UIFilledSprite>().fillAmount == 0.5f, 10f));
 			Session.Click(rows[0].Find("GetAward").gameObject);
 			FrameLoop.Run(() => false, 0.5f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_GET_POP_LEVEL_PRIZE { 1:1 }"));

@@ -69,6 +69,7 @@ namespace Game.Tests
 			Assert.Equal("999", count.GetComponent<UIInput>().text);
 			Assert.Equal("49950", price.text);
 			Session.Type(count, "3\n");
+			Assert.Equal("Write a few words to go with your present.", Session.Find(send, "Main/InfoArea/GiveMessage/Input/Label").GetComponent<UILabel>().text);
 			Session.Type(Session.Find(send, "Main/InfoArea/GiveMessage/Input").gameObject, "Happy birthday");
 
 			Session.Click(Session.Find(send, "Main/InfoArea/SendButton").gameObject);
