@@ -187,8 +187,14 @@ public class BusinessCardMgr
         get { if( mIntance == null ) mIntance = new BusinessCardMgr(); return mIntance; }
     }
 
+    BusinessCardMgr()
+    {
+        EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_AddNewPhoto, OnAddNewPhoto);
+        EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_RecvPhotoList, OnRecvPhotoList);
+    }
+
     /// <summary>
-    /// Unregisters the photo album handlers. The shown code never registers them.
+    /// Unregisters the photo album handlers the constructor registers.
     /// </summary>
     ~BusinessCardMgr()
     {

@@ -754,7 +754,7 @@ namespace Game.Tests
 		// its gift goes out (GIFT) and its comment tips that it is not open. The album's report
 		// button opens the report screen (invalid picture ticked); its send button reports the album's first
 		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
-		// report screen.
+		// report screen. The card's photo list holds the photos received: its second opens the second photo.
 		[Fact]
 		public void PhotoAlbum_LikeAndReport_GoOutForTheAlbumsPhotos()
 		{
@@ -818,6 +818,8 @@ namespace Game.Tests
 				Assert.True(sent.Contains(field), sent);
 			}
 			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
+			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
+			Assert.Equal("photos/20002/b.jpg", DynamicUI.GetInstance().PhotoAlbum.photoAlbumDetailPanel.CurrPhotoId);
 		}
 
 		// Job 80's rule: a recommendation share is not reported to the server.

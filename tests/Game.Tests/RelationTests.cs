@@ -431,7 +431,7 @@ namespace Game.Tests
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
 		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads): no follow
 		// button; its popularity button opens the popularity screen at Lv 1; a mood typed in the editor and cancelled is not
-		// shown. Its edit button opens the editor, where hiding the place is refused below the VIP level that offers it (tip, box left
+		// shown. Its edit button opens the editor, where hiding the place is refused below the VIP level that offers it (vipprivilege's VIP 2; tip, box left
 		// unchecked), and the typed mood saved by the done button goes out with only the changed fields
 		// (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
@@ -512,7 +512,7 @@ namespace Game.Tests
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
 			Session.Click(secret.gameObject);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 0."), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 2."), 5f));
 			Assert.False(secret.isChecked);
 			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
 			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
