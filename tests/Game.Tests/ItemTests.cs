@@ -79,14 +79,20 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:4 2:70001 3:3 }"));
 			Assert.True(FrameLoop.Run(() => !ShoppingCart.Instance.Items.Any(i => i.MallItem.ItemId == 70001), 10f));
 
-			// The cart button with an empty cart only tips; with both items added it opens the cart, whose rows price each
-			// item and whose totals sum them by currency (diamonds 120, bound diamonds 25). The cart's buy asks first and
-			// sends both items; the server's success empties the cart and closes it.
+			// The cart button with an empty cart only tips; its count, hidden, reads 1, then 2 as both items are added, and the
+			// button then opens the cart, whose rows price each item and whose totals sum them by currency (diamonds 120, bound
+			// diamonds 25). The cart's buy asks first and sends both items; the server's success empties the cart, closes it
+			// and hides the count.
 			GameObject cartButton = Session.Find(shop, "Main/BottomButton/ShoppingCart").gameObject;
 			Session.Click(cartButton);
 			Assert.True(Session.TipShown("Your cart is empty."));
+			Transform cartCount = Session.Find(shop, "Main/BottomButton/BuyButton/NumBack");
+			Assert.False(cartCount.gameObject.activeSelf);
 			Session.Click(jacketAdd.gameObject);
+			Assert.True(cartCount.gameObject.activeSelf);
+			Assert.Equal("1", Label(cartCount, "Label"));
 			Session.Press(add.gameObject);
+			Assert.Equal("2", Label(cartCount, "Label"));
 			Session.Press(cartButton);
 			GUIBase cart = null;
 			Assert.True(FrameLoop.Run(() => Session.Find(cart = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.SHOPPINGCART), "Main/ItemGrid") != null, 10f));
@@ -110,6 +116,7 @@ namespace Game.Tests
 			Assert.Contains("20001", sent);
 			Assert.Contains("70001", sent);
 			Assert.True(FrameLoop.Run(() => ShoppingCart.Instance.Items.Count == 0 && !cart.IsCreate(), 10f));
+			Assert.False(cartCount.gameObject.activeSelf);
 
 			// The second page's hat (week 15, month 30, permanent 40) and teddy bear (a count item, 60) in the cart: the
 			// bear's plus held adds one each 0.2 s until its release, its minus held takes off down to 1 and no further;
