@@ -819,17 +819,30 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// Job 49: with two fruit tokens a roll starts (the machine's start, FruitSlotsMgr.StartSlotClick) and after
-		// the spin-up asks the server (CS_SLOT_DO_DRAW, token and one roll); the light runs round until it stops on
-		// the server's slot, which then stays lit, and the prize is taken (CS_TAKE_SLOT_PRIZE); the token the server
-		// takes leaves one shown.
+		// Job 49: a prize cell's click (FruitSlotsUIEvent.OnItemClick) lights it in place of the first; the fruit-type
+		// button (OpenSelectFruit) lists the bag's fruit tokens, the token with its count, and the list's close
+		// (CloseSelectProp) hides it. With two fruit tokens a roll starts (the machine's start button,
+		// FruitSlotsUIEvent.StartSlotClick) and after the spin-up asks the server (CS_SLOT_DO_DRAW, token and one
+		// roll); the light runs round until it stops on the server's slot, which then stays lit, and the prize is taken
+		// (CS_TAKE_SLOT_PRIZE); the token the server takes leaves one shown.
 		[Fact]
 		public void FruitSlots_RollStopsOnTheServersSlotAndTakesThePrize()
 		{
 			Transform screen = OpenFruitSlots();
 			int taken = Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE");
+			Session.Click(screen.Find("Main/RightArea/IconArea/Grid/Icon03").gameObject);
+			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon03/SliceBack").GetComponent<UISprite>().spriteName);
+			Assert.Equal("SliceBack_1", screen.Find("Main/RightArea/IconArea/Grid/Icon00/SliceBack").GetComponent<UISprite>().spriteName);
+			Assert.True(screen.Find("Main/RightArea/IconArea/Grid/Icon03/Name").gameObject.activeSelf);
 
-			FruitSlotsMgr.Instance.StartSlotClick();
+			Session.Click(screen.Find("Main/Top/SelectBtn").gameObject);
+			Transform list = screen.Find("Main/SelectPanel");
+			Assert.True(list.gameObject.activeSelf);
+			Assert.Equal(new[] { "Fruit token X 2" }, list.Find("Award/Grid").Cast<Transform>().Select(e => e.Find("Name").GetComponent<UILabel>().text + " " + e.Find("Num").GetComponent<UILabel>().text));
+			Session.Click(list.Find("Close").gameObject);
+			Assert.False(list.gameObject.activeSelf);
+
+			Session.Click(screen.Find("Main/RightArea/StartBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_SLOT_DO_DRAW { 1:50001 2:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE") > taken, 15f));
@@ -839,19 +852,38 @@ namespace Game.Tests
 		}
 
 		// Job 49's rule: ten rolls need ten tokens or free draws; two tokens and one free draw are refused (the
-		// buy-tokens box) and nothing is sent.
+		// buy-tokens box) and nothing is sent. The box's OK opens the mall (job 41, FruitSlotsMgr.BuyFruitSlot; the
+		// login's market and diamond-mall switches are on) with no other box, and the mall's return opens the machine
+		// again on the bag's token.
 		[Fact]
 		public void FruitSlots_TenRollsWithThreeDraws_AreRefused()
 		{
 			Transform screen = OpenFruitSlots();
 			int rolls = Session.ServerLogCount("recv CS_SLOT_DO_DRAW");
+			// Boxes still open from earlier (the lucky cat's win) are closed first, as the user does.
+			for (int i = 0; i < 5 && FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 1f); i++)
+			{
+				Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			}
 			Session.Click(screen.Find("Main/RightArea/Select/Checkbox").gameObject);
 
-			FruitSlotsMgr.Instance.StartSlotClick();
+			Session.Click(screen.Find("Main/RightArea/StartBtn").gameObject);
 
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Not enough fruit tokens."), 5f));
 			FrameLoop.Run(() => false, 3f);
 			Assert.Equal(rolls, Session.ServerLogCount("recv CS_SLOT_DO_DRAW"));
+
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Assert.True(MessageBox.Instance.IsShowingMsgBox());
+			Assert.Equal("Not enough fruit tokens.", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Press(box.Find("OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().ShopMainUI, "Main") != null, 10f));
+			Assert.False(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 2f));
+			int pools = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().FruitSlotsUI, "Main/RightArea/StartBtn") != null, 10f));
+			Assert.False(DynamicUI.GetInstance().ShopMainUI.IsCreate());
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL") > pools, 10f));
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 	}
