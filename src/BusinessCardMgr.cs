@@ -191,6 +191,7 @@ public class BusinessCardMgr
     {
         EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_AddNewPhoto, OnAddNewPhoto);
         EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_RecvPhotoList, OnRecvPhotoList);
+        EventMgr.Instance.RegisterEvent(EEventType.PhotoAlbum_RefreshPhotoList, OnRecvPhotoList);
     }
 
     /// <summary>
@@ -200,6 +201,7 @@ public class BusinessCardMgr
     {
         EventMgr.Instance.UnRegisterEvent(EEventType.PhotoAlbum_AddNewPhoto, OnAddNewPhoto);
         EventMgr.Instance.UnRegisterEvent(EEventType.PhotoAlbum_RecvPhotoList, OnRecvPhotoList);
+        EventMgr.Instance.UnRegisterEvent(EEventType.PhotoAlbum_RefreshPhotoList, OnRecvPhotoList);
     }
 
     private void OnAddNewPhoto(object param)

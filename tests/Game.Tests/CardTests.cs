@@ -16,6 +16,13 @@ namespace Game.Tests
 			return part != null && part.TouchPlayer == model ? part : null;
 		}
 
+		// The picture a photo slot of the card shows (null while its texture is hidden or not loaded).
+		static string SlotPicture(GUIBusinessCard card, int slot)
+		{
+			UITexture texture = Session.Find(card, "Main/Card/PhotoList/Photo" + slot + "/Texture").GetComponent<UITexture>();
+			return texture.gameObject.activeSelf && texture.mainTexture != null ? texture.mainTexture.name : null;
+		}
+
 		// The lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card with the player's model, whose
 		// touch animations (touchanimationclick's parts 1 to 3) and then the touch cursors are loaded. The touch button
 		// switches the card to touch mode (the touchable icon), where the edit button only tips (36161). A press held on the model is a drag touch: it shows the drag
@@ -41,6 +48,35 @@ namespace Game.Tests
 			Assert.Equal("Pisces", Session.Find(card, "Main/Card/Constellation").GetComponent<UILabel>().text);
 			Assert.Equal("Lisbon", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			Assert.Equal("ID: 000,000,000", Session.Find(card, "Main/Card/UID").GetComponent<UILabel>().text);
+			// The own album, asked for with the card (CS_PIC_SHOW, as many photos as slots), fills the first two photo slots; the
+			// free third shows the upload award tip. The first opens the album, on its photo at the next press (the album's show
+			// events go out before it stands); back from the album, the card opened again still shows both, and its second slot
+			// opens the second photo.
+			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:10001 2:0 3:3 }"));
+			Assert.True(FrameLoop.Run(() => SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
+			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo1/Texture").gameObject.activeSelf);
+			Assert.Null(SlotPicture(card, 3));
+			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
+			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo2/AwardTips").gameObject.activeSelf);
+			GUIPhotoAlbum album = null;
+			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo1").gameObject);
+			Assert.True(FrameLoop.Run(() => (album = DynamicUI.GetInstance().PhotoAlbum) != null && album.IsCreate() && album.IsLoaded(), 5f));
+			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo1").gameObject);
+			Assert.Equal("photos/10001/a.jpg", album.photoAlbumDetailPanel.CurrPhotoId);
+			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:10001 2:0 3:1000 }"));
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => !album.IsCreate(), 5f));
+			card.OnSystemKeyReturn();
+			Assert.True(Session.InLobby(10f));
+			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
+			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
+			Assert.True(FrameLoop.Run(() => (album = DynamicUI.GetInstance().PhotoAlbum) != null && album.IsCreate() && album.IsLoaded(), 5f));
+			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
+			Assert.Equal("photos/10001/b.jpg", album.photoAlbumDetailPanel.CurrPhotoId);
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => !album.IsCreate(), 5f));
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null, 10f));
 			Assert.Equal(0, part.TouchPlayer.PlayerSex);
@@ -86,7 +122,8 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 2f);
 			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
 			GUIBusinessCard own = null;
-			Assert.True(FrameLoop.Run(() => (own = DynamicUI.GetInstance().BusinessCard) != null && own.IsCreate() && own.IsLoaded() && Session.Find(own, "Main/Card/City").GetComponent<UILabel>().text == "Lisbon", 10f));
+			Assert.True(FrameLoop.Run(() => (own = DynamicUI.GetInstance().BusinessCard) != null && own.IsCreate() && own.IsLoaded() && Session.Find(own, "Main/Card/City").GetComponent<UILabel>().text == "Lisbon"
+				&& PhotoAlbumMgr.Instance.PhotoCount == 2, 10f));
 			own.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 			Session.Click(Session.FriendButton());
@@ -112,6 +149,12 @@ namespace Game.Tests
 			Assert.Equal("Cancer", Session.Find(card, "Main/Card/Constellation").GetComponent<UILabel>().text);
 			Assert.Equal("Osaka", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			Assert.Equal("Within 11091 km", Session.Find(card, "Main/Card/Distance").GetComponent<UILabel>().text);
+			// Her album, asked for with her card, fills all three photo slots, with no upload award tip.
+			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:20002 2:0 3:3 }"));
+			Assert.True(FrameLoop.Run(() => SlotPicture(card, 3) == "photos/20002/e_s.jpg", 5f));
+			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo1/Texture").gameObject.activeSelf);
+			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo2/Texture").gameObject.activeSelf);
+			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
 			FrameLoop.Run(() => false, 0.2f);

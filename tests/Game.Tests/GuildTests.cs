@@ -754,7 +754,9 @@ namespace Game.Tests
 		// its gift goes out (GIFT) and its comment tips that it is not open. The album's report
 		// button opens the report screen (invalid picture ticked); its send button reports the album's first
 		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
-		// report screen. The card's photo list holds the photos received: its second opens the second photo.
+		// report screen. The card's photo list (Photo1-3) shows the photo sent with her card at once (the album held is hers, so
+		// the card takes the album's refresh), both photos once the album has them, and its second slot opens the second photo. The album's and the card's return close
+		// them (the card's drops the album held).
 		[Fact]
 		public void PhotoAlbum_LikeAndReport_GoOutForTheAlbumsPhotos()
 		{
@@ -780,6 +782,11 @@ namespace Game.Tests
 			Session.Click(recruit);
 			Assert.True(Session.ServerLogged("recv CS_INVITE_JOIN_GUILD { 1:20002 2:True }"));
 			Assert.False(recruit.activeSelf);
+			// The album held is hers (sent with her card), so the card's photo list shows it from the album's refresh.
+			UITexture slot1 = Session.Find(card, "Main/Card/PhotoList/Photo1/Texture").GetComponent<UITexture>();
+			Assert.True(FrameLoop.Run(() => slot1.gameObject.activeSelf && slot1.mainTexture != null && slot1.mainTexture.name == "photos/20002/a_s.jpg", 5f));
+			UITexture slot2 = Session.Find(card, "Main/Card/PhotoList/Photo2/Texture").GetComponent<UITexture>();
+			Assert.False(slot2.gameObject.activeSelf);
 
 			GameObject photo = Session.Find(card, "Main/Card/Photo").gameObject;
 			Session.Click(photo);
@@ -818,8 +825,16 @@ namespace Game.Tests
 				Assert.True(sent.Contains(field), sent);
 			}
 			Assert.True(FrameLoop.Run(() => !report.IsCreate(), 5f));
+			Assert.True(FrameLoop.Run(() => slot2.gameObject.activeSelf && slot2.mainTexture != null && slot2.mainTexture.name == "photos/20002/b_s.jpg", 5f));
+			Assert.Equal("photos/20002/a_s.jpg", slot1.mainTexture.name);
+			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo3/Texture").gameObject.activeSelf);
 			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
 			Assert.Equal("photos/20002/b.jpg", DynamicUI.GetInstance().PhotoAlbum.photoAlbumDetailPanel.CurrPhotoId);
+			GUIPhotoAlbum shown = DynamicUI.GetInstance().PhotoAlbum;
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => !shown.IsCreate(), 5f));
+			card.OnSystemKeyReturn();
+			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
 		}
 
 		// Job 80's rule: a recommendation share is not reported to the server.

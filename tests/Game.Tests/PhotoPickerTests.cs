@@ -8,8 +8,9 @@ namespace Game.Tests
 	// data/replies-picker.json.
 	public class PhotoPickerTests
 	{
-		// Job 69: the own card's edit button opens the editor, whose head picture (BusinessCardEditorEvent.OnChangeHeadIcon)
-		// shows the source choice (camera, album), which its cancel hides; the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
+		// Job 69: the own card shows its album's photo (asked for with the card, CS_PIC_SHOW) in its first photo slot and the
+		// upload award tip in the free second. Its edit button opens the editor, whose head picture
+		// (BusinessCardEditorEvent.OnChangeHeadIcon) shows the source choice (camera, album), which its cancel hides; the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
 		// picker (PhotoPickerMgr.PickHeadIcon: GUIPhotoPicker), which asks the image-picker plug-in for a picture. Its
 		// confirm before a picture is loaded is refused (tip); a picture picked and cancelled (the crop view's cancel button,
 		// PhotoPickerEvent.OnCancel) closes the picker with nothing cropped or sent, and the album opens it again; the
@@ -19,8 +20,9 @@ namespace Game.Tests
 		// the card (CS_SAVE_BUSINESS_CARD_INFO) and starts the upload: the head and its 256x256 second crop are written as
 		// JPEG and posted to the version file's upload address (the stand-in server keeps them). Once both are in
 		// (BusinessCardEditor.OnUploadHeadIconCallBack) the card is saved with the head's name, the album photo posted
-		// after them is announced (CS_PIC_UPLOAD), the picker closes, and the save's answer shows its tip and the card
-		// leaves edit mode showing the head (UserPicMgr, loaded from the picture cache the upload wrote).
+		// after them is announced (CS_PIC_UPLOAD) and, saved by the server (SC_PIC_UPLOAD_OK), shows in the card's next free
+		// photo slot, the picker closes, and the save's answer shows its tip and the card leaves edit mode showing the head
+		// (UserPicMgr, loaded from the picture cache the upload wrote).
 		[Fact]
 		public void PhotoPicker_HeadFromTheAlbum_CroppedShownAndUploaded()
 		{
@@ -30,6 +32,12 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
 				&& BusinessCardMgr.Instance.CurrBusinessCardInfo != null, 10f));
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>().text == "Hi there", 10f));
+			UITexture slot1 = Session.Find(card, "Main/Card/PhotoList/Photo1/Texture").GetComponent<UITexture>();
+			UITexture slot2 = Session.Find(card, "Main/Card/PhotoList/Photo2/Texture").GetComponent<UITexture>();
+			GameObject awardTip2 = Session.Find(card, "Main/Card/PhotoList/Photo2/AwardTips").gameObject;
+			Assert.True(FrameLoop.Run(() => slot1.gameObject.activeSelf && slot1.mainTexture != null && slot1.mainTexture.name == "photos/10001/c_s.jpg", 5f));
+			Assert.False(slot2.gameObject.activeSelf);
+			Assert.True(awardTip2.activeSelf);
 			Session.Click(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			GameObject photoButton = Session.Find(card, "Edit/EditPanel/BaseInfo/Photo").gameObject;
 			Session.Click(photoButton);
@@ -93,6 +101,9 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 7:\"" + headName + "\" } }"));
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Saved."), 5f));
 			Assert.True(Session.ServerLogged("recv CS_PIC_UPLOAD"));
+			Assert.True(FrameLoop.Run(() => slot2.gameObject.activeSelf && slot2.mainTexture != null && slot2.mainTexture.name == "photos/10001/d_s.jpg", 5f));
+			Assert.False(awardTip2.activeSelf);
+			Assert.Equal("photos/10001/c_s.jpg", slot1.mainTexture.name);
 			Assert.True(FrameLoop.Run(() => !picker.IsCreate(), 5f));
 			Assert.False(card.EditMode);
 			UITexture cardHead = Session.Find(card, "Main/Card/Photo").GetComponent<UITexture>();
