@@ -6,7 +6,12 @@
 /// </summary>
 public class ParamData
 {
-    public static readonly ParamData Empty = new ParamData();
+    // A new empty parameter each time: the loader writes the asset's name into the one it is handed, so loads that
+    // shared one would all finish under the last load's name.
+    public static ParamData Empty
+    {
+        get { return new ParamData(); }
+    }
 
     public string szAssetName;
     public string szPreAsset;

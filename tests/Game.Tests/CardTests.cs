@@ -53,8 +53,7 @@ namespace Game.Tests
 			// events go out before it stands); back from the album, the card opened again still shows both, and its second slot
 			// opens the second photo.
 			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:10001 2:0 3:3 }"));
-			Assert.True(FrameLoop.Run(() => SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
-			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo1/Texture").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => SlotPicture(card, 1) == "photos/10001/a_s.jpg" && SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
 			Assert.Null(SlotPicture(card, 3));
 			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
 			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo2/AwardTips").gameObject.activeSelf);
@@ -70,7 +69,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 			Assert.True(Session.LobbyClick("PlayerInfo/PlayerIcon"));
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
-			Assert.True(FrameLoop.Run(() => SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
+			Assert.True(FrameLoop.Run(() => SlotPicture(card, 1) == "photos/10001/a_s.jpg" && SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
 			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
 			Assert.True(FrameLoop.Run(() => (album = DynamicUI.GetInstance().PhotoAlbum) != null && album.IsCreate() && album.IsLoaded(), 5f));
 			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
@@ -151,9 +150,8 @@ namespace Game.Tests
 			Assert.Equal("Within 11091 km", Session.Find(card, "Main/Card/Distance").GetComponent<UILabel>().text);
 			// Her album, asked for with her card, fills all three photo slots, with no upload award tip.
 			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:20002 2:0 3:3 }"));
-			Assert.True(FrameLoop.Run(() => SlotPicture(card, 3) == "photos/20002/e_s.jpg", 5f));
-			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo1/Texture").gameObject.activeSelf);
-			Assert.True(Session.Find(card, "Main/Card/PhotoList/Photo2/Texture").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => SlotPicture(card, 1) == "photos/20002/c_s.jpg" && SlotPicture(card, 2) == "photos/20002/d_s.jpg"
+				&& SlotPicture(card, 3) == "photos/20002/e_s.jpg", 5f));
 			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
