@@ -2,13 +2,16 @@ using UnityEngine;
 
 /// <summary>
 /// The album's single-photo view: which photo is shown (PhotoAlbum_ShowDetailPhoto gives its index
-/// in PhotoAlbumMgr's list) and whether its overlay controls are shown. Setting a photo of the own
-/// album as head icon ends in OnUploadHeadIconCallBack.
+/// in PhotoAlbumMgr's list) in its "Photo" texture, and whether its overlay controls ("Widget") are
+/// shown. Setting a photo of the own album as head icon ends in OnUploadHeadIconCallBack.
 /// </summary>
 public class PhotoAlbumDetailPanel : MonoBehaviour
 {
 	private string m_CurrPhotoId = string.Empty;
 	private bool m_bShowWidget = true;
+	private UITexture m_PhotoTex;
+	private UserHeadIconWidget m_PhotoWidget;
+	private GameObject m_objWidget;
 
 	public string CurrPhotoId
 	{
@@ -18,7 +21,24 @@ public class PhotoAlbumDetailPanel : MonoBehaviour
 	public bool showWidget
 	{
 		get { return m_bShowWidget; }
-		set { m_bShowWidget = value; }
+		set
+		{
+			m_bShowWidget = value;
+			if (null != m_objWidget)
+				m_objWidget.SetActive(value);
+		}
+	}
+
+	void Awake()
+	{
+		m_PhotoTex = NGUITools.FindChildComponent<UITexture>(gameObject, "Photo");
+		m_objWidget = NGUITools.FindChild(gameObject, "Widget");
+	}
+
+	void OnDestroy()
+	{
+		UserHeadIconWidget.ReleaseUserHeadIconWidget(m_PhotoWidget);
+		m_PhotoWidget = null;
 	}
 
 	void OnEnable()
@@ -40,7 +60,8 @@ public class PhotoAlbumDetailPanel : MonoBehaviour
 		if (list == null || nIdx < 0 || nIdx >= list.Count || list[nIdx] == null)
 			return;
 		m_CurrPhotoId = list[nIdx].Pic;
-		m_bShowWidget = true;
+		m_PhotoWidget = UserHeadIconWidget.ChangeUserHeadIconWidget(m_PhotoWidget, m_CurrPhotoId, m_PhotoTex);
+		showWidget = true;
 	}
 
 	// The photo shown was deleted: the view closes.

@@ -62,6 +62,8 @@ public class PhotoAlbumMgr
 	private int m_iPhotoCount = 0;
 	private List<uint> m_listUploadCRC = new List<uint>();
 	private LikeHateRecord m_LikeHateRecord = new LikeHateRecord();
+	// The photo the album is to open on, kept until the album stands.
+	private Picture m_DetailPicture = null;
 
 	public static PhotoAlbumMgr Instance
 	{
@@ -142,15 +144,28 @@ public class PhotoAlbumMgr
 	public void OnUIInit()
 	{
 		QueryPhotoAlbum(m_lCharId, 0, GetMaxPhotoCount());
+		ShowDetailPhoto();
 	}
 
-	// Opens the album on one photo.
+	// Opens the album on one photo: at once when the album stands, else once it does (OnUIInit).
 	public void ShowPhotoDetailPanel(long charId, Picture picture)
 	{
+		m_DetailPicture = picture;
 		ShowUI(charId);
+		GUIPhotoAlbum album = DynamicUI.GetInstance().PhotoAlbum;
+		if (null != album && album.IsCreate())
+			ShowDetailPhoto();
+	}
+
+	private void ShowDetailPhoto()
+	{
+		Picture picture = m_DetailPicture;
+		m_DetailPicture = null;
+		if (picture == null)
+			return;
 		EventMgr.Instance.FireEvent(EEventType.PhotoAlbum_ShowPhotoDetailPanel, true);
 		int nIdx = m_listPicture.IndexOf(picture);
-		if (nIdx == -1 && picture != null)
+		if (nIdx == -1)
 			nIdx = m_listPicture.FindIndex(p => p != null && p.Pic == picture.Pic);
 		if (nIdx != -1)
 			EventMgr.Instance.FireEvent(EEventType.PhotoAlbum_ShowDetailPhoto, nIdx);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Legacy26;
 using UnityEngine;
 using Xunit;
@@ -49,9 +50,12 @@ namespace Game.Tests
 			Assert.Equal("Lisbon", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			Assert.Equal("ID: 000,000,000", Session.Find(card, "Main/Card/UID").GetComponent<UILabel>().text);
 			// The own album, asked for with the card (CS_PIC_SHOW, as many photos as slots), fills the first two photo slots; the
-			// free third shows the upload award tip. The first opens the album, on its photo at the next press (the album's show
-			// events go out before it stands); back from the album, the card opened again still shows both, and its second slot
-			// opens the second photo.
+			// free third shows the upload award tip. The first slot's press opens the album on its photo, whose picture the detail
+			// shows; a tap on it hides the detail's buttons and the next shows them. The album's list (asked for at its start)
+			// holds a row per photo with its thumbnail, its likes (hidden for none) and, the album being the own, its delete; a
+			// row's click shows its photo. A row's delete asks first: cancelled, nothing goes out; confirmed, CS_PIC_ACTION DEL
+			// goes out and the server's answer takes the row away. Back from the album, the card opened again shows both photos,
+			// and its second slot's press opens the second.
 			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:10001 2:0 3:3 }"));
 			Assert.True(FrameLoop.Run(() => SlotPicture(card, 1) == "photos/10001/a_s.jpg" && SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
 			Assert.Null(SlotPicture(card, 3));
@@ -60,9 +64,35 @@ namespace Game.Tests
 			GUIPhotoAlbum album = null;
 			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo1").gameObject);
 			Assert.True(FrameLoop.Run(() => (album = DynamicUI.GetInstance().PhotoAlbum) != null && album.IsCreate() && album.IsLoaded(), 5f));
-			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo1").gameObject);
+			Transform photo = Session.Find(album, "Main/PhotoDetail/Photo");
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(photo, "photos/10001/a.jpg"), 5f));
 			Assert.Equal("photos/10001/a.jpg", album.photoAlbumDetailPanel.CurrPhotoId);
+			GameObject buttons = Session.Find(album, "Main/PhotoDetail/Widget").gameObject;
+			Assert.True(buttons.activeSelf);
+			Session.Click(photo.gameObject);
+			Assert.False(buttons.activeSelf);
+			Session.Press(photo.gameObject);
+			Assert.True(buttons.activeSelf);
 			Assert.True(Session.ServerLogged("recv CS_PIC_SHOW { 1:10001 2:0 3:1000 }"));
+			List<Transform> rows = null;
+			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(album, "Main/PhotoList/Grid")).Count == 2
+				&& Session.ShowsPicture(rows[0].Find("Thumbnail"), "photos/10001/a_s.jpg") && Session.ShowsPicture(rows[1].Find("Thumbnail"), "photos/10001/b_s.jpg"), 5f));
+			Assert.Equal("2", rows[0].Find("InfoNumber/Label").GetComponent<UILabel>().text);
+			Assert.False(rows[1].Find("InfoNumber").gameObject.activeSelf);
+			Assert.True(rows[1].Find("CloseButton").gameObject.activeSelf);
+			Session.Press(rows[1].gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(photo, "photos/10001/b.jpg"), 5f));
+			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
+			Session.Press(rows[1].Find("CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Assert.Equal("Delete this photo?", box.Find("TxtMode/Label").GetComponent<UILabel>().text);
+			Session.Press(box.Find("CancelBtn").gameObject);
+			Session.Press(rows[1].Find("CloseButton").gameObject);
+			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox(), 5f));
+			Assert.Equal(0, Session.ServerLogCount("recv CS_PIC_ACTION"));
+			Session.Press(box.Find("OKBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:2 2:\"photos/10001/b.jpg\" 3:10001 }"));
+			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(album, "Main/PhotoList/Grid")).Count == 1 && Session.ShowsPicture(rows[0].Find("Thumbnail"), "photos/10001/a_s.jpg"), 5f));
 			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => !album.IsCreate(), 5f));
 			card.OnSystemKeyReturn();
@@ -71,8 +101,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => SlotPicture(card, 1) == "photos/10001/a_s.jpg" && SlotPicture(card, 2) == "photos/10001/b_s.jpg", 5f));
 			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
-			Assert.True(FrameLoop.Run(() => (album = DynamicUI.GetInstance().PhotoAlbum) != null && album.IsCreate() && album.IsLoaded(), 5f));
-			Session.Press(Session.Find(card, "Main/Card/PhotoList/Photo2").gameObject);
+			Assert.True(FrameLoop.Run(() => (album = DynamicUI.GetInstance().PhotoAlbum) != null && album.IsCreate()
+				&& Session.ShowsPicture(Session.Find(album, "Main/PhotoDetail/Photo"), "photos/10001/b.jpg"), 5f));
 			Assert.Equal("photos/10001/b.jpg", album.photoAlbumDetailPanel.CurrPhotoId);
 			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => !album.IsCreate(), 5f));

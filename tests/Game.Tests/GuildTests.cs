@@ -748,9 +748,9 @@ namespace Game.Tests
 		// the ranked player's business card (Mika; the server sends her photos with it). The player leads a guild and
 		// Mika has none, so the card offers the recruit (guildauthority's SendRecruitMessage): it sends
 		// CS_INVITE_JOIN_GUILD and hides. The card's photo
-		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album, whose start asks for the photos (CS_PIC_SHOW);
-		// its detail panel's show events go out before the album stands, so the detail panel on the first photo shows
-		// on the photo's next click. Its like (CS_PIC_ACTION UP) counts on the photo and is remembered, so its dislike sends nothing;
+		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album on her first photo, shown in its detail, and its start
+		// asks for the photos (CS_PIC_SHOW), listed a row each with their likes and, her album not being the own, no delete. Its
+		// like (CS_PIC_ACTION UP) counts on the photo and its row and is remembered, so its dislike sends nothing;
 		// its gift goes out (GIFT) and its comment tips that it is not open. The album's report
 		// button opens the report screen (invalid picture ticked); its send button reports the album's first
 		// photo with the reason and the typed text (CS_PICTURE_REPORT), and the server's answer closes the
@@ -794,20 +794,26 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => album.PhotoCount == 2, 5f));
 			Assert.Equal("photos/20002/a.jpg", album.PhotoAlbumInfoList[0].Pic);
 
-			Session.Press(photo);
 			Transform detail = Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/PhotoDetail");
 			Assert.True(detail.gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(detail.Find("Photo"), "photos/20002/a.jpg"), 5f));
 			Assert.Equal("photos/20002/a.jpg", DynamicUI.GetInstance().PhotoAlbum.photoAlbumDetailPanel.CurrPhotoId);
-			Session.Click(detail.Find("LikeBtn").gameObject);
+			List<Transform> rows = null;
+			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(DynamicUI.GetInstance().PhotoAlbum, "Main/PhotoList/Grid")).Count == 2
+				&& Session.ShowsPicture(rows[1].Find("Thumbnail"), "photos/20002/b_s.jpg"), 5f));
+			UILabel likes = rows[0].Find("InfoNumber/Label").GetComponent<UILabel>();
+			Assert.Equal("4", likes.text);
+			Assert.False(rows[0].Find("CloseButton").gameObject.activeSelf || rows[1].Find("CloseButton").gameObject.activeSelf);
+			Session.Click(detail.Find("Widget/LikeBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:0 2:\"photos/20002/a.jpg\" 3:20002 }"));
-			Assert.True(FrameLoop.Run(() => album.PhotoAlbumInfoList[0].UpCount == 5, 5f));
+			Assert.True(FrameLoop.Run(() => likes.text == "5", 5f));
 			Assert.True(album.photoAlbumLikeHateRecord.hasClickLike("photos/20002/a.jpg"));
-			Session.Press(detail.Find("HateBtn").gameObject);
-			Session.Press(detail.Find("GiftBtn").gameObject);
+			Session.Press(detail.Find("Widget/HateBtn").gameObject);
+			Session.Press(detail.Find("Widget/GiftBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:3 2:\"photos/20002/a.jpg\" 3:20002 }"));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_PIC_ACTION { 1:1 "));
-			Session.Press(detail.Find("CommentBtn").gameObject);
+			Session.Press(detail.Find("Widget/CommentBtn").gameObject);
 			Assert.True(Session.TipShown("This feature is not open yet."));
 
 			Session.Click(Session.Find(DynamicUI.GetInstance().PhotoAlbum, "Main/ReportBtn").gameObject);
