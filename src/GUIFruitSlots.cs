@@ -608,7 +608,7 @@ public class GUIFruitSlots : GUIBase
                 // Other awards have separate male and female item ids. The id is picked by the
                 // controlled player's sex, and every value other than male falls to the female id.
                 int itemID = 0;
-                if(PlayerControl.GetInstance().GetControlPlayerSex() == (int)IxbeLix.Sex.MALE)
+                if(PlayerControl.GetInstance().GetControlPlayerSex() == (int)ESELFEntitySex.ESELFEntitySex_Male)
                 {
                     itemID = data.ItemID_M;
                 }

@@ -799,10 +799,11 @@ namespace Game.Tests
 
 		// The fruit slot machine as a fruit token from the bag opens it (the token's cell in the wardrobe, chosen, and its
 		// use button, Wardrobe.UseItem, which uses it through Bag.UseItem; the token's CanUse flag lets it on to
-		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown.
-		static Transform OpenFruitSlots()
+		// FruitSlotsMgr.UseItemOpenUI): the token's free draws and the prize pools are asked for and shown; the login may
+		// be another (replies-male.json's sex-1 player).
+		static Transform OpenFruitSlots(params string[] login)
 		{
-			Assert.True(Session.ToLobby("data/replies-draws.json") || Session.InLobby(30f));
+			Assert.True(Session.ToLobby(new[] { "data/replies-draws.json" }.Concat(login).ToArray()) || Session.InLobby(30f));
 			int asked = Session.ServerLogCount("recv CS_SLOT_PRIZE_POOL");
 			Transform token = ItemTests.WardrobeCell("Fruit token");
 			Session.Press(token.Find("Back").gameObject);
@@ -819,7 +820,17 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// Job 49: a prize cell's click (FruitSlotsUIEvent.OnItemClick) lights it in place of the first; the fruit-type
+		// The outfit cell of basefruitslots 50001 (Icon03) as clicked: its name, shown while lit, and the outfit its click
+		// puts on the player, the male item for sex 0 and the female for sex 1.
+		static void ClickOutfitCell(Transform screen, string name, int avatar)
+		{
+			Session.Click(screen.Find("Main/RightArea/IconArea/Grid/Icon03").gameObject);
+			Assert.Equal(name, screen.Find("Main/RightArea/IconArea/Grid/Icon03/Name").GetComponent<UILabel>().text);
+			Assert.Equal(avatar, PlayerControl.GetInstance().ControlPlayer.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(avatar).ePart).nAvatarID);
+		}
+
+		// Job 49: the table's prizes fill their cells (picture and count): diamonds, bound diamonds, the outfit and five
+		// roses; a prize cell's click (FruitSlotsUIEvent.OnItemClick) lights it in place of the first; the fruit-type
 		// button (OpenSelectFruit) lists the bag's fruit tokens, the token with its count, and the list's close
 		// (CloseSelectProp) hides it. With two fruit tokens a roll starts (the machine's start button,
 		// FruitSlotsUIEvent.StartSlotClick) and after the spin-up asks the server (CS_SLOT_DO_DRAW, token and one
@@ -830,7 +841,11 @@ namespace Game.Tests
 		{
 			Transform screen = OpenFruitSlots();
 			int taken = Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE");
-			Session.Click(screen.Find("Main/RightArea/IconArea/Grid/Icon03").gameObject);
+			Transform grid = screen.Find("Main/RightArea/IconArea/Grid");
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(grid.Find("Icon00/ItemImage"), "diamond_iconpkg") && Session.ShowsPicture(grid.Find("Icon06/ItemImage"), "bounddiamond_iconpkg")
+				&& Session.ShowsPicture(grid.Find("Icon09/ItemImage"), "rose_iconpkg"), 5f));
+			Assert.Equal(new[] { "Diamonds", "X 1", "X 5" }, new[] { "Icon00/Name", "Icon03/Num", "Icon09/Num" }.Select(n => grid.Find(n).GetComponent<UILabel>().text));
+			ClickOutfitCell(screen, "White Shirt", 10001);
 			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon03/SliceBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("SliceBack_1", screen.Find("Main/RightArea/IconArea/Grid/Icon00/SliceBack").GetComponent<UISprite>().spriteName);
 			Assert.True(screen.Find("Main/RightArea/IconArea/Grid/Icon03/Name").gameObject.activeSelf);
@@ -848,6 +863,14 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE") > taken, 15f));
 			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon05/SliceBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("1 left", screen.Find("Main/Top/Number/Num").GetComponent<UILabel>().text);
+			DynamicUI.GetInstance().ReturnToRootUI();
+		}
+
+		// Job 49: for the sex-1 player the outfit cell names the female item and its click puts it on.
+		[Fact]
+		public void FruitSlots_OutfitCellOfTheSex1Player_IsTheFemaleItem()
+		{
+			ClickOutfitCell(OpenFruitSlots("data/replies-male.json"), "Stage Suit", 10031);
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
