@@ -340,6 +340,8 @@ public enum MESSAGE_ID
 		RANK_MAX_COUNT_TIP = 362,
 		CHANNEL_LOGINOUT = 375,
 		CHANNEL_CHANGEACCOUNT = 376,
+		DANCE = 370,
+		RANK_MODE_PAD = 371,
 		RANK_TYPE_MUSIC_MODE_DYN = 371,
 		RANK_TYPE_MUSIC_MODE_TRD = 372,
 		RANK_TYPE_MUSIC_MODE_BTL = 373,
@@ -1639,8 +1641,8 @@ public enum MESSAGE_ID
 		SNS_PROFILE_FAIL_2 = 60127,
 		MAX   = 60128,
 		MSG_ID_ERROR  = - 1,
-		// Ids the code reads that the list above lacks, numbered on after MAX. DANCE comes last: the
-		// dance-mode texts follow it, one id per EDanceMode (ClientDataLoader.GetMusicModeDesc).
+		// Ids the code reads that the list above lacks, numbered on after MAX. DANCE and RANK_MODE_PAD stand above at 370
+		// and 371, where the dance-mode names run: one id per EDanceMode from DANCE (ClientDataLoader.GetMusicModeDesc).
 		BUSINESSCARD_EDITE_BIRTHDAY = 60129,
 		BUSINESSCARD_NODEFINE = 60130,
 		CALLBACK_CODEFORMAT = 60131,
@@ -1687,7 +1689,6 @@ public enum MESSAGE_ID
 		MUSIC_CLOSEFRD_POSCHANGE_CONFIRM_BTNWORD_GOLD = 60172,
 		ONEMONEY_WIN_SCROLL = 60173,
 		ONEMONEY_WIN_SCROLL_NEW = 60174,
-		RANK_MODE_PAD = 60175,
 		REDAY = 60176,
 		REDAY_CANCEL = 60177,
 		REDPACKET_EFFECT_ALL = 60178,
@@ -1707,5 +1708,4 @@ public enum MESSAGE_ID
 		SKILL_TRIGGERTYPE = 60192,
 		SKILL_TRIGGERTYPETWO = 60193,
 		VIP_CloseFriend_Tip = 60194,
-		DANCE = 60195
 }

@@ -139,7 +139,8 @@ namespace Game.Tests
 			// The song-points board opens the song list: the songs, the first difficulty tab on, the server's music activity
 			// (CS_QUERY_MUSIC_ACTIVITY: title, songs and the chosen level's prizes), the hard one chosen by its tab, a song
 			// chosen by its row showing its look button, which opens the song's points board (the server's page for the song,
-			// mode and level).
+			// mode and level), its title and top line naming the mode (messages 371 and on, one a mode), the top line its level
+			// too; the traditional mode's panel opens that mode's song list and board (the server's page for mode 2) likewise.
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePoints").gameObject);
 			GUIRankingSongList songs = null;
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
@@ -165,6 +166,19 @@ namespace Game.Tests
 			Transform points = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
 			Assert.True(FrameLoop.Run(() => points.Find("Second/Score").GetComponent<UILabel>().text == "2800 pts", 5f));
 			Assert.Equal("3100 pts", points.Find("First/Score").GetComponent<UILabel>().text);
+			Assert.Equal("Rhythm", points.Find("First/RankGroup/RankType").GetComponent<UILabel>().text);
+			Assert.Equal("Rhythm  Hard difficulty", Session.Find(board, "Main/ShowArea/TopInfo/ModeLevel").GetComponent<UILabel>().text);
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
+			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePointsTraditional").gameObject);
+			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => (songRows = Session.Shown(songs, "Main/RightGroup/MusicPanel/MusicList")).Count == 1, 5f));
+			Session.Click(songRows[0].gameObject);
+			Session.Click(songRows[0].Find("Group/LookBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded()
+				&& Session.Find(board, "Main/ShowArea/NormalPhotoShow/First/Score").GetComponent<UILabel>().text == "2500 pts", 10f));
+			Assert.Equal("Traditional", Session.Find(board, "Main/ShowArea/NormalPhotoShow/First/RankGroup/RankType").GetComponent<UILabel>().text);
+			Assert.Equal("Traditional  Easy difficulty", Session.Find(board, "Main/ShowArea/TopInfo/ModeLevel").GetComponent<UILabel>().text);
 			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
 			Session.Press(Session.Find(main, "Main/CloseBtn").gameObject);
