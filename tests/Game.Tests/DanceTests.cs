@@ -37,15 +37,18 @@ namespace Game.Tests
 			Assert.True(Session.ClickRoomStart());
 		}
 
-		// Job 11's start, by a member: in Mika's room (joined by a click on its row of the room list, CS_JOIN_DANCE_ROOM)
-		// the player is no leader, so the room screen shows the ready button and hides the start button; its handler
-		// (GUIMatchRoom.OnClickStart, as the button sends it: a hidden button takes no user's click) checks the leader
-		// and starts nothing.
+		// Job 11's start, by a member: the room list's create-wedding-room button only tips, as the player has no lover
+		// (SweetChurchMgr.send_ApplyWedding, message 39313). In Mika's room (joined by a click on its row of the room list,
+		// CS_JOIN_DANCE_ROOM) the player is no leader, so the room screen shows the ready button and hides the start
+		// button; its handler (GUIMatchRoom.OnClickStart, as the button sends it: a hidden button takes no user's click)
+		// checks the leader and starts nothing.
 		[Fact]
 		public void Start_ByAMember_StartsNothing()
 		{
 			Assert.True(Session.ToLobby("data/replies-dance.json") || Session.InLobby(30f));
 			GUIBase list = RoomList();
+			Session.Press(Session.Find(list, "Main/CreateWeddingRoomBtn").gameObject);
+			Assert.True(Session.TipShown("You need a lover to hold a wedding."));
 			UILabel room = null;
 			Assert.True(FrameLoop.Run(() => (room = System.Array.Find(list.GetUIObject().GetComponentsInChildren<UILabel>(), l => l.name == "Name" && l.text == "Mika's Room")) != null, 10f));
 			Session.Press(room.transform.parent.gameObject);

@@ -300,7 +300,8 @@ namespace Game.Tests
 		// (CS_SEARCH_GUILD_LIST); the server's three guilds fill the list's first page, each row with its name, level and
 		// members, the selected row's apply button shown. The full guild's apply only tips; another's goes out
 		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. Back in the player's guild, the member button
-		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks. A member's row chosen asks
+		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks; the sort list's choice (VIP
+		// level, then the default order) names itself on the sort button (messages 2219, 2216). A member's row chosen asks
 		// for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer the detail's worship,
 		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
 		// The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's member quit takes the row
@@ -363,6 +364,14 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
 			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
+			GameObject sort = Session.Find(screen, "MainUI/GuildMemberPanel/Main/Sort/Btn").gameObject;
+			foreach (string[] order in new[] { new[] { "VipLv", "VIP level" }, new[] { "Default", "Default" } })
+			{
+				Session.Press(sort);
+				Session.Press(Session.Find(screen, "MainUI/GuildMemberPanel/Main/Sort/Panel/" + order[0]).gameObject);
+				Assert.Equal(order[1], sort.transform.Find("Label").GetComponent<UILabel>().text);
+			}
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 3 && shown[2].Find("Player/Name").GetComponent<UILabel>().text == "Omar", 5f));
 			Transform ctrl = Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo");
 			Session.Click(shown[2].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20012 2:3 }"));

@@ -22,8 +22,8 @@ namespace Game.Tests
 		// Job 70: with the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
 		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
 		// size 9): three rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
-		// title, sender, body and the coins attachment. The other row clicked shows its details; the
-		// first clicked again is drawn from the kept details without a request. The rows show their titles, senders and
+		// title, sender (none named: message 38315), body and the coins attachment. The other row clicked shows its
+		// details; the first clicked again is drawn from the kept details without a request. The rows show their titles, senders and
 		// unread, read or claimed marks, the item cell its name and count, it and the coins cell their pictures. The receive button claims the attachment
 		// (CS_GET_REWARD_BY_MAIL), which marks it taken and shows Received, and the taken mails are saved to the local file
 		// the next start reads. Deleting an unclaimed mail asks (232) and is refused (571); the close button leaves.

@@ -488,9 +488,9 @@ namespace Game.Tests
 
 		// Job 26: the improvise screen opens on the server's task info (plays left, coupons, the current task with
 		// its table name); the skip button asks to pay the first config row's price and the user's OK passes the
-		// task; the begin button draws the next: the reel spins (a second click while it runs sends nothing) and stops
-		// on the server's task, which the screen then shows; the buy button asks the server's price for more plays, and
-		// the user's OK buys them.
+		// task, leaving none (message 49021); the begin button draws the next: the reel spins (a second click while it
+		// runs sends nothing) and stops on the server's task, which the screen then shows; the buy button asks the
+		// server's price for more plays, and the user's OK buys them.
 		[Fact]
 		public void Improvise_QuickPassAtTheFirstRowsPriceAndBuyPlays()
 		{
@@ -508,6 +508,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUICK_PASS_IMPROVISE_TASK"));
 			Assert.True(FrameLoop.Run(() => tasks.mCurrSelectTaskData == null, 10f));
 			Assert.Equal("", screen.mRandomTaskSubPanel.mName.text);
+			Assert.Equal("No task yet.", screen.mRandomTaskSubPanel.mContent.text);
 
 			Session.Press(Session.Find(screen, "Main/Begin").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_RAND_TASKS"));
