@@ -139,7 +139,8 @@ namespace Game.Tests
 			// The song-points board opens the song list: the songs, the first difficulty tab on, the server's music activity
 			// (CS_QUERY_MUSIC_ACTIVITY: title, songs and the chosen level's prizes), the hard one chosen by its tab, a song
 			// chosen by its row showing its look button, which opens the song's points board (the server's page for the song,
-			// mode and level).
+			// mode and level), its title and top line naming the mode (messages 371 and on, one a mode), the top line its level
+			// too; the traditional mode's panel opens that mode's song list and board (the server's page for mode 2) likewise.
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePoints").gameObject);
 			GUIRankingSongList songs = null;
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
@@ -165,6 +166,19 @@ namespace Game.Tests
 			Transform points = Session.Find(board, "Main/ShowArea/NormalPhotoShow");
 			Assert.True(FrameLoop.Run(() => points.Find("Second/Score").GetComponent<UILabel>().text == "2800 pts", 5f));
 			Assert.Equal("3100 pts", points.Find("First/Score").GetComponent<UILabel>().text);
+			Assert.Equal("Rhythm", points.Find("First/RankGroup/RankType").GetComponent<UILabel>().text);
+			Assert.Equal("Rhythm  Hard difficulty", Session.Find(board, "Main/ShowArea/TopInfo/ModeLevel").GetComponent<UILabel>().text);
+			Session.PublicReturn();
+			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
+			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePointsTraditional").gameObject);
+			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
+			Assert.True(FrameLoop.Run(() => (songRows = Session.Shown(songs, "Main/RightGroup/MusicPanel/MusicList")).Count == 1, 5f));
+			Session.Click(songRows[0].gameObject);
+			Session.Click(songRows[0].Find("Group/LookBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded()
+				&& Session.Find(board, "Main/ShowArea/NormalPhotoShow/First/Score").GetComponent<UILabel>().text == "2500 pts", 10f));
+			Assert.Equal("Traditional", Session.Find(board, "Main/ShowArea/NormalPhotoShow/First/RankGroup/RankType").GetComponent<UILabel>().text);
+			Assert.Equal("Traditional  Easy difficulty", Session.Find(board, "Main/ShowArea/TopInfo/ModeLevel").GetComponent<UILabel>().text);
 			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded() && main.IsShow(), 10f));
 			Session.Press(Session.Find(main, "Main/CloseBtn").gameObject);
@@ -300,7 +314,8 @@ namespace Game.Tests
 		// (CS_SEARCH_GUILD_LIST); the server's three guilds fill the list's first page, each row with its name, level and
 		// members, the selected row's apply button shown. The full guild's apply only tips; another's goes out
 		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. Back in the player's guild, the member button
-		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks. A member's row chosen asks
+		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks; the sort list's choice (VIP
+		// level, then the default order) names itself on the sort button (messages 2219, 2216). A member's row chosen asks
 		// for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer the detail's worship,
 		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
 		// The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's member quit takes the row
@@ -363,6 +378,14 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
 			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
+			GameObject sort = Session.Find(screen, "MainUI/GuildMemberPanel/Main/Sort/Btn").gameObject;
+			foreach (string[] order in new[] { new[] { "VipLv", "VIP level" }, new[] { "Default", "Default" } })
+			{
+				Session.Press(sort);
+				Session.Press(Session.Find(screen, "MainUI/GuildMemberPanel/Main/Sort/Panel/" + order[0]).gameObject);
+				Assert.Equal(order[1], sort.transform.Find("Label").GetComponent<UILabel>().text);
+			}
+			Assert.True(FrameLoop.Run(() => (shown = Filled(members, "Player/Name")).Count == 3 && shown[2].Find("Player/Name").GetComponent<UILabel>().text == "Omar", 5f));
 			Transform ctrl = Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo");
 			Session.Click(shown[2].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20012 2:3 }"));
