@@ -829,7 +829,7 @@ namespace Game.Tests
 			Assert.Equal(avatar, PlayerControl.GetInstance().ControlPlayer.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(avatar).ePart).nAvatarID);
 		}
 
-		// Job 49: the table's prizes fill their cells (picture and count): diamonds, bound diamonds, the outfit and five
+		// Job 49: the table's prizes fill their cells (picture, count, term): diamonds, bound diamonds, the outfit and five
 		// roses; a prize cell's click (FruitSlotsUIEvent.OnItemClick) lights it in place of the first; the fruit-type
 		// button (OpenSelectFruit) lists the bag's fruit tokens, the token with its count, and the list's close
 		// (CloseSelectProp) hides it. With two fruit tokens a roll starts (the machine's start button,
@@ -844,7 +844,7 @@ namespace Game.Tests
 			Transform grid = screen.Find("Main/RightArea/IconArea/Grid");
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(grid.Find("Icon00/ItemImage"), "diamond_iconpkg") && Session.ShowsPicture(grid.Find("Icon06/ItemImage"), "bounddiamond_iconpkg")
 				&& Session.ShowsPicture(grid.Find("Icon09/ItemImage"), "rose_iconpkg"), 5f));
-			Assert.Equal(new[] { "Diamonds", "X 1", "X 5" }, new[] { "Icon00/Name", "Icon03/Num", "Icon09/Num" }.Select(n => grid.Find(n).GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Diamonds", "X 1", "3 days", "X 5" }, new[] { "Icon00/Name", "Icon03/Num", "Icon03/Time", "Icon09/Num" }.Select(n => grid.Find(n).GetComponent<UILabel>().text));
 			ClickOutfitCell(screen, "White Shirt", 10001);
 			Assert.Equal("SliceBack_2", screen.Find("Main/RightArea/IconArea/Grid/Icon03/SliceBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("SliceBack_1", screen.Find("Main/RightArea/IconArea/Grid/Icon00/SliceBack").GetComponent<UISprite>().spriteName);
