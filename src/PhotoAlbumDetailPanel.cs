@@ -12,6 +12,8 @@ public class PhotoAlbumDetailPanel : MonoBehaviour
 	private UITexture m_PhotoTex;
 	private UserHeadIconWidget m_PhotoWidget;
 	private GameObject m_objWidget;
+	private GameObject m_objDelBtn;
+	private GameObject m_objHeadIconBtn;
 
 	public string CurrPhotoId
 	{
@@ -33,6 +35,8 @@ public class PhotoAlbumDetailPanel : MonoBehaviour
 	{
 		m_PhotoTex = NGUITools.FindChildComponent<UITexture>(gameObject, "Photo");
 		m_objWidget = NGUITools.FindChild(gameObject, "Widget");
+		m_objDelBtn = NGUITools.FindChild(gameObject, "Widget/DelBtn");
+		m_objHeadIconBtn = NGUITools.FindChild(gameObject, "Widget/HeadIconBtn");
 	}
 
 	void OnDestroy()
@@ -62,6 +66,11 @@ public class PhotoAlbumDetailPanel : MonoBehaviour
 		m_CurrPhotoId = list[nIdx].Pic;
 		m_PhotoWidget = UserHeadIconWidget.ChangeUserHeadIconWidget(m_PhotoWidget, m_CurrPhotoId, m_PhotoTex);
 		showWidget = true;
+		// Only the own album's photos can be deleted or set as head icon.
+		if (null != m_objDelBtn)
+			m_objDelBtn.SetActive(PhotoAlbumMgr.Instance.isSelf);
+		if (null != m_objHeadIconBtn)
+			m_objHeadIconBtn.SetActive(PhotoAlbumMgr.Instance.isSelf);
 	}
 
 	// The photo shown was deleted: the view closes.

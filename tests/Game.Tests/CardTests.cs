@@ -51,7 +51,7 @@ namespace Game.Tests
 			Assert.Equal("ID: 000,000,000", Session.Find(card, "Main/Card/UID").GetComponent<UILabel>().text);
 			// The own album, asked for with the card (CS_PIC_SHOW, as many photos as slots), fills the first two photo slots; the
 			// free third shows the upload award tip. The first slot's press opens the album on its photo, whose picture the detail
-			// shows; a tap on it hides the detail's buttons and the next shows them. The album's list (asked for at its start)
+			// shows with the own album's delete and head-icon buttons; a tap on it hides the detail's buttons and the next shows them. The album's list (asked for at its start)
 			// holds a row per photo with its thumbnail, its likes (hidden for none) and, the album being the own, its delete; a
 			// row's click shows its photo. A row's delete asks first: cancelled, nothing goes out; confirmed, CS_PIC_ACTION DEL
 			// goes out and the server's answer takes the row away. Back from the album, the card opened again shows both photos,
@@ -69,6 +69,7 @@ namespace Game.Tests
 			Assert.Equal("photos/10001/a.jpg", album.photoAlbumDetailPanel.CurrPhotoId);
 			GameObject buttons = Session.Find(album, "Main/PhotoDetail/Widget").gameObject;
 			Assert.True(buttons.activeSelf);
+			Assert.True(buttons.transform.Find("DelBtn").gameObject.activeSelf && buttons.transform.Find("HeadIconBtn").gameObject.activeSelf);
 			Session.Click(photo.gameObject);
 			Assert.False(buttons.activeSelf);
 			Session.Press(photo.gameObject);

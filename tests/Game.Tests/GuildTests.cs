@@ -771,7 +771,7 @@ namespace Game.Tests
 		// the ranked player's business card (Mika; the server sends her photos with it). The player leads a guild and
 		// Mika has none, so the card offers the recruit (guildauthority's SendRecruitMessage): it sends
 		// CS_INVITE_JOIN_GUILD and hides. The card's photo
-		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album on her first photo, shown in its detail, and its start
+		// (BusinessCardPhotoAlbumEvent.OnPhotoAlbumClick) opens her album on her first photo, shown in its detail without the own album's delete and head icon, and its start
 		// asks for the photos (CS_PIC_SHOW), listed a row each with their likes and, her album not being the own, no delete. Its
 		// like (CS_PIC_ACTION UP) counts on the photo and its row and is remembered, so its dislike sends nothing;
 		// its gift goes out (GIFT) and its comment tips that it is not open. The album's report
@@ -821,6 +821,7 @@ namespace Game.Tests
 			Assert.True(detail.gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(detail.Find("Photo"), "photos/20002/a.jpg"), 5f));
 			Assert.Equal("photos/20002/a.jpg", DynamicUI.GetInstance().PhotoAlbum.photoAlbumDetailPanel.CurrPhotoId);
+			Assert.False(detail.Find("Widget/DelBtn").gameObject.activeSelf || detail.Find("Widget/HeadIconBtn").gameObject.activeSelf);
 			List<Transform> rows = null;
 			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(DynamicUI.GetInstance().PhotoAlbum, "Main/PhotoList/Grid")).Count == 2
 				&& Session.ShowsPicture(rows[1].Find("Thumbnail"), "photos/20002/b_s.jpg"), 5f));
