@@ -31,6 +31,20 @@ namespace Game.Tests
 
 			GUIRankingMain main = null;
 			Assert.True(FrameLoop.Run(() => (main = DynamicUI.GetInstance().RankingMain) != null && main.IsCreate() && main.IsLoaded(), 10f));
+			// The opening asks for the top ones of the boards in Main/RankingMainPanel's clip range (the current board and
+			// its neighbours: popularity, lovers, guild), each showing its top player's name and picture (the lovers' board
+			// both); the right arrow comes to the song-points board, whose first panel asks for its top one.
+			Transform loop = Session.Find(main, "Main/RankingMainPanel/LoopPanel");
+			Assert.True(Session.ServerLogged("recv CS_QUERY_TOP_ONE_RANKS { 1:[2,5,50] 2:0 }"));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_TOP_ONE_RANKS { 1:[2,5,50] 2:0 }"));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(loop.Find("PopularityWeek/Photo_1"), "photos/20002/a_s.jpg")
+				&& Session.ShowsPicture(loop.Find("LoversWeek/Photo_1"), "playericon101_iconpkg") && Session.ShowsPicture(loop.Find("LoversWeek/Photo_2"), "playericon201_iconpkg"), 5f));
+			Assert.Equal(new[] { "Mika", "Ken", "Aya", "" }, new[] { "PopularityWeek/Name_1", "LoversWeek/Name_1", "LoversWeek/Name_2", "SinglePoints/Name_1" }.Select(name => loop.Find(name).GetComponent<UILabel>().text));
+			Session.Press(Session.Find(main, "Main/RightArrow").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_TOP_ONE_RANKS { 1:[2,5] 2:1 }"));
+			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:0 4:{ 1:1 2:True "));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(loop.Find("SinglePoints/Photo_1"), "playericon101_iconpkg"), 5f));
+			Assert.Equal("Rio", loop.Find("SinglePoints/Name_1").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(main, "Main/RankingMainPanel/LoopPanel/PopularityWeek").gameObject);
 
 			GUIRankingDetailSinglePlayer board = null;
