@@ -136,7 +136,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(pairs, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RankingDetailDouble) && main.IsShow(), 5f));
 
-			// The song-points board opens the song list: the songs, the first difficulty tab on, the server's music activity
+			// The song-points board opens the song list: the songs, named on their rows once the list has stood a second (the
+			// rows stand in MusicPanel's clip range), the first difficulty tab on, the server's music activity
 			// (CS_QUERY_MUSIC_ACTIVITY: title, songs and the chosen level's prizes), the hard one chosen by its tab, a song
 			// chosen by its row showing its look button, which opens the song's points board (the server's page for the song,
 			// mode and level), its title and top line naming the mode (messages 371 and on, one a mode), the top line its level
@@ -146,6 +147,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
 			List<Transform> songRows = null;
 			Assert.True(FrameLoop.Run(() => (songRows = Session.Shown(songs, "Main/RightGroup/MusicPanel/MusicList")).Count == 2, 5f));
+			FrameLoop.Run(() => false, 1f);
+			Assert.True(songRows.TrueForAll(row => row.Find("Group/MusicName").gameObject.activeInHierarchy));
 			Assert.Equal(new[] { "Stand-in Song", "Locked Song" }, songRows.Select(row => row.Find("Group/MusicName").GetComponent<UILabel>().text));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MUSIC_ACTIVITY"));
 			string activity = "Main/LeftGroup/RankingInfo/ActivityInfo/ActivityInfoPanel";
@@ -157,8 +160,9 @@ namespace Game.Tests
 			Session.Click(Session.Find(songs, "Main/RightGroup/DifficultySelect/2Hard").gameObject);
 			Assert.Equal(EMusicLevel.EMusicLevel_Hard, RankingsLogic.Instance.CurrentSelMusicLevel);
 			Assert.Equal("Rank 1  300diamonds, Teddy bearx1\nRank 2 ~ 5  50diamonds, Rosex3\n", Session.Find(songs, activity + "/Reward/Reward0").GetComponent<UILabel>().text);
-			Session.Click(songRows[0].gameObject);
-			Assert.True(songRows[0].Find("Group/LookBtn").gameObject.activeSelf);
+			Session.Press(songRows[0].gameObject);
+			FrameLoop.Run(() => false, 1f);
+			Assert.True(songRows[0].Find("Group/LookBtn").gameObject.activeInHierarchy);
 			Assert.False(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
 			Session.Click(songRows[0].Find("Group/LookBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
@@ -173,7 +177,10 @@ namespace Game.Tests
 			Session.Press(Session.Find(main, "Main/RankingMainPanel/LoopPanel/SinglePointsTraditional").gameObject);
 			Assert.True(FrameLoop.Run(() => (songs = DynamicUI.GetInstance().RankingSongList) != null && songs.IsCreate() && songs.IsLoaded(), 10f));
 			Assert.True(FrameLoop.Run(() => (songRows = Session.Shown(songs, "Main/RightGroup/MusicPanel/MusicList")).Count == 1, 5f));
+			FrameLoop.Run(() => false, 1f);
 			Session.Click(songRows[0].gameObject);
+			FrameLoop.Run(() => false, 1f);
+			Assert.True(songRows[0].Find("Group/LookBtn").gameObject.activeInHierarchy);
 			Session.Click(songRows[0].Find("Group/LookBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded()
 				&& Session.Find(board, "Main/ShowArea/NormalPhotoShow/First/Score").GetComponent<UILabel>().text == "2500 pts", 10f));
