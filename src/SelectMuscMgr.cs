@@ -409,6 +409,7 @@ public class SelectMuscMgr
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InitMusicList(EMusicType eType)
     {
+        m_lstShowMusicData = GetMusicDataLst(eType);
         EventMgr.Instance.FireEvent(EEventType.SelectMusic_InitMusicLst, eType);
     }
     #endregion

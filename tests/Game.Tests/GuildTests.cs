@@ -150,6 +150,22 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 			Assert.True(songRows.TrueForAll(row => row.Find("Group/MusicName").gameObject.activeInHierarchy));
 			Assert.Equal(new[] { "Stand-in Song", "Locked Song" }, songRows.Select(row => row.Find("Group/MusicName").GetComponent<UILabel>().text));
+			// A drag of two rows up on a row (UICamera's press and a drag a frame, sent on to MusicPanel's UIDraggablePanel
+			// by the row's UIDragPanelContents) scrolls the first row out of the range; dragged back down, it shows again.
+			GameObject dragged = songRows[1].gameObject;
+			dragged.SendMessage("OnPress", true);
+			for (int step = 0; step < 8; step++)
+			{
+				if (step == 4)
+				{
+					Assert.False(songRows[0].Find("Group/MusicName").gameObject.activeInHierarchy);
+					Assert.True(songRows[1].Find("Group/MusicName").gameObject.activeInHierarchy);
+				}
+				dragged.SendMessage("OnDrag", new Vector2(0f, step < 4 ? 100f : -100f));
+				FrameLoop.Run(() => false, 0.05f);
+			}
+			dragged.SendMessage("OnPress", false);
+			Assert.True(FrameLoop.Run(() => songRows[0].Find("Group/MusicName").gameObject.activeInHierarchy, 5f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MUSIC_ACTIVITY"));
 			string activity = "Main/LeftGroup/RankingInfo/ActivityInfo/ActivityInfoPanel";
 			Assert.True(FrameLoop.Run(() => Session.Find(songs, activity).gameObject.activeSelf, 5f));
