@@ -100,7 +100,7 @@ public class GUITraditionMain : GUIBase
 	private UIFilledSprite	m_ScanningLineFore			= null;		// 扫描条
 	private UISprite		m_ScanningLineThumb 		= null;		// 滑块
 	private UILabel			m_LevelLabel 				= null;		// 难度
-	private string[]		m_LevelString		 		= null;
+	private string[]		m_LevelString		 		= { "1", "2", "3", "4", "5", "6", "7", "8", "9" };	// sequences of 2 to 10 keys
 	
 	// Combo
 	private GameObject		m_objComboCountGroup 		= null;

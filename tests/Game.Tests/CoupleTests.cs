@@ -64,6 +64,8 @@ namespace Game.Tests
 			DancePlayer me = PlayerControl.GetInstance().ControlPlayer, mika = MatchRoom.Instance.GetRoomPlayerFromId(20002);
 			Assert.False(me.IsPlayingLoverDoubleDance() || mika.IsPlayingLoverDoubleDance());
 			Assert.True(FrameLoop.Run(() => LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
+			// The round shows the lovers' heart meter.
+			Assert.True(Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "LeftGroup/LoverScrollBar").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => me.IsPlayingLoverDoubleDance() && mika.IsPlayingLoverDoubleDance(), 5f));
 			Assert.True(FrameLoop.Run(() => !LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
 			Assert.True(FrameLoop.Run(() => !me.IsPlayingLoverDoubleDance() && !mika.IsPlayingLoverDoubleDance(), 5f));

@@ -171,6 +171,8 @@ namespace Game.Tests
 				+ " " + Session.Find(round, "PlayerInfoList/Player" + i + "/Score").GetComponent<UILabel>().text));
 			// Each slot's name back is the prefab's own one (mPlayerInfoParams) for the player, the other one for the rest.
 			Assert.Equal(new[] { "Athletics-NameBack", "Athletics-NameBackSelf", "Athletics-NameBack", "Athletics-NameBack" }, Enumerable.Range(1, 4).Select(i => Session.Find(round, "PlayerInfoList/Player" + i + "/NameBack").GetComponent<UISprite>().spriteName));
+			// Each slot's title shows the dancer's sex mark (Mika's the female one).
+			Assert.Equal(new[] { "Common-FemaleIcon", "Common-MaleIcon" }, Enumerable.Range(1, 2).Select(i => Session.Find(round, "PlayerInfoList/Player" + i + "/Player/Sex").GetComponent<UISprite>().spriteName));
 			Assert.Equal(smiles, Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }"));
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
@@ -353,6 +355,8 @@ namespace Game.Tests
 			List<string> shown = PlayKeys(new float[] { -0.06f, -0.1f, -0.27f, -0.3f, -0.52f, -0.55f, -0.87f, -0.9f, float.NaN, -1.3f }, notes);
 
 			Assert.Equal(new List<string> { "LeftSprite", "RightSprite", "LeftSprite", "BlankGraySprite" }, notes);
+			// The beat bar's level label shows the sequence's level, its count of arrows (the last: three, then the beat).
+			Assert.Equal("L 3", DynamicUI.GetInstance().TrdtMainUI.GetUIObject().transform.Find("MainInfo/MainUI/ButtomGroup/BeatArea/ProgressBar/BGP/LevelLabel").GetComponent<UILabel>().text);
 			Assert.Equal(new List<string> { "MPerfectCombo x1", "MPerfectCombo x2", "PerfectCombo x3", "PerfectCombo x4", "Great", "Great", "Good", "Good", "Miss", "Miss" }, shown);
 			Assert.Equal(1110, MusicDanceMain.GetInstance().MasterPerfectScore - exact);
 			List<string> sent = new List<string>();

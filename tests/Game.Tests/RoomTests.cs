@@ -393,6 +393,11 @@ namespace Game.Tests
 			Assert.Equal("Dance Hall", Text(screen, "Main/Top/RoomName"));
 			Assert.Equal("ID 0101", Text(screen, "Main/Top/RoomID"));
 			Assert.Equal(new List<string> { "Dancer", "Mika" }, Labels(screen, "Name"));
+			// The song panel's mode, difficulty bar and room style, and each seat's title (Mika's sex mark).
+			Assert.Equal("Rhythm", Text(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/ModeLabel"));
+			Assert.Equal(0.1f, Session.Find(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/DifficultProgress/Foreground").GetComponent<UIFilledSprite>().fillAmount, 3);
+			Assert.Equal("Lobby room", Text(screen, "Main/Top/SceneSetupGroup/RoomStyleBtn/Label"));
+			Assert.Equal("Common-FemaleIcon", Row(screen, "Name", "Mika").parent.Find("Sex").GetComponent<UISprite>().spriteName);
 
 			Session.Press(OpenSeatMenu(screen, "Mika").Find("Grid/4Owner").gameObject);
 
@@ -453,6 +458,14 @@ namespace Game.Tests
 			Session.Press(hide.gameObject);
 			Assert.True(stage.activeSelf);
 			Assert.Equal("Common-Performance001", hide.Find("Icon").GetComponent<UISlicedSprite>().spriteName);
+			// The leader's start (CS_REQ_START_ROOM_DANCE), answered with SC_BEGIN_COUNT_DOWN: the 5-second countdown
+			// shows its number from 3.
+			UILabel count = Session.Find(screen, "Main/CountDown/CountNumber").GetComponent<UILabel>();
+			Assert.False(count.gameObject.activeInHierarchy);
+			Assert.True(Session.ClickRoomStart());
+			Assert.True(Session.ServerLogged("recv CS_REQ_START_ROOM_DANCE"));
+			Assert.True(FrameLoop.Run(() => count.gameObject.activeInHierarchy && count.text == "3", 5f));
+			Assert.True(FrameLoop.Run(() => count.text == "2", 2f));
 		}
 
 		// A click on the player's seat in the room's list opens the seat's menu over that player's dancer, placed by
