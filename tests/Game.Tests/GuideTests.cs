@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -36,6 +37,8 @@ namespace Game.Tests
 			Assert.Equal("Local", lines.GetChild(0).Find("LineName").GetComponent<UILabel>().text);
 			Assert.Equal("Line 3", lines.GetChild(1).Find("LineName").GetComponent<UILabel>().text);
 			Assert.Equal("Line 2", lines.GetChild(2).Find("LineName").GetComponent<UILabel>().text);
+			// Each line's load bar shows its online ratio (35 %, 0 %, 20 %).
+			Assert.Equal(new[] { 0.35, 0, 0.2 }, Enumerable.Range(0, 3).Select(i => System.Math.Round(lines.GetChild(i).Find("LineProgressSlider").GetComponent<UISlider>().sliderValue, 3)));
 			Session.Click(lines.GetChild(1).gameObject);
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_CHANGE_GAME_LINE"));
