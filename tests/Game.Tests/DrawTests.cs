@@ -38,6 +38,9 @@ namespace Game.Tests
 		public void Lottery_FreeDrawBreaksTheEggAndShowsTheServersPrize()
 		{
 			GUILottery screen = OpenLottery();
+			// The draws left (SC_LOTTERY_UPDATE_REST_TIMES, leftTimesGo and leftTimesLabel).
+			UILabel left = Session.Find(screen, "Main/EggPanel/TopGroup/LeftTimes/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => left.text == "20" && left.gameObject.activeInHierarchy, 10f));
 			UILabel description = Session.Find(screen, "Main/EggPanel/BottomGroup/Descript").GetComponent<UILabel>();
 			GameObject tenDraws = Session.Find(screen, "Main/EggPanel/BottomGroup/SelectArea/Check0/Checkbox").gameObject;
 			Session.Click(tenDraws);
@@ -58,6 +61,7 @@ namespace Game.Tests
 			Assert.Equal("Golden Jacket", prize.transform.Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("X 1", prize.transform.Find("Count").GetComponent<UILabel>().text);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.transform.Find("Icon"), "goldenjacket_iconpkg"), 5f));
+			Assert.Equal("Common-ItemDBack", prize.transform.Find("IconDecal").GetComponent<UISprite>().spriteName);
 			// The other four eggs show prizes picked at random from the egg's pool (ShowOtherLotteryGift fills
 			// Main/EggPanel/ShowRewards/Reward0 to Reward4, all but the broken egg's): each a pool prize's name, count and
 			// picture, the Golden Jacket X 1 or the Golden Cap X 5.
