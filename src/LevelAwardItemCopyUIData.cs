@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class LevelAwardItemCopyUIData
 {
-    private string mLevelAwardItemContent_Name;
+    private string mLevelAwardItemContent_Name = "mLevelAwardItemContent";
     private UIItemContent _mLevelAwardItemContent;
     public UIItemContent mLevelAwardItemContent
     {
@@ -21,7 +21,7 @@ public class LevelAwardItemCopyUIData
             return _mLevelAwardItemContent;
         }
     }
-    private string mLevelAwardItemCopy_Name;
+    private string mLevelAwardItemCopy_Name = "mLevelAwardItemCopy";
     private GameObject _mLevelAwardItemCopy;
     public GameObject mLevelAwardItemCopy
     {
@@ -34,7 +34,7 @@ public class LevelAwardItemCopyUIData
             return _mLevelAwardItemCopy;
         }
     }
-    private string mLevelAwardItemMono_Name;
+    private string mLevelAwardItemMono_Name = "mLevelAwardItemMono";
     private MonoToScriptParam1Event _mLevelAwardItemMono;
     public MonoToScriptParam1Event mLevelAwardItemMono
     {

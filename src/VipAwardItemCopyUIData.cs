@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class VipAwardItemCopyUIData
 {
-    private string mVipAwardItemContent_Name;
+    private string mVipAwardItemContent_Name = "mVipAwardItemContent";
     private UIItemContent _mVipAwardItemContent;
     public UIItemContent mVipAwardItemContent
     {
@@ -21,7 +21,7 @@ public class VipAwardItemCopyUIData
             return _mVipAwardItemContent;
         }
     }
-    private string mVipAwardItemCopy_Name;
+    private string mVipAwardItemCopy_Name = "mVipAwardItemCopy";
     private GameObject _mVipAwardItemCopy;
     public GameObject mVipAwardItemCopy
     {
@@ -34,7 +34,7 @@ public class VipAwardItemCopyUIData
             return _mVipAwardItemCopy;
         }
     }
-    private string mVipAwardItemMono_Name;
+    private string mVipAwardItemMono_Name = "mVipAwardItemMono";
     private MonoToScriptParam1Event _mVipAwardItemMono;
     public MonoToScriptParam1Event mVipAwardItemMono
     {

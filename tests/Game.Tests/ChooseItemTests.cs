@@ -29,6 +29,7 @@ namespace Game.Tests
 			// Each card shows its picture once loaded.
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(choose, "Main/List/Grid/1_Item/Icon"), "roseweddingcard_iconpkg")
 				&& Session.ShowsPicture(Session.Find(choose, "Main/List/Grid/2_Item/Icon"), "crystalweddingcard_iconpkg"), 5f));
+			Assert.Equal("Common-ItemDBack", Session.Find(choose, "Main/List/Grid/1_Item/IconDecal").GetComponent<UISprite>().spriteName);
 
 			GameObject ok = Session.Find(choose, "Main/OKBtn").gameObject;
 			Assert.False(ok.activeSelf);

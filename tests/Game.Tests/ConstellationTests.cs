@@ -61,6 +61,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/NameLabel").GetComponent<UILabel>().text == "Red Dress", 5f));
 			ControlPlayer model = PlayerControl.GetInstance().ControlPlayer;
 			Assert.Equal(10002, model.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(10002).ePart).nAvatarID);
+			// The rotation slider (Main/Rota) turns this model, and the other sex's backdrop is hidden.
+			Assert.Same(model, Session.Find(screen, "Main/Rota").GetComponent<PlayerRotationSliderEvent>().player);
+			Assert.False(Session.Find(screen, model.PlayerSex != 0 ? "Main/PlayerBack/PlayerBackMale" : "Main/PlayerBack/PlayerBackFemale").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, model.PlayerSex != 0 ? "Main/PlayerBack/PlayerBackFemale" : "Main/PlayerBack/PlayerBackMale").gameObject.activeSelf);
 			// The preview's left arrow steps back from the first of the lottery's outfits (awardshow group 1) to the last,
 			// which the model wears; the right arrow steps forward to the first again.
 			Session.Press(Session.Find(screen, "Main/PlayerBack/LeftBtn").gameObject);
@@ -116,6 +120,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => lit.spriteName == "Star", 10f));
 			Assert.Equal("GrayStar", sign.Find("Item1/StarButton/Background").GetComponent<UISlicedSprite>().spriteName);
 			Assert.False(Session.Find(screen, "Main/Tip").gameObject.activeSelf);
+			// The player's model is the rotation slider's (Main/PlayerInfo/Rota), and the other sex's backdrop is hidden.
+			ControlPlayer model = PlayerControl.GetInstance().ControlPlayer;
+			Assert.Same(model, Session.Find(screen, "Main/PlayerInfo/Rota").GetComponent<PlayerRotationSliderEvent>().player);
+			Assert.False(Session.Find(screen, model.PlayerSex == 0 ? "Main/PlayerInfo/PlayerBack/PlayerBackFemale" : "Main/PlayerInfo/PlayerBack/PlayerBackMale").gameObject.activeSelf);
 
 			Session.Click(sign.Find("Item0/StarButton").gameObject);
 			Assert.True(Session.Find(screen, "Main/Tip").gameObject.activeSelf);

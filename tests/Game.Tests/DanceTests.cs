@@ -199,6 +199,10 @@ namespace Game.Tests
 			Assert.Equal(new HashSet<string> { "Rose", "Chocolate", "Teddy bear", "Crystal heart", "Flower" },
 				new HashSet<string>(dealt.Select(c => c.Find("Item/Name").GetComponent<UILabel>().text)));
 			string prize = picked.Find("Item/Name").GetComponent<UILabel>().text;
+			// Each card's UIItemContent shows its prize's picture (baseitem's icon) and its frame's decal.
+			var prizeIcons = new Dictionary<string, string> { { "Rose", "rose_iconpkg" }, { "Chocolate", "chocolate_iconpkg" }, { "Teddy bear", "teddybear_iconpkg" }, { "Crystal heart", "crystalheart_iconpkg" }, { "Flower", "flower_iconpkg" } };
+			Assert.True(FrameLoop.Run(() => dealt.All(c => Session.ShowsPicture(c.Find("Item/Icon"), prizeIcons[c.Find("Item/Name").GetComponent<UILabel>().text])), 5f));
+			Assert.All(dealt, c => Assert.Equal("Common-ItemDBack", c.Find("Item/IconDecal").GetComponent<UISprite>().spriteName));
 			Session.Press(dealt.Find(c => c != picked).gameObject);
 			Assert.Single(dealt, c => c.Find("Back1").gameObject.activeSelf);
 			Assert.Equal(prize, picked.Find("Item/Name").GetComponent<UILabel>().text);

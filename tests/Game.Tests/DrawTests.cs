@@ -296,6 +296,7 @@ namespace Game.Tests
 				Assert.True(detail.gameObject.activeSelf);
 				Assert.Equal(piece == "Piece002" ? "Moon piece (middle): The moon puzzle's middle piece.\n" : "Moon piece (right): The moon puzzle's right piece.\n",
 					text(detail, "ItemCopy/Name") + ": " + text(detail, "Instruction"));
+				Assert.Equal("Common-ItemDBack", detail.Find("ItemCopy/IconDecal").GetComponent<UISprite>().spriteName);
 				Session.Press(detail.Find("BG").gameObject);
 				Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf, 5f));
 			}
@@ -304,6 +305,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_01") != null, 10f));
 			Func<string, string> prize = item => screen.Find("Main/Award/Grid/" + item + "/Name").GetComponent<UILabel>().text + " " + screen.Find("Main/Award/Grid/" + item + "/Count").GetComponent<UILabel>().text;
 			Assert.Equal(new[] { "Rose x1", "Chocolate x2" }, new[] { prize("AwardPanelItem_00"), prize("AwardPanelItem_01") });
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(screen.Find("Main/Award/Grid/AwardPanelItem_00/Icon"), "rose_iconpkg")
+				&& Session.ShowsPicture(screen.Find("Main/Award/Grid/AwardPanelItem_01/Icon"), "chocolate_iconpkg"), 5f));
 			Session.Click(screen.Find("Main/ExchangeBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_PUZZLE_REWARD { 1:4 }"));
 			Assert.True(FrameLoop.Run(() => !mark.gameObject.activeSelf, 5f));

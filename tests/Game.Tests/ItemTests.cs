@@ -319,6 +319,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(synth, "Synth/Detail").gameObject.activeSelf && materials.childCount == 1, 10f));
 			Assert.Equal("Rose", Label(Session.Find(synth, "Synth/Detail"), "Target/Name"));
 			Assert.Equal(new[] { "Star shard", "5/3" }, new[] { Label(materials.GetChild(0), "Name"), Label(materials.GetChild(0), "Count") });
+			// The cells' UIItemContent shows the pictures: the list's rose, the detail's target and its material.
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(rose.Find("Item/Icon"), "rose_iconpkg") && Session.ShowsPicture(Session.Find(synth, "Synth/Detail/Target/Icon"), "rose_iconpkg")
+				&& Session.ShowsPicture(materials.GetChild(0).Find("Icon"), "starshard_iconpkg"), 5f));
 			Session.Click(Session.Find(synth, "Synth/Detail/Start").gameObject);
 			Transform box = Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main");
 			Assert.True(FrameLoop.Run(() => MessageBox.Instance.IsShowingMsgBox() && box.Find("TxtMode/Label").GetComponent<UILabel>().text == "Compose Rose?", 15f));
@@ -442,6 +445,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Gold x100", "Star shard x2", "Rose x1" }, Enumerable.Range(0, 3).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
 			// Each prize shows its picture once loaded.
 			string[] icons = { "gold_iconpkg", "starshard_iconpkg", "rose_iconpkg" };
+			Assert.All(Enumerable.Range(0, 3), i => Assert.Equal("Common-ItemDBack", list.GetChild(i).Find("IconDecal").GetComponent<UISprite>().spriteName));
 			Assert.True(FrameLoop.Run(() => Enumerable.Range(0, 3).All(i => Session.ShowsPicture(list.GetChild(i).Find("Icon"), icons[i])), 5f));
 			Session.Press(Session.Find(rewards, "Main/GetRewards").gameObject);
 			Assert.True(FrameLoop.Run(() => !rewards.IsCreate(), 10f));
@@ -491,6 +495,14 @@ namespace Game.Tests
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase<GUIDecompose>(GUIDefines.UI_ASSET_ID.DecomposeUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Fix/Grid") != null && Session.Find(screen, "Main/Fix/Grid").childCount == 1, 10f));
 			Assert.Equal(1, Session.Find(screen, "Main/Random/Grid").childCount);
+			// The chosen item (decomposeTargetItemContent) and the material cells show their names and pictures; the
+			// player's stock of the fixed material is listed apart (Back_ResGrid).
+			Assert.Equal("Old hat", Session.Find(screen, "Main/Target/Name").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(screen, "Main/Fix/Grid").GetChild(0).Find("Icon"), "starshard_iconpkg"), 5f));
+			Transform stock = Session.Find(screen, "Main/Back/Grid");
+			Assert.Equal(1, stock.childCount);
+			Assert.Equal("5", stock.GetChild(0).Find("Label").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(stock.GetChild(0).Find("Icon"), "starshard_iconpkg"), 5f));
 
 			Session.Click(Session.Find(screen, "Main/SureBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DECOMPOSE_ITEMS { 1:[{ 1:803 2:1 }] }"));

@@ -610,14 +610,28 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/After").gameObject.activeSelf, 10f));
 			Assert.False(Session.Find(screen, "Main/Before").gameObject.activeSelf);
 			Assert.Equal("MIKA0202", Session.Find(screen, "Main/After/Code").GetComponent<UILabel>().text);
+			// The recommender's title (UIPlayerTitle) shows Mika's sex.
+			Assert.Equal("Common-FemaleIcon", Session.Find(screen, "Main/After/Player/Sex").GetComponent<UISprite>().spriteName);
 
 			Assert.Equal("3", Session.Find(screen, "Main/CountAward/Now").GetComponent<UILabel>().text);
 			List<Transform> prizes = Session.Shown(screen, "Main/CountAward/Grid");
 			Assert.Equal(new[] { "x2", "x3", "x1" }, prizes.ConvertAll(p => p.Find("Count").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => prizes.ConvertAll(p => p.Find("Icon").GetComponent<UITexture>().mainTexture?.name).SequenceEqual(new[] { "rose_iconpkg", "chocolate_iconpkg", "teddybear_iconpkg" }), 5f));
 			Assert.True(prizes[0].Find("Finish").gameObject.activeSelf);
 			Assert.False(prizes[1].Find("Mask").gameObject.activeSelf);
 			Assert.True(prizes[2].Find("Mask").gameObject.activeSelf);
 			Assert.Equal("Invite 5", prizes[2].Find("Mask/Number").GetComponent<UILabel>().text);
+			// The level and VIP groups list their prizes the same way (the level's reached 1 of 2, the VIP's 0 of 1), and the
+			// recommender's prize row its prize (firstLimitItemContent).
+			System.Func<Transform, string, string> text = (cell, path) => cell.Find(path).GetComponent<UILabel>().text;
+			Assert.Equal("1", Session.Find(screen, "Main/LevelAward/Now").GetComponent<UILabel>().text);
+			Transform level = Assert.Single(Session.Shown(screen, "Main/LevelAward/Grid"));
+			Assert.Equal(new[] { "Crystal heart", "x1", "Invite 2" }, new[] { text(level, "Name"), text(level, "Count"), text(level, "Mask/Number") });
+			Transform vip = Assert.Single(Session.Shown(screen, "Main/VipAward/Grid"));
+			Assert.Equal(new[] { "0", "Flower", "x2" }, new[] { Session.Find(screen, "Main/VipAward/Now").GetComponent<UILabel>().text, text(vip, "Name"), text(vip, "Count") });
+			Transform recommenderPrize = Assert.Single(Session.Shown(screen, "Main/After/Prizes"));
+			Assert.Equal("Chocolate x4", text(recommenderPrize, "Item/Name") + " " + text(recommenderPrize, "Item/Count"));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(level.Find("Icon"), "crystalheart_iconpkg") && Session.ShowsPicture(recommenderPrize.Find("Item/Icon"), "chocolate_iconpkg"), 5f));
 			Session.Press(prizes[2].gameObject);
 			Assert.Equal("Invite 5 friends to claim this prize", Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/Tips").GetComponent<UILabel>().text);
 			Session.Press(prizes[0].gameObject);
