@@ -38,6 +38,9 @@ namespace Game.Tests
 		public void Lottery_FreeDrawBreaksTheEggAndShowsTheServersPrize()
 		{
 			GUILottery screen = OpenLottery();
+			// The draws left (SC_LOTTERY_UPDATE_REST_TIMES, leftTimesGo and leftTimesLabel).
+			UILabel left = Session.Find(screen, "Main/EggPanel/TopGroup/LeftTimes/Label").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => left.text == "20" && left.gameObject.activeInHierarchy, 10f));
 			UILabel description = Session.Find(screen, "Main/EggPanel/BottomGroup/Descript").GetComponent<UILabel>();
 			GameObject tenDraws = Session.Find(screen, "Main/EggPanel/BottomGroup/SelectArea/Check0/Checkbox").gameObject;
 			Session.Click(tenDraws);
@@ -58,6 +61,7 @@ namespace Game.Tests
 			Assert.Equal("Golden Jacket", prize.transform.Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("X 1", prize.transform.Find("Count").GetComponent<UILabel>().text);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.transform.Find("Icon"), "goldenjacket_iconpkg"), 5f));
+			Assert.Equal("Common-ItemDBack", prize.transform.Find("IconDecal").GetComponent<UISprite>().spriteName);
 			// The other four eggs show prizes picked at random from the egg's pool (ShowOtherLotteryGift fills
 			// Main/EggPanel/ShowRewards/Reward0 to Reward4, all but the broken egg's): each a pool prize's name, count and
 			// picture, the Golden Jacket X 1 or the Golden Cap X 5.
@@ -292,6 +296,7 @@ namespace Game.Tests
 				Assert.True(detail.gameObject.activeSelf);
 				Assert.Equal(piece == "Piece002" ? "Moon piece (middle): The moon puzzle's middle piece.\n" : "Moon piece (right): The moon puzzle's right piece.\n",
 					text(detail, "ItemCopy/Name") + ": " + text(detail, "Instruction"));
+				Assert.Equal("Common-ItemDBack", detail.Find("ItemCopy/IconDecal").GetComponent<UISprite>().spriteName);
 				Session.Press(detail.Find("BG").gameObject);
 				Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf, 5f));
 			}
@@ -300,6 +305,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => screen.Find("Main/Award/Grid/AwardPanelItem_01") != null, 10f));
 			Func<string, string> prize = item => screen.Find("Main/Award/Grid/" + item + "/Name").GetComponent<UILabel>().text + " " + screen.Find("Main/Award/Grid/" + item + "/Count").GetComponent<UILabel>().text;
 			Assert.Equal(new[] { "Rose x1", "Chocolate x2" }, new[] { prize("AwardPanelItem_00"), prize("AwardPanelItem_01") });
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(screen.Find("Main/Award/Grid/AwardPanelItem_00/Icon"), "rose_iconpkg")
+				&& Session.ShowsPicture(screen.Find("Main/Award/Grid/AwardPanelItem_01/Icon"), "chocolate_iconpkg"), 5f));
 			Session.Click(screen.Find("Main/ExchangeBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_PUZZLE_REWARD { 1:4 }"));
 			Assert.True(FrameLoop.Run(() => !mark.gameObject.activeSelf, 5f));
