@@ -336,6 +336,10 @@ namespace Game.Tests
 			Transform item = grid.Find("ActivityCalendarItem_00");
 			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
 			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
+			// A later day's activity shows its clock and state, and its go button only tips.
+			Assert.Equal("ClockReady Not started", item.Find("Clock").GetComponent<UISlicedSprite>().spriteName + " " + item.Find("State").GetComponent<UILabel>().text);
+			Session.Click(item.Find("GoBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("This activity has not started yet."), 5f));
 			Session.Click(grid.parent.parent.Find("PreBtn").gameObject);
 			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("Week/Day4").gameObject);
@@ -346,6 +350,7 @@ namespace Game.Tests
 			Transform awards = grid.parent.parent.Find("Detail/Award/Grid");
 			Assert.True(FrameLoop.Run(() => awards.childCount == 2, 10f));
 			Assert.Equal(new[] { "Rose 3", "Chocolate 1" }, awards.Cast<Transform>().Select(a => a.Find("Name").GetComponent<UILabel>().text + " " + a.Find("Count").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(awards.GetChild(0).Find("Icon"), "rose_iconpkg"), 5f));
 			Session.Click(grid.parent.parent.Find("Detail/CloseBtn").gameObject);
 			Session.Click(grid.parent.parent.Find("Week/Day1").gameObject);
 			Assert.Null(grid.Find("ActivityCalendarItem_00"));
@@ -633,6 +638,8 @@ namespace Game.Tests
 			Func<UIOrderCheckInfo, string> row = r => r.transform.Find("InfoGroup/Number").GetComponent<UILabel>().text + " " + r.transform.Find("InfoGroup/Price").GetComponent<UILabel>().text
 				+ " " + r.transform.Find("InfoGroup/State").GetComponent<UILabel>().text + (r.transform.Find("RechargeAgainBtn").gameObject.activeSelf ? " appeal" : "");
 			Assert.Equal(new[] { "2001 200 Done", "2002 800 Failed appeal" }, rows.Select(row).OrderBy(t => t).ToArray());
+			// The list's background spans its two rows (the drag panel's bounds).
+			Assert.Equal(200f, Session.Find(orders, "Main/Panel/HugeDummyBackground").localScale.y);
 			Session.Click(rows.Single(r => row(r).StartsWith("2002")).transform.Find("RechargeAgainBtn/Button").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_POINT_ORDER_APPEAL { 1:2002 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(orders, "Main/Panel").GetComponentsInChildren<UIOrderCheckInfo>().Select(row).Contains("2002 800 Appealing"), 10f));
@@ -841,6 +848,9 @@ namespace Game.Tests
 		{
 			Transform screen = OpenFruitSlots();
 			int taken = Session.ServerLogCount("recv CS_TAKE_SLOT_PRIZE");
+			// The token's picture at the top, and the player's model in the machine's avatar view.
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(screen.Find("Main/Top/IconName/ItemImage"), "fruittoken_iconpkg"), 5f));
+			Assert.Same(screen.Find("Main/PlayerBack/PlayerPos"), PlayerControl.GetInstance().ControlPlayer.transform.parent);
 			Transform grid = screen.Find("Main/RightArea/IconArea/Grid");
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(grid.Find("Icon00/ItemImage"), "diamond_iconpkg") && Session.ShowsPicture(grid.Find("Icon06/ItemImage"), "bounddiamond_iconpkg")
 				&& Session.ShowsPicture(grid.Find("Icon09/ItemImage"), "rose_iconpkg"), 5f));

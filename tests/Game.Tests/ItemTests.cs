@@ -262,6 +262,10 @@ namespace Game.Tests
 			Transform cost = Session.Find(screen, "Main/Cost/Grid").GetChild(0);
 			Assert.Equal("Star shard", Label(cost, "Item/Name"));
 			Assert.Equal("5", Label(cost, "Item/Count"));
+			// The prize, price and cost cells show their pictures, and the price its item's name.
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(dear.Find("Item/Icon"), "rose_iconpkg") && Session.ShowsPicture(cheap.Find("Price/Icon"), "starshard_iconpkg")
+				&& Session.ShowsPicture(cost.Find("Item/Icon"), "starshard_iconpkg"), 5f));
+			Assert.Equal("Star shard", Label(cheap, "Price/Name"));
 			// The countdown (3600 s) ticks each second: 3599 s left read as 59 minutes.
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Time").GetComponent<UILabel>().text == "0d 0h 59m", 3f));
 			Assert.Equal("1/1", Session.Find(screen, "Main/PageInfo").GetComponent<UILabel>().text);

@@ -112,6 +112,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => screen.IsCreate() && screen.IsLoaded() && (rows = Shown(screen, "Main/RecvPresent/PresentList/Tabel")).Count == 2, 10f));
 			Assert.True(Session.ServerLogged("recv CS_MY_GIFTS { 1:10001 2:0 3:100 }"));
 			Assert.Equal(new[] { "Mika", "Toru" }, rows.Select(r => r.Find("PlayerInfo/Name").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(rows[0].Find("PlayerInfo/Photo/PhotoTex"), "playericon201_iconpkg")
+				&& Session.ShowsPicture(rows[1].Find("PlayerInfo/Photo/PhotoTex"), "playericon101_iconpkg"), 5f));
 			Assert.Equal(new[] { "Rose 30 3", "Crystal heart 50 1" }, Cells(rows[0]));
 			Assert.Equal(new[] { "Rose 50 5" }, Cells(rows[1]));
 			// Each present's picture is shown, with its item's icon, once loaded.
@@ -133,6 +135,7 @@ namespace Game.Tests
 			Assert.False(Session.Find(screen, "Main/RecvPresent").gameObject.activeSelf);
 			Assert.Equal(new[] { "Toru 30 20", "Mika 150 0" }, rows.Select(r => r.Find("MyInfo/Name").GetComponent<UILabel>().text + " "
 				+ r.Find("TotalPrice/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text + " " + r.Find("TotalPrice/MoneyArea/Ticket/Label").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(rows[0].Find("MyInfo/Photo/PhotoTex"), "playericon101_iconpkg"), 5f));
 
 			Session.Click(Session.Find(screen, "Main/CloseButton").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));

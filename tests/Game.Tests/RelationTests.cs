@@ -192,6 +192,7 @@ namespace Game.Tests
 			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(20002, BusinessCardQueryType.BusinessCard);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:0 "));
 			Assert.True(FrameLoop.Run(() => name.text == "Mika", 10f));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(screen, "Main/Top/Info/Photo/PhotoTex"), "playericon201_iconpkg"), 5f));
 
 			Session.Click(Session.Find(screen, "Main/Bottom/Ensure").gameObject);
 			Assert.True(FrameLoop.Run(() => BoxShows("Fulfil this wish?"), 10f));
@@ -548,7 +549,7 @@ namespace Game.Tests
 			Assert.Equal("Opens at level 20", steps[2].Find("Lock/Label").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_REQ_SUPER_STAR_PRIZE { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/awardGrid").Count == 3, 10f));
-			Assert.Equal(new[] { "x100", "x50", "x300" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Count").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Bound diamond x100", "Diamond x50", "Gold x300" }, Session.Shown(screen, "Main/awardGrid").Select(item => item.Find("Name").GetComponent<UILabel>().text + " " + item.Find("Count").GetComponent<UILabel>().text));
 			Assert.Equal(steps[0].Find("Name").GetComponent<UILabel>().text, Session.Find(screen, "Main/DesLabel").GetComponent<UILabel>().text);
 			GameObject claim = Session.Find(screen, "Main/GetAwardBt").gameObject;
 			Assert.True(claim.activeSelf);

@@ -104,6 +104,10 @@ namespace Game.Tests
 			Assert.True(activities.GetMainUIActivityBtnHasPrize());
 
 			Transform firstTarget = ShownPanel(screen).Find("Targets").Cast<Transform>().First(t => t.gameObject.activeSelf);
+			// The target's prize cell shows its picture and frame.
+			Transform prize = firstTarget.Find("Prizes").Cast<Transform>().First(t => t.gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.Find("Icon"), "bounddiamond_iconpkg"), 5f));
+			Assert.Equal("Common-ItemDBack", prize.Find("IconDecal").GetComponent<UISprite>().spriteName);
 			CloseAwardPopup();
 			Session.Click(firstTarget.Find("Award/Btn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_TARGET_PRIZE { 1:5 2:7 3:1 }"));
@@ -179,6 +183,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "x10 signed", "x20 signed", "x30", "x40" }, SignInDays(screen));
 			// Each day's cell shows its prize's picture (the bound diamond's).
 			Assert.True(FrameLoop.Run(() => Session.Shown(screen, "Main/AwardList").All(row => Session.ShowsPicture(row.Find("Item/Icon"), "bounddiamond_iconpkg")), 5f));
+			Assert.All(Session.Shown(screen, "Main/AwardList"), row => Assert.Equal("Common-ItemDBack", row.Find("Item/IconDecal").GetComponent<UISprite>().spriteName));
 
 			GameObject signInButton = Session.Find(screen, "Main/SignInBtn").gameObject;
 			CloseAwardPopup();
@@ -381,6 +386,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
 			Assert.Equal(new[] { "Rising star 10 / 10", "Five songs 1 / 5" }, AchievementRows(screen));
 			Assert.Equal(EAchieveType.STAR, screen.curType);
+			Assert.False(Session.Find(screen, "Main/GetAllBtn").gameObject.activeSelf);
 			Assert.Equal(1, achievements.GetCompleteAchievementCount());
 
 			// A tab's request waits 0.2 s after the last one (ClientNetwork.StartSendMsg's limit), as a user's next click does.

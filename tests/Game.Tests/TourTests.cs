@@ -501,6 +501,8 @@ namespace Game.Tests
 			Assert.Equal("150", Session.Find(screen, "Main/Coupon").GetComponent<UILabel>().text);
 			Assert.Equal(2001, tasks.mCurrSelectTaskData.mCourTaskData.CourseId);
 			Assert.Equal("Crowd pleaser", screen.mRandomTaskSubPanel.mName.text);
+			// The player's own model stands in the screen's avatar view.
+			Assert.NotNull(Session.Find(screen, "PlayerInfo/Offset").GetComponentInChildren<DancePlayer>());
 
 			Session.Click(Session.Find(screen, "Main/QuickPass").gameObject);
 			Assert.True(FrameLoop.Run(() => BoxText() == "Skip this task for 25 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
