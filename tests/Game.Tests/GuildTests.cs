@@ -415,6 +415,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
 			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", shown[1].Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.True(shown[2].Find("Offline").gameObject.activeSelf && !shown[1].Find("Offline").gameObject.activeSelf);
 			GameObject sort = Session.Find(screen, "MainUI/GuildMemberPanel/Main/Sort/Btn").gameObject;
 			foreach (string[] order in new[] { new[] { "VipLv", "VIP level" }, new[] { "Default", "Default" } })
 			{
@@ -865,6 +867,7 @@ namespace Game.Tests
 			UILabel likes = rows[0].Find("InfoNumber/Label").GetComponent<UILabel>();
 			Assert.Equal("4", likes.text);
 			Assert.False(rows[0].Find("CloseButton").gameObject.activeSelf || rows[1].Find("CloseButton").gameObject.activeSelf);
+			Assert.False(rows[0].Find("UploadProgress").gameObject.activeSelf);
 			Session.Click(detail.Find("Widget/LikeBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:0 2:\"photos/20002/a.jpg\" 3:20002 }"));

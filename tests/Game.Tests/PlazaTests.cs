@@ -251,6 +251,8 @@ namespace Game.Tests
 			GUIBase list = OpenHotSpringList();
 			Assert.Equal(new List<string> { "Sunny Plaza", "Star Garden", "Rose Court", "Maple Yard", "Lake Terrace" }, Rooms(list, "Name"));
 			Assert.Equal(new List<string> { "3/20", "2/20", "2/20", "2/20", "4/20" }, Rooms(list, "Count"));
+			Assert.False(Session.Find(list, "Main/RoomID").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.Find(list, "Main/Player").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer != null, 10f));
 
 			Session.Press(Session.Find(list, "Main/RandJoinBtn").gameObject);
 
@@ -364,6 +366,7 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/PlayerList/ShowBtn").gameObject);
 			List<Transform> rows = Session.Shown(screen, "Main/PlayerList/Panel/Grid");
 			Assert.Equal(new List<string> { "Dancer", "Kai", "Lena", "Nora" }, rows.ConvertAll(row => row.Find("Title/Name").GetComponent<UILabel>().text).OrderBy(name => name).ToList());
+			Assert.Equal("Common-FemaleIcon", rows.Find(row => row.Find("Title/Name").GetComponent<UILabel>().text == "Nora").Find("Title/Sex").GetComponent<UISprite>().spriteName);
 			GameObject menu = Session.Find(screen, "Main/OperateMenu").gameObject;
 			GameObject panel = Session.Find(screen, "Main/DoubleActPanel").gameObject;
 

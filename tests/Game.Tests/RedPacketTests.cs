@@ -92,6 +92,8 @@ namespace Game.Tests
 			Assert.Equal("Received 3 red packets", history.Find("Message").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { "20", "12", "7" }, rows.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Mika", "Sora", "Hana" }, rows.ConvertAll(t => t.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.Equal("Common-FemaleIcon", rows[0].Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("Starlight", rows[0].Find("Player/GuildName").GetComponent<UILabel>().text);
 
 			Session.Click(rows[1].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_LUCKY_MONEY_DETIAL { 1:8201 }"));

@@ -45,6 +45,7 @@ namespace Game.Tests
 			UILabel body = Session.Find(screen, "MainUI/Right/Info2/Label").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => count.text == "3" && MailRows(screen).Count == 3 && title.text == "Welcome", 10f));
 			Assert.Equal(new long[] { 502, 501, 500 }, MailRows(screen).Select(row => row.MailID));
+			Assert.Equal(300f, Session.Find(screen, "MainUI/Left/MailPanel/MailInfoPanel/HugeDummyBackground").localScale.y);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 			Assert.Equal("From: System", from.text);
 			Assert.Equal("Coins inside", body.text);
@@ -454,6 +455,7 @@ namespace Game.Tests
 			UILabel mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Let's dance!", 10f));
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", Session.Find(card, "Main/Card/Player/Sex").GetComponent<UISprite>().spriteName);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
 			Assert.False(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
@@ -510,13 +512,14 @@ namespace Game.Tests
 			Assert.Equal("Hi there", mood.text);
 			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
+			Assert.Equal("2000", Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit2/Year").GetComponent<UIInput>().text);
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
 			Session.Click(secret.gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 2."), 5f));
 			Assert.False(secret.isChecked);
 			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
 			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 10:\"New moves\" } }"));
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 8:\"01/01/2000 00:00:00\" 9:9 10:\"New moves\" } }"));
 			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy && mood.text == "New moves", 10f));
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
