@@ -429,6 +429,7 @@ namespace Game.Tests
 			Session.Click(shown[2].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20012 2:3 }"));
 			Assert.True(FrameLoop.Run(() => screen.CurrentAvtShowInfo != null && screen.CurrentAvtShowInfo.PlayerBaseInfo.Name == "Omar", 5f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/GuildMemberPanel/Detail/BodyPanel/Avatar").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer != null, 5f));
 			Session.Press(ctrl.Find("WorshipBtn").gameObject);
 			Session.Press(ctrl.Find("AppointBtn").gameObject);
 			Session.Press(ctrl.Find("DismissBtn").gameObject);
