@@ -293,6 +293,7 @@ namespace Game.Tests
 			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
 			Assert.True(FrameLoop.Run(() => board.gameObject.activeSelf && board.Find("Main/Info/Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
 			Assert.Equal("Dance every day", board.Find("Main/Info/Notice").GetComponent<UILabel>().text);
+			Assert.Equal("Dancer", board.Find("Main/Info/Leader/Name").GetComponent<UILabel>().text);
 			Assert.Equal("Moonwalkers", PlayerControl.GetInstance().ControlPlayer.GuildName);
 			Assert.True(guild.IsGuildLeader());
 			Assert.Equal(1, guild.MyGuildMemberCount);
