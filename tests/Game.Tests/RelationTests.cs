@@ -425,16 +425,17 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
+		// name, sex icon, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
 		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
 		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
 		// 5 s window is drawn from the cache without a
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
 		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads): no follow
 		// button; its popularity button opens the popularity screen at Lv 1; a mood typed in the editor and cancelled is not
-		// shown. Its edit button opens the editor, where hiding the place is refused below the VIP level that offers it (vipprivilege's VIP 2; tip, box left
-		// unchecked), and the typed mood saved by the done button goes out with only the changed fields
-		// (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
+		// shown. Its edit button opens the editor (the birthday, none on the card, at 2000-1-1; the city's lookup, which this
+		// platform lacks, failed after 2 s), where hiding the place is refused below the VIP level that offers it (vipprivilege's VIP 2; tip, box left
+		// unchecked), and the typed mood saved by the done button goes out with only the changed fields, the shown
+		// birthday and its sign among them (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
 		public void BusinessCard_AFriendsCardCachedAndTheOwnCardEdited()
 		{
@@ -513,6 +514,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
 			Assert.Equal("2000", Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit2/Year").GetComponent<UIInput>().text);
+			UILabel city = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Input/CoreLocation").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => city.text == "Location failed", 5f));
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
 			Session.Click(secret.gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 2."), 5f));
