@@ -293,6 +293,7 @@ namespace Game.Tests
 			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
 			Assert.True(FrameLoop.Run(() => board.gameObject.activeSelf && board.Find("Main/Info/Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
 			Assert.Equal("Dance every day", board.Find("Main/Info/Notice").GetComponent<UILabel>().text);
+			Assert.Equal("Dancer", board.Find("Main/Info/Leader/Name").GetComponent<UILabel>().text);
 			Assert.Equal("Moonwalkers", PlayerControl.GetInstance().ControlPlayer.GuildName);
 			Assert.True(guild.IsGuildLeader());
 			Assert.Equal(1, guild.MyGuildMemberCount);
@@ -415,6 +416,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Dancer", "Nadia", "Omar" }, shown.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Leader", "Vice leader", "Member" }, shown.ConvertAll(r => r.Find("Degree").GetComponent<UILabel>().text));
 			Assert.Equal("25", shown[1].Find("Donate/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", shown[1].Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.True(shown[2].Find("Offline").gameObject.activeSelf && !shown[1].Find("Offline").gameObject.activeSelf);
 			GameObject sort = Session.Find(screen, "MainUI/GuildMemberPanel/Main/Sort/Btn").gameObject;
 			foreach (string[] order in new[] { new[] { "VipLv", "VIP level" }, new[] { "Default", "Default" } })
 			{
@@ -427,6 +430,7 @@ namespace Game.Tests
 			Session.Click(shown[2].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20012 2:3 }"));
 			Assert.True(FrameLoop.Run(() => screen.CurrentAvtShowInfo != null && screen.CurrentAvtShowInfo.PlayerBaseInfo.Name == "Omar", 5f));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/GuildMemberPanel/Detail/BodyPanel/Avatar").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer != null, 5f));
 			Session.Press(ctrl.Find("WorshipBtn").gameObject);
 			Session.Press(ctrl.Find("AppointBtn").gameObject);
 			Session.Press(ctrl.Find("DismissBtn").gameObject);
@@ -865,6 +869,7 @@ namespace Game.Tests
 			UILabel likes = rows[0].Find("InfoNumber/Label").GetComponent<UILabel>();
 			Assert.Equal("4", likes.text);
 			Assert.False(rows[0].Find("CloseButton").gameObject.activeSelf || rows[1].Find("CloseButton").gameObject.activeSelf);
+			Assert.False(rows[0].Find("UploadProgress").gameObject.activeSelf);
 			Session.Click(detail.Find("Widget/LikeBtn").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_PIC_ACTION { 1:0 2:\"photos/20002/a.jpg\" 3:20002 }"));

@@ -45,6 +45,7 @@ namespace Game.Tests
 			UILabel body = Session.Find(screen, "MainUI/Right/Info2/Label").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => count.text == "3" && MailRows(screen).Count == 3 && title.text == "Welcome", 10f));
 			Assert.Equal(new long[] { 502, 501, 500 }, MailRows(screen).Select(row => row.MailID));
+			Assert.Equal(300f, Session.Find(screen, "MainUI/Left/MailPanel/MailInfoPanel/HugeDummyBackground").localScale.y);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_MAIL_INFO { 1:502 }"));
 			Assert.Equal("From: System", from.text);
 			Assert.Equal("Coins inside", body.text);
@@ -425,16 +426,17 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
+		// name, sex icon, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
 		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
 		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
 		// 5 s window is drawn from the cache without a
 		// request. After the card query's 2 s send limit the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI)
 		// opens the own card (the login's popularity level 1, whose popularitylevel row the card's icon reads): no follow
 		// button; its popularity button opens the popularity screen at Lv 1; a mood typed in the editor and cancelled is not
-		// shown. Its edit button opens the editor, where hiding the place is refused below the VIP level that offers it (vipprivilege's VIP 2; tip, box left
-		// unchecked), and the typed mood saved by the done button goes out with only the changed fields
-		// (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
+		// shown. Its edit button opens the editor (the birthday, none on the card, at 2000-1-1; the city's lookup, which this
+		// platform lacks, failed after 2 s), where hiding the place is refused below the VIP level that offers it (vipprivilege's VIP 2; tip, box left
+		// unchecked), and the typed mood saved by the done button goes out with only the changed fields, the shown
+		// birthday and its sign among them (CS_SAVE_BUSINESS_CARD_INFO); the server's OK closes the editor.
 		[Fact]
 		public void BusinessCard_AFriendsCardCachedAndTheOwnCardEdited()
 		{
@@ -455,6 +457,7 @@ namespace Game.Tests
 			UILabel mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Let's dance!", 10f));
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", Session.Find(card, "Main/Card/Player/Sex").GetComponent<UISprite>().spriteName);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
 			Assert.False(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
@@ -511,13 +514,16 @@ namespace Game.Tests
 			Assert.Equal("Hi there", mood.text);
 			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
+			Assert.Equal("2000", Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit2/Year").GetComponent<UIInput>().text);
+			UILabel city = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Input/CoreLocation").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => city.text == "Location failed", 5f));
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
 			Session.Click(secret.gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Hiding your place needs VIP 2."), 5f));
 			Assert.False(secret.isChecked);
 			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
 			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 10:\"New moves\" } }"));
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 8:\"01/01/2000 00:00:00\" 9:9 10:\"New moves\" } }"));
 			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy && mood.text == "New moves", 10f));
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
