@@ -523,7 +523,7 @@ namespace Game.Tests
 			Assert.False(secret.isChecked);
 			Session.Type(Session.Find(card, "Edit/EditPanel/EditMood/SignName/Input").gameObject, "New moves");
 			Session.Click(Session.Find(card, "Edit/EditPanel/Done").gameObject);
-			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 8:\"01/01/2000 00:00:00\" 9:9 10:\"New moves\" } }"));
+			Assert.True(Session.ServerLogged("recv CS_SAVE_BUSINESS_CARD_INFO { 1:{ 5:True 6:0 8:\"" + new System.DateTime(2000, 1, 1) + "\" 9:9 10:\"New moves\" } }"));
 			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy && mood.text == "New moves", 10f));
 			card.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
