@@ -329,11 +329,13 @@ public partial class GUISelMusic : GUIBase
 
     public UILabel GetGradeCopyLabel(EScoreRank eRank)
     {
-        // Ranks at or beyond the array length, for example a none value, return null so the caller
+        // The labels run from SSS down to C while the ranks count up from NONE to SSS, so the index
+        // counts down from SSS; a none or master rank, beyond the array, returns null so the caller
         // can clear the grade.
-        if ((int)eRank < m_GradeRankLabel.Length)
+        int index = (int)EScoreRank.EScoreRank_SSS - (int)eRank;
+        if (index >= 0 && index < m_GradeRankLabel.Length)
         {
-            return m_GradeRankLabel[(int)eRank];
+            return m_GradeRankLabel[index];
         }
         return null;
     }

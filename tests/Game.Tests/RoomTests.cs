@@ -89,12 +89,18 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase room = EnterOwnRoom();
+			// The player's saved best on the song's easy chart (as a round in this mode leaves it): grade S.
+			ConfigDB.SaveSelfBestData((int)SelectMuscMgr.Instance.MusicMode, 1, 0, PlayerControl.GetInstance().GetControlPlayerCharId(), 700000, true, EScoreRank.EScoreRank_S);
 			Session.Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
 			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Stand-in Song"), 10f));
+			// The song's row shows its best grade, copied from the screen's grade labels; the room's random button shows.
+			Assert.Equal("S", Row(songs, "SongName", "Stand-in Song").parent.Find("Grade").GetComponent<UILabel>().text);
+			Assert.True(Session.Find(songs, "Main/BottomGroup/RandButton").gameObject.activeSelf);
 
 			Session.Press(Row(songs, "SongName", "Stand-in Song").parent.Find("Click").gameObject);
 			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
+			Assert.Equal("S", Text(songs, "MusicInfo/MusicGroup/Grade"));
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:0 5:1 } }"));
 			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
