@@ -9,13 +9,13 @@ using UnityEngine;
 /// </summary>
 public class NowCurSelRaid
 {
-    private string bigLevelEffect_Name;
+    private string bigLevelEffect_Name = "bigLevelEffect";
     private GameObject _bigLevelEffect;
-    private string midLevelEffect_Name;
+    private string midLevelEffect_Name = "midLevelEffect";
     private GameObject _midLevelEffect;
-    private string NowRaid_Name;
+    private string NowRaid_Name = "NowRaid";
     private GameObject _NowRaid;
-    private string smallLevelEffect_Name;
+    private string smallLevelEffect_Name = "smallLevelEffect";
     private GameObject _smallLevelEffect;
 
     /// <summary>

@@ -9,11 +9,11 @@ using UnityEngine;
 /// </summary>
 public class TourAwardIcon
 {
-    private string lvAwardItemContent_Name;
+    private string lvAwardItemContent_Name = "lvAwardItemContent";
     private UIItemContent _lvAwardItemContent;
-    private string MyMonoScript_Name;
+    private string MyMonoScript_Name = "MyMonoScript";
     private MonoToScriptParam2Event _MyMonoScript;
-    private string TourAwardIconTemplate_Name;
+    private string TourAwardIconTemplate_Name = "TourAwardIconTemplate";
     private GameObject _TourAwardIconTemplate;
 
     /// <summary>

@@ -65,6 +65,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Label(screen, "Detail/Name") == "Big Stage", 10f));
 			Assert.Equal("Stand-in Song", Label(screen, "Detail/Music/Name"));
 			Assert.True(Session.Find(screen, "Detail").gameObject.activeSelf);
+			// The detail's song: its singer and the stage's mode; the song has no hard chart, so stage 102 (hard) has no
+			// stars on the bar.
+			Assert.Equal("Stand-in", Label(screen, "Detail/Music/Singer"));
+			Assert.Equal("Rhythm", Label(screen, "Detail/Mode"));
+			Assert.Equal(0f, Session.Find(screen, "Detail/Music/Difficulty/Foreground").GetComponent<UIFilledSprite>().fillAmount);
 		}
 
 		// Job 22: a drag of the chapter map by one chapter cell shows chapter 2: its name, and the map's back lines
