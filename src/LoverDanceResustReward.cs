@@ -23,7 +23,7 @@ public class LoverDanceResustReward
             return _LoverDanceResustRewardItem;
         }
     }
-    private string LoverDanceResustRewardItem_Name;
+    private string LoverDanceResustRewardItem_Name = "LoverDanceResustRewardItem";
     private UIItemContent _LoverDanceResustRewardItem;
 
     public GameObject LoverDanceResustRewardItemObj
@@ -39,7 +39,7 @@ public class LoverDanceResustReward
             return _LoverDanceResustRewardItemObj;
         }
     }
-    private string LoverDanceResustRewardItemObj_Name;
+    private string LoverDanceResustRewardItemObj_Name = "LoverDanceResustRewardItemObj";
     private GameObject _LoverDanceResustRewardItemObj;
 
     public GameObject LoverRewardItemTag
@@ -53,7 +53,7 @@ public class LoverDanceResustReward
             return _LoverRewardItemTag;
         }
     }
-    private string LoverRewardItemTag_Name;
+    private string LoverRewardItemTag_Name = "LoverRewardItemTag";
     private GameObject _LoverRewardItemTag;
 
     public UILabel LoverRewardItemTagValue
@@ -67,7 +67,7 @@ public class LoverDanceResustReward
             return _LoverRewardItemTagValue;
         }
     }
-    private string LoverRewardItemTagValue_Name;
+    private string LoverRewardItemTagValue_Name = "LoverRewardItemTagValue";
     private UILabel _LoverRewardItemTagValue;
 
     /// <summary>

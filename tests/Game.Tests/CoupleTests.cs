@@ -127,6 +127,13 @@ namespace Game.Tests
 			// The round goes on to its end and the result screen, as the server's marks lead it.
 			Assert.True(Session.ServerLogged("recv CS_DANCE_FINISH", 30f));
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().PlayStatUI != null && DynamicUI.GetInstance().PlayStatUI.IsCreate(), 20f));
+			GameObject result = DynamicUI.GetInstance().PlayStatUI.GetUIObject();
+			Assert.True(FrameLoop.Run(() => result.transform.Find("LoverStateGroup").gameObject.activeSelf, 10f));
+			// The lovers' result shows both teams of the server's SC_DANCE_MARK_RESULT (field 15): the winners' energy,
+			// grade and couple, the other team's energy and grade; the player's team won.
+			Assert.Equal(new[] { "8350", "S", "Dancer", "Mika" }, new[] { Text(result, "LoverStateGroup/Team1/Score"), Text(result, "LoverStateGroup/Team1/Grade"), Text(result, "LoverStateGroup/Team1/Player1/Title/Name"), Text(result, "LoverStateGroup/Team1/Player2/Title/Name") });
+			Assert.Equal(new[] { "6120", "A" }, new[] { Text(result, "LoverStateGroup/Team2/Score"), Text(result, "LoverStateGroup/Team2/Grade") });
+			Assert.True(result.transform.Find("LoverStateGroup/Win").gameObject.activeSelf);
 		}
 	}
 }

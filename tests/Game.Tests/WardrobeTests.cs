@@ -435,6 +435,9 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Lv3", "3/5", "300", "20.0%" }, Job(screen, "Dancer"));
 			Assert.Equal(new[] { "Lv1", "1/5", "100", "0.0%" }, Job(screen, "Model"));
 			Assert.False(Session.Find(screen, "Main/Times/BuyBtn").gameObject.activeSelf);
+			// The dancer's experience bar at its 20 %.
+			UISlider dancerExp = Session.Find(screen, "Main/Dancer/ExpBar").GetComponent<UISlider>();
+			Assert.Equal(0.2f, dancerExp.sliderValue, 3);
 
 			Session.Click(Session.Find(screen, "Main/Singer/TrainBtn").gameObject);
 			Assert.True(Shows("Raise your star level to train this job further."));
@@ -442,6 +445,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_START_TRAIN { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Times/Label") == "1/5" && Text(screen, "Main/Dancer/Lv") == "Lv4", 10f));
 			Assert.Equal("40.0%", Text(screen, "Main/Dancer/Exp"));
+			Assert.Equal(0.4f, dancerExp.sliderValue, 3);
 			Assert.Equal("2", Text(screen, "Main/StarLight/Level"));
 			Assert.Equal(2, PlayerControl.GetInstance().ControlPlayer.GetStarLightLevel());
 			Assert.True(FrameLoop.Run(() => Text(screen, "Main/Singer/Limit") == "5/10", 5f));
