@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Legacy26;
 using UnityEngine;
 using Xunit;
@@ -227,6 +228,12 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_DANCE_ROOM_INFOS { 1:{ 1:[0,5,10] } 2:0 3:0 4:0 5:0 6:0 }"));
 			Assert.Equal(new List<string> { "Rina's Stage", "Mika's Room" }, Labels(list, "Name"));
 			Assert.Equal(new List<string> { "ID 0104", "ID 0102" }, Labels(list, "ID"));
+			// The free channel's tabs gain the room filter table's two sub tabs (Chill Dance: 5, Pro Battle: 6) beside All;
+			// the performance channel's group, tour and announce buttons are hidden.
+			Transform tabs = Session.Find(list, "Main/RightType/Free/Tabs");
+			Assert.Equal(new[] { 5, 6 }, tabs.GetComponentsInChildren<RoomListEvent>().Where(tab => tab.name != "01All").Select(tab => tab.KeyNameID));
+			Assert.False(Session.Find(list, "Main/RightType/Show").gameObject.activeSelf);
+			Assert.False(Session.Find(list, "Main/TourBtn").gameObject.activeSelf);
 
 			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
@@ -333,6 +340,9 @@ namespace Game.Tests
 			GUIBase invite = Opened(GUIDefines.UI_ASSET_ID.InviteFriend, "Main/Close");
 			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 3, 10f));
 			Assert.Equal(new List<string> { "Rina", "Toru", "Kai" }, Labels(invite, "Name"));
+			// Each row's title shows the player's sex.
+			Assert.Equal("Common-FemaleIcon", Row(invite, "Name", "Rina").parent.Find("Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("Common-MaleIcon", Row(invite, "Name", "Toru").parent.Find("Sex").GetComponent<UISprite>().spriteName);
 
 			Session.Press(Row(invite, "Name", "Rina").parent.parent.Find("Invite").gameObject);
 
