@@ -234,6 +234,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { 5, 6 }, tabs.GetComponentsInChildren<RoomListEvent>().Where(tab => tab.name != "01All").Select(tab => tab.KeyNameID));
 			Assert.False(Session.Find(list, "Main/RightType/Show").gameObject.activeSelf);
 			Assert.False(Session.Find(list, "Main/TourBtn").gameObject.activeSelf);
+			// The player's avatar stands in the list's avatar view.
+			Assert.True(FrameLoop.Run(() => Session.Find(list, "Avatar/Offset").childCount == 1, 10f));
 
 			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");

@@ -435,7 +435,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Lv3", "3/5", "300", "20.0%" }, Job(screen, "Dancer"));
 			Assert.Equal(new[] { "Lv1", "1/5", "100", "0.0%" }, Job(screen, "Model"));
 			Assert.False(Session.Find(screen, "Main/Times/BuyBtn").gameObject.activeSelf);
-			// The dancer's experience bar at its 20 %.
+			// The player's avatar stands in the screen's avatar view; the dancer's experience bar at its 20 %.
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Avatar/Offset").childCount == 1, 10f));
 			UISlider dancerExp = Session.Find(screen, "Main/Dancer/ExpBar").GetComponent<UISlider>();
 			Assert.Equal(0.2f, dancerExp.sliderValue, 3);
 
