@@ -90,8 +90,8 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase room = EnterOwnRoom();
-			// The player's saved best on the song's easy chart (as a round in this mode leaves it): grade S.
-			ConfigDB.SaveSelfBestData((int)SelectMuscMgr.Instance.MusicMode, 1, 0, PlayerControl.GetInstance().GetControlPlayerCharId(), 700000, true, EScoreRank.EScoreRank_S);
+			// The player's saved best on the song's easy chart in the room's mode (as a round leaves it): grade S.
+			ConfigDB.SaveSelfBestData((int)MatchRoom.Instance.DanceMode, 1, 0, PlayerControl.GetInstance().GetControlPlayerCharId(), 700000, true, EScoreRank.EScoreRank_S);
 			Session.Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
 			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Stand-in Song"), 10f));
