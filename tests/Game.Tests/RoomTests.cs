@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Legacy26;
 using UnityEngine;
 using Xunit;
@@ -89,12 +90,18 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase room = EnterOwnRoom();
+			// The player's saved best on the song's easy chart in the room's mode (as a round leaves it): grade S.
+			ConfigDB.SaveSelfBestData((int)MatchRoom.Instance.DanceMode, 1, 0, PlayerControl.GetInstance().GetControlPlayerCharId(), 700000, true, EScoreRank.EScoreRank_S);
 			Session.Press(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			GUIBase songs = Opened(GUIDefines.UI_ASSET_ID.SELECT_MUSIC, "Main/BottomGroup/OKButton");
 			Assert.True(FrameLoop.Run(() => Labels(songs, "SongName").Contains("Stand-in Song"), 10f));
+			// The song's row shows its best grade, copied from the screen's grade labels; the room's random button shows.
+			Assert.Equal("S", Row(songs, "SongName", "Stand-in Song").parent.Find("Grade").GetComponent<UILabel>().text);
+			Assert.True(Session.Find(songs, "Main/BottomGroup/RandButton").gameObject.activeSelf);
 
 			Session.Press(Row(songs, "SongName", "Stand-in Song").parent.Find("Click").gameObject);
 			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
+			Assert.Equal("S", Text(songs, "MusicInfo/MusicGroup/Grade"));
 
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 3:" + (CommonHeader.RECORD_NUM - 1) + " 4:{ 1:1 3:1 4:0 5:1 } }"));
 			Assert.True(FrameLoop.Run(() => Text(songs, "MusicInfo/Record/Record0/Group/Name") == "Mika", 5f));
@@ -221,6 +228,14 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_DANCE_ROOM_INFOS { 1:{ 1:[0,5,10] } 2:0 3:0 4:0 5:0 6:0 }"));
 			Assert.Equal(new List<string> { "Rina's Stage", "Mika's Room" }, Labels(list, "Name"));
 			Assert.Equal(new List<string> { "ID 0104", "ID 0102" }, Labels(list, "ID"));
+			// The free channel's tabs gain the room filter table's two sub tabs (Chill Dance: 5, Pro Battle: 6) beside All;
+			// the performance channel's group, tour and announce buttons are hidden.
+			Transform tabs = Session.Find(list, "Main/RightType/Free/Tabs");
+			Assert.Equal(new[] { 5, 6 }, tabs.GetComponentsInChildren<RoomListEvent>().Where(tab => tab.name != "01All").Select(tab => tab.KeyNameID));
+			Assert.False(Session.Find(list, "Main/RightType/Show").gameObject.activeSelf);
+			Assert.False(Session.Find(list, "Main/TourBtn").gameObject.activeSelf);
+			// The player's avatar stands in the list's avatar view.
+			Assert.True(FrameLoop.Run(() => Session.Find(list, "Avatar/Offset").childCount == 1, 10f));
 
 			Session.Press(Session.Find(list, "Main/CreateRoomBtn").gameObject);
 			GUIBase form = Opened(GUIDefines.UI_ASSET_ID.CreateRoomUI, "Main/OK");
@@ -327,6 +342,9 @@ namespace Game.Tests
 			GUIBase invite = Opened(GUIDefines.UI_ASSET_ID.InviteFriend, "Main/Close");
 			Assert.True(FrameLoop.Run(() => Labels(invite, "Name").Count == 3, 10f));
 			Assert.Equal(new List<string> { "Rina", "Toru", "Kai" }, Labels(invite, "Name"));
+			// Each row's title shows the player's sex.
+			Assert.Equal("Common-FemaleIcon", Row(invite, "Name", "Rina").parent.Find("Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("Common-MaleIcon", Row(invite, "Name", "Toru").parent.Find("Sex").GetComponent<UISprite>().spriteName);
 
 			Session.Press(Row(invite, "Name", "Rina").parent.parent.Find("Invite").gameObject);
 
