@@ -32,7 +32,7 @@ namespace Game.Tests
 		// laid out: of the 15 shown, the 14 without a countdown fill the main row and the counting one is pushed to
 		// the second row. The login's event notice (SC_UPDATE_PLAYER_EVENT_NOTICE) tells of three unread mails, so the
 		// lobby (started anew by a new login) shows the new-mail tip (remind row of type Mail: message 37500 and its
-		// picture) until its animation hides it.
+		// picture) until its animation hides it. The player info shows the player's name, "Lv 1" and head icon 101.
 		[Fact]
 		public void Lobby_ShowsIconStatesLineAndButtonRows()
 		{
@@ -65,6 +65,9 @@ namespace Game.Tests
 			Assert.True(Lobby(TopRight + "SecondRow").gameObject.activeSelf);
 
 			Assert.Equal("Local", Lobby("GameMainUI/Line/LineLabel").GetComponent<UILabel>().text);
+			Assert.Equal("Dancer", Lobby("GameMainUI/PlayerInfo/Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Lv 1", Lobby("GameMainUI/PlayerInfo/LV").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Lobby("GameMainUI/PlayerInfo/PlayerIcon"), "playericon101_iconpkg"), 5f));
 			Assert.Equal("AvatarObject", PlayerControl.GetInstance().ControlPlayer.gameObject.transform.parent.name);
 		}
 

@@ -15,6 +15,10 @@ namespace Game.Tests
 			Assert.True(Session.ToLoginScreen());
 			Assert.Equal(1, ConfigUpdate.Instance.GetiBaseDataVersion());
 			Assert.True(GlobalScriptInstanceMgr.Instance._DataLoader.IsFirstDataLoad());
+			Transform main = DynamicUI.GetInstance().LoginUI.GetUIObject().transform.Find("Main");
+			// The login screen's bar showed the first data phase's progress, full when the start group shows.
+			Assert.Equal(1f, main.Find("ProgressBar/ProgressBar").GetComponent<UISlider>().sliderValue);
+			Assert.False(main.Find("ProgressBar").gameObject.activeSelf);
 		}
 
 		// Job 2: on the login screen's account group the user types account and password into its inputs and clicks
@@ -46,6 +50,10 @@ namespace Game.Tests
 			Assert.True(Session.ToLoginScreen());
 			screen = DynamicUI.GetInstance().LoginUI;
 			main = screen.GetUIObject().transform.Find("Main");
+			// The start group's last role is filled from the saved login (its line's name), then hidden: this SDK build's
+			// start shows no last role (GUILogin.RefreshPlayerIcon resets its VIP frame and hides the group).
+			Assert.Equal("Local", main.Find("Start/Info/ServerName").GetComponent<UILabel>().text);
+			Assert.False(main.Find("Start/Info").gameObject.activeSelf);
 			screen.SwitchGroup(GUILogin.GROUP_TYPE.GROUP_TYPE_ACCOUNT);
 			Assert.Equal("dancer", main.Find("AccountManage/Login/Account/AccountInput").GetComponent<UIInput>().text);
 			Session.Type(main.Find("AccountManage/Login/Password/PasswordInput").gameObject, "secret");
