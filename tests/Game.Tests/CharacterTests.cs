@@ -61,6 +61,7 @@ namespace Game.Tests
 			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:2 }", Session.ServerLog);
 			int asks = Session.ServerLogCount("recv CS_RAND_CHAR_NAME");
 			Session.Type(Session.Find(screen, "Main/Name/InputName").gameObject, "x");
+			Assert.True(Session.Find(screen, "Main/Name/Random").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/Name/Random").gameObject);
 			Assert.True(FrameLoop.Run(() => screen.InputName == "LuckyStar" && Session.ServerLogCount("recv CS_RAND_CHAR_NAME") > asks, 10f));
 			Assert.Equal("LuckyStar", CreatePlayerLogic.Instance.CreateData.Name);

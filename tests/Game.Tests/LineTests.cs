@@ -63,6 +63,9 @@ namespace Game.Tests
 			Transform lines = Session.Find(screen, "Main/LineGrid");
 			Assert.Equal("Local", lines.GetChild(0).Find("LineName").GetComponent<UILabel>().text);
 			Assert.Equal("Line 2", lines.GetChild(1).Find("LineName").GetComponent<UILabel>().text);
+			// Each line's bar shows its share of players online (35 and 80 in the answer).
+			Assert.Equal(0.35, lines.GetChild(0).Find("LineProgress").GetComponent<UISlider>().sliderValue, 3);
+			Assert.Equal(0.8, lines.GetChild(1).Find("LineProgress").GetComponent<UISlider>().sliderValue, 3);
 			// The screen keeps the list's version for the next query.
 			Assert.Equal(7, GUIChangeLine.GetQueryVersion());
 

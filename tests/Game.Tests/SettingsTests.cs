@@ -45,6 +45,7 @@ namespace Game.Tests
 			int chatCount = Session.ServerLogCount(chatSent);
 			int savedCount = Session.ServerLogCount(saved);
 
+			Assert.Equal("Version 1.2.4.1;  Base 0 Update 0", Session.Find(screen, Normal + "Pic/LabelVersion").GetComponent<UILabel>().text);
 			Session.Find(screen, Normal + "GameVolume").gameObject.GetComponent<UISlider>().sliderValue = 0.07f;
 			Assert.Equal("7", Session.Find(screen, Normal + "GameVolume/LabelGroup/Percent").gameObject.GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, Normal + "Switch7").gameObject);

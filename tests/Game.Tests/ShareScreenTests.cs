@@ -43,6 +43,7 @@ namespace Game.Tests
 			GUIShareNew screen = OpenShareScreen(shareBtn);
 			Assert.False(Session.Find(screen, "Main/shareGroup").gameObject.activeSelf);
 			Assert.Equal(ClientLogin.SelSrvName, Session.Find(screen, "Main/infoGroup/serverLabel").GetComponent<UILabel>().text);
+			Assert.Equal("Dancer", Session.Find(screen, "Main/infoGroup/Player/Name").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/FBshareGroup/FacebookBtn").gameObject);
 			Assert.NotNull(VNSDK.PendingShare);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
