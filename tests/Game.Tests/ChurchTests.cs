@@ -201,6 +201,8 @@ namespace Game.Tests
 				&& Session.Find(room, "Main/Top/RoomName").GetComponent<UILabel>().text == "Dancer & Aki", 10f));
 			Transform start = Session.Find(room, "Main/Bottom/ButtonGroup/WeddingGroup/StartButton");
 			Assert.True(FrameLoop.Run(() => start.gameObject.activeInHierarchy, 5f));
+			// The join answer gives no valid time (field 26), so the wedding's time has come: its title tells it started.
+			Assert.Equal("Wedding started", Session.Find(room, "Main/Top/WeddingWaitTime/Title").GetComponent<UILabel>().text);
 			Session.Press(start.gameObject);
 			GUIMessageBox box = null;
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
@@ -211,6 +213,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => thanks.gameObject.activeInHierarchy, 10f));
 			Assert.Equal(new List<string> { "0", "10", "30" }, new List<string> { "Item1", "Item2", "Item3" }.ConvertAll(item => thanks.Find("Items/" + item + "/Cost").GetComponent<UILabel>().text));
 			Assert.Equal("2 guests came to your wedding.", thanks.Find("GuestCount").GetComponent<UILabel>().text);
+			Assert.Equal("Thank the guests", start.Find("Label1").GetComponent<UILabel>().text);
 			Assert.Equal("1", thanks.Find("Count").GetComponent<UILabel>().text);
 			Session.Press(thanks.Find("Items/Item3").gameObject);
 			Assert.Equal("30", thanks.Find("Price").GetComponent<UILabel>().text);

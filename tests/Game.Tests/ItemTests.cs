@@ -294,9 +294,15 @@ namespace Game.Tests
 			GUISynth synth = null;
 			// A screen shown before is destroyed and loaded anew.
 			Assert.True(FrameLoop.Run(() => Session.Find(synth = DynamicUI.GetInstance().SynthUI, "Main/ComposeBtn") != null && synth.GetUIObject() != shown, 10f));
+			// The compose button's red dot (an item can be composed) shows, its new mark not.
+			Assert.True(Session.Find(synth, "Main/ComposeBtn/Red").gameObject.activeSelf);
+			Assert.False(Session.Find(synth, "Main/ComposeBtn/New").gameObject.activeSelf);
 			Session.Click(Session.Find(synth, "Main/ComposeBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_REQ_COMPOSE_INFO") > asked, 10f));
 			Assert.StartsWith("recv CS_REQ_COMPOSE_INFO { 1:0 ", Session.ServerLog.Substring(Session.ServerLog.LastIndexOf("recv CS_REQ_COMPOSE_INFO")));
+			// The daily tab's red dot shows, the activity tab's not.
+			Assert.True(Session.Find(synth, "Synth/Main/Tabs/Daily/Red").gameObject.activeSelf);
+			Assert.False(Session.Find(synth, "Synth/Main/Tabs/Activity/Red").gameObject.activeSelf);
 			Transform groups = Session.Find(synth, "Synth/Main/List/Normal");
 			Assert.True(FrameLoop.Run(() => groups.childCount == 2 && Label(groups.GetChild(0), "Limit") != "", 10f));
 			Transform crafts = groups.GetChild(0), keepsakes = groups.GetChild(1);

@@ -397,6 +397,11 @@ namespace Game.Tests
 			Assert.Equal("Rhythm", Text(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/ModeLabel"));
 			Assert.Equal(0.1f, Session.Find(screen, "Main/Bottom/ButtonGroup/GameGroup/Info/DifficultProgress/Foreground").GetComponent<UIFilledSprite>().fillAmount, 3);
 			Assert.Equal("Lobby room", Text(screen, "Main/Top/SceneSetupGroup/RoomStyleBtn/Label"));
+			// The room's style icon (the normal room's shown, the tour's hidden), the leader's stage arrows and the settings label.
+			Assert.True(Session.Find(screen, "Main/Top/SceneSetupGroup/RoomStyleBtn/Normal").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/Top/SceneSetupGroup/RoomStyleBtn/Tour").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/Top/SceneSetupGroup/SceneLeft").gameObject.activeSelf);
+			Assert.Equal("Settings", Text(screen, "Main/Top/SceneSetupGroup/SetupBtn/Label"));
 			Assert.Equal("Common-FemaleIcon", Row(screen, "Name", "Mika").parent.Find("Sex").GetComponent<UISprite>().spriteName);
 
 			Session.Press(OpenSeatMenu(screen, "Mika").Find("Grid/4Owner").gameObject);
@@ -405,6 +410,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => room.LeaderID == 20002, 5f));
 			Assert.False(room.IsLeader(10001));
 			Assert.True(room.GetRoomPlayerInfoFromId(20002).MemInfo.IsReady);
+			Assert.False(Session.Find(screen, "Main/Top/SceneSetupGroup/SceneRight").gameObject.activeSelf);
 			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
 			Assert.True(Session.TipShown("Only the room leader can change the room's settings."));
 
