@@ -219,7 +219,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mFarLv3
 	/// </summary>
-	private string			mFarLv3_Name;
+	private string			mFarLv3_Name = "mFarLv3";
 	/// <summary>
 	/// _ mFarLv3 is for original GameObject usage.
 	/// </summary>
@@ -285,7 +285,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button0
 	/// </summary>
-	private string			mLv3Button0_Name;
+	private string			mLv3Button0_Name = "mLv3Button0";
 	/// <summary>
 	/// _ mLv3Button0 is for original GameObject usage.
 	/// </summary>
@@ -293,7 +293,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button1
 	/// </summary>
-	private string			mLv3Button1_Name;
+	private string			mLv3Button1_Name = "mLv3Button1";
 	/// <summary>
 	/// _ mLv3Button1 is for original GameObject usage.
 	/// </summary>
@@ -301,7 +301,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button10
 	/// </summary>
-	private string			mLv3Button10_Name;
+	private string			mLv3Button10_Name = "mLv3Button10";
 	/// <summary>
 	/// _ mLv3Button10 is for original GameObject usage.
 	/// </summary>
@@ -309,7 +309,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button11
 	/// </summary>
-	private string			mLv3Button11_Name;
+	private string			mLv3Button11_Name = "mLv3Button11";
 	/// <summary>
 	/// _ mLv3Button11 is for original GameObject usage.
 	/// </summary>
@@ -317,7 +317,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button12
 	/// </summary>
-	private string			mLv3Button12_Name;
+	private string			mLv3Button12_Name = "mLv3Button12";
 	/// <summary>
 	/// _ mLv3Button12 is for original GameObject usage.
 	/// </summary>
@@ -325,7 +325,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button13
 	/// </summary>
-	private string			mLv3Button13_Name;
+	private string			mLv3Button13_Name = "mLv3Button13";
 	/// <summary>
 	/// _ mLv3Button13 is for original GameObject usage.
 	/// </summary>
@@ -333,7 +333,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button14
 	/// </summary>
-	private string			mLv3Button14_Name;
+	private string			mLv3Button14_Name = "mLv3Button14";
 	/// <summary>
 	/// _ mLv3Button14 is for original GameObject usage.
 	/// </summary>
@@ -341,7 +341,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button15
 	/// </summary>
-	private string			mLv3Button15_Name;
+	private string			mLv3Button15_Name = "mLv3Button15";
 	/// <summary>
 	/// _ mLv3Button15 is for original GameObject usage.
 	/// </summary>
@@ -349,7 +349,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button16
 	/// </summary>
-	private string			mLv3Button16_Name;
+	private string			mLv3Button16_Name = "mLv3Button16";
 	/// <summary>
 	/// _ mLv3Button16 is for original GameObject usage.
 	/// </summary>
@@ -357,7 +357,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button2
 	/// </summary>
-	private string			mLv3Button2_Name;
+	private string			mLv3Button2_Name = "mLv3Button2";
 	/// <summary>
 	/// _ mLv3Button2 is for original GameObject usage.
 	/// </summary>
@@ -365,7 +365,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button3
 	/// </summary>
-	private string			mLv3Button3_Name;
+	private string			mLv3Button3_Name = "mLv3Button3";
 	/// <summary>
 	/// _ mLv3Button3 is for original GameObject usage.
 	/// </summary>
@@ -373,7 +373,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button4
 	/// </summary>
-	private string			mLv3Button4_Name;
+	private string			mLv3Button4_Name = "mLv3Button4";
 	/// <summary>
 	/// _ mLv3Button4 is for original GameObject usage.
 	/// </summary>
@@ -381,7 +381,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button5
 	/// </summary>
-	private string			mLv3Button5_Name;
+	private string			mLv3Button5_Name = "mLv3Button5";
 	/// <summary>
 	/// _ mLv3Button5 is for original GameObject usage.
 	/// </summary>
@@ -389,7 +389,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button6
 	/// </summary>
-	private string			mLv3Button6_Name;
+	private string			mLv3Button6_Name = "mLv3Button6";
 	/// <summary>
 	/// _ mLv3Button6 is for original GameObject usage.
 	/// </summary>
@@ -397,7 +397,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button7
 	/// </summary>
-	private string			mLv3Button7_Name;
+	private string			mLv3Button7_Name = "mLv3Button7";
 	/// <summary>
 	/// _ mLv3Button7 is for original GameObject usage.
 	/// </summary>
@@ -405,7 +405,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button8
 	/// </summary>
-	private string			mLv3Button8_Name;
+	private string			mLv3Button8_Name = "mLv3Button8";
 	/// <summary>
 	/// _ mLv3Button8 is for original GameObject usage.
 	/// </summary>
@@ -413,7 +413,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： mLv3Button9
 	/// </summary>
-	private string			mLv3Button9_Name;
+	private string			mLv3Button9_Name = "mLv3Button9";
 	/// <summary>
 	/// _ mLv3Button9 is for original GameObject usage.
 	/// </summary>

@@ -34,8 +34,13 @@ namespace Game.Tests
 			// second, which holds the other two items.
 			UICenterOnChild pages = Session.Find(shop, "Main/ItemSlot/Pannel/Grid").GetComponent<UICenterOnChild>();
 			Assert.Equal(0, pages.CenterIndex);
+			// The page label, the sex button's icon and name and the first tab (the diamond goods) show.
+			Assert.Equal("1 / 2", Label(shop.GetUIObject().transform, "Main/PageInfo/PageInfo"));
+			Assert.Equal(new[] { "Common-FemaleIcon", "Female" }, new[] { Session.Find(shop, "PlayerInfo/LeftButton/SexButton/Sprite").GetComponent<UISprite>().spriteName,
+				Label(shop.GetUIObject().transform, "PlayerInfo/LeftButton/SexButton/Label") });
 			Session.Click(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject != null && pages.centeredObject.name == "SmallPage0001", 5f));
+			Assert.True(FrameLoop.Run(() => Label(shop.GetUIObject().transform, "Main/PageInfo/PageInfo") == "2 / 2", 5f));
 			Assert.Equal(new[] { "20002:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
 				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
 			// The teddy bear's cell shows its picture (baseitem's icon) a frame or two after it is drawn.

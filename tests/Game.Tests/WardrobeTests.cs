@@ -254,6 +254,10 @@ namespace Game.Tests
 		{
 			GUIWardrobeNew screen = OpenWardrobe();
 			const string second = "Main/ItemSlot/Pannel/Grid/SmallPage0001/Grid";
+			// The VIP tip holds its message, hidden outside the VIP tab, where the top buttons show.
+			Assert.Equal(DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.VIP_WARDROBE_TIP), Text(screen, "Main/VIPTip"));
+			Assert.False(Session.Find(screen, "Main/VIPTip").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/TopBtn").gameObject.activeSelf);
 			Click("Main/ItemSlot/Btn/LeftPage");
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal("1 / 13", Text(screen, "Main/PageInfo/PageInfo"));
@@ -268,14 +272,18 @@ namespace Game.Tests
 			GameObject flowers = Cells()[1].Find("Back").gameObject;
 			flowers.SendMessage("OnPress", true);
 			Assert.True(Session.ServerLogged("recv CS_USE_ITEM_CONDITION"));
+			// The held cell's details name the flowers, which never expire.
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
+			Assert.Equal(new[] { "Flower", DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.FOREVER_TEST) },
+				new[] { Text(screen, "Main/ItemSlot/DetailInfo/ItemCopy/Name"), Text(screen, "Main/ItemSlot/DetailInfo/Time/Valied") });
 			flowers.SendMessage("OnPress", false);
 			Click("Main/ShopType/Lv1/Item");
 			Assert.True(Showing("Love letter x1", "Flower x3", "locked", "locked", "locked", "locked"));
-			Assert.Equal(new[] { "Button0", "Button13", "Button14", "Button15", "Button16" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
+			Assert.Equal(new[] { "SelectedAnim", "Button0", "Button13", "Button14", "Button15", "Button16" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
 			Click("Main/ShopType/Lv3/Grid/Button13");
 			Assert.True(Showing("Flower x3", "locked", "locked", "locked", "locked", "locked"));
 			Click("Main/ShopType/Lv1/Avatar");
-			Assert.Equal(new[] { "Button0", "Button1", "Button2", "Button3", "Button4", "Button5" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
+			Assert.Equal(new[] { "SelectedAnim", "Button0", "Button1", "Button2", "Button3", "Button4", "Button5" }, Session.Shown(screen, "Main/ShopType/Lv3/Grid").Select(tab => tab.name));
 			Click("Main/ShopType/Lv3/Grid/Button3");
 			Assert.True(Showing("Red Dress", "Red Dress", "White Shirt", "locked", "locked", "locked"));
 			Click("Main/ShopType/Lv3/Grid/Button1");
