@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class UISprite : UIWidget
 {
-	UIAtlas mAtlas;
+	[SerializeField] UIAtlas mAtlas;
 	string mSpriteName = string.Empty;
 
 	public UIAtlas atlas

@@ -76,6 +76,8 @@ namespace Game.Tests
 			Assert.Equal("Star shard", Session.Find(dialog, "Main/InfoArea/ClotheInfo/ClotheButton/Name").GetComponent<UILabel>().text);
 			UILabel price = Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/Label").GetComponent<UILabel>();
 			Assert.Equal("25", price.text);
+			// The price's currency icon: the shard costs bound diamonds.
+			Assert.Equal("Common-BindDiamond", Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/GoldCoin").GetComponent<UISprite>().spriteName);
 			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
 			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
 			Assert.Equal("75", price.text);
@@ -105,6 +107,7 @@ namespace Game.Tests
 			Assert.Equal(2, rows.childCount);
 			Assert.Equal("120", rows.Find("CartItem_00/Price/Price").GetComponent<UILabel>().text);
 			Assert.Equal("Star shard", rows.Find("CartItem_01/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Common-ItemNameBack", rows.Find("CartItem_01/NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("25", rows.Find("CartItem_01/Price/Price").GetComponent<UILabel>().text);
 			Assert.Equal("120", Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>().text);
 			Assert.Equal("25", Session.Find(cart, "TotalPrice/BindDiamondPrice/Price").GetComponent<UILabel>().text);

@@ -57,6 +57,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => rows[0].Find("Finish").gameObject.activeSelf, 10f));
 			Assert.True(rows[1].Find("GetAward").gameObject.activeSelf);
 			Assert.False(rows[2].Find("GetAward").gameObject.activeSelf || rows[2].Find("Finish").gameObject.activeSelf);
+			// The unclaimed level 2's receive mark shows with its level's icon; the claimed level 1's is hidden.
+			Assert.True(rows[1].Find("RecvAward").gameObject.activeSelf);
+			Assert.Equal("pop2", rows[1].Find("RecvAward/Icon").GetComponent<UISprite>().spriteName);
+			Assert.False(rows[0].Find("RecvAward").gameObject.activeSelf);
 
 			Session.Click(rows[1].Find("GetAward").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_POP_LEVEL_PRIZE { 1:2 }"));

@@ -406,11 +406,14 @@ namespace Game.Tests
 			GUIPreview preview = DynamicUI.GetInstance().PreviewUI;
 			Assert.True(FrameLoop.Run(() => Text(preview, "Main/Detail/Item/Name") == "White Shirt", 10f));
 			Assert.Equal("A plain cotton shirt.", Text(preview, "Main/Detail/Desc"));
+			// The item cell and the suit's cells show their name backs.
+			Assert.Equal("Common-ItemNameBack", Session.Find(preview, "Main/Detail/Item/NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("3 days", Text(preview, "Main/Detail/Time/Label"));
 			Assert.True(Session.Find(preview, "Main/Detail/Time").gameObject.activeSelf);
 			Transform suit = Session.Find(preview, "Main/Suit/Grid");
 			Assert.Equal(new[] { "White Shirt", "Red Dress" }, new[] { suit.GetChild(0).Find("Name").GetComponent<UILabel>().text, suit.GetChild(1).Find("Name").GetComponent<UILabel>().text });
 			Assert.True(suit.GetChild(0).Find("Select").gameObject.activeSelf);
+			Assert.Equal("Common-ItemNameBack", suit.GetChild(1).Find("NameBack").GetComponent<UISprite>().spriteName);
 
 			Session.Click(suit.GetChild(1).gameObject);
 			Assert.Equal("Red Dress", Text(preview, "Main/Detail/Item/Name"));
@@ -630,6 +633,10 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MALL_BY_IDS"));
 			GUIRenew renew = DynamicUI.GetInstance().RenewUI;
 			Assert.True(FrameLoop.Run(() => Text(renew, "Main/Money/Count") == "10", 10f));
+			// The renewed item's cell names the shirt; the price's currency icon shows; the item tips are hidden.
+			Assert.Equal("White Shirt", Text(renew, "Main/Item/Name"));
+			Assert.Equal(GlobalFunction.GetMoneyIcon((int)IxbeLix.NumberType.IB), Session.Find(renew, "Main/Money/Icon").GetComponent<UISprite>().spriteName);
+			Assert.False(Session.Find(renew, "Main/ItemTips").gameObject.activeSelf);
 			Assert.True(Session.Find(renew, "Main/Time7/Mark").gameObject.activeSelf);
 			Assert.True(Session.Find(renew, "Main/Time30").gameObject.activeSelf);
 			Assert.False(Session.Find(renew, "Main/TimeForever").gameObject.activeSelf);
