@@ -522,6 +522,7 @@ namespace Game.Tests
 			Transform grid = Session.Find(screen, "Main/Vip/Awards/Grid");
 			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2, 10f));
 			Assert.Equal(new[] { "VIP crown x1", "VIP chest x2" }, Items(grid));
+			Assert.Equal("Common-ItemNameBack", grid.GetChild(0).Find("NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("VIP3", Session.Find(screen, "Main/Vip/Level").GetComponent<UISprite>().spriteName);
 			Transform claim = Session.Find(screen, "Main/Vip/GetBtn");
 			Assert.Equal("Claim", claim.Find("Label").GetComponent<UILabel>().text);

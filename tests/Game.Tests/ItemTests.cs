@@ -223,6 +223,8 @@ namespace Game.Tests
 			Session.Press(back);
 			Assert.Same(adds.Single(e => e.mMallItem.ItemId == 5101).mMallItem, LimitBuyMgr.Instance.GetSelectedMallItem());
 			Assert.Equal(5101, LimitBuyMgr.Instance.GetShopPlayer().GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(5101).ePart).nAvatarID);
+			// The model stands at the sale's model position.
+			Assert.Same(Session.Find(sale, "PlayerInfo/PlayerBack/PlayerPos"), LimitBuyMgr.Instance.GetShopPlayer().transform.parent);
 			Assert.Equal(new[] { "Sale Cap", "Glow Shoes" }, new[] { Label(left, "Name"), Label(soldOut, "Name") });
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(left.Find("Icon"), "salecap_iconpkg") && Session.ShowsPicture(soldOut.Find("Icon"), "glowshoes_iconpkg"), 5f));
 			Session.Click(left.Find("Add/AddButton/BackGround").gameObject);
@@ -530,6 +532,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
 			Transform bag = Session.Find(screen, "Main/Bag/Grid"), tips = Session.Find(screen, "Main/Tips");
+			// The channel All shows all ten sub-tabs after All.
+			Assert.Equal(11, Session.Shown(screen, "Main/SubTabs/Grid").Count);
 			Assert.True(FrameLoop.Run(() => Pressed(bag.GetChild(0).Find("Press"), tips) == "Moon Badge", 10f));
 			Assert.Equal("Glows on the second slot.", Label(tips, "Desc"));
 			Assert.Equal("Permanent", Label(tips, "Time"));
