@@ -532,8 +532,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
 			Transform bag = Session.Find(screen, "Main/Bag/Grid"), tips = Session.Find(screen, "Main/Tips");
-			// The channel All shows all ten sub-tabs after All.
+			// The channel All shows all ten sub-tabs after All, and their scroll arrow.
 			Assert.Equal(11, Session.Shown(screen, "Main/SubTabs/Grid").Count);
+			Assert.True(Session.Find(screen, "Main/SubTabs/Arrow").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => Pressed(bag.GetChild(0).Find("Press"), tips) == "Moon Badge", 10f));
 			Assert.Equal("Glows on the second slot.", Label(tips, "Desc"));
 			Assert.Equal("Permanent", Label(tips, "Time"));
