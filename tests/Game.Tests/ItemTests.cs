@@ -34,8 +34,13 @@ namespace Game.Tests
 			// second, which holds the other two items.
 			UICenterOnChild pages = Session.Find(shop, "Main/ItemSlot/Pannel/Grid").GetComponent<UICenterOnChild>();
 			Assert.Equal(0, pages.CenterIndex);
+			// The page label, the sex button's icon and name and the first tab (the diamond goods) show.
+			Assert.Equal("1 / 2", Label(shop.GetUIObject().transform, "Main/PageInfo/PageInfo"));
+			Assert.Equal(new[] { "Common-FemaleIcon", "Female" }, new[] { Session.Find(shop, "PlayerInfo/LeftButton/SexButton/Sprite").GetComponent<UISprite>().spriteName,
+				Label(shop.GetUIObject().transform, "PlayerInfo/LeftButton/SexButton/Label") });
 			Session.Click(Session.Find(shop, "Main/ItemSlot/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => pages.centeredObject != null && pages.centeredObject.name == "SmallPage0001", 5f));
+			Assert.True(FrameLoop.Run(() => Label(shop.GetUIObject().transform, "Main/PageInfo/PageInfo") == "2 / 2", 5f));
 			Assert.Equal(new[] { "20002:15", "60003:60" }, pages.centeredObject.GetComponentsInChildren<ShopMainUIEvent>(true).Where(e => adds.Contains(e))
 				.Select(e => e.mMallItem.ItemId + ":" + Label(e.transform.parent.parent.parent, "MoneyArea/Label")));
 			// The teddy bear's cell shows its picture (baseitem's icon) a frame or two after it is drawn.
@@ -71,6 +76,8 @@ namespace Game.Tests
 			Assert.Equal("Star shard", Session.Find(dialog, "Main/InfoArea/ClotheInfo/ClotheButton/Name").GetComponent<UILabel>().text);
 			UILabel price = Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/Label").GetComponent<UILabel>();
 			Assert.Equal("25", price.text);
+			// The price's currency icon: the shard costs bound diamonds.
+			Assert.Equal("Common-BindDiamond", Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/GoldCoin").GetComponent<UISprite>().spriteName);
 			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
 			EventMgr.Instance.FireEvent(EEventType.InputNumberAdd, null);
 			Assert.Equal("75", price.text);
@@ -100,6 +107,7 @@ namespace Game.Tests
 			Assert.Equal(2, rows.childCount);
 			Assert.Equal("120", rows.Find("CartItem_00/Price/Price").GetComponent<UILabel>().text);
 			Assert.Equal("Star shard", rows.Find("CartItem_01/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Common-ItemNameBack", rows.Find("CartItem_01/NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("25", rows.Find("CartItem_01/Price/Price").GetComponent<UILabel>().text);
 			Assert.Equal("120", Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>().text);
 			Assert.Equal("25", Session.Find(cart, "TotalPrice/BindDiamondPrice/Price").GetComponent<UILabel>().text);
@@ -215,6 +223,8 @@ namespace Game.Tests
 			Session.Press(back);
 			Assert.Same(adds.Single(e => e.mMallItem.ItemId == 5101).mMallItem, LimitBuyMgr.Instance.GetSelectedMallItem());
 			Assert.Equal(5101, LimitBuyMgr.Instance.GetShopPlayer().GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(5101).ePart).nAvatarID);
+			// The model stands at the sale's model position.
+			Assert.Same(Session.Find(sale, "PlayerInfo/PlayerBack/PlayerPos"), LimitBuyMgr.Instance.GetShopPlayer().transform.parent);
 			Assert.Equal(new[] { "Sale Cap", "Glow Shoes" }, new[] { Label(left, "Name"), Label(soldOut, "Name") });
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(left.Find("Icon"), "salecap_iconpkg") && Session.ShowsPicture(soldOut.Find("Icon"), "glowshoes_iconpkg"), 5f));
 			Session.Click(left.Find("Add/AddButton/BackGround").gameObject);
@@ -544,6 +554,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
 			Transform bag = Session.Find(screen, "Main/Bag/Grid"), tips = Session.Find(screen, "Main/Tips");
+			// The channel All shows all ten sub-tabs after All, and their scroll arrow.
+			Assert.Equal(11, Session.Shown(screen, "Main/SubTabs/Grid").Count);
+			Assert.True(Session.Find(screen, "Main/SubTabs/Arrow").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => Pressed(bag.GetChild(0).Find("Press"), tips) == "Moon Badge", 10f));
 			Assert.Equal("Glows on the second slot.", Label(tips, "Desc"));
 			Assert.Equal("Permanent", Label(tips, "Time"));
