@@ -61,6 +61,12 @@ namespace Game.Tests
 			Assert.Equal("2", second.Find("Rank").GetComponent<UILabel>().text);
 			Assert.Equal("500 pts", third.Find("Score").GetComponent<UILabel>().text);
 			Assert.Equal("3", third.Find("Rank").GetComponent<UILabel>().text);
+			// The first place's title: name, sex, VIP badge, tag and guild.
+			Assert.Equal("Mika", first.Find("Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", first.Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("VIP3", first.Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
+			Assert.Equal("Dance Queen", first.Find("Player/TagGroup/Tag").GetComponent<UILabel>().text);
+			Assert.Equal("Starlight", first.Find("Player/GuildName").GetComponent<UILabel>().text);
 			foreach (Transform place in new[] { first, second, third })
 			{
 				Assert.True(place.Find("Score").gameObject.activeInHierarchy && place.Find("Rank").gameObject.activeInHierarchy);
@@ -132,6 +138,7 @@ namespace Game.Tests
 			Transform rows = Session.Find(pairs, "Main/ShowArea/NormalPhotoShow");
 			Assert.True(FrameLoop.Run(() => rows.Find("Third/Score").GetComponent<UILabel>().text != "", 5f));
 			Assert.Equal(new[] { "Ken & Aya 980 pts", "Leo & Nana 760 pts", "Sam & Hana 430 pts" }, new[] { "First", "Second", "Third" }.Select(place => Pair(rows.Find(place))));
+			Assert.Equal(new[] { "Common-MaleIcon", "Common-FemaleIcon" }, new[] { "First/Player1/Sex", "First/Player2/Sex" }.Select(title => rows.Find(title).GetComponent<UISprite>().spriteName));
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20021 2:7 3:20022 }"));
 			Session.Click(rows.Find("Second").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 2:7 3:20024 }"));

@@ -158,6 +158,14 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded() && FriendRows(screen).Count == 2, 10f));
 			Assert.Equal("30", FriendRows(screen)["Mika"]);
 			Assert.Equal("12", FriendRows(screen)["Yuki"]);
+			// Mika's row: her title's sex, VIP badge, tag and guild, and the row's own sex icon.
+			Transform mika = System.Array.Find(Session.Find(screen, "MainUI/FriendPanel/FriendsInfo/Offset").GetComponentsInChildren<FriendInfoSummary>(), row => row.Name == "Mika").transform;
+			Assert.Equal("Common-FemaleIcon", mika.Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("VIP3", mika.Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
+			Assert.True(mika.Find("Player/VipLevel").GetComponent<UISprite>().enabled);
+			Assert.Equal("Dance Queen", mika.Find("Player/TagGroup/Tag").GetComponent<UILabel>().text);
+			Assert.Equal("Starlight", mika.Find("Player/GuildName").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", mika.Find("Sex").GetComponent<UISprite>().spriteName);
 			Assert.Equal("Toru", friends.GetFriendInfoList(ERelationType.Attention)[0].SimpleCardInfo.Name);
 
 			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");

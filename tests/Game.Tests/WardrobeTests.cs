@@ -320,6 +320,9 @@ namespace Game.Tests
 			GUISelectTarget targets = DynamicUI.GetInstance().SelectTargetUI;
 			Assert.True(FrameLoop.Run(() => Targets(targets).Count == 2, 10f));
 			Assert.Equal(new[] { "Mika", "Toru" }, Targets(targets).ConvertAll(row => row.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.Equal("Common-FemaleIcon", Targets(targets)[0].Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("VIP2", Targets(targets)[0].Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
+			Assert.Equal("Starlight", Targets(targets)[0].Find("Player/GuildName").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
 			Assert.True(Shows("Choose a player first."));
 			Session.Click(Targets(targets)[0].Find("FrameBack").gameObject);
