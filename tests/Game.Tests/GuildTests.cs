@@ -72,12 +72,14 @@ namespace Game.Tests
 				Assert.True(place.Find("Score").gameObject.activeInHierarchy && place.Find("Rank").gameObject.activeInHierarchy);
 			}
 			Assert.Equal(7, rankings.myRanking);
+			Assert.Equal("My rank: 7", Session.Find(board, "Main/ShowArea/TopInfo/MyRankVal").GetComponent<UILabel>().text);
 			int left = rankings.GetWorshipRemainingTimes();
 			Assert.True(left > 0);
 
 			GameObject cheer = Session.Find(board, "Main/WorshipBtn").gameObject;
 			Session.Click(second.gameObject);
 			Assert.Equal(20003L, board.detailCharId);
+			Assert.Equal(second.Find("Back").localScale.x + 4, Session.Find(board, "Main/ShowArea/NormalPhotoShow/SelectMask").localScale.x);
 			Session.Click(cheer);
 			Assert.True(Session.TipShown("You have cheered this player today."));
 			Session.Click(first.gameObject);
@@ -98,6 +100,7 @@ namespace Game.Tests
 				&& prizes.TrueForAll(row => row.Find("Awards/Item_00") != null), 5f));
 			Assert.Equal(new[] { "Rank 1  Prize free diamonds x100", "Rank 2  Prize free diamonds x50", "Rank 3 ~ 10  Prize free diamonds x20" },
 				prizes.ConvertAll(row => row.Find("Label").GetComponent<UILabel>().text));
+			Assert.Equal("Weekly prizes are sent by mail when the week ends.", Session.Find(board, "Main/AwardArea/BGP/Tip").GetComponent<UILabel>().text);
 			Session.Click(prizes[1].Find("Awards/Item_00").gameObject);
 			GUIBase shown = DynamicUI.GetInstance().PublicUI;
 			Assert.True(Session.Find(shown, "DescribePanel").gameObject.activeSelf);
@@ -139,6 +142,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => rows.Find("Third/Score").GetComponent<UILabel>().text != "", 5f));
 			Assert.Equal(new[] { "Ken & Aya 980 pts", "Leo & Nana 760 pts", "Sam & Hana 430 pts" }, new[] { "First", "Second", "Third" }.Select(place => Pair(rows.Find(place))));
 			Assert.Equal(new[] { "Common-MaleIcon", "Common-FemaleIcon" }, new[] { "First/Player1/Sex", "First/Player2/Sex" }.Select(title => rows.Find(title).GetComponent<UISprite>().spriteName));
+			Assert.Equal("Top couples of the week", rows.Find("First/RankGroup/RankName").GetComponent<UILabel>().text);
+			Assert.Equal("Top couples of the week", Session.Find(pairs, "Main/ShowArea/TopInfo/RankName").GetComponent<UILabel>().text);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20021 2:7 3:20022 }"));
 			Session.Click(rows.Find("Second").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 2:7 3:20024 }"));
@@ -201,6 +206,7 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 			Assert.True(songRows[0].Find("Group/LookBtn").gameObject.activeInHierarchy);
 			Assert.False(songRows[1].Find("Group/LookBtn").gameObject.activeSelf);
+			Assert.NotNull(Session.Find(songs, "Main/MusicCD/CoverPanel/Cover").GetComponent<UITexture>().mainTexture);
 			Session.Click(songRows[0].Find("Group/LookBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => (board = DynamicUI.GetInstance().RankingDetailSingle) != null && board.IsCreate() && board.IsLoaded(), 10f));
 			Assert.True(Session.ServerLogged("recv CS_QUERY_RANK_LIST { 1:39 2:0 "));

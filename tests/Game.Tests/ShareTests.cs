@@ -69,6 +69,8 @@ namespace Game.Tests
 			List<Transform> gifts = null;
 			Assert.True(FrameLoop.Run(() => (gifts = Session.Shown(screen, "Main/FriendPage/GiftUI/List/Grid/ListPage0000")).Count == 3, 5f));
 			Assert.Equal(new[] { "Sora", "Hana", "Ren" }, gifts.ConvertAll(g => g.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Common-MaleIcon", "Common-FemaleIcon", "Common-MaleIcon" }, gifts.ConvertAll(g => g.Find("Player/Sex").GetComponent<UISprite>().spriteName));
+			Assert.Equal("Starlight", gifts[1].Find("Player/GuildName").GetComponent<UILabel>().text);
 			Assert.True(gifts[0].Find("GetBtn").gameObject.activeSelf);
 			Assert.True(gifts[1].Find("SendBtn").gameObject.activeSelf);
 			Assert.False(gifts[1].Find("GetBtn").gameObject.activeSelf);

@@ -166,6 +166,15 @@ namespace Game.Tests
 			Assert.Equal("Dance Queen", mika.Find("Player/TagGroup/Tag").GetComponent<UILabel>().text);
 			Assert.Equal("Starlight", mika.Find("Player/GuildName").GetComponent<UILabel>().text);
 			Assert.Equal("Common-FemaleIcon", mika.Find("Sex").GetComponent<UISprite>().spriteName);
+			// The panel's logo shows on the friends page and hides on the lover page (as the tests of the close-friend page, the
+			// page is shown through FriendLogicMain: the tabs send no click), whose no-lover tip shows without its sprite.
+			GameObject logo = Session.Find(screen, "MainUI/FriendPanel/BGP/Logo").gameObject;
+			Assert.True(logo.activeSelf);
+			friends.ShowPage(ERelationType.Lover);
+			Assert.False(logo.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/FriendPanel/NoInfoTip/SpriteTip").gameObject.activeSelf);
+			friends.ShowPage(ERelationType.Friend);
+			Assert.True(logo.activeSelf);
 			Assert.Equal("Toru", friends.GetFriendInfoList(ERelationType.Attention)[0].SimpleCardInfo.Name);
 
 			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
@@ -210,6 +219,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER") > nearQueries, 5f));
 			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 3, 5f));
 			Assert.Equal(new List<string> { "Rina", "Mika", "Toru" }, SearchRows(screen));
+			Assert.Equal(new[] { "Common-FemaleIcon", "Common-FemaleIcon", "Common-MaleIcon" }, Session.Shown(screen, "Main/List/Grid").ConvertAll(row => row.Find("Player/Sex").GetComponent<UISprite>().spriteName));
 
 			Session.Type(Session.Find(screen, "Main/SearchPanel/NameInput").gameObject, "Rina");
 			GameObject search = Session.Find(screen, "Main/SearchPanel/SearchBtn").gameObject;
@@ -268,6 +278,7 @@ namespace Game.Tests
 			Session.Press(toru.gameObject);
 			Assert.True(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject.activeSelf);
 			Assert.False(add.activeSelf);
+			Assert.False(Session.Find(screen, "Main/Player/Buttons/BuyAllBtn").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20003 }"));
 			Session.Click(Session.Find(screen, "Main/Player/Buttons/CardBtn").gameObject);
