@@ -324,6 +324,7 @@ namespace Game.Tests
 			Assert.Equal("VIP2", Targets(targets)[0].Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
 			Assert.Equal("Starlight", Targets(targets)[0].Find("Player/GuildName").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { false, true }, Targets(targets).ConvertAll(row => row.Find("OfflineBack").gameObject.activeSelf));
+			Assert.Equal(new[] { false, false }, Targets(targets).ConvertAll(row => row.Find("SelectedBack").GetComponent<UISprite>().enabled));
 			Session.Click(Session.Find(targets, "Main/OKButton").gameObject);
 			Assert.True(Shows("Choose a player first."));
 			Session.Click(Targets(targets)[0].Find("FrameBack").gameObject);
