@@ -158,6 +158,23 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded() && FriendRows(screen).Count == 2, 10f));
 			Assert.Equal("30", FriendRows(screen)["Mika"]);
 			Assert.Equal("12", FriendRows(screen)["Yuki"]);
+			// Mika's row: her title's sex, VIP badge, tag and guild, and the row's own sex icon.
+			Transform mika = System.Array.Find(Session.Find(screen, "MainUI/FriendPanel/FriendsInfo/Offset").GetComponentsInChildren<FriendInfoSummary>(), row => row.Name == "Mika").transform;
+			Assert.Equal("Common-FemaleIcon", mika.Find("Player/Sex").GetComponent<UISprite>().spriteName);
+			Assert.Equal("VIP3", mika.Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
+			Assert.True(mika.Find("Player/VipLevel").GetComponent<UISprite>().enabled);
+			Assert.Equal("Dance Queen", mika.Find("Player/TagGroup/Tag").GetComponent<UILabel>().text);
+			Assert.Equal("Starlight", mika.Find("Player/GuildName").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FemaleIcon", mika.Find("Sex").GetComponent<UISprite>().spriteName);
+			// The panel's logo shows on the friends page and hides on the lover page (as the tests of the close-friend page, the
+			// page is shown through FriendLogicMain: the tabs send no click), whose no-lover tip shows without its sprite.
+			GameObject logo = Session.Find(screen, "MainUI/FriendPanel/BGP/Logo").gameObject;
+			Assert.True(logo.activeSelf);
+			friends.ShowPage(ERelationType.Lover);
+			Assert.False(logo.activeSelf);
+			Assert.False(Session.Find(screen, "MainUI/FriendPanel/NoInfoTip/SpriteTip").gameObject.activeSelf);
+			friends.ShowPage(ERelationType.Friend);
+			Assert.True(logo.activeSelf);
 			Assert.Equal("Toru", friends.GetFriendInfoList(ERelationType.Attention)[0].SimpleCardInfo.Name);
 
 			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
@@ -202,6 +219,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_NEAR_QUERY_CHARACTER") > nearQueries, 5f));
 			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 3, 5f));
 			Assert.Equal(new List<string> { "Rina", "Mika", "Toru" }, SearchRows(screen));
+			Assert.Equal(new[] { "Common-FemaleIcon", "Common-FemaleIcon", "Common-MaleIcon" }, Session.Shown(screen, "Main/List/Grid").ConvertAll(row => row.Find("Player/Sex").GetComponent<UISprite>().spriteName));
 
 			Session.Type(Session.Find(screen, "Main/SearchPanel/NameInput").gameObject, "Rina");
 			GameObject search = Session.Find(screen, "Main/SearchPanel/SearchBtn").gameObject;
@@ -260,6 +278,7 @@ namespace Game.Tests
 			Session.Press(toru.gameObject);
 			Assert.True(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject.activeSelf);
 			Assert.False(add.activeSelf);
+			Assert.False(Session.Find(screen, "Main/Player/Buttons/BuyAllBtn").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20003 }"));
 			Session.Click(Session.Find(screen, "Main/Player/Buttons/CardBtn").gameObject);
