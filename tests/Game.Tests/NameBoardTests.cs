@@ -55,6 +55,8 @@ namespace Game.Tests
 			Session.PublicReturn();
 			Assert.True(FrameLoop.Run(() => RoomListMgrNew.Instance.IsShowRoomListUI(), 5f));
 			Session.PublicReturn();
+			// The lobby left under the room list is already up, so the test waits for the list to close (a frame on).
+			Assert.True(FrameLoop.Run(() => !RoomListMgrNew.Instance.IsShowRoomListUI(), 5f));
 			Session.InLobby(10f);
 		}
 	}
