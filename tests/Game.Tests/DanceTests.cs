@@ -174,6 +174,11 @@ namespace Game.Tests
 			// Each slot's title shows the dancer's sex mark (Mika's the female one).
 			Assert.Equal(new[] { "Common-FemaleIcon", "Common-MaleIcon" }, Enumerable.Range(1, 2).Select(i => Session.Find(round, "PlayerInfoList/Player" + i + "/Player/Sex").GetComponent<UISprite>().spriteName));
 			Assert.Equal(smiles, Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }"));
+			// The song info (MusicInfo/Normal) shows the song's name, singer, BPM and level.
+			Assert.Equal(new[] { "Stand-in Song", "Stand-in", "BPM 120", "Easy" }, new[] { "Name", "Singer", "BPM", "Level" }.Select(p => Session.Find(round, "MusicInfo/Normal/" + p).GetComponent<UILabel>().text));
+			// The 12 s song has played past 8.5 s: under 4 s left, the bar past 0.7.
+			Assert.Matches("^0:0[0-3]$", Session.Find(round, "SongTime/Label").GetComponent<UILabel>().text);
+			Assert.InRange(Session.Find(round, "SongTime/Bar").GetComponent<UISlider>().sliderValue, 0.7f, 1f);
 
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedGreat", "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo" }, shown);
 			Assert.Equal(new List<string> { "2", "3", "2", "3", "4" }, combos);
