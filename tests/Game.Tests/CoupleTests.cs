@@ -66,6 +66,15 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
 			// The round shows the lovers' heart meter.
 			Assert.True(Session.Find(DynamicUI.GetInstance().AthleticsPublicUI, "LeftGroup/LoverScrollBar").gameObject.activeSelf);
+			// The lovers' song info (MusicInfo/Lover) shows the song, and the couple's row (LoverList/Team1) the pair, its score and
+			// the own team's Selected back; the second row stays hidden (a room of two). The lovers' tip (LoverModeTips) holds the
+			// choice's ask (message LOVER_AUTO_SELECT).
+			GameObject round = DynamicUI.GetInstance().AthleticsPublicUI.GetUIObject();
+			Assert.Equal("Give your flower to the one you choose.", Text(round, "LoverModeTips/Value"));
+			Assert.Equal("Stand-in Song BPM 120", Text(round, "MusicInfo/Lover/Name") + " " + Text(round, "MusicInfo/Lover/BPM"));
+			Assert.Equal("Mika Dancer 0", Text(round, "LoverList/Team1/Name1") + " " + Text(round, "LoverList/Team1/Name2") + " " + Text(round, "LoverList/Team1/Score"));
+			Assert.Equal(UIStateContents.State.Selected, round.transform.Find("LoverList/Team1/RankBG").GetComponent<UIStateContents>().defaultState);
+			Assert.False(round.transform.Find("LoverList/Team2").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => me.IsPlayingLoverDoubleDance() && mika.IsPlayingLoverDoubleDance(), 5f));
 			Assert.True(FrameLoop.Run(() => !LoverMode.GetInstance().LoverIsBurstHeart(), 10f));
 			Assert.True(FrameLoop.Run(() => !me.IsPlayingLoverDoubleDance() && !mika.IsPlayingLoverDoubleDance(), 5f));

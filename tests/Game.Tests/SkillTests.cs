@@ -100,6 +100,13 @@ namespace Game.Tests
 			}, 40f);
 
 			Assert.Equal(new List<int> { 4, 5 }, bombs);
+			// The boss bar (TourBoss) shows the boss's and the player's titles and the player's bar the boss fight's sprite
+			// (the prefab's UIParams, mUIParams); the battle info (BattleInfo) named both and hid when the boss bar showed.
+			GUIAthleticsPublic round = DynamicUI.GetInstance().AthleticsPublicUI;
+			Assert.Equal("Boss Diva Dancer", Label(round, "TourBoss/Title/Name") + " " + Label(round, "TourBoss/Self/Title/Name"));
+			Assert.Equal("Athletics-TourBarS", Session.Find(round, "TourBoss/Self/Progress/Fore").GetComponent<UIFilledSprite>().spriteName);
+			Assert.Equal("Dancer Boss Diva", Label(round, "BattleInfo/SelfName") + " " + Label(round, "BattleInfo/OtherName"));
+			Assert.True(Session.Find(round, "TourBoss").gameObject.activeSelf && !Session.Find(round, "BattleInfo").gameObject.activeSelf);
 			Assert.Equal(new List<string> { "FeedMasterPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMiss", "FeedPerfect", "FeedMasterPerfect", "FeedMasterPerfectCombo", "FeedMasterPerfectCombo" }, shown);
 			Assert.True(warned);
 			Assert.Equal("skill_trap", icon);
