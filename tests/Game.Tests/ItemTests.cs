@@ -557,6 +557,10 @@ namespace Game.Tests
 			// The channel All shows all ten sub-tabs after All, and their scroll arrow.
 			Assert.Equal(11, Session.Shown(screen, "Main/SubTabs/Grid").Count);
 			Assert.True(Session.Find(screen, "Main/SubTabs/Arrow").gameObject.activeSelf);
+			// Its channel tab shows All chosen, the bag's page template is hidden and the player's model is in its avatar.
+			Assert.Equal(UIStateContents.State.Selected, Session.Find(screen, "Main/Channels/0All").GetComponent<UITabcrtlContents>().NowState);
+			Assert.False(Session.Find(screen, "Main/Bag/PageCopy").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Avatar/Offset").childCount == 1, 10f));
 			Assert.True(FrameLoop.Run(() => Pressed(bag.GetChild(0).Find("Press"), tips) == "Moon Badge", 10f));
 			Assert.Equal("Glows on the second slot.", Label(tips, "Desc"));
 			Assert.Equal("Permanent", Label(tips, "Time"));
