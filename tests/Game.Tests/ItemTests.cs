@@ -554,8 +554,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen = DynamicUI.GetInstance().BadgeUI, "Main/Bag/Grid") != null && Session.Find(screen, "Main/Bag/Grid").childCount > 1, 10f));
 			Assert.True(Session.ServerLogged("recv CS_REQ_BADGE_BAG_INFO"));
 			Transform bag = Session.Find(screen, "Main/Bag/Grid"), tips = Session.Find(screen, "Main/Tips");
-			// The channel All shows all ten sub-tabs after All, and their scroll arrow.
-			Assert.Equal(11, Session.Shown(screen, "Main/SubTabs/Grid").Count);
+			// The channel All shows all ten sub-tabs after All, their selection mark and their scroll arrow.
+			Assert.Equal(12, Session.Shown(screen, "Main/SubTabs/Grid").Count);
 			Assert.True(Session.Find(screen, "Main/SubTabs/Arrow").gameObject.activeSelf);
 			// Its channel tab shows All chosen, the bag's page template is hidden and the player's model is in its avatar.
 			Assert.Equal(UIStateContents.State.Selected, Session.Find(screen, "Main/Channels/0All").GetComponent<UITabcrtlContents>().NowState);
@@ -590,6 +590,10 @@ namespace Game.Tests
 			Assert.Equal("Moon Badge", Pressed(bag.GetChild(0).Find("Press"), tips));
 			Assert.NotEqual(UIStateContents.State.Selected, bag.GetChild(1).Find("Selected").GetComponent<UIStateContents>().NowState);
 			Assert.True(FrameLoop.Run(() => Pressed(worn, tips) == "Star Badge", 10f));
+			// The sub-tabs' selection mark (the grid's twelfth child) slides onto the slot's sub-tab.
+			Transform mark = Session.Find(screen, "Main/SubTabs/Grid/SelectedAnim");
+			Assert.True(FrameLoop.Run(() => mark.localPosition == Session.Find(screen, "Main/SubTabs/Grid/Button1").localPosition, 10f));
+			Assert.NotEqual(Session.Find(screen, "Main/SubTabs/Grid/Button0").localPosition, mark.localPosition);
 
 			// The worn slot's click picks its slot's sub-tab, which chooses the worn badge: the put-off asks its cost
 			// (badge 9001: 10 gold; its box shows after the free tip's 2 s) and the OK sends its slot.
