@@ -173,8 +173,13 @@ namespace Game.Tests
 			friends.ShowPage(ERelationType.Lover);
 			Assert.False(logo.activeSelf);
 			Assert.False(Session.Find(screen, "MainUI/FriendPanel/NoInfoTip/SpriteTip").gameObject.activeSelf);
+			// The search page shows its panel (empty: the search replies go to the search screen); the friends page hides it.
+			GameObject searchPanel = Session.Find(screen, "MainUI/SearchPanel").gameObject;
+			friends.ShowPage(ERelationType.Search);
+			Assert.True(searchPanel.activeSelf);
 			friends.ShowPage(ERelationType.Friend);
 			Assert.True(logo.activeSelf);
+			Assert.False(searchPanel.activeSelf);
 			Assert.Equal("Toru", friends.GetFriendInfoList(ERelationType.Attention)[0].SimpleCardInfo.Name);
 
 			int adds = Session.ServerLogCount("recv CS_ADD_FRIEND");
