@@ -36,10 +36,12 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => ready.gameObject.activeSelf, 5f));
 			Assert.Equal("Server red packet", ready.Find("TitleLabel").GetComponent<UILabel>().text);
 			Assert.Equal("Happy dancing", ready.Find("WordsLabel").GetComponent<UILabel>().text);
+			Assert.Equal("Mika", ready.Find("Player/Name").GetComponent<UILabel>().text);
 			Session.Click(ready.Find("OpenBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_GET_LUCKY_MONEY { 1:9001 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/InfoPanel/Money/Diamond").GetComponent<UILabel>().text == "20", 5f));
 			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
+			Assert.Equal("Server red packet", Session.Find(screen, "Main/InfoPanel/KindLabel").GetComponent<UILabel>().text);
 			Assert.Equal(2, RedPacketMgr.instance.RedPacketCount);
 			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
 			Transform goOn = Session.Find(screen, "Main/GoOnPanel");
@@ -66,6 +68,7 @@ namespace Game.Tests
 			Assert.False(send.Find("MoneyList").gameObject.activeSelf);
 			Assert.Equal("300", send.Find("Money/Diamond").GetComponent<UILabel>().text);
 			Assert.Equal("300 diamonds each", send.Find("Average/Label").GetComponent<UILabel>().text);
+			Assert.False(send.Find("Money/Award/Count").gameObject.activeSelf);
 
 			Session.Type(send.Find("Words").gameObject, "Dance on");
 			Session.Click(send.Find("SendBtn").gameObject);
