@@ -635,6 +635,8 @@ namespace Game.Tests
 			Transform pages = Session.Find(screen, "MainUI/ShopPanel/Pages");
 			Assert.True(FrameLoop.Run(() => pages.childCount == 2, 5f));
 			Assert.Equal("150", Session.Find(screen, "MainUI/ShopPanel/Money").GetComponent<UILabel>().text);
+			Assert.Equal("80", Session.Find(screen, "MainUI/ShopPanel/Fund").GetComponent<UILabel>().text);
+			Assert.Equal("150", Session.Find(screen, "MainUI/GroupDetailInfo/LeftGroup/Money").GetComponent<UILabel>().text);
 			Assert.Equal("05:30", Session.Find(screen, "MainUI/ShopPanel/RefreshTime").GetComponent<UILabel>().text);
 			Transform page1 = pages.GetChild(0).Find("Grid");
 			Assert.Equal(6, page1.childCount);
