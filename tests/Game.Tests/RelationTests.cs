@@ -459,6 +459,7 @@ namespace Game.Tests
 			Assert.Equal("Mika", Session.Find(card, "Main/Card/Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("Common-FemaleIcon", Session.Find(card, "Main/Card/Player/Sex").GetComponent<UISprite>().spriteName);
 			Assert.Equal("LV12", Session.Find(card, "Main/Card/Level").GetComponent<UILabel>().text);
+			Assert.Equal("Common-FrameBack050", Session.Find(card, "Main/Card/Bg").GetComponent<UISlicedSprite>().spriteName);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
 			Assert.False(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
 			Session.Click(Session.Find(card, "Main/Card/FollowBtn").gameObject);
@@ -491,6 +492,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => card.IsCreate() && card.IsLoaded(), 10f));
 			Session.Press(Session.Find(card, "Side/MarryBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_QUERY_MARRY_CARD { 1:20002 }"));
+			Assert.True(Session.Find(card, "LoveLicense").gameObject.activeSelf);
 			card.OnSystemKeyReturn();
 
 			friends.OnSystemKeyReturn();
@@ -502,6 +504,8 @@ namespace Game.Tests
 			mood = Session.Find(card, "Main/Card/Mood").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => mood.text == "Hi there", 10f));
 			Assert.False(Session.Find(card, "Main/Card/FollowBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(card, "Main/Card/ReportBtn").gameObject.activeSelf);
+			Assert.Equal("Common-FrameBack053", Session.Find(card, "Main/Card/Bg").GetComponent<UISlicedSprite>().spriteName);
 			Session.Click(Session.Find(card, "Main/Card/PopBtn").gameObject);
 			GUIPopularity popularity = null;
 			Assert.True(FrameLoop.Run(() => (popularity = DynamicUI.GetInstance().PopularityUI) != null && popularity.IsCreate() && popularity.IsLoaded(), 10f));
