@@ -25,6 +25,8 @@ namespace Game.Tests
 
 			GUIFBInvite screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FBInviteUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
+			Assert.True(Session.Find(screen, "Main/FriendPage/Logo_Facebook").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/Logo_Zalo").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/FriendPage/GoAwardBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/AwardUI").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/AwardUI/SuccessTab").gameObject);
@@ -60,6 +62,7 @@ namespace Game.Tests
 			Assert.False(Session.Find(screen, "Main/RankPanel").gameObject.activeSelf);
 			Assert.True(Session.Find(screen, "Main/FriendPage/InviteUI").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/CallBackBtn").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI/ProgressBar").gameObject.activeSelf);
 
 			Session.Press(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/FriendPage/GiftUI").gameObject.activeSelf);
@@ -71,6 +74,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Sora", "Hana", "Ren" }, gifts.ConvertAll(g => g.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "Common-MaleIcon", "Common-FemaleIcon", "Common-MaleIcon" }, gifts.ConvertAll(g => g.Find("Player/Sex").GetComponent<UISprite>().spriteName));
 			Assert.Equal("Starlight", gifts[1].Find("Player/GuildName").GetComponent<UILabel>().text);
+			Assert.Equal("2", Session.Find(screen, "Main/FriendPage/GiftUI/RemainGift").GetComponent<UILabel>().text);
 			Assert.True(gifts[0].Find("GetBtn").gameObject.activeSelf);
 			Assert.True(gifts[1].Find("SendBtn").gameObject.activeSelf);
 			Assert.False(gifts[1].Find("GetBtn").gameObject.activeSelf);

@@ -293,6 +293,7 @@ namespace Game.Tests
 			GUIAnnounce screen = OpenAnnounce();
 			AnnounceManager announce = AnnounceManager.getInstance();
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "3", 10f));
+			Assert.False(Session.Find(screen, "Main/AddTimes/AddSprite").gameObject.activeSelf);
 			Assert.Equal("09:30", Session.Find(screen, "Main/RefreshTime").GetComponent<UILabel>().text);
 			Assert.Equal(1, announce.GetFreeCountsCreateRoom());
 			UILabel title = Session.Find(screen, "Detail/Title").GetComponent<UILabel>();
@@ -376,6 +377,8 @@ namespace Game.Tests
 			List<Transform> items = null;
 			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && (items = Session.Shown(screen, "Shop/Panel/Grid/" + pages.GetChild(0).name + "/Grid")).Count == 3, 10f));
 			Assert.Equal(new string[] { "120", "80", "200" }, items.Select(i => i.Find("Price").GetComponent<UILabel>().text));
+			Assert.Equal("1/1", Session.Find(screen, "Shop/Panel/PageIndex").GetComponent<UILabel>().text);
+			Assert.Equal("0", Session.Find(screen, "Shop/Panel/Money").GetComponent<UILabel>().text);
 			// The first open shows the server's free refreshes left, and not the cost.
 			GameObject free = Session.Find(screen, "Shop/Panel/Free").gameObject, manual = Session.Find(screen, "Shop/Panel/Manual").gameObject;
 			Assert.True(free.activeSelf && !manual.activeSelf);
