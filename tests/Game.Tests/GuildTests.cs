@@ -84,6 +84,8 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("You have cheered this player today."));
 			Session.Click(first.gameObject);
 			FrameLoop.Run(() => false, 1.1f);
+			// The chosen dancer stands under the board's BodyPanel once the server's look for it has come.
+			Assert.Equal(20002L, Session.Find(board, "Main/PlayArea/BodyPanel/Offset").GetComponentInChildren<DancePlayer>()?.CharId);
 			Session.Click(cheer);
 
 			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:2 2:20002 }"));
@@ -148,6 +150,9 @@ namespace Game.Tests
 			Session.Click(rows.Find("Second").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 2:7 3:20024 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(pairs, "Main/PlayArea/BtnGroup/FuncBtn").gameObject.activeSelf, 5f));
+			PlayerAvatarBodyDoubleCtrl couple = Session.Find(pairs, "Main/PlayArea/BodyPanel").GetComponent<PlayerAvatarBodyDoubleCtrl>();
+			// The couple stands under BodyPanel, the boy first (the reply gives Nana sex 1, Leo sex 0).
+			Assert.True(FrameLoop.Run(() => couple.GetPlayerByIndex(0)?.CharId == 20024 && couple.GetPlayerByIndex(1)?.CharId == 20023, 5f));
 			Session.Click(rows.Find("Second").gameObject);
 			Session.Click(Session.Find(pairs, "Main/WorshipBtn2").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:5 2:20024 }"));

@@ -276,6 +276,7 @@ namespace Game.Tests
 			GameObject add = Session.Find(screen, "Main/Player/Buttons/AddFriendBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => FriendLogicMain.Instance.GetFriendInfo(20003).avtShowInfo != null, 5f));
 			Session.Press(toru.gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Player/Avatar").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer?.CharId == 20003, 5f));
 			Assert.True(Session.Find(screen, "Main/Player/Buttons/FollowBtn").gameObject.activeSelf);
 			Assert.False(add.activeSelf);
 			Assert.False(Session.Find(screen, "Main/Player/Buttons/BuyAllBtn").gameObject.activeSelf);
