@@ -128,6 +128,14 @@ namespace Game.Tests
 				Assert.True(FrameLoop.Run(() => places.Find("Second/Score").GetComponent<UILabel>().text == kind[4], 5f));
 				Assert.Equal(kind[3], places.Find(kind[2] + "/Score").GetComponent<UILabel>().text);
 				Assert.Equal("", places.Find("Third/Score").GetComponent<UILabel>().text);
+				if (kind[0] == "GuildExpWeek")
+				{
+					// A guild's row asks for the guild (CS_QUERY_GUILD_INFO) and the guild board shows the answer.
+					Session.Click(places.Find("Second").gameObject);
+					Transform guild = Session.Find(board, "Main/DanceGroupArea/Info/Info");
+					Assert.True(FrameLoop.Run(() => guild.Find("Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
+					Assert.Equal(new[] { "Lv 2", "12/30", "Shine on stage" }, new[] { "Level", "MemberCount", "Notice" }.Select(name => guild.Find(name).GetComponent<UILabel>().text));
+				}
 				Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
 				Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 				Assert.True(Session.InLobby(10f));
