@@ -84,6 +84,8 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("You have cheered this player today."));
 			Session.Click(first.gameObject);
 			FrameLoop.Run(() => false, 1.1f);
+			// The chosen dancer stands under the board's BodyPanel once the server's look for it has come.
+			Assert.Equal(20002L, Session.Find(board, "Main/PlayArea/BodyPanel/Offset").GetComponentInChildren<DancePlayer>()?.CharId);
 			Session.Click(cheer);
 
 			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:2 2:20002 }"));
@@ -126,6 +128,14 @@ namespace Game.Tests
 				Assert.True(FrameLoop.Run(() => places.Find("Second/Score").GetComponent<UILabel>().text == kind[4], 5f));
 				Assert.Equal(kind[3], places.Find(kind[2] + "/Score").GetComponent<UILabel>().text);
 				Assert.Equal("", places.Find("Third/Score").GetComponent<UILabel>().text);
+				if (kind[0] == "GuildExpWeek")
+				{
+					// A guild's row asks for the guild (CS_QUERY_GUILD_INFO) and the guild board shows the answer.
+					Session.Click(places.Find("Second").gameObject);
+					Transform guild = Session.Find(board, "Main/DanceGroupArea/Info/Info");
+					Assert.True(FrameLoop.Run(() => guild.Find("Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
+					Assert.Equal(new[] { "Lv 2", "12/30", "Shine on stage" }, new[] { "Level", "MemberCount", "Notice" }.Select(name => guild.Find(name).GetComponent<UILabel>().text));
+				}
 				Session.Click(Session.Find(board, "Main/CloseBtn").gameObject);
 				Session.Press(Session.Find(DynamicUI.GetInstance().RankingMain, "Main/CloseBtn").gameObject);
 				Assert.True(Session.InLobby(10f));
@@ -148,6 +158,9 @@ namespace Game.Tests
 			Session.Click(rows.Find("Second").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20023 2:7 3:20024 }"));
 			Assert.True(FrameLoop.Run(() => Session.Find(pairs, "Main/PlayArea/BtnGroup/FuncBtn").gameObject.activeSelf, 5f));
+			PlayerAvatarBodyDoubleCtrl couple = Session.Find(pairs, "Main/PlayArea/BodyPanel").GetComponent<PlayerAvatarBodyDoubleCtrl>();
+			// The couple stands under BodyPanel, the boy first (the reply gives Nana sex 1, Leo sex 0).
+			Assert.True(FrameLoop.Run(() => couple.GetPlayerByIndex(0)?.CharId == 20024 && couple.GetPlayerByIndex(1)?.CharId == 20023, 5f));
 			Session.Click(rows.Find("Second").gameObject);
 			Session.Click(Session.Find(pairs, "Main/WorshipBtn2").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_WORSHIP_ON_RANK { 1:5 2:20024 }"));
