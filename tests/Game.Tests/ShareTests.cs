@@ -63,6 +63,7 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "Main/FriendPage/InviteUI").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/CallBackBtn").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI/ProgressBar").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI/InviteGroup/Item").gameObject.activeSelf);
 
 			Session.Press(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/FriendPage/GiftUI").gameObject.activeSelf);
