@@ -27,6 +27,10 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FBInviteUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			Assert.True(Session.Find(screen, "Main/FriendPage/Logo_Facebook").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/Logo_Zalo").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/WaitingPanel/WaitingTips").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/WaitingPanel/FailedTips").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/WaitingPanel/CloseBT").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn/Tips").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/FriendPage/GoAwardBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/AwardUI").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/AwardUI/SuccessTab").gameObject);
