@@ -31,6 +31,7 @@ namespace Game.Tests
 			Assert.False(Session.Find(screen, "Main/WaitingPanel/FailedTips").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/WaitingPanel/CloseBT").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn/Tips").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Avatar/Offset").childCount == 1, 10f));
 			Session.Click(Session.Find(screen, "Main/FriendPage/GoAwardBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/AwardUI").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/AwardUI/SuccessTab").gameObject);
