@@ -27,6 +27,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FBInviteUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
 			Assert.True(Session.Find(screen, "Main/FriendPage/Logo_Facebook").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/Logo_Zalo").gameObject.activeSelf);
+			Assert.True(Session.Find(screen, "Main/WaitingPanel/WaitingTips").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/WaitingPanel/FailedTips").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/WaitingPanel/CloseBT").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn/Tips").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Avatar/Offset").childCount == 1, 10f));
 			Session.Click(Session.Find(screen, "Main/FriendPage/GoAwardBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/AwardUI").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/AwardUI/SuccessTab").gameObject);
@@ -63,6 +68,7 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "Main/FriendPage/InviteUI").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/Tabs/CallBackBtn").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI/ProgressBar").gameObject.activeSelf);
+			Assert.False(Session.Find(screen, "Main/FriendPage/InviteUI/InviteGroup/Item").gameObject.activeSelf);
 
 			Session.Press(Session.Find(screen, "Main/FriendPage/Tabs/GiftBtn").gameObject);
 			Assert.True(Session.Find(screen, "Main/FriendPage/GiftUI").gameObject.activeSelf);
