@@ -52,6 +52,7 @@ namespace Game.Tests
 			Assert.True(activity.Find("Hot").gameObject.activeSelf);
 			Assert.False(activity.Find("New").gameObject.activeSelf);
 			Assert.False(activity.Find("TimeCount").gameObject.activeSelf);
+			Assert.False(Lobby("GameMainUI/Buildings/Shop/New").gameObject.activeSelf);
 			Transform limitBuy = Lobby(TopRight + "SecondRow/SubBtnGroup/LimitBuyBtn");
 			Assert.NotNull(limitBuy);
 			Assert.True(limitBuy.GetComponent<ActivityBtnState>().BCounting);
