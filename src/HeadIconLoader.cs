@@ -63,7 +63,10 @@ public class HeadIconLoader
 		if (null != tex)
 		{
 			tex.material = null;
-			entry.m_lstWaiter.RemoveAll(w => w.m_Tex == tex);
+			// Only the one waiter this Delete matches: a new load onto the same texture may wait behind it.
+			int index = entry.m_lstWaiter.FindIndex(w => w.m_Tex == tex);
+			if (index >= 0)
+				entry.m_lstWaiter.RemoveAt(index);
 		}
 
 		entry.m_nRef--;
