@@ -247,7 +247,7 @@ public class BusinessCardMgr
         if (charId == 0 || null == PlayerControl.GetInstance().ControlPlayer )
             return;
 
-        // Once any call passes hideUI false, m_hideUI stays false until CloseUI sets it back to
+        // Once any call passes hideUI false, m_hideUI stays false until CloseUI (or Dispose) sets it back to
         // true. Later calls cannot switch it back to hiding.
         if (m_hideUI)
             m_hideUI = hideUI;
@@ -368,6 +368,7 @@ public class BusinessCardMgr
         DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.BusinessCard);
 
         m_isInitSelfCardInfo = false;
+        m_hideUI = true;
 
         m_showCharId = 0;
         CurrBusinessCardInfo = null;
