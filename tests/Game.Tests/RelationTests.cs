@@ -519,6 +519,8 @@ namespace Game.Tests
 			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);
 			Assert.Equal("2000", Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit2/Year").GetComponent<UIInput>().text);
+			// One type row per playertag type; the tag itself (Sex 1) is filtered out for this player (Sex 0).
+			Assert.Single(Session.Find(card, "Edit/EditPanel/EditMood/Tag/FriendTagPanel/TypeGrid").GetComponentsInChildren<PlayerTagTypeSummary>());
 			UILabel city = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Input/CoreLocation").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => city.text == "Location failed", 5f));
 			UICheckbox secret = Session.Find(card, "Edit/EditPanel/BaseInfo/EditDetail/Edit1/Checkbox").GetComponent<UICheckbox>();
