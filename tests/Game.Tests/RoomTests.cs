@@ -63,9 +63,12 @@ namespace Game.Tests
 			FrameLoop.Run(() => Labels(songs, "SongName").FindAll(name => name != "").IndexOf("Locked Song") == 0, 5f);
 			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, Labels(songs, "SongName").FindAll(name => name != ""));
 
-			// A song not yet on the device is downloaded first (OK would start the download instead of the price box).
+			// A song not yet on the device is downloaded first (OK would start the download instead of the price box);
+			// its row's download tag shows until then.
+			Assert.Equal(!MusicMgr.Instance.IsExistMusic(2), Row(songs, "SongName", "Locked Song").parent.Find("DownTag").gameObject.activeSelf);
 			Session.Press(Row(songs, "SongName", "Locked Song").parent.Find("Download").gameObject);
 			Assert.True(FrameLoop.Run(() => MusicMgr.Instance.IsExistMusic(2), 10f));
+			Assert.False(Row(songs, "SongName", "Locked Song").parent.Find("DownTag").gameObject.activeSelf);
 			Session.Press(Row(songs, "SongName", "Locked Song").parent.Find("Click").gameObject);
 			Session.Press(Session.Find(songs, "Main/BottomGroup/OKButton").gameObject);
 			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
@@ -98,6 +101,11 @@ namespace Game.Tests
 			// The song's row shows its best grade, copied from the screen's grade labels; the room's random button shows.
 			Assert.Equal("S", Row(songs, "SongName", "Stand-in Song").parent.Find("Grade").GetComponent<UILabel>().text);
 			Assert.True(Session.Find(songs, "Main/BottomGroup/RandButton").gameObject.activeSelf);
+			// The random button opens the random pick; its close button closes it.
+			Session.Press(Session.Find(songs, "Main/BottomGroup/RandButton").gameObject);
+			Assert.True(Session.Find(songs, "DifficultySelect").gameObject.activeSelf);
+			Session.Press(Session.Find(songs, "DifficultySelect/CloseButton").gameObject);
+			Assert.False(Session.Find(songs, "DifficultySelect").gameObject.activeSelf);
 
 			Session.Press(Row(songs, "SongName", "Stand-in Song").parent.Find("Click").gameObject);
 			Session.Press(Session.Find(songs, "Main/BottomGroup/DifficultyButton").gameObject);
