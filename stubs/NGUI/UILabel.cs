@@ -208,10 +208,11 @@ public class UILabel : UIWidget
 		}
 	}
 
-	/// <summary>Takes the look (not the text) of another label.</summary>
+	/// <summary>Takes the look and the text of another label.</summary>
 	public void CopyLabelSetting(UILabel other)
 	{
 		if (other == null) return;
+		text = other.text;
 		color = other.color;
 		pivot = other.pivot;
 		fontSize = other.fontSize;

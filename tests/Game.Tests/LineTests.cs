@@ -63,6 +63,9 @@ namespace Game.Tests
 			Transform lines = Session.Find(screen, "Main/LineGrid");
 			Assert.Equal("Local", lines.GetChild(0).Find("LineName").GetComponent<UILabel>().text);
 			Assert.Equal("Line 2", lines.GetChild(1).Find("LineName").GetComponent<UILabel>().text);
+			// Each line's state word is its state's legend word (status 0 smooth, 1 busy: the legend's "Normal").
+			Assert.Equal("Smooth", lines.GetChild(0).Find("LineState").GetComponent<UILabel>().text);
+			Assert.Equal("Normal", lines.GetChild(1).Find("LineState").GetComponent<UILabel>().text);
 			// Each line's bar shows its share of players online (35 and 80 in the answer).
 			Assert.Equal(0.35, lines.GetChild(0).Find("LineProgress").GetComponent<UISlider>().sliderValue, 3);
 			Assert.Equal(0.8, lines.GetChild(1).Find("LineProgress").GetComponent<UISlider>().sliderValue, 3);
