@@ -150,7 +150,7 @@ namespace Game.Tests
 		// (the batch download's: messages 520, 514 with the songs left to download, 515); a second click turns each
 		// back. With no OptionsSwitch bit at login (data/replies-login.json) the Switch tab hides the gift-effect row.
 		// The customer-service button, shown in this VN build, hands the player's name and level to the VN SDK's
-		// customer support.
+		// customer support; the quit button quits.
 		[Fact]
 		public void Switches_ShowTheirPicture_AndCustomerServiceGetsThePlayer()
 		{
@@ -183,6 +183,13 @@ namespace Game.Tests
 			Session.Press(service);
 			Assert.Contains("\"roleName\":\"" + PlayerControl.GetInstance().GetControlPlayerName() + "\"", VNSDK.PendingCustomerSupport);
 			Assert.Contains("\"level\":\"", VNSDK.PendingCustomerSupport);
+			// The quit button (PlatformToolsUIEvent.QuitGame) quits the game; the stand-in's quit ends the frame loop,
+			// which the test then lets run again for the classes after it.
+			Assert.False(FrameLoop.hasQuit);
+			Session.Press(Session.Find(screen, Normal + "QuitBtn").gameObject);
+			bool quit = FrameLoop.hasQuit;
+			typeof(FrameLoop).GetProperty("hasQuit").SetValue(null, false);
+			Assert.True(quit);
 			Session.Press(Session.Find(screen, "MainUI/TopTable/SwitchBtn").gameObject);
 			Assert.False(Session.Find(screen, "MainUI/SwitchSetting/Grid/StrangerGift").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
