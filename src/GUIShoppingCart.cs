@@ -113,7 +113,7 @@ public class GUIShoppingCart : GUIBase
 	}
 
 	/// <summary>
-	/// Totals by currency: price per unit after discount times count; currency type 0 is diamonds,
+	/// Totals by currency: price per unit after discount times count; currency type 1 is diamonds,
 	/// 2 bound diamonds as far as the free bound-diamond buys of the item reach.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -156,7 +156,7 @@ public class GUIShoppingCart : GUIBase
 					diamond += (item.Count - freeCount) * price;
 				}
 			}
-			else if (currencyType == 0)
+			else if (currencyType == 1)
 			{
 				diamond += cost;
 			}

@@ -28,7 +28,7 @@ public class Mall
     private PlayerControl m_PlayerControl = PlayerControl.GetInstance();
 
     private List<MallItem> m_lstPayingAvatar = new List<MallItem>();
-    private List<EThirdCategory> m_lstLv3 = null;
+    private List<EThirdCategory> m_lstLv3 = new List<EThirdCategory>();
 
     private int m_nShowSmallPage = 0;            // 当前显示页
     private long m_lLastKey = -1;

@@ -169,7 +169,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !cart.IsCreate(), 10f));
 
 			// The hat's buy dialog opens on its shortest term (a week, 15); its term checkboxes choose a month (30) or
-			// permanent (40), and the buy sends the term chosen last (EValidTimeType: 3 a month).
+			// permanent (40), and the buy sends the term chosen last (EValidTimeType: 3 a month), priced in diamonds (NumberType 1,
+			// its icon), the currency the cart's diamond total counts.
 			Session.Click(hatAdd.transform.parent.parent.parent.Find("Back").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.Find(shop, "Main/ItemSlot/DetailInfo").gameObject.activeSelf, 10f));
 			Session.Press(Session.Find(shop, "Main/ItemSlot/DetailInfo/BuyButton").gameObject);
@@ -182,8 +183,14 @@ namespace Game.Tests
 			Assert.Equal("30", price.text);
 			Assert.True(Session.Find(dialog, "Main/InfoArea/Time2/Checkbox/Checkmark").gameObject.activeSelf);
 			Assert.False(Session.Find(dialog, "Main/InfoArea/Time3/Checkbox/Checkmark").gameObject.activeSelf);
+			Assert.Equal("Common-DiamondIcon", Session.Find(dialog, "Main/InfoArea/ClotheInfo/MoneyArea/GoldCoin1/GoldCoin").GetComponent<UISprite>().spriteName);
 			Session.Press(Session.Find(dialog, "Main/InfoArea/BuyButton").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_BUY_SINGLE_ITEM { 1:3 2:20002 3:1 }"));
+
+			// The clothing tab shows its sub-tabs (all, hair, make-up, tops, bottoms, shoes) in the Lv3 grid.
+			Session.Press(Session.Find(shop, "Main/ShopType/Lv2Buttons/Pannel/Grid/Button1").gameObject);
+			Transform lv3 = Session.Find(shop, "Main/ShopType/Lv3/Grid");
+			Assert.True(FrameLoop.Run(() => lv3.gameObject.activeInHierarchy && lv3.Cast<Transform>().Count(t => t.name.StartsWith("Button")) == 6, 5f));
 		}
 
 		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
