@@ -2,7 +2,8 @@
 // Thrift binary encoding (the server's replies and the data tables), and the binary encoding back into text
 // (the log of each client message). A description is a list of fields {"id", "type", "value"}: type is bool,
 // byte, i16, i32, i64, double, string, struct (value: a list of fields), list or set (with "elem", the element
-// type; value: a list), map (with "key" and "val"; value: a list of [key, value] pairs). A data file described
+// type; value: a list), map (with "key" and "val"; value: a list of [key, value] pairs); a string whose value is a
+// list of fields is a binary field that holds that struct's Thrift bytes (FuncParam.Param). A data file described
 // as { "lzma": [fields] } is packed as the client's SevenZipUtility.DecompressData reads it: the 6-byte marker of
 // CommonHeader.LZMA_HEADER_CONTENT, the 5 LZMA property bytes, the 8-byte length of the Thrift bytes, the LZMA stream.
 using System;
@@ -85,7 +86,7 @@ public static class ThriftJson
 			case TType.I32: p.WriteI32(v.GetInt32()); break;
 			case TType.I64: p.WriteI64(v.GetInt64()); break;
 			case TType.Double: p.WriteDouble(v.GetDouble()); break;
-			case TType.String: p.WriteString(v.GetString()); break;
+			case TType.String: if (v.ValueKind == JsonValueKind.Array) p.WriteBinary(Encode(v)); else p.WriteString(v.GetString()); break;
 			case TType.Struct: WriteStruct(p, v); break;
 			case TType.List:
 			case TType.Set:

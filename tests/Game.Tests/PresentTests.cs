@@ -82,6 +82,14 @@ namespace Game.Tests
 			Assert.Contains("2:20002 3:0 4:False 5:\"Happy birthday\" }", Session.ServerLog);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Your present has been sent."), 10f));
 			Assert.False(send.IsCreate());
+			// Mika's rose to the player (SC_DONTE_GIFT; the rose's SendGiftFunc 2601 runs func 26): the public screen's
+			// broadcast shows the sender, her words and the present for a few seconds (3, a rose), then hides.
+			Transform effect = Session.Find(DynamicUI.GetInstance().PublicUI, "PresentEffect");
+			Assert.True(FrameLoop.Run(() => effect.gameObject.activeSelf, 5f));
+			Assert.Contains("]Mika[-] gave ", effect.Find("Main/TitleGroup/Label").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "Present message: Thank you!", "Rose" }, new[] { effect.Find("Main/MessageGroup/Label").GetComponent<UILabel>().text,
+				effect.Find("Main/Present/Name").GetComponent<UILabel>().text });
+			Assert.True(FrameLoop.Run(() => !effect.gameObject.activeSelf, 5f));
 
 			// The public screen's return leaves the mall (the other screens shown again), then the board and the rankings.
 			Session.PublicReturn();
