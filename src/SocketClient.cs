@@ -14,7 +14,8 @@ using IxbeLix;
 /// CONNECT_STATE_TIME_OUT. A frame is the 2-byte big-endian length of the whole frame, the 2-byte
 /// big-endian MessageType value and the Thrift body. Received frames are collected on the socket's
 /// thread; HandleReceiveMsgs hands them to the frame loop as ThriftSCMessage for
-/// GetHandleMsgCount / PopHandleMsg.
+/// GetHandleMsgCount / PopHandleMsg, and hands a drop of the link (a failed receive or send, not
+/// Close) to OfflinePlay.OnDisconnect once.
 /// </summary>
 public class SocketClient
 {
@@ -48,6 +49,7 @@ public class SocketClient
     private List<byte[]> m_lstReceivedFrame = new List<byte[]>();
     private Queue<ThriftSCMessage> m_HandleMsgs = new Queue<ThriftSCMessage>();
     private byte[] m_SyncReceiveBuffer;
+    private volatile bool m_bDropped;
 
     public SocketClient(string szAddress, string szPort)
     {
@@ -278,6 +280,7 @@ public class SocketClient
             if (socket == m_Socket)
             {
                 ClientLog.Instance.LogError("receive msg failed : " + e.Message);
+                m_bDropped = true;
             }
             socket.Close();
             return;
@@ -288,6 +291,7 @@ public class SocketClient
             if (socket == m_Socket)
             {
                 ClientLog.Instance.LogError("Socket EndReceive failed, the size is 0. The remote socket is closed. Disconnect...");
+                m_bDropped = true;
             }
             socket.Close();
             return;
@@ -304,6 +308,7 @@ public class SocketClient
         catch (Exception e)
         {
             ClientLog.Instance.LogError("SocketClient BeginReceive failed : " + e.Message);
+            m_bDropped |= socket == m_Socket;
             socket.Close();
         }
     }
@@ -378,10 +383,15 @@ public class SocketClient
     }
 
     /// <summary>
-    /// Moves the frames received so far into the handle queue.
+    /// Moves the frames received so far into the handle queue, and hands a drop on.
     /// </summary>
     public void HandleReceiveMsgs()
     {
+        if (m_bDropped)
+        {
+            m_bDropped = false;
+            OfflinePlay.GetInstance().OnDisconnect();
+        }
         lock (m_ReceiveLock)
         {
             for (int i = 0; i < m_lstReceivedFrame.Count; i++)
@@ -454,6 +464,7 @@ public class SocketClient
         catch (Exception e)
         {
             ClientLog.Instance.LogError("send msg failed : " + e.Message);
+            m_bDropped = true;
             m_Socket.Close();
         }
     }
@@ -468,6 +479,7 @@ public class SocketClient
         catch (Exception e)
         {
             ClientLog.Instance.LogError("send msg failed : " + e.Message);
+            m_bDropped |= socket == m_Socket;
             socket.Close();
         }
     }

@@ -108,6 +108,32 @@ namespace Game.Tests
 			Assert.False(Session.InLobby(2f));
 		}
 
+		// A dropped link: the VN channel login of data/replies-drop.json (a worn outfit and a system message, so
+		// ClientNetwork.CanAutoReconnect holds), then the server stopped in the lobby. The public screen's reconnect dialog
+		// shows; once the server is back the client reconnects, resends the channel login (CS_TOKEN_LOGIN's isReconnect,
+		// field 13) and closes the dialog, still in the lobby.
+		[Fact]
+		public void DroppedLink_ShowsTheReconnectDialog_AndReconnectsWhenTheServerIsBack()
+		{
+			string[] replies = { "data/replies-login.json", "data/replies-drop.json" };
+			Session.Server(replies);
+			Assert.True(Session.ToLoginScreen());
+			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_START);
+			Session.Click(DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/Start/StartButton").gameObject);
+			Assert.True(Session.SelectServer());
+			Assert.True(Session.InLobby(30f) && Session.ServerLogged("send SC_SYSTEM_INFO"));
+			GameObject dialog = Session.Find(DynamicUI.GetInstance().PublicUI, "DisconnectDialog").gameObject;
+			Assert.False(dialog.activeSelf);
+
+			Session.StopServer();
+			Assert.True(FrameLoop.Run(() => dialog.activeSelf, 5f));
+			Session.Server(replies);
+			Assert.True(Session.ServerLogged("recv CS_TOKEN_LOGIN", 20f));
+			Assert.Contains(" 13:True ", Session.ServerLog);
+			Assert.True(FrameLoop.Run(() => !dialog.activeSelf, 5f));
+			Assert.True(Session.InLobby());
+		}
+
 		// After the login the client pings the server each 30 s (CS_CLIENT_PING, answered by SC_SERVER_PING) and
 		// keeps the connection.
 		[Fact]

@@ -33,7 +33,7 @@ namespace Game.Tests
 			{
 				return;
 			}
-			if (s_Server != null)
+			if (s_Server != null && !s_Server.HasExited)
 			{
 				ToLoginScreen();
 				s_Server.Kill();
@@ -53,6 +53,13 @@ namespace Game.Tests
 			s_Replies = key;
 			AppDomain.CurrentDomain.ProcessExit += (sender, e) => { if (!s_Server.HasExited) s_Server.Kill(); };
 			FrameLoop.Run(() => ServerLog.Contains("listening"), 10f);
+		}
+
+		// Stops the server as a dropped link meets it, the client left where it is; the next Server call starts it again.
+		public static void StopServer()
+		{
+			s_Server.Kill();
+			s_Server.WaitForExit();
 		}
 
 		// Waits for a line of the server's log that holds the given text.
