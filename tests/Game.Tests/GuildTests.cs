@@ -523,6 +523,9 @@ namespace Game.Tests
 			Session.Click(shown[2].gameObject);
 			Assert.False(shown[2].Find("KickOffBtn").gameObject.activeSelf);
 			Assert.False(Session.Find(screen, "MainUI/GuildMemberPanel/Detail/CtrlInfo/TranBtn").gameObject.activeSelf);
+			Assert.False(board.gameObject.activeSelf);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button1").gameObject);
+			Assert.True(board.gameObject.activeSelf && !Session.Find(screen, "MainUI/GuildMemberPanel").gameObject.activeSelf);
 
 			Session.Press(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button4").gameObject);
 			Transform going = Session.Find(screen, "MainUI/TaskPanel/Going");
@@ -532,6 +535,7 @@ namespace Game.Tests
 			Assert.Equal("Cheer for three players on the rankings.", info.Find("Desc").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { "Chocolate" }, Filled(info.Find("Awards"), "Name").ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
 			Assert.True(going.Find("FlowOwnerBtn").gameObject.activeSelf);
+			Assert.Equal("Nadia", going.Find("Owner/Name").GetComponent<UILabel>().text);
 			Session.Click(going.Find("GotoBtn").gameObject);
 			GUIRankingMain ranking = null;
 			Assert.True(FrameLoop.Run(() => (ranking = DynamicUI.GetInstance().RankingMain) != null && ranking.IsCreate() && ranking.IsLoaded(), 10f));
@@ -666,10 +670,11 @@ namespace Game.Tests
 			Assert.Equal("05:30", Session.Find(screen, "MainUI/ShopPanel/RefreshTime").GetComponent<UILabel>().text);
 			Transform page1 = pages.GetChild(0).Find("Grid");
 			Assert.Equal(6, page1.childCount);
-			Assert.Equal("300", page1.GetChild(0).Find("Price").GetComponent<UILabel>().text);
+			Assert.Equal("300", page1.GetChild(0).Find("PriceGroup/Price").GetComponent<UILabel>().text);
 			Transform gloves = page1.GetChild(3);
-			Assert.Equal("100", gloves.Find("Price").GetComponent<UILabel>().text);
-			Assert.Equal("5", gloves.Find("Count").GetComponent<UILabel>().text);
+			Assert.Equal("100", gloves.Find("PriceGroup/Price").GetComponent<UILabel>().text);
+			Assert.Equal("5", gloves.Find("CountGroup/Count").GetComponent<UILabel>().text);
+			Assert.True(page1.GetChild(0).Find("CountGroup").gameObject.activeSelf && !gloves.Find("CountGroup").gameObject.activeSelf);
 			Assert.Equal(1, pages.GetChild(1).Find("Grid").childCount);
 
 			Session.Click(page1.GetChild(0).gameObject);
@@ -682,14 +687,14 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_BUY_GUILD_ITEM { 1:103 }"));
 			Assert.Equal(1, Session.ServerLogCount("recv CS_BUY_GUILD_ITEM "));
-			Assert.True(FrameLoop.Run(() => gloves.Find("Price").GetComponent<UILabel>().text == "120", 5f));
-			Assert.Equal("4", gloves.Find("Count").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => gloves.Find("PriceGroup/Price").GetComponent<UILabel>().text == "120", 5f));
+			Assert.Equal("4", gloves.Find("CountGroup/Count").GetComponent<UILabel>().text);
 
 			Session.Click(Session.Find(screen, "MainUI/ShopPanel/RefreshBtn").gameObject);
 			ClickYes("Refresh the shop for 20 guild coins?");
 
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_GUILD_SHOP { 1:0 2:30 }"));
-			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("Price").GetComponent<UILabel>().text == "150", 5f));
+			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("PriceGroup/Price").GetComponent<UILabel>().text == "150", 5f));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}

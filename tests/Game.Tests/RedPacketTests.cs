@@ -88,8 +88,11 @@ namespace Game.Tests
 			Assert.Equal("1340", history.Find("Diamond").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { "300", "60", "980" }, rows.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "5/5", "2/4", "0/3" }, rows.ConvertAll(t => t.Find("Count").GetComponent<UILabel>().text));
+			UITabcrtlContents sendTab = history.Find("SendTab").GetComponent<UITabcrtlContents>(), receiveTab = history.Find("ReceiveTab").GetComponent<UITabcrtlContents>();
+			Assert.Equal(UIStateContents.State.Selected, sendTab.NowState);
 
 			Session.Click(history.Find("ReceiveTab").gameObject);
+			Assert.True(receiveTab.NowState == UIStateContents.State.Selected && sendTab.NowState == UIStateContents.State.Normal);
 			Assert.True(Session.ServerLogged("recv CS_REQ_LUCKY_MONEY_RECEIVE { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => (rows = Session.Shown(screen, "Main/HistoryPanel/Grid")).Count == 3 && rows[0].name.StartsWith("Received"), 5f));
 			Assert.Equal("Received 3 red packets", history.Find("Message").GetComponent<UILabel>().text);

@@ -81,6 +81,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Common-MaleIcon", "Common-FemaleIcon", "Common-MaleIcon" }, gifts.ConvertAll(g => g.Find("Player/Sex").GetComponent<UISprite>().spriteName));
 			Assert.Equal("Starlight", gifts[1].Find("Player/GuildName").GetComponent<UILabel>().text);
 			Assert.Equal("2", Session.Find(screen, "Main/FriendPage/GiftUI/RemainGift").GetComponent<UILabel>().text);
+			Assert.Equal("00:00", Session.Find(screen, "Main/FriendPage/GiftUI/RefreshTime").GetComponent<UILabel>().text);
 			Assert.True(gifts[0].Find("GetBtn").gameObject.activeSelf);
 			Assert.True(gifts[1].Find("SendBtn").gameObject.activeSelf);
 			Assert.False(gifts[1].Find("GetBtn").gameObject.activeSelf);
