@@ -26,7 +26,7 @@ namespace Game.Tests
 
 		// The lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card with the player's model, whose
 		// touch animations (touchanimationclick's parts 1 to 3) and then the touch cursors are loaded. The touch button
-		// switches the card to touch mode (the touchable icon), where the edit button only tips (36161). A press held on the model is a drag touch: it shows the drag
+		// switches the card to touch mode (the touchable icon and the touch tip), where the edit button only tips (36161). A press held on the model is a drag touch: it shows the drag
 		// cursor and plays touchanimationslide's animation until it is let go and its end has played; a touch then fills the
 		// bar (newbasecfg's TouchCfg) and, on the own card, plays the win there without telling the server.
 		[Fact]
@@ -113,6 +113,7 @@ namespace Game.Tests
 
 			Session.Click(Session.Find(card, "Main/Detail/TouchBtn").gameObject);
 			Assert.True(TouchBodyMgr.GetInstance().isTouchState);
+			Assert.True(Session.Find(card, "Main/Detail/TouchTips").gameObject.activeSelf);
 			Session.Press(Session.Find(card, "Main/Card/EditBtn").gameObject);
 			Assert.True(Session.TipShown("Not while in touch mode."));
 			Assert.False(Session.Find(card, "Edit/EditPanel").gameObject.activeInHierarchy);

@@ -218,8 +218,9 @@ namespace Game.Tests
 		// which asks in a box (message 73) whose OK sends CS_DELETE_FRIEND. Its close-friend page (FriendLogicMain.ShowPage, the
 		// first commit's only page switch: no tab handler calls it) shows the close-friend panel, which asks for the
 		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
-		// intimacy), intimacy to the next level, nicknames and words. A
-		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO); the shown friend clicked again sends nothing, and a
+		// intimacy), intimacy to the next level, nicknames, words and title (Mika's sex icon). A
+		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO) and is the only row selected (the list's tab control
+		// reaches the rows' Background tabs); the shown friend clicked again sends nothing, and a
 		// friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from the cache. The own
 		// words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the limit (newbasecfg's
 		// BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add).
@@ -260,6 +261,7 @@ namespace Game.Tests
 			Assert.Equal("Buddy", Session.Find(screen, "MainUI/CloseFriendPanel/Main/MyNick").GetComponent<UILabel>().text);
 			Assert.Equal("Pal", Session.Find(screen, "MainUI/CloseFriendPanel/Main/FriendNick").GetComponent<UILabel>().text);
 			Assert.Equal("Let's dance!", words.text);
+			Assert.Equal("Common-FemaleIcon", Session.Find(screen, "MainUI/CloseFriendPanel/Main/InfoGroup/InfoPanel/InfoList/1RelationInfo/FriendGroup/Info/Player/Sex").GetComponent<UISprite>().spriteName);
 
 			FrameLoop.Run(() => false, FriendLogicMain.Instance.RefreshAttentionListTimeOffSet);
 			Session.Click(Rows(screen, grid)[1].Find("Background").gameObject);
@@ -272,6 +274,7 @@ namespace Game.Tests
 			Session.Click(Rows(screen, grid)[0].Find("Background").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20002 }"));
 			Assert.True(FrameLoop.Run(() => title.text == "Level 1  Pals", 10f));
+			Assert.Equal(UIStateContents.State.Normal, Rows(screen, grid)[1].Find("Background").GetComponent<UITabcrtlContents>().NowState);
 			Session.Press(Rows(screen, grid)[1].Find("Background").gameObject);
 			Assert.True(FrameLoop.Run(() => title.text == "Level 2  Besties", 5f));
 			Assert.Equal(toru, Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }"));
@@ -350,7 +353,7 @@ namespace Game.Tests
 		// the bag (Bag.UseWeddingItem) and says so. A married player (data/replies-lovers.json: the login's friend type 3 and
 		// the lover Rina) opens the friend screen (the lobby's friend button: GameMainUILogic.OpenFriend) on its lover page
 		// (FriendLogicMain.ShowPage): the lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
-		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level, the level
+		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level and its bar, the level
 		// nicknames by sex and the lover's words. The own words saved unchanged send nothing; typed and saved they go out as
 		// CS_SAVE_MOOD_WORDS; the heart button sends a heart to the lover (CS_HEART_ADD_BY_ITEM). The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
 		// level - 1). The break-up button's box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result
@@ -397,6 +400,7 @@ namespace Game.Tests
 			Assert.True(Session.Find(screen, "MainUI/LoverPanel").gameObject.activeSelf);
 			Assert.Equal("Newlyweds", Session.Find(screen, "MainUI/LoverPanel/Main/Title").GetComponent<UILabel>().text);
 			Assert.Equal("450/1000", Session.Find(screen, "MainUI/LoverPanel/Main/Value").GetComponent<UILabel>().text);
+			Assert.Equal(0.45f, Session.Find(screen, "MainUI/LoverPanel/Main/Slider").GetComponent<UISlider>().sliderValue);
 			Assert.Equal("Darling", Session.Find(screen, "MainUI/LoverPanel/Main/MyNick").GetComponent<UILabel>().text);
 			Assert.Equal("Sweetheart", Session.Find(screen, "MainUI/LoverPanel/Main/LoverNick").GetComponent<UILabel>().text);
 			Assert.Equal("Forever yours", Session.Find(screen, "MainUI/LoverPanel/Main/LoverWords").GetComponent<UILabel>().text);
@@ -426,7 +430,7 @@ namespace Game.Tests
 		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
-		// name, sex icon, level and mood, no add-friend button (a friend) and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
+		// name, sex icon, level and mood, no add-friend button (a friend), her close-friend tag and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
 		// reason and the typed text (CS_PICTURE_REPORT; the server's answer closes it), and its marriage button asks for
 		// the marriage card (GUIBusinessCard.OnShowDetailPanel 8, CS_QUERY_MARRY_CARD). The card closed and asked again within the
 		// 5 s window is drawn from the cache without a
@@ -462,6 +466,7 @@ namespace Game.Tests
 			Assert.Equal("Common-FrameBack050", Session.Find(card, "Main/Card/Bg").GetComponent<UISlicedSprite>().spriteName);
 			Assert.Equal(4, cards.GetCardCacheData(20002).ver);
 			Assert.False(Session.Find(card, "Main/Detail/AddFriendBtn").gameObject.activeSelf);
+			Assert.True(Session.Find(card, "Main/Detail/RelationTag/CloseFriend").gameObject.activeSelf);
 			Session.Click(Session.Find(card, "Main/Card/FollowBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_FOLLOW_FRIEND { 1:20002 }"));
 			Session.Click(Session.Find(card, "Main/Card/ReportBtn").gameObject);
