@@ -561,9 +561,12 @@ namespace Game.Tests
 		// asks first (a save binds the dress) and sends the dress with both areas in the scarlet at the brightness and
 		// alpha set by the sliders' minus and plus buttons (a step of 1 with no ini brightregulate: brightness 0, alpha 1,
 		// a second plus stops at 1; the green ball's button shows its item in the ball tips, closed by their close button);
-		// the server's refusal shows its message and closes the detail.
+		// the server's refusal shows its message and closes the detail. The list row's item cell shows the dress's count
+		// and the cost its balls' pictures (the cost's UIParams). Tried again a step brighter, the server accepts: the
+		// detail's ball animations end, the detail closes and the dress keeps the scarlet (no cost left, and the
+		// scarlet, now the dress's own colour, costs nothing); a dye is sent at most every 3 s (Send_CSDiyAvatarMsg).
 		[Fact]
-		public void Dye_SendsTheChangedAreasAndShowsTheServersRefusal()
+		public void Dye_SendsTheChangedAreasAndShowsTheServersRefusalThenKeepsTheAcceptedColours()
 		{
 			Assert.True(Session.ToLobby("data/replies-dye.json"));
 			GameObject shown = DynamicUI.GetInstance().SynthUI == null ? null : DynamicUI.GetInstance().SynthUI.GetUIObject();
@@ -577,6 +580,8 @@ namespace Game.Tests
 			Assert.Equal("All", areas.CurSelected.name);
 			Assert.NotEqual(UIStateContents.State.Disable, areas.transform.Find("Area2").GetComponent<UITabcrtlContents>().NowState);
 			Assert.Equal(new[] { "Red Dress", "Red Dress" }, Session.Shown(synth, Dye + "AvtList/Grid").ConvertAll(d => d.Find("Name").GetComponent<UILabel>().text));
+			Assert.Equal("x1", Session.Shown(synth, Dye + "AvtList/Grid")[0].Find("Count").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(synth, Dye + "Cost/RedBall/Icon"), "reddyeball_iconpkg"), 5f));
 			List<Transform> colours = Session.Shown(synth, Dye + "ColorBox/Grid");
 			Assert.Equal(new[] { "0001", "0002", "0003" }, colours.ConvertAll(c => c.name));
 			Assert.Equal(new[] { "200", "3/1" }, new[] { Text(synth, Dye + "Cost/Money"), Text(synth, Dye + "Cost/Pattern") });
@@ -609,9 +614,22 @@ namespace Game.Tests
 			Session.Press(detail.Find("Start").gameObject);
 			Assert.Equal("Evolving binds the item.", BoxText());
 			ClickOK();
+			float sent = Time.realtimeSinceStartup;
 			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:502 2:{ 2:[{ 1:1 2:1 3:1 4:0 },{ 1:2 2:1 3:1 4:0 }] } }"));
 			Assert.True(Shows("Not enough gold, recharge?"));
 			Assert.False(detail.gameObject.activeSelf);
+
+			Session.Press(Session.Find(synth, Dye + "Brightness/Plus").gameObject);
+			Session.Press(Session.Find(synth, Dye + "ChangeBtn").gameObject);
+			FrameLoop.Run(() => Time.realtimeSinceStartup > sent + 3f, 4f);
+			Session.Press(detail.Find("Start").gameObject);
+			Assert.Equal("Evolving binds the item.", BoxText());
+			ClickOK();
+			Assert.True(Session.ServerLogged("recv CS_DIY_AVATAR { 1:502 2:{ 2:[{ 1:1 2:1 3:1 4:1 },{ 1:2 2:1 3:1 4:1 }] } }"));
+			Assert.True(FrameLoop.Run(() => !detail.gameObject.activeSelf, 5f));
+			Assert.Equal(new[] { "5/0", "3/0", "0/0" }, Balls(synth, Dye + "Cost/"));
+			Session.Press(colours[0].gameObject);
+			Assert.Equal(new[] { "5/0", "3/0", "0/0" }, Balls(synth, Dye + "Cost/"));
 			synth.OnSystemKeyReturn();
 			synth.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
