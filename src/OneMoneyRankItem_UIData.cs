@@ -33,15 +33,15 @@ public class OneMoneyRankItem_UIData
 
 	private GameObject _OneMoneyRankItemTemplate;
 
-	private string photo_UITexture_Name;
+	private string photo_UITexture_Name = "photo_UITexture";
 
 	private UITexture _photo_UITexture;
 
-	private string playInfo_Name;
+	private string playInfo_Name = "playInfo";
 
 	private UIPlayerTitle _playInfo;
 
-	private string vipHead_Name;
+	private string vipHead_Name = "vipHead";
 
 	private VipHeadIcon _vipHead;
 
@@ -194,9 +194,8 @@ public class OneMoneyRankItem_UIData
 					{
 						continue;
 					}
-					// The name fields are compared with ==. If a name field was never assigned, it
-					// is null and can match only an entry whose VariableName is also null. When
-					// two entries share a name, the later one wins.
+					// The name fields are compared with ==. When two entries share a name, the
+					// later one wins.
 					if (this.addFriendGo_Name == uIExportData.VariableName)
 					{
 						// GameObject-typed entries bind the whole holder object, not the exported

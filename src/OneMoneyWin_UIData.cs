@@ -37,7 +37,7 @@ public partial class OneMoneyWin_UIData {
 	private UILabel _BetnumTxt;
 	private string BettotalTxt_Name = "BettotalTxt";
 	private UILabel _BettotalTxt;
-	private string buyPanelItem_Name;
+	private string buyPanelItem_Name = "buyPanelItem";
 	private UIItemContent _buyPanelItem;
 	private string buyPriceLabel_Name = "buyPriceLabel";
 	private UILabel _buyPriceLabel;

@@ -748,7 +748,9 @@ namespace Game.Tests
 		// (vipprivilege has levels above the player's), the minus button takes one off, and the buy sends the shares
 		// (CS_DEPOSER: position, count, period); the server's result is told and the item's row updated. The help
 		// button lists the note table's three raffle notes (its close clears them), the rank button asks for the
-		// lucky ones (CS_DEPOSER_LUCK_RANK), listed with their prizes and the open dates and rounds (28216).
+		// lucky ones (CS_DEPOSER_LUCK_RANK), listed with their prizes and the open dates and rounds (28216). A row shows
+		// its prize's cell (Golden Jacket and its picture) and progress bar (60 of 200), the buy panel the prize's cell,
+		// a rank row its winner's title (Mika, VIP2) and head picture.
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -766,6 +768,10 @@ namespace Game.Tests
 				rows[i] = row.Find("Bought").GetComponent<UILabel>().text + ", " + row.Find("Left").GetComponent<UILabel>().text + ", " + row.Find("Shares").GetComponent<UILabel>().text;
 			}
 			Assert.Equal(new[] { "0 diamonds, 4 diamonds, 60/200", "5 diamonds, 15 diamonds, 50/250" }, rows);
+			Transform prize = grid.GetChild(0).Find("Icon/Item");
+			Assert.Equal("Golden Jacket", prize.Find("Name").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.Find("Icon"), "goldenjacket_iconpkg"), 5f));
+			Assert.Equal(0.3f, grid.GetChild(0).Find("Progress").GetComponent<UIFilledSprite>().fillAmount, 3);
 			Assert.Equal("10", Session.Find(screen, "Main/Diamonds").GetComponent<UILabel>().text);
 
 			Session.Click(grid.GetChild(0).Find("BuyBtn").gameObject);
@@ -773,6 +779,7 @@ namespace Game.Tests
 			Assert.True(buy.gameObject.activeSelf);
 			Assert.Equal("1 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("2", buy.Find("Price").GetComponent<UILabel>().text);
+			Assert.Equal("Golden Jacket", buy.Find("Item/Name").GetComponent<UILabel>().text);
 			Session.Click(buy.Find("AddBtn").gameObject);
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("4", buy.Find("Price").GetComponent<UILabel>().text);
@@ -808,6 +815,9 @@ namespace Game.Tests
 			List<Transform> lucky = null;
 			Assert.True(FrameLoop.Run(() => (lucky = Session.Shown(screen, "Main/RankPanel/Grid")).Count == 2, 10f));
 			Assert.Equal(new[] { "Rose 13/12/2026, round 3", "Chocolate 11/12/2026, round 2" }, lucky.Select(r => r.Find("Name").GetComponent<UILabel>().text + " " + r.Find("Date").GetComponent<UILabel>().text));
+			Assert.Equal("Mika", lucky[0].Find("Player/Name").GetComponent<UILabel>().text);
+			Assert.Equal("VIP2", lucky[0].Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(lucky[0].Find("Photo"), "playericon201_iconpkg"), 5f));
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
