@@ -74,6 +74,7 @@ namespace Game.Tests
 			Assert.Equal("Stand-in Song BPM 120", Text(round, "MusicInfo/Lover/Name") + " " + Text(round, "MusicInfo/Lover/BPM"));
 			Assert.Equal("Mika Dancer 0", Text(round, "LoverList/Team1/Name1") + " " + Text(round, "LoverList/Team1/Name2") + " " + Text(round, "LoverList/Team1/Score"));
 			Assert.Equal(UIStateContents.State.Selected, round.transform.Find("LoverList/Team1/RankBG").GetComponent<UIStateContents>().defaultState);
+			Assert.True(round.transform.Find("LoverList/Team1").gameObject.activeSelf);
 			Assert.False(round.transform.Find("LoverList/Team2").gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => me.IsPlayingLoverDoubleDance() && mika.IsPlayingLoverDoubleDance(), 5f));
 			Assert.True(FrameLoop.Run(() => !LoverMode.GetInstance().LoverIsBurstHeart(), 10f));

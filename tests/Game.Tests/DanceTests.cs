@@ -176,6 +176,8 @@ namespace Game.Tests
 			Assert.Equal(smiles, Session.ServerLogCount("recv CS_GAMEING_EXPRESSION { 1:1 }"));
 			// The song info (MusicInfo/Normal) shows the song's name, singer, BPM and level.
 			Assert.Equal(new[] { "Stand-in Song", "Stand-in", "BPM 120", "Easy" }, new[] { "Name", "Singer", "BPM", "Level" }.Select(p => Session.Find(round, "MusicInfo/Normal/" + p).GetComponent<UILabel>().text));
+			// The lovers' team plates (LoverList/Team1, Team2) stand hidden outside the lovers' round.
+			Assert.False(Session.Find(round, "LoverList/Team1").gameObject.activeSelf || Session.Find(round, "LoverList/Team2").gameObject.activeSelf);
 			// The 12 s song has played past 8.5 s: under 4 s left, the bar past 0.7.
 			Assert.Matches("^0:0[0-3]$", Session.Find(round, "SongTime/Label").GetComponent<UILabel>().text);
 			Assert.InRange(Session.Find(round, "SongTime/Bar").GetComponent<UISlider>().sliderValue, 0.7f, 1f);
