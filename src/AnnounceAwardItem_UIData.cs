@@ -6,11 +6,11 @@ using UnityEngine;
 /// </summary>
 public class AnnounceAwardItem_UIData
 {
-    private string awardItemContent_Name = "";
+    private string awardItemContent_Name = "awardItemContent";
     private UIItemContent _awardItemContent = null;
-    private string awardItemCopy_Name = "";
+    private string awardItemCopy_Name = "awardItemCopy";
     private GameObject _awardItemCopy = null;
-    private string bonusTag_Name = "";
+    private string bonusTag_Name = "bonusTag";
     private GameObject _bonusTag = null;
 
     public UIItemContent awardItemContent

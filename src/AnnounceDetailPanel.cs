@@ -197,8 +197,8 @@ public class AnnounceDetailPanel {
         }
 
 
-        // Any items from an earlier Show are not destroyed here, so Close must run between two
-        // Show calls or the old grid children remain.
+        // The items of an earlier Show (another gig picked from the list) are destroyed first.
+        ClearData();
         m_awardList = new List<AnnounceAwardItem>();
         // Items are only built when both the template and the grid exist. m_awardList is still
         // replaced, so ClearData later sees an empty list.

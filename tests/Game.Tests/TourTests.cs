@@ -117,6 +117,7 @@ namespace Game.Tests
 			Assert.True(awards[2].CanShowAwardBtn());
 			Assert.True(awards[3].CannotGetAward());
 			Assert.True(FrameLoop.Run(() => Label(screen, "StarAward/Count") == "5/9", 10f));
+			Assert.Equal(5f / 9f, Session.Find(screen, "StarAward/Bar").GetComponent<UIFilledSprite>().fillAmount, 3);
 			Assert.Equal("Earn stars in Chapter 1 for these prizes.", Label(screen, "StarAward/Tips"));
 			List<Transform> rows = Session.Shown(screen, "StarAward/Groups");
 			Assert.Equal(new string[] { "x1", "x3", "x5", "x9" }, rows.Select(r => r.Find("Stars").GetComponent<UILabel>().text));
@@ -310,6 +311,8 @@ namespace Game.Tests
 			Assert.Equal("80%", percent.text);
 
 			Session.Click(screen.GetUIItemForGuide(0));
+			// The Mall Opening's prizes leave with it: the Rooftop Show has none.
+			Assert.Empty(Session.Shown(screen, "Detail/Panel/Awards"));
 			Session.Click(Session.Find(screen, "Detail/Refresh").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_ANNOUNCE_COST { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 30 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
@@ -339,6 +342,9 @@ namespace Game.Tests
 			Assert.Equal("Mall Opening", Session.Find(screen, "Detail/Title").GetComponent<UILabel>().text);
 			Assert.Equal("Needs Dancer level 9", Session.Find(screen, "Detail/Limit").GetComponent<UILabel>().text);
 			Assert.Equal("Play with others for 20% more prize.", Session.Find(screen, "Detail/Tips").GetComponent<UILabel>().text);
+			// The gig's text and its prizes, the extra one marked Bonus.
+			Assert.Equal("Open the new mall.", Session.Find(screen, "Detail/Panel/Desc").GetComponent<UILabel>().text);
+			Assert.Equal(new string[] { "Blue dye ball 2 ", "Blue dye ball 1 Bonus" }, Session.Shown(screen, "Detail/Panel/Awards").Select(Prize));
 			Session.Click(Session.Find(screen, "Detail/Help").gameObject);
 			Assert.True(FrameLoop.Run(() => BoxText() == "Job level 9 of the 10 this gig asks: you earn 80% of its prize." && MessageBox.Instance.IsShowingMsgBox(), 10f));
 			Session.Click(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
