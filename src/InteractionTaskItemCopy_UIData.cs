@@ -69,7 +69,7 @@ public class InteractionTaskItemCopy_UIData
 
 	private UILabel _interactionTaskProgressLabel;
 
-	private DeComposeAwardShow prizeInfoShow;
+	private DeComposeAwardShow prizeInfoShow = new DeComposeAwardShow();
 
 	/// <summary>
 	/// Never returns null. An unbound part falls back to a shared default object from

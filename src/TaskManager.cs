@@ -882,7 +882,7 @@ public class TaskManager
                 Transform childTranform = deleteObjTransform.GetChild(i);
                 if (childTranform != null && childTranform.gameObject != null)
                 {
-                    GlobalFunction.DestroyObject(childTranform.gameObject);
+                    GlobalFunction.DestroyObject(childTranform.gameObject, true);
                     --i;
                 }
             }

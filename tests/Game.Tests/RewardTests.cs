@@ -225,7 +225,7 @@ namespace Game.Tests
 		// task table gives them, and a line not open yet as its placeholder (its message). The lobby's task button opens
 		// the screen on the main tab, whose rows show the tasks' texts and progress and offer the claim only for a
 		// finished task; its claim shows the prize in the award popup, whose close redraws the row without its claim;
-		// the daily tab shows the daily task; close closes.
+		// the daily tab shows the daily task, the social tab the student task, claimed as the main one; close closes.
 		[Fact]
 		public void Tasks_ShowsTheServersTasksAndClaimsAFinishedOne()
 		{
@@ -250,6 +250,12 @@ namespace Game.Tests
 			Assert.Equal("Add a friend.", open.Find("Desc").GetComponent<UILabel>().text);
 			Assert.True(finished.Find("GetAward").gameObject.activeSelf);
 			Assert.False(open.Find("GetAward").gameObject.activeSelf);
+			// A row shows its task's prizes in its own cells (the finished task's 50 gold); the not-open line's row its
+			// icon.
+			Transform prize = Assert.Single(finished.Find("Awards").Cast<Transform>(), cell => cell.gameObject.activeSelf);
+			Assert.Equal("Gold 50", prize.Find("Name").GetComponent<UILabel>().text + " " + prize.Find("Count").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(screen, "Main/GroupUp/Grid/0/Icon"), "icon_social"), 5f));
+			Assert.False(finished.Find("FinishIcon").gameObject.activeSelf);
 			Assert.True(Session.Find(screen, "Main/GroupUp").gameObject.activeSelf);
 
 			CloseAwardPopup();
@@ -266,6 +272,7 @@ namespace Game.Tests
 			Assert.Equal("Make a friend to open this task line.", Session.Find(screen, "Main/GroupUp/Grid/0/Desc").GetComponent<UILabel>().text);
 			CloseAwardPopup();
 			Assert.True(FrameLoop.Run(() => !Session.Find(screen, "Main/GroupUp/Grid/101/GetAward").gameObject.activeSelf, 5f));
+			Assert.True(Session.Find(screen, "Main/GroupUp/Grid/101/FinishIcon").gameObject.activeSelf);
 			Assert.Equal(1, Session.ServerLogCount("recv CS_COMPLETE_COURSE_TASK { 1:101 }"));
 
 			Session.Click(Session.Find(screen, "Main/Tabs/Daily").gameObject);
@@ -274,6 +281,23 @@ namespace Game.Tests
 			Transform daily = Session.Find(screen, "Main/Daily/Grid/Item");
 			Assert.True(Session.Find(screen, "Main/Daily").gameObject.activeSelf);
 			Assert.Equal("Sign in today.", daily.Find("Desc").GetComponent<UILabel>().text);
+
+			// The social tab asks for its tasks: the student task's row shows its prize, its claim the prize in the popup,
+			// whose close redraws the row finished.
+			Session.Press(Session.Find(screen, "Main/Tabs/Interaction").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_REQ_COURSE_TASK_INFOS { 1:4 "));
+			Transform social = null;
+			Assert.True(FrameLoop.Run(() => (social = Session.Find(screen, "Main/Interaction/Grid/301")) != null && social.gameObject.activeSelf, 10f));
+			Assert.Equal("Dance with your student.", social.Find("Desc").GetComponent<UILabel>().text);
+			Transform socialPrize = Assert.Single(social.Find("AwardContent/Awards").Cast<Transform>(), cell => cell.gameObject.activeSelf);
+			Assert.Equal("Gold 30", socialPrize.Find("Name").GetComponent<UILabel>().text + " " + socialPrize.Find("Count").GetComponent<UILabel>().text);
+			CloseAwardPopup();
+			Session.Press(social.Find("GetAward").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_COMPLETE_COURSE_TASK { 1:301 }"));
+			Assert.True(FrameLoop.Run(() => AwardPopup().Length == 2, 5f));
+			CloseAwardPopup();
+			Assert.True(FrameLoop.Run(() => social.Find("FinishIcon").gameObject.activeSelf, 5f));
+			Assert.False(social.Find("GetAward").gameObject.activeSelf);
 
 			// The not-open line's row loads its icon (socialtaskactive 2's icon_social, a blank picture) at each opening.
 			Assert.Equal(0, Session.ServerLogCount("icon_social.bytes 404"));
@@ -385,6 +409,13 @@ namespace Game.Tests
 			UILabel finishValue = Session.Find(screen, "Main/FinishValue").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
 			Assert.Equal(new[] { "Rising star 10 / 10", "Five songs 1 / 5" }, AchievementRows(screen));
+			// Each row shows its progress bar and its prize in its own cell, an unclaimed row no claimed tag; the star
+			// tab's button its name.
+			Transform firstRows = Session.Find(screen, "Main/List/Grid");
+			Assert.Equal(new[] { 1f, 0.2f }, firstRows.Cast<Transform>().Select(row => row.Find("Slider").GetComponent<UISlider>().sliderValue));
+			Assert.Equal("Gold", firstRows.GetChild(0).Find("Award/Name").GetComponent<UILabel>().text);
+			Assert.False(firstRows.GetChild(0).Find("FinishTag").gameObject.activeSelf);
+			Assert.Equal("Star", Session.Find(screen, "Main/RightGroup/StyleGroup/Style1/NameLabel").GetComponent<UILabel>().text);
 			Assert.Equal(EAchieveType.STAR, screen.curType);
 			Assert.False(Session.Find(screen, "Main/GetAllBtn").gameObject.activeSelf);
 			Assert.Equal(1, achievements.GetCompleteAchievementCount());
@@ -425,6 +456,8 @@ namespace Game.Tests
 			// The claimed row moves last and hides its get button.
 			Assert.Equal(new[] { "Five songs 1 / 5", "Rising star 10 / 10" }, AchievementRows(screen));
 			Assert.False(rows.GetChild(1).Find("GetBtn").gameObject.activeSelf);
+			Assert.True(rows.GetChild(1).Find("FinishTag").gameObject.activeSelf);
+			Assert.False(rows.GetChild(0).Find("FinishTag").gameObject.activeSelf);
 			Assert.Equal(5000f, achievements.GetAchieveFromType((byte)EAchieveType.STAR).ProcessRate);
 			Assert.Equal(0, achievements.GetCompleteAchievementCount());
 			DynamicUI.GetInstance().ReturnToRootUI();
