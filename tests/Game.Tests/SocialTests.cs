@@ -38,6 +38,7 @@ namespace Game.Tests
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 			Assert.Equal(PlayerChatPanel.ShowChatState.Main, chat.GetPlayerChatPanel().GetShowChatState());
 			Assert.Equal(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD, PlayerChat.Instance.ChatChannel);
+			Assert.Equal(UIStateContents.State.Selected, ChannelTab(chat, "World"));
 			GameObject input = Session.Find(chat, "Main/MainPanel/Bottom/Input").gameObject;
 			GameObject send = Session.Find(chat, "Main/MainPanel/Bottom/SendBtn").gameObject;
 			int sent = Session.ServerLogCount("recv CS_BROADCAST_CHAT");
@@ -79,7 +80,9 @@ namespace Game.Tests
 			HeadMenu(chat, "Hi Dancer!", "Whisper");
 			Assert.Equal(ECHAT_CHANNEL.CHAT_CHANNEL_WHISPER, PlayerChat.Instance.ChatChannel);
 			Assert.Equal("Mika", PlayerChat.Instance.CurrChatToName);
-			// Back to the world channel for the class's other tests (the stand-in chat screen has no channel tabs).
+			Assert.Equal(UIStateContents.State.Selected, ChannelTab(chat, "Private"));
+			Assert.Equal(UIStateContents.State.Normal, ChannelTab(chat, "World"));
+			// Back to the world channel for the class's other tests (the chat's channel tabs carry no click handler).
 			PlayerChat.Instance.OpenChat(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD);
 			HeadMenu(chat, "Anyone for a duet?", "Card");
 			GUIBusinessCard card = null;
@@ -92,6 +95,12 @@ namespace Game.Tests
 			card.OnSystemKeyReturn();
 			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+		}
+
+		// The look of the chat's channel tab (its selected look marks the channel shown).
+		static UIStateContents.State ChannelTab(GUIChatMain chat, string tab)
+		{
+			return Session.Find(chat, "Main/MainPanel/Channel/" + tab).GetComponent<UITabcrtlContents>().NowState;
 		}
 
 		// A click on the head of the chat row with the text, then (after the menu's tween) on the menu's button.
