@@ -10,7 +10,7 @@ namespace Game.Tests
 	{
 		// Job 3: the start button of the SDK build signs in through the VN SDK; its callback asks the gateway for
 		// the server list, the server's choice connects, CS_TOKEN_LOGIN carries the gateway's session and the SDK's
-		// login type, and the server's user, bag and body info lead to the lobby. The switch account
+		// login type, and the server's user, bag, body and server info lead to the lobby. The switch account
 		// (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) closes the connection and goes back to the login screen,
 		// whose account button signs the channel user out.
 		[Fact]
@@ -29,6 +29,11 @@ namespace Game.Tests
 			Session.Click(startButton);
 			Assert.Equal("10001", ConfigDB.GetUserName());
 			Assert.True(Session.SelectServer());
+			// The list's line rows show their state light and tags: Local's first line is recommended, its second new.
+			Transform lines = loginUI.transform.Find("Main/SelectServer/ServerGroup/Panel/Grid").GetChild(0).Find("Panel/Grid");
+			Assert.NotNull(lines.GetChild(0).Find("ServerState").GetComponent<UISprite>());
+			Assert.True(lines.GetChild(0).Find("Grid/Hot").gameObject.activeSelf && !lines.GetChild(0).Find("Grid/New").gameObject.activeSelf);
+			Assert.True(lines.GetChild(1).Find("Grid/New").gameObject.activeSelf && !lines.GetChild(1).Find("Grid/Hot").gameObject.activeSelf);
 			Assert.True(Session.InLobby(30f));
 			string log = Session.ServerLog.Substring(mark);
 			string tokenLogin = log.Substring(log.IndexOf("recv CS_TOKEN_LOGIN"));
@@ -38,6 +43,8 @@ namespace Game.Tests
 			Assert.Contains(" 23:\"GU_VN\"", tokenLogin);
 			Assert.DoesNotContain("recv CS_USER_PASSWD", log);
 			Assert.Equal("Dancer", ControlPlayer.UserInfo.Name);
+			// The token login's server info turns the lobby's settings button on, as the password login's does.
+			Assert.True(Session.Find(DynamicUI.GetInstance().GameMainUI, "GameMainUI/ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleSystemSettingBtn").gameObject.activeInHierarchy);
 
 			mark = Session.ServerLog.Length;
 			Assert.True(Session.ToLoginScreen());

@@ -409,9 +409,10 @@ namespace Game.Tests
 			UILabel finishValue = Session.Find(screen, "Main/FinishValue").GetComponent<UILabel>();
 			Assert.True(FrameLoop.Run(() => finishValue.text == "45.67%" && AchievementRows(screen).Length == 2, 10f));
 			Assert.Equal(new[] { "Rising star 10 / 10", "Five songs 1 / 5" }, AchievementRows(screen));
-			// Each row shows its progress bar and its prize in its own cell, an unclaimed row no claimed tag; the star
-			// tab's button its name.
+			// Each row shows its description and points, its progress bar and its prize in its own cell, an unclaimed row
+			// no claimed tag; the star tab's button its name.
 			Transform firstRows = Session.Find(screen, "Main/List/Grid");
+			Assert.Equal(new[] { "Earn 10 stars. 10 pts", "Play 5 songs. 5 pts" }, firstRows.Cast<Transform>().Select(row => row.Find("Desc").GetComponent<UILabel>().text + " " + row.Find("Point").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { 1f, 0.2f }, firstRows.Cast<Transform>().Select(row => row.Find("Slider").GetComponent<UISlider>().sliderValue));
 			Assert.Equal("Gold", firstRows.GetChild(0).Find("Award/Name").GetComponent<UILabel>().text);
 			Assert.False(firstRows.GetChild(0).Find("FinishTag").gameObject.activeSelf);

@@ -104,6 +104,9 @@ namespace Game.Tests
 			// The random button opens the random pick; its close button closes it.
 			Session.Press(Session.Find(songs, "Main/BottomGroup/RandButton").gameObject);
 			Assert.True(Session.Find(songs, "DifficultySelect").gameObject.activeSelf);
+			// Its four ticks read their words.
+			Assert.Equal("Easy Normal Hard Include songs to download", Text(songs, "DifficultySelect/DifficultGroup/Label1") + " " + Text(songs, "DifficultySelect/DifficultGroup/Label2")
+				+ " " + Text(songs, "DifficultySelect/DifficultGroup/Label3") + " " + Text(songs, "DifficultySelect/Label4"));
 			Session.Press(Session.Find(songs, "DifficultySelect/CloseButton").gameObject);
 			Assert.False(Session.Find(songs, "DifficultySelect").gameObject.activeSelf);
 
