@@ -221,6 +221,7 @@ public class PlayerChatPanel
         MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickSoundEvent", OnClickSoundEvent);
         MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickToggleMsgLock", OnClickToggleMsgLock);
         MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickSpeakerHeadIcon", OnClickSpeakerHeadIcon);
+        MonoToScript.GetInstance().RegisterFunction("PlayerChatPanel.OnClickChannel", OnClickChannel);
 
         ConfigDB.ReadChatRecord(ref m_MessageList);
 
@@ -259,6 +260,7 @@ public class PlayerChatPanel
         MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickSoundEvent");
         MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickToggleMsgLock");
         MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickSpeakerHeadIcon");
+        MonoToScript.GetInstance().UnregisterFunction("PlayerChatPanel.OnClickChannel");
 
         m_SingleLineShowText.ClearToInit();
         m_SingleLineShowVoice.ClearToInit();
@@ -2933,6 +2935,13 @@ public class PlayerChatPanel
     void OnClickToggleMsgLock(MonoToScriptBase MonoParam)
     {
         OnLockMsgUpdate(!m_LockMsgUpdate);
+    }
+
+    // A channel tab's press: its Param1 is the channel it shows.
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    void OnClickChannel(MonoToScriptBase MonoParam)
+    {
+        PlayerChat.Instance.SwitchChannel((ECHAT_CHANNEL)GlobalFunction.ParseInt(MonoParam.Param1));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

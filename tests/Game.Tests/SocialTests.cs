@@ -82,8 +82,11 @@ namespace Game.Tests
 			Assert.Equal("Mika", PlayerChat.Instance.CurrChatToName);
 			Assert.Equal(UIStateContents.State.Selected, ChannelTab(chat, "Private"));
 			Assert.Equal(UIStateContents.State.Normal, ChannelTab(chat, "World"));
-			// Back to the world channel for the class's other tests (the chat's channel tabs carry no click handler).
-			PlayerChat.Instance.OpenChat(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD);
+			// The channel tabs: System shows the server's notice without the world's lines, World shows them again.
+			Session.Press(Session.Find(chat, "Main/MainPanel/Channel/System").gameObject);
+			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Dance contest at eight!") && !ChatRows(chat).Contains("Hi Dancer!"), 5f));
+			Session.Press(Session.Find(chat, "Main/MainPanel/Channel/World").gameObject);
+			Assert.True(FrameLoop.Run(() => ChatRows(chat).Contains("Hi Dancer!"), 5f));
 			HeadMenu(chat, "Anyone for a duet?", "Card");
 			GUIBusinessCard card = null;
 			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate() && card.IsLoaded()
