@@ -43,6 +43,10 @@ namespace Game.Tests
 			Assert.Equal("Happy dancing", Session.Find(screen, "Main/InfoPanel/TitleLabel").GetComponent<UILabel>().text);
 			Assert.Equal("Server red packet", Session.Find(screen, "Main/InfoPanel/KindLabel").GetComponent<UILabel>().text);
 			Assert.Equal(2, RedPacketMgr.instance.RedPacketCount);
+			// The thanks horn sends newbasecfg's thanks words with the bag's horn, and its line shows in the chat's lane.
+			Session.Click(Session.Find(screen, "Main/InfoPanel/HornBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BROADCAST_CHAT { 1:3 2:\"Thank you for the red packet, Mika!\""));
+			Assert.True(FrameLoop.Run(() => Session.Find(DynamicUI.GetInstance().ChatUI, "Main/Horn/Speaker1/Text/Msg").GetComponent<UILabel>().text.Contains("Thank you for the red packet, Mika!"), 5f));
 			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
 			Transform goOn = Session.Find(screen, "Main/GoOnPanel");
 			Assert.True(goOn.gameObject.activeSelf);
@@ -88,6 +92,7 @@ namespace Game.Tests
 			Assert.Equal("1340", history.Find("Diamond").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { "300", "60", "980" }, rows.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { "5/5", "2/4", "0/3" }, rows.ConvertAll(t => t.Find("Count").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "2026-12-11", "2026-12-12", "2026-12-13" }, rows.ConvertAll(t => t.Find("Date").GetComponent<UILabel>().text));
 			UITabcrtlContents sendTab = history.Find("SendTab").GetComponent<UITabcrtlContents>(), receiveTab = history.Find("ReceiveTab").GetComponent<UITabcrtlContents>();
 			Assert.Equal(UIStateContents.State.Selected, sendTab.NowState);
 
@@ -100,6 +105,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Mika", "Sora", "Hana" }, rows.ConvertAll(t => t.Find("Player/Name").GetComponent<UILabel>().text));
 			Assert.Equal("Common-FemaleIcon", rows[0].Find("Player/Sex").GetComponent<UISprite>().spriteName);
 			Assert.Equal("Starlight", rows[0].Find("Player/GuildName").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { true, false, false }, rows.ConvertAll(t => t.Find("Best").gameObject.activeSelf));
 
 			Session.Click(rows[1].gameObject);
 			Assert.True(Session.ServerLogged("recv CS_REQ_LUCKY_MONEY_DETIAL { 1:8201 }"));
