@@ -383,7 +383,8 @@ public partial class DataLoader {
             return pDefault;
         }
         // This returns how many keys there are, not the largest key.
-        return mGuildExpMap.VGuildExp.Keys.Count;
+        _guildExpMaxLv = mGuildExpMap.VGuildExp.Keys.Count;
+        return _guildExpMaxLv;
     }
     
 

@@ -48,6 +48,7 @@ public class GuildTaskManager : Sington<GuildTaskManager>
         MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnClickGetAwardBtn", OnClickGetAwardBtn);
         MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnGuildTaskGotoClick", OnGuildTaskGotoClick);
         MonoToScript.GetInstance().RegisterFunction("GuildTaskManager.OnFlowTaskOwner", OnFlowTaskOwner);
+        EventMgr.Instance.RegisterEvent(EEventType.GuildTaskRank, RefrshGuildTaskRankData);
     }
 
     public void OnDestroy()
@@ -57,6 +58,7 @@ public class GuildTaskManager : Sington<GuildTaskManager>
         MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnClickGetAwardBtn");
         MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnGuildTaskGotoClick");
         MonoToScript.GetInstance().UnregisterFunction("GuildTaskManager.OnFlowTaskOwner");
+        EventMgr.Instance.UnRegisterEvent(EEventType.GuildTaskRank, RefrshGuildTaskRankData);
     }
 
     public void ClearCache()

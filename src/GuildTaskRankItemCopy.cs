@@ -8,17 +8,17 @@ using IxbeLix;
 public class GuildTaskRankItemCopy : CommonListItemCopy
 {
 	#region Fields
- 	private string HeadIcon_Name;
+ 	private string HeadIcon_Name = "HeadIcon";
 	private UITexture _HeadIcon;
- 	private string mGuildTaskPlayerTitle_Name;
+ 	private string mGuildTaskPlayerTitle_Name = "mGuildTaskPlayerTitle";
 	private UIPlayerTitle _mGuildTaskPlayerTitle;
- 	private string mTaskFlowBtn_Name;
+ 	private string mTaskFlowBtn_Name = "mTaskFlowBtn";
 	private GameObject _mTaskFlowBtn;
- 	private string RankItemCopy_Name;
+ 	private string RankItemCopy_Name = "RankItemCopy";
 	private GameObject _RankItemCopy;
- 	private string Value_Name;
+ 	private string Value_Name = "Value";
 	private UILabel _Value;
- 	private string VipHeadIcon_Name;
+ 	private string VipHeadIcon_Name = "VipHeadIcon";
 	private VipHeadIcon _VipHeadIcon;
 
 	#endregion

@@ -8,11 +8,11 @@ using IxbeLix;
 public class GuildTaskRankPageCopy  : CommonListPageCopy
 {
 	#region Fields
- 	private string PageGrid_Name;
+ 	private string PageGrid_Name = "PageGrid";
 	private UIGrid _PageGrid;
- 	private string PageGridCopy_Name;
+ 	private string PageGridCopy_Name = "PageGridCopy";
 	private GameObject _PageGridCopy;
- 	private string TaskPageGrid_Name;
+ 	private string TaskPageGrid_Name = "TaskPageGrid";
 	private UIGrid _TaskPageGrid;
 
 	#endregion

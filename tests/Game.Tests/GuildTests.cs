@@ -496,19 +496,23 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's rights as a plain member (replies-guildmember.json: the guild led by Nadia, the player's degree member,
-		// guildauthority 0): the detail board has no notice input, recruit call or dissolve, only the quit; the apply tab
-		// is hidden, and a member's row offers no kick and the detail no transfer. The task tab shows Nadia's task 2 going
-		// (its name, text and prize; the follow-owner button as she took it); its go-to (guildquest's GoTo, the rankings)
-		// opens the ranking screen. Back in the guild, the quit's yes leaves it (CS_QUIT_GUILD) for the guild list. Logged in
-		// again as a deputy (replies-guilddeputy.json, guildauthority 2), the player has the notice input, the recruit call
-		// and the apply tab, and Omar's row the kick; not the dissolve, the icon or the transfer.
+		// Job 75's rights as a plain member (replies-guildmember.json: the level-3 guild led by Nadia, above guildexp's top
+		// level, its board still named; the player's degree member, guildauthority 0): the detail board has no notice input,
+		// recruit call or dissolve, only the quit; the apply tab is hidden, and a member's row offers no kick and the detail
+		// no transfer. The task tab shows Nadia's task 2 going (its name, text and prize; the follow-owner button as she
+		// took it; her VIP frame; the contribution rank list's two rows, CS_QUERY_GUILD_TASK_CONTRIB_RANKS, and the own
+		// rank); its go-to (guildquest's GoTo, the rankings) opens the ranking screen. Back in the guild, the quit's yes
+		// leaves it (CS_QUIT_GUILD) for the guild list. Logged in again as a deputy (replies-guilddeputy.json,
+		// guildauthority 2), the player has the notice input, the recruit call and the apply tab, and Omar's row the kick;
+		// not the dissolve, the icon or the transfer.
 		[Fact]
 		public void Guild_MemberAndDeputy_SeeTheirRights_TheMemberFollowsTheTaskAndQuits()
 		{
 			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json"));
 			GUIGuildMain screen = OpenMyGuildScreen();
 			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			Assert.True(FrameLoop.Run(() => board.Find("Main/Info/Name").GetComponent<UILabel>().text == "Moonwalkers", 5f));
+			Assert.Equal("Lv 3", board.Find("Main/Info/Level").GetComponent<UILabel>().text);
 			Assert.False(GuildLogicMain.Instance.IsGuildLeader());
 			foreach (string hidden in new[] { "Main/Info/Notice/Input", "Main/Button/DissolveBtn", "LeftGroup/LeftButtonGroup/InviteBtn", "Main/Info/Photo/Button" })
 			{
@@ -536,6 +540,11 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Chocolate" }, Filled(info.Find("Awards"), "Name").ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
 			Assert.True(going.Find("FlowOwnerBtn").gameObject.activeSelf);
 			Assert.Equal("Nadia", going.Find("Owner/Name").GetComponent<UILabel>().text);
+			Assert.True(going.Find("VipHead/Fore").gameObject.activeSelf);
+			List<Transform> ranks = null;
+			Assert.True(FrameLoop.Run(() => (ranks = Filled(going.Find("Rank/Grid").GetChild(0).Find("Grid"), "Player/Name")).Count == 2, 5f));
+			Assert.Equal(new[] { "Nadia 60%", "Dancer 40%" }, ranks.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text + " " + r.Find("Value").GetComponent<UILabel>().text));
+			Assert.Equal("2", going.Find("MyRank").GetComponent<UILabel>().text);
 			Session.Click(going.Find("GotoBtn").gameObject);
 			GUIRankingMain ranking = null;
 			Assert.True(FrameLoop.Run(() => (ranking = DynamicUI.GetInstance().RankingMain) != null && ranking.IsCreate() && ranking.IsLoaded(), 10f));
@@ -651,7 +660,8 @@ namespace Game.Tests
 			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
 		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
 		// the guild's own items first, with their prices and amounts left, and the free-buy reset time (refreshtime 7).
-		// The crown costs more coins than the guild has: its buy only tips. The gloves' buy box's yes sends
+		// Only the chosen card shows its selection frame. The crown costs more coins than the guild has: its buy only
+		// tips. The gloves' buy box's yes sends
 		// CS_BUY_GUILD_ITEM and the server's next price and amount show on the card; the refresh button's yes (CS_REFRESH_GUILD_SHOP) swaps the badge for the ribbon.
 		[Fact]
 		public void GuildShop_BrowseBuyAndRefresh_KeepTheShopPages()
@@ -677,7 +687,9 @@ namespace Game.Tests
 			Assert.True(page1.GetChild(0).Find("CountGroup").gameObject.activeSelf && !gloves.Find("CountGroup").gameObject.activeSelf);
 			Assert.Equal(1, pages.GetChild(1).Find("Grid").childCount);
 
+			Assert.False(gloves.Find("SelectedBack").gameObject.activeSelf);
 			Session.Click(page1.GetChild(0).gameObject);
+			Assert.True(page1.GetChild(0).Find("SelectedBack").gameObject.activeSelf && !gloves.Find("SelectedBack").gameObject.activeSelf);
 			Session.Click(page1.GetChild(0).Find("BuyBtn").gameObject);
 			Assert.True(Session.TipShown("Not enough guild coins."));
 			Session.Click(gloves.gameObject);
