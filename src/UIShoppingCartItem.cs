@@ -457,7 +457,7 @@ public class UIShoppingCartItem
                 }
                 else if (mallItem.FreeIbBuyRemainCount <= 0)
                 {
-                    string strCurrencyTypePic = GlobalFunction.GetMoneyIcon(0);
+                    string strCurrencyTypePic = GlobalFunction.GetMoneyIcon(1);
                     this.PriceSprite = strCurrencyTypePic;
 
                     int diaminCost= (((ShoppingCartItem)m_ShoppingCartItem).Count * (iPrice));
@@ -491,7 +491,7 @@ public class UIShoppingCartItem
                     this.SetfreeDiamondbuycount(true, this.m_ShoppingCartItem);
                 }
             }
-            else if (iCurrencyType == 0)
+            else if (iCurrencyType == 1)
             {
                 int diamonds = ((ShoppingCartItem)m_ShoppingCartItem).Count * (iPrice);
                 this.SetBindDiamondLabel(0);
@@ -590,7 +590,7 @@ public class UIShoppingCartItem
             }
 
         }
-        else if (currencyType == 0)
+        else if (currencyType == 1)
         {
             int diamonds = ((ShoppingCartItem)m_ShoppingCartItem).Count * (price);
             this.SetBindDiamondLabel(0);

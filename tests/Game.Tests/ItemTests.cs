@@ -109,6 +109,9 @@ namespace Game.Tests
 			Assert.Equal("Star shard", rows.Find("CartItem_01/Name").GetComponent<UILabel>().text);
 			Assert.Equal("Common-ItemNameBack", rows.Find("CartItem_01/NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("25", rows.Find("CartItem_01/Price/Price").GetComponent<UILabel>().text);
+			// Each row counts its price in its currency as the totals do, with its icon: the jacket's diamonds, the shard's bound diamonds.
+			Assert.Equal(new[] { "120", "Common-DiamondIcon", "Common-BindDiamond" }, new[] { Label(rows, "CartItem_00/TotalPrice/DiamondPrice/Price"),
+				rows.Find("CartItem_00/Price/Icon/Icon").GetComponent<UISprite>().spriteName, rows.Find("CartItem_01/Price/Icon/Icon").GetComponent<UISprite>().spriteName });
 			Assert.Equal("120", Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>().text);
 			Assert.Equal("25", Session.Find(cart, "TotalPrice/BindDiamondPrice/Price").GetComponent<UILabel>().text);
 
@@ -245,6 +248,10 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_BUY_MULTI_ITEMS { 1:[{ 1:5101 2:1 3:4 }] 2:True }"));
 			Assert.True(FrameLoop.Run(() => !cart.IsCreate(), 10f));
 
+			// The page arrow moves to the second page, and the page label follows.
+			Assert.Equal("1/2", Label(sale.GetUIObject().transform, "Main/PageInfo"));
+			Session.Press(Session.Find(sale, "Main/PageRight").gameObject);
+			Assert.True(FrameLoop.Run(() => Label(sale.GetUIObject().transform, "Main/PageInfo") == "2/2", 5f));
 			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
 		}

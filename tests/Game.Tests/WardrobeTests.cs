@@ -415,6 +415,13 @@ namespace Game.Tests
 			Assert.Equal("Common-ItemNameBack", Session.Find(preview, "Main/Detail/Item/NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("3 days", Text(preview, "Main/Detail/Time/Label"));
 			Assert.True(Session.Find(preview, "Main/Detail/Time").gameObject.activeSelf);
+			// The shirt has a special evolution, so the evolved and normal tabs show; the one clicked shows selected.
+			UITabcrtlContents evo = Session.Find(preview, "Main/Tab/Evo").GetComponent<UITabcrtlContents>(), normal = Session.Find(preview, "Main/Tab/Normal").GetComponent<UITabcrtlContents>();
+			Assert.True(evo.gameObject.activeInHierarchy);
+			Session.Click(normal.gameObject);
+			Assert.Equal(UIStateContents.State.Selected, normal.NowState);
+			Session.Press(evo.gameObject);
+			Assert.Equal(new[] { UIStateContents.State.Selected, UIStateContents.State.Normal }, new[] { evo.NowState, normal.NowState });
 			Transform suit = Session.Find(preview, "Main/Suit/Grid");
 			Assert.Equal(new[] { "White Shirt", "Red Dress" }, new[] { suit.GetChild(0).Find("Name").GetComponent<UILabel>().text, suit.GetChild(1).Find("Name").GetComponent<UILabel>().text });
 			Assert.True(suit.GetChild(0).Find("Select").gameObject.activeSelf);
