@@ -306,15 +306,15 @@ public class DetailItem_UIData : CommonListItemCopy
 		});
 	}
 
-	private string detailItemTemplate_Name;
+	private string detailItemTemplate_Name = "detailItemTemplate";
 
 	private GameObject _detailItemTemplate;
 
-	private string itemName_Name;
+	private string itemName_Name = "itemName";
 
 	private UILabel _itemName;
 
-	private string itemTxt_Name;
+	private string itemTxt_Name = "itemTxt";
 
 	private UILabel _itemTxt;
 }

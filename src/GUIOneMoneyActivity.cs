@@ -129,6 +129,7 @@ public class GUIOneMoneyActivity:GUIBase
 		// The page list is looked up by the message's Postion. InitlistListPage must already have
 		// built an entry for every Index the server can send.
 		m_listListPage[(int)roomInfo_msg.Postion].OnRecvPageData(roomInfo_msg.DeposerDetailPageInfos == null? null: roomInfo_msg.DeposerDetailPageInfos.PageIds, (int)roomInfo_msg.QueryType);
+		RefrshPageLabel();
 
 		if(m_UIData.betDetailDesc != null)
 		{
@@ -985,14 +986,13 @@ public class GUIOneMoneyActivity:GUIBase
 		
 	}
 	/// <summary>
-	/// Allowance is the smaller of pool space and personal space after buyNum. Example: TotalBetNum
-	/// 100, PlayerBetNumber 3, PlayerTotelBetNumber 10, buyNum 2 gives min(97, 5) = 5. The result
-	/// can be negative when buyNum is too large.
+	/// Allowance is the smaller of pool space and personal space. Example: TotalBetNum 100,
+	/// BetingNum 30, PlayerBetNumber 3, PlayerTotelBetNumber 10 gives min(70, 7) = 7.
 	/// </summary>
 	private int GetCanBuyNum(DeposerInfo info,int buyNum)
 	{
-		int playerBetNum = info.PlayerBetNumber + buyNum;	
-		int canBetNum = System.Math.Min(info.TotalBetNum - info.PlayerBetNumber, info.PlayerTotelBetNumber - playerBetNum);
+		int playerBetNum = info.PlayerBetNumber;	
+		int canBetNum = System.Math.Min(info.TotalBetNum - info.BetingNum, info.PlayerTotelBetNumber - playerBetNum);
 		return canBetNum;
 	}
 	//购买 关闭

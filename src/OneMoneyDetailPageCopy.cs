@@ -213,15 +213,15 @@ public class OneMoneyDetailPageCopy : CommonListPageCopy
 		this.LoadingObject_Active = bShow;
 	}
 
-	private string LoadingObject_Name;
+	private string LoadingObject_Name = "LoadingObject";
 
 	private GameObject _LoadingObject;
 
-	private string RoomPageCopy_Name;
+	private string RoomPageCopy_Name = "RoomPageCopy";
 
 	private GameObject _RoomPageCopy;
 
-	private string RoomPageGrid_Name;
+	private string RoomPageGrid_Name = "RoomPageGrid";
 
 	private UIGrid _RoomPageGrid;
 }

@@ -315,11 +315,11 @@ public class OneMoneyMgr
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string FormatLeftTime(Int64 t, MESSAGE_ID msgid)
     {
-        // t / 3600 is already integer division on Int64; the floor only converts it to int.
-        int hour = Mathf.FloorToInt(t / 3600); //小时
+        // The hours are taken from the minutes rounded up, so 3599 seconds gives 1 hour 0 minutes.
+        int hour = Mathf.CeilToInt(t / 60f) / 60; //小时
         // Minutes round up, so 3601 seconds gives 1 hour 1 minute, while 3600 gives 1 hour 0
         // minutes.
-        int min = Mathf.CeilToInt((t - hour * 3600) / 60f);  //分钟
+        int min = Mathf.CeilToInt(t / 60f) % 60;  //分钟
         return StringFormat.Format(msgid, hour, min);
     }
 

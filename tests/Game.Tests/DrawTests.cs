@@ -750,7 +750,9 @@ namespace Game.Tests
 		// button lists the note table's three raffle notes (its close clears them), the rank button asks for the
 		// lucky ones (CS_DEPOSER_LUCK_RANK), listed with their prizes and the open dates and rounds (28216). A row shows
 		// its prize's cell (Golden Jacket and its picture) and progress bar (60 of 200), the buy panel the prize's cell,
-		// a rank row its winner's title (Mika, VIP2) and head picture.
+		// a rank row its winner's title (Mika, VIP2) and head picture. The top shows the period's open date and the
+		// countdown to its draw; the buy panel the player's spent diamonds, the pool and the diamonds held, and a typed
+		// count is used (within the player's allowance).
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -773,6 +775,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.Find("Icon"), "goldenjacket_iconpkg"), 5f));
 			Assert.Equal(0.3f, grid.GetChild(0).Find("Progress").GetComponent<UIFilledSprite>().fillAmount, 3);
 			Assert.Equal("10", Session.Find(screen, "Main/Diamonds").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "13/12/2026, round 12", "Draw in 1h 0m" }, new[] { "Main/Date", "Main/LeftTime" }.Select(l => Session.Find(screen, l).GetComponent<UILabel>().text));
 
 			Session.Click(grid.GetChild(0).Find("BuyBtn").gameObject);
 			Transform buy = Session.Find(screen, "Main/BuyPanel");
@@ -780,6 +783,7 @@ namespace Game.Tests
 			Assert.Equal("1 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("2", buy.Find("Price").GetComponent<UILabel>().text);
 			Assert.Equal("Golden Jacket", buy.Find("Item/Name").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "0 diamonds", "60/200", "10" }, new[] { "Spent", "Pool", "Diamonds" }.Select(l => buy.Find(l).GetComponent<UILabel>().text));
 			Session.Click(buy.Find("AddBtn").gameObject);
 			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("4", buy.Find("Price").GetComponent<UILabel>().text);
@@ -789,8 +793,8 @@ namespace Game.Tests
 			Session.Click(buy.Find("DecBtn").gameObject);
 			Assert.Equal("1 shares", buy.Find("Count").GetComponent<UILabel>().text);
 			Assert.Equal("2", buy.Find("Price").GetComponent<UILabel>().text);
-			Session.Click(buy.Find("AddBtn").gameObject);
-			Assert.Equal("2 shares", buy.Find("Count").GetComponent<UILabel>().text);
+			Session.Type(buy.Find("Input").gameObject, "2\n");
+			Assert.Equal(new[] { "2 shares", "4" }, new[] { "Count", "Price" }.Select(l => buy.Find(l).GetComponent<UILabel>().text));
 
 			Session.Click(buy.Find("BuyBtn").gameObject);
 
