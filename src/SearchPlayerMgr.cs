@@ -55,6 +55,12 @@ public class SearchPlayerMgr
             m_searchList.Add(info);
         }
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private SearchPlayerMgr()
+    {
+        EventMgr.Instance.RegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow,
+                    new HandleEvent(this.OnUpdatePlayerAvatarShow));
+    }
     /// <summary>
     /// 完成析构时，取消事件的监听。
     /// </summary>

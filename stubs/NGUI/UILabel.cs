@@ -42,11 +42,11 @@ public class UILabel : UIWidget
 		}
 	}
 
-	/// <summary>Id of the message table line the label shows; kept as the caller sets it.</summary>
+	/// <summary>Id of the message table line the label shows; setting it shows that line's text.</summary>
 	public int MsgId
 	{
 		get { return mMsgId; }
-		set { mMsgId = value; MarkAsChanged(); }
+		set { mMsgId = value; text = DataLoader.GetInstance().GetMessageTxt(value); MarkAsChanged(); }
 	}
 
 	public int fontSize

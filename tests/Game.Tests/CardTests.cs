@@ -49,6 +49,7 @@ namespace Game.Tests
 			Assert.Equal("Pisces", Session.Find(card, "Main/Card/Constellation").GetComponent<UILabel>().text);
 			Assert.Equal("Lisbon", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			Assert.Equal("ID: 000,000,000", Session.Find(card, "Main/Card/UID").GetComponent<UILabel>().text);
+			Assert.Equal("My photos", Session.Find(card, "Main/Card/PhotoList/Title").GetComponent<UILabel>().text);
 			// The own album, asked for with the card (CS_PIC_SHOW, as many photos as slots), fills the first two photo slots; the
 			// free third shows the upload award tip. The first slot's press opens the album on its photo, whose picture the detail
 			// shows with the own album's delete and head-icon buttons; a tap on it hides the detail's buttons and the next shows them. The album's list (asked for at its start)
@@ -185,6 +186,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => SlotPicture(card, 1) == "photos/20002/c_s.jpg" && SlotPicture(card, 2) == "photos/20002/d_s.jpg"
 				&& SlotPicture(card, 3) == "photos/20002/e_s.jpg", 5f));
 			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
+			Assert.Equal("Their photos", Session.Find(card, "Main/Card/PhotoList/Title").GetComponent<UILabel>().text);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
 			FrameLoop.Run(() => false, 0.2f);

@@ -533,6 +533,7 @@ namespace Game.Tests
 			Transform info = Session.Find(screen, "MainUI/TaskPanel/Info");
 			Assert.Equal("Top the Charts", info.Find("Name").GetComponent<UILabel>().text);
 			Assert.Equal("Cheer for three players on the rankings.", info.Find("Desc").GetComponent<UILabel>().text);
+			Assert.Equal("Players cheered", info.Find("Progress/item_01/Title").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { "Chocolate" }, Filled(info.Find("Awards"), "Name").ConvertAll(p => p.Find("Name").GetComponent<UILabel>().text));
 			Assert.True(going.Find("FlowOwnerBtn").gameObject.activeSelf);
 			Assert.Equal("Nadia", going.Find("Owner/Name").GetComponent<UILabel>().text);
@@ -802,8 +803,8 @@ namespace Game.Tests
 			List<Transform> rows = null;
 			Assert.True(FrameLoop.Run(() => (rows = Filled(grid, "Info")).Count == 3, 5f));
 			Assert.Equal("Toru sent you a present.", rows[0].Find("Info").GetComponent<UILabel>().text);
-			Assert.Equal("Yuki wants to be your friend.", rows[1].Find("Info").GetComponent<UILabel>().text);
-			Assert.Equal("Mika wants to be your friend.", rows[2].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Yuki wants to add you as a friend. Accept?", rows[1].Find("Info").GetComponent<UILabel>().text);
+			Assert.Equal("Mika wants to add you as a friend. Accept?", rows[2].Find("Info").GetComponent<UILabel>().text);
 			Assert.True(notices.NoticeList.TrueForAll(n => n.read));
 
 			GameObject add = rows[2].Find("CommonBtn").gameObject;

@@ -279,6 +279,13 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged(" 3:2 4:True 5:True 6:True }"));
 			Input.acceleration = Vector3.zero;
 			Assert.True(FrameLoop.Run(() => SearchRows(screen).Count == 3, 5f));
+			// The own name only tips; Rina's row (no friend) shows her look from the search panel's answer, with the add button.
+			Session.Type(Session.Find(screen, "Main/SearchPanel/NameInput").gameObject, "Dancer");
+			Session.Click(search);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("You cannot search for yourself."), 2f));
+			Session.Click(Session.Shown(screen, "Main/List/Grid")[0].gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Player/Avatar").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer?.CharId == 20004, 5f));
+			Assert.True(Session.Find(screen, "Main/Player/Buttons/AddFriendBtn").gameObject.activeSelf);
 
 			// A result row's click asks for the player's look (CS_SHOW_PLAYER_APPEARANCE_INFO); Toru, in the player's
 			// friend list, is shown from the answer kept for 10 s on the next click, with the follow and card buttons and
