@@ -129,6 +129,7 @@ public class CloseFriendPanel
         MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickLoveBtn", OnClickLoveBtn);
         MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.OnClickFollowFriendRoom", OnClickFollowFriendRoom);
         MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.ShowLoverHelpBook", ShowLoverHelpBook);
+        MonoToScript.GetInstance().RegisterFunction("CloseFriendPanel.ShowAwardPanel", ShowAwardPanel);
     }
 
     /// <summary>
@@ -151,6 +152,7 @@ public class CloseFriendPanel
         MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickLoveBtn");
         MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.OnClickFollowFriendRoom");
         MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.ShowLoverHelpBook");
+        MonoToScript.GetInstance().UnregisterFunction("CloseFriendPanel.ShowAwardPanel");
     }
 
     /// <summary>

@@ -14,6 +14,7 @@ public class FriendMainBtnEvent : MonoBehaviour
     static UIImageButton lastClickBtn = null; // 上一个被点击的按钮    
     string              szNormalSprite;
     string              szPressedSprite;
+    public ERelationType RelationType;      // the page this tab shows
 
     // Use this for initialization
     void Awake()
@@ -62,5 +63,6 @@ public class FriendMainBtnEvent : MonoBehaviour
         // --end
         
         lastClickBtn = curUIBtn;
+        FriendLogicMain.Instance.ShowPage(RelationType);
 	}
 }    

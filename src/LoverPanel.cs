@@ -80,6 +80,7 @@ public class LoverPanel
         MonoToScript.GetInstance().RegisterFunction("LoverPanel.OnClickLoveHelpBtn", OnClickLoveHelpBtn);
         MonoToScript.GetInstance().RegisterFunction("LoverPanel.OnClickLoveBtn", OnClickLoveBtn);
         MonoToScript.GetInstance().RegisterFunction("LoverPanel.ShowLoverHelpBook", ShowLoverHelpBook);
+        MonoToScript.GetInstance().RegisterFunction("LoverPanel.ShowAwardPanel", ShowAwardPanel);
     }
 
     private void RemoveEvent()
@@ -96,6 +97,7 @@ public class LoverPanel
         MonoToScript.GetInstance().UnregisterFunction("LoverPanel.OnClickLoveHelpBtn");
         MonoToScript.GetInstance().UnregisterFunction("LoverPanel.OnClickLoveBtn");
         MonoToScript.GetInstance().UnregisterFunction("LoverPanel.ShowLoverHelpBook");
+        MonoToScript.GetInstance().UnregisterFunction("LoverPanel.ShowAwardPanel");
     }
 
     private void OnLoverFriendsOffline(object param)

@@ -212,18 +212,25 @@ namespace Game.Tests
 			return Session.Shown(screen, grid).OrderBy(row => row.localPosition.y * -1).ToList();
 		}
 
+		// The award popup's gifts (its cells' names and counts).
+		static string AwardNames()
+		{
+			return string.Join(", ", Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid").Select(cell => cell.Find("Name").GetComponent<UILabel>().text + " " + cell.Find("Count").GetComponent<UILabel>().text));
+		}
+
 		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
 		// friend screen on its friends page: a row for each of the three two-way friends of the login's friend list with its
 		// intimacy, online first, then by intimacy (Yuki's 8 last). A row clicked is selected and shows its delete button,
-		// which asks in a box (message 73) whose OK sends CS_DELETE_FRIEND. Its close-friend page (FriendLogicMain.ShowPage, the
-		// first commit's only page switch: no tab handler calls it) shows the close-friend panel, which asks for the
+		// which asks in a box (message 73) whose OK sends CS_DELETE_FRIEND. Its close-friend tab (03CloseFriend:
+		// FriendMainBtnEvent.OnClick, FriendLogicMain.ShowPage) shows the close-friend panel, which asks for the
 		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
-		// intimacy), intimacy to the next level, nicknames, words and title (Mika's sex icon). A
+		// intimacy), intimacy to the next level, nicknames, words and title (Mika's sex icon). Its award button
+		// (CloseFriendPanel.ShowAwardPanel) shows her level's gifts in the award popup, whose claim sends CS_GET_CLOSE_FRIEND_GIFT. A
 		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO) and is the only row selected (the list's tab control
 		// reaches the rows' Background tabs); the shown friend clicked again sends nothing, and a
 		// friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from the cache. The own
 		// words typed and saved go out as CS_SAVE_MOOD_WORDS. A third close friend is refused by the limit (newbasecfg's
-		// BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add).
+		// BestFriendMax 2 with no VIP) without a request (nothing on a screen calls the add). The friends tab brings the list back.
 		[Fact]
 		public void CloseFriends_PanelListsShowsAndAsksAFriend()
 		{
@@ -246,7 +253,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => BoxShows("Remove Yuki from your friends?"), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DELETE_FRIEND { 1:20005 }"));
-			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/03CloseFriend").gameObject);
 
 			const string grid = "MainUI/CloseFriendPanel/Main/List";
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFOS { 1:10001 }") > lists, 10f));
@@ -262,6 +269,11 @@ namespace Game.Tests
 			Assert.Equal("Pal", Session.Find(screen, "MainUI/CloseFriendPanel/Main/FriendNick").GetComponent<UILabel>().text);
 			Assert.Equal("Let's dance!", words.text);
 			Assert.Equal("Common-FemaleIcon", Session.Find(screen, "MainUI/CloseFriendPanel/Main/InfoGroup/InfoPanel/InfoList/1RelationInfo/FriendGroup/Info/Player/Sex").GetComponent<UISprite>().spriteName);
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/Main/AwardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => AwardNames() == "Rose x2, Chocolate x1", 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/GetBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_CLOSE_FRIEND_GIFT { 1:20002 2:1 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Close friend gift claimed."), 5f));
 
 			FrameLoop.Run(() => false, FriendLogicMain.Instance.RefreshAttentionListTimeOffSet);
 			Session.Click(Rows(screen, grid)[1].Find("Background").gameObject);
@@ -286,12 +298,14 @@ namespace Game.Tests
 			close.AddCloseFriend(20004, "Rina");
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You cannot add more close friends."), 5f));
 			Assert.Equal(0, Session.ServerLogCount("recv CS_ADD_CLOSE_FRIEND"));
+			Session.Press(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/01Friends").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/FriendPanel/FriendsInfo").gameObject.activeInHierarchy && !Session.Find(screen, "MainUI/CloseFriendPanel").gameObject.activeSelf, 5f));
 			screen.OnSystemKeyReturn();
 			Assert.True(Session.InLobby(10f));
 		}
 
 		// Job 65: the close-friend page's nickname button (FriendDoubleFunBtnGroup.ShowEditNickNamePanel) opens the
-		// nickname panel for the shown friend (Mika): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
+		// nickname panel for the shown friend (Mika) with its cost (newbasecfg's LoverCfg, 50): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
 		// Soulmate, LV3 Twin); her level 1's name is the one in use (tagged), and no row offers a use button (the levels
 		// above hers are not reached). The change button with no name typed does nothing; a typed name is confirmed in a
 		// box (60143), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel. The page's book button opens the
@@ -305,13 +319,14 @@ namespace Game.Tests
 			Session.Click(Session.FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
-			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/03CloseFriend").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
 			GameObject panel = Session.Find(screen, "MainUI/CloseFriendPanel/NickName").gameObject;
 			Assert.False(panel.activeSelf);
 
 			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/NickNameBtn").gameObject);
 			Assert.True(panel.activeSelf);
+			Assert.Equal("50", Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Cost").GetComponent<UILabel>().text);
 			const string grid = "MainUI/CloseFriendPanel/NickName/Grid";
 			Assert.Equal(new[] { "LV1 Pal", "LV2 Soulmate", "LV3 Twin" }, Session.Shown(screen, grid).Select(row => row.Find("Level").GetComponent<UILabel>().text + " " + row.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { true, false, false }, Session.Shown(screen, grid).Select(row => row.Find("Using").gameObject.activeSelf));
@@ -351,11 +366,13 @@ namespace Game.Tests
 		// the lover. The lover page's wedding button (shown to a lover not yet married; its handler LoverPanel.GotoShopping
 		// is called, as this reply file leaves the lover query unanswered: the login asks it too) finds no wedding card in
 		// the bag (Bag.UseWeddingItem) and says so. A married player (data/replies-lovers.json: the login's friend type 3 and
-		// the lover Rina) opens the friend screen (the lobby's friend button: GameMainUILogic.OpenFriend) on its lover page
-		// (FriendLogicMain.ShowPage): the lover panel asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
+		// the lover Rina) opens the friend screen (the lobby's friend button: GameMainUILogic.OpenFriend), whose lover
+		// tab (04Lover) shows the lover panel: it asks for the lover (CS_LOVER_INFO) and shows the level of the intimacy
 		// (lover's first level from the top whose Exp is at or below 450: 2), the intimacy to the next level and its bar, the level
 		// nicknames by sex and the lover's words. The own words saved unchanged send nothing; typed and saved they go out as
-		// CS_SAVE_MOOD_WORDS; the heart button sends a heart to the lover (CS_HEART_ADD_BY_ITEM). The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
+		// CS_SAVE_MOOD_WORDS; the heart button sends a heart to the lover (CS_HEART_ADD_BY_ITEM). The couple stands in its
+		// panel (public_uipkg's OtherUIMultiPlayerPos anchors); the award button (LoverPanel.ShowAwardPanel) shows level 2's
+		// gift, claimed by CS_GET_LOVER_GIFT; the card button opens Rina's card with the couple in its DoubleAvatar. The login's rings mask (CS_YEARS_OF_MARRIED: 5) marks the rings of levels 1 and 3 taken (bit
 		// level - 1). The break-up button's box OK'd sends CS_REQ_DELETE_CLOSE_FRIEND for the lover, and the server's result
 		// leaves no lover and hides the panel.
 		[Fact]
@@ -368,7 +385,7 @@ namespace Game.Tests
 			Session.Click(Session.FriendButton());
 			GUIFriendMain page = null;
 			Assert.True(FrameLoop.Run(() => (page = DynamicUI.GetInstance().FriendMainUI) != null && page.IsCreate() && page.IsLoaded(), 10f));
-			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Session.Click(Session.Find(page, "MainUI/SelectionArea/BtnPanel/Grid/03CloseFriend").gameObject);
 			GameObject propose = Session.Find(page, "Detail/DoubleDetail/CtrlInfo/LoverBtn").gameObject;
 			Assert.True(FrameLoop.Run(() => Session.Find(page, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals" && propose.activeSelf, 10f));
 			Session.Click(propose);
@@ -392,7 +409,7 @@ namespace Game.Tests
 			Session.Click(Session.FriendButton());
 			GUIFriendMain screen = null;
 			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().FriendMainUI) != null && screen.IsCreate() && screen.IsLoaded(), 10f));
-			FriendLogicMain.Instance.ShowPage(ERelationType.Lover);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/04Lover").gameObject);
 
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_LOVER_INFO { 1:10001 }") > asked, 10f));
 			UILabel level = Session.Find(screen, "MainUI/LoverPanel/Main/Level").GetComponent<UILabel>();
@@ -416,6 +433,17 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_SAVE_MOOD_WORDS { 1:20004 2:\"See you tonight\" }"));
 			Session.Click(Session.Find(screen, "MainUI/LoverPanel/Main/HeartBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_HEART_ADD_BY_ITEM { 1:20004 }"));
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Detail/DoubleDetail/BodyPanel").GetComponentsInChildren<DancePlayer>(true).Length == 2, 5f));
+			Session.Press(Session.Find(screen, "MainUI/LoverPanel/Main/AwardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => AwardNames() == "Teddy bear x1", 5f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/GetBtn").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_GET_LOVER_GIFT { 1:20004 2:2 }"));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Lover gift claimed."), 5f));
+			Session.Press(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/CardBtn").gameObject);
+			GUIBusinessCard card = null;
+			Assert.True(FrameLoop.Run(() => (card = DynamicUI.GetInstance().BusinessCard) != null && card.IsCreate()
+				&& Session.Find(card, "Main/Detail/DoubleAvatar").GetComponentsInChildren<DancePlayer>(true).Length == 2 && !Session.TipShown("Lover gift claimed."), 10f));
+			card.OnSystemKeyReturn();
 
 			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/DeleteBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("Break up with Rina?"), 5f));
@@ -449,7 +477,7 @@ namespace Game.Tests
 			Session.Click(Session.FriendButton());
 			GUIFriendMain friends = null;
 			Assert.True(FrameLoop.Run(() => (friends = DynamicUI.GetInstance().FriendMainUI) != null && friends.IsCreate() && friends.IsLoaded(), 10f));
-			FriendLogicMain.Instance.ShowPage(ERelationType.CloseFriend);
+			Session.Click(Session.Find(friends, "MainUI/SelectionArea/BtnPanel/Grid/03CloseFriend").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.Find(friends, "MainUI/CloseFriendPanel/Main/Title").GetComponent<UILabel>().text == "Level 1  Pals", 10f));
 			int asked = Session.ServerLogCount("recv CS_SHOW_BUSINESS_CARD_INFO { 1:20002");
 
