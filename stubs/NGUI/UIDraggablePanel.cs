@@ -319,7 +319,8 @@ public class UIDraggablePanel : MonoBehaviour
 		if (!mPressed || !mDragAllowed) return;
 		mOffsetMousePos -= delta;
 		Vector3 offset = new Vector3(delta.x * scale.x, delta.y * scale.y, 0f);
-		currentMomentum = offset;
+		// The last step's momentum in world units (the UI root's scale), as UICenterOnChild reads it, momentumAmount per cent of it.
+		currentMomentum = (transform.parent.TransformPoint(offset) - transform.parent.TransformPoint(Vector3.zero)) * (0.01f * momentumAmount);
 		Move(offset);
 	}
 }

@@ -822,6 +822,22 @@ namespace Game.Tests
 			Assert.Equal("Mika", lucky[0].Find("Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("VIP2", lucky[0].Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(lucky[0].Find("Photo"), "playericon201_iconpkg"), 5f));
+			// The detail's bettors (8, 7 a page): a drag of one page on a bettor's row shows the second page.
+			Session.Click(grid.GetChild(0).Find("DetailBtn").gameObject);
+			UILabel page = Session.Find(screen, "Main/Detail/Page").GetComponent<UILabel>();
+			Assert.True(FrameLoop.Run(() => page.text == "1 / 2", 10f));
+			GameObject bettor = Session.Find(screen, "Main/Detail/Panel/Grid/ListPage0000/Grid/ListItem00").gameObject;
+			FrameLoop.Step();
+			bettor.SendMessage("OnPress", true);
+			for (int step = 0; step < 4; step++)
+			{
+				bettor.SendMessage("OnDrag", new Vector2(-50f, 0f));
+				FrameLoop.Run(() => false, 0.05f);
+			}
+			bettor.SendMessage("OnPress", false);
+			UICenterOnChild pages = Session.Find(screen, "Main/Detail/Panel/Grid").GetComponent<UICenterOnChild>();
+			Assert.True(FrameLoop.Run(() => page.text == "2 / 2", 5f));
+			Assert.Equal("Hana", pages.centeredObject.transform.Find("Grid/ListItem00/Name").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
