@@ -194,6 +194,18 @@ namespace Game.Tests
 			Session.Press(Session.Find(shop, "Main/ShopType/Lv2Buttons/Pannel/Grid/Button1").gameObject);
 			Transform lv3 = Session.Find(shop, "Main/ShopType/Lv3/Grid");
 			Assert.True(FrameLoop.Run(() => lv3.gameObject.activeInHierarchy && lv3.Cast<Transform>().Count(t => t.name.StartsWith("Button")) == 6, 5f));
+
+			// The sort button reads the sort chosen: the default first; its click shows the sorts, and a click on one
+			// (diamonds low to high) puts its words on the button, hides the sorts and asks for the list in that order (sortType 2).
+			UILabel sort = Session.Find(shop, "Main/BottomButton/SortArea/SortButton/Label").GetComponent<UILabel>();
+			Assert.Equal("Default", sort.text);
+			Session.Press(Session.Find(shop, "Main/BottomButton/SortArea/SortButton").gameObject);
+			Transform sorts = Session.Find(shop, "Main/BottomButton/SortArea/SortGrid");
+			Assert.True(sorts.gameObject.activeSelf);
+			Session.Press(sorts.Find("Grid/Label2").gameObject);
+			Assert.Equal("Diamonds low to high", sort.text);
+			Assert.False(sorts.gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 6:2 ")), 5f));
 		}
 
 		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
@@ -252,6 +264,18 @@ namespace Game.Tests
 			Assert.Equal("1/2", Label(sale.GetUIObject().transform, "Main/PageInfo"));
 			Session.Press(Session.Find(sale, "Main/PageRight").gameObject);
 			Assert.True(FrameLoop.Run(() => Label(sale.GetUIObject().transform, "Main/PageInfo") == "2/2", 5f));
+			// A drag of one page to the right on the second page's cell (the shoes) brings back the first, with the cap.
+			GameObject shoes = soldOut.Find("Back").gameObject;
+			shoes.SendMessage("OnPress", true);
+			for (int step = 0; step < 4; step++)
+			{
+				shoes.SendMessage("OnDrag", new Vector2(50f, 0f));
+				FrameLoop.Run(() => false, 0.05f);
+			}
+			shoes.SendMessage("OnPress", false);
+			Assert.True(FrameLoop.Run(() => Label(sale.GetUIObject().transform, "Main/PageInfo") == "1/2", 5f));
+			GameObject shown = Session.Find(sale, "Main/ItemSlot/Pannel/Grid").GetComponent<UICenterOnChild>().centeredObject;
+			Assert.Contains(adds.Single(e => e.mMallItem.ItemId == 5101), shown.GetComponentsInChildren<ShopMainUIEvent>(true));
 			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
 		}
