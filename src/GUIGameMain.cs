@@ -201,6 +201,12 @@ using UnityEngine;
         DynamicUI.GetInstance().CreateUI(GUIDefines.UI_ASSET_ID.SearchPlayerUI, EUIShowType.PopMain);
     }
 
+    [MonoToScriptFunAttribute("GUIGameMain.OnClickRedPacket")]
+    void OnClickRedPacket(MonoToScriptBase monoParam)
+    {
+        RedPacketMgr.instance.OpenRedPacket();
+    }
+
     [MonoToScriptFunAttribute("GUIGameMain.OnClickAwardExchange")]
     void OnClickAwardExchange(MonoToScriptBase monoParam)
     {

@@ -6,8 +6,9 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 78 from the red packet screen, the server answering from data/replies-redpacket.json (whose login turns the
-	// red-packet and top-up switches on and sends three red-packet tiers with the products; Mika's server red packet is
-	// broadcast in answer to the lobby's notice query, so it flies while the lobby stands: its effect shows only 3 s).
+	// red-packet, server red-packet and top-up switches on and sends three red-packet tiers with the products; Mika's and
+	// then Sora's server red packets, of the first and third price, are broadcast in answer to the lobby's notice query,
+	// so they fly while the lobby stands, Sora's last: its effect shows only 3 s).
 	public class RedPacketTests
 	{
 		// A packet from the server (CS_REQ_FIRST_LUCKY_MONEY_INFO) opens the red packet screen on its ready page; its open
@@ -15,7 +16,8 @@ namespace Game.Tests
 		// the two left, and going on opens the next (the server's same packet here). The info page's send button opens the send page: the money button lists the three tiers, the second is chosen and its
 		// diamonds and share shown; the send asks to confirm and orders the packet (CS_GENERATE_ORDER with the packet's
 		// amount, count, kind and words), and the server's refusal is tipped. The history lists the server's three sent
-		// packets, its receive tab the three received; a received one's details list its three receivers.
+		// packets, its receive tab the three received; a received one's details list its three receivers with their names,
+		// times and the best-luck mark. The lobby's two red packet buttons each open the top-up, whose close goes back.
 		[Fact]
 		public void RedPacket_GrabSendAndHistory()
 		{
@@ -23,8 +25,8 @@ namespace Game.Tests
 			Transform flying = null;
 			Assert.True(FrameLoop.Run(() => (flying = Session.Find(DynamicUI.GetInstance().PublicUI, "RedPacketEffect")) != null && flying.gameObject.activeSelf, 5f));
 			Assert.Equal("Server red packet", flying.Find("Main/MainPanel/Style/Label").GetComponent<UILabel>().text);
-			Assert.Equal("Happy dancing", flying.Find("Main/MainPanel/Message").GetComponent<UILabel>().text);
-			Assert.Equal("60", flying.Find("Main/MainPanel/Money/Money").GetComponent<UILabel>().text);
+			Assert.Equal("Lucky day", flying.Find("Main/MainPanel/Message").GetComponent<UILabel>().text);
+			Assert.Equal("980", flying.Find("Main/MainPanel/Money/Money").GetComponent<UILabel>().text);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
 			Session.Click(flying.Find("Main").gameObject);
 			Assert.False(flying.gameObject.activeSelf);
@@ -114,10 +116,24 @@ namespace Game.Tests
 			Assert.Equal("Opened 3/3, 30 diamonds in all", Session.Find(screen, "Main/InfoPanel/StateLabel").GetComponent<UILabel>().text);
 			List<Transform> receivers = Session.Shown(screen, "Main/InfoPanel/List");
 			Assert.Equal(new[] { "12", "7", "11" }, receivers.ConvertAll(t => t.Find("Diamond").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "Dancer", "Hana", "Mika" }, receivers.ConvertAll(t => t.Find("Player/Name").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { "1.53 s", "2.21 s", "3.05 s" }, receivers.ConvertAll(t => t.Find("Time").GetComponent<UILabel>().text));
+			Assert.Equal(new[] { false, false, true }, receivers.ConvertAll(t => t.Find("Best").gameObject.activeSelf));
 			Session.Click(Session.Find(screen, "Main/InfoPanel/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => history.gameObject.activeSelf, 5f));
 			screen.OnSystemKeyReturn();
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
+
+			// The lobby's two red packet buttons open the red packet's top-up screen; its close goes back to the lobby.
+			foreach (string button in new[] { "ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleRedPacket", "LeftBtnGroup/RedPacketBtn" })
+			{
+				Assert.True(Session.LobbyClick(button));
+				GUIBase topUp = null;
+				Assert.True(FrameLoop.Run(() => (topUp = DynamicUI.GetInstance().RechargeMainUI) != null && topUp.IsCreate() && topUp.IsLoaded(), 10f));
+				Assert.True(Session.Find(topUp, "Main/Recharge").gameObject.activeSelf);
+				Session.Click(Session.Find(topUp, "Main/CloseBtn").gameObject);
+				Assert.True(FrameLoop.Run(() => !topUp.IsCreate(), 5f) && Session.InLobby(5f));
+			}
 		}
 	}
 }
