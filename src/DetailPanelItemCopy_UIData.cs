@@ -25,7 +25,7 @@ public class DetailPanelItemCopy_UIData
 		}
 	}
 
-	private string awardItemMono_Name;
+	private string awardItemMono_Name = "awardItemMono";
 	private MonoToScriptParam1Event _awardItemMono;
 	public MonoToScriptParam1Event awardItemMono
 	{

@@ -324,7 +324,8 @@ namespace Game.Tests
 		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
 		// total; the next day's button shows Thursday's, whose unlimited joins read as such; the previous day's button
 		// goes back to Wednesday, the week row's Thursday shows Thursday's again, whose click shows its details with the
-		// server's prizes, and its Monday (no activity) none.
+		// server's prizes, text, place, time and picture, and its Monday (no activity) none. The rows show their pictures
+		// and the shown day is marked.
 		[Fact]
 		public void ActivityCalendar_ListsTheServersDayAndTheNextOne()
 		{
@@ -337,11 +338,17 @@ namespace Game.Tests
 			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
 			Assert.Equal("2/5", grid.Find("ActivityCalendarItem_00/Count").GetComponent<UILabel>().text);
 			Assert.Null(grid.Find("ActivityCalendarItem_01"));
+			Transform week = grid.parent.parent.Find("Week");
+			Assert.True(week.Find("TodayTag").position == week.Find("Day3").position);
+			Assert.Equal(UIStateContents.State.Selected, week.Find("Day3").GetComponent<UITabcrtlContents>().NowState);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(grid.Find("ActivityCalendarItem_00/Icon"), "act_gold"), 5f));
 
 			Session.Click(grid.parent.parent.Find("NextBtn").gameObject);
 
 			Transform item = grid.Find("ActivityCalendarItem_00");
+			Assert.Equal(UIStateContents.State.Selected, week.Find("Day4").GetComponent<UITabcrtlContents>().NowState);
 			Assert.Equal("20:00-22:00", item.Find("Time").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(item.Find("Icon"), "act_night"), 5f));
 			Assert.Equal("No limit", item.Find("Count").GetComponent<UILabel>().text);
 			// A later day's activity shows its clock and state, and its go button only tips.
 			Assert.Equal("ClockReady Not started", item.Find("Clock").GetComponent<UISlicedSprite>().spriteName + " " + item.Find("State").GetComponent<UILabel>().text);
@@ -351,6 +358,7 @@ namespace Game.Tests
 			Assert.Equal("08:30-10:30", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("Week/Day4").gameObject);
 			Assert.Equal("20:00-22:00", grid.Find("ActivityCalendarItem_00/Time").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(grid.Find("ActivityCalendarItem_00/Icon"), "act_night"), 5f));
 			// The activity's click asks its details: the server's prizes, a row each with the item's name and count.
 			Session.Click(grid.Find("ActivityCalendarItem_00").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVE_TIME_DETAIL { 1:12"));
@@ -358,9 +366,22 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => awards.childCount == 2, 10f));
 			Assert.Equal(new[] { "Rose 3", "Chocolate 1" }, awards.Cast<Transform>().Select(a => a.Find("Name").GetComponent<UILabel>().text + " " + a.Find("Count").GetComponent<UILabel>().text));
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(awards.GetChild(0).Find("Icon"), "rose_iconpkg"), 5f));
+			Transform detail = grid.parent.parent.Find("Detail");
+			Assert.Equal("Dance all night with friends. Main stage 20:00-22:00", string.Join(" ", new[] { "Content", "Location", "Time" }.Select(l => detail.Find(l).GetComponent<UILabel>().text)));
+			Assert.True(Session.ShowsPicture(detail.Find("Icon"), "act_night"));
+			// A prize's click shows its tip (the public screen's DescribePanel).
+			Session.Click(awards.GetChild(1).gameObject);
+			Transform tip = Session.Find(DynamicUI.GetInstance().PublicUI, "DescribePanel");
+			Assert.True(tip.gameObject.activeSelf);
+			Assert.Equal("Chocolate x1", tip.Find("BigIcon/Item/Name").GetComponent<UILabel>().text + " " + tip.Find("BigIcon/Item/Count").GetComponent<UILabel>().text);
 			Session.Click(grid.parent.parent.Find("Detail/CloseBtn").gameObject);
-			Session.Click(grid.parent.parent.Find("Week/Day1").gameObject);
+			Session.Click(week.Find("Day1").gameObject);
 			Assert.Null(grid.Find("ActivityCalendarItem_00"));
+			// Monday has no day before it: its day is marked and the previous day's arrow hides; Sunday hides the next.
+			Assert.Equal(UIStateContents.State.Selected, week.Find("Day1").GetComponent<UITabcrtlContents>().NowState);
+			Assert.Equal(new[] { false, true }, new[] { "PreBtn", "NextBtn" }.Select(b => grid.parent.parent.Find(b).gameObject.activeSelf));
+			Session.Click(week.Find("Day0").gameObject);
+			Assert.Equal(new[] { true, false }, new[] { "PreBtn", "NextBtn" }.Select(b => grid.parent.parent.Find(b).gameObject.activeSelf));
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
 		}
 
@@ -776,6 +797,13 @@ namespace Game.Tests
 			Assert.Equal(0.3f, grid.GetChild(0).Find("Progress").GetComponent<UIFilledSprite>().fillAmount, 3);
 			Assert.Equal("10", Session.Find(screen, "Main/Diamonds").GetComponent<UILabel>().text);
 			Assert.Equal(new[] { "13/12/2026, round 12", "Draw in 1h 0m" }, new[] { "Main/Date", "Main/LeftTime" }.Select(l => Session.Find(screen, l).GetComponent<UILabel>().text));
+			// The second row's prize held shows its tip with the item's text; the release hides it.
+			GameObject held = grid.GetChild(1).Find("Icon").gameObject;
+			held.SendMessage("OnPress", true);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/AwardTip").gameObject.activeSelf, 2f));
+			Assert.Equal("A heart of crystal.", Session.Find(screen, "Main/AwardTip/Text").GetComponent<UILabel>().text);
+			held.SendMessage("OnPress", false);
+			Assert.False(Session.Find(screen, "Main/AwardTip").gameObject.activeSelf);
 
 			Session.Click(grid.GetChild(0).Find("BuyBtn").gameObject);
 			Transform buy = Session.Find(screen, "Main/BuyPanel");
