@@ -2,11 +2,11 @@ using UnityEngine;
 //这个是Title的:)
 public class CChildTitle : CChildActivity 
 {
-    private string mChildTitle_Name;
+    private string mChildTitle_Name = "mChildTitle";
     private UILabel _mChildTitle;
-    private string mChildTitleStateContent_Name;
+    private string mChildTitleStateContent_Name = "mChildTitleStateContent";
     private UIStateContents _mChildTitleStateContent;
-    private string mChildTitleTemplate_Name;
+    private string mChildTitleTemplate_Name = "mChildTitleTemplate";
     private GameObject _mChildTitleTemplate;
 
 

@@ -52,8 +52,8 @@ namespace Game.Tests
 			return detail == null ? null : detail.Cast<Transform>().FirstOrDefault(t => t.name != "Template");
 		}
 
-		// The shown activity's title, then each target row's text, progress, claim button or state sprite, and prize
-		// counts, as far as they show.
+		// The shown activity's title, then each heading row's text and each target row's text, progress, claim button or
+		// state sprite, and prize counts, as far as they show.
 		static string[] ActivityPanel(GUIBase screen)
 		{
 			Transform panel = ShownPanel(screen);
@@ -64,6 +64,10 @@ namespace Game.Tests
 			List<string> rows = new List<string> { panel.Find("Title").GetComponent<UILabel>().text };
 			foreach (Transform row in panel.Find("Targets"))
 			{
+				if (row.gameObject.activeSelf && row.Find("Title") != null)
+				{
+					rows.Add(row.Find("Title").GetComponent<UILabel>().text);
+				}
 				if (!row.gameObject.activeSelf || row.Find("Content") == null)
 				{
 					continue;
@@ -83,10 +87,11 @@ namespace Game.Tests
 
 		// Job 53: the lobby's activity button opens the screen, which asks for the list and shows the three activities
 		// with their marks and the first one's panel (sent with the list): its three targets, the finished one with
-		// its claim button. The claim button claims that target: the prize is shown, the target shows claimed, the
-		// progress update moves the next target's count, and with no claimable target left the activity's prize mark
-		// gives way to its hot mark. A click on the activity shown asks for nothing; a click on another row asks for
-		// its details and shows its panel; the close button closes. The activation code is typed into the public
+		// its claim button; a prize's click shows its tip. The claim button claims that target: the prize is shown,
+		// the target shows claimed, the progress update moves the next target's count, and with no claimable target
+		// left the activity's prize mark gives way to its hot mark. A click on the activity shown asks for nothing; a
+		// click on another row asks for its details and shows its panel (a heading, a love letter prize); the close
+		// button closes. The activation code is typed into the public
 		// serial-number panel that the settings screen's serial button opens (nothing in the code opens
 		// GUIReceiveActCode): an empty code sends nothing, a typed one is sent and the server's success shown.
 		[Fact]
@@ -109,6 +114,14 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(prize.Find("Icon"), "bounddiamond_iconpkg"), 5f));
 			Assert.Equal("Common-ItemDBack", prize.Find("IconDecal").GetComponent<UISprite>().spriteName);
 			CloseAwardPopup();
+			// A click on the prize shows its tip (the public screen's DescribePanel), closed by its close button.
+			GUIPublic tip = ui.PublicUI;
+			Session.Click(prize.gameObject);
+			Assert.True(Session.Find(tip, "DescribePanel").gameObject.activeSelf);
+			Assert.Equal("Bound diamond", Session.Find(tip, "DescribePanel/BigIcon/Item/Name").GetComponent<UILabel>().text);
+			Assert.Equal("Diamonds bound to your account, for the shop.", Session.Find(tip, "DescribePanel/BigIcon/Desc").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(tip, "DescribePanel/CloseBtn").gameObject);
+			Assert.False(Session.Find(tip, "DescribePanel").gameObject.activeSelf);
 			Session.Click(firstTarget.Find("Award/Btn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_TARGET_PRIZE { 1:5 2:7 3:1 }"));
 			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 4 && ActivityPanel(screen)[1] == "Log in 3 days Activity_Prized 100", 10f));
@@ -125,8 +138,15 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/List/Grid/Index000/Icon").gameObject);
 			Session.Press(Session.Find(screen, "Main/List/Grid/Index001/Icon").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_DETAIL { 1:8 }"));
-			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 2, 10f));
-			Assert.Equal(new[] { "Dance week", "Dance 10 songs Activity_Doing 50" }, ActivityPanel(screen));
+			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 3, 10f));
+			Assert.Equal(new[] { "Dance week", "Weekly goals", "Dance 10 songs Activity_Doing 50 2" }, ActivityPanel(screen));
+			// Its item prize (a love letter) shows its picture in the cell and, clicked, in its tip.
+			Transform letter = ShownPanel(screen).Find("Targets").Cast<Transform>().Last(t => t.gameObject.activeSelf).Find("Prizes").GetChild(1);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(letter.Find("Icon"), "loveletter_iconpkg"), 5f));
+			Session.Click(letter.gameObject);
+			Assert.Equal("Love letter", Session.Find(tip, "DescribePanel/BigIcon/Item/Name").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(tip, "DescribePanel/BigIcon/Item/Icon"), "loveletter_iconpkg"), 5f));
+			Session.Click(Session.Find(tip, "DescribePanel/CloseBtn").gameObject);
 			Assert.Equal(shownAsks, Session.ServerLogCount("recv CS_GET_ACTIVITY_DETAIL { 1:7 }"));
 
 			Session.Press(Session.Find(screen, "Main/CloseBtn").gameObject);
@@ -306,9 +326,10 @@ namespace Game.Tests
 		}
 
 		// Job 54 (preview): at login the game downloads the activity file named by the version file
-		// (data/activity.xml) and pops the preview over the lobby, one picture an activity; its close button moves
-		// to the next activity; the file's activity without a picture is skipped, and after the last the preview
-		// closes. The user logs in again (switch account) so that the preview pops in this test.
+		// (data/activity.xml) and pops the preview over the lobby, one picture an activity; a picture with a link opens
+		// it in the web view, whose close button moves to the next activity; the file's activity without a picture is
+		// skipped, and after the last the close button closes the preview. The user logs in again (switch account) so
+		// that the preview pops in this test.
 		[Fact]
 		public void ActivityPreview_PopsTheActivityFilesPicturesAtLogin()
 		{
@@ -320,9 +341,21 @@ namespace Game.Tests
 			System.Func<string> shown = () => Session.Find(preview, "Main/Tex") == null ? null
 				: Session.Find(preview, "Main/Tex").GetComponent<UITexture>().mainTexture?.name;
 			Assert.True(FrameLoop.Run(() => shown() == "preview_dance", 10f));
+			Assert.False(Session.Find(preview, "Web/WebCloseBtn").gameObject.activeInHierarchy);
 
-			Session.Press(Session.Find(preview, "Main/CloseBtn").gameObject);
-			Assert.True(FrameLoop.Run(() => shown() == "preview_gift", 10f));
+			// The picture's click opens its link in the web view (after the web panel's animation); the web panel's
+			// close button shuts it and moves to the next activity, whose picture has no link: its click opens nothing.
+			Session.Click(Session.Find(preview, "Main/Tex").gameObject);
+			Assert.False(Session.Find(preview, "Main").gameObject.activeSelf);
+			FieldInfo url = typeof(UniWebView).GetField("mUrl", BindingFlags.NonPublic | BindingFlags.Instance);
+			System.Func<int> pages = () => Object.FindSceneObjectsOfType(typeof(UniWebView)).Count(web => (string)url.GetValue(web) == "http://127.0.0.1:18810/questionnaire.html");
+			Assert.True(FrameLoop.Run(() => pages() == 1, 10f));
+			Session.Press(Session.Find(preview, "Web/WebCloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => shown() == "preview_gift" && pages() == 0, 10f));
+			Session.Click(Session.Find(preview, "Main/Tex").gameObject);
+			FrameLoop.Run(() => false, 1f);
+			Assert.True(Session.Find(preview, "Main").gameObject.activeSelf);
+			Assert.Equal(0, pages());
 
 			Session.Press(Session.Find(preview, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !ui.IsUICreated(GUIDefines.UI_ASSET_ID.ActivityPreview_UI), 5f));
