@@ -9,6 +9,7 @@ public class ColorBallInfoTips
     {
         m_uiData = new ColorBallInfoTips_UIData();
         m_uiData.Init(root);
+        visible = false;
     }
 
     /// <summary>

@@ -311,7 +311,7 @@ namespace Game.Tests
 		// daily compose info; the composeconf serials are listed by order with the server's condition text, their items
 		// with today's count against the daily limit. An item at its daily limit is refused with a tip; another's detail
 		// lists its materials (bag count / need), its start asks first and sends the item, and the server's success
-		// closes the detail and counts one more today.
+		// closes the detail and counts one more today. The activity tab, with no serials, shows its empty tip.
 		[Fact]
 		public void Synth_ComposesAnItemWithinItsDailyLimit()
 		{
@@ -363,6 +363,16 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_COMPOSE_ITEM { 1:60001 2:4 }"));
 			Assert.True(FrameLoop.Run(() => Label(rose, "DayLimit/Count") == "2/3", 10f));
 			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
+			// The activity tab has no serials and reads its empty tip once the server's activity info is in; the daily tab
+			// lists its two serials and no tip.
+			UILabel emptyTip = Session.Find(synth, "Synth/Main/List/Empty").GetComponent<UILabel>();
+			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Activity").gameObject);
+			Assert.True(Session.ServerLogged("send SC_ACTIVITY_COMPOSE_INFO"));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(new object[] { "No activity items to compose.", 0 }, new object[] { emptyTip.text, groups.childCount });
+			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Daily").gameObject);
+			Assert.True(FrameLoop.Run(() => groups.childCount == 2, 10f));
+			Assert.Equal("", emptyTip.text);
 
 			// The back key leaves the compose panel (its lists cleared) for the screen's buttons, then the screen.
 			synth.OnSystemKeyReturn();

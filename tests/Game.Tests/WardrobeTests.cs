@@ -395,8 +395,9 @@ namespace Game.Tests
 
 		// Job 33: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen with the
 		// server's two prizes; a click on the cloth prize opens the preview, which names and describes it (its baseavatar
-		// row) with the exchange's term and lists its suit's two pieces, the cloth first and chosen. Choosing the other
-		// piece shows that piece and hides the term, which is the prize's only. Close closes the preview.
+		// row) with the exchange's term, dresses its model in the suit, evolved or not by the tab, and lists its suit's two
+		// pieces, the cloth first and chosen. Choosing the other piece shows that piece and hides the term, which is the
+		// prize's only. Close closes the preview.
 		[Fact]
 		public void Preview_ShowsAnExchangePrizeAndItsSuit()
 		{
@@ -415,13 +416,19 @@ namespace Game.Tests
 			Assert.Equal("Common-ItemNameBack", Session.Find(preview, "Main/Detail/Item/NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("3 days", Text(preview, "Main/Detail/Time/Label"));
 			Assert.True(Session.Find(preview, "Main/Detail/Time").gameObject.activeSelf);
-			// The shirt has a special evolution, so the evolved and normal tabs show; the one clicked shows selected.
+			// The shirt has a special evolution, so the evolved and normal tabs show; the one clicked shows selected. The
+			// model wears the suit (the dress, put on last, in the shirt's part), evolved, and each tab dresses it anew.
 			UITabcrtlContents evo = Session.Find(preview, "Main/Tab/Evo").GetComponent<UITabcrtlContents>(), normal = Session.Find(preview, "Main/Tab/Normal").GetComponent<UITabcrtlContents>();
 			Assert.True(evo.gameObject.activeInHierarchy);
+			DancePlayer model = Session.Find(preview, "Avatar").GetComponent<PlayerAvatarBodyCtrl>().AvatarPlayer;
+			Assert.Equal(Session.Find(preview, "Avatar/Offset"), model.transform.parent);
+			Assert.NotNull(model.ShowAvatars.First(a => a.nAvatarID == 10002).evolutionData);
 			Session.Click(normal.gameObject);
 			Assert.Equal(UIStateContents.State.Selected, normal.NowState);
+			Assert.Null(model.ShowAvatars.First(a => a.nAvatarID == 10002).evolutionData);
 			Session.Press(evo.gameObject);
 			Assert.Equal(new[] { UIStateContents.State.Selected, UIStateContents.State.Normal }, new[] { evo.NowState, normal.NowState });
+			Assert.NotNull(model.ShowAvatars.First(a => a.nAvatarID == 10002).evolutionData);
 			Transform suit = Session.Find(preview, "Main/Suit/Grid");
 			Assert.Equal(new[] { "White Shirt", "Red Dress" }, new[] { suit.GetChild(0).Find("Name").GetComponent<UILabel>().text, suit.GetChild(1).Find("Name").GetComponent<UILabel>().text });
 			Assert.True(suit.GetChild(0).Find("Select").gameObject.activeSelf);
@@ -560,7 +567,7 @@ namespace Game.Tests
 
 		// Job 35 (data/replies-dye.json: the wardrobe's bag with five red and three green dye balls, no blue, and three
 		// dye patterns): the lobby's workshop opens the synth screen, whose dye button opens the dye panel. It lists the
-		// bag's dyeable clothes, the two red dresses (the expired white shirt is left out), tries the first on, and once
+		// bag's dyeable clothes, the two red dresses (the expired white shirt is left out), its ball tips hidden, tries the first on, and once
 		// its model is loaded, the model's material shows two colour areas (all the area tabs take clicks); the dye box
 		// holds avatardiy's three colours (ids up to 500), and the dress costs 200 gold and one of the three patterns. A
 		// colour of blue balls (two a ball times the dress's dye level 2) is refused at the change button: the bag has
@@ -585,6 +592,8 @@ namespace Game.Tests
 			UITabCrtl areas = Session.Find(synth, Dye + "Area").GetComponent<UITabCrtl>();
 			Assert.True(FrameLoop.Run(() => Session.Shown(synth, Dye + "AvtList/Grid").Count == 2 && areas.CurSelected != null, 10f));
 			Assert.Equal("All", areas.CurSelected.name);
+			Transform ballInfo = Session.Find(synth, "ColorDIY/BallInfo");
+			Assert.False(ballInfo.gameObject.activeInHierarchy);
 			Assert.NotEqual(UIStateContents.State.Disable, areas.transform.Find("Area2").GetComponent<UITabcrtlContents>().NowState);
 			Assert.Equal(new[] { "Red Dress", "Red Dress" }, Session.Shown(synth, Dye + "AvtList/Grid").ConvertAll(d => d.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal("x1", Session.Shown(synth, Dye + "AvtList/Grid")[0].Find("Count").GetComponent<UILabel>().text);
@@ -609,7 +618,6 @@ namespace Game.Tests
 			Assert.Equal(new[] { 0f, 1f }, new[] { brightness.sliderValue, alpha.sliderValue });
 			Session.Press(Session.Find(synth, Dye + "Alpha/Plus").gameObject);
 			Assert.Equal(1f, alpha.sliderValue);
-			Transform ballInfo = Session.Find(synth, "ColorDIY/BallInfo");
 			Session.Press(Session.Find(synth, Dye + "Cost/GreenBall").gameObject);
 			Assert.True(ballInfo.gameObject.activeSelf);
 			Assert.Equal("Green dye ball", Text(synth, "ColorDIY/BallInfo/Item/Name"));
