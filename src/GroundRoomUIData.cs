@@ -282,7 +282,7 @@ public partial class GroundRoomUIData {
 			return _chooseSongPanelLoading;
 		}
 	}
-	string chooseSongPresentInfo_Name;
+	string chooseSongPresentInfo_Name = "chooseSongPresentInfo";
 	UILabel _chooseSongPresentInfo;
 	public UILabel chooseSongPresentInfo
 	{

@@ -17,7 +17,7 @@ public class UILabel : UIWidget
 	}
 
 	[SerializeField] string mText = string.Empty;
-	int mMsgId = 0;
+	[SerializeField] int mMsgId = 0;
 	int mFontSize = 20;
 	int mLineWidth = 0;
 	int mMaxLineCount = 0;
@@ -47,6 +47,12 @@ public class UILabel : UIWidget
 	{
 		get { return mMsgId; }
 		set { mMsgId = value; text = DataLoader.GetInstance().GetMessageTxt(value); MarkAsChanged(); }
+	}
+
+	// A label saved with a message id shows that line's text when it wakes.
+	void Awake()
+	{
+		if (mMsgId != 0) text = DataLoader.GetInstance().GetMessageTxt(mMsgId);
 	}
 
 	public int fontSize

@@ -100,6 +100,7 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/SongList/ChooseBtn").gameObject);
 			Assert.False(Session.Find(screen, "Main/SongList").gameObject.activeSelf);
 			Assert.True(Session.Find(screen, "Main/ChooseSong").gameObject.activeSelf);
+			Assert.Equal("Pick a song to play in the plaza.", Session.Find(screen, "Main/ChooseSong/PresentInfo").GetComponent<UILabel>().text);
 			List<Transform> choices = null;
 			Assert.True(FrameLoop.Run(() => (choices = Session.Shown(screen, "Main/ChooseSong/Panel/Grid")).Count == 2, 5f));
 			Assert.Equal(new List<string> { "Locked Song", "Stand-in Song" }, choices.ConvertAll(song => song.Find("Name").GetComponent<UILabel>().text).OrderBy(name => name).ToList());

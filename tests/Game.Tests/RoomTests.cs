@@ -470,6 +470,8 @@ namespace Game.Tests
 			Assert.True(chat.OnSystemKeyReturn());
 			Assert.Equal(-2000f, chatPanel.localPosition.y);
 
+			// The room opens on newbasecfg's default dance stage, stagecfg 1, and shows its name.
+			Assert.Equal("Plaza", Text(screen, "Main/Top/SceneSetupGroup/SceneName"));
 			Session.Press(Session.Find(screen, "Main/Top/SceneSetupGroup/SceneRight").gameObject);
 
 			Assert.True(Session.ServerLogged("recv CS_SET_ROOM_MUSIC { 1:1 2:0 3:1 4:\"\" 5:11 }"));

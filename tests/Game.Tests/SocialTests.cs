@@ -260,16 +260,23 @@ namespace Game.Tests
 			Input.acceleration = new Vector3(0f, 2.5f, 0f);
 			Assert.True(FrameLoop.Run(() => Session.TipShown("You are shaking too often, please wait a moment."), 1.5f));
 			Input.acceleration = Vector3.zero;
+			// The keys read their options' words: all regions and the other sex (the player is male) at first.
+			UILabel areaKey = Session.Find(screen, "Main/Filter/LocationBtn/Label").GetComponent<UILabel>();
+			UILabel sexKey = Session.Find(screen, "Main/Filter/SexBtn/Label").GetComponent<UILabel>();
+			Assert.Equal(new[] { "All regions", "Female" }, new[] { areaKey.text, sexKey.text });
 			GameObject areas = Session.Find(screen, "Main/Filter/LocationOption").gameObject;
 			Session.Click(Session.Find(screen, "Main/Filter/LocationBtn").gameObject);
 			Assert.True(areas.activeSelf);
+			Assert.Equal("Nearby", Session.Find(screen, "Main/Filter/LocationOption/Option1/Label").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/Filter/LocationOption/Option1").gameObject);
 			Assert.False(areas.activeSelf);
+			Assert.Equal("Nearby", areaKey.text);
 			GameObject sexes = Session.Find(screen, "Main/Filter/SexOption").gameObject;
 			Session.Click(Session.Find(screen, "Main/Filter/SexBtn").gameObject);
 			Assert.True(sexes.activeSelf);
 			Session.Click(Session.Find(screen, "Main/Filter/SexOption/Option2").gameObject);
 			Assert.False(sexes.activeSelf);
+			Assert.Equal("Everyone", sexKey.text);
 			Session.Click(Session.Find(screen, "Main/Filter/Photo").gameObject);
 			Session.Click(Session.Find(screen, "Main/Filter/Online").gameObject);
 			Assert.True(Session.Find(screen, "Main/Filter/Photo").GetComponent<UICheckbox>().isChecked);
