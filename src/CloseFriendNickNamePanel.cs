@@ -92,7 +92,7 @@ public class CloseFriendNickNamePanel
 			return;
 		}
 		// The cost label shows the friend's current custom nickname here; Show later overwrites it
-		// with LoverNameCost.
+		// with BestFriendNameCost.
 		this.m_uiData.nickNameCost_cf_Text = closeFriendInfo.RelationshipSelf;
 		this.curFriendInfo = closeFriendInfo;
 	}
@@ -228,11 +228,11 @@ public class CloseFriendNickNamePanel
 		}
 		this.visible = true;
 		NewBaseCfg newBaseCfg = DataLoader.GetInstance().GetNewBaseCfg();
-		if (newBaseCfg != null && newBaseCfg.LoverCfg != null)
+		if (newBaseCfg != null && newBaseCfg.BestFriendCfg != null)
 		{
 			CloseFriendNickNamePanel_UIData uiData = this.m_uiData;
-			int loverNameCost = newBaseCfg.LoverCfg.LoverNameCost;
-			uiData.nickNameCost_cf_Text = loverNameCost.ToString();
+			int bestFriendNameCost = newBaseCfg.BestFriendCfg.BestFriendNameCost;
+			uiData.nickNameCost_cf_Text = bestFriendNameCost.ToString();
 		}
 		this.m_uiData.nowLevel_cf_Text = this.closeLevel.ToString();
 		bool flag = !string.IsNullOrEmpty(this.curFriendInfo.RelationshipSelf);

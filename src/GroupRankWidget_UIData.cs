@@ -12,55 +12,55 @@ public class GroupRankWidget_UIData
     /// Export names that Init compares against UIExportData.VariableName. A control binds only when
     /// its entry's VariableName equals one of these strings exactly.
     /// </summary>
-    private string CloseFriend_dayRank_Name;
-    private string CloseFriend_icon_Name;
-    private string CloseFriend_totalRank_Name;
-    private string CloseFriend_weekRank_Name;
-    private string Cup_dayRank_Name;
-    private string Cup_icon_Name;
-    private string Cup_totalRank_Name;
-    private string Cup_weekRank_Name;
-    private string Fashion_dayRank_Name;
-    private string Fashion_icon_Name;
-    private string Fashion_title_Name;
-    private string Fashion_totalRank_Name;
-    private string Fashion_weekRank_Name;
-    private string Gift_dayRank_Name;
-    private string Gift_icon_Name;
-    private string Gift_totalRank_Name;
-    private string Gift_weekRank_Name;
-    private string God_dayRank_Name;
-    private string God_icon_Name;
-    private string God_title_Name;
-    private string God_totalRank_Name;
-    private string God_weekRank_Name;
+    private string CloseFriend_dayRank_Name = "CloseFriend_dayRank";
+    private string CloseFriend_icon_Name = "CloseFriend_icon";
+    private string CloseFriend_totalRank_Name = "CloseFriend_totalRank";
+    private string CloseFriend_weekRank_Name = "CloseFriend_weekRank";
+    private string Cup_dayRank_Name = "Cup_dayRank";
+    private string Cup_icon_Name = "Cup_icon";
+    private string Cup_totalRank_Name = "Cup_totalRank";
+    private string Cup_weekRank_Name = "Cup_weekRank";
+    private string Fashion_dayRank_Name = "Fashion_dayRank";
+    private string Fashion_icon_Name = "Fashion_icon";
+    private string Fashion_title_Name = "Fashion_title";
+    private string Fashion_totalRank_Name = "Fashion_totalRank";
+    private string Fashion_weekRank_Name = "Fashion_weekRank";
+    private string Gift_dayRank_Name = "Gift_dayRank";
+    private string Gift_icon_Name = "Gift_icon";
+    private string Gift_totalRank_Name = "Gift_totalRank";
+    private string Gift_weekRank_Name = "Gift_weekRank";
+    private string God_dayRank_Name = "God_dayRank";
+    private string God_icon_Name = "God_icon";
+    private string God_title_Name = "God_title";
+    private string God_totalRank_Name = "God_totalRank";
+    private string God_weekRank_Name = "God_weekRank";
     /// <summary>
     /// Unlike the other names, this one binds the GameObject that carries the matching
     /// UIProgramData, not the exported component.
     /// </summary>
-    private string GroupRankWidgetGO_Name;
-    private string IBPerson_dayRank_Name;
-    private string IBPerson_icon_Name;
-    private string IBPerson_totalRank_Name;
-    private string IBPerson_weekRank_Name;
-    private string Level_dayRank_Name;
-    private string Level_icon_Name;
-    private string Level_totalRank_Name;
-    private string Level_weekRank_Name;
-    private string Lover_dayRank_Name;
-    private string Lover_icon_Name;
-    private string Lover_totalRank_Name;
-    private string Lover_weekRank_Name;
-    private string Popularity_dayRank_Name;
-    private string Popularity_icon_Name;
-    private string Popularity_totalRank_Name;
-    private string Popularity_weekRank_Name;
-    private string rankGroupWidget_Name;
-    private string StarLight_dayRank_Name;
-    private string StarLight_icon_Name;
-    private string StarLight_totalRank_Name;
-    private string StarLight_weekRank_Name;
-    private string titleLabel_Rank_Name;
+    private string GroupRankWidgetGO_Name = "GroupRankWidgetGO";
+    private string IBPerson_dayRank_Name = "IBPerson_dayRank";
+    private string IBPerson_icon_Name = "IBPerson_icon";
+    private string IBPerson_totalRank_Name = "IBPerson_totalRank";
+    private string IBPerson_weekRank_Name = "IBPerson_weekRank";
+    private string Level_dayRank_Name = "Level_dayRank";
+    private string Level_icon_Name = "Level_icon";
+    private string Level_totalRank_Name = "Level_totalRank";
+    private string Level_weekRank_Name = "Level_weekRank";
+    private string Lover_dayRank_Name = "Lover_dayRank";
+    private string Lover_icon_Name = "Lover_icon";
+    private string Lover_totalRank_Name = "Lover_totalRank";
+    private string Lover_weekRank_Name = "Lover_weekRank";
+    private string Popularity_dayRank_Name = "Popularity_dayRank";
+    private string Popularity_icon_Name = "Popularity_icon";
+    private string Popularity_totalRank_Name = "Popularity_totalRank";
+    private string Popularity_weekRank_Name = "Popularity_weekRank";
+    private string rankGroupWidget_Name = "rankGroupWidget";
+    private string StarLight_dayRank_Name = "StarLight_dayRank";
+    private string StarLight_icon_Name = "StarLight_icon";
+    private string StarLight_totalRank_Name = "StarLight_totalRank";
+    private string StarLight_weekRank_Name = "StarLight_weekRank";
+    private string titleLabel_Rank_Name = "titleLabel_Rank";
 
     /// <summary>
     /// Backing fields. They are filled by Init or lazily by the getters, and stay null until one of

@@ -9,8 +9,8 @@ namespace IxbeLix
 		{
 		}
 
-		private OnRankInfo _onRankInfos;
-		public OnRankInfo OnRankInfos
+		private System.Collections.Generic.Dictionary<byte, OnRankInfo> _onRankInfos;
+		public System.Collections.Generic.Dictionary<byte, OnRankInfo> OnRankInfos
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -46,10 +46,20 @@ namespace IxbeLix
 				switch (tField.ID)
 				{
 				case 1:
-					if (tField.Type == Thrift.Protocol.TType.Struct)
+					if (tField.Type == Thrift.Protocol.TType.Map)
 					{
-						this.OnRankInfos = new OnRankInfo();
-						this.OnRankInfos.Read(iprot);
+						this.OnRankInfos = new System.Collections.Generic.Dictionary<byte, OnRankInfo>();
+						Thrift.Protocol.TMap _map0 = iprot.ReadMapBegin();
+						for (int _i0 = 0; _i0 < _map0.Count; ++_i0)
+						{
+							byte _key0;
+							OnRankInfo _val0;
+							_key0 = iprot.ReadByte();
+							_val0 = new OnRankInfo();
+							_val0.Read(iprot);
+							this.OnRankInfos[_key0] = _val0;
+						}
+						iprot.ReadMapEnd();
 					}
 					else
 					{

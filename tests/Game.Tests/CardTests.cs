@@ -50,6 +50,10 @@ namespace Game.Tests
 			Assert.Equal("Lisbon", Session.Find(card, "Main/Card/City").GetComponent<UILabel>().text);
 			Assert.Equal("ID: 000,000,000", Session.Find(card, "Main/Card/UID").GetComponent<UILabel>().text);
 			Assert.Equal("My photos", Session.Find(card, "Main/Card/PhotoList/Title").GetComponent<UILabel>().text);
+			// The own presents and rankings titles; the relation group is another's card's only.
+			Assert.Equal("My presents", Session.Find(card, "Main/Card/RecvGiftGroup/Title").GetComponent<UILabel>().text);
+			Assert.Equal("My rankings", Session.Find(card, "Main/Card/Rank/Title").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(card, "Main/Card/Relation").gameObject.activeSelf);
 			// The own album, asked for with the card (CS_PIC_SHOW, as many photos as slots), fills the first two photo slots; the
 			// free third shows the upload award tip. The first slot's press opens the album on its photo, whose picture the detail
 			// shows with the own album's delete and head-icon buttons; a tap on it hides the detail's buttons and the next shows them. The album's list (asked for at its start)
@@ -187,6 +191,16 @@ namespace Game.Tests
 				&& SlotPicture(card, 3) == "photos/20002/e_s.jpg", 5f));
 			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
 			Assert.Equal("Their photos", Session.Find(card, "Main/Card/PhotoList/Title").GetComponent<UILabel>().text);
+			// Her presents (the server's gift list: no empty tip), her relations (none: the empty tip) and her rank group, whose
+			// shared rows take their titles from the rank answer (goddess, female fashion).
+			Assert.Equal("Their presents", Session.Find(card, "Main/Card/RecvGiftGroup/Title").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Main/Card/RecvGiftGroup/NoTips").gameObject.activeSelf, 5f));
+			Assert.Equal("Their relations", Session.Find(card, "Main/Card/Relation/Title").GetComponent<UILabel>().text);
+			Assert.True(Session.Find(card, "Main/Card/Relation/NoTips").gameObject.activeSelf);
+			Assert.Equal("No relations yet.", Session.Find(card, "Main/Card/Relation/NoTips/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Their rankings", Session.Find(card, "Main/Card/Rank/Title").GetComponent<UILabel>().text);
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Rank/God/Title").GetComponent<UILabel>().text == "Goddess", 5f));
+			Assert.Equal("Female fashion", Session.Find(card, "Main/Card/Rank/Fashion/Title").GetComponent<UILabel>().text);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
 			FrameLoop.Run(() => false, 0.2f);

@@ -225,7 +225,8 @@ namespace Game.Tests
 		// FriendMainBtnEvent.OnClick, FriendLogicMain.ShowPage) shows the close-friend panel, which asks for the
 		// player's close friends (CS_GET_CLOSE_FRIEND_INFOS): a row for each and the first one's level (bestfriend by
 		// intimacy), intimacy to the next level, nicknames, words and title (Mika's sex icon). Its award button
-		// (CloseFriendPanel.ShowAwardPanel) shows her level's gifts in the award popup, whose claim sends CS_GET_CLOSE_FRIEND_GIFT. A
+		// (CloseFriendPanel.ShowAwardPanel) shows her level's gifts in the award popup, whose claim sends CS_GET_CLOSE_FRIEND_GIFT;
+		// Toru's (level 2, levels 1 and 2 taken) previews level 3's gift with the level to reach (39433) and no claim button. A
 		// row clicked asks for that friend (CS_GET_CLOSE_FRIEND_INFO) and is the only row selected (the list's tab control
 		// reaches the rows' Background tabs); the shown friend clicked again sends nothing, and a
 		// friend asked within the re-request interval (the ini's refreshFriendListInterval) is drawn from the cache. The own
@@ -281,6 +282,11 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => title.text == "Level 2  Besties", 10f));
 			Assert.Equal("1200/3000", value.text);
 			Assert.Equal("See you at the plaza", words.text);
+			Session.Press(Session.Find(screen, "MainUI/CloseFriendPanel/Main/AwardBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => AwardNames() == "Teddy bear x1", 5f));
+			Assert.Equal("Reach close-friend level 3 to claim.", Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/Tips").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/GetBtn").gameObject.activeSelf);
+			Session.Press(Session.Find(DynamicUI.GetInstance().PublicUI, "AwardPanel/CloseBtn").gameObject);
 			int toru = Session.ServerLogCount("recv CS_GET_CLOSE_FRIEND_INFO { 1:10001 2:20003 }");
 			Session.Press(Rows(screen, grid)[1].Find("Background").gameObject);
 			Session.Click(Rows(screen, grid)[0].Find("Background").gameObject);
@@ -305,10 +311,10 @@ namespace Game.Tests
 		}
 
 		// Job 65: the close-friend page's nickname button (FriendDoubleFunBtnGroup.ShowEditNickNamePanel) opens the
-		// nickname panel for the shown friend (Mika) with its cost (newbasecfg's LoverCfg, 50): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
+		// nickname panel for the shown friend (Mika) with its cost (newbasecfg's BestFriendCfg, 30 diamonds): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
 		// Soulmate, LV3 Twin); her level 1's name is the one in use (tagged), and no row offers a use button (the levels
 		// above hers are not reached). The change button with no name typed does nothing; a typed name is confirmed in a
-		// box (60143), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel. The page's book button opens the
+		// box naming the cost (60142), whose OK saves it (CS_SAVE_RELATIONSHIP) and closes the panel. The page's book button opens the
 		// close-friend help book on its first tab, the note table's two close-friend notes; the second tab shows the task
 		// note, the third (no compose notes) none, and the book's close button hides it.
 		[Fact]
@@ -326,7 +332,8 @@ namespace Game.Tests
 
 			Session.Click(Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/NickNameBtn").gameObject);
 			Assert.True(panel.activeSelf);
-			Assert.Equal("50", Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Cost").GetComponent<UILabel>().text);
+			Assert.Equal("30", Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Cost").GetComponent<UILabel>().text);
+			Assert.Equal("Common-DiamondIcon", Session.Find(screen, "MainUI/CloseFriendPanel/NickName/CostIcon").GetComponent<UISprite>().spriteName);
 			const string grid = "MainUI/CloseFriendPanel/NickName/Grid";
 			Assert.Equal(new[] { "LV1 Pal", "LV2 Soulmate", "LV3 Twin" }, Session.Shown(screen, grid).Select(row => row.Find("Level").GetComponent<UILabel>().text + " " + row.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(new[] { true, false, false }, Session.Shown(screen, grid).Select(row => row.Find("Using").gameObject.activeSelf));
@@ -339,7 +346,7 @@ namespace Game.Tests
 			Assert.False(MessageBox.Instance.IsShowingMsgBox());
 			Session.Type(Session.Find(screen, "MainUI/CloseFriendPanel/NickName/Input").gameObject, "Dance buddy");
 			Session.Press(change);
-			Assert.True(FrameLoop.Run(() => BoxShows("Change the nickname?"), 10f));
+			Assert.True(FrameLoop.Run(() => BoxShows("Change the nickname? It costs 30."), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_RELATIONSHIP"));
 			Assert.True(Session.ServerLog.Contains("20002") && Session.ServerLog.Contains("\"Dance buddy\""));
