@@ -23,9 +23,10 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-redpacket.json") || Session.InLobby(30f));
 			Transform flying = null;
-			Assert.True(FrameLoop.Run(() => (flying = Session.Find(DynamicUI.GetInstance().PublicUI, "RedPacketEffect")) != null && flying.gameObject.activeSelf, 5f));
+			// Sora's packet, broadcast after Mika's, takes the flight's place.
+			Assert.True(FrameLoop.Run(() => (flying = Session.Find(DynamicUI.GetInstance().PublicUI, "RedPacketEffect")) != null && flying.gameObject.activeSelf
+				&& flying.Find("Main/MainPanel/Message").GetComponent<UILabel>().text == "Lucky day", 5f));
 			Assert.Equal("Server red packet", flying.Find("Main/MainPanel/Style/Label").GetComponent<UILabel>().text);
-			Assert.Equal("Lucky day", flying.Find("Main/MainPanel/Message").GetComponent<UILabel>().text);
 			Assert.Equal("980", flying.Find("Main/MainPanel/Money/Money").GetComponent<UILabel>().text);
 			Assert.Equal(0, Session.ServerLogCount("recv CS_REQ_FIRST_LUCKY_MONEY_INFO"));
 			Session.Click(flying.Find("Main").gameObject);
