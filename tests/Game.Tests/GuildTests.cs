@@ -500,8 +500,9 @@ namespace Game.Tests
 		// level, its board still named; the player's degree member, guildauthority 0): the detail board has no notice input,
 		// recruit call or dissolve, only the quit; the apply tab is hidden, and a member's row offers no kick and the detail
 		// no transfer. The task tab shows Nadia's task 2 going (its name, text and prize; the follow-owner button as she
-		// took it; her VIP frame; the contribution rank list's two rows, CS_QUERY_GUILD_TASK_CONTRIB_RANKS, and the own
-		// rank); its go-to (guildquest's GoTo, the rankings) opens the ranking screen. Back in the guild, the quit's yes
+		// took it; her VIP frame; the contribution rank list's first page of three rows, CS_QUERY_GUILD_TASK_CONTRIB_RANKS,
+		// and the own rank; a drag on a row centres its second page); its go-to (guildquest's GoTo, the rankings) opens the
+		// ranking screen. Back in the guild, the quit's yes
 		// leaves it (CS_QUIT_GUILD) for the guild list. Logged in again as a deputy (replies-guilddeputy.json,
 		// guildauthority 2), the player has the notice input, the recruit call and the apply tab, and Omar's row the kick;
 		// not the dissolve, the icon or the transfer.
@@ -543,9 +544,21 @@ namespace Game.Tests
 			Assert.Equal("Nadia", going.Find("Owner/Name").GetComponent<UILabel>().text);
 			Assert.True(going.Find("VipHead/Fore").gameObject.activeSelf);
 			List<Transform> ranks = null;
-			Assert.True(FrameLoop.Run(() => (ranks = Filled(going.Find("Rank/Grid").GetChild(0).Find("Grid"), "Player/Name")).Count == 2, 5f));
-			Assert.Equal(new[] { "Nadia 60%", "Dancer 40%" }, ranks.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text + " " + r.Find("Value").GetComponent<UILabel>().text));
+			Assert.True(FrameLoop.Run(() => (ranks = Filled(going.Find("Rank/Grid").GetChild(0).Find("Grid"), "Player/Name")).Count == 3, 5f));
+			Assert.Equal(new[] { "Nadia 40%", "Dancer 30%", "Omar 20%" }, ranks.ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text + " " + r.Find("Value").GetComponent<UILabel>().text));
 			Assert.Equal("2", going.Find("MyRank").GetComponent<UILabel>().text);
+			// Four contributors, three a page: a drag of one page on a row centres the second page, Lena's.
+			FrameLoop.Step();
+			ranks[0].SendMessage("OnPress", true);
+			for (int step = 0; step < 4; step++)
+			{
+				ranks[0].SendMessage("OnDrag", new Vector2(-75f, 0f));
+				FrameLoop.Run(() => false, 0.05f);
+			}
+			ranks[0].SendMessage("OnPress", false);
+			UICenterOnChild pages = going.Find("Rank/Grid").GetComponent<UICenterOnChild>();
+			Assert.True(FrameLoop.Run(() => pages.centeredObject == going.Find("Rank/Grid").GetChild(1).gameObject, 5f));
+			Assert.Equal(new[] { "Lena 10%" }, Filled(pages.centeredObject.transform.Find("Grid"), "Player/Name").ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text + " " + r.Find("Value").GetComponent<UILabel>().text));
 			Session.Click(going.Find("GotoBtn").gameObject);
 			GUIRankingMain ranking = null;
 			Assert.True(FrameLoop.Run(() => (ranking = DynamicUI.GetInstance().RankingMain) != null && ranking.IsCreate() && ranking.IsLoaded(), 10f));
@@ -614,6 +627,32 @@ namespace Game.Tests
 			Assert.True(board.activeSelf && !donate.gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
+		}
+
+		// Job 62 in the player's guild (the login tells it, SC_UPDATE_PLAYER_GUILD_INFO, so the chat, laid out in the
+		// lobby, enables its guild tab): the chat screen's guild tab sends a typed line to the guild (CS_BROADCAST_CHAT,
+		// scope 5); a second line straight after it, within basecfg's CompanyTextCDTime (3 s), is refused with the
+		// cooldown tip and not sent.
+		[Fact]
+		public void GuildChat_ASecondLineWithinTheCooldownIsRefused()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json") || Session.InLobby(30f));
+			InMyGuild();
+			GUIChatMain chat = null;
+			Assert.True(FrameLoop.Run(() => (chat = DynamicUI.GetInstance().ChatUI) != null && chat.IsCreate() && chat.IsLoaded(), 10f));
+			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
+			Session.Press(Session.Find(chat, "Main/MainPanel/Channel/Guild").gameObject);
+			GameObject input = Session.Find(chat, "Main/MainPanel/Bottom/Input").gameObject;
+			GameObject send = Session.Find(chat, "Main/MainPanel/Bottom/SendBtn").gameObject;
+			Session.Type(input, "Practice at nine?");
+			Session.Click(send);
+			Assert.True(Session.ServerLogged("recv CS_BROADCAST_CHAT { 1:5 2:\"Practice at nine?\""));
+			Session.Type(input, "Anyone?");
+			Session.Press(send);
+			Assert.True(Session.TipShown("Please wait a moment before you chat again."));
+			FrameLoop.Run(() => false, 0.5f);
+			Assert.Equal(0, Session.ServerLogCount("2:\"Anyone?\""));
+			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
 		// Job 75's rename: the wardrobe's guild rename card (its use button, Bag.UseItem: GuildLogicMain.ShowChangeNameUI) opens the guild
