@@ -54,7 +54,7 @@ namespace Game.Tests
 			Assert.Contains("Hello, dance floor!", ChatRows(chat));
 
 			Session.Type(input, "second");
-			Session.Click(send);
+			Session.Press(send);
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
