@@ -856,13 +856,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => page.text == "1 / 2", 10f));
 			GameObject bettor = Session.Find(screen, "Main/Detail/Panel/Grid/ListPage0000/Grid/ListItem00").gameObject;
 			FrameLoop.Step();
-			bettor.SendMessage("OnPress", true);
-			for (int step = 0; step < 4; step++)
-			{
-				bettor.SendMessage("OnDrag", new Vector2(-50f, 0f));
-				FrameLoop.Run(() => false, 0.05f);
-			}
-			bettor.SendMessage("OnPress", false);
+			Session.Drag(bettor, new Vector2(-50f, 0f));
 			UICenterOnChild pages = Session.Find(screen, "Main/Detail/Panel/Grid").GetComponent<UICenterOnChild>();
 			Assert.True(FrameLoop.Run(() => page.text == "2 / 2", 5f));
 			Assert.Equal("Hana", pages.centeredObject.transform.Find("Grid/ListItem00/Name").GetComponent<UILabel>().text);

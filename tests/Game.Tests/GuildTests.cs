@@ -549,13 +549,7 @@ namespace Game.Tests
 			Assert.Equal("2", going.Find("MyRank").GetComponent<UILabel>().text);
 			// Four contributors, three a page: a drag of one page on a row centres the second page, Lena's.
 			FrameLoop.Step();
-			ranks[0].SendMessage("OnPress", true);
-			for (int step = 0; step < 4; step++)
-			{
-				ranks[0].SendMessage("OnDrag", new Vector2(-75f, 0f));
-				FrameLoop.Run(() => false, 0.05f);
-			}
-			ranks[0].SendMessage("OnPress", false);
+			Session.Drag(ranks[0].gameObject, new Vector2(-75f, 0f));
 			UICenterOnChild pages = going.Find("Rank/Grid").GetComponent<UICenterOnChild>();
 			Assert.True(FrameLoop.Run(() => pages.centeredObject == going.Find("Rank/Grid").GetChild(1).gameObject, 5f));
 			Assert.Equal(new[] { "Lena 10%" }, Filled(pages.centeredObject.transform.Find("Grid"), "Player/Name").ConvertAll(r => r.Find("Player/Name").GetComponent<UILabel>().text + " " + r.Find("Value").GetComponent<UILabel>().text));

@@ -266,13 +266,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Label(sale.GetUIObject().transform, "Main/PageInfo") == "2/2", 5f));
 			// A drag of one page to the right on the second page's cell (the shoes) brings back the first, with the cap.
 			GameObject shoes = soldOut.Find("Back").gameObject;
-			shoes.SendMessage("OnPress", true);
-			for (int step = 0; step < 4; step++)
-			{
-				shoes.SendMessage("OnDrag", new Vector2(50f, 0f));
-				FrameLoop.Run(() => false, 0.05f);
-			}
-			shoes.SendMessage("OnPress", false);
+			Session.Drag(shoes, new Vector2(50f, 0f));
 			Assert.True(FrameLoop.Run(() => Label(sale.GetUIObject().transform, "Main/PageInfo") == "1/2", 5f));
 			GameObject shown = Session.Find(sale, "Main/ItemSlot/Pannel/Grid").GetComponent<UICenterOnChild>().centeredObject;
 			Assert.Contains(adds.Single(e => e.mMallItem.ItemId == 5101), shown.GetComponentsInChildren<ShopMainUIEvent>(true));

@@ -156,6 +156,19 @@ namespace Game.Tests
 			button.SendMessage("OnClick", null, SendMessageOptions.DontRequireReceiver);
 		}
 
+		// A drag as NGUI's UICamera delivers it to the object under the pointer: press, four moves by the step a frame
+		// apart, release.
+		public static void Drag(GameObject target, Vector2 step)
+		{
+			target.SendMessage("OnPress", true);
+			for (int i = 0; i < 4; i++)
+			{
+				target.SendMessage("OnDrag", step);
+				FrameLoop.Run(() => false, 0.05f);
+			}
+			target.SendMessage("OnPress", false);
+		}
+
 		// A user's next click: after the click limit of the one before (the ini's default, 0.5 s; UIButtonMessage drops
 		// a click within it), then the click.
 		public static void Press(GameObject button)
