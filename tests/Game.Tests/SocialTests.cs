@@ -27,7 +27,8 @@ namespace Game.Tests
 		// Job 62: the lobby creates the chat screen; its chat button opens the full panel on the world channel. The
 		// send button with an empty input sends nothing; a typed line goes out as CS_BROADCAST_CHAT, and the server's
 		// echo (SC_CHAT from the player) and another player's line are the panel's rows. A second line within the
-		// world channel's cooldown (basecfg's NWorldTextCDTime) is not sent.
+		// world channel's cooldown (basecfg's NWorldTextCDTime) is not sent; the send button's cooldown fill shows the part
+		// of the cooldown left and runs down to empty.
 		[Fact]
 		public void Chat_WorldLineFromTheChatScreen_ShowsTheEchoAndAnotherPlayersLine()
 		{
@@ -58,6 +59,11 @@ namespace Game.Tests
 			FrameLoop.Run(() => false, 1f);
 			Assert.Equal(0, Session.ServerLogCount("2:\"second\""));
 			Assert.True(PlayerChat.Instance.GetCDTimePercent() > 0f);
+			UIFilledSprite fill = Session.Find(chat, "Main/MainPanel/Bottom/SendBtn/Cooldown").GetComponent<UIFilledSprite>();
+			float left = fill.fillAmount;
+			Assert.True(left > 0f && left < 1f);
+			Assert.True(FrameLoop.Run(() => fill.fillAmount < left, 1f));
+			Assert.True(FrameLoop.Run(() => fill.fillAmount == 0f, 3f));
 
 			// Job 62's head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
 			// add-friend button is off and its click sends nothing; Kenji's is on and sends CS_ADD_FRIEND and his follow
