@@ -12,31 +12,31 @@ public class SynthActiveGroup_UIData
     /// <summary>
     /// 说明文字
     /// </summary>
-    private string activeDesc_Name { get; set; }
+    private string activeDesc_Name { get; set; } = "activeDesc";
     /// <summary>
     /// 活动剩余时间
     /// </summary>
-    private string activeTimeLabel_Name { get; set; }
+    private string activeTimeLabel_Name { get; set; } = "activeTimeLabel";
     /// <summary>
     /// 上限条件
     /// </summary>
-    private string limitCondInfo_synthActiveGroup_Name { get; set; }
+    private string limitCondInfo_synthActiveGroup_Name { get; set; } = "limitCondInfo_synthActiveGroup";
     /// <summary>
     /// 清单表
     /// </summary>
-    private string listGrid_synthActiveGroup_Name { get; set; }
+    private string listGrid_synthActiveGroup_Name { get; set; } = "listGrid_synthActiveGroup";
     /// <summary>
     /// 名称label
     /// </summary>
-    private string nameLabel_synthActiveGroup_Name { get; set; }
+    private string nameLabel_synthActiveGroup_Name { get; set; } = "nameLabel_synthActiveGroup";
     /// <summary>
     /// newTag
     /// </summary>
-    private string newTag_synthActiveGroup_Name { get; set; }
+    private string newTag_synthActiveGroup_Name { get; set; } = "newTag_synthActiveGroup";
     /// <summary>
     /// synthActiveGroupCopy
     /// </summary>
-    private string synthActiveGroupCopy_Name { get; set; }
+    private string synthActiveGroupCopy_Name { get; set; } = "synthActiveGroupCopy";
     
     #endregion
 

@@ -329,7 +329,8 @@ namespace Game.Tests
 		// daily compose info; the composeconf serials are listed by order with the server's condition text, their items
 		// with today's count against the daily limit. An item at its daily limit is refused with a tip; another's detail
 		// lists its materials (bag count / need), its start asks first and sends the item, and the server's success
-		// closes the detail and counts one more today. The activity tab, with no serials, shows its empty tip.
+		// closes the detail and counts one more today. The activity tab lists the server's open activity serial, the Other
+		// tab composeconf's other serial, the VIP tab, with no serials, its empty tip.
 		[Fact]
 		public void Synth_ComposesAnItemWithinItsDailyLimit()
 		{
@@ -381,13 +382,23 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_COMPOSE_ITEM { 1:60001 2:4 }"));
 			Assert.True(FrameLoop.Run(() => Label(rose, "DayLimit/Count") == "2/3", 10f));
 			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
-			// The activity tab has no serials and reads its empty tip once the server's activity info is in; the daily tab
-			// lists its two serials and no tip.
+			// Once the server's activity info is in, the activity tab lists its open serial (name, condition, time, text and
+			// its flower) and no tip; the Other tab its serial, the VIP tab none and its empty tip; the daily tab its two
+			// serials and no tip.
 			UILabel emptyTip = Session.Find(synth, "Synth/Main/List/Empty").GetComponent<UILabel>();
+			Transform active = Session.Find(synth, "Synth/Main/List/Active");
 			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Activity").gameObject);
 			Assert.True(Session.ServerLogged("send SC_ACTIVITY_COMPOSE_INFO"));
-			FrameLoop.Run(() => false, 0.5f);
-			Assert.Equal(new object[] { "No activity items to compose.", 0 }, new object[] { emptyTip.text, groups.childCount });
+			Assert.True(FrameLoop.Run(() => active.childCount == 1, 10f));
+			Assert.Equal(new object[] { "", 0, 1 }, new object[] { emptyTip.text, groups.childCount, active.childCount });
+			Transform festival = active.GetChild(0);
+			Assert.Equal(new[] { "Winter festival", "Three a day, five on weekends", "2026-12-1 ~ 2027-1-10", "Flowers for the winter dance.", "Flower" },
+				new[] { Label(festival, "Name"), Label(festival, "Limit"), Label(festival, "Time"), Label(festival, "Desc"), Label(festival.Find("Grid").GetChild(0), "Item/Name") });
+			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Other").gameObject);
+			Assert.Equal(new object[] { "", 1, 0 }, new object[] { emptyTip.text, groups.childCount, active.childCount });
+			Assert.Equal(new[] { "Rare crafts", "Crystal heart" }, new[] { Label(groups.GetChild(0), "Name"), Label(groups.GetChild(0).Find("Grid").GetChild(0), "Item/Name") });
+			Session.Press(Session.Find(synth, "Synth/Main/Tabs/VIP").gameObject);
+			Assert.Equal(new object[] { "No VIP items to compose.", 0 }, new object[] { emptyTip.text, groups.childCount });
 			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Daily").gameObject);
 			Assert.True(FrameLoop.Run(() => groups.childCount == 2, 10f));
 			Assert.Equal("", emptyTip.text);
