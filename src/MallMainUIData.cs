@@ -59,7 +59,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort0
 	/// </summary>
-	private string			m_sort0_Name;
+	private string			m_sort0_Name = "m_sort0";
 	/// <summary>
 	/// _ m_sort0 is for original GameObject usage.
 	/// </summary>
@@ -67,7 +67,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort1
 	/// </summary>
-	private string			m_sort1_Name;
+	private string			m_sort1_Name = "m_sort1";
 	/// <summary>
 	/// _ m_sort1 is for original GameObject usage.
 	/// </summary>
@@ -75,7 +75,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort2
 	/// </summary>
-	private string			m_sort2_Name;
+	private string			m_sort2_Name = "m_sort2";
 	/// <summary>
 	/// _ m_sort2 is for original GameObject usage.
 	/// </summary>
@@ -83,7 +83,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort3
 	/// </summary>
-	private string			m_sort3_Name;
+	private string			m_sort3_Name = "m_sort3";
 	/// <summary>
 	/// _ m_sort3 is for original GameObject usage.
 	/// </summary>
@@ -91,7 +91,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort4
 	/// </summary>
-	private string			m_sort4_Name;
+	private string			m_sort4_Name = "m_sort4";
 	/// <summary>
 	/// _ m_sort4 is for original GameObject usage.
 	/// </summary>
@@ -99,7 +99,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort5
 	/// </summary>
-	private string			m_sort5_Name;
+	private string			m_sort5_Name = "m_sort5";
 	/// <summary>
 	/// _ m_sort5 is for original GameObject usage.
 	/// </summary>
@@ -107,7 +107,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： m_sort6
 	/// </summary>
-	private string			m_sort6_Name;
+	private string			m_sort6_Name = "m_sort6";
 	/// <summary>
 	/// _ m_sort6 is for original GameObject usage.
 	/// </summary>
@@ -116,7 +116,7 @@ public class MallMainUIData
 	/// 1. 导出进来的脚本类型： UIGrid
 	/// 2. 用于标志动态获得脚本的string类型	private string m_sortGrid_Name;
 	/// </summary>
-	private string			m_sortGrid_Name;
+	private string			m_sortGrid_Name = "m_sortGrid";
 	/// <summary>
 	/// _ m_sortGrid is for original components
 	/// 1. 导出进来的脚本类型： UIGrid
@@ -517,7 +517,7 @@ public class MallMainUIData
 	/// <summary>
 	/// Object Usage： sortBack
 	/// </summary>
-	private string			sortBack_Name;
+	private string			sortBack_Name = "sortBack";
 	/// <summary>
 	/// _ sortBack is for original GameObject usage.
 	/// </summary>

@@ -195,17 +195,29 @@ namespace Game.Tests
 			Transform lv3 = Session.Find(shop, "Main/ShopType/Lv3/Grid");
 			Assert.True(FrameLoop.Run(() => lv3.gameObject.activeInHierarchy && lv3.Cast<Transform>().Count(t => t.name.StartsWith("Button")) == 6, 5f));
 
-			// The sort button reads the sort chosen: the default first; its click shows the sorts, and a click on one
-			// (diamonds low to high) puts its words on the button, hides the sorts and asks for the list in that order (sortType 2).
+			// The sort button reads the sort chosen: the default first; its click shows the sorts, on the diamond tab only the
+			// default and the diamond ones, and a click on one (diamonds low to high) puts its words on the button, hides the
+			// sorts and asks for the list in that order (sortType 2).
 			UILabel sort = Session.Find(shop, "Main/BottomButton/SortArea/SortButton/Label").GetComponent<UILabel>();
 			Assert.Equal("Default", sort.text);
-			Session.Press(Session.Find(shop, "Main/BottomButton/SortArea/SortButton").gameObject);
+			GameObject sortButton = Session.Find(shop, "Main/BottomButton/SortArea/SortButton").gameObject;
+			Session.Press(sortButton);
 			Transform sorts = Session.Find(shop, "Main/BottomButton/SortArea/SortGrid");
 			Assert.True(sorts.gameObject.activeSelf);
+			Func<string[]> shownSorts = () => Session.Shown(shop, "Main/BottomButton/SortArea/SortGrid/Grid").Select(t => t.name).ToArray();
+			string[] three = { "Label0", "Label1", "Label2" }, seven = { "Label0", "Label1", "Label2", "Label3", "Label4", "Label5", "Label6" };
+			Assert.Equal(three, shownSorts());
 			Session.Press(sorts.Find("Grid/Label2").gameObject);
 			Assert.Equal("Diamonds low to high", sort.text);
 			Assert.False(sorts.gameObject.activeSelf);
 			Assert.True(FrameLoop.Run(() => Session.ServerLog.Split('\n').Any(l => l.Contains("recv CS_QUERY_MALL {") && l.Contains(" 6:2 ")), 5f));
+			// The VIP tab offers all seven sorts (gold and bound diamonds too); back on the diamond tab, its three again.
+			Session.Press(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button5").gameObject);
+			Session.Press(sortButton);
+			string[] vip = shownSorts();
+			Session.Press(Session.Find(shop, "Main/ShopType/Lv1Buttons/Button0").gameObject);
+			Session.Press(sortButton);
+			Assert.Equal(new[] { seven, three }, new[] { vip, shownSorts() });
 		}
 
 		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
