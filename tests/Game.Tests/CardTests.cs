@@ -54,6 +54,18 @@ namespace Game.Tests
 			Assert.Equal("My presents", Session.Find(card, "Main/Card/RecvGiftGroup/Title").GetComponent<UILabel>().text);
 			Assert.Equal("My rankings", Session.Find(card, "Main/Card/Rank/Title").GetComponent<UILabel>().text);
 			Assert.False(Session.Find(card, "Main/Card/Relation").gameObject.activeSelf);
+			// The own presents (CS_MY_GIFTS: Mika's roses, Toru's chocolate) and, on the own card alone, the gifts given
+			// (CS_QUERY_WISH of donations: a crystal heart, two roses) fill two of three rows each with the first item's icon,
+			// name and count; the third rows stay blank.
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift2/Name").GetComponent<UILabel>().text == "Chocolate"
+				&& Session.Find(card, "Main/Card/GiveGiftGroup/List/Gift2/Name").GetComponent<UILabel>().text == "Rose"
+				&& Session.ShowsPicture(Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift1/Texture"), "rose_iconpkg"), 5f));
+			Assert.Equal("3", Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift1/Count").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift3/Texture").gameObject.activeSelf);
+			Assert.True(Session.Find(card, "Main/Card/GiveGiftGroup").gameObject.activeSelf);
+			Assert.Equal("Crystal heart", Session.Find(card, "Main/Card/GiveGiftGroup/List/Gift1/Name").GetComponent<UILabel>().text);
+			Assert.Equal("2", Session.Find(card, "Main/Card/GiveGiftGroup/List/Gift2/Count").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(card, "Main/Card/GiveGiftGroup/List/Gift3/Texture").gameObject.activeSelf);
 			// The own album, asked for with the card (CS_PIC_SHOW, as many photos as slots), fills the first two photo slots; the
 			// free third shows the upload award tip. The first slot's press opens the album on its photo, whose picture the detail
 			// shows with the own album's delete and head-icon buttons; a tap on it hides the detail's buttons and the next shows them. The album's list (asked for at its start)
@@ -191,16 +203,30 @@ namespace Game.Tests
 				&& SlotPicture(card, 3) == "photos/20002/e_s.jpg", 5f));
 			Assert.False(Session.Find(card, "Main/Card/PhotoList/Photo3/AwardTips").gameObject.activeSelf);
 			Assert.Equal("Their photos", Session.Find(card, "Main/Card/PhotoList/Title").GetComponent<UILabel>().text);
-			// Her presents (the server's gift list: no empty tip), her relations (none: the empty tip) and her rank group, whose
-			// shared rows take their titles from the rank answer (goddess, female fashion).
+			// Her presents (the server's gift list: three rows, no empty tip, no gifts-given group), her two relations from her
+			// card (no empty tip; Rina, close (type 3), first with her head and the friend badge, Toru, followed, second; the third
+			// row hidden) and her rank group, whose shared rows take their titles from the rank answer (goddess, female
+			// fashion) and show its places (goddess today 3rd, female fashion 12th of all) with the ranked icon.
 			Assert.Equal("Their presents", Session.Find(card, "Main/Card/RecvGiftGroup/Title").GetComponent<UILabel>().text);
-			Assert.True(FrameLoop.Run(() => !Session.Find(card, "Main/Card/RecvGiftGroup/NoTips").gameObject.activeSelf, 5f));
+			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift3/Name").GetComponent<UILabel>().text == "Chocolate", 5f));
+			Assert.False(Session.Find(card, "Main/Card/RecvGiftGroup/NoTips").gameObject.activeSelf);
+			Assert.Equal("Teddy bear", Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift1/Name").GetComponent<UILabel>().text);
+			Assert.Equal("5", Session.Find(card, "Main/Card/RecvGiftGroup/List/Gift2/Count").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(card, "Main/Card/GiveGiftGroup").gameObject.activeSelf);
 			Assert.Equal("Their relations", Session.Find(card, "Main/Card/Relation/Title").GetComponent<UILabel>().text);
-			Assert.True(Session.Find(card, "Main/Card/Relation/NoTips").gameObject.activeSelf);
-			Assert.Equal("No relations yet.", Session.Find(card, "Main/Card/Relation/NoTips/Label").GetComponent<UILabel>().text);
+			Assert.False(Session.Find(card, "Main/Card/Relation/NoTips").gameObject.activeSelf);
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(card, "Main/Card/Relation/List/Item1/Photo"), "playericon201_iconpkg")
+				&& Session.ShowsPicture(Session.Find(card, "Main/Card/Relation/List/Item2/Photo"), "playericon101_iconpkg"), 5f));
+			Assert.Equal("relationfriend", Session.Find(card, "Main/Card/Relation/List/Item1/Type").GetComponent<UISprite>().spriteName);
+			Assert.Equal("relationfollow", Session.Find(card, "Main/Card/Relation/List/Item2/Type").GetComponent<UISprite>().spriteName);
+			Assert.False(Session.Find(card, "Main/Card/Relation/List/Item3").gameObject.activeSelf);
 			Assert.Equal("Their rankings", Session.Find(card, "Main/Card/Rank/Title").GetComponent<UILabel>().text);
 			Assert.True(FrameLoop.Run(() => Session.Find(card, "Main/Card/Rank/God/Title").GetComponent<UILabel>().text == "Goddess", 5f));
 			Assert.Equal("Female fashion", Session.Find(card, "Main/Card/Rank/Fashion/Title").GetComponent<UILabel>().text);
+			Assert.Equal("3", Session.Find(card, "Main/Card/Rank/God/Day").GetComponent<UILabel>().text);
+			Assert.Equal("12", Session.Find(card, "Main/Card/Rank/Fashion/Total").GetComponent<UILabel>().text);
+			Assert.Equal("ModuleWidgetStateFramework_UI_BusinessCard_Letter_Board_BiaoQia_PaiMing", Session.Find(card, "Main/Card/Rank/God/Icon").GetComponent<UISprite>().spriteName);
+			Assert.Equal("ModuleWidgetStateFramework_UI_BusinessCard_Letter_Board_BiaoQia_WeiPaiMing", Session.Find(card, "Main/Card/Rank/Level/Icon").GetComponent<UISprite>().spriteName);
 			PlayerBodyTouchCtrl part = null;
 			Assert.True(FrameLoop.Run(() => (part = TouchPart(card)) != null && part.TouchPlayer.PlayerSex == 1, 10f));
 			FrameLoop.Run(() => false, 0.2f);
