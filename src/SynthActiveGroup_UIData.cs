@@ -209,10 +209,7 @@ public class SynthActiveGroup_UIData
                         continue;
                     }
                     
-    					// Names are matched by string equality. No assignment in this class sets
-    					// any of the *_Name properties, so each one stays null and only an export
-    					// whose VariableName is also null matches it. Such an export binds to the
-    					// first branch, activeDesc, and `continue` skips the rest.
+    					// Names are matched by string equality.
     					if (activeDesc_Name == ExportData.VariableName)
     					{
     					    // The `as` cast leaves the field null when the exported component is
