@@ -153,6 +153,8 @@ namespace Game.Tests
 			Assert.Equal(new string[] { "30001", "40001" }, eggs.Select(e => e.name));
 			Assert.Equal(new string[] { "Golden egg", "Silver egg" }, eggs.Select(e => e.Find("Name").GetComponent<UILabel>().text));
 			Assert.Equal(30001, LotteryMgr.Instance.SelectEggID);
+			// The golden egg's box tells its price a draw (its lottery row's cost, the server's price of the egg).
+			Assert.Equal("50 diamonds each", Session.Find(screen, "Main/EggPanel/BottomGroup/BoxInfo").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/SelectPanel/OK").gameObject);
 			Assert.False(panel.activeSelf);
 			Assert.Equal(counts, Session.ServerLogCount("recv CS_GET_FREE_LOTTERY_COUNT"));

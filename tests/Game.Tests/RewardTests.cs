@@ -140,11 +140,12 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_GET_ACTIVITY_DETAIL { 1:8 }"));
 			Assert.True(FrameLoop.Run(() => ActivityPanel(screen).Length == 3, 10f));
 			Assert.Equal(new[] { "Dance week", "Weekly goals", "Dance 10 songs Activity_Doing 50 2" }, ActivityPanel(screen));
-			// Its item prize (a love letter) shows its picture in the cell and, clicked, in its tip.
+			// Its item prize (a love letter) shows its picture in the cell and, clicked, its words and picture in its tip.
 			Transform letter = ShownPanel(screen).Find("Targets").Cast<Transform>().Last(t => t.gameObject.activeSelf).Find("Prizes").GetChild(1);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(letter.Find("Icon"), "loveletter_iconpkg"), 5f));
 			Session.Click(letter.gameObject);
 			Assert.Equal("Love letter", Session.Find(tip, "DescribePanel/BigIcon/Item/Name").GetComponent<UILabel>().text);
+			Assert.Equal("A letter to send with your words of love.", Session.Find(tip, "DescribePanel/BigIcon/Desc").GetComponent<UILabel>().text);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(Session.Find(tip, "DescribePanel/BigIcon/Item/Icon"), "loveletter_iconpkg"), 5f));
 			Session.Click(Session.Find(tip, "DescribePanel/CloseBtn").gameObject);
 			Assert.Equal(shownAsks, Session.ServerLogCount("recv CS_GET_ACTIVITY_DETAIL { 1:7 }"));

@@ -574,8 +574,8 @@ namespace Game.Tests
 		// none. The scarlet's four red balls are shown against the bag's five, its detail lists the cost, and its start
 		// asks first (a save binds the dress) and sends the dress with both areas in the scarlet at the brightness and
 		// alpha set by the sliders' minus and plus buttons (a step of 1 with no ini brightregulate: brightness 0, alpha 1,
-		// a second plus stops at 1; the green ball's button shows its item in the ball tips, closed by their close button);
-		// the server's refusal shows its message and closes the detail. The list row's item cell shows the dress's count
+		// a second plus stops at 1; the green ball's button shows its item, words and picture in the ball tips, the pattern's
+		// button the pattern's, closed by their close button); the server's refusal shows its message and closes the detail. The list row's item cell shows the dress's count
 		// and the cost its balls' pictures (the cost's UIParams). Tried again a step brighter, the server accepts: the
 		// detail's ball animations end, the detail closes and the dress keeps the scarlet (no cost left, and the
 		// scarlet, now the dress's own colour, costs nothing); a dye is sent at most every 3 s (Send_CSDiyAvatarMsg).
@@ -621,6 +621,11 @@ namespace Game.Tests
 			Session.Press(Session.Find(synth, Dye + "Cost/GreenBall").gameObject);
 			Assert.True(ballInfo.gameObject.activeSelf);
 			Assert.Equal("Green dye ball", Text(synth, "ColorDIY/BallInfo/Item/Name"));
+			Assert.Equal("Dyes clothes green.", Text(synth, "ColorDIY/BallInfo/Desc"));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(ballInfo.Find("Item/Icon"), "greendyeball_iconpkg"), 5f));
+			Session.Press(Session.Find(synth, Dye + "Cost/PatternBall").gameObject);
+			Assert.Equal("Lays a dye's colours on clothes.", Text(synth, "ColorDIY/BallInfo/Desc"));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(ballInfo.Find("Item/Icon"), "dyepattern_iconpkg"), 5f));
 			Session.Press(Session.Find(synth, "ColorDIY/BallInfo/Close").gameObject);
 			Assert.False(ballInfo.gameObject.activeSelf);
 			Session.Press(Session.Find(synth, Dye + "ChangeBtn").gameObject);
