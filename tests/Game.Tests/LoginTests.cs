@@ -64,16 +64,27 @@ namespace Game.Tests
 			Assert.True(com.zenvalor.brivorix.unisdk4UnityPlugin.VNSDK.SignedOut);
 		}
 
-		// The wrong password: the server's SC_SYSTEM_INFO 1001 (ERR_PASSWD_INVALID) resets the connection, the
-		// client stays on the login screen and shows the message table's text for it.
+		// The wrong password, typed on the account group: the inputs' labels show the typed account and password, a
+		// click with no account is refused with its tip; the server's SC_SYSTEM_INFO 1001 (ERR_PASSWD_INVALID) resets
+		// the connection, the client stays on the login screen and shows the message table's text for it.
 		[Fact]
 		public void Login_WithWrongPassword_StaysOnTheLoginScreenWithItsMessage()
 		{
 			Session.Server("data/replies-wrongpass.json");
 			Assert.True(Session.ToLoginScreen());
-			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_START);
+			DynamicUI.GetInstance().LoginUI.SwitchGroup(GUIDefines.GUILogin.GROUP_TYPE.GROUP_TYPE_ACCOUNT);
+			Transform form = DynamicUI.GetInstance().GetUIObj(GUIDefines.UI_ASSET_ID.LOGINMAIN).transform.Find("Main/AccountManage/Login");
+			Session.Type(form.Find("Account/AccountInput").gameObject, "");
+			Session.Type(form.Find("Password/PasswordInput").gameObject, "wrong");
+			Session.Click(form.Find("LoginButton").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Please enter your account."), 5f));
+			Session.Type(form.Find("Account/AccountInput").gameObject, "dancer");
+			Assert.Equal("dancer", form.Find("Account/AccountInput/Label").GetComponent<UILabel>().text);
+			Assert.Equal("wrong", form.Find("Password/PasswordInput/Label").GetComponent<UILabel>().text);
+			// The tip goes (it shares the message box) before the login is clicked again.
+			Assert.True(FrameLoop.Run(() => !Session.TipShown("Please enter your account."), 5f));
+			Session.Press(form.Find("LoginButton").gameObject);
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
-			login.OnStartLoginClick(ClientLogin.LoginType.LOGIN_TYPE_NORMAL, "dancer", "wrong", 0);
 			Assert.True(Session.SelectServer());
 			Assert.True(Session.ServerLogged("send SC_SYSTEM_INFO"));
 			Assert.True(Session.ServerLogged("client left"));
