@@ -424,8 +424,8 @@ public abstract class GUIBase
             // m_bDoInitUI records that OnInitMainUI ran, so DestroyUI calls OnDestroyUI only for
             // screens that were fully set up. Screens with only a 3D object never enter m_UIList.
             m_bDoInitUI = true;
-            OnInitMainUI();
             MonoToScriptFunAttribute.RegisterFunctions(this);
+            OnInitMainUI();
             // Newest screens go to the front, so FindCtrlInUIList searches the most recently
             // opened visible screen first.
             m_UIList.Insert(0, this);

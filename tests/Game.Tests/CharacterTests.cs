@@ -58,7 +58,7 @@ namespace Game.Tests
 			string icon = Session.Find(screen, "Main/Stage/GirlParent01").GetComponentInChildren<DancePlayer>().HeadIconId;
 			Assert.Equal("201", icon);
 			Assert.Equal("playericon201_iconpkg", UserHeadIconLoader.GetHeadIconRes(icon));
-			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:2 }", Session.ServerLog);
+			Assert.Contains("recv CS_RAND_CHAR_NAME { 1:1 }", Session.ServerLog);
 			int asks = Session.ServerLogCount("recv CS_RAND_CHAR_NAME");
 			Session.Type(Session.Find(screen, "Main/Name/InputName").gameObject, "x");
 			Assert.True(Session.Find(screen, "Main/Name/Random").gameObject.activeSelf);

@@ -461,11 +461,11 @@ namespace Game.Tests
 
 		// Job 42: the user of this VN build signs in with the SDK's start button (the channel login, whose
 		// SC_USER_INFO data/replies-recharge.json answers with top-up open); the lobby's top-up button opens the
-		// screen; its top-up tab lists the server's products (SC_APP_PURCHASE_INFOS at login: name, price, diamonds)
-		// and shows the player's VIP level (3); a product's buy asks the server for an order (CS_GENERATE_ORDER) and
-		// hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's user), which never pays: the record
-		// tab lists the order as still purchasing and nothing asks the server to grant it; the order's row copies its
-		// number and its check button asks the server to check it.
+		// screen; its top-up tab lists at once (no click on the tab) the server's products (SC_APP_PURCHASE_INFOS at
+		// login: name, price, diamonds) and shows the player's VIP level (3); a product's buy asks the server for an
+		// order (CS_GENERATE_ORDER) and hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's
+		// user), which never pays: the record tab lists the order as still purchasing and nothing asks the server to
+		// grant it; the order's row copies its number and its check button asks the server to check it.
 		[Fact]
 		public void Recharge_ListsTheServersProductsAndLeavesTheOrderUnpaid()
 		{
@@ -477,8 +477,6 @@ namespace Game.Tests
 			VNSDK.PendingPay = null;
 			Assert.True(Session.LobbyClick("TopRight/BtnGroup/RechargeBtn"));
 			GUIBase screen = DynamicUI.GetInstance().RechargeMainUI;
-			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Tabs/Recharge") != null, 10f));
-			Session.Click(Session.Find(screen, "Main/Tabs/Recharge").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Recharge/Grid") != null && Session.Find(screen, "Main/Recharge/Grid").childCount == 2, 10f));
 			Transform grid = Session.Find(screen, "Main/Recharge/Grid");
 			string[] rows = new string[2];
@@ -542,15 +540,15 @@ namespace Game.Tests
 			return items.ToArray();
 		}
 
-		// Job 44 (level prizes): the VIP tab asks for the prizes of the player's level (CS_VIP_LEVEL_PRIZE, VIP 3) and
-		// lists the server's two; the level is in the login's claimable list (SC_VIP_PRIZE_UPDATE), so the claim sends
-		// CS_GET_VIP_LEVEL_PRIZE and the server's result is told, the button then reading "Claimed". The next level's
-		// prizes are asked for and shown, but VIP 4 is not reached: its claim button is disabled and sends nothing.
+		// Job 44 (level prizes): the VIP tab, as the screen opens on it, asks for the prizes of the player's level
+		// (CS_VIP_LEVEL_PRIZE, VIP 3) and lists the server's two; the level is in the login's claimable list
+		// (SC_VIP_PRIZE_UPDATE), so the claim sends CS_GET_VIP_LEVEL_PRIZE and the server's result is told, the button
+		// then reading "Claimed". The next level's prizes are asked for and shown, but VIP 4 is not reached: its claim
+		// button is disabled and sends nothing.
 		[Fact]
 		public void VipLevelPrize_ListsTheLevelsPrizesAndClaimsOnlyAReachedLevel()
 		{
 			GUIBase screen = OpenVip();
-			Session.Press(Session.Find(screen, "Main/Tabs/Vip").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_VIP_LEVEL_PRIZE { 1:3 }"));
 			Transform grid = Session.Find(screen, "Main/Vip/Awards/Grid");
 			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2, 10f));

@@ -6,9 +6,9 @@ using Xunit;
 namespace Game.Tests
 {
 	// Job 78 from the red packet screen, the server answering from data/replies-redpacket.json (whose login turns the
-	// red-packet, server red-packet and top-up switches on and sends three red-packet tiers with the products; Mika's and
-	// then Sora's server red packets, of the first and third price, are broadcast in answer to the lobby's notice query,
-	// so they fly while the lobby stands, Sora's last: its effect shows only 3 s).
+	// red-packet, server red-packet and top-up switches on and sends three red-packet tiers and a top-up product with
+	// the products; Mika's and then Sora's server red packets, of the first and third price, are broadcast in answer to
+	// the lobby's notice query, so they fly while the lobby stands, Sora's last: its effect shows only 3 s).
 	public class RedPacketTests
 	{
 		// A packet from the server (CS_REQ_FIRST_LUCKY_MONEY_INFO) opens the red packet screen on its ready page; its open
@@ -17,7 +17,8 @@ namespace Game.Tests
 		// diamonds and share shown; the send asks to confirm and orders the packet (CS_GENERATE_ORDER with the packet's
 		// amount, count, kind and words), and the server's refusal is tipped. The history lists the server's three sent
 		// packets, its receive tab the three received; a received one's details list its three receivers with their names,
-		// times and the best-luck mark. The lobby's two red packet buttons each open the top-up, whose close goes back.
+		// times and the best-luck mark. The lobby's two red packet buttons each open the top-up, which lists its product
+		// and the VIP line at once, and whose close goes back.
 		[Fact]
 		public void RedPacket_GrabSendAndHistory()
 		{
@@ -125,13 +126,18 @@ namespace Game.Tests
 			screen.OnSystemKeyReturn();
 			Assert.True(FrameLoop.Run(() => !DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.RedPacket), 5f));
 
-			// The lobby's two red packet buttons open the red packet's top-up screen; its close goes back to the lobby.
+			// The lobby's two red packet buttons open the red packet's top-up screen, which lists the top-up product (not the
+			// red packet tiers) and the VIP line at once; its close goes back to the lobby.
 			foreach (string button in new[] { "ScaleBtnGroup/ButtonGroup/Panel/Button/ScaleRedPacket", "LeftBtnGroup/RedPacketBtn" })
 			{
 				Assert.True(Session.LobbyClick(button));
 				GUIBase topUp = null;
 				Assert.True(FrameLoop.Run(() => (topUp = DynamicUI.GetInstance().RechargeMainUI) != null && topUp.IsCreate() && topUp.IsLoaded(), 10f));
 				Assert.True(Session.Find(topUp, "Main/Recharge").gameObject.activeSelf);
+				Assert.True(FrameLoop.Run(() => Session.Find(topUp, "Main/Recharge/Grid").childCount == 1, 5f));
+				Transform product = Session.Find(topUp, "Main/Recharge/Grid").GetChild(0);
+				Assert.Equal("120 diamonds 12", product.Find("Name").GetComponent<UILabel>().text + " " + product.Find("Money").GetComponent<UILabel>().text);
+				Assert.Equal("You are not a VIP yet", Session.Find(topUp, "Main/VipInfo/Label").GetComponent<UILabel>().text);
 				Session.Click(Session.Find(topUp, "Main/CloseBtn").gameObject);
 				Assert.True(FrameLoop.Run(() => !topUp.IsCreate(), 5f) && Session.InLobby(5f));
 			}
