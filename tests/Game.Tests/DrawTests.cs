@@ -464,7 +464,8 @@ namespace Game.Tests
 		// Job 42: the user of this VN build signs in with the SDK's start button (the channel login, whose
 		// SC_USER_INFO data/replies-recharge.json answers with top-up open); the lobby's top-up button opens the
 		// screen; its top-up tab lists at once (no click on the tab) the server's products (SC_APP_PURCHASE_INFOS at
-		// login: name, price, diamonds) and shows the player's VIP level (3); a product's buy asks the server for an
+		// login: name, price, diamonds; the first top-up's recommended product its tag with its title, the other none)
+		// and shows the player's VIP level (3); a product's buy asks the server for an
 		// order (CS_GENERATE_ORDER) and hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's
 		// user), which never pays: the record tab lists the order as still purchasing and nothing asks the server to
 		// grant it; the order's row copies its number and its check button asks the server to check it.
@@ -489,6 +490,10 @@ namespace Game.Tests
 			}
 			Assert.Equal(new[] { "60 diamonds 6 60", "300 diamonds 30 300" }, rows);
 			Assert.Equal("A chest of diamonds", grid.GetChild(1).Find("Desc").GetComponent<UILabel>().text);
+			Assert.Equal("A pouch of diamonds (first top-up doubled)", grid.GetChild(0).Find("Desc").GetComponent<UILabel>().text);
+			Assert.True(grid.GetChild(0).Find("Tag").gameObject.activeSelf);
+			Assert.Equal("Double diamonds", grid.GetChild(0).Find("Tag/Label").GetComponent<UILabel>().text);
+			Assert.False(grid.GetChild(1).Find("Tag").gameObject.activeSelf);
 			Assert.Equal("VIP3", Session.Find(screen, "Main/VipInfo/VipLv").GetComponent<UISlicedSprite>().spriteName);
 			Assert.Equal("Your VIP level", Session.Find(screen, "Main/VipInfo/Label").GetComponent<UILabel>().text);
 
