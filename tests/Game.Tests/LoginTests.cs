@@ -65,8 +65,9 @@ namespace Game.Tests
 		}
 
 		// The wrong password, typed on the account group: the inputs' labels show the typed account and password, a
-		// click with no account is refused with its tip; the server's SC_SYSTEM_INFO 1001 (ERR_PASSWD_INVALID) resets
-		// the connection, the client stays on the login screen and shows the message table's text for it.
+		// click with no account is refused with its tip, Enter in the emptied password with its tip, and Enter in the
+		// typed one logs in; the server's SC_SYSTEM_INFO 1001 (ERR_PASSWD_INVALID) resets the connection, the client
+		// stays on the login screen and shows the message table's text for it.
 		[Fact]
 		public void Login_WithWrongPassword_StaysOnTheLoginScreenWithItsMessage()
 		{
@@ -81,11 +82,20 @@ namespace Game.Tests
 			Session.Type(form.Find("Account/AccountInput").gameObject, "dancer");
 			Assert.Equal("dancer", form.Find("Account/AccountInput/Label").GetComponent<UILabel>().text);
 			Assert.Equal("wrong", form.Find("Password/PasswordInput/Label").GetComponent<UILabel>().text);
-			// The tip goes (it shares the message box) before the login is clicked again.
+			// The tip goes (it shares the message box) before the login is tried again.
 			Assert.True(FrameLoop.Run(() => !Session.TipShown("Please enter your account."), 5f));
-			Session.Press(form.Find("LoginButton").gameObject);
+			// Enter in the password takes the button's checks: emptied, its tip shows and no server list is asked
+			// for; typed, it logs in with the typed account and password.
+			int mark = Session.ServerLog.Length;
+			Session.Type(form.Find("Password/PasswordInput").gameObject, "\n");
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Please enter your password."), 5f));
+			Assert.True(FrameLoop.Run(() => !Session.TipShown("Please enter your password."), 5f));
+			Assert.DoesNotContain("http /gateway/", Session.ServerLog.Substring(mark));
+			Session.Type(form.Find("Password/PasswordInput").gameObject, "wrong\n");
 			ClientLogin login = GlobalScriptInstanceMgr.Instance._ClientLogin;
 			Assert.True(Session.SelectServer());
+			Assert.True(Session.ServerLogged("recv CS_USER_PASSWD"));
+			Assert.Matches("recv CS_USER_PASSWD.*\"dancer\".*\"wrong\"", Session.ServerLog.Substring(mark));
 			Assert.True(Session.ServerLogged("send SC_SYSTEM_INFO"));
 			Assert.True(Session.ServerLogged("client left"));
 			GUIMessageBox box = DynamicUI.GetInstance().MessageBoxUI;
