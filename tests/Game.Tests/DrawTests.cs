@@ -543,10 +543,10 @@ namespace Game.Tests
 		}
 
 		// Job 44 (level prizes): the VIP tab, as the screen opens on it, asks for the prizes of the player's level
-		// (CS_VIP_LEVEL_PRIZE, VIP 3) and lists the server's two; the level is in the login's claimable list
-		// (SC_VIP_PRIZE_UPDATE), so the claim sends CS_GET_VIP_LEVEL_PRIZE and the server's result is told, the button
-		// then reading "Claimed". The next level's prizes are asked for and shown, but VIP 4 is not reached: its claim
-		// button is disabled and sends nothing.
+		// (CS_VIP_LEVEL_PRIZE, VIP 3) and lists the server's two with their pictures; the level is in the login's
+		// claimable list (SC_VIP_PRIZE_UPDATE), so the claim sends CS_GET_VIP_LEVEL_PRIZE and the server's result is
+		// told, the button then reading "Claimed". The next level's prizes are asked for and shown, but VIP 4 is not
+		// reached: its claim button is disabled and sends nothing.
 		[Fact]
 		public void VipLevelPrize_ListsTheLevelsPrizesAndClaimsOnlyAReachedLevel()
 		{
@@ -555,6 +555,8 @@ namespace Game.Tests
 			Transform grid = Session.Find(screen, "Main/Vip/Awards/Grid");
 			Assert.True(FrameLoop.Run(() => Items(grid).Length == 2, 10f));
 			Assert.Equal(new[] { "VIP crown x1", "VIP chest x2" }, Items(grid));
+			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(grid.GetChild(0).Find("Icon"), "vipcrown_iconpkg")
+				&& Session.ShowsPicture(grid.GetChild(1).Find("Icon"), "vipchest_iconpkg"), 5f));
 			Assert.Equal("Common-ItemNameBack", grid.GetChild(0).Find("NameBack").GetComponent<UISprite>().spriteName);
 			Assert.Equal("VIP3", Session.Find(screen, "Main/Vip/Level").GetComponent<UISprite>().spriteName);
 			Transform claim = Session.Find(screen, "Main/Vip/GetBtn");
