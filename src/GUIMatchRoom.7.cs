@@ -100,7 +100,7 @@ public partial class GUIMatchRoom : GUIBase
         }
     }
 
-    [MonoToScriptFunAttribute("GUIMatchRoom.OnClickCancelOperate")]
+    [MonoToScriptFunAttribute("GUIMatchRoom.ClickCancelOperate")]
     void OnClickCancelOperate(MonoToScriptBase MonoParam)
     {
         HideOperateMenu();

@@ -649,6 +649,8 @@ namespace Game.Tests
 			Assert.Equal(2, Team(screen, "Rina"));
 			Assert.Equal(1, Team(screen, "Dancer"));
 
+			// Rina's seat menu stays open while the player bows; the server's SC_EXIT_ROOM for Rina closes it.
+			Transform menu = OpenSeatMenu(screen, "Rina");
 			Session.Press(Session.Find(screen, "Main/RightGroup/SmallBtnGroup/ActButton").gameObject);
 			Transform panel = Session.Find(screen, "Main/ActArea");
 			Assert.True(panel.gameObject.activeSelf);
@@ -662,6 +664,8 @@ namespace Game.Tests
 			Session.Click(Row(screen, "ActName", "Spin").parent.gameObject);
 			Assert.True(Session.TipShown("You are already doing an action."));
 			Assert.False(Session.ServerLogged("recv CS_ROOM_ACTION { 1:6 }", 1f));
+			Assert.True(FrameLoop.Run(() => !menu.gameObject.activeSelf, 5f));
+			Assert.Equal(new List<string> { "Kai", "Dancer" }, Names(screen, "PlayerGrid"));
 		}
 
 		// The stage's place (seat or watcher's place) where a dancer stands.
