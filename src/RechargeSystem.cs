@@ -419,6 +419,7 @@ public class RechargeSystem : Sington<RechargeSystem>
             {
                 info.DicInfo[i].Status = state;
                 SaveTransactionInfo();
+                EventMgr.Instance.FireEvent(EEventType.UpdateRechargeRecord, info.DicInfo[i]);
                 return;
             }
         }

@@ -468,7 +468,8 @@ namespace Game.Tests
 		// and shows the player's VIP level (3); a product's buy asks the server for an
 		// order (CS_GENERATE_ORDER) and hands it to the pay SDK (VNChannelLogic.Recharge_TrytoPay with the SDK's
 		// user), which never pays: the record tab lists the order as still purchasing and nothing asks the server to
-		// grant it; the order's row copies its number and its check button asks the server to check it.
+		// grant it; the order's row copies its number and its check button asks the server to check it, the row
+		// reading "Checking" until the server's SC_RECHARGE_RESULT (failed) shows.
 		[Fact]
 		public void Recharge_ListsTheServersProductsAndLeavesTheOrderUnpaid()
 		{
@@ -516,7 +517,11 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("Order number copied."));
 			Assert.True(newest.Find("Check").gameObject.activeSelf);
 			Session.Click(newest.Find("Check").gameObject);
+			Assert.Equal("Checking", newest.Find("State").GetComponent<UILabel>().text);
+			Assert.False(newest.Find("Check").gameObject.activeSelf);
 			Assert.True(Session.ServerLogged("recv CS_CHECK_RECHARGE_RESULT { 1:\"ORD20261213000042\" 2:2"));
+			Assert.True(FrameLoop.Run(() => newest.Find("State").GetComponent<UILabel>().text == "Failed", 5f));
+			Assert.True(newest.Find("Check").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
