@@ -607,6 +607,10 @@ public class AnnounceManager
             mAnnounceList = msg.AnnounceInfos;
         }
         mLeftTimes = msg.LeftTimes;
+        if (MatchRoom.Instance.IsAnnounceRoom())
+        {
+            EventMgr.Instance.FireEvent(EEventType.MatchRoom_UpdateAnnounceTimesTag);
+        }
         UpdatePanel();
     }
 
@@ -628,6 +632,10 @@ public class AnnounceManager
             return;
         }
         mLeftTimes = msg.LeftTimes;
+        if (MatchRoom.Instance.IsAnnounceRoom())
+        {
+            EventMgr.Instance.FireEvent(EEventType.MatchRoom_UpdateAnnounceTimesTag);
+        }
         if (mPanel != null && mPanel.IsCreate())
         {
             mPanel.SetAnnounceTimes(mLeftTimes);

@@ -488,6 +488,32 @@ namespace Game.Tests
 			Assert.Equal(rooms, Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM"));
 		}
 
+		// Job 24: a gig room entered with no plays left (data/replies-gignoplays.json: the room's creation takes the last
+		// one) shows its no-plays tag; the room's setting button opens the gig screen, whose add-times button buys a play
+		// at the box's OK, and back in the room the tag is gone.
+		[Fact]
+		public void Announce_PlaysBoughtFromTheGigRoomHideItsNoPlaysTag()
+		{
+			GUIAnnounce screen = OpenAnnounce("data/replies-tour.json", "data/replies-gignoplays.json");
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "3", 10f));
+			Session.Click(screen.GetUIItemForGuide(1));
+			Session.Click(Session.Find(screen, "Detail/Go").gameObject);
+			GUIMatchRoom room = Shown<GUIMatchRoom>(GUIDefines.UI_ASSET_ID.MatchRoom);
+			Assert.True(MatchRoom.Instance.IsAnnounceRoom());
+			GameObject tag = Session.Find(room, "Main/Bottom/ButtonGroup/GameGroup/Info/NoTimesTag").gameObject;
+			Assert.True(tag.activeInHierarchy);
+
+			Session.Click(Session.Find(room, "Main/Top/SceneSetupGroup/SetupBtn").gameObject);
+			screen = Shown<GUIAnnounce>(GUIDefines.UI_ASSET_ID.AnnounceUI);
+			Session.Press(Session.Find(screen, "Main/AddTimes").gameObject);
+			Assert.True(FrameLoop.Run(() => BoxText() == "Buy 1 more gig play for 40 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
+			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "4", 10f));
+			Session.Press(Session.Find(screen, "Main/Return").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate() && room.IsActive(), 5f));
+			Assert.False(tag.activeSelf);
+		}
+
 		// The lobby's improvise button (MainUIButtonEvent.OnOpenImpromptu, RandomTaskManager.openAndCloseHandler) opens
 		// the screen, on the server's task info the first time; a user still on it (after the test before) goes on there.
 		static GUIRandomTask OpenImprovise()
