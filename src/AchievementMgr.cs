@@ -168,7 +168,7 @@ public class AchievementMgr
         // Count is a flag, not a total: 1 as soon as any category has a finished achievement, else
         // 0.
         int count = 0;
-        for(int i=0;i<m_processInfosCache.Count;i++)
+        for(int i=0;null != m_processInfosCache && i<m_processInfosCache.Count;i++)
         {
             if (null == m_processInfosCache[i])
                 continue;
@@ -290,7 +290,7 @@ public class AchievementMgr
     /// </summary>
     private void UpdateProcessInfoCache(AchieveProcessInfo pInfo)
     {
-        for(int i =0;i< m_processInfosCache.Count;i++)
+        for(int i =0;null != m_processInfosCache && i< m_processInfosCache.Count;i++)
         {
             if (m_processInfosCache[i].AchieveType == pInfo.AchieveType)
             {
