@@ -123,7 +123,7 @@ public class Action_ThrowBall : BaseAction
 		
 		// The bone name and local pose are saved before the ball is detached, so TakeBall can hang
 		// it on the same-named bone of the catcher with the same pose.
-		leftHandBoneName = ballTransform.parent.name;
+		leftHandBoneName = (ballTransform.parent != null) ? ballTransform.parent.name : null;
 		localPos = ballTransform.localPosition;
 		localRot = ballTransform.localRotation;
 		localScal = ballTransform.localScale;
@@ -160,7 +160,7 @@ public class Action_ThrowBall : BaseAction
 		if (ball == null || target == null)return;
 		MoveToTargetPosByTime moveBall = ball.GetComponent<MoveToTargetPosByTime>();
 		
-		Transform leftHand = GlobalFunction.FindChild(leftHandBoneName, target.transform);
+		Transform leftHand = (leftHandBoneName != null) ? GlobalFunction.FindChild(leftHandBoneName, target.transform) : null;
 		// If the catcher has no bone of that name the ball keeps its flight component and stays in
 		// world space.
 		if (leftHand == null)return;
