@@ -32,8 +32,8 @@ public class ActivityCalendar_UIData {
     private UILabel _activityItemCount;
     /// <summary>
     /// activityItemGO, activityItemMono and activityItemTab share this same name. Init takes only
-    /// the first branch in its else-if chain that matches, so the branch order decides which field
-    /// a shared name fills.
+    /// the first branch in its else-if chain that matches, so that branch fills every field that
+    /// shares the name.
     /// </summary>
     private string activityItemGO_Name = "item@activityItemRoot";
     private GameObject _activityItemGO;
@@ -406,6 +406,8 @@ public class ActivityCalendar_UIData {
                     _activityItemCount = (exportData.UIComponent as UILabel);
                 } else if ((activityItemGO_Name == exportData.VariableName)) {
                     _activityItemGO = programData.gameObject;
+                    _activityItemMono = (exportData.UIComponent as MonoToScriptParam1Event) ?? _activityItemMono;
+                    _activityItemTab = (exportData.UIComponent as UITabcrtlContents) ?? _activityItemTab;
                 } else if ((activityItemHotTag_Name == exportData.VariableName)) {
                     _activityItemHotTag = (exportData.UIComponent as UISlicedSprite);
                 } else if ((activityItemIcon_Name == exportData.VariableName)) {
@@ -421,15 +423,18 @@ public class ActivityCalendar_UIData {
                 } else if ((activityItemTime_Name == exportData.VariableName)) {
                     _activityItemTime = (exportData.UIComponent as UILabel);
                 } else if ((activityListGrid_Name == exportData.VariableName)) {
-                    _activityListGrid = (exportData.UIComponent as UIGrid);
+                    _activityListGrid = (exportData.UIComponent as UIGrid) ?? _activityListGrid;
+                    _activityListTabCtrl = (exportData.UIComponent as UITabCrtl) ?? _activityListTabCtrl;
                 } else if ((activityListTabCtrl_Name == exportData.VariableName)) {
                     _activityListTabCtrl = (exportData.UIComponent as UITabCrtl);
                 } else if ((awardItemCopy_Name == exportData.VariableName)) {
-                    _awardItemCopy = (exportData.UIComponent as UIItemContent);
+                    _awardItemCopy = (exportData.UIComponent as UIItemContent) ?? _awardItemCopy;
+                    _awardItemMono = (exportData.UIComponent as MonoToScriptParam1Event) ?? _awardItemMono;
                 } else if ((awardItemMono_Name == exportData.VariableName)) {
                     _awardItemMono = (exportData.UIComponent as MonoToScriptParam1Event);
                 } else if ((awardListGrid_Name == exportData.VariableName)) {
-                    _awardListGrid = (exportData.UIComponent as UIGrid);
+                    _awardListGrid = (exportData.UIComponent as UIGrid) ?? _awardListGrid;
+                    _awardListTabCrtl = (exportData.UIComponent as UITabCrtl) ?? _awardListTabCrtl;
                 } else if ((awardListTabCrtl_Name == exportData.VariableName)) {
                     _awardListTabCrtl = (exportData.UIComponent as UITabCrtl);
                 } else if ((AwardPanel_Name == exportData.VariableName)) {
@@ -442,6 +447,7 @@ public class ActivityCalendar_UIData {
                     _todayTag = programData.gameObject;
                 } else if ((weekGrid_Name == exportData.VariableName)) {
                     _weekGrid = programData.gameObject;
+                    _weekTab = (exportData.UIComponent as UITabCrtl) ?? _weekTab;
                 } else if ((weekSelAnim_Name == exportData.VariableName)) {
                     _weekSelAnim = programData.gameObject;
                 } else if ((weekTab_Name == exportData.VariableName)) {
