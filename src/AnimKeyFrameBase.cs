@@ -115,6 +115,10 @@ public class AnimKeyFrameBase
         // entries can be removed, during the pass.
         foreach (var updateUID in new List<int>(m_updateFuncDic.Keys))
         {
+            if (!m_updateFuncDic.ContainsKey(updateUID))
+            {
+                continue;
+            }
             if (m_updateFuncDic[updateUID] != null)
             {
                 m_updateFuncDic[updateUID]();
