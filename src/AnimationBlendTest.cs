@@ -24,8 +24,8 @@ public class AnimationBlendTest : MonoBehaviour {
 	private Transform Bone2;
 	private Transform Bone3;
 	private Transform Bone4;
-	string MainAnimName;
-	string BlendAnimName;
+	string MainAnimName = "MainAnim";
+	string BlendAnimName = "BlendAnim";
 	// Use this for initialization
 	void Start () {
 		//限定覆盖动画播放时间，为相对播放时间
