@@ -134,7 +134,7 @@ internal class AnnounceCheerBar
     {
         mExtendConditionKey = false;
 
-        if (mWingEffectId == -1)
+        if (mWingEffectId != -1)
         {
             EffectTools.Instance.Delete(mWingEffectId);
             mWingEffectId = -1;
