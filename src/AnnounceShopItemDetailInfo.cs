@@ -38,11 +38,10 @@ public class AnnounceShopItemDetailInfo : System.Object
                         // an unbound widget.
                         if (detailInfo.shopItemDetailInfo_ItemContent)
                         {
-                            // The icon comes from the award item's id, but the description below
-                            // comes from the shop item's id. The two ids can differ.
+                            // The icon and the description below both come from the award item's id.
                             detailInfo.shopItemDetailInfo_ItemContent.Init(courseAwardItem.itemId, string.Empty, IxbeLix.PrizeTypeBase.ITEMPRIZE);
                         }
-                        BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(item.itemID);
+                        BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(courseAwardItem.itemId);
                         // When the item id is missing from DataLoader, the label is cleared rather
                         // than keeping the previous item's text.
                         string desc = baseItem != null ? baseItem.SzDescription : string.Empty;
