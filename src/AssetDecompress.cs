@@ -4,7 +4,7 @@ using System.Threading;
 
 /// <summary>
 /// Passed from the caller to the worker thread. It counts as done once decompression finishes or
-/// fails, or once the game clock passes TimeOut.
+/// fails, or once the game clock passes a TimeOut above 0.
 /// </summary>
 public class AssetDecompressInfo
 {
@@ -24,7 +24,7 @@ public class AssetDecompressInfo
         {
             if (DecompressDone == true)
                 result = true;
-            else if (UnityEngine.Time.time > TimeOut)
+            else if (TimeOut > 0 && UnityEngine.Time.time > TimeOut)
                 result = true;
         }
         return result;
@@ -78,6 +78,7 @@ public class AssetDecompress
         if (m_DecompressThread1 == null)
         {
             m_DecompressThread1 = new Thread(DecompressThreadWork1);
+            m_DecompressThread1.IsBackground = true;
             m_DecompressThread1.Start();
         }
     }
