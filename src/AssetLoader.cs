@@ -705,10 +705,20 @@ public partial class AssetLoader
         {
             Info = m_AssetLoadFromFile[nIndex];
             // Duplicate entries have no download of their own, so they move over as soon as the
-            // scan reaches them. Because of the order-keeping stops, they still never pass an
+            // scan reaches them, except raw-file duplicates, which wait until a shared WWW has been
+            // passed to them. Because of the order-keeping stops, they still never pass an
             // unfinished ordered entry ahead of them.
             if (Info.bUseExists)
             {
+                if (Info.bWWWType && Info.AssetBytes == null)
+                {
+                    if (Info.bLoadOrder)
+                    {
+                        break;
+                    }
+                    nIndex++;
+                    continue;
+                }
                 Info.AssetReq = null;
                 m_AssetLoadFromFile.RemoveAt(nIndex);
                 m_AssetLoadFromMem.Add(Info);
