@@ -106,11 +106,12 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                             bool bTouch = this.m_bTouch;
                             if (bTouch)
                             {
-                                // The slider adds the distance from the press position on every
-                                // frame without moving m_vLastTouchPos, so holding still away from
-                                // it keeps adding the same offset.
+                                // The slider adds the distance moved since the last frame, then
+                                // moves m_vLastTouchPos to the current position, so holding still
+                                // adds nothing.
                                 float num2 = Mathf.Abs(this.m_vLastTouchPos.y - Input.mousePosition.y);
                                 this.m_fSliderY += num2;
+                                this.m_vLastTouchPos = Input.mousePosition;
                                 bool flag3 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
                                 if (flag3)
                                 {
@@ -150,6 +151,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                             {
                                 float num2 = Mathf.Abs(this.m_vLastTouchPos.x - Input.mousePosition.x);
                                 this.m_fSliderX += num2;
+                                this.m_vLastTouchPos = Input.mousePosition;
                                 bool flag5 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
                                 if (flag5)
                                 {
