@@ -128,8 +128,8 @@ public class AthleticsPublicManager
             for (int num = 0; num < componentsInChildren.Length; num++)
             {
                 AthleticsPublicManager.WeekFlashLightClass weekFlashLightClass = new AthleticsPublicManager.WeekFlashLightClass();
-                weekFlashLightClass.mUIAnimation = this.mPanel.mUIData.mWeekLight01;
-                weekFlashLightClass.mGameObject = this.mPanel.mUIData.mWeekLight01.gameObject;
+                weekFlashLightClass.mUIAnimation = componentsInChildren[num];
+                weekFlashLightClass.mGameObject = componentsInChildren[num].gameObject;
                 weekFlashLightClass.mGameObject.SetActive(false);
                 this.mFreeWeekFlashLightList.Add(weekFlashLightClass);
             }
