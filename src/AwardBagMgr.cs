@@ -109,9 +109,10 @@ public partial class AwardBagMgr
                         if (EBagItemType.EBagItemType_BaseItem == type)
                         {
                             nAwardType = EAwardType.Item;
-                            // No null check on the lookup, so an unknown id throws, unlike the
-                            // reply path, which skips it.
+                            // An id missing from the data tables is skipped, as in the reply path.
                             BaseItem bItem = DataLoader.GetInstance().GetBaseItem(awardInfo.ItemId);
+                            if (bItem == null)
+                                continue;
                             strItemName = bItem.SzName;
                         }
                         else
@@ -119,6 +120,8 @@ public partial class AwardBagMgr
                             strItemName = string.Empty;
                             nAwardType = EAwardType.Avatar;
                             BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(awardInfo.ItemId);
+                            if (baseAvatar == null)
+                                continue;
                             strItemName = baseAvatar.szName;
                         }
                         break;
@@ -214,8 +217,8 @@ public partial class AwardBagMgr
             Instance.ClearAwardBag();
             string strAwardInfo = string.Empty;
             string strMoneyType = string.Empty;
-            // Kept across iterations, so a number prize of another type reuses the previous type
-            // and currency text.
+            // Reset for each number prize, so a type other than gold or diamond gives Max with no
+            // currency text.
             EAwardType nAwardType = EAwardType.Gold;
             if (rankMsg.Prize.PrizeInfos.NumberPrizes != null)
             {
@@ -226,6 +229,8 @@ public partial class AwardBagMgr
                     {
                         continue;
                     }
+                    nAwardType = EAwardType.Max;
+                    strMoneyType = string.Empty;
                     if (item.Numbertype == IxbeLix.NumberType.GOLD) {
                         strMoneyType = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.Game_Gold);
                         nAwardType = EAwardType.Gold;
@@ -250,10 +255,9 @@ public partial class AwardBagMgr
                     IxbeLix.PrizeTypeBase prizeType = item.m_prizeType;
                     switch (prizeType)
                     {
-                        // Falls through with the previous name and type, so a stray number prize
-                        // repeats the last entry's text.
+                        // Number prizes are listed above, so a stray one here adds no entry.
                         case IxbeLix.PrizeTypeBase.NUMBERPRIZE:
-                            break;
+                            continue;
                         case IxbeLix.PrizeTypeBase.BADGEPRIZE:
                             {
                                 nAwardType = EAwardType.Badge;
@@ -294,7 +298,7 @@ public partial class AwardBagMgr
                             }
                             break;
                         default:
-                            break;
+                            continue;
                     }
                     // Appends the count, e.g. a name with Count 3 becomes name + "X3".
                     strAwardInfo = strAwardInfo + "X" + item.Count;

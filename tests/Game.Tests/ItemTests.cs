@@ -557,6 +557,19 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !bag.IsCreate() && Bag.Instance.GetAvatarCount(10011) == hats + 1 && Bag.Instance.GetAvatarCount(10012) == wings + 1, 10f));
 		}
 
+		// Job 40: a number prize that is neither gold nor diamond (data/replies-prizes-exp.json: 50 experience after the
+		// gold) shows its count with no currency word, not the gold's.
+		[Fact]
+		public void AwardBag_AnExperiencePrizeAfterTheGoldShowsNoCurrency()
+		{
+			Assert.True(Session.ToLobby("data/replies-items.json", "data/replies-prizes.json", "data/replies-prizes-exp.json"));
+			GUIBase bag = null;
+			Assert.True(FrameLoop.Run(() => Session.Find(bag = DynamicUI.GetInstance().AwardBagMainUI, "ItemPanel/Grid") != null
+				&& Session.Find(bag, "ItemPanel/Grid").childCount == 3, 10f));
+			Transform grid = Session.Find(bag, "ItemPanel/Grid");
+			Assert.Equal(new[] { "500gold", "50", "Star HatX1\n1 day" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
+		}
+
 		// Job 38: in the wardrobe, the decompose button (WardrobeBtnEvent.OnDecomposeBtnClick) with no cell chosen only
 		// tips; on the chosen hat it opens the decompose screen, which asks what the item returns; its confirm button
 		// sends that one instance, and the server's returned materials are shown as the award while the item leaves the
