@@ -349,7 +349,7 @@ public class BackerAwardPanelAwardItem{
 		BackerAwardPanel_Bar.sliderValue = (float)PrizeInfos.Value/(float)PrizeInfos.MaxValue;
 		// The bar length is the x scale of the length marker, or 300 when that marker is missing.
 		// Each tier uses it to place itself along the bar.
-		float BarLengrh = (BackerAwardPanel_CopyItem_ProBarLength != null) ? BackerAwardPanel_CopyItem_ProBarLength.transform.localScale.x : 300f;
+		float BarLengrh = (_BackerAwardPanel_CopyItem_ProBarLength != null) ? _BackerAwardPanel_CopyItem_ProBarLength.transform.localScale.x : 300f;
 		if (keyList.Count > 0)
 		{
 			CallBackAwardBtnGroup BtnAward1 = new CallBackAwardBtnGroup();
