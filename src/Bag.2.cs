@@ -253,7 +253,7 @@ public class VipEquipList
             if (m_lstAvatars[i].nAvatarID <= 0)
                 continue;
             BaseAvatar localAvatar = DataLoader.GetInstance().GetBaseAvatar(m_lstAvatars[i].nAvatarID);
-            if (avatar == null)
+            if (avatar == null || localAvatar == null)
                 continue;
             if (localAvatar.ePart != avatar.ePart)
                 continue;
