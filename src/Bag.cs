@@ -291,7 +291,7 @@ public class Bag
             return GetPropItemCount(nID);
 
         if (temp == EBagItemType.EBagItemType_BaseAvatar)
-            return bContainEquip ? GetAvatarCount(nID) + EquipCount : GetAvatarCount(nID);
+            return bContainEquip ? GetAvatarCount(nID) + EquipDirectIDCount(nID) : GetAvatarCount(nID);
 
         return 0;
     }
@@ -519,7 +519,7 @@ public class Bag
         {
             if (null != oItem)
                 if (oItem.ID > 0)
-                    if (oItem.ID == id)
+                    if (oItem.ItemTableID == id)
                         count++;
         }
         return count;
