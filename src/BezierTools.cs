@@ -50,16 +50,20 @@ public class BezierTools
         p0 = _p0;
         p1 = _p1;
         p2 = _p2;
-        // Coefficients are truncated to int, so the length is computed from whole-unit values.
-        ax = (int)(p0.x - 2 * p1.x + p2.x);
-        ay = (int)(p0.y - 2 * p1.y + p2.y);
-        bx = (int)(2 * p1.x - 2 * p0.x);
-        by = (int)(2 * p1.y - 2 * p0.y);
+        // The int fields hold truncated coefficients; the length is computed from the exact values.
+        float fax = p0.x - 2 * p1.x + p2.x;
+        float fay = p0.y - 2 * p1.y + p2.y;
+        float fbx = 2 * p1.x - 2 * p0.x;
+        float fby = 2 * p1.y - 2 * p0.y;
+        ax = (int)fax;
+        ay = (int)fay;
+        bx = (int)fbx;
+        by = (int)fby;
         // The curve's squared speed is A*t² + B*t + C. L(t) integrates its root, giving the arc
         // length from 0 to t.
-        A = 4 * (ax * ax + ay * ay);
-        B = 4 * (ax * bx + ay * by);
-        C = bx * bx + by * by;
+        A = 4 * (fax * fax + fay * fay);
+        B = 4 * (fax * fbx + fay * fby);
+        C = fbx * fbx + fby * fby;
         total_length = L(1);
         // Rounds to the nearest step: a length of 1.1 at speed 0.25 gives 4.4, so 4 steps, while a
         // length of 1.2 gives 5.
