@@ -7,7 +7,7 @@ using UnityEngine;
 public class BonusAwardItem_UIData
 {
     /// <summary>
-    /// Must be assigned before Init or Delete, because both call it without a null check.
+    /// Should be assigned before Init or Delete; both skip it when it is null.
     /// </summary>
     public BaseIconDisplay IconDisplay;
 
@@ -67,7 +67,8 @@ public class BonusAwardItem_UIData
             } // if(tempData.ExportData != null && tempData.ExportData.Length > 0)
         } // for (int i = 0; i < tempDataArray.Length; i++)
         // Runs even when no "Image" export was found, so IconDisplay receives null in that case.
-        IconDisplay.Init(awardIcon);
+        if (null != IconDisplay)
+            IconDisplay.Init(awardIcon);
     }
     
     /// <summary>
@@ -76,7 +77,8 @@ public class BonusAwardItem_UIData
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Delete()
     {
-        IconDisplay.Delete();
+        if (null != IconDisplay)
+            IconDisplay.Delete();
         // Unity's overloaded null check also treats an already destroyed object as null, so
         // calling Delete twice does not destroy it again.
         if (null != awardItemCopy)
