@@ -57,7 +57,7 @@ namespace BrivoRix.Unity3d{
 			string signatureText = Convert.ToBase64String(HmacSha1Sign(ApiKey, requestBody));
 		
 			Dictionary<string, string> headers = new Dictionary<string, string>();
-			headers.Add("Conent-Type", "application/x-www-form-urlencoded; charset=utf-8");
+			headers.Add("Content-Type", "application/x-www-form-urlencoded; charset=utf-8");
 			headers.Add("Authorization", "MPAY " + ":" + signatureText);
 		
 			headers.Add("X-Mpay-Timestamp", "" + timestamp);
@@ -79,6 +79,7 @@ namespace BrivoRix.Unity3d{
 				payment.success = false;
 				payment.error_msg = www.error;
 			}
+			www.Dispose();
 			return payment;
 		}
 	}
