@@ -19,6 +19,12 @@ public class BtnTimeCount : MonoBehaviour
         get { return m_bCounting; }
     }
 
+    private void OnDestroy()
+    {
+        MainLoopScript.DelUpdateHandler(DoUpdate);
+        m_bCounting = false;
+    }
+
     private void DoUpdate(float d)
     {
         if (!m_bCounting)
