@@ -1423,10 +1423,9 @@ public class BusinessCardInfoDetail : MonoBehaviour
         }
         else
         {
-            // In click mode, m_touchTimeMax minus the click count is divided by TouchTimes, not by
-            // m_touchTimeMax. For example, with m_touchTimeMax 10, TouchTimes 5 and 3 clicks, the
-            // result is (10-3)/5 = 1.4.
-            temp = m_touchTimeMax - touchCount;
+            // In click mode, the fraction is the clicks left out of TouchTimes. For example, with
+            // TouchTimes 5 and 3 clicks, the result is (5-3)/5 = 0.4.
+            temp = m_touchCfg.TouchTimes - touchCount;
             progressValue = temp / m_touchCfg.TouchTimes;
         }
         angryProgress = progressValue;
