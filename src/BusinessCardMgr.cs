@@ -1024,7 +1024,7 @@ public class BusinessCardMgr
                 if (msg.JewelryInfos.Count > 0)
                 {
                     curPageNum = msg.CurJewelryPageNum;
-                    if ((int)Math.Ceiling(Convert.ToDouble(msg.JewelryInfos.Count / GUIBusinessCard.Page_Count)) > 1)
+                    if ((int)Math.Ceiling(Convert.ToDouble(msg.JewelryInfos.Count) / GUIBusinessCard.Page_Count) > 1)
                         ++curPageNum;
                 }
             }
@@ -1041,11 +1041,11 @@ public class BusinessCardMgr
                 if (msg.RelationInfos.Count > 0)
                 {
                     curPageNum = msg.CurRelationPageNum;
-                    // Same integer division as the jewelry branch, so the page number only
-                    // advances once the relation list holds two full pages. This branch runs after
+                    // Same division as the jewelry branch, so the page number advances once the
+                    // relation list holds more than one page. This branch runs after
                     // the jewelry one and writes the same curPageNum, so a reply that carries both
                     // lists leaves the relation value.
-                    if ((int)Math.Ceiling(Convert.ToDouble(msg.RelationInfos.Count / GUIBusinessCard.Page_Count)) > 1)
+                    if ((int)Math.Ceiling(Convert.ToDouble(msg.RelationInfos.Count) / GUIBusinessCard.Page_Count) > 1)
                         ++curPageNum;
                 }
             }
