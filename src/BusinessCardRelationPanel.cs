@@ -25,7 +25,7 @@ public class BusinessCardRelationPanel
     private CardRelationGridItem m_recordItem = null;
 
     /// <summary>
-    /// True only while the panel was opened by Show(true). Each arriving page then reselects the
+    /// True from Show(true) until the first page arrives. That page then selects the
     /// first item.
     /// </summary>
     private bool m_firstOpen = false;
@@ -265,10 +265,11 @@ public class BusinessCardRelationPanel
 
         m_uiData.relationCountLabel_Text = "（" + BusinessCardMgr.Instance.GetRelationTotalCount() + "）";
 
-        // While m_firstOpen stays true, every page that arrives selects item 0 again.
+        // Only the first page that arrives after opening selects item 0.
         if (m_firstOpen)
         {
             SetFirstAvatar();
+            m_firstOpen = false;
         }
     }
 
