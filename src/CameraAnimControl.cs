@@ -32,7 +32,8 @@ public class CameraAnimControl : MonoBehaviour
 			m_iPlayIndex++;
 			if( m_iPlayIndex >= Anims.Length )
 				m_iPlayIndex = 0;
-			m_Animation.Play(Anims[m_iPlayIndex].name);
+			if( null != Anims[m_iPlayIndex] )
+				m_Animation.Play(Anims[m_iPlayIndex].name);
 		}
 	}
 	
@@ -53,6 +54,7 @@ public class CameraAnimControl : MonoBehaviour
 			m_iPlayIndex ++;
 		if( m_iPlayIndex >= Anims.Length )
 			m_iPlayIndex = 0;
-		m_Animation.Play(Anims[m_iPlayIndex].name);
+		if( null != Anims[m_iPlayIndex] )
+			m_Animation.Play(Anims[m_iPlayIndex].name);
 	}
 }
