@@ -99,7 +99,27 @@ public class CameraFrame : AnimKeyFrameBase
             int index2 = UnityEngine.Random.Range(0, announceCamera.CameraList.Count);
             num = announceCamera.CameraList[index2];
         }
-        while (iExcludeId != 0 && num == iExcludeId && this.m_listCameraType.Count > 1);
+        while (iExcludeId != 0 && num == iExcludeId && this.m_listCameraType.Count > 1 && this.HasOtherCamera(iExcludeId));
         return num;
+    }
+
+    private bool HasOtherCamera(int iExcludeId)
+    {
+        for (int i = 0; i < this.m_listCameraType.Count; i++)
+        {
+            AnnouncePhotoCameraListCfg cfg = DataLoader.GetInstance().GetAnnounceCamera(this.m_listCameraType[i]);
+            if (cfg == null || cfg.CameraList == null)
+            {
+                continue;
+            }
+            for (int j = 0; j < cfg.CameraList.Count; j++)
+            {
+                if (cfg.CameraList[j] != iExcludeId)
+                {
+                    return true;
+                }
+            }
+        }
+        return false;
     }
 }
