@@ -354,6 +354,7 @@ public class CameraPathTrail : MonoBehaviour
             return;
         }
 
+        m_CurTransTime = 0;
         DoPlay();
     }
 
@@ -436,6 +437,7 @@ public class CameraPathTrail : MonoBehaviour
     public void StopTrail()
     {
         m_bPlayTrail = false;
+        m_CurTransTime = 0;
 
         CameraPathTrailMgr.GetInstance().DeletaPathTrail(this,TrailObjType);
 
