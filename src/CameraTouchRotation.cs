@@ -92,9 +92,9 @@ public class CameraTouchRotation : MonoBehaviour
 			EulerAngle.x += 360;
         }
 
-		if(EulerAngle.y < 0)
+		if(EulerAngle.y > 180)
 		{
-			EulerAngle.y += 360;
+			EulerAngle.y -= 360;
 		}
 		else if(EulerAngle.y > 360)
 		{
@@ -102,8 +102,8 @@ public class CameraTouchRotation : MonoBehaviour
 		}
 
 
-		// Yaw is limited only while horizontal turning is off. A yaw above 135 is clamped to 135,
-		// and since yaw is always at least 0 here, the -90 minimum has no effect.
+		// Yaw is limited only while horizontal turning is off. Yaw is in -180..180 here, so it is
+		// clamped to the -90..135 range.
 		if(!m_HMoveEnabled)
 		{
 	        if (EulerAngle.y > AngleYMaxLimit)
