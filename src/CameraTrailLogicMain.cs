@@ -459,11 +459,11 @@ public class CameraTrailLogicMain
 	{
 		int num = 21;
 		// The table is 21x21 to cover direction and distance 0..20. Entries outside that range are
-		// dropped. A negative value would throw, because only the upper bound is checked.
+		// dropped. Both the lower and the upper bound are checked.
 		m_CameraListTable = new List<CameraList>[num, num];
 		foreach (CameraList value in DataLoader.GetInstance().mCameraListMap.VCameraList.Values)
 		{
-			if (value.Direction <= 20 && value.Distance <= 20)
+			if (value.Direction >= 0 && value.Direction <= 20 && value.Distance >= 0 && value.Distance <= 20)
 			{
 				if (m_CameraListTable[value.Direction, value.Distance] == null)
 				{
@@ -580,7 +580,7 @@ public class CameraTrailLogicMain
 			m_CameraListTable = new List<CameraList>[num, num];
 			foreach (CameraList value in cameraListMap.VCameraList.Values)
 			{
-				if (value.Direction <= 20 && value.Distance <= 20)
+				if (value.Direction >= 0 && value.Direction <= 20 && value.Distance >= 0 && value.Distance <= 20)
 				{
 					if (m_CameraListTable[value.Direction, value.Distance] == null)
 					{
