@@ -19,7 +19,8 @@ public class CameraTwoFingerScale : MonoBehaviour
 
     private float m_DistanceZ;                  //当前镜头离玩家的距离距离 
     private int m_iCamBlockLayer;               //镜头阻挡物所在层
-    private float m_AutoStabSpeed;              //相机自动稳定速率
+    [SerializeField]
+    private float m_AutoStabSpeed = 5f;         //相机自动稳定速率
 
     private Vector3 SavePos;                    //保存的之前位置
     private Quaternion SaveRot;                 //保存的之前转向
