@@ -417,6 +417,8 @@ public class ChatContactInfoMgr {
 				continue;
 			
 			DateTime expireTime = contactInfo.lastChatDate.AddDays((double)PlayerChat.Instance.chatOption.NSaveContactDay);
+			if (expireTime < DateTime.Now)
+				continue;
 			if(string.IsNullOrEmpty(contactInfo.name))
 			{
 				ClientLog.Instance.LogError("There is a contact info have no name, char id = " + contactInfo.charId);
@@ -623,7 +625,7 @@ public class ChatContactInfoMgr {
 			height8Bit = 0;
 		}
 		
-		AddContactInfo(ERelationType.CloseFriend, baseInfo.CharId, baseInfo.Sex, baseInfo.Name, baseInfo.HeadIcon, height8Bit,  baseInfo.VipLevel, baseInfo.VipLevel, baseInfo.TagId, baseInfo.GuildName, fashionId, "", baseInfo.GuildId);
+		AddContactInfo(ERelationType.CloseFriend, baseInfo.CharId, baseInfo.Sex, baseInfo.Name, baseInfo.HeadIcon, height8Bit,  DiamondMemberMgr.Instance.GetVipDecalId(baseInfo, IxbeLix.FashionSubType.NAME_COLOR), baseInfo.VipLevel, baseInfo.TagId, baseInfo.GuildName, fashionId, "", baseInfo.GuildId);
 	}
 
 	private void OnRefreshCloseFriend(object param)
@@ -650,7 +652,7 @@ public class ChatContactInfoMgr {
 				height8Bit = 0;
 			}
 			
-			AddContactInfo(ERelationType.CloseFriend, p.CharId, p.Sex, p.Name, p.HeadIcon,height8Bit, p.VipLevel, p.VipLevel, p.TagId, p.GuildName, fashionId, "", p.GuildId);
+			AddContactInfo(ERelationType.CloseFriend, p.CharId, p.Sex, p.Name, p.HeadIcon,height8Bit, DiamondMemberMgr.Instance.GetVipDecalId(p, IxbeLix.FashionSubType.NAME_COLOR), p.VipLevel, p.TagId, p.GuildName, fashionId, "", p.GuildId);
 			list.Add(p.CharId);
 		}
 		
@@ -692,7 +694,7 @@ public class ChatContactInfoMgr {
 			height8Bit = 0;
 		}
 		
-		AddContactInfo(ERelationType.Lover, p.CharId, p.Sex, p.Name, p.HeadIcon, height8Bit, p.VipLevel, p.VipLevel, p.TagId, p.GuildName, fashionId, "", p.GuildId);
+		AddContactInfo(ERelationType.Lover, p.CharId, p.Sex, p.Name, p.HeadIcon, height8Bit, DiamondMemberMgr.Instance.GetVipDecalId(p, IxbeLix.FashionSubType.NAME_COLOR), p.VipLevel, p.TagId, p.GuildName, fashionId, "", p.GuildId);
 		RefreshOneFriendsOnLineState(ERelationType.Lover, p.CharId, closeFriendInfo.IsOnline);
 	}
 	
