@@ -469,12 +469,16 @@ public class ChurchItem : CommonListItemCopy
         FashionCenterMgr.GetInstance().ShowPlayerNameColor(malePlayerNameLabel, ActivityData.BridegroomNameFashion, "Name", false, null);
         FashionCenterMgr.GetInstance().ShowPlayerNameColor(femalePlayerNameLabel, ActivityData.BrideNameFashion, "Name", false, null);
         // The background comes from the wedding card's configuration, keyed by WeddingCardId. If
-        // no card is found, the sprite is left unchanged. A recycled cell then keeps the previous
-        // wedding's background, since OnSetInitShow does not reset it.
+        // no card is found, the sprite is cleared, so a recycled cell does not keep the previous
+        // wedding's background.
         MarryRoomCard tCardInfo = DataLoader.GetInstance().GetMarryRoomCardInfoByItemId(ActivityData.WeddingCardId);
         if (tCardInfo != null)
         {
             ChurchItemBG_spriteName = tCardInfo.ActivityUI;
+        }
+        else
+        {
+            ChurchItemBG_spriteName = string.Empty;
         }
 
 

@@ -1744,12 +1744,16 @@ public  class WeddingInfoItem : CommonListItemCopy
 				}
 			}
 		}
-		// When no card matches WeddingCardId, the background keeps its previous sprite. On a
-		// reused row, that can be the sprite of the room shown before.
+		// When no card matches WeddingCardId, the background is cleared, so a reused row does
+		// not keep the sprite of the room shown before.
 		MarryRoomCard marryRoomCard = DataLoader.GetInstance ().GetMarryRoomCardInfoByItemId(RoomInfo.WeddingCardId);
 		if(marryRoomCard != null)
 		{
 			WeddingInfoItemBG_spriteName = marryRoomCard.RoomUI;
+		}
+		else
+		{
+			WeddingInfoItemBG_spriteName = string.Empty;
 		}
 		
 		if ( null != WeddingInfoItemBtnEvt )
