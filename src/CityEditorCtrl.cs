@@ -22,7 +22,7 @@ public class CityEditorCtrl : MonoBehaviour
 	}
     private void ServiceDisallowed()
     {
-        CityEditorCtrl.LocationServicesDidFailedEventHandler(false);
+        CityEditorCtrl.LocationServicesDidFailedEventHandler(true);
     }
     /// <summary>
     /// Clears the label and shows the waiting marker before any result comes in.
