@@ -36,6 +36,10 @@ public class ClientDataLoader : MonoBehaviour
 
     private int mCurrLength = 0;
 
+    private int mNewDataDoneCount = 0;
+
+    private bool m_bDefaultIniArrived = false;
+
     private static Dictionary<string, int> s_AssetNameMusicInfoIndexMap;
 
     public delegate bool LoaderHandle(Stream stream);
@@ -1162,6 +1166,7 @@ public class ClientDataLoader : MonoBehaviour
 
         m_fBeginLoadSecondXmlTime = Time.realtimeSinceStartup;
         mCurrLength = 0;
+        mNewDataDoneCount = 0;
 
         foreach (string structData in mLoaderHandleDic2.Keys)
         {
@@ -1195,7 +1200,7 @@ public class ClientDataLoader : MonoBehaviour
                     // is empty the first phase counts as done, so an asset that arrives empty or
                     // fails to load never removes its key and OnFirstDataLoadDone is never
                     // reached.
-                    if (mLoaderHandleDic1.ContainsKey(paramData.szParam))
+                    if (mLoaderHandleDic1 != null && mLoaderHandleDic1.ContainsKey(paramData.szParam))
                     {
                         stream = new MemoryStream(txtInfo.bytes);
                         mLoaderHandleDic1[paramData.szParam].Invoke(stream);
@@ -1213,9 +1218,14 @@ public class ClientDataLoader : MonoBehaviour
         // The asset is released whether or not it parsed, so each request frees its own entry.
         TextAssetMgr.DeleteAsset(paramData.szAssetName, true);
 
-        // Must stay after the removal above: the last handler removed triggers completion, and
-        // OnFirstDataLoadDone sets mLoaderHandleDic1 to null.
-        if (mLoaderHandleDic1.Count == 0)
+        if (paramData.szParam == "defaultini_txtpkg")
+        {
+            m_bDefaultIniArrived = true;
+        }
+
+        // Must stay after the removal above: completion runs once the last handler is removed and
+        // the default ini has arrived, and OnFirstDataLoadDone sets mLoaderHandleDic1 to null.
+        if (mLoaderHandleDic1 != null && mLoaderHandleDic1.Count == 0 && m_bDefaultIniArrived)
         {
             OnFirstDataLoadDone();
         }
@@ -1249,6 +1259,12 @@ public class ClientDataLoader : MonoBehaviour
             }
         }
         TextAssetMgr.DeleteAsset(paramData.szAssetName, true);
+
+        if (mCurrLength + mNewDataDoneCount == mMaxLength)
+        {
+            DynamicUI.GetInstance().UpdateLoginUIProgress(1.0f);
+            OnSecondDataLoadDone();
+        }
     }
 
     /// <summary>
@@ -1293,10 +1309,11 @@ public class ClientDataLoader : MonoBehaviour
         }
         TextAssetMgr.DeleteAsset(paramData.szAssetName, true);
 
-        // Completion is keyed to the callback of the last queued index arriving, not to every
-        // queued table having arrived; if callbacks finish out of order, OnSecondDataLoadDone can
-        // run before earlier tables are deserialized, and it then nulls mTBaseList.
-        if (mDataNameList.Count == paramData.iParam + 1)
+        mNewDataDoneCount++;
+
+        // Completion waits until every keyed and every queued table callback has arrived, in any
+        // order; OnSecondDataLoadDone then nulls mTBaseList.
+        if (mCurrLength + mNewDataDoneCount == mMaxLength)
         {
             DynamicUI.GetInstance().UpdateLoginUIProgress(1.0f);
             OnSecondDataLoadDone();
