@@ -1398,6 +1398,12 @@ public class ClientLogin : MonoBehaviour
                 }
             }
 
+            if (string.IsNullOrEmpty(szIp))
+            {
+                m_GatewayErrorId = (int)MESSAGE_ID.LOGIN_ERROR_TIMEOUT;
+                return;
+            }
+
             SelSrvName = szSrvName;
             SelLineName = szLineName;
             SelLineGsId = szGsId;
@@ -1698,9 +1704,9 @@ public class ClientLogin : MonoBehaviour
         m_SzTemporaryPsw = szPassword;
 
         string szURL = string.Empty +
-               szAccount +
-                "&password=" + szPassword +
-                "&repassword=" + szPassword +
+               Uri.EscapeDataString(szAccount) +
+                "&password=" + Uri.EscapeDataString(szPassword) +
+                "&repassword=" + Uri.EscapeDataString(szPassword) +
                 "&user_agree=1&needCaptcha=N&f=" + GlobalValue.GetChannelName();
 
         URLParams Para = new URLParams();
