@@ -168,6 +168,8 @@ public class CloseFriendPanel
 
         ClientLog.Instance.Log("closeFriend follow");
 
+        if (m_curCFriendInfo == null)
+            return;
         long charId = m_curCFriendInfo.PlayerBaseInfo.CharId;
         if (charId == 0)
             return;
@@ -598,7 +600,7 @@ public class CloseFriendPanel
             return;
 
         // Clicking the friend already shown sends no request.
-        if (clickItem.charId != m_curCFriendInfo.PlayerBaseInfo.CharId)
+        if (m_curCFriendInfo == null || clickItem.charId != m_curCFriendInfo.PlayerBaseInfo.CharId)
         {
             RedPacketMgr.instance.setPersonInfo(clickItem.charId, clickItem.GetName());
             CloseFriendLogicMain.Instance.Send_CSGetCloseFriendInfo(busInfo.CharId, clickItem.charId);
