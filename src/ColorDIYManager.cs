@@ -34,6 +34,7 @@ public class ColorDIYManager {
         cl.r = avt.RMeasure / 255f;
         cl.g = avt.GMeasure / 255f;
         cl.b = avt.BMeasure / 255f;
+        cl.a = 1f;
 
         return cl;
     }
