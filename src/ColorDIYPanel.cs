@@ -719,7 +719,7 @@ public partial class ColorDIYPanel
         }
         if (m_saveNewDiyArea.DiyAreas != null && m_saveNewDiyArea.DiyAreas.Count > 0)
         {
-            // This flag stays set until OnSaveColorDiyDataOK clears it. While it is set,
+            // This flag stays set until OnSaveColorDiyDataOK clears it or the panel is hidden. While it is set,
             // OnPlayerAspectLoadOK ignores aspect reloads, so the edit data is not rebuilt
             // mid-save.
             m_isSavingColorData = true;
@@ -1384,6 +1384,7 @@ public partial class ColorDIYPanel
             m_selectAvtItem = null;
             m_selectColorItem = null;
             m_saveNewDiyArea = null;
+            m_isSavingColorData = false;
         }
     }
     /// <summary>
