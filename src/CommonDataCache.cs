@@ -192,15 +192,15 @@ public partial class CommonDataCache
 					if(!m_dicAllCellData.ContainsKey(kk))
 						continue;
 					var tData = m_dicAllCellData[kk] as WeddingRoomInfo;
-					var str = Convert.ToString(tData.MemberSexInfo,2);
+					var str = Convert.ToString(tData.MemberSexInfo,2).PadLeft(16, '0');
 					var sb = new StringBuilder();
 					for(int i = 0;i < 8;i++)
 					{
 						sb.Append("第");
 						sb.Append(i.ToString());
 						sb.Append("位");
-						// Slots beyond the binary string's length are shown as empty, since
-						// Convert.ToString omits leading zeros.
+						// Leading zeros omitted by Convert.ToString are restored above. Slots
+						// beyond the binary string's length are shown as empty.
 						if((i*2 + 2) <= str.Length)
 						{
 							bool isExist = str.Substring(i*2,1) == "1";
@@ -596,7 +596,7 @@ public partial class CommonDataCache
                 continue;
             foreach (var idInfo in pIds.CacheIds)
             {
-                var cellData = GetCellData(idInfo);
+                var cellData = GetCellData(false, idInfo);
                 if(cellData == null)
                     continue;
                 if (checkHandle(cellData))
@@ -770,7 +770,7 @@ public partial class CommonDataCache
 		var pParam = new CommonDataQueryByIdsParam();
 		// Send the current version so the server can tell whether the client's cached ids are
 		// still valid.
-		pParam.Version = (short)m_iVersion;		
+		pParam.Version = (short)(isLimitMall ? m_iVersionForLimit : m_iVersion);		
 		pParam.FromType = listCachedData.Count > 0 ? m_iQueryCellUniqueId : (short)0;
 		pParam.NoCachedIds = listNoCachedIds;
 		pParam.CachedIds = listCachedIds;

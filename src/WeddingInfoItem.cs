@@ -1700,12 +1700,10 @@ public  class WeddingInfoItem : CommonListItemCopy
 		// by both partners.
 		FashionCenterMgr.GetInstance ().ShowPlayerNameColor ( maleNameLabel, RoomInfo.BridegroomNameFashion, "Name" );
 		FashionCenterMgr.GetInstance ().ShowPlayerNameColor ( femaleNameLabel, RoomInfo.BrideNameFashion, "Name" );
-		// MemberSexInfo is printed in base 2 with no leading zeros, and each guest slot takes two
-		// characters of that string, starting from the leftmost. For example 0b1101 gives "1101":
-		// slot 0 reads '1','1' and slot 1 reads '0','1'. A value whose most significant bit is 1
-		// therefore always starts with a '1', so slot 0 is shown whenever the string is long
-		// enough to cover it.
-		string str = System.Convert.ToString ( RoomInfo.MemberSexInfo, 2 );
+		// MemberSexInfo is printed in base 2 padded to 16 digits, and each guest slot takes two
+		// characters of that string, starting from the leftmost. For example 0xD000 gives
+		// "1101000000000000": slot 0 reads '1','1' and slot 1 reads '0','1'.
+		string str = System.Convert.ToString ( RoomInfo.MemberSexInfo, 2 ).PadLeft ( 16, '0' );
 		// The order here fixes which exported sprite stands for which slot. Slot i reads
 		// characters 2i and 2i+1, so reordering this array moves guests between icons.
 		UISprite[] UISpriteArry = new UISprite[]{ Empty0, Empty1, Empty2, Empty3, Empty4, Empty5, Empty6, Empty7 };
@@ -1718,9 +1716,8 @@ public  class WeddingInfoItem : CommonListItemCopy
 				// showed before. This also covers slots the binary string is too short to reach.
 				temp.gameObject.SetActive ( false );
 			}
-			// A slot needs both of its characters. For example, with a 5-character string, slot 2
-			// needs length 6 and is skipped, which leaves it hidden. A MemberSexInfo of 0 gives
-			// "0", so every slot stays hidden.
+			// A slot needs both of its characters; a slot past the string's end is skipped, which
+			// leaves it hidden. A MemberSexInfo of 0 gives all zeros, so every slot stays hidden.
 			if ( i * 2 + 2 > str.Length )
 			{
 				continue;
