@@ -52,8 +52,8 @@ public abstract class CommonListItemCopy
 
 	public void ClearToInit( bool bHideCtrl = false, bool bClearIcon = true)
 	{
-        // The reset hook runs only if the slot held data, so an empty slot is not reset twice.
-        if (m_CellData != null)
+        // The reset hook runs only if the slot held or awaited data, so an empty slot is not reset twice.
+        if (m_CellData != null || m_iWaitDataId != 0)
         {
             m_CellData = null;
 		m_DataId			=	0;
