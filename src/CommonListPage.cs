@@ -667,11 +667,15 @@ public class CommonListPage
                 {
                     break;
                 }
-                // Moving forward with no page after the window's last page leaves the window as it
-                // is.
-                if (nResetPageOffset >= m_iLastTotalPage && nOldPageNum == 0)
+                // Moving forward with no page after the window's last page stops recycling; on the
+                // first pass the window is left as it is.
+                if (nResetPageOffset >= m_iLastTotalPage)
                 {
-                    return;
+                    if (nOldPageNum == 0)
+                    {
+                        return;
+                    }
+                    break;
                 }
 
                 // Moving forward: the front container is given the page after the last one and
