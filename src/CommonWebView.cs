@@ -63,6 +63,10 @@ public class CommonWebView
 					if (!this.m_webView)
 					{
 						this.m_webView = new GameObject().AddComponent<UniWebView>();
+						this.m_webView.OnReceivedMessage += this.OnReceivedMessage;
+						this.m_webView.OnLoadComplete += this.OnLoadComplete;
+						this.m_webView.OnWebViewShouldClose += this.OnWebViewShouldClose;
+						this.m_webView.OnEvalJavaScriptFinished += this.OnEvalJavaScriptFinished;
 					}
 					// Margins are indexed top, left, right, bottom. Init gets indices 1, 0, 3, 2,
 					// truncated to int, so 12.7 becomes 12.
