@@ -224,7 +224,7 @@ public static class ConfigDB {
         // channel that was never saved reads as channel 0.
         int nFilter = 99;
         nFilter = PlayerPrefs.GetInt(strKey);
-        nFilter = nFilter <= 0 ? nFilter : 0;
+        nFilter = nFilter >= 0 ? nFilter : 0;
         eChannel = (IxbeLix.RoomChannel)nFilter;
 
         strKey = FindKey(RRM_SAVEDATA.RRM_ROOM_LIST_FILTER);
