@@ -934,6 +934,8 @@ public class ConfigUpdate
                     {
                         ClientLog.Instance.LogError("LoadFileCRCCallback Exception1, iParam = " + Param.iParam);
                         ClientLog.Instance.LogError(ex.ToString());
+                        OnConfigDownloadError();
+                        return;
                     }
                 }
                 else
