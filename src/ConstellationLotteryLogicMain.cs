@@ -716,7 +716,10 @@ public class ConstellationLotteryLogicMain
                     Instance.ChangeLotteryState(EConsLotteryState.ELotteryState_None);
                     Instance.ChangeLotteryState(EConsLotteryState.ELotteryState_Init);
                 }
-                m_RollGiftTimer = 0.001f;
+                if (m_RollGiftTimer > 0)
+                {
+                    m_RollGiftTimer = 0.001f;
+                }
                 return;
             }
         }
@@ -747,6 +750,11 @@ public class ConstellationLotteryLogicMain
             // StartTryRollLottery with the draw count.
             if (notice.CompareTo("1") != 0)
             {
+                if (Bag.Instance.CellCount - Bag.Instance.CurrItemsCount < nCount)
+                {
+                    MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.LOTTERY_BAG_NOCELLS, 2f);
+                    return;
+                }
                 string msg = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.CONSLOTTERY_NOENOUGHKEY);
                 MessageBox.Instance.CreateMsgBoxCheck(msg, null, new MessageBox.MsgBoxCheckCallback(StartTryRollLottery), nCount);
                 return;
