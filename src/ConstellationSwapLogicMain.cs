@@ -182,6 +182,7 @@ public class ConstellationSwapLogicMain
         }
 
         m_Constellation = nCons;
+        m_CurrentSelStar = -1;
         ShowSwapItem(null);
         // The cache lookup yields null when this sign's reply has not arrived yet; OnStarClick
         // then ignores clicks until Recv_SwapItems fills the list.
