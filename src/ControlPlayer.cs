@@ -286,14 +286,14 @@ public class ControlPlayer : DancePlayer
 		}
 	}
 	/// <summary>
-	/// Reads the cached card directly, not selfBusinessCardInfo, so it throws if the card has never
-	/// been built or was set to null.
+	/// Reads through selfBusinessCardInfo, so the card is built if it has never been built or was
+	/// set to null.
 	/// </summary>
 	public bool isSelfLocationOpen
 	{
 		get
 		{
-			return this.m_SelfBusinessInfo.Open;
+			return this.selfBusinessCardInfo.Open;
 		}
 	}
 	public static float LoginTime
@@ -640,12 +640,6 @@ public class ControlPlayer : DancePlayer
 	}
 	public void RecvPopularLev(Thrift.Protocol.TBase _msg)
 	{
-		// When the guide cannot be shown, the whole level-up is dropped, including the level
-		// update and the award.
-		if (!NoviceGuideMgr.instance.IsGuideCanShow())
-		{
-			return;
-		}
 		SCPopularityLevelUpMsg sCPopularityLevelUpMsg = (SCPopularityLevelUpMsg)_msg;
 		if (sCPopularityLevelUpMsg == null)
 		{
@@ -668,9 +662,9 @@ public class ControlPlayer : DancePlayer
 				FuncMethods.HandleFuncExec(group, popularityLevel.AwardFuncFemale, null, false, 0, null);
 			}
 		}
-		// The level-up UI entry is queued only when the player is not dancing. While dancing,
-		// nothing is queued here.
-		if (!MusicDanceMain.GetInstance().isDancing)
+		// The level-up UI entry is queued only when the player is not dancing and the guide can
+		// be shown. Otherwise, nothing is queued here.
+		if (!MusicDanceMain.GetInstance().isDancing && NoviceGuideMgr.instance.IsGuideCanShow())
 		{
 			LevUpWithUIMgr.Instance.AddItem(ELevKind.PopularLev, sCPopularityLevelUpMsg);
 			return;
