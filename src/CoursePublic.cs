@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections.Generic;
 
 /// <summary>
 /// Wraps one course marker found by name and the effect object attached under it.
@@ -9,6 +10,8 @@ public class CoursePublic
 
     GameObject m_objEffect;
     int m_iEffectId;
+    bool m_bLoading;
+    List<int> m_lstEarlyIds = new List<int>();
 
     float m_fTime;
 
@@ -25,6 +28,7 @@ public class CoursePublic
         }
 
         EffectTools.Instance.Delete(m_iEffectId);
+        EventMgr.Instance.UnRegisterEvent(EEventType.EffectLoadSucess, LoadEffEnd);
     }
     public void LoadEff()
     {
@@ -35,7 +39,13 @@ public class CoursePublic
         EffectList effectList = DataLoader.GetInstance().GetEffectList(940);
         if (effectList != null)
         {
+            m_bLoading = true;
             m_iEffectId = EffectTools.Instance.LoadAsset(effectList.M_szPKGName, (EFFECT_ID)effectList.M_wId, effectList.M_szName, false);
+            m_bLoading = false;
+            bool bDone = m_lstEarlyIds.Contains(m_iEffectId);
+            m_lstEarlyIds.Clear();
+            if (bDone)
+                LoadEffEnd(m_iEffectId);
         }
     }
     public void LoadEffEnd(System.Object obj)
@@ -43,6 +53,11 @@ public class CoursePublic
         if (obj == null)
             return;
         int id = (int)obj;
+        if (m_bLoading)
+        {
+            m_lstEarlyIds.Add(id);
+            return;
+        }
         // Load events for other effects come through the same handler and are ignored here.
         if (id != m_iEffectId)
             return;
