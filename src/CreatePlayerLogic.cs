@@ -271,10 +271,9 @@ public class CreatePlayerLogic
         {
             ResetNextAnimTime();
 
-            // Unlike ChangeFacade, this passes m_selectModelIndex straight to GetPlayer with no
-            // minus one, so the idle showcase plays on the slot one past the selected avatar; keep
-            // the two call sites in mind before changing either indexing.
-            DancePlayer player = GetPlayer(this.CreateData.Sex, m_selectModelIndex);
+            // Like ChangeFacade, this turns the 1-based m_selectModelIndex into the 0-based
+            // GetPlayer index; keep the two call sites in mind before changing either indexing.
+            DancePlayer player = GetPlayer(this.CreateData.Sex, m_selectModelIndex - 1);
             if (null != player)
             {
                 // 播放休闲动作
