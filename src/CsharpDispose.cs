@@ -65,9 +65,6 @@ public class CsharpDisposeFile
             }
 
 
-            // The header is first serialized alone into this file only to learn its byte length.
-            // The file is then recreated with the final layout.
-            FileStream zipFileStream = File.Create(zipFilePath);
             //内部创建一个列表用来存储二进制码
             List<byte> byteList = new List<byte>();
 
@@ -97,25 +94,35 @@ public class CsharpDisposeFile
 
                 //使用系统读取打开路径为文件的文件流
                 FileStream openedFileStream = File.Open(filePath, FileMode.Open);
-                byte[] buffer = new byte[1024 * 4];
-                int readIndex = 0;
-                do
+                try
                 {
-                    readIndex = openedFileStream.Read(buffer, 0, buffer.Length);
-                    if (readIndex > 0)
+                    byte[] buffer = new byte[1024 * 4];
+                    int readIndex = 0;
+                    do
                     {
-                        for (int j = 0, maxJ = readIndex; j < maxJ; j++)
+                        readIndex = openedFileStream.Read(buffer, 0, buffer.Length);
+                        if (readIndex > 0)
                         {
-                            byte everyByte = buffer[j];
-                            // All file contents are held in memory until the archive is written,
-                            // so the archive size is limited by available memory.
-                            byteList.Add(everyByte);
+                            for (int j = 0, maxJ = readIndex; j < maxJ; j++)
+                            {
+                                byte everyByte = buffer[j];
+                                // All file contents are held in memory until the archive is written,
+                                // so the archive size is limited by available memory.
+                                byteList.Add(everyByte);
+                            }
                         }
                     }
+                    while (readIndex > 0);
                 }
-                while (readIndex > 0);
-                FileIO.Instance.Close(openedFileStream);
+                finally
+                {
+                    FileIO.Instance.Close(openedFileStream);
+                }
             }
+
+            // The header is first serialized alone into this file only to learn its byte length.
+            // The file is then recreated with the final layout.
+            FileStream zipFileStream = File.Create(zipFilePath);
 
             //写好文件的前面标识
             BinaryFormatter writeToBinaryFile = new BinaryFormatter();
@@ -204,13 +211,25 @@ public class CsharpDisposeFile
                     // The binder must be set before Deserialize for the type check to apply.
                     readForBinaryFile.Binder = new MyFileItemBinder();
                     //从二进制文件里面读出MyFileItem结构体
-                    MyFileItem myMyFileStruct = (MyFileItem)readForBinaryFile.Deserialize(fileTestStream);
-                    FileIO.Instance.Close(fileTestStream);
-                    //删除临时文件
-                    if (File.Exists(fileCopyPath))
+                    MyFileItem myMyFileStruct;
+                    try
                     {
-                        FileInfo copyFileInfo = new FileInfo(fileCopyPath);
-                        copyFileInfo.Delete();
+                        myMyFileStruct = (MyFileItem)readForBinaryFile.Deserialize(fileTestStream);
+                    }
+                    catch
+                    {
+                        FileIO.Instance.Close(fileStream);
+                        throw;
+                    }
+                    finally
+                    {
+                        FileIO.Instance.Close(fileTestStream);
+                        //删除临时文件
+                        if (File.Exists(fileCopyPath))
+                        {
+                            FileInfo copyFileInfo = new FileInfo(fileCopyPath);
+                            copyFileInfo.Delete();
+                        }
                     }
                     List<MyFileStruct> myMyFileStructList = myMyFileStruct.fileDetailArray;
 
