@@ -98,8 +98,8 @@ public class DailyTaskMgr
         foreach (CourseTaskData tData in dataList)
         {
             tasktype = dataLoader.GetBaseTask(tData.CourseId);
-            //列表过滤至显示未达成的
-            if (tasktype.Type == (int)ETaskType.DAILY && tData.State != CourseTaskState.Complete)
+            //列表过滤至只显示日常任务
+            if (tasktype.Type == (int)ETaskType.DAILY)
             {
                 m_taskDataCache.Add(tData);
             }
@@ -143,8 +143,8 @@ public class DailyTaskMgr
             List<CourseTaskData> taskDataUnfinish = new List<CourseTaskData>();
             List<CourseTaskData> taskDataGetAward = new List<CourseTaskData>();
             List<CourseTaskData> taskDataClosed = new List<CourseTaskData>();
-            // Counts Complete tasks during the split; with the filter in SetData this is 0 after a
-            // full reload and can rise only through AcceptTask or UpdateTaskData.
+            // Counts Complete tasks during the split; after a full reload this reflects the
+            // claimable daily tasks sent by the server.
             short taskCompleteCount = 0;
 
             foreach (CourseTaskData tData in m_taskDataCache)
