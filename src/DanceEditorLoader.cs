@@ -26,10 +26,17 @@ public class DanceEditorLoader
         vSettings.DtdProcessing = DtdProcessing.Prohibit;
         vSettings.XmlResolver = null;
         XmlReader vReader = XmlReader.Create(vFileStream, vSettings);
-        DanceEditorInputDataArray vMusicDanceInfo = (DanceEditorInputDataArray)sXs.Deserialize(vReader);
-        // Only the stream is closed; an exception in Deserialize skips this line and leaves the
-        // file open.
-        vFileStream.Close();
+        DanceEditorInputDataArray vMusicDanceInfo;
+        try
+        {
+            vMusicDanceInfo = (DanceEditorInputDataArray)sXs.Deserialize(vReader);
+        }
+        finally
+        {
+            // The reader and the stream are closed even when Deserialize throws.
+            vReader.Close();
+            vFileStream.Close();
+        }
 
         return vMusicDanceInfo.vDynInputData;
     }
@@ -49,10 +56,15 @@ public class DanceEditorLoader
         byte[] lTmp2 = new byte[m_file.Length];
         // The cast to int limits files to 2 GB, and the single Read call assumes the whole file
         // arrives at once.
-        m_file.Read(lTmp2, 0, (int)m_file.Length);
-        IxbeLix.ClientThriftSerialize.DeSerialize(lTmp, lTmp2);
-
-        m_file.Close();
+        try
+        {
+            m_file.Read(lTmp2, 0, (int)m_file.Length);
+            IxbeLix.ClientThriftSerialize.DeSerialize(lTmp, lTmp2);
+        }
+        finally
+        {
+            m_file.Close();
+        }
 
         return lTmp;
     }
@@ -68,10 +80,15 @@ public class DanceEditorLoader
 
         MusicListTabLineArray lMusicArr = new MusicListTabLineArray();
         byte[] lTmp2 = new byte[m_file.Length];
-        m_file.Read(lTmp2, 0, (int)m_file.Length);
-        IxbeLix.ClientThriftSerialize.DeSerialize(lMusicArr, lTmp2);
-
-        m_file.Close();
+        try
+        {
+            m_file.Read(lTmp2, 0, (int)m_file.Length);
+            IxbeLix.ClientThriftSerialize.DeSerialize(lMusicArr, lTmp2);
+        }
+        finally
+        {
+            m_file.Close();
+        }
 
         return lMusicArr.VMusicListTabLine;
     }
@@ -87,10 +104,15 @@ public class DanceEditorLoader
 
         CameraListArray lTmp = new CameraListArray();
         byte[] lTmp2 = new byte[vFileStream.Length];
-        vFileStream.Read(lTmp2, 0, (int)vFileStream.Length);
-        IxbeLix.ClientThriftSerialize.DeSerialize(lTmp, lTmp2);
-
-        vFileStream.Close();
+        try
+        {
+            vFileStream.Read(lTmp2, 0, (int)vFileStream.Length);
+            IxbeLix.ClientThriftSerialize.DeSerialize(lTmp, lTmp2);
+        }
+        finally
+        {
+            vFileStream.Close();
+        }
 
         return lTmp;
     }
