@@ -138,7 +138,7 @@ public class DanceEditorScript : MonoBehaviour
     int m_bundleCount;
 	bool    m_bDisableCamera;
 	int		m_CameraStartTime;
-	int     m_curCameraIndex;
+	int     m_curCameraIndex = -1;
     bool    m_CameraPause;
 
     /// <summary>
@@ -250,10 +250,9 @@ public class DanceEditorScript : MonoBehaviour
         if (m_curDance >= 0)
         {
             int nTime = getDanceOffsetByIndex(m_curDance);
-            // A dance starts only when its offset falls within the last 100 ms. For example,
-            // offset 12000 fires for timeDel between 12.0 and 12.1. A dance missed by a larger gap
-            // is not started here.
-            if (nTime <= timeDel * 1000 && nTime >= ((timeDel - 0.1) * 1000))
+            // A dance starts once its offset has been reached. For example, offset 12000 fires
+            // for any timeDel from 12.0 on, so a dance reached during a long frame still starts.
+            if (nTime <= timeDel * 1000)
             {
                 string name = getDanceNameByIndex(m_curDance, true);
                 // The dance length from the data is in milliseconds and is converted to seconds.
@@ -639,16 +638,14 @@ public class DanceEditorScript : MonoBehaviour
         int nRandom = 0;
         m_vEndingDance.Clear();
         // Random.Range with ints excludes its upper bound. The pick is therefore from 0 to
-        // Length-2, or 0 when there is a single ending. The two picks may be the same dance.
-        nRandom = UnityEngine.Random.Range(0, danceInput.vEndingDance.Length - 1);
+        // Length-1, or 0 when there is a single ending. The two picks may be the same dance.
+        nRandom = UnityEngine.Random.Range(0, danceInput.vEndingDance.Length);
         m_vEndingDance.Add(danceInput.vEndingDance[nRandom].nId);
-        nRandom = UnityEngine.Random.Range(0, danceInput.vEndingDance.Length - 1);
+        nRandom = UnityEngine.Random.Range(0, danceInput.vEndingDance.Length);
         m_vEndingDance.Add(danceInput.vEndingDance[nRandom].nId);
 
-        // The counter is raised for every expected bundle before the coroutines start, so Update
-        // cannot run ahead of them.
-        m_bundleCount += danceInput.vDanceData.Length;
-        m_bundleCount += m_vEndingDance.Count;
+        // LoadAnimationAsset raises the counter for every bundle before its coroutine starts, so
+        // Update cannot run ahead of them.
 
         {   //---   加载 人物动作
             DanceEditorDance[] arrDance = danceInput.vDanceData;
@@ -837,6 +834,7 @@ public class DanceEditorScript : MonoBehaviour
         {
             return false;
         }
+        ++m_bundleCount;
         StartCoroutine(LoadAnimationAssetBundle(szName, bMale));
         return true;
     }
@@ -1036,7 +1034,7 @@ public class DanceEditorScript : MonoBehaviour
     {
         AnimationState state = animation[aniName];
         AnimListTabLine data = GetAnimData(135);
-        if (data.M_szMale != aniName)
+        if (data == null || data.M_szMale + m_defultAniClipIndex.ToString() != aniName)
         {
             state.layer = 1;
         }
@@ -1097,26 +1095,34 @@ public class DanceEditorScript : MonoBehaviour
                 MIC_LR_Data = GetAnimData(MIC_ID_L);
                 if (isMale)//---男士动作
                 {
-                    m_MICL_MALE.SetActive(true);
-                    m_MICR_MALE.SetActive(false);
+                    if (m_MICL_MALE != null)
+                        m_MICL_MALE.SetActive(true);
+                    if (m_MICR_MALE != null)
+                        m_MICR_MALE.SetActive(false);
                 }
                 else
                 {
-                    m_MICL_FEMALE.SetActive(true);
-                    m_MICR_FEMALE.SetActive(false);
+                    if (m_MICL_FEMALE != null)
+                        m_MICL_FEMALE.SetActive(true);
+                    if (m_MICR_FEMALE != null)
+                        m_MICR_FEMALE.SetActive(false);
                 }
                 break;
             case (int)MICHand.MICHand_R:
                 MIC_LR_Data = GetAnimData(MIC_ID_R);
                 if (isMale)//---男士动作
                 {
-                    m_MICL_MALE.SetActive(false);
-                    m_MICR_MALE.SetActive(true);
+                    if (m_MICL_MALE != null)
+                        m_MICL_MALE.SetActive(false);
+                    if (m_MICR_MALE != null)
+                        m_MICR_MALE.SetActive(true);
                 }
                 else
                 {
-                    m_MICL_FEMALE.SetActive(false);
-                    m_MICR_FEMALE.SetActive(true);
+                    if (m_MICL_FEMALE != null)
+                        m_MICL_FEMALE.SetActive(false);
+                    if (m_MICR_FEMALE != null)
+                        m_MICR_FEMALE.SetActive(true);
                 }
                 break;
             default:
@@ -1177,13 +1183,17 @@ public class DanceEditorScript : MonoBehaviour
     {
         if (isMale)//男士
         {
-            m_MICL_MALE.SetActive(false);
-            m_MICR_MALE.SetActive(false);
+            if (m_MICL_MALE != null)
+                m_MICL_MALE.SetActive(false);
+            if (m_MICR_MALE != null)
+                m_MICR_MALE.SetActive(false);
         }
         else
         {
-            m_MICL_FEMALE.SetActive(false);
-			m_MICR_FEMALE.SetActive(false);
+            if (m_MICL_FEMALE != null)
+                m_MICL_FEMALE.SetActive(false);
+            if (m_MICR_FEMALE != null)
+			    m_MICR_FEMALE.SetActive(false);
         }
 
         // Puts back the names of both hand bones before the next dance chooses again.
