@@ -67,6 +67,7 @@ public class DanceGlobalModeSkillManager : Sington<DanceGlobalModeSkillManager>,
         if (info == null)
         {
             ClientLog.Instance.LogError("DanceGlobalModeSkillManager : This skill is null ----By skilldev");
+            skillIDList.RemoveAt(0);
             return;
         }
         skill = SkillSystemManager.GetSkillObjectByType(info.Type);
