@@ -375,8 +375,10 @@ public partial class DancePlayer : MonoBehaviour
             while (true)
             {
                 mt.gameObject.SetActive(true);
+                if (AllSkinMeshParent.Contains(mt.gameObject))
+                    break;
                 mt = mt.parent;
-                if (null == mt || AllSkinMeshParent.Contains(mt.gameObject))
+                if (null == mt)
                     break;
             }
 
