@@ -304,24 +304,18 @@ public partial class DancePlayer : MonoBehaviour
         int iSum = 0;
         if (null != pBody)
         {
-            iSum += pBody.ShoesHeight;
+            iSum += pBody.ShoesHeight > 10000 ? 10000 - pBody.ShoesHeight : pBody.ShoesHeight;
         }
         if (null != pShoes)
         {
-            iSum += pShoes.ShoesHeight;
+            iSum += pShoes.ShoesHeight > 10000 ? 10000 - pShoes.ShoesHeight : pShoes.ShoesHeight;
         }
         if (null != pDJTable)
         {
-            iSum += pDJTable.ShoesHeight;
+            iSum += pDJTable.ShoesHeight > 10000 ? 10000 - pDJTable.ShoesHeight : pDJTable.ShoesHeight;
         }
-        // The three ShoesHeight values are summed before this check, so the wrap applies to the
-        // total, not to each item. For example, 10200 + 0 + 0 becomes -200.
-        if (iSum > 10000)
-        {
-            // Values above 10000 encode a negative height: 10000 - 10250 gives -250, which the
-            // division below turns into -0.25.
-            iSum = (10000 - iSum);
-        }
+        // Each ShoesHeight value is decoded before it is summed, so a negative offset on one item
+        // lowers the total rather than flipping it. For example, 10200 + 0 + 0 becomes -200.
         // Heights are stored in thousandths: a sum of 1500 gives a ModelHigh of 1.5.
         ModelHigh = iSum == 0 ? 0f : iSum / 1000f;
     }
