@@ -469,11 +469,11 @@ public partial class DancePlayer : MonoBehaviour
 					if (null != inst.ObjRenderer)
 						fObjHigh += inst.ObjRenderer.bounds.max.y;
 
-					// fHead is overwritten rather than maxed, so when several attachments reach
-					// above the body, the last one visited sets the height, not the tallest.
+					// fHead is maxed rather than overwritten, so when several attachments reach
+					// above the body, the tallest one sets the height.
 					if (fObjHigh > fAspect)
 					{
-						fHead = inst.ObjRenderer.bounds.max.y - m_MeshBound.min.y;
+						fHead = Mathf.Max(fHead, inst.ObjRenderer.bounds.max.y - m_MeshBound.min.y);
 					}
 
 					break;
