@@ -407,16 +407,19 @@ public partial class DancePlayer : MonoBehaviour
     {
         ClearPlayerData();
 
-        CharId = Info.PlayerBaseInfo.CharId;
-        PlayerName = Info.PlayerBaseInfo.Name;
-        PlayerSex = Info.PlayerBaseInfo.Sex;
+        if (null != Info.PlayerBaseInfo)
+        {
+            CharId = Info.PlayerBaseInfo.CharId;
+            PlayerName = Info.PlayerBaseInfo.Name;
+            PlayerSex = Info.PlayerBaseInfo.Sex;
+        }
         ModelId = Info.ModelId;
-        HeadIconId = Info.PlayerBaseInfo.HeadIcon;
+        if (null != Info.PlayerBaseInfo)
+            HeadIconId = Info.PlayerBaseInfo.HeadIcon;
         StatureStage = Info.Stature;
         SkinColor = GetSkinColorFromInt(Info.SkinColor);
 
-        // This null check comes after PlayerBaseInfo has already been read above, so it only
-        // decides whether the VIP and tag fields are set.
+        // This null check decides whether the VIP and tag fields are set.
         if (null != Info.PlayerBaseInfo)
         {
             m_dicVipDecal = Info.PlayerBaseInfo.BaseFashionIds;
@@ -428,7 +431,7 @@ public partial class DancePlayer : MonoBehaviour
         // defaultEquip is not checked for null.
         if (Info.AvatarInfos == null)
         {
-            AvatarEquip[] defaultEquip = OfflinePlay.GetInstance().GetDefaultModel(Info.PlayerBaseInfo.Sex, Info.ModelId, bRobot);
+            AvatarEquip[] defaultEquip = OfflinePlay.GetInstance().GetDefaultModel(PlayerSex, Info.ModelId, bRobot);
             for (int i = 0; i < ((int)EAvatarParts.Max); ++i)
             {
                 SetShowAvatar((EAvatarParts)i, defaultEquip[i].nAvatarID, defaultEquip[i].colorDiyData, defaultEquip[i].evolutionData);
@@ -459,15 +462,21 @@ public partial class DancePlayer : MonoBehaviour
 
     public void RoomPlayerLogin(IxbeLix.RoomMemberInfo MemInfo)
     {
-        CharId = MemInfo.PlayerBaseInfo.CharId;
-        PlayerSex = MemInfo.PlayerBaseInfo.Sex;
+        if (null != MemInfo.PlayerBaseInfo)
+        {
+            CharId = MemInfo.PlayerBaseInfo.CharId;
+            PlayerSex = MemInfo.PlayerBaseInfo.Sex;
+        }
         ModelId = MemInfo.ModelId;
-        PlayerName = MemInfo.PlayerBaseInfo.Name;
-        HeadIconId = MemInfo.PlayerBaseInfo.HeadIcon;
+        if (null != MemInfo.PlayerBaseInfo)
+        {
+            PlayerName = MemInfo.PlayerBaseInfo.Name;
+            HeadIconId = MemInfo.PlayerBaseInfo.HeadIcon;
 
-        GuildName = MemInfo.PlayerBaseInfo.GuildName;
+            GuildName = MemInfo.PlayerBaseInfo.GuildName;
 
-        GuildId = MemInfo.PlayerBaseInfo.GuildId;
+            GuildId = MemInfo.PlayerBaseInfo.GuildId;
+        }
 
         StatureStage = MemInfo.Stature;
         SkinColor = GetSkinColorFromInt(MemInfo.SkinColor);
@@ -483,7 +492,7 @@ public partial class DancePlayer : MonoBehaviour
 
         if (MemInfo.AvatarInfos == null)
         {
-            AvatarEquip[] defaultEquip = OfflinePlay.GetInstance().GetDefaultModel(MemInfo.PlayerBaseInfo.Sex,
+            AvatarEquip[] defaultEquip = OfflinePlay.GetInstance().GetDefaultModel(PlayerSex,
                 MemInfo.ModelId, false);
             // In the room path the default equipment is checked for null before use.
             if (defaultEquip != null)
