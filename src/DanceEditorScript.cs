@@ -1017,7 +1017,7 @@ public class DanceEditorScript : MonoBehaviour
             if (bAddExt && !TransParent.name.EndsWith(MIC_BONE_NAME_EXT))
                 TransParent.name += MIC_BONE_NAME_EXT;
             else if (!bAddExt && TransParent.name.EndsWith(MIC_BONE_NAME_EXT))
-                TransParent.name = TransParent.name.Replace(MIC_BONE_NAME_EXT, string.Empty);
+                TransParent.name = TransParent.name.Substring(0, TransParent.name.Length - MIC_BONE_NAME_EXT.Length);
         }
 
         for (int i = 0; i < TransParent.childCount; ++i)

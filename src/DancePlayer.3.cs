@@ -183,7 +183,7 @@ public partial class DancePlayer : MonoBehaviour
         }
 
         ActiveDance curAnim = MusicDanceMain.GetInstance().GetCurDanceData();
-        if (m_iPlayingSingMicHand == animData.MicHand && null != curAnim && curAnim.bHoldMIC == m_iHoldMIC)
+        if (null == curAnim || (m_iPlayingSingMicHand == animData.MicHand && curAnim.bHoldMIC == m_iHoldMIC))
         {
             return;
         }
@@ -306,7 +306,7 @@ public partial class DancePlayer : MonoBehaviour
             {
                 if (TransParent.name.EndsWith("_1"))
                 {
-                    TransParent.name = TransParent.name.Replace("_1", string.Empty);
+                    TransParent.name = TransParent.name.Substring(0, TransParent.name.Length - 2);
                 }
             }
         }
