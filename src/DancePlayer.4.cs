@@ -257,9 +257,10 @@ public partial class DancePlayer : MonoBehaviour
 		show_stockings = pData.GetBaseAvatar(m_ShowAvatarEquip[(int)EAvatarParts.Stockings].nAvatarID);
 		BaseAvatar test_shoes = pData.GetBaseAvatar(m_ShowAvatarEquip[(int)EAvatarParts.Shoes].nAvatarID);
 
-		// cur_body was read before the branch, so if the branch swapped the body for the initial
-		// one, the nude leg is still worked out from the body that was on before.
-		int iNudeLeg = GlobalFunction.GetFillNudeLegId(show_skirt, cur_body, show_stockings, PlayerSex);
+		// The body is read again from the settled Body slot, so a body swapped in by the branch is
+		// the one the nude leg is worked out from.
+		BaseAvatar fill_body = pData.GetBaseAvatar(m_ShowAvatarEquip[(int)EAvatarParts.Body].nAvatarID) ?? cur_body;
+		int iNudeLeg = GlobalFunction.GetFillNudeLegId(show_skirt, fill_body, show_stockings, PlayerSex);
 		m_ShowAvatarEquip[(int)EAvatarParts.NudeLeg].nAvatarID = iNudeLeg;
 		int iNudeFeet = GlobalFunction.GetFillNudeFeetId(test_shoes);
 		m_ShowAvatarEquip[(int)EAvatarParts.NudeFeet].nAvatarID = iNudeFeet;
@@ -492,8 +493,9 @@ public partial class DancePlayer : MonoBehaviour
 		case EInputResult.EInputResult_MasterPerfect:	{if(bCombo) 	m_HeadSprite.spriteName = "MPerfect1";	else m_HeadSprite.spriteName = "MPerfect0";	}break;
 		}
 		
-		// Hides the word after TRA_HEADINPUTRLT_TIME seconds. Every call schedules its own hide,
-		// so one from an earlier hit can hide a later word early.
+		// Hides the word after TRA_HEADINPUTRLT_TIME seconds. A hide still pending from an earlier
+		// hit is dropped first, so only the latest word's hide runs.
+		CancelInvoke("EnableHeadWord");
 		Invoke("EnableHeadWord", CommonHeader.TRA_HEADINPUTRLT_TIME);
 	}
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
