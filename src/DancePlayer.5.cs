@@ -186,9 +186,12 @@ public partial class DancePlayer : MonoBehaviour
             {
                 m_HeightNameBoard.gameObject.SetActive(true);
 
-                // A new billboard component is added on each call that shows the high board, so
-                // repeated calls stack more than one on the same object.
-                m_HeightNameBoard.gameObject.AddComponent<CameraFacingBillboard>();
+                // A billboard component is added only when the board does not have one yet, so
+                // repeated calls keep a single one on the same object.
+                if (null == m_HeightNameBoard.gameObject.GetComponent<CameraFacingBillboard>())
+                {
+                    m_HeightNameBoard.gameObject.AddComponent<CameraFacingBillboard>();
+                }
                 m_headBar.ShowPlayer3DName(true, m_HeightNameBoard, PlayerName,
                     GetVipDecal(IxbeLix.FashionSubType.NAME_COLOR), isLover, chooseState);
             }
@@ -521,6 +524,11 @@ public partial class DancePlayer : MonoBehaviour
     public void DeletePlayerResources()
     {
         DeleteOverHeadBar();
+
+        if (m_bShowingSimpleMesh)
+        {
+            ToggleShowSimpleMesh(false);
+        }
 
         if (!string.IsNullOrEmpty(m_SimpleMeshHeadIcon))
         {
