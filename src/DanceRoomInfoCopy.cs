@@ -1021,9 +1021,11 @@ public class DanceRoomInfoCopy : CommonListItemCopy
 		int nCount = GetMemberCount( tInfo );
 		// The count only says how many seats are filled, so filled seats are drawn from sprite 0
 		// upward in order. A filled seat at bit 4 with seat 0 empty is still drawn as sprite 0,
-		// and its sex is read from bit 1, the bit of that first pair.
+		// and its sex is read from bit 5, the odd bit of its own pair.
+		int nSeat = -1;
 		for( int i = 0; i < nCount; i++ )
 		{
+			do { nSeat++; } while( nSeat < 4 && 0 == GetFlag( tInfo, nSeat * 2 ) );
 			UISprite tSprite = null;
 			if(0 == i)
 			{ 
@@ -1049,7 +1051,7 @@ public class DanceRoomInfoCopy : CommonListItemCopy
 				continue;
 
 			tSprite.gameObject.SetActive(true);
-			if( IsMemberMale( tInfo, i ) )
+			if( IsMemberMale( tInfo, nSeat ) )
 			{
 				tSprite.spriteName = "RoomList-UserMale";
 			}
