@@ -33,11 +33,11 @@ public class DataComp : IEqualityComparer<LoverEffectData>
 	}
 
 	/// <summary>
-	/// Hashes only leftCharID, so a swapped pair may hash differently despite comparing equal.
+	/// Hashes both IDs order-independently, so a swapped pair hashes the same as it compares.
 	/// </summary>
 	public int GetHashCode (LoverEffectData obj)
 	{
-		return (int)(obj.leftCharID & 0xFFFFFFFF);
+		return (int)((obj.leftCharID ^ obj.rightCharID) & 0xFFFFFFFF);
 	}
 
 	#endregion
