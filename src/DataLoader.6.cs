@@ -116,9 +116,8 @@ public partial class DataLoader {
             {
                 int fashionId = mBaseCfg.FashionCfg.DefaultFashion.Ids[i];
                 FashionCenter mFashionCenter = GetFashionCenter(fashionId);
-                // Unlike the int overload, this does not null-check the lookup, so a default id
-                // missing from the table throws here.
-                if ( mFashionCenter.Style == (int)fType)
+                // Like the int overload, a default id missing from the table is skipped.
+                if (mFashionCenter != null && mFashionCenter.Style == (int)fType)
                 {
                     return mFashionCenter;
                 }
