@@ -104,7 +104,7 @@ public partial class DataLoader
         byte[] bytes = new byte[stream.Length];
 
         stream.Read(bytes, 0, (Int32)stream.Length); stream.Close();
-        ClientThriftSerialize.DeSerialize(mGuildSignMap, bytes);
+        ClientThriftSerialize.DeSerialize(mGuildShopMap, bytes);
 
         return true;
     }
