@@ -350,8 +350,16 @@ public class DeComposeAwardShow
 			m_ResCopy.Clear();
         }
 
-        // Entries from RefreshAllTypePrizeInfos are only dropped from the list here; their objects
-        // stay under the grid.
+        // Entries from RefreshAllTypePrizeInfos have their objects destroyed before the list is
+        // emptied.
+        for (int i = 0; i < m_UIContent.Count; i++)
+        {
+            UIItemContent content = m_UIContent[i];
+            if (null != content)
+            {
+                NGUITools.Destroy(content.gameObject);
+            }
+        }
         m_UIContent.Clear();
     }
 
