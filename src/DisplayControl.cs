@@ -21,7 +21,7 @@ public class DisplayControl : MonoBehaviour
 
     SwipeControlXY      m_SwipControlXY;
     /// <summary>
-    /// Never assigned here, so Init needs it created elsewhere before Awake runs.
+    /// Created and filled from ItemObjs by the first call to Init.
     /// </summary>
     List<GameObject>    m_lstItema;
 
@@ -51,10 +51,13 @@ public class DisplayControl : MonoBehaviour
             m_SwipControlXY = gameObject.GetComponent<SwipeControlXY> ();
 
         int i;
-        // Init appends every ItemObjs entry again, so each call after an add or remove adds those
-        // items once more.
-        for (i = 0; i < ItemObjs.Length; i++) {
-            m_lstItema.Add(ItemObjs[i]);
+        // ItemObjs entries are added only when the list is first created, so later calls keep
+        // the current items.
+        if (null == m_lstItema) {
+            m_lstItema = new List<GameObject>();
+            for (i = 0; i < ItemObjs.Length; i++) {
+                m_lstItema.Add(ItemObjs[i]);
+            }
         }
 
         m_SwipControlXY.pxDistBetweenValues.x = ItemBackSize.x;
@@ -142,7 +145,7 @@ public class DisplayControl : MonoBehaviour
 		if (-1 == m_nSelectIndex && null != BackObj && BackObj.activeSelf)
 			BackObj.SetActive(false);
 
-		if (m_nSelectIndex > 0 && m_nSelectIndex <= m_lstItema.Count && null != BackObj && !BackObj.activeSelf)
+		if (m_nSelectIndex >= 0 && m_nSelectIndex < m_lstItema.Count && null != BackObj && !BackObj.activeSelf)
 			BackObj.SetActive(true);
 
 		if (0 < Dot.Length) {
