@@ -60,6 +60,9 @@ public class DisplayFPS : MonoBehaviour
 
 	void Start()
 	{
+		labelStyle = new GUIStyle();
+		memStyle = new GUIStyle();
+		TimeStyle = new GUIStyle();
 		labelStyle.fontSize = 20;
 		memStyle.fontSize = 20;
 		TimeStyle.fontSize = 20;
@@ -101,7 +104,7 @@ public class DisplayFPS : MonoBehaviour
 					labelStyle.normal.textColor = Color.green;
 
 				//内存描述
-				showMemTime -= Time.deltaTime;
+				showMemTime -= updateInterval;
 				if( showMemTime < 0f )
 				{
 					showMemTime = 1.0f;
