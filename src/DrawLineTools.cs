@@ -19,7 +19,7 @@ public class DrawLineTools{
 	static Vector2 p1;
 	static Vector2 p2;
 	static uint step;
-	static int ax, ay, bx, by;
+	static float ax, ay, bx, by;
 
 	//Current Speed * (speed² = A*t² + B*t + C)
 	static float A, B, C;
@@ -75,7 +75,7 @@ public class DrawLineTools{
 		{
 			Vector3 start = i==0? _pathPointArray[i] : (_pathPointArray[i]+_pathPointArray[i+1])/2;
 			Vector3 control = _pathPointArray[i+1];
-			Vector3 end = i > _pathPointArray.Length-2 ? _pathPointArray[i+2] : (_pathPointArray[i+1] + _pathPointArray[i+2])/2;
+			Vector3 end = i >= _pathPointArray.Length-3 ? _pathPointArray[i+2] : (_pathPointArray[i+1] + _pathPointArray[i+2])/2;
 			uint step = init(new Vector2(start.x,start.z), new Vector2(control.x,control.z), new Vector2(end.x,end.z), 0.25f);
 			// k stops before step, so a section's end point is left out; the next section starts
 			// there.
@@ -289,6 +289,8 @@ public class DrawLineTools{
         float t2;
         do {
             t2 = t - (L(t) - l) / s(t);
+            if (float.IsNaN(t2) || float.IsInfinity(t2))
+                return t;
             if (Mathf.Abs(t - t2) < 0.000001f)
                 break;
             t = t2;
@@ -302,10 +304,10 @@ public class DrawLineTools{
 		p0 = _p0;
 		p1 = _p1;
 		p2 = _p2;
-		ax = (int)(p0.x - 2 * p1.x + p2.x);
-		ay = (int)(p0.y - 2 * p1.y + p2.y);
-		bx = (int)(2 * p1.x - 2 * p0.x);
-		by = (int)(2 * p1.y - 2 * p0.y);
+		ax = p0.x - 2 * p1.x + p2.x;
+		ay = p0.y - 2 * p1.y + p2.y;
+		bx = 2 * p1.x - 2 * p0.x;
+		by = 2 * p1.y - 2 * p0.y;
 		A = 4 * (ax * ax + ay * ay);
 		B = 4 * (ax * bx + ay * by);
 		C = bx * bx + by * by;
