@@ -76,13 +76,13 @@ public class DynDJEvent : MonoBehaviour
 				if( rot2-rot1 >= 180 )
 				{
 					flag = false;
-					dRot -= 180;
+					dRot -= 360;
 				}
 				else if( rot2-rot1 <= -180 )
 				{
 
 					flag = true;
-					dRot += 180;
+					dRot += 360;
 				}
 
 				if( flag != m_bLastFlag )
