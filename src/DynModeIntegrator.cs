@@ -153,8 +153,12 @@ public class DynModeIntegrator
 		int num2 = 0;
 		int num3 = 0;
 		ScoreOption scoreOption = global::DataLoader.GetInstance().GetScoreOption();
-		// The grade lookup reads scoreOption before the null check below, so a null score option
-		// throws here. A Miss matches no case and keeps a grade factor of zero.
+		// A null score option scores zero before the grade lookup reads it. A Miss matches no
+		// case and keeps a grade factor of zero.
+		if (scoreOption == null)
+		{
+			return num3;
+		}
 		switch (eInputRlt)
 		{
 		case EInputResult.EInputResult_Perfect:
@@ -166,10 +170,6 @@ public class DynModeIntegrator
 		case EInputResult.EInputResult_Good:
 			nScorePerBaseScore = scoreOption.NTRAGood;
 			break;
-		}
-		if (scoreOption == null)
-		{
-			return num3;
 		}
 		if (this.nComboCount >= scoreOption.TRAComboRankInfo1.RankMin && this.nComboCount <= scoreOption.TRAComboRankInfo1.RankMax)
 		{
