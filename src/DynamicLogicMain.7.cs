@@ -367,7 +367,7 @@ public partial class DynamicLogicMain
         public void RecyleObj(int id)
         {
             // Ids of -1 or past the end, and cleared pools, are ignored without logging.
-            if (m_TotalObjList != null && m_TotalObjList.Count > id)
+            if (m_TotalObjList != null && id >= 0 && m_TotalObjList.Count > id)
             {
                 if (m_TotalObjList[id] != null)
                 {
