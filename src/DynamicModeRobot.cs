@@ -145,7 +145,7 @@ public partial class DynamicModeRobot
     }
 
     /// <summary>
-    /// Checks thresholds from column 5 down to 1 and returns the first index whose threshold r
+    /// Checks thresholds from column 4 down to 1 and returns the first index whose threshold r
     /// exceeds. With the default Everyman row {0.2, 0, 0.1, 0.4, 0.8}, r = 0.5 fails 0.8 and passes
     /// 0.4, giving result 3. Columns 1 and 2 being 0 mean almost every r stops at index 2 or
     /// higher.
@@ -156,9 +156,9 @@ public partial class DynamicModeRobot
         float random = UnityEngine.Random.Range(0f, maxRandom);
         float fRandomRaito = random / maxRandom;
 
-        // Column 5 is outside the five-element rows, so the first check indexes past the end of
+        // Column 4 is the last column of the five-element rows, so every check stays inside
         // the array.
-        int nINputKind = 5;
+        int nINputKind = 4;
         while (nINputKind > 0)
         {
             if (fRandomRaito > fIntelligenceRatio[(int)eIntelligence][nINputKind])
