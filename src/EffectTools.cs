@@ -461,6 +461,10 @@ public partial class EffectTools
                 // loop.
                 for (int i = this.DelEffLst.Count - 1; i >= 0; i--)
                 {
+                    if (i >= this.DelEffLst.Count)
+                    {
+                        continue;
+                    }
                     if (this.DelEffLst[i] == null)
                     {
                         this.DelEffLst.Remove(this.DelEffLst[i]);
