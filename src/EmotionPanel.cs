@@ -48,6 +48,9 @@ public class EmotionPanel {
                     for (; startIndex < maxChilds; startIndex++) {
                         GameObject.Destroy(m_FrameAnimList[startIndex]);
                     }
+                    if (maxChilds > expressionList.Length) {
+                        m_FrameAnimList.RemoveRange(expressionList.Length, maxChilds - expressionList.Length);
+                    }
 
                     if (m_UIData != null) {
                         m_UIData.EmotionFrameAnimPanel_Active = true;
@@ -61,6 +64,9 @@ public class EmotionPanel {
                     int maxChilds = m_LabelList.Count;
                     for (; startIndex < maxChilds; startIndex++) {
                         GameObject.Destroy(m_LabelList[startIndex]);
+                    }
+                    if (maxChilds > expressionList.Length) {
+                        m_LabelList.RemoveRange(expressionList.Length, maxChilds - expressionList.Length);
                     }
 
                     if (m_UIData != null) {
