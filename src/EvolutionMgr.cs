@@ -216,6 +216,7 @@ public class EvolutionMgr
                 if (evoList[i].Level > evoLevel && evoList[i].Level <= avtBase.EvoLevelMax)
                 {
                     maxEvoData = evoList[i];
+                    evoLevel = evoList[i].Level;
                 }
             }
         }
