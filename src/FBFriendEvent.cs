@@ -11,7 +11,7 @@ public class FBFriendEvent : MonoBehaviour
     //vn 已有好誉友的列表
     Dictionary<string, RalvilorFacebookFriendInfo> resultList;
 
-    string SearchName;
+    string SearchName = string.Empty;
 
     void Awake()
     {
