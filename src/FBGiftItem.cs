@@ -100,7 +100,7 @@ public class FBGiftItem
     {
         // isFBInfo starts false, so the first call shows the Facebook name and the next one
         // switches to the in-game name and head icon.
-        if (isFBInfo)
+        if (isFBInfo && info.PlayerAppInfo != null)
         {
             SetFriendName(info.PlayerAppInfo.PlayerBaseInfo.Name);
             SetHeadIcon(info.PlayerAppInfo.PlayerBaseInfo.HeadIcon);
