@@ -389,9 +389,8 @@ public class FBMgr
                     if (i < prizeList.Count)
                     {
                         // Prize i pairs with config row i by position, and prizes beyond the row
-                        // count are dropped. Add throws if the same ID appears twice, or if this
-                        // runs a second time on the same dictionary.
-                        prize.Add(prizeID, prizeList[i]);
+                        // count are dropped. A repeated ID overwrites the earlier entry.
+                        prize[prizeID] = prizeList[i];
                     }
                 }
             }
@@ -437,13 +436,13 @@ public class FBMgr
             {
                 if (file.VFBInvite_VN[item.Key].AwardDiffer == 0)
                 {
-                    // Dictionary.Add throws on a duplicate key, so getting this message twice
-                    // without clearing the maps fails partway through the loop.
-                    m_FBInvitePrize.Add(item.Key, item.Value);
+                    // An existing key is overwritten, so getting this message again updates the
+                    // maps in place.
+                    m_FBInvitePrize[item.Key] = item.Value;
                 }
                 else
                 {
-                    ZaloMgr.GetInstance().m_ZLInvitePrize.Add(item.Key, item.Value);
+                    ZaloMgr.GetInstance().m_ZLInvitePrize[item.Key] = item.Value;
                 }
                 
             }
@@ -451,11 +450,11 @@ public class FBMgr
             {
                 if (file.VFBInvite_VN[item.Key].AwardDiffer == 0)
                 {
-                    m_FBInviteSucceedPrize.Add(item.Key, item.Value);
+                    m_FBInviteSucceedPrize[item.Key] = item.Value;
                 }
                 else
                 {
-                    ZaloMgr.GetInstance().m_ZLInviteSucceedPrize.Add(item.Key, item.Value);
+                    ZaloMgr.GetInstance().m_ZLInviteSucceedPrize[item.Key] = item.Value;
                 }
                 
             }
@@ -1267,8 +1266,7 @@ public class FBMgr
         }
 
         // The Facebook list seeds the invitable set only when none is loaded, or a cached one is
-        // empty. If a list exists but is empty, the new list is built and then thrown away,
-        // because the assignment below needs null.
+        // empty.
         if (m_AllInvitableFriends == null || m_AllInvitableFriends.Count == 0)
         {
             List<InviteInfo> inviteInfoList = new List<InviteInfo>();
@@ -1278,7 +1276,7 @@ public class FBMgr
                 inviteInfoList.Add(new InviteInfo(playList[i]));
             }
 
-            if (m_AllInvitableFriends == null)
+            if (m_AllInvitableFriends == null || m_AllInvitableFriends.Count == 0)
             {
                 m_AllInvitableFriends = inviteInfoList;
 
