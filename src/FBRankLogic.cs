@@ -323,7 +323,7 @@ public class FBRankLogic
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void RecvSearchByName(TBase msg)
 	{
-        if (!this.m_UIData.m_searchDragPanel_Active)
+        if (this.m_UIData == null || !this.m_UIData.m_searchDragPanel_Active)
 		{
 			return;
 		}
