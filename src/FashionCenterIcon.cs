@@ -10,7 +10,7 @@ public class FashionCenterIcon : IPoolItem
 	public GameObject rootObj;
 	public BaseIconDisplay iconDisplay;
 
-	private string fashionIconMonoScript_Name;
+	private string fashionIconMonoScript_Name = "fashionIconMonoScript";
 	private MonoToScriptNoParamEvent _fashionIconMonoScript;
 	public MonoToScriptNoParamEvent fashionIconMonoScript {get {
 		if (null == _fashionIconMonoScript)
@@ -20,7 +20,7 @@ public class FashionCenterIcon : IPoolItem
 		return _fashionIconMonoScript;
 	}}
 
-	private string iconTexture_Name;
+	private string iconTexture_Name = "iconTexture";
 	private UITexture _iconTexture;
 	public UITexture iconTexture {get {
 		if (null == _iconTexture)
