@@ -306,9 +306,8 @@ public class FashionShowEvent
 		{
 			mContainer = _container;
 			mDancePlayer = _dancePlayer;
-			// The start is read from localRotation, but updates write world rotation. The two only
-			// agree when the container's parent carries no rotation.
-			mSrcQuaternion = _container.transform.localRotation;
+			// The start is read from world rotation, the same space that updates write.
+			mSrcQuaternion = _container.transform.rotation;
 			// The target is an absolute angle around the Y axis, not an offset added to the
 			// current facing.
 			mTargetQuaternion = Quaternion.AngleAxis(_angle,new Vector3(0,1,0));
