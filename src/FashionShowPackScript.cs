@@ -129,9 +129,10 @@ public class FashionShowPackScript : MonoBehaviour
 
     private void OnDestroy()
     {
-        // FashionShowEvent is registered in Start but not unregistered here.
+        // Every event registered in Start is unregistered here.
         EventMgr.Instance.UnRegisterEvent(EEventType.FashionShowGlobalCamera, new HandleEvent(this.ObtainGlobalCamera));
         EventMgr.Instance.UnRegisterEvent(EEventType.FashionShowStopGlobalCamera, new HandleEvent(this.StopObtainGlobalCamera));
+        EventMgr.Instance.UnRegisterEvent(EEventType.FashionShowEvent, new HandleEvent(this.OnFashionShowEventHandler));
         // NPC evolution data is cleared before the robot players are deleted, using the same NPC
         // id range that CheckBindHero creates robots from.
         this.ClearAllNpcEvoData();
