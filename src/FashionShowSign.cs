@@ -160,10 +160,9 @@ public class FashionShowSign : MonoBehaviour
                         List<FSSectionData> startTime = frameNoteData.mFashionShowSign.GetStartTime(_startTime + frameNoteData.mFashionShowSign.mOffsetTime);
                         for (int index3 = 0; index3 < startTime.Count; ++index3)
                             fsSectionDataList.Add(startTime[index3]);
-                        // After a nested show, later sections move by this marker's whole GetTime,
-                        // not the child's. For example, with mTime 5 and one child show of 3,
-                        // later notes shift by 8.
-                        _startTime += this.GetTime();
+                        // After a nested show, later sections move by the nested show's GetTime.
+                        // For example, with one child show of 3, later notes shift by 3.
+                        _startTime += frameNoteData.mFashionShowSign.GetTime();
                         break;
                 }
             }
