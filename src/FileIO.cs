@@ -104,6 +104,11 @@ public class FileIO
         {
             ClientLog.Instance.LogError(e.ToString());
         }
+        finally
+        {
+            if (fileS != null)
+                fileS.Close();
+        }
 
         return null;
     }
