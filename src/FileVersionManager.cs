@@ -40,8 +40,14 @@ public class FileVersionManager
                 return;
             }
 
-            ConfigUpdate.Instance.WriteLocalCRCStream(stream);
-            FileIO.Instance.Close(stream);
+            try
+            {
+                ConfigUpdate.Instance.WriteLocalCRCStream(stream);
+            }
+            finally
+            {
+                FileIO.Instance.Close(stream);
+            }
         }
 	}
 
