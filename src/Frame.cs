@@ -67,7 +67,7 @@ public class Frame
 			return; 
 		}
 
-		eventMap[_type].ForEach(delegate(Delegate callback)
+		new List<Delegate>(eventMap[_type]).ForEach(delegate(Delegate callback)
 		{
 			if (callback != null)
 			{
