@@ -28,8 +28,8 @@ public class FrameBindManager
 	private bool mUpdateKey;
 	private bool mStopEffKey;
 	
-	private Dictionary<int, float> mEffectTimeDic;
-	private List<int> mKeyList;
+	private Dictionary<int, float> mEffectTimeDic = new Dictionary<int, float>();
+	private List<int> mKeyList = new List<int>();
 
 	public void Update()
 	{
