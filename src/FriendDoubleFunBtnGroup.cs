@@ -457,7 +457,7 @@ public  class FriendDoubleFunBtnGroup
         // Gold-type actions choose between the gold and free texts by the first-time flag, and
         // MONEY_FIN actions choose between their own two texts. The message box later fills in the
         // action id and cost.
-        this.m_selectActionMsgId = info.IsFirstTimeChangePos ? MESSAGE_ID.MUSIC_CLOSEFRD_POSCHANGE_CONFIRM_BTNWORD_GOLD : MESSAGE_ID.MUSIC_CLOSEFRD_POSCHANGE_CONFIRM_BTNWORD_FREE;
+        this.m_selectActionMsgId = info.IsFirstTimeChangePos ? MESSAGE_ID.MUSIC_CLOSEFRD_POSCHANGE_CONFIRM_BTNWORD_FREE : MESSAGE_ID.MUSIC_CLOSEFRD_POSCHANGE_CONFIRM_BTNWORD_GOLD;
         if (m_selectAction.CurrencyType == (int)MONEY_TYPE.MONEY_FIN) 
         {
             m_selectActionMsgId = info.IsFirstTimeChangePos ? MESSAGE_ID.FRIEND_CPPOS_CONFIRM : MESSAGE_ID.FRIEND_CPPOS_CONFIRM_COST;
@@ -996,9 +996,9 @@ public  class FriendDoubleFunBtnGroup
         //VNVersion检查：如果打开了VN版本检查就掉不出情侣按钮
         if (CommonDefines.IsVNVersion())
         {
-            // On VN builds, this replaces the rule above entirely: the button shows exactly when
-            // the VietnamCheck switch is off.
-            this.loverBtnVisible = !ServerInfoMgr.Instance.GetSystemSwitch(IxbeLix.ESystemSwitch.VietnamCheck, false);
+            // On VN builds, the rule above also requires the VietnamCheck switch to be off.
+            this.loverBtnVisible = CloseFriendLogicMain.Instance.IsSelf && !LoverLogicMain.Instance.IsHaveLover
+                && !ServerInfoMgr.Instance.GetSystemSwitch(IxbeLix.ESystemSwitch.VietnamCheck, false);
         }
     }
 

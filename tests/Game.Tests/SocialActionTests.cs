@@ -14,9 +14,9 @@ namespace Game.Tests
 		// button (FriendDoubleFunBtnGroup.OnClickChangeActionBtn) shows the action panel with socialanimation's two
 		// close-friend actions (their icons; the table has no level field, so none is locked). The pose in use picked shows
 		// no OK; the other one (OnClickAction) previews it and shows OK with its cost and currency. OK (OnClickUseActionBtn)
-		// asks in a box (Mika's first change: the text with the cost), whose OK sends CS_SAVE_POSE for Mika. The server's
+		// asks in a box (Mika's first change: the free text), whose OK sends CS_SAVE_POSE for Mika. The server's
 		// SC_SAVE_POSE_RESULT makes 102 her pose and ends her first change: 102 picked again shows no OK, and 101 picked and
-		// used asks in the other text's box, whose OK sends its save.
+		// used asks in the cost text's box (its cost, 0), whose OK sends its save.
 		[Fact]
 		public void SocialActions_PanelListsPreviewsAndSavesAPose()
 		{
@@ -46,7 +46,7 @@ namespace Game.Tests
 			Assert.Equal("Common-DiamondIcon", Session.Find(screen, "Detail/DoubleDetail/CtrlInfo/ActionOKBtn/Icon").GetComponent<UISlicedSprite>().spriteName);
 
 			Session.Click(ok);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Change the pose for 20 diamonds?"), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Change the pose for free?"), 5f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_POSE { 1:20002 2:102 }"));
 			Assert.True(FrameLoop.Run(() => CloseFriendLogicMain.Instance.GetCloseFriendCacheInfo(20002).PoseId == 102, 10f));
@@ -60,7 +60,7 @@ namespace Game.Tests
 			Session.Click(items[0].Find("Icon").gameObject);
 			Assert.True(ok.activeSelf);
 			Session.Press(ok);
-			Assert.True(FrameLoop.Run(() => Session.TipShown("Change the pose for free?"), 5f));
+			Assert.True(FrameLoop.Run(() => Session.TipShown("Change the pose for 0 diamonds?"), 5f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_SAVE_POSE { 1:20002 2:101 }"));
 			screen.OnSystemKeyReturn();
