@@ -164,6 +164,7 @@ public class FriendListCtrl : MonoBehaviour
 			{
 				// Entries without card data leave the widget active with whatever it showed
 				// before.
+				visibleIndex++;
 				continue;
 			}
 			infoSum.SetFriendInfo(friendInfo);
