@@ -101,8 +101,7 @@ public class FriendListPanel : MonoBehaviour
         }
         else
         {
-            // The default is taken from the unsorted list, so it can differ from the first row
-            // after the sort below.
+            // Provisional default; it is replaced by the first row after the sort below.
             cboFriendListCtrl.defSelId = listInfo[0].charId;
         }
         EventMgr.Instance.FireEvent(EEventType.Friend_ShowNoInfoTip, noFriends);
@@ -119,6 +118,8 @@ public class FriendListPanel : MonoBehaviour
             if (listFriend.Count > 0)
             {
                 listFriend.InsertionSort(FriendInfo.FriendListCompare);
+                if (null != listFriend[0].SimpleCardInfo)
+                    cboFriendListCtrl.defSelId = listFriend[0].SimpleCardInfo.CharId;
             }
             cboFriendListCtrl.UpdateFriendList(listFriend, OnPartnerClick);
 
