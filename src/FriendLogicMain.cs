@@ -22,6 +22,7 @@ public class FriendLogicMain
     private double lastQueryLatitude = double.MaxValue;
     private double lastQueryLongitude = double.MaxValue;
     private float lastQueryNearCharacterMsgTime = -1000f;
+    private int lastNearQueryStartIndex;
 
     //第一次进入好友面板时判断是否已经收到请求
     private bool isRecvFriendIdListQuery = false;
@@ -132,6 +133,8 @@ public class FriendLogicMain
         GetMaxVipLv();
         MainLoopScript.AddUpdateHandler(EUpdatePriority.Low, OnUpdate);
         EventMgr.Instance.RegisterEvent(EEventType.RecvOnlineIdList, OnRecvOnlineIdList);
+        EventMgr.Instance.RegisterEvent(EEventType.AppPause, OnAppPause);
+        EventMgr.Instance.RegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
     }
 
     private void GetMaxVipLv()
@@ -362,6 +365,7 @@ public class FriendLogicMain
             return;
         }
         m_lastRefreshAttentionTime = GlobalValue.ServerSysTime;
+        QueryOnlineList(ERelationType.Attention);
     }
 
     private void ShowPartnerPage()
@@ -1194,9 +1198,8 @@ public class FriendLogicMain
         if (stMessage != null)
         {
             string sMessage = stMessage.SzMessage;
-            // This reads msg.CardInfo.Name without a null check, even though the line above allows
-            // CardInfo to be null.
-            string tips = StringFormat.Format(sMessage, new object[] { msg.CardInfo.Name });
+            // A missing card gives an empty name in the tip.
+            string tips = StringFormat.Format(sMessage, new object[] { msg.CardInfo == null ? string.Empty : msg.CardInfo.Name });
             MessageBox.Instance.CreateTipBox(tips, stMessage);
         }
         PostFriendListUpdate(ERelationType.Attention);
@@ -1705,6 +1708,8 @@ public class FriendLogicMain
                     return;
                 }
             }
+            lastQueryLatitude = GetSelfInfo().SimpleCardInfo.Latitude;
+            lastQueryLongitude = GetSelfInfo().SimpleCardInfo.Longitude;
             req.StartIndex = 0;
         }
         else
@@ -1742,6 +1747,7 @@ public class FriendLogicMain
         {
             req.Sex = 1;
         }
+        lastNearQueryStartIndex = req.StartIndex;
         GetClientNetwork().StartSendMsg(req);
     }
 
@@ -1754,7 +1760,14 @@ public class FriendLogicMain
         }
         if (msg.CardInfos != null)
         {
-            m_searchPlayerInfoList = msg.CardInfos;
+            if (lastNearQueryStartIndex > 0 && m_searchPlayerInfoList != null)
+            {
+                m_searchPlayerInfoList.AddRange(msg.CardInfos);
+            }
+            else
+            {
+                m_searchPlayerInfoList = msg.CardInfos;
+            }
         }
         OnRefreshSearchFriend(m_searchPlayerInfoList,true, msg.NeedClientSort);
     }
