@@ -382,13 +382,13 @@ public class FruitSlotsMgr
 
         foreach (PropsItem item in Bag.Instance.PropsItemList)
         {
-            // Count is taken from the first matching stack only, because the loop stops there.
+            // Count is summed over every matching stack in the bag.
             if (item.ItemTableID == (int)m_ItemID)
             {
                 m_bHaveItemCount += item.Count;
                 szName = item.ItemBase.SzName;
                 m_HaveItem = true;
-                break;
+                continue;
             }
         }
 
