@@ -79,13 +79,13 @@ public static class FuncMethods
         // Without a data loader no group can be read, so the chain is let through unchanged.
         if(Target == null || null == GlobalScriptInstanceMgr.Instance._DataLoader)
         {
-            return (int)EFuncRet.Continue;
+            return -1;
         }
 
         FuncDataGroup funcDataGroup = DataLoader.GetInstance().GetFuncDataGroup(iFuncGroupId);
         if (funcDataGroup == null || funcDataGroup.VFuncData == null)
         {
-            return (int)EFuncRet.Continue;
+            return -1;
         }
 
         FuncData funcdata;
