@@ -70,6 +70,15 @@ public class GUIAchieveWishing :GUIBase {
 		int total_tiket_price = 0;
 		int total_charm_price = 0;
 
+		if(null == listWishInfoSummary)
+			listWishInfoSummary = new List<WishingItemSummay>();
+		foreach(WishingItemSummay oldSummary in listWishInfoSummary)
+		{
+			if(null != oldSummary)
+				GameObject.Destroy(oldSummary.gameObject);
+		}
+		listWishInfoSummary.Clear();
+
 		// Each item adds Price × Count to the total for its currency, e.g. Price 30 with Count 2
 		// adds 60. An item with an unknown currency counts toward no total but still gets a row.
 		foreach(SimpleMallItem itemInfo in list_wishItemInfo)
@@ -92,6 +101,7 @@ public class GUIAchieveWishing :GUIBase {
 			// Every item gets a new row on each call.
 			WishingItemSummay cboWishingItemSummay = CreateNewSummary();
 			cboWishingItemSummay.SetItemInfo(itemInfo);
+			listWishInfoSummary.Add(cboWishingItemSummay);
 		}
 		
 		txtTotalDiamondPrice.text = total_diamond_price.ToString();
