@@ -236,8 +236,12 @@ public class GUIActivityCalendar : GUIBase
 			byte state = GetActivityState(actTimeData.StartTime, actTimeData.EndTime);
 				
 			GameObject itemGameObj = NGUITools.AddChild (m_UIData.activityListGrid.gameObject, m_UIData.activityItemGO);
-			// Items without an icon name are still created as children but are not activated, and
-			// are not tracked for later cleanup.
+			if (itemGameObj != null)
+			{
+				allActivityItemObjList.Add(itemGameObj);
+			}
+			// Items without an icon name are still created as children but are not activated. They
+			// are tracked for later cleanup like every other item.
 			if (itemGameObj != null && !string.IsNullOrEmpty(iconName))
 			{
 				itemGameObj.SetActive(true);
@@ -272,7 +276,6 @@ public class GUIActivityCalendar : GUIBase
 					itemCopy.activityItemMono.SetProgramParam2(timeDes);
 					itemCopy.activityItemMono.SetProgramParam3(content);
 
-					allActivityItemObjList.Add(itemGameObj);
 					// Only the first item per activity id is tracked for icon updates. A repeated
 					// id within one day gets no icon from the callback.
 					if (!allActivityItemCopyDic.ContainsKey (id)) {
@@ -350,6 +353,10 @@ public class GUIActivityCalendar : GUIBase
 			string szIconName = paramData.szParam;
 			if(www != null && www.error == null && www.bytes != null && www.bytes.Length >= 1)
 			{				
+				if (allActivityItemCopyDic == null || !allActivityItemCopyDic.ContainsKey(actId))
+				{
+					return;
+				}
 				tex = www.texture;
 				if(tex == null)
 				{					
