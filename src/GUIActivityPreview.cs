@@ -64,9 +64,13 @@ void ActivityTextureLoadCallback(WWW www, ParamData Param, bool bDownload)
             // here or it would leak.
             if (!IsCreate())
             {
-                if(null != www && www.error == null && null != www.texture)
+                if(null != www && www.error == null)
                 {
-                    GameObject.Destroy(www.texture);
+                    Texture2D loaded = www.texture;
+                    if(null != loaded)
+                    {
+                        GameObject.Destroy(loaded);
+                    }
                 }
                 break;
             }
