@@ -267,16 +267,27 @@ public class GUIAnnounce : GUIBase
             // Pages are rounded up so a partial last page still gets one: 7 items at 6 per page
             // gives 2 pages, the second holding 1 item.
             int total = (int)Mathf.Ceil(((float)totalItemCount / (float)mPerPageItemMax));
+            for (int k = total; k < mItemPageList.Count; k++)
+            {
+                if (mItemPageList[k] != null && mItemPageList[k].mItemPage != null)
+                    mItemPageList[k].mItemPage.gameObject.SetActive(false);
+            }
+            for (int k = totalItemCount; k < mItemList.Count; k++)
+            {
+                if (mItemList[k] != null && mItemList[k].mItemCopy != null)
+                    mItemList[k].mItemCopy.gameObject.SetActive(false);
+            }
             //Item Page
             if (total > 0)
             {
                 mUIData.mShopPageIndexLabel_Text = "1/" + total;
                 for (int i = 0; i < total; i++)
                 {
-                    // Pages and items are pooled by index and reused across calls, so a second
-                    // call with fewer items leaves the extra pooled pages and items from the
-                    // earlier call in place, still showing their old data.
+                    // Pages and items are pooled by index and reused across calls; pooled pages
+                    // and items beyond the current count are hidden above.
                     ItemPageClass itemPageClassTmp = GetFreePage(i, mUIData.mShopPanelGrid.gameObject);
+                    if (itemPageClassTmp.mItemPage != null)
+                        itemPageClassTmp.mItemPage.gameObject.SetActive(true);
                     //Item
                     if (null != itemPageClassTmp.mItemPageGrid)
                     {
@@ -290,6 +301,7 @@ public class GUIAnnounce : GUIBase
                             {
                                 pDynamicShopItem = _itemList[dataIndex];
                                 ItemCopyClass itemCopyClassTmp = GetFreeItem(dataIndex, itemPageClassTmp.mItemPageGrid.gameObject);
+                                itemCopyClassTmp.mItemCopy.gameObject.SetActive(true);
                                 itemCopyClassTmp.mItemCopy.transform.localPosition = Vector3.zero;
                                 itemCopyClassTmp.mItemCopy.transform.localScale = Vector3.one;
                                 itemCopyClassTmp.SetData(dataIndex, pDynamicShopItem);
