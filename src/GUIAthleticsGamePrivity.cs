@@ -37,6 +37,8 @@ public partial class GUIAthleticsGamePrivity : GUIBase
     private int m_iEffPerfectUid;
     private int m_iEffGoodUid;
     private int m_iEffMissUid;
+
+    private List<int> m_ValidAnswerSlots = new List<int>();
   
 
 
@@ -215,6 +217,10 @@ public partial class GUIAthleticsGamePrivity : GUIBase
             }
 
             info.SetText(strAnswer);
+            if (!string.IsNullOrEmpty(strAnswer))
+            {
+                m_ValidAnswerSlots.Add(i);
+            }
             info.Active(false);
             // Observers see the answers but cannot click them. The check only runs when a
             // controlled player exists.
@@ -275,6 +281,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
         Mark        = 0;
 
         AnswerTime  = 0;
+        m_ValidAnswerSlots.Clear();
         if (null != AnswerLst)
         {
             for (int i = 0; i < AnswerLst.Count; i++)
@@ -341,7 +348,7 @@ public partial class GUIAthleticsGamePrivity : GUIBase
                     {
                         for (int i = 0; i < AnswerLst.Count; i++)
                         {
-                            if (null == AnswerLst[i])
+                            if (null == AnswerLst[i] || !m_ValidAnswerSlots.Contains(i))
                             {
                                 continue;
                             }
