@@ -597,13 +597,12 @@ public class GUIAthleticsGameTouchHeart : GUIBase
                 m_TouchEvent.ResetData();
             }
 
-            // The result effect asset is deleted along with its object. RltEffObj is not set to
-            // null afterwards, so the reference remains until Unity treats the destroyed object as
-            // null.
+            // The result effect object is destroyed; its asset stays loaded until OnDestroyUI so
+            // later rounds can create the effect again.
             if (null != RltEffObj)
             {
-                EffectTools.Instance.Delete(RltEffUniqueId);
                 GameObject.DestroyImmediate(RltEffObj);
+                RltEffObj = null;
             }
 
             // Queued gauge fills from a previous round are dropped; the lists are recreated if
