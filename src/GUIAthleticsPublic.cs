@@ -190,7 +190,10 @@ public class GUIAthleticsPublic : GUIBase
 				}
 				mUIData.LoverMusicInfoDifficultSlider_fillAmount = DataLoader.GetInstance().GetMusicDiffcultyStarPercent(m_MusicDemoMain.SongId, m_MusicDemoMain.DanceMode, m_MusicDemoMain.SongLevel);
 
-				mUIData.LoverMusicInfoBPM_Text = "BPM " + pTabLine.M_szDisplayBPM;
+				if (pTabLine != null)
+				{
+					mUIData.LoverMusicInfoBPM_Text = "BPM " + pTabLine.M_szDisplayBPM;
+				}
             }
 
 			m_MusicInfoTweenPosition = mUIData.LoverMusicInfoTweenPosition;
@@ -209,7 +212,10 @@ public class GUIAthleticsPublic : GUIBase
 				}
 				mUIData.musicInfoDifficultSlider_fillAmount = DataLoader.GetInstance().GetMusicDiffcultyStarPercent(m_MusicDemoMain.SongId, m_MusicDemoMain.DanceMode, m_MusicDemoMain.SongLevel);
 
-				mUIData.mMusicInfoBPM_Text = "BPM " + pTabLine.M_szDisplayBPM;
+				if (pTabLine != null)
+				{
+					mUIData.mMusicInfoBPM_Text = "BPM " + pTabLine.M_szDisplayBPM;
+				}
 			}
 
             m_MusicInfoGroup = mUIData.mMusicInfoGroup;
@@ -1366,7 +1372,7 @@ public class GUIAthleticsPublic : GUIBase
         {
             // Parameter 3 is a delay added to Time.time. The next allowed tick is saved as now
             // plus that delay.
-            if ((Time.time + mUIData.mUIParams.GetFloatParams(3)) > m_fLastTourTick)
+            if (Time.time > m_fLastTourTick)
             {
                 if (m_bTourRaidBoss)
                 {
