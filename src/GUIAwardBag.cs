@@ -12,6 +12,7 @@ public class GUIAwardBag : GUIBase
     private GameObject m_objParent;
     private GameObject m_GridItem;
     private List<AwardItemInfo> m_lstInfo = new List<AwardItemInfo>();
+    private List<GameObject> m_lstItemObj = new List<GameObject>();
     public static UITexture m_DefaultTex;
     UIGrid m_Grid;
 
@@ -143,6 +144,16 @@ public class GUIAwardBag : GUIBase
         // Releases the icons of the previous tiles before rebuilding, so calling this again does
         // not leak loaded textures.
         ClearItemInfo();
+        for (int nIndex = 0; nIndex < m_lstItemObj.Count; ++nIndex)
+        {
+            if (null != m_lstItemObj[nIndex])
+            {
+                m_lstItemObj[nIndex].SetActive(false);
+                m_lstItemObj[nIndex].transform.parent = null;
+                GameObject.Destroy(m_lstItemObj[nIndex]);
+            }
+        }
+        m_lstItemObj.Clear();
         SetTitleInfo(AwardBagMgr.Instance.TitleSprite, AwardBagMgr.Instance.InfoString);
         SetReceiveFont(AwardBagMgr.Instance.ReceiveBtnFont);
 
@@ -161,6 +172,7 @@ public class GUIAwardBag : GUIBase
             {
                 continue;
             }
+            m_lstItemObj.Add(newItem);
             // The template is kept inactive, so each clone must be activated before Init looks up
             // its children by path.
             newItem.SetActive(true);
