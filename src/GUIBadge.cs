@@ -213,11 +213,12 @@ public class GUIBadge : GUIBase
             m_uiData.badgeBagDragPanel.RestrictWithoutBoundsV(true, true);
         }
 
-        // Switching sub-tabs clears the highlighted now-slot, every now-slot highlight and the bag
-        // highlights of previewed badges, but keeps the previews on the avatar.
+        // Switching sub-tabs clears the highlighted now-slot, every now-slot highlight, the selected
+        // bag badge and the bag highlights of previewed badges, but keeps the previews on the avatar.
         ClearNowBadgeSelectedState();
         ClearAllNowBadgeSeletedState();
         ClearAllTryOnBadgeItemState();
+        ClearBagBadgeSelectedState();
 
         m_curSubTab = subTabIndex;
 
@@ -441,9 +442,8 @@ public class GUIBadge : GUIBase
             // shows an empty slot if none is worn.
             RemoveTryOnBadgeByPos(twoItem.Position);
             List<IxbeLix.BadgeInfo> nowBadgeList = BadgeMgr.GetInstance().nowBadgeInfoList;
-            if (nowBadgeList != null && nowBadgeList.Count > 0)
             {
-                IxbeLix.BadgeInfo targetBadgeInfo = nowBadgeList.Find(nowBadgeInfo => nowBadgeInfo.Position == twoItem.Position);
+                IxbeLix.BadgeInfo targetBadgeInfo = (nowBadgeList != null) ? nowBadgeList.Find(nowBadgeInfo => nowBadgeInfo.Position == twoItem.Position) : null;
                 if (targetBadgeInfo != null)
                 {
                     if (m_uiData.playerAvtCtrl != null && m_uiData.playerAvtCtrl.AvatarPlayer != null)
@@ -598,7 +598,7 @@ public class GUIBadge : GUIBase
         }
         else
         {
-            if (m_selectBagBadge != null && m_selectBagBadge.badgeInfo != null)
+            if (m_selectBagBadge != null && m_selectBagBadge.Selected && m_selectBagBadge.badgeInfo != null)
             {
                 resultList.Add(m_selectBagBadge.badgeInfo);
             }
@@ -616,11 +616,15 @@ public class GUIBadge : GUIBase
     [MonoToScriptFunAttribute("GUIBadge.ResetAvatar")]
     private void ResetAvatar(MonoToScriptBase MonoParam)
     {
+        ClearAllTryOnBadgeItemState();
+
+        // The previews are cleared before the avatar is rebuilt from the worn list, so nothing is
+        // left showing from a preview and the worn badges stay visible.
+        ClearTryOnList();
+
         if (m_uiData.playerAvtCtrl != null && m_uiData.playerAvtCtrl.AvatarPlayer != null)
         {
             m_uiData.playerAvtCtrl.AvatarPlayer.DestroyAllBadge();
-            // The avatar is rebuilt from the worn list before the previews are cleared, so nothing
-            // is left showing from a preview.
             m_uiData.playerAvtCtrl.AvatarPlayer.badgeList = BadgeMgr.GetInstance().nowBadgeInfoList;
             BadgeMgr.GetInstance().LoadThePlayerBadge(m_uiData.playerAvtCtrl.AvatarPlayer);
         }
@@ -633,12 +637,6 @@ public class GUIBadge : GUIBase
         }
 
         ClearBagBadgeSelectedState();
-
-        ClearAllTryOnBadgeItemState();
-
-        // This also clears the preview positions on the avatar that was just rebuilt from the worn
-        // list.
-        ClearTryOnList();
     }
 
     public override void OnInitMainUI()
@@ -1078,7 +1076,7 @@ public class GUIBadge : GUIBase
         dataList = PutTheNewBadgeToTop(dataList);
 
         //判断是否动态增加背包
-        if(dataList.Count > m_bagBadgeList.Count && dataList.Count < GetBadgeBagCount())
+        if(dataList.Count > m_bagBadgeList.Count && dataList.Count <= GetBadgeBagCount())
         {
             // m_numPerLine comes from the grid in OnInitMainUI; if the grid was absent it stays 0
             // and the modulo here would throw.
