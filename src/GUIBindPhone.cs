@@ -77,9 +77,8 @@ public class GUIBindPhone : GUIBase
 			MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.PHONE_VERIFY_CODE_ERROR, 2f);
 			return;
 		}
-		// The number sent is whatever the field holds now, which may differ from the one the code
-		// was requested for.
-		string phoneNumberLabel_Text = this.m_UIData.PhoneNumberLabel_Text;
+		// The number sent is the one the code was requested for, not whatever the field holds now.
+		string phoneNumberLabel_Text = this.m_PhoneNumber;
 		this.CSVerifyPhone(b, phoneNumberLabel_Text);
 	}
 

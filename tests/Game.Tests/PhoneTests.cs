@@ -41,8 +41,8 @@ namespace Game.Tests
 
 		// Job 6: the number typed in asks the server for a code (its answer is shown as the bindphone table's tip and
 		// the code button's bar starts running down); a wrong code is refused with the table's tip for 202 and the
-		// screen stays; the right code typed in is sent with the number, and the server's success closes the screen
-		// and clears the lobby's bind notice.
+		// screen stays; the right code typed in is sent with the number the code was asked for (not one typed after it),
+		// and the server's success closes the screen and clears the lobby's bind notice.
 		[Fact]
 		public void BindPhone_AsksCodeAndVerifies_ServerConfirmsTheBinding()
 		{
@@ -64,6 +64,8 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.TipShown("The verification code is wrong."), 10f));
 			Assert.True(screen.IsCreate());
 
+			// A number edited after the code was asked for is not the one verified.
+			Session.Type(Session.Find(screen, "Main/PhoneInput").gameObject, "13900139000");
 			Session.Type(Session.Find(screen, "Main/CodeInput").gameObject, "1234");
 			Session.Press(Session.Find(screen, "Main/IdentifyBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount(verified) == verifiedCount + 1, 10f));
