@@ -309,9 +309,8 @@ public class GUIBuyshopItem : GUIBase
         }
         int discount = 0;
         IxbeLix.EValidTimeType currencyType = Mall.Instance.GetBuyType();
-        // The currency for the money-name text is always taken from the permanent term, even when
-        // week or month is selected.
-        int type = item.GetCurrencyType(IxbeLix.EValidTimeType.FOREVER);
+        // The currency for the money-name text is taken from the selected term.
+        int type = item.GetCurrencyType(currencyType);
         if (s_ShowBuyType == BuyType.LimitBuy)
         {
             // Limit offers always price with the permanent term's count and sprite and never show
