@@ -945,7 +945,7 @@ public class GUICallBack: GUIBase
                 PlayerControl.GetInstance().GetControlPlayerCharId(),
                 prizeIdList[0],
                 0,
-                m_uiData.BackerAwardPanel_Award1Obj,
+                m_uiData.CallerAwardPanel_Award1Obj,
                 proBarLen);
         }
         
@@ -964,7 +964,7 @@ public class GUICallBack: GUIBase
                 PlayerControl.GetInstance().GetControlPlayerCharId(),
                 prizeIdList[1],
                 1,
-                m_uiData.BackerAwardPanel_Award2Obj,
+                m_uiData.CallerAwardPanel_Award2Obj,
                 proBarLen);
         }
 
@@ -983,7 +983,7 @@ public class GUICallBack: GUIBase
                 PlayerControl.GetInstance().GetControlPlayerCharId(),
                 prizeIdList[2],
                 2,
-                m_uiData.BackerAwardPanel_Award3Obj,
+                m_uiData.CallerAwardPanel_Award3Obj,
                 proBarLen);
         }
     }
