@@ -22,7 +22,7 @@ public class GUICompetition : GUIBase
             GameObject gameObject = NGUITools.AddCloneChild(parent, modeCompetitionSummary.gameObject, false);
             gameObject.SetActive(true);
             // Two-digit names such as "01" keep the rows in index order.
-            gameObject.name = StringFormat.Format("{0:00}", new object[] { i.ToString() });
+            gameObject.name = StringFormat.Format("{0:00}", new object[] { i });
             this.modeCompetitionSummary[i] = gameObject.GetComponent<ModeCompetitionSummary>();
         }
 

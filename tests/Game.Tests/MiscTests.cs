@@ -104,9 +104,9 @@ namespace Game.Tests
 			GUIBase screen = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.CompetitionUI);
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Competition/Grid/12") != null, 10f));
 			// The screen asks the manager for the card once its resources are set up, a moment after it shows.
-			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Competition/Grid/1/TotalCount").GetComponent<UILabel>().text != "", 5f));
-			// The twelve rows are clones of the hidden template, named by their index ("{0:00}" of the index's string).
-			string[] rows = { "1", "2", "3" };
+			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Competition/Grid/01/TotalCount").GetComponent<UILabel>().text != "", 5f));
+			// The twelve rows are clones of the hidden template, named by their index in two digits ("{0:00}").
+			string[] rows = { "01", "02", "03" };
 			string[][] shown = { new[] { "Rhythm", "4", "75.00%" }, new[] { "Traditional", "0", "0.00%" }, new[] { "Battle", "8", "12.50%" } };
 			for (int i = 0; i < 3; i++)
 			{
