@@ -122,12 +122,14 @@ public class GUIConstellationSwap : GUIBase
                 // the avatar animations are reset each time it appears.
                 m_PlayerInfoObj.transform.localPosition = Vector3.zero;
                 m_PlayerInfoObj.SetActive(true);
+                SetPlayerObjVisible(true);
 
                 ConstellationSwapLogicMain.Instance.ResetPlayerAnimations();
             }
             else
             {
                 m_PlayerInfoObj.SetActive(false);
+                SetPlayerObjVisible(false);
             }
 
         }
@@ -216,17 +218,20 @@ public class GUIConstellationSwap : GUIBase
 
         m_RotaScript.player = player;
 
-        // Only the backdrop for the other sex is hidden here. The matching one keeps whatever
-        // active state it already had.
+        // The backdrop for the other sex is hidden here and the matching one is shown.
         if (bSex == 0)
         {
             if (null != m_PlayerFemale)
                 m_PlayerFemale.SetActive(false);
+            if (null != m_PlayerMale)
+                m_PlayerMale.SetActive(true);
         }
         else
         {
             if (null != m_PlayerMale)
                 m_PlayerMale.SetActive(false);
+            if (null != m_PlayerFemale)
+                m_PlayerFemale.SetActive(true);
         }
 
     }
@@ -612,14 +617,15 @@ public class GUIConstellationSwap : GUIBase
                                             // DestroyImmediate takes the child out of the
                                             // hierarchy straight away, so childCount shrinks while
                                             // this loop runs. The child right after a removed one
-                                            // shifts into the freed slot and is skipped in this
-                                            // pass.
+                                            // shifts into the freed slot, so the index is stepped
+                                            // back to check it.
                                             for (int nChild = 0; nChild < starItemObj.transform.childCount; ++nChild)
                                             {
                                                 Transform childTrans = starItemObj.transform.GetChild(nChild);
                                                 if (null != childTrans && 0 == string.Compare(childTrans.gameObject.name, "EffectObj"))
                                                 {
                                                     GameObject.DestroyImmediate(childTrans.gameObject);
+                                                    --nChild;
                                                 }
                                             }
                                         }
