@@ -294,9 +294,8 @@ public class GUICreateRoom : GUIBase
             // The label's design-time text is kept so GetRoomName can tell an untouched
             // placeholder from a chosen name.
             m_InitRoomNameInUI = m_RoomNameLabel.text;
-            // This dereferences CreateRoomData without the null check used elsewhere in this
-            // method, so the name label must be found only when CreateRoomData exists.
-            string _strRoomName = RoomListMgrNew.Instance.CreateRoomData.RoomName;
+            // Without CreateRoomData the label keeps its design-time text.
+            string _strRoomName = RoomListMgrNew.Instance.CreateRoomData != null ? RoomListMgrNew.Instance.CreateRoomData.RoomName : null;
             if (!string.IsNullOrEmpty(_strRoomName))
             {
                 m_RoomNameLabel.text = _strRoomName;
