@@ -329,10 +329,15 @@ public class GUICrossCard : GUIBase
     [MonoToScriptFunAttribute("GUICrossCard.OnRandomItem")]
     private void OnRandomItem(MonoToScriptBase pMonoParam)
     {
-        // Upper bound is exclusive, so this yields 0..4, one per built slot. If fewer prizes than
-        // slots exist, the index can land on a hidden card; SortPrizeList then leaves the list
-        // unchanged.
-        int randomIndex = UnityEngine.Random.Range(0, 5);
+        // Upper bound is exclusive, so this yields one of the visible cards, which are limited to
+        // the number of built slots and the number of prizes.
+        int showCount = mPokerItemList.Count;
+        List<PrizeInfo> prizeList = CrossCardLogic.Instance.m_CardPrizeLst;
+        if (null != prizeList && prizeList.Count < showCount)
+        {
+            showCount = prizeList.Count;
+        }
+        int randomIndex = UnityEngine.Random.Range(0, showCount);
         MonoToScriptBase mono = new MonoToScriptBase();
         mono.SetProgramParam1(randomIndex);
         OnClickItem(mono);
