@@ -211,6 +211,9 @@ namespace GUIDefines
             {
                 UnityEngine.Object.DestroyImmediate(this.m_objEffect);
                 this.m_objEffect = null;
+            }
+            if (this.m_iEffectUniqueId > 0)
+            {
                 EffectTools.Instance.Delete(this.m_iEffectUniqueId);
                 this.m_iEffectUniqueId = 0;
             }
@@ -498,9 +501,9 @@ namespace GUIDefines
                 {
                     this.ShowLoginButton();
                 }
-                // Set after the first-login branch so that only the first initialisation of this
-                // screen goes through the loading group; later initialisations skip straight to
-                // the start view.
+                // Set after the first-login branch so that the next login from this screen is a
+                // first login; ReturnToLoginUI clears the flag first, so a return to this screen
+                // skips straight to the start view.
                 ClientLogin.FirstLogin = true;
                 ZenvaLorChannelLogic.Instance.IsChannelLogined = false;
                 LogoLogic.OnLoginUIInited();
