@@ -152,6 +152,7 @@ public class GUIDownLoad : GUIBase
     {
         // Turns the message box off while this screen is open; OnDestroyUI turns it back on.
         MiniVersionManager.Instance.SetDisableMessageBox(true);
+        m_uiData = new DownloadUIData();
         m_uiData.Init(m_UIObject);
         if (m_uiData == null)
         {
@@ -165,6 +166,7 @@ public class GUIDownLoad : GUIBase
         // from the server reply.
         IsGetAward = false;
         TipIndex = 0;
+        m_TipEx = new string[] { string.Empty };
         IconCfg iconCfg = DataLoader.GetInstance().GetNewBaseCfg().IconCfg;
         if (iconCfg != null && m_uiData.MiniInstallIcon != null && !string.IsNullOrEmpty(iconCfg.MiniInstallIcon))
         {
