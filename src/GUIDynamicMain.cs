@@ -357,7 +357,7 @@ public class GUIDynamicMain : GUIBase
 	public UIFont GetDynBtnFont(int iIndex)
 	{
 		// Indexes outside the font array return null.
-		if (iIndex >= 0 && iIndex < m_UIFont.Length)
+		if (m_UIFont != null && iIndex >= 0 && iIndex < m_UIFont.Length)
 		{
 			return m_UIFont[iIndex];
 		}
