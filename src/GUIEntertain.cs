@@ -318,7 +318,7 @@ public class GUIEntertain : GUIBase
 						int moneyItemId = GlobalFunction.GetMoneyItemId(info.number.Numbertype);
 						if (m_uiItemContent != null)
 						{
-							m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), info.item.m_prizeType);
+							m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), PrizeTypeBase.ITEMPRIZE);
 						}
 					}
 				}
@@ -441,7 +441,7 @@ public class GUIEntertain : GUIBase
 								int moneyItemId = GlobalFunction.GetMoneyItemId(info.number.Numbertype);
 								if (m_uiItemContent != null)
 								{
-									m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), info.item.m_prizeType);
+									m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), PrizeTypeBase.ITEMPRIZE);
 									
 									if (info.number.Count > 1)
 									{
@@ -640,7 +640,7 @@ public class GUIEntertain : GUIBase
 											int moneyItemId = GlobalFunction.GetMoneyItemId(info.number.Numbertype);
 											if (m_uiItemContent != null)
 											{
-												m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), info.item.m_prizeType);
+												m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), PrizeTypeBase.ITEMPRIZE);
 												
 												if (info.number.Count > 1)
 												{
@@ -838,7 +838,7 @@ public class GUIEntertain : GUIBase
 											int moneyItemId = GlobalFunction.GetMoneyItemId(info.number.Numbertype);
 											if (m_uiItemContent != null)
 											{
-												m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), info.item.m_prizeType);
+												m_uiItemContent.Init(moneyItemId, "x" + info.number.Count.ToString(), PrizeTypeBase.ITEMPRIZE);
 												
 												if (info.number.Count > 1)
 												{
