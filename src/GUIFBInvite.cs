@@ -617,10 +617,11 @@ public class GUIFBInvite : GUIBase
 	/// </summary>
 	public void UpdateBePresend(List<long> charIdList)
 	{
-        // Every row is marked as claimable. The id list argument is not read here.
+        // Rows whose char id is in the list are marked as claimable.
         for (int i = 0; i < m_FBGiftList.Count; ++i)
         {
-			m_FBGiftList[i].SetIsGet(true);
+			if (charIdList.Contains(m_FBGiftList[i].info.CharID))
+				m_FBGiftList[i].SetIsGet(true);
         }
     }
 	#endregion
