@@ -707,7 +707,7 @@ public class GUIFriendMain : GUIBase
 			}
 			if (this.m_doubleCtrlInfoGo != null)
 			{
-				dictionary.Add("1" + this.m_doubleCtrlInfoGo.name, new GameObjectStateRecordInfo("1" + this.m_doubleCtrlInfoGo.name, this.m_doubleCtrlInfoGo.activeInHierarchy));
+				dictionary.Add("1" + this.m_doubleCtrlInfoGo.name, new GameObjectStateRecordInfo("1" + this.m_doubleCtrlInfoGo.name, this.m_doubleCtrlInfoGo.activeSelf));
 				this.m_doubleCtrlInfoGo.SetActive(false);
 			}
 			// The records are handed over before the share UI opens, so they are already stored
