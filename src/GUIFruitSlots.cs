@@ -630,7 +630,7 @@ public class GUIFruitSlots : GUIBase
         // lose the ids to release.
         foreach (int itemID in m_ItemList)
         {
-            ItemIconLoader.Instance.Delete(EBagItemType.EBagItemType_BaseItem, itemID, null);
+            ItemIconLoader.Instance.Delete(Item.GetBagType(itemID), itemID, null);
         }
 
         m_ItemList.Clear();
