@@ -131,6 +131,7 @@ public class GUIFunctionGuide : GUIBase
         }
 
         VisableAllUIWidget(null != FunctionGuideMgr.Instance.curShowData);
+        ShowGuideObject(FunctionGuideMgr.Instance.curShowData);
     }
 
     /// <summary>

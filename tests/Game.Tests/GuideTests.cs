@@ -17,7 +17,7 @@ namespace Game.Tests
 		// shows the dynamic tutorial's three notes (step 4, 1 s), a press on the tap note takes it away and ends the
 		// step, then the guide ends, closes both tutorials and reports it (CS_CLIENT_LOG, step type 1). The
 		// server's level-up (level 3) unlocks the lobby's exchange button, which the level table locks below level 3,
-		// and brings functiondirect's hint for it; the hint's mask click opens the exchange and the hint is done.
+		// and brings functiondirect's hint for it, whose tip shows its text; the hint's mask click opens the exchange and the hint is done.
 		[Fact]
 		public void NoviceGuide_ChoosesALineAndPlaysTheTutorial_ThenTheLevelUpUnlocksTheExchangeWithItsHint()
 		{
@@ -78,6 +78,7 @@ namespace Game.Tests
 			Assert.Same(exchange.gameObject, FunctionGuideMgr.Instance.curShowData.m_ClickTarget);
 			Transform mask = Session.Find(DynamicUI.GetInstance().FunctionGuideUI, "Main/MaskGroup/MaskBg");
 			Assert.True(mask.gameObject.activeSelf);
+			Assert.Equal("Trade your shards here", Session.Find(DynamicUI.GetInstance().FunctionGuideUI, "Main/MsgGroup/TopTip/Label").GetComponent<UILabel>().text);
 			int asked = Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST");
 			Session.Click(mask.gameObject);
 			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_GET_CHANGE_ITEM_LIST") > asked, 10f));
