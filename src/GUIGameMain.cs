@@ -863,6 +863,8 @@ using UnityEngine;
         UserHeadIconWidget.ReleaseUserHeadIconWidget(headIconWidget);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateActivityBtn, UpdateActivityButtonState);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch, SwitchButtonGroup);
+        EventMgr.Instance.UnRegisterEvent(EEventType.UpdateActivityBtnState, SwitchButtonGroup);
+        EventMgr.Instance.UnRegisterEvent(EEventType.UpdateMainUIVIPHead, OnUpdateVIPHead);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateMainUILeftBtnGroup, UpdateLeftBtnGroup);
         EventMgr.Instance.UnRegisterEvent(EEventType.UpdateActivityBtnState, UpdateActivityBtnState);
         EventMgr.Instance.UnRegisterEvent(EEventType.ActivityBtnTimeOut, OnActivityBtnTimeOut);
