@@ -91,6 +91,7 @@ public partial class GUIGroundRoom : GUIBase
 			MusicMgr.Instance.PlaySelectedMusic(musicListTabLine.M_wId, playingSongData.DancedTime, false);
 		}
 		m_UIData.danceAreaExpBonusTag_Active = flag;
+		instance.haveChoosedSong = flag;
 		if (!flag)
 		{
 			return;
@@ -133,7 +134,6 @@ public partial class GUIGroundRoom : GUIBase
 			topSystemNoticeFormatData.repetCount = 1;
 			EventMgr.Instance.FireEvent(EEventType.PublicUI_GameNotice, topSystemNoticeFormatData);
 		}
-		instance.haveChoosedSong = flag;
 	}
 
 	/// <summary>
@@ -535,7 +535,9 @@ public partial class GUIGroundRoom : GUIBase
 		}
 		IxbeLix.NetGroundMusic firstMusic = netGroundMusicList.MusicList[0];
 		IxbeLix.NetGroundMusic secondMusic = netGroundMusicList.MusicList[1];
-		hasMyPlayWaitingSong = !(firstMusic != null && firstMusic.PlayerBase != null && firstMusic.PlayerBase.CharId == charId && secondMusic != null && secondMusic.PlayerBase != null && secondMusic.PlayerBase.CharId == charId);
+		bool firstMine = firstMusic != null && firstMusic.PlayerBase != null && firstMusic.PlayerBase.CharId == charId;
+		bool secondMine = secondMusic != null && secondMusic.PlayerBase != null && secondMusic.PlayerBase.CharId == charId;
+		hasMyPlayWaitingSong = count > (firstMine ? 1 : 0) + (secondMine ? 1 : 0);
 		return count;
 	}
 
