@@ -160,10 +160,10 @@ public partial class GUIGroundRoom : GUIBase
                 // The int overload of Random.Range excludes the max, so a delay of 200..500 yields
                 // 200 to 499; equal min and max returns that value.
                 int timeValue = UnityEngine.Random.Range(tempEffect.DelayMinTime, tempEffect.DelayMaxTime);
-                // Delays come in milliseconds but are passed as whole seconds, so integer division
-                // truncates: a 1500 ms delay fires after 1 s, and anything under 1000 ms fires at
-                // 0. The timer id is kept in m_timerUidList so pending effects can be found later.
-                int timerUid = TimeMgr.Instance.register(1, timeValue / 1000, delegate(int uid, object p)
+                // Delays come in milliseconds and are passed as fractional seconds, so a 1500 ms
+                // delay fires after 1.5 s. The timer id is kept in m_timerUidList so pending effects
+                // can be found later.
+                int timerUid = TimeMgr.Instance.register(1, timeValue / 1000f, delegate(int uid, object p)
                     {
                         PlayEffect((EFFECT_ID)tempEffect.EffectId, effectRoot, tempEffect.SoundId);
                     }, false);
