@@ -78,11 +78,11 @@ public partial class GUIGroundRoom : GUIBase
                 // The shown name and VIP level are refreshed from the cached partner or friend
                 // info only after the wardrobe has been opened. The sort position is assigned
                 // either way.
-                if (LoverLogicMain.Instance.MyLoverInfo != null && m_hasOpenedWardrobe && LoverLogicMain.Instance.MyLoverInfo.PlayerBaseInfo != null)
+                if (LoverLogicMain.Instance.MyLoverInfo != null && m_hasOpenedWardrobe && LoverLogicMain.Instance.MyLoverInfo.PlayerBaseInfo != null && tmpDancePlayer != null)
                 {
                     IxbeLix.CloseFriendInfo friInfo = LoverLogicMain.Instance.MyLoverInfo;
-                    // tmpDancePlayer comes from the room and is used here without a null check. A
-                    // partner who is not in the room's player table would fail at this point.
+                    // tmpDancePlayer comes from the room. A partner who is not in the room's
+                    // player table skips this refresh.
                     tmpDancePlayer.PlayerName = friInfo.PlayerBaseInfo.Name;
                     tmpDancePlayer.VipLvl = friInfo.PlayerBaseInfo.VipLevel;
                     
@@ -96,7 +96,7 @@ public partial class GUIGroundRoom : GUIBase
             if (CloseFriendLogicMain.Instance.HaveThisCloseFriend(uin))
             {
                 IxbeLix.CloseFriendInfo friInfo = CloseFriendLogicMain.Instance.GetCloseFriendCacheInfo(uin);
-                if (m_hasOpenedWardrobe && friInfo != null && friInfo.PlayerBaseInfo != null)
+                if (m_hasOpenedWardrobe && friInfo != null && friInfo.PlayerBaseInfo != null && tmpDancePlayer != null)
                 {
                     tmpDancePlayer.PlayerName = friInfo.PlayerBaseInfo.Name;
                     tmpDancePlayer.VipLvl = friInfo.PlayerBaseInfo.VipLevel;
@@ -112,9 +112,9 @@ public partial class GUIGroundRoom : GUIBase
             if (FriendLogicMain.Instance.HaveThisFriend(uin))
             {
                 IxbeLix.FriendInfo friInfo = FriendLogicMain.Instance.GetFriendInfo(uin);
-                // friInfo is used here without a null check. The close-friend branch above does
-                // check it, and SortFriends also allows for a null.
-                if (m_hasOpenedWardrobe && friInfo.SimpleCardInfo != null)
+                // friInfo is checked for null here, as in the close-friend branch above, and
+                // SortFriends also allows for a null.
+                if (m_hasOpenedWardrobe && friInfo != null && friInfo.SimpleCardInfo != null && tmpDancePlayer != null)
                 {
                     tmpDancePlayer.PlayerName = friInfo.SimpleCardInfo.Name;
                     tmpDancePlayer.VipLvl = friInfo.SimpleCardInfo.VipLevel;                    
@@ -424,16 +424,16 @@ public partial class GUIGroundRoom : GUIBase
                 GUIGroundRoom mainUnityInstance = DynamicUI.GetInstance().GroundRoomUI;
                 if (mainUnityInstance != null && mainUnityInstance.m_UIObject != null)
                 {
-                    // activeInHierarchy is saved, not activeSelf. An object that was hidden only
-                    // by a parent will therefore be restored as inactive.
-                    recordDic.Add("0" + mainUnityInstance.m_UIObject.name, new GameObjectStateRecordInfo("0" + mainUnityInstance.m_UIObject.name,mainUnityInstance.m_UIObject.activeInHierarchy));
+                    // activeSelf is saved, not activeInHierarchy. An object that was hidden only
+                    // by a parent will therefore be restored as self-active.
+                    recordDic.Add("0" + mainUnityInstance.m_UIObject.name, new GameObjectStateRecordInfo("0" + mainUnityInstance.m_UIObject.name,mainUnityInstance.m_UIObject.activeSelf));
                     mainUnityInstance.m_UIObject.SetActive(false);
                 }
 
                 GUIChatMain mChatUI = DynamicUI.GetInstance().ChatUI;
                 if (mChatUI != null && mChatUI.GetUIObject() != null)
                 {
-                    recordDic.Add("1" + mChatUI.GetUIObject().name, new GameObjectStateRecordInfo("1" + mChatUI.GetUIObject().name, mChatUI.GetUIObject().activeInHierarchy));
+                    recordDic.Add("1" + mChatUI.GetUIObject().name, new GameObjectStateRecordInfo("1" + mChatUI.GetUIObject().name, mChatUI.GetUIObject().activeSelf));
                     mChatUI.GetUIObject().SetActive(false);
                 }
 
