@@ -49,9 +49,8 @@ public class GUIItemReward : GUIBase
 
         public void Destory()
         {
-			// Always releases the icon under the base-item type, whatever type Init loaded it
-			// with.
-			ItemIconLoader.Instance.Delete(EBagItemType.EBagItemType_BaseItem, m_nItemID, m_Tex);
+			// Releases the icon under the same type Init loaded it with.
+			ItemIconLoader.Instance.Delete(Item.GetBagType(m_nItemID), m_nItemID, m_Tex);
             if (null != m_Obj)
             {
 				// Destroyed immediately so a rebuild in the same frame does not find the old rows
