@@ -306,6 +306,12 @@ public class GUIJigsaw : GUIBase
             return;
         }
 
+        // A board loaded for a puzzle that is no longer chosen is left out.
+        if (pParam == null || pParam.iParam != m_iCurJigsawID)
+        {
+            return;
+        }
+
         // The previous board is removed first so that only one board is ever attached under
         // JigsawMainObject.
         m_JigsawMain.DeleteJigsawMain();
