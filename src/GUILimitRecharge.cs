@@ -233,8 +233,8 @@ public class GUILimitRecharge : GUIBase
 
 	{
 
-		// A negative remaining time means the offer has ended. The screen then calls
-		// OnClickClose(null), which returns right away, so the handler keeps firing every frame.
+		// A negative remaining time means the offer has ended. The screen then returns to the
+		// root UI directly.
 		long ltime = LimitRechargeMgr.m_endTime - MathUtility.TimeToLong( MathUtility.GetTimeStamp() );
 
 		if( ltime >= 0 )
@@ -273,7 +273,9 @@ public class GUILimitRecharge : GUIBase
 
 		{
 
-			OnClickClose( null );
+			DynamicUI.GetInstance().ReturnToRootUI();
+
+			AutoShowUIMgr.GetInstance().CheckAutoShowNextUI();
 
 		}
 
@@ -435,7 +437,7 @@ public class GUILimitRecharge : GUIBase
 
 	{
 
-        // Returns on a null parameter, so the countdown's internal call never closes the screen.
+        // Returns on a null parameter.
         if (MonoParam == null)
 
 		{
