@@ -973,6 +973,10 @@ public partial class GUILottery : GUIBase
         // 9999 lifetime keeps it running until the slot is cleared.
         TimeMgr.Instance.register(0L, 1f, new HandleEvent(delegate(object param)
         {
+            if (effectObj == null)
+            {
+                return;
+            }
             EffLoadParam effParam = new EffLoadParam(9999f, true, effectObj.transform, Vector3.one, Vector3.zero, false, null, true, null);
             EffectTools.Instance.AutoPlayAndDel(nEffectId, effParam);
         }), false);
@@ -1243,10 +1247,10 @@ public partial class GUILottery : GUIBase
                                 gameObject3 = gameObject2.transform.GetChild(j).gameObject;
                                 if (gameObject3 != null)
                                 {
-                                    // Slots are collected only on the first fill. Later fills
+                                    // Each slot is collected only once. Later fills
                                     // reuse the same pooled objects, so adding them again would
                                     // list each slot twice.
-                                    if (this.m_isFirstAdd)
+                                    if (!this.m_allAwardGo.Contains(gameObject3))
                                     {
                                         this.m_allAwardGo.Add(gameObject3);
                                     }
