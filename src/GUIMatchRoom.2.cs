@@ -152,7 +152,7 @@ public partial class GUIMatchRoom : GUIBase
             m_PlayerGridSize = GetChildObject(m_UIObject.transform, "Main/PlayerList/ListGroup/PlayerGrid/BGP/Size");
             m_ObserverGridGroup = GetChildObject(m_UIObject.transform, "Main/PlayerList/ListGroup/ObserverGrid");
             m_ObserverGrid = NGUITools.FindChildComponent<UIGrid>(m_UIObject, "Main/PlayerList/ListGroup/ObserverGrid");
-            m_ObserverGridBack = NGUITools.FindChildComponent<UISprite>(m_UIObject, "Main/PlayerLis/ListGroupt/ObserverGrid/BGP/Background");
+            m_ObserverGridBack = NGUITools.FindChildComponent<UISprite>(m_UIObject, "Main/PlayerList/ListGroup/ObserverGrid/BGP/Background");
             m_ObserverGridSize = GetChildObject(m_UIObject.transform, "Main/PlayerList/ListGroup/ObserverGrid/BGP/Size");
             m_ListShowButton = GetChildObject(m_UIObject.transform, "Main/PlayerList/ShowButton");
             m_ListShowButtonArrow = NGUITools.FindChildComponent<UISprite>(m_UIObject, "Main/PlayerList/ShowButton/Arrow");
