@@ -280,6 +280,10 @@ public class GUIPhotoPicker : GUIBase
                     else  //确定
                     {
                         GetPhotoAndThumbnailToPhotoAlbum();
+                        if (null == photoName)
+                        {
+                            break;
+                        }
                         EventMgr.Instance.FireEvent(EEventType.PhotoPick_PhotoClipOK, new PhotoClipResult(photoName, lastStoreTextuePhotoThunmbnail));
                         UploadPhotoTexture();
                     }
@@ -357,7 +361,7 @@ public class GUIPhotoPicker : GUIBase
     void UploadGuildIconTexture()
     {
         userPicUploaderTools.BeginProcessTexture(EUploadPicType.Guild, PhotoPickerMgr.Instance.UploadCallBack);
-        userPicUploaderTools.processTexture(EUploadSubPicType.GuildIcon, photoName, lastStoreTextuePhotoThunmbnail, 65);
+        userPicUploaderTools.processTexture(EUploadSubPicType.GuildIcon, headIconName, lastStoreTextueHead, 65);
         userPicUploaderTools.EndProcessTexture();
     }
 
@@ -476,6 +480,7 @@ public class GUIPhotoPicker : GUIBase
             }
             catch (System.Exception ex)
             {
+                lastStoreLoadTextueCRC = 0;
                 ClientLog.Instance.LogEx("============>> imagePickerChoseImage: " + ex.Message);
             }
         }
