@@ -65,6 +65,10 @@ public partial class GUIPlayStat : GUIBase
 		if (GUIBase.m_MusicDemoMain.IsLoversMode())
 		{
 			index *= 2;
+			if (index < 0)
+			{
+				return index;
+			}
 			if (index >= rankRltGroup.Length)
 			{
 				return 0;
