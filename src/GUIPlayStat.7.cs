@@ -230,11 +230,15 @@ public class StatComplete
 
 			// Only the first condition of entry 0 is shown, but every condition of entry 1 is
 			// concatenated into one label with no separator. When entry 1 is missing, the whole
-			// Limit2 row is hidden; this branch reactivates the sprite and label, but never
-			// mLimit2Obj, so a row hidden by an earlier fill stays hidden.
+			// Limit2 row is hidden; this branch reactivates the row, the sprite and the label.
 			if (_announcePassInfo.CondResultList.Count > 1)
 			{
 				IxbeLix.PassCheerCondResult passCheerResult = _announcePassInfo.CondResultList[1];
+
+				if (null != mLimit2Obj)
+				{
+					mLimit2Obj.SetActive(true);
+				}
 
 				if (null != mLimit2Sprite)
 				{
@@ -600,6 +604,11 @@ public class StatFail
 			{
 				IxbeLix.PassCheerCondResult passCheerResult  =_announcePassInfo.CondResultList[1];
 				
+				if (null != mLimit2Obj)
+				{
+					mLimit2Obj.SetActive(true);
+				}
+
 				//字眼对号状态
 				//设置状态
 				if (null != mLimit2Sprite)
