@@ -217,6 +217,7 @@ public class GUIPublic : GUIBase
         EventMgr.Instance.UnRegisterEvent(EEventType.PublicUI_ShowReconnect, new HandleEvent(this.ShowReconnectLoading));
         EventMgr.Instance.UnRegisterEvent(EEventType.PublicUI_ShowGuideBlock, new HandleEvent(this.ShowGuideBlock));
         EventMgr.Instance.UnRegisterEvent(EEventType.PublicUI_ShowProgressBar, new HandleEvent(this.ShowProgressBar));
+        EventMgr.Instance.UnRegisterEvent(EEventType.PublicUI_CancleProgressBar, new HandleEvent(this.CancleProgressBar));
         EventMgr.Instance.UnRegisterEvent(EEventType.PublicUI_ShareUIInit, new HandleEvent(this.AddRalvilorShare));
     }
 
@@ -376,6 +377,7 @@ public class GUIPublic : GUIBase
         {
             // Showing resets the bar to zero and takes effect at once, with no delay.
             this.m_LoadingWaitUI.UpdateLoadingProgress(0f);
+            TimeMgr.Instance.unRegister(this.m_timeUID);
             this.HideLoading(bVisiable);
             return;
         }
