@@ -284,6 +284,10 @@ public class GUIRandomTask : GUIBase
 
     public override void OnDestroyUI()
     {
+        MainLoopScript.DelUpdateHandler(updateMachine);
+
+        mState = MatchineState.state0;
+
         // mSubPanelList only references pooled panels, so clearing it is enough; the pool owns and
         // destroys the GameObjects.
         mSubPanelList.Clear();
