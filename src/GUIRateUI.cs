@@ -68,9 +68,9 @@ public class GUIRateUI : GUIBase
 	{
 		#if UNITY_IPHONE
 		int rateTimes = ConfigDB.ReadDataInt(RRM_SAVEDATA.RRM_Appstore_Popup_Times);
-		if (rateTimes != 2)
+		if (ConfigDB.ReadDataInt(RRM_SAVEDATA.RRM_Appstore_Finish) != 1)
 		{
-			if (rateTimes == 0)
+			if (rateTimes >= 0)
 			{
 				if (GUIRateUI.TodayFinishAppstore() == false)
 				{
