@@ -22,14 +22,14 @@ public class GUIReceiveActCode : GUIBase
             m_Label = lab.GetComponent<UILabel>();
         } 
 
+		m_RootObj = UnityEngine.GameObject.Find(m_strUIRoot+"/Main");
 		UnityEngine.GameObject Em = UnityEngine.GameObject.Find(m_strUIRoot+"/Main/Input");
 		if (Em != null)
 		{
 			AutoSetCtrlPosByTouchKeyboard autoSetCtrlPos = Em.GetComponent<AutoSetCtrlPosByTouchKeyboard>();
 			if (autoSetCtrlPos != null)
 			{
-				// m_RootObj is never assigned in this class, so the target passed here is null
-				// unless set elsewhere.
+				// m_RootObj is the Main container that is shifted above the touch keyboard.
 				autoSetCtrlPos.SetTargetObj(m_RootObj);
 			}
 		} 
