@@ -692,7 +692,7 @@ public class GUIRecharge : GUIBase
         m_UIData.UIGetGifBtnLabel_Text = DataLoader.GetInstance().GetMessageTxt(lvAwardID);
 
         string strvip = DataLoader.GetInstance().GetMessageTxt(49403);
-        if (strvip != null)
+        if (strvip != null && vp != null)
         {
             //当前VIP等级
             m_UIData.UIVipTotalInfoLabel_Text = StringFormat.Format(strvip, "" + vp.Experience, "" + showVipNowLv);
