@@ -230,7 +230,7 @@ public class GUIScoreShopBindMail : GUIBase
 		string strRegex = "\\w+([-+.']\\w+)*@\\w+([-.]\\w+)*\\.\\w+([-.]\\w+)*$";
 		//从配置中读取
 		strRegex = DataLoader.GetInstance().GetDefaultIniString("checkright", "email", strRegex);
-		return CheckIsFormat(strRegex, strValue);
+		return CheckIsFormat("^(?:" + strRegex + ")", strValue);
 	}
 
 	public static bool CheckIsFormat(string strRegex, string strValue)
@@ -238,8 +238,7 @@ public class GUIScoreShopBindMail : GUIBase
 		// Null, empty and whitespace-only input never match, whatever the pattern.
 		if (strValue != null && strValue.Trim() != string.Empty)
 		{
-			// The pattern has no leading anchor, so any text that ends in a valid-looking address
-			// also matches.
+			// A pattern without a leading anchor also matches any text that ends in a match.
 			Regex rx = new Regex(strRegex);
 			return rx.IsMatch(strValue);
 		}
