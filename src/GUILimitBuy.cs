@@ -381,7 +381,7 @@ public class GUILimitBuy : GUIBase
 
     /// <summary>
     /// Drives the avatar download overlay. It shows a percentage while loading, hides once progress
-    /// reaches 1, and after 6 seconds of real time shows a timeout tip. The realtime clock keeps
+    /// reaches 1, and after AVATAR_TIME_OUT seconds of real time shows a timeout tip. The realtime clock keeps
     /// counting even when time scale is changed.
     /// </summary>
     public override void Update() 
@@ -397,7 +397,7 @@ public class GUILimitBuy : GUIBase
             // 0.
             if(m_fVisableLoadAssetTimeOut > 0.01f)
             {
-                if(Time.realtimeSinceStartup - m_fVisableLoadAssetTimeOut >= 6.0f)
+                if(Time.realtimeSinceStartup - m_fVisableLoadAssetTimeOut >= AVATAR_TIME_OUT)
                 {
                     VisiableLoadAsset(false);
                     m_fVisableLoadAssetTimeOut = 0.0f;

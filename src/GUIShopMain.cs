@@ -770,9 +770,9 @@ public class GUIShopMain : GUIBase
             //超时关闭
             if (m_fVisableLoadAssetTimeOut > 0.0100f)
             {
-                // Hides the loading group and shows a timeout tip 6 seconds after it became
-                // visible, whatever the download progress.
-                if (Time.realtimeSinceStartup - m_fVisableLoadAssetTimeOut >= 6f)
+                // Hides the loading group and shows a timeout tip AVATAR_TIME_OUT seconds after it
+                // became visible, whatever the download progress.
+                if (Time.realtimeSinceStartup - m_fVisableLoadAssetTimeOut >= AVATAR_TIME_OUT)
                 {
                     VisiableLoadAsset(false);
                     m_fVisableLoadAssetTimeOut = 0;
