@@ -158,7 +158,7 @@ public class GUIRandomTask : GUIBase
 
         mState = MatchineState.state1;
 
-        // The handler stays registered until endMachine removes it in state5.
+        // The handler stays registered until endMachine removes it in state5 or the screen is destroyed.
         MainLoopScript.AddUpdateHandler(EUpdatePriority.Realtime, updateMachine);
     }
 
