@@ -410,7 +410,7 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
             {
                 uiData.BuyBtn_Active = PlayerControl.GetInstance().ControlPlayer != null && vipLvLimit >= curSelVIPLv;
             }
-            else if (nextVipLv == 0 && vipLvLimit >= curSelVIPLv)//最大等级
+            else if (msg.NextVipLvl == 0 && vipLvLimit >= curSelVIPLv)//最大等级
             {
                 uiData.BuyBtn_Active = true;
             }
@@ -495,17 +495,24 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
     public void Rece_UpdateDayStaut(TBase tMsg)
     {
         SCUpdateVipDayPackageStatus status = tMsg as SCUpdateVipDayPackageStatus;
-        // Only the visible buttons are changed when the update is for the current selection. The
+        // When the update is for the current selection, the view follows the reported status. The
         // cache is updated for any key it already holds.
-        if (status.SelectedDayInWeek == curSelWeek && status.SelectedVipLvl == curSelVIPLv)//当前选中直接修改按键
-        {
-            uiData.BuyBtn_Active = false;
-            uiData.AlreadyBuy_Active = true;
-        }
         string key = ((byte)status.SelectedVipLvl).ToString() + "_" + ((byte)status.SelectedDayInWeek).ToString();
         if (vipDayInfoMap.ContainsKey(key))
         {
             vipDayInfoMap[key].BuyStatus = status.BuyStatus;
+        }
+        if (status.SelectedDayInWeek == curSelWeek && status.SelectedVipLvl == curSelVIPLv)//当前选中直接修改按键
+        {
+            if (!status.BuyStatus && vipDayInfoMap.ContainsKey(key))
+            {
+                Rece_DayAward(vipDayInfoMap[key]);
+            }
+            else
+            {
+                uiData.BuyBtn_Active = false;
+                uiData.AlreadyBuy_Active = status.BuyStatus;
+            }
         }
     }
     #endregion
