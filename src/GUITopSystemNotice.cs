@@ -123,11 +123,11 @@ public class GUITopSystemNotice : GUIBase
     {
         if (m_WorldNotice != null)
         {
-            m_WorldNotice.Visible = false;
+            m_WorldNotice.Visible = isShow && m_WorldNotice.textCount > 0;
         }
         if (m_GameNotice != null)
         {
-            m_GameNotice.Visible = false;
+            m_GameNotice.Visible = isShow && m_GameNotice.textCount > 0;
         }
     }
 
