@@ -246,6 +246,10 @@ public class GUITourRaid : GUIBase
         {
             m_BGPlane[i].Delete();
         }
+        for (int i = 0; i < m_BGLine.Length; i++)
+        {
+            m_BGLine[i].Delete();
+        }
         m_listChapterUIData.Clear();
 
         ReleaseAwardIcon();
@@ -307,9 +311,9 @@ public class GUITourRaid : GUIBase
         {
             Vector3 vTemp = m_CacheChapterPanel.localPosition;
             float fPanelX = vTemp.x;
-            // This check has no write to m_fLastPanelX. Update writes it, so this frame may see
-            // the value Update already stored.
-            if (Mathf.Abs(fPanelX - m_fLastPanelX) > 0.001f)
+            // The back plane is compared with the panel itself, since Update may already have
+            // stored this frame's x in m_fLastPanelX.
+            if (null != m_UIData.ChapterBackPlane && Mathf.Abs(fPanelX - m_UIData.ChapterBackPlane.transform.localPosition.x) > 0.001f)
             {
                 if (null != m_UIData.ChapterBackPlane)
                 {
@@ -1281,16 +1285,16 @@ public class GUITourRaid : GUIBase
 
         GameObject pPrefabObj = pInfo.ResObject as GameObject;
 
-        // The line's transform is read from the prefab and the clone's position is set to it after
-        // AddCloneChild. The scale and rotation lines write back to the prefab, not the clone.
+        // The line's transform is read from the prefab and the clone's position, scale and rotation
+        // are set to it after AddCloneChild.
         TourBGPlane bgline = this.m_BGLine[Param.iParam];
         Vector3 pos = pPrefabObj.transform.localPosition;
         Vector3 scale = pPrefabObj.transform.localScale;
         Quaternion rotate = pPrefabObj.transform.localRotation;
         bgline.PlaneObject = NGUITools.AddCloneChild(m_UIData.ChapterBackPlane, pPrefabObj, false);
         bgline.PlaneObject.transform.localPosition = pos;
-        pPrefabObj.transform.localScale = scale;
-        pPrefabObj.transform.localRotation = rotate;
+        bgline.PlaneObject.transform.localScale = scale;
+        bgline.PlaneObject.transform.localRotation = rotate;
         bgline.szAssetName = Param.szAssetName;
         bgline.IsLoading = false;
     }

@@ -95,6 +95,21 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Mathf.Abs(Session.Find(screen, "Main/Chapters").localPosition.x) < 0.5f, 5f));
 		}
 
+		// Job 22: the map's back lines (Main/BackLines) follow the chapter map as a drag moves it.
+		[Fact]
+		public void TourRaid_BackLinesFollowTheDraggedMap()
+		{
+			GUITourRaid screen = OpenTourRaid();
+			Assert.True(FrameLoop.Run(() => Label(screen, "Main/Title") == "Chapter One", 10f));
+			GameObject map = LevelIcon(screen, 1).transform.parent.parent.gameObject;
+			FrameLoop.Step();
+			map.SendMessage("OnPress", true);
+			map.SendMessage("OnDrag", new Vector2(-400f, 0f));
+			Transform chapters = Session.Find(screen, "Main/Chapters"), lines = Session.Find(screen, "Main/BackLines");
+			Assert.True(FrameLoop.Run(() => chapters.localPosition.x < -100f && Mathf.Abs(lines.localPosition.x - chapters.localPosition.x) < 0.5f, 5f));
+			map.SendMessage("OnPress", false);
+		}
+
 		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
 		// claimed, claimable where the chapter's stars reach them and not yet reached above, and the star panel shows
 		// the stars against the top prize's, a row a prize. The 9-star row's claim, not reached, is disabled (its
