@@ -257,7 +257,7 @@ public class GUITraditionMain : GUIBase
 		{
 			if(null != m_objMainUI1)
 			{
-				_objNewNodeSprite = m_objMainUI2;
+				_objNewNodeSprite = m_objMainUI1;
 				m_objMainUI1.name = "MainInfo";
 				m_objMainUI1.SetActive( true );
 			}
