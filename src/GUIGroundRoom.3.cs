@@ -546,9 +546,8 @@ public partial class GUIGroundRoom : GUIBase
             // be picked; an empty list would throw here.
             Firework fw = fwList[UnityEngine.Random.Range(0, fwList.Count)];
 
-            // CdTime is in milliseconds. If it is an integer type, the division truncates, so 2500
-            // gives 2 seconds, and anything under 1000 gives no cooldown.
-            m_fwDefaultCDTime = fw.CdTime / 1000;
+            // CdTime is in milliseconds; the float division keeps its fraction of a second.
+            m_fwDefaultCDTime = fw.CdTime / 1000f;
             m_fwCDTime = m_fwDefaultCDTime;
 
             // Cooldown starts before the request is sent, so repeated clicks are blocked even

@@ -316,7 +316,7 @@ public partial class GUIGroundRoom : GUIBase
                 m_diceEffectDuration = groundRoomCfg.FingerGuessingDiceEffectTime;
                 // SpringIdleActionCDTime is in milliseconds and is divided by 1000 to get seconds.
                 // For example, 3000 in the config gives a cooldown of 3 here.
-                m_springStateDefaultCDTime = groundRoomCfg.SpringIdleActionCDTime / 1000;
+                m_springStateDefaultCDTime = groundRoomCfg.SpringIdleActionCDTime / 1000f;
                 m_iMaxPlayerCount = groundRoomCfg.PublicRoomPeople;
             }
         }

@@ -255,7 +255,7 @@ public class GUITraining : GUIBase
 
             // The configured cooldown is divided by 1000 before use. Every Update tick subtracts
             // Time.deltaTime in seconds from the per-job copy.
-            m_defaultCDTime = m_trainCfg.TrainCoolDown / 1000;
+            m_defaultCDTime = m_trainCfg.TrainCoolDown / 1000f;
 
             // Entries 0-5 are filled in a fixed order. PlayPlayerAction indexes this array with
             // the occupation byte, so the order must follow the occupation values.
