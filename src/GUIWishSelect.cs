@@ -30,19 +30,19 @@ public class GUIWishSelect : GUIBase
         // Slot one fills the male column and slot two fills the female column.
         RoomPlayerInfo roomPlayer1 = MatchRoom.Instance.GetRoomPlayerInfoByIndex((int)IxbeLix.EMatchRoomSlot.ERS_ONE);
         RoomPlayerInfo roomPlayer2 = MatchRoom.Instance.GetRoomPlayerInfoByIndex((int)IxbeLix.EMatchRoomSlot.ERS_TWO);
-        if(null != m_ManTitle)
+        if(null != m_ManTitle && roomPlayer1 != null && roomPlayer1.MemInfo != null)
         {
             m_ManTitle.ResetInfo(roomPlayer1.MemInfo.PlayerBaseInfo);
         }
 
-        if (null != m_ManVipHead)
+        if (null != m_ManVipHead && roomPlayer1 != null && roomPlayer1.MemInfo != null)
         {
             m_ManVipHead.Reset(DiamondMemberMgr.Instance.GetVipDecalId(roomPlayer1.MemInfo.PlayerBaseInfo,
                                IxbeLix.FashionSubType.HEAD_ICON_FRAME));
         }
 
-        // The photo is only requested when the slot and its member info exist; the title and VIP
-        // frame calls above read MemInfo without that check.
+        // The photo is only requested when the slot and its member info exist, as with the title
+        // and VIP frame calls above.
         if (null != m_texManPhoto && roomPlayer1 != null && roomPlayer1.MemInfo != null)
         {
             // The current widget is passed in so ChangeUserHeadIconWidget can reuse or replace it,
@@ -50,12 +50,12 @@ public class GUIWishSelect : GUIBase
             m_ManheadIconWidget = UserHeadIconWidget.ChangeUserHeadIconWidget(m_ManheadIconWidget, roomPlayer1.MemInfo.PlayerBaseInfo.HeadIcon, m_texManPhoto);
         }
 
-        if (null != m_FemaleTitle)
+        if (null != m_FemaleTitle && roomPlayer2 != null && roomPlayer2.MemInfo != null)
         {
             m_FemaleTitle.ResetInfo(roomPlayer2.MemInfo.PlayerBaseInfo);
         }
 
-        if (null != m_FemaleVipHead)
+        if (null != m_FemaleVipHead && roomPlayer2 != null && roomPlayer2.MemInfo != null)
         {
             m_FemaleVipHead.Reset(DiamondMemberMgr.Instance.GetVipDecalId(roomPlayer2.MemInfo.PlayerBaseInfo, 
                                   IxbeLix.FashionSubType.HEAD_ICON_FRAME));
