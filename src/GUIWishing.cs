@@ -19,7 +19,7 @@ public class GUIWishing : GUIBase
 		
 		wishingListPanel = NGUITools.FindChildComponent<WishingListPanel>(m_UIObject , "Main/WishList");
 		
-		// This handler is never unregistered in OnDestroyUI.
+		// This handler is unregistered in OnDestroyUI.
 		EventMgr.Instance.RegisterEvent(EEventType.Wishing_ShowWishTypeRealized , OnShowWishTypeRealized);
 		WishingSystem.Instance.OnWishingUIInit();
 
@@ -27,6 +27,7 @@ public class GUIWishing : GUIBase
 
 	public override void OnDestroyUI()
 	{
+		EventMgr.Instance.UnRegisterEvent(EEventType.Wishing_ShowWishTypeRealized , OnShowWishTypeRealized);
 	}
 
 	/// <summary>
