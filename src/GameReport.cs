@@ -83,8 +83,8 @@ public class GameReport
     {
         ClientLog.Instance.Log("SetClipBoardContent:" + pValue);
 
-        // Only the method name is sent to Java; pValue reaches nothing but the log.
-        CallAndroidAPI<string>("copyTextToClipboard");
+        // The method name and pValue are sent to Java.
+        CallAndroidAPI("copyTextToClipboard", pValue);
 
     }
     /// <summary>
