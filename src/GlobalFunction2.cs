@@ -224,7 +224,7 @@ public partial class GlobalFunction
         // type is not listed.
         szIconAssetName = string.Empty;
         szDisplayName = string.Empty;
-        if (DataLoader.GetInstance().GetBaseCfg() == null)
+        if (DataLoader.GetInstance().GetNewBaseCfg() == null)
             return;
         if (DataLoader.GetInstance().GetNewBaseCfg().IconCfg == null)
             return;
