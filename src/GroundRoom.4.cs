@@ -187,12 +187,19 @@ public partial class GroundRoom
         }
 
         // With a stand-up clip, movement and action reset wait for StandUpFinishCallBack; in the
-        // dance area the clip is skipped and nothing is reset here. The return also skips clearing
-        // the partner links below.
+        // dance area the clip is skipped and nothing is reset here. The partner links are still
+        // cleared before returning.
         if ( null != pInteractive && iStandUpActionId != 0 )
         {
             if (pInfo.GetPlayerStatus() != GroundPlayerStatus.DanceArea)
                 pPlayer.PlayAnimation(iStandUpActionId, pPlayer.GetCrossFadeTime(-1.0f, DancePlayer.EAnimLayer.ANIM_LAYER_BODY), StandUpFinishCallBack);
+            pInfo.chairDoublePlayerTargetCharId = 0;
+            if (pDoublePlayer != null)
+            {
+                GroundRoomPlayer pDoubleInfo = GetRoomPlayerInfo(pDoublePlayer.CharId);
+                if (pDoubleInfo != null)
+                    pDoubleInfo.chairDoublePlayerTargetCharId = 0;
+            }
             return;
         }
 
