@@ -514,8 +514,9 @@ public partial class GroundRoom
     public void Recv_ExitRoomMsg(TBase Msg)
     {
         SCExitRoomMsg Handle = (SCExitRoomMsg)Msg;
-        // Any exit message clears the guild task flag, even one for another member.
-        m_IsGuildTaskRoom = false;
+        // Only an exit message for the local player clears the guild task flag.
+        if (PlayerControl.GetInstance().IsControlPlayer(Handle.CharId))
+            m_IsGuildTaskRoom = false;
 
         //清楚当前其他人骑乘
         GroundRoomPlayer Info = GetRoomPlayerInfo(Handle.CharId);
