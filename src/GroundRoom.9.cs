@@ -338,11 +338,11 @@ public partial class GroundRoom
 
         GroundRoomPlayer kickPlayer = GetRoomPlayerInfo(msg.Kicked.CharId);
         bool bKickControlPlayer = PlayerControl.GetInstance().IsControlPlayer(msg.Kicked.CharId);
-        // kickPlayer is the player being removed, looked up by the kicked char id. It is
-        // dereferenced without a null check, so the kicked char id must belong to a player already
-        // known to the room. The wardrobe effect is cleared before the status change and replayed
+        // kickPlayer is the player being removed, looked up by the kicked char id. It may be
+        // null when the kicked char id is not known to the room, and the wardrobe effect is then
+        // skipped. The wardrobe effect is cleared before the status change and replayed
         // after it, except for the local player.
-        if(kickPlayer.isChangingAvt && !bKickControlPlayer)
+        if(kickPlayer != null && kickPlayer.isChangingAvt && !bKickControlPlayer)
         {
             kickPlayer.GetPlayer().ClearWardrobeOperEffect();
         }
@@ -351,7 +351,7 @@ public partial class GroundRoom
         Recv_EnterGroundActionStatus(msg.Kicked);
         Recv_EnterGroundActionStatus(msg.Kick);
 
-        if(kickPlayer.isChangingAvt && !bKickControlPlayer)
+        if(kickPlayer != null && kickPlayer.isChangingAvt && !bKickControlPlayer)
         {
             //换装动作播放
             kickPlayer.GetPlayer().ShowWardrobeOperEffect();
