@@ -592,7 +592,7 @@ public class GroundRoomChest
         Vector3 forward = Vector3.forward;
         if (m_ObjChestRoot != null)
         {
-            forward = playerPos - m_ObjChestRoot.transform.position;
+            forward = m_ObjChestRoot.transform.position - playerPos;
             // Flattened so the player turns only around the vertical axis. If the player is
             // standing on the chest's position, the vector is zero.
             forward.y = 0;
