@@ -200,9 +200,8 @@ public class GroundRoomChooseSongItem : UIGridItem
         }
 
         SetVisible(true);
-        // The loading marker stays up until CoverLoadedCallback runs; if the cover name is
-        // unchanged no load starts and it stays shown.
-        SetSongLoadingVisible(true);
+        // The loading marker is shown only when a cover load starts, and stays up until
+        // CoverLoadedCallback runs.
 
         // Progress is clamped to 0 so a negative value never reaches the label or fill.
         SetDownloadGroudVisible(fDownLoading >= 0);
@@ -226,6 +225,7 @@ public class GroundRoomChooseSongItem : UIGridItem
             }
 
             m_LoadCoverName = m_MusicData.M_szCover;
+            SetSongLoadingVisible(true);
             MusicCoverLoader.Instance.LoadCover(m_LoadCoverName, m_uiData.MusicCopyCover, CoverLoadedCallback, null);
         }
 
@@ -254,9 +254,8 @@ public class GroundRoomChooseSongItem : UIGridItem
 
     public void SetIndexNameForGridSort(int iIndex)
     {
-        // Skipping an equal index avoids renaming the object; the first call with 0 is also
-        // skipped because the field starts at 0.
-        if (m_iListindex == iIndex)
+        // Skipping an equal index avoids renaming the object once it already carries its prefix.
+        if (m_iListindex == iIndex && (m_itemGO == null || m_itemGO.name == iIndex.ToString("D4") + "MusicCopy"))
         {
             return;
         }

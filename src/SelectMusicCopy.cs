@@ -1367,9 +1367,9 @@ public class SelectMusicCopy
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetIndexNameForGridSort(int iIndex)
     {
-        // The name is rewritten only when the index changes, which avoids renaming the GameObject
-        // on every refresh.
-        if (m_iListindex == iIndex)
+        // The name is rewritten only when the index changes or the name lacks its prefix (a new
+        // row's first index 0), which avoids renaming the GameObject on every refresh.
+        if (m_iListindex == iIndex && MusicCopy.name == iIndex.ToString("D4") + "MusicCopy")
         {
             return;
         }
