@@ -948,15 +948,16 @@ public class GroundRoomPlayer
         // appearance and avatar parts before the reference is dropped.
         SetPlayerStatus(IxbeLix.GroundPlayerStatus.Free);
         SetActionStatus(IxbeLix.GroundActionStatus.None);
+        int fwAnimId = m_fwAnimId;
         ResetFireworksStateData();
         ResetSpringStateAction();
         ResetAvatarAtQuitFingerGuess();
 
         if (null != m_Player)
         {
-            if (m_fwAnimId != 0)
+            if (fwAnimId != 0)
             {
-                m_Player.DeletePlayerAnim(m_fwAnimId);
+                m_Player.DeletePlayerAnim(fwAnimId);
             }
 
             // The locally controlled character is shared with the rest of the game. Only its dance
