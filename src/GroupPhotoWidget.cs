@@ -244,6 +244,7 @@ public class GroupPhotoWidget : MonoBehaviour
                 // The old loader is released only after the new texture is shown on the matching
                 // slot.
                 UserHeadIconWidget.ReleaseUserHeadIconWidget(sum.lastHeadIconWidget);
+                sum.lastHeadIconWidget = null;
             }
         }
     }
