@@ -826,6 +826,10 @@ public class GuiFashionCenter : GUIBase
         {
             FashionItemData FIdata = lstAvaliable[i];
             FashionCenter FCdata = FIdata.templateData;
+            if (FCdata == null)
+            {
+                continue;
+            }
             // Non-custom styles reselect their default item. Custom styles reselect and tag the
             // item in use.
             if (!FashionCenterMgr.GetInstance().isCustom(FCdata.Style))
@@ -978,6 +982,11 @@ public class GuiFashionCenter : GUIBase
         }
 
         destoryResourceItems();
+        if (!string.IsNullOrEmpty(m_previewUISzname))
+        {
+            UIAssetManager.GetInstance().DeleteAsset(m_previewUISzname, true);
+            m_previewUISzname = string.Empty;
+        }
         m_itemDetailInfo = null;
         m_choosedItem = null;
         // leave the invite room.
