@@ -63,7 +63,7 @@ public class GuiNoviceGuide : GUIBase
 			return;
 
 		// The first object registered under a name wins. Later duplicates are ignored, and
-		// removing by name drops the entry whichever object registered it.
+		// only the object that registered a name removes its entry.
 		if (!m_dicGuideUIObject.ContainsKey(pUIItem.ItemName))
 		{
 			m_dicGuideUIObject.Add(pUIItem.ItemName, pUIItem.gameObject);
@@ -78,7 +78,8 @@ public class GuiNoviceGuide : GUIBase
 		if (string.IsNullOrEmpty(pUIItem.ItemName))
 			return;
 
-		if (!m_dicGuideUIObject.ContainsKey(pUIItem.ItemName))
+		GameObject pRegistered = null;
+		if (!m_dicGuideUIObject.TryGetValue(pUIItem.ItemName, out pRegistered) || pRegistered != pUIItem.gameObject)
 			return;
 
 		m_dicGuideUIObject.Remove(pUIItem.ItemName);
@@ -169,7 +170,7 @@ public class GuiNoviceGuide : GUIBase
 			m_fCurMoveTime += Time.deltaTime;
 
 			Vector3 vMoveTo = curMovePos;
-			vMoveTo.z = m_InitHandPos.z;
+			vMoveTo.z = (null != m_CurNoviceInfo && m_CurNoviceInfo.ZCoordinate != 0 && null != m_ZTargetTrans) ? m_ZTargetTrans.position.z - 1f : m_InitHandPos.z;
 
 			if (m_fCurMoveTime < m_fTotalMoveTime)
 			{
