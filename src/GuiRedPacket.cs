@@ -542,7 +542,7 @@ public class GuiRedPacket : GUIBase
         LastSendRedpacketData data = RedPacketMgr.instance.ReadLastSaveData(target.moneyType);
         //全服和公会红包时，当前金额低于最低金额则使用上次发送的红包道具
         if (target.moneyType == LuckyMoneyType.ALL_SERVER && RedPacketMgr.instance.GetDefaultAllServerTotalMoney(LuckyMoneyType.ALL_SERVER) != null
-            && curMoney.ib < RedPacketMgr.instance.GetDefaultAllServerTotalMoney(LuckyMoneyType.ALL_SERVER).ib)
+            && (curMoney == null || curMoney.ib < RedPacketMgr.instance.GetDefaultAllServerTotalMoney(LuckyMoneyType.ALL_SERVER).ib))
         {
             if (data != null) { curMoney = data.product; }
             if (curMoney != null)
@@ -552,7 +552,7 @@ public class GuiRedPacket : GUIBase
             }
         }
         else if (target.moneyType == LuckyMoneyType.GUILD && RedPacketMgr.instance.GetDefaultAllServerTotalMoney(LuckyMoneyType.GUILD) != null
-            && curMoney.ib < RedPacketMgr.instance.GetDefaultAllServerTotalMoney(LuckyMoneyType.GUILD).ib)
+            && (curMoney == null || curMoney.ib < RedPacketMgr.instance.GetDefaultAllServerTotalMoney(LuckyMoneyType.GUILD).ib))
         {
             if (data != null) { curMoney = data.product; }
             if (curMoney != null)
@@ -643,8 +643,8 @@ public class GuiRedPacket : GUIBase
                 GameObject.Destroy(m_UIData.TargetLabel2.gameObject);
                 preHeight += 1;
             }
-            // This branch subtracts one cell height whatever preHeight reaches.
-            tBgHeight -= m_UIData.SendPanelGrid.cellHeight * 1f;
+            // This branch subtracts one cell height per removed row.
+            tBgHeight -= m_UIData.SendPanelGrid.cellHeight * preHeight;
         }
         else if (RedPacketMgr.instance.DefaultTarget == LuckyMoneyType.GUILD)
         {
@@ -1004,6 +1004,11 @@ public class GuiRedPacket : GUIBase
     private void OnClickSendRedPacket(MonoToScriptBase MonoParam)
     {
         string msg;
+
+        if (curMoney == null)
+        {
+            return;
+        }
 
         msg = StringFormat.Format(MESSAGE_ID.RechargeRedPacketTip, curMoney.price, curMoney.ib);
 
