@@ -64,6 +64,10 @@ public class GuildDataPagingLoadHandle
         GuildLogicMain.Send_CSQueryGuildMemListMsg(0, oneTimeQueryCount, curStartIndex);
 
         this.OnGuildDataBack = OnGuildDataBack;
+        if (null != this.m_Panel)
+        {
+            this.m_Panel.onPanelMove -= OnPanelMove;
+        }
         this.m_Panel = m_Panel;
         this.iCheck = iCheck;
 
@@ -80,6 +84,7 @@ public class GuildDataPagingLoadHandle
         // this start index.
         curStartIndex = reply.StartIndex;
         totalCount = reply.TotalCount;
+        isWaitGuildDataBack = false;
 
         if (null != OnGuildDataBack)
         {
@@ -144,6 +149,10 @@ public class GuildDataPagingLoadHandle
         
         // Unregister so a late reply does not reach a closed view.
         EventMgr.Instance.UnRegisterEvent(EEventType.Invite_GuildDataBack, OnDataBack);
+        if (null != m_Panel)
+        {
+            m_Panel.onPanelMove -= OnPanelMove;
+        }
 
         ChatContactInfoMgr.Instance.GetContactInfoList(ERelationType.Company).Clear();
     }
