@@ -168,11 +168,11 @@ public class GuildInfoBoard
             lblLevel.text = "Lv " + info.Level.ToString();
         }
         // Example: Exp 1000 at this level, 1500 at the next, guild exp 1200 gives 200/500 = 0.4
-        // and "40%". At max level both rows match, the divisor is 0 and the float division yields
-        // NaN or infinity.
+        // and "40%". At max level both rows match and the bar is shown full.
         if (sliderLevel != null && lblLevelPercent != null)
         {
-            sliderLevel.sliderValue = (float)(info.GuildExp - curLvExp.Exp) / (float)(nextLvExp.Exp - curLvExp.Exp);
+            sliderLevel.sliderValue = (curIsMaxLevel || nextLvExp.Exp == curLvExp.Exp) ? 1f
+                : (float)(info.GuildExp - curLvExp.Exp) / (float)(nextLvExp.Exp - curLvExp.Exp);
             int percent = (int)(sliderLevel.sliderValue * 100);
             lblLevelPercent.text = percent.ToString() + "%";
         }
@@ -266,6 +266,10 @@ public class GuildInfoBoard
         if (sliderLevel != null)
         {
             sliderLevel.sliderValue = 0;
+        }
+        if (lblLevelPercent != null)
+        {
+            lblLevelPercent.text = string.Empty;
         }
 
         //VIP平台经验

@@ -587,6 +587,20 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
+		// Job 75's level bar at the top level (replies-guildmember.json: the level-3 guild, above guildexp's top level, so
+		// this level's and the next's rows are the same): the detail board shows the bar full, 100%.
+		[Fact]
+		public void Guild_TopLevelBoardShowsTheLevelBarFull()
+		{
+			Assert.True(Session.ToLobby("data/replies-guild.json", "data/replies-guildmember.json"));
+			GUIGuildMain screen = OpenMyGuildScreen();
+			Transform board = Session.Find(screen, "MainUI/GroupDetailInfo");
+			Assert.True(FrameLoop.Run(() => board.Find("Main/Info/Level").GetComponent<UILabel>().text == "Lv 3", 5f));
+			Assert.Equal("100%", board.Find("Main/Info/LevelPercent").GetComponent<UILabel>().text);
+			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
+			Assert.True(Session.InLobby(10f));
+		}
+
 		// Job 75's donation: in the player's guild the detail board's donate button shows the donate group with
 		// newbasecfg's steps and limits in its texts; an OK with nothing chosen only tips (43697). Each add steps its amount
 		// (100 gold, 10 bound diamonds); the OK sends them (CS_GUILD_DONATE) and the detail board is back. The group's close
