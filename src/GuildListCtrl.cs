@@ -50,6 +50,11 @@ public class GuildListCtrl : MonoBehaviour
             gridGuildList.Reposition();
 		}
 
+		if (currFirstVisibleIndex > 0 && currFirstVisibleIndex >= GuildCount)
+		{
+			MoveToTop();
+		}
+
 		RepositionGuildList();
 
 		// A zero id means no default. The click only happens if that guild is in one of the
