@@ -181,13 +181,10 @@ public class GuildMemberInfoSummary : MonoBehaviour
             // int.MaxValue.
             int nowSecond = (int)timeSpan.TotalSeconds;
 
-            // The result of this shift is not used afterwards.
-            startTime=startTime.AddSeconds(value);
-            // Whole-day difference of two Unix-second counts, each floored to its day: e.g. now =
-            // 200000 s (day 2) and value = 90000 s (day 1) give 1, even though the gap is only
-            // about 30 hours. The current count is measured from the epoch moved to local time,
-            // while value is not shifted.
-            int deltaDay = nowSecond / 60 / 60 / 24 - value / 60 / 60 / 24;
+            // Local time of the sign-in.
+            startTime=new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(value).ToLocalTime();
+            // Whole-day difference between the local calendar days of now and the sign-in.
+            int deltaDay = (now.Date - startTime.Date).Days;
 
             if (deltaDay == 0)
             {
