@@ -182,7 +182,10 @@ public class GuildMemberListCtrl : MonoBehaviour
                 // 注意：guildMemberInfoSummary的Selected属性，必须赋值在setInfo之后。因为相同情况下，不会刷新所有信息
                 GuildMemInfo gmi = listGuildMemberInfo[currLastVisibleIndex];
                 if (null == gmi || null == gmi.PlayBaseInfo)
+                {
+                    index++;
                     continue;
+                }
 
                 // A row is only rebound when it shows a different member. Selected is set
                 // afterwards, as the existing note requires.
@@ -286,6 +289,18 @@ public class GuildMemberListCtrl : MonoBehaviour
         return item;
     }
 
+    private void BindSummaryEvents(GuildMemberInfoSummary item)
+    {
+        GameObject objBack = NGUITools.FindChild(item.gameObject, "Back");
+        UIEventListener.Get(objBack).onClick = item.doOnClick;
+
+        GameObject objAgreeBtn = NGUITools.FindChild(item.gameObject, "YesOrNoGroup/AgreeBtn");
+        UIEventListener.Get(objAgreeBtn).onClick = item.doOnAgreeJoinGuildClick;
+
+        GameObject objDisagreeBtn = NGUITools.FindChild(item.gameObject, "YesOrNoGroup/DisagreeBtn");
+        UIEventListener.Get(objDisagreeBtn).onClick = item.doOnDisAgreeJoinGuildClick;
+    }
+
 
 
     // Use this for initialization
@@ -353,14 +368,7 @@ public class GuildMemberListCtrl : MonoBehaviour
 
             if (null != item && null != item.gameObject)
             {
-                GameObject objBack = NGUITools.FindChild(item.gameObject, "Back");
-                UIEventListener.Get(objBack).onClick = item.doOnClick;
-
-                GameObject objAgreeBtn = NGUITools.FindChild(item.gameObject, "YesOrNoGroup/AgreeBtn");
-                UIEventListener.Get(objAgreeBtn).onClick = item.doOnAgreeJoinGuildClick;
-                
-                GameObject objDisagreeBtn = NGUITools.FindChild(item.gameObject, "YesOrNoGroup/DisagreeBtn");
-                UIEventListener.Get(objDisagreeBtn).onClick = item.doOnDisAgreeJoinGuildClick;
+                BindSummaryEvents(item);
             }
         }
 
@@ -498,10 +506,20 @@ public class GuildMemberListCtrl : MonoBehaviour
 
         if (null != gms)
         {
+            GuildMemberInfoSummary newItem = CreateNewGuildMemberInfoSummary();
+            if (null != newItem && null != newItem.gameObject)
+            {
+                newItem.gameObject.SetActive(false);
+                BindSummaryEvents(newItem);
+            }
+            LinkedListNode<GuildMemberInfoSummary> node = listGuildMemberSummary.Find(gms);
+            if (null != node)
+                listGuildMemberSummary.AddBefore(node, newItem);
+
             if (null != gms)
                 GameObject.DestroyImmediate(gms.gameObject);
 
-            // The pool shrinks for good here. Later repositioning fills fewer rows.
+            // The removed row is replaced in place, so the pool keeps its size for later repositioning.
             listGuildMemberSummary.Remove(gms);
         }
     }
