@@ -149,7 +149,7 @@ public class GuildMemberListCtrlNew : PanelListCtrl
 		if (dValue != 0)
 			return dValue;
 		//CharId
-		dValue = (int)(aa.PlayBaseInfo.CharId - bb.PlayBaseInfo.CharId);
+		dValue = aa.PlayBaseInfo.CharId.CompareTo(bb.PlayBaseInfo.CharId);
 		return dValue;
 	}
 	
@@ -177,7 +177,7 @@ public class GuildMemberListCtrlNew : PanelListCtrl
 		if (dValue != 0)
 			return dValue;
 		//CharId
-		dValue = (int)(aa.PlayBaseInfo.CharId - bb.PlayBaseInfo.CharId);
+		dValue = aa.PlayBaseInfo.CharId.CompareTo(bb.PlayBaseInfo.CharId);
 		return dValue;
 	}
 	
@@ -200,7 +200,7 @@ public class GuildMemberListCtrlNew : PanelListCtrl
 		if (dValue != 0)
 			return dValue;
 		//CharId
-       	dValue = (int)(aa.PlayBaseInfo.CharId - bb.PlayBaseInfo.CharId);
+       	dValue = aa.PlayBaseInfo.CharId.CompareTo(bb.PlayBaseInfo.CharId);
         return dValue; 
 	}
 
@@ -225,7 +225,7 @@ public class GuildMemberListCtrlNew : PanelListCtrl
 			if (dValue != 0 || (aObj != bObj && (dValue = -(aa.PlayBaseInfo.VipLevel - bb.PlayBaseInfo.VipLevel)) != 0))
 				return dValue;
 				//CharId
-			dValue = (int)(aa.PlayBaseInfo.CharId - bb.PlayBaseInfo.CharId);
+			dValue = aa.PlayBaseInfo.CharId.CompareTo(bb.PlayBaseInfo.CharId);
 			return dValue; 
 		}
 
