@@ -87,7 +87,7 @@ public class DanceRoomPageCopy : CommonListPageCopy
 	}
 	public override void OnSetPageObjectName(string szName)
 	{
-		if(null != RoomPageCopy) RoomPageCopy.name = szName;
+		if(null != RoomPageCopy && DefaultUIData.GetDefaultObject() != RoomPageCopy) RoomPageCopy.name = szName;
 	}
 	public override void OnRepositionChild()
 	{

@@ -170,7 +170,7 @@ public class GuildListPageCopy : CommonListPageCopy {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void OnSetPageObjectName(string szName) {
-        if (null != GuildPageCopy) {
+        if (null != GuildPageCopy && DefaultUIData.GetDefaultObject() != GuildPageCopy) {
             GuildPageCopy.name = szName;
         }
     }

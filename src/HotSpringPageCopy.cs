@@ -224,7 +224,7 @@ public class HotSpringPageCopy : CommonListPageCopy
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public override void OnSetPageObjectName(string szName)
     {
-        if (null != RoomPageCopy)
+        if (null != RoomPageCopy && DefaultUIData.GetDefaultObject() != RoomPageCopy)
         {
             RoomPageCopy.name = szName;
         }

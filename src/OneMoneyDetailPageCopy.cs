@@ -191,9 +191,9 @@ public class OneMoneyDetailPageCopy : CommonListPageCopy
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override void OnSetPageObjectName(string szName)
 	{
-		// The getter never returns null here, so an unbound page renames the shared default
-		// object.
-		if (null != this.RoomPageCopy)
+		// The getter never returns null here, so an unbound page is not renamed: its object is the
+		// shared default one.
+		if (null != this.RoomPageCopy && DefaultUIData.GetDefaultObject() != this.RoomPageCopy)
 		{
 			this.RoomPageCopy.name = szName;
 		}
