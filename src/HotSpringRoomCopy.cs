@@ -807,7 +807,7 @@ public class HotSpringRoomCopy : CommonListItemCopy
             // The timer is registered with no end time (long.MaxValue) and a one-second interval,
             // so it keeps ticking until UnRegisterTimer runs or UpdateTimeLabel stops it when the
             // count goes below zero.
-            TimeMgr.Instance.register(long.MaxValue, 1f, UpdateTimeLabel, false);
+            timerID = TimeMgr.Instance.register(long.MaxValue, 1f, UpdateTimeLabel, false);
             // The label is filled at once, so the countdown shows before the first one-second tick
             // arrives.
             SetTimeBySeconds(info.ValidTime);
