@@ -252,7 +252,6 @@ public class HttpUtil
 
 				if(null != Params.Callback)
                 {
-                    resultString = Regex.Unescape(resultString);
                     object parseObj = MiniJSON.jsonDecode(resultString);
 					// jsonDecode may return null, so GetType would throw here; the catch below
 					// then logs it. Any other top-level JSON value is logged as unparseable, and
@@ -355,9 +354,9 @@ public class HttpUtil
 						{
 							if (null != requestData._Param.Callback)
 							{
-								// A timeout reports RequestTimeout with a null user param. The
+								// A timeout reports RequestTimeout with the user param. The
 								// Callback2 branch passes the user param with a null response.
-								requestData._Param.Callback(HttpStatusCode.RequestTimeout, null, null, null);
+								requestData._Param.Callback(HttpStatusCode.RequestTimeout, null, null, requestData._Param.Param);
 							}
 							else if (null != requestData._Param.Callback2)
 							{
@@ -412,9 +411,9 @@ public class HttpUtil
 				    }
 				    catch (WebException we)
 				    {
-						// Any WebException from EndGetResponse is reported as NotFound, whatever
-						// the real status was.
-						if(bWebException && Params.iResponseType == 1 && null != Params.Callback)
+						// Any WebException from EndGetResponse, other than a cancellation from the
+						// timeout abort, is reported as NotFound, whatever the real status was.
+						if(bWebException && we.Status != WebExceptionStatus.RequestCanceled && Params.iResponseType == 1 && null != Params.Callback)
 						{
 							Params.Callback(HttpStatusCode.NotFound, null, null, Params.Param);
 						}
