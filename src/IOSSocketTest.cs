@@ -18,8 +18,8 @@ public class IOSSocketTest : MonoBehaviour
     string msg;
     string[] Bts;
 
-    float width = Screen.width / 2;
-    float height = Screen.height / 10;
+    float width;
+    float height;
 
 
     long charID = 0;
@@ -27,6 +27,8 @@ public class IOSSocketTest : MonoBehaviour
 
     void Start()
     {
+        width = Screen.width / 2;
+        height = Screen.height / 10;
         mSocket = new SocketInterface(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
     }
 
@@ -51,6 +53,8 @@ public class IOSSocketTest : MonoBehaviour
                 }
                 else
                 {
+                    mSocket.Close();
+                    mSocket = new SocketInterface(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     IPEndPoint ipendpoint = new IPEndPoint(IPAddress.Parse("172.16.1.10"), 5001);
                     mSocket.BeginConnect(ipendpoint, new AsyncCallback(ConnectCallbackLogic), null);
                 }
@@ -277,7 +281,7 @@ public class IOSSocketTest : MonoBehaviour
             {
                 receiveHelper.socket.BeginReceive(receiveHelper.buffer, 0, receiveHelper.buffer.Length, SocketFlags.None, new AsyncCallback(ReceiveMsgCallback), receiveHelper);
             }
-            else
+            else if (mSocket.Connected)
             {
                 StartRecevieMsg();
             }
@@ -303,6 +307,7 @@ public class IOSSocketTest : MonoBehaviour
 			IntPtr dataBuf=IntPtr.Zero;
 			int size=0;
 			mSocket.GetReceiveBuffer(ref dataBuf,ref size);
+			Receivebuffer = new byte[size];
 			Marshal.Copy(dataBuf, Receivebuffer, 0, size);
 			mSocket.FreeMemory(ref dataBuf);
 			
@@ -335,7 +340,8 @@ public class IOSSocketTest : MonoBehaviour
         }
         finally
         {           
-            StartRecevieMsg();
+            if (mSocket.Connected)
+                StartRecevieMsg();
         }
     }
 }
