@@ -114,6 +114,7 @@ public class ImagePickerIOS : MonoBehaviour
 	{
 		if (tex != null) {
 			tex.Stop();
+			Destroy(tex);
 			tex = null;
 		}
 		if (mTex != null) {
@@ -163,6 +164,10 @@ public class ImagePickerIOS : MonoBehaviour
 			WebCamDevice[] devices = WebCamTexture.devices;
 			// Always takes the first camera; an empty device list throws here.
 			deviceName = devices[0].name;
+			if (tex != null) {
+				tex.Stop();
+				Destroy(tex);
+			}
 			tex = new WebCamTexture (deviceName, mWidth, mHeight, mrequestedFPS);
 			tex.Play();
 		}
@@ -182,23 +187,24 @@ public class ImagePickerIOS : MonoBehaviour
 					Color color;
 					// When the camera reported a nonzero rotation at capture, the frame is read
 					// from the opposite corner, turning it 180 degrees; at i=0, j=0 it reads
-					// (width, height).
+					// (width - 1, height - 1).
 					if(!IsvideoRotation) {
 						color = tex.GetPixel(i, j);
 					}else{
-						color = tex.GetPixel(mPhotoTexture.width - i, mPhotoTexture.height-j);
+						color = tex.GetPixel(mPhotoTexture.width - 1 - i, mPhotoTexture.height - 1 - j);
 					}
 					mPhotoTexture.SetPixel(i, j, color);
 				}
 			}
 
 
-			// Compress then Apply uploads the pixel changes; the JPEG is encoded from the
-			// resulting texture.
-			mPhotoTexture.Compress(false);
+			// Apply uploads the pixel changes; the JPEG is encoded before the texture is
+			// compressed.
 			mPhotoTexture.Apply();
 			
 			byte[] bytes = mPhotoTexture.EncodeToJPG();
+			mPhotoTexture.Compress(false);
+			mPhotoTexture.Apply();
 			
 			string dir = AssetPath.GetInstance().getPersistentDataPath() +"/Photo";
 			
