@@ -200,6 +200,8 @@ public class IniReader
         // FileMode.Create truncates any existing file.
         FileStream fileStream = new FileStream(text, FileMode.Create);
         StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default);
+        try
+        {
         using (Dictionary<string, Dictionary<string, string>>.Enumerator enumerator = this.m_dicIniData.GetEnumerator())
         {
             while (enumerator.MoveNext())
@@ -221,8 +223,12 @@ public class IniReader
                 streamWriter.WriteLine();
             }
         }
+        }
+        finally
+        {
         streamWriter.Close();
         fileStream.Close();
         fileStream.Dispose();
+        }
     }
 }
