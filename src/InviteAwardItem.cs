@@ -98,7 +98,7 @@ public class InviteAwardItem
     /// </summary>
     public void UpdateDetail(int inviteSucceedCount)
     {
-        // Outside the regional build, a tier already claimed shows an enabled button with message
+        // Outside the regional build, a tier already claimed shows a disabled button with message
         // 28211, and an unclaimed tier is enabled only once the invite count reaches its target.
         if (!CommonDefines.IsVNVersion())
         {
@@ -107,7 +107,7 @@ public class InviteAwardItem
             {
                 if (null != receivedAwardIdList && receivedAwardIdList.Contains(inviteId))
                 {
-                    m_uiData.m_GetAwardBtnCtrl.OnDisableState(false);
+                    m_uiData.m_GetAwardBtnCtrl.OnDisableState(true);
                     m_uiData.m_GetAwardBtnCtrl.DisableMsgId = 28211;
                 }
                 else
