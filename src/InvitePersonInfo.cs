@@ -94,6 +94,7 @@ public class InvitePersonInfo : OptListCtrl.OptListItem, IPoolItem
         VipLvl = 0;
         TagId = 0;
         szGuildName = string.Empty;
+        onLine = false;
     }
 
     public void Destory()
