@@ -78,11 +78,11 @@ public class ItemCopyClass
         if (this.itemBg != null)
         {
             MonoToScriptNoParamEvent[] nevArray = this.itemBg.GetComponents<MonoToScriptNoParamEvent>();
-            // Returning here also skips the prize setup and shopItemContent.Init below, so a
-            // background with no no-param events leaves the prize and content unset.
+            // A background with no no-param events simply passes nothing on; the prize setup and
+            // shopItemContent.Init below still run.
             if ((nevArray == null) || (nevArray.Length == 0))
             {
-                return;
+                nevArray = new MonoToScriptNoParamEvent[0];
             }
             int i = 0;
             int length = nevArray.Length;
