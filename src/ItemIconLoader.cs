@@ -206,6 +206,14 @@ public class ItemIconLoader
             // Only this widget's material is detached; the shared material stays until the last
             // reference goes.
             TexCtrl.material = null;
+
+            // A widget still waiting for the texture leaves the waiting list.
+            if (null == item.m_Tex && null != item.m_lstItem)
+            {
+                int nIdx = item.m_lstItem.FindIndex(x => x.m_Tex == TexCtrl);
+                if (nIdx >= 0)
+                    item.m_lstItem.RemoveAt(nIdx);
+            }
         }
 
         item.m_nRef--;
