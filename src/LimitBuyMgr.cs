@@ -444,6 +444,7 @@ public class LimitBuyMgr
              return;
          }
          m_PlayerControl.DeletePlayerObject(m_ShopPlayer);
+         m_ShopPlayer = null;
      }
 
      /// <summary> 选中物品 </summary>
