@@ -431,6 +431,10 @@ public static class LimitMethods
 		{
 			return result;
 		}
+		if (null == PlayerControl.GetInstance().ControlPlayer)
+		{
+			return result;
+		}
 		bool flag = PlayerControl.GetInstance().ControlPlayer.GetFlag(Limit.VParam[0].NParam);
 		// A second parameter of exactly 1 expects the flag to be set, and any other value expects
 		// it to be clear. For example, a parameter of 2 with Equal passes only when the flag is
@@ -511,7 +515,11 @@ public static class LimitMethods
 	private static bool HANDLE_LIMIT_EXEC_RICHES(HandleTarget Target, LimitData Limit)
 	{
 		bool result = false;
-		if (Limit == null || Limit.VParam == null || 2 > Limit.VParam.Count || Limit.Target != ELimitTarget.ELT_User)
+		if (Limit == null || Limit.VParam == null || 1 > Limit.VParam.Count || Limit.Target != ELimitTarget.ELT_User)
+		{
+			return result;
+		}
+		if (null == PlayerControl.GetInstance().ControlPlayer)
 		{
 			return result;
 		}
