@@ -151,7 +151,7 @@ public class LocationGeocode
         param.Param = data;
         // Coordinates are sent as "latitude,longitude". For example, 31.2 and 121.5 give prefix +
         // "31.2,121.5".
-        string request = m_HttpRequestPrefix + locationData.latitude + "," + locationData.longitude;
+        string request = m_HttpRequestPrefix + locationData.latitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + locationData.longitude.ToString(System.Globalization.CultureInfo.InvariantCulture);
         HttpUtil.Instance.RequestUrl(request, param, false);
         return;
     }
