@@ -345,6 +345,7 @@ public partial class LogoLogic : MonoBehaviour
         // 更新速度
         if (ELoadingType.DownSize == m_eLoadingType)
         {
+            m_eLastLoadingType = m_eLoadingType;
             if (null != m_TipEx)
             {
 				float fSpeed = AssetDownloader.GetInstance().GetDownloadSpeedKBS();
