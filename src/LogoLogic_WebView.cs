@@ -54,6 +54,10 @@ public partial class LogoLogic : MonoBehaviour
                 m_UIData.logo_UI_Active = true;
             }
             m_UIData.DiskQuitOnly.SetActive(bShow);
+            if (!bShow)
+            {
+                return;
+            }
 
             // When the panel did not become active in the hierarchy, for example while a parent is
             // hidden, a message box is used instead so the player can still quit.
