@@ -830,7 +830,7 @@ public class LoverLogicMain
                 CourseAwardItem ai = new CourseAwardItem();
                 // The index for number prizes continues after the merged item prizes. For example,
                 // with 2 item prizes the first number prize gets index 2.
-                ai.setNumberPrize(listPrize.Count + i, lvAward.PrizeInfos.NumberPrizes[i]);
+                ai.setNumberPrize(listPrize.Count, lvAward.PrizeInfos.NumberPrizes[i]);
                 listPrize.Add(ai);
             }
         }
