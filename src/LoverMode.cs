@@ -2201,6 +2201,7 @@ public class LoverMode
         if (player != null)
         {
             SendMsg_AgreeLover(player.CharId, true);
+            m_AutoDisagree = false;
         }
     }
 
@@ -2282,7 +2283,7 @@ public class LoverMode
             return;
 
         int index = Random.Range(0, m_CamListShowtime.Count);
-        CameraTrailLogicMain.Instance.PlayTrail(0, 0, m_CamListShowtime[index], 0, LoverModeSpecialEffect.GetInstance().LoverModeTeamCameraTarget(m_MyTeamID));
+        CameraTrailLogicMain.Instance.PlayTrail(0, 0, m_CamListShowtime[index], time, LoverModeSpecialEffect.GetInstance().LoverModeTeamCameraTarget(m_MyTeamID));
     }
 
     //*****************************************************************************
