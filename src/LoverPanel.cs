@@ -393,7 +393,7 @@ public class LoverPanel
             {
                 m_uiData.loverVoiceCtrl.AutoSize = false;
                 m_uiData.loverVoiceCtrl.speakerData = new SpeakerData(loverInfo.VoiceMessageFriend, ESpeakerType.Other);
-                m_uiData.loverVoiceCtrl.SetVoiceUIStyle(ESpeakerType.Self);
+                m_uiData.loverVoiceCtrl.SetVoiceUIStyle(ESpeakerType.Other);
                 m_uiData.loverVoiceCtrl.played = true;
             }
         }
