@@ -258,11 +258,11 @@ public class MailListPanelCtrl : MonoBehaviour
                 MailLogic.MailDataInfo info = listMailData[dataIndex];
                 if (info == null)
                 {
-                    // A missing entry or a row without mail data ends the whole binding pass.
+                    // A missing entry or an entry without mail data ends the whole binding pass.
                     // Later rows keep stale data, and the grid is not repositioned on this pass.
                     return;
                 }
-                if (item.setMailSingleItemData.mailItem == null)
+                if (info.mailItem == null)
                 {
                     return;
                 }
