@@ -531,7 +531,7 @@ public class MailLogic
             }
 
             //处理标记全是否被置位，如果是则继续领取剩下的附件信息
-            if(m_bOnReceiveAll)
+            if(m_bOnReceiveAll && CheckMailIsHavePrize(msg))
             {
                 this.QueryRewardMailMsg(msg.MailId);
             }
@@ -695,7 +695,7 @@ public class MailLogic
             {
                 m_MailDataInfoLst.Remove(delinfo);
 
-                m_MaildataInfoClientLst.Remove(delinfo);
+                m_MaildataInfoClientLst.RemoveAll(x => x != null && x.mailItem != null && x.mailItem.MailId == id);
 
                 if (m_TotalMailCount > 0)
                     m_TotalMailCount--;
@@ -827,7 +827,7 @@ public class MailLogic
             if (tmp == null)
                 m_MailDataInfoLst.Add(info);
             else
-                tmp = info;
+                m_MailDataInfoLst[m_MailDataInfoLst.IndexOf(tmp)] = info;
 
             //根据邮件ID进行从大到小排序
             m_MailDataInfoLst.Sort(SortMailByMailId);
@@ -854,7 +854,7 @@ public class MailLogic
             if (tmp == null)
                 m_MaildataInfoClientLst.Add(info);
             else
-                tmp = info;
+                m_MaildataInfoClientLst[m_MaildataInfoClientLst.IndexOf(tmp)] = info;
 
             if (info != null)
                 break;
