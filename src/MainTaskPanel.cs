@@ -214,7 +214,7 @@ public class MainTaskPanel
 	/// </summary>
 	public GameObject GetUIItemForGuide(int iIndex)
 	{
-		if (iIndex < 0 || this.m_TaskItemArray.Count <= iIndex)
+		if (this.m_TaskItemArray == null || iIndex < 0 || this.m_TaskItemArray.Count <= iIndex)
 		{
 			return null;
 		}
