@@ -399,6 +399,7 @@ public class Mall
         if (null == m_ShopPlayer) return;
 
         m_PlayerControl.DeletePlayerObject(m_ShopPlayer);
+        m_ShopPlayer = null;
     }
 
     // 选中物品列表中的物品
