@@ -328,8 +328,8 @@ public partial class MatchRoom
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RepositionPlayerList(List<DancePlayer> listOrderPlayer)
     {
-        // With zero or one entry there is nothing to reorder, so the list is left as is.
-        if (null == listOrderPlayer || listOrderPlayer.Count <= 1)
+        // With no entry there is nothing to reorder, so the list is left as is.
+        if (null == listOrderPlayer || listOrderPlayer.Count == 0)
             return;
 
         for (int i = 0; i < listOrderPlayer.Count; ++i)
