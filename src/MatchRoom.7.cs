@@ -63,7 +63,7 @@ public partial class MatchRoom
             AddRoomPlayer(pInfo.MemInfo, player);
             // A spectator still in the wardrobe keeps showing the wardrobe effect after moving on
             // stage; the effect is cleared before being shown so it never appears twice.
-            if (pInfo.MemInfo.IsChangingAvatar)
+            if (pInfo.MemInfo.IsChangingAvatar && player != null)
             {
                 player.ClearWardrobeOperEffect();
                 player.ShowWardrobeOperEffect();
