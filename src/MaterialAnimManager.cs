@@ -157,7 +157,8 @@ public class MaterialAnimManager
 
         // Cells run row by row from elapsed time, e.g. 1.3 s at 10 FPS over 6 cells gives 13 % 6 =
         // 1.
-        int iIndex = (int)((Time.time - Anim.Time) * Anim.FPS) % Anim.TotalCell;
+        int iFrame = (int)((Time.time - Anim.Time) * Anim.FPS);
+        int iIndex = Anim.Loop ? iFrame % Anim.TotalCell : Mathf.Min(iFrame, Anim.TotalCell - 1);
         int iCol = iIndex % Anim.ColCount;
         int iRow = iIndex / Anim.ColCount;
 
@@ -169,9 +170,9 @@ public class MaterialAnimManager
         Anim.IndexU = iCol;
         Anim.IndexV = iRow;
 
-        // A single pass stops on the last column of the last row; UpdateAnimation drops it on its
+        // A single pass stops on the last used cell; UpdateAnimation drops it on its
         // next call.
-        if (false == Anim.Loop && Anim.IndexU == (Anim.ColCount - 1) && Anim.IndexV == (Anim.RowCount - 1))
+        if (false == Anim.Loop && iIndex == (Anim.TotalCell - 1))
         {
             Anim.Playing = false;
         }
