@@ -329,6 +329,7 @@ public class MathUtility
 			shuffled[index] = shuffled[i];
 			shuffled[i] = value;
 		}
+		rngcryptoServiceProvider.Dispose();
 		return shuffled;
 	}
 
