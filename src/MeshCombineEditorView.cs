@@ -52,17 +52,22 @@ public class MeshCombineEditorView : MonoBehaviour
         }
 
         List<CombineInstance> CombineInfos = new List<CombineInstance>();
+        List<Material> CombineMats = new List<Material>();
+        Matrix4x4 toRoot = CombineSkins[0].transform.worldToLocalMatrix;
 
         for (int i = 0; i < CombineSkins.Length; ++i)
         {
             MeshFilter curMSH = CombineSkins[i];
+            MeshRenderer curRenderer = curMSH.GetComponent<MeshRenderer>();
             // One CombineInstance per submesh so each keeps its own index.
             for (int m = 0; m < curMSH.sharedMesh.subMeshCount; ++m)
             {
                 CombineInstance subMeshInfo = new CombineInstance();
                 subMeshInfo.mesh = curMSH.sharedMesh;
                 subMeshInfo.subMeshIndex = m;
+                subMeshInfo.transform = toRoot * curMSH.transform.localToWorldMatrix;
                 CombineInfos.Add(subMeshInfo);
+                CombineMats.Add(curRenderer != null && m < curRenderer.sharedMaterials.Length ? curRenderer.sharedMaterials[m] : null);
             }
 
             //当不是第一个元素时
@@ -82,6 +87,11 @@ public class MeshCombineEditorView : MonoBehaviour
         //创建一个新的Mesh
         CombineSkins[0].sharedMesh = new Mesh();
         //完成mesh的组装
-        CombineSkins[0].sharedMesh.CombineMeshes(CombineInfos.ToArray(), false, false);
+        CombineSkins[0].sharedMesh.CombineMeshes(CombineInfos.ToArray(), false, true);
+        MeshRenderer firstRenderer = CombineSkins[0].GetComponent<MeshRenderer>();
+        if (firstRenderer != null)
+        {
+            firstRenderer.sharedMaterials = CombineMats.ToArray();
+        }
     }
 }
