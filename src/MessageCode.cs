@@ -124,7 +124,7 @@ public class MessageCode
         byte bLow = (byte)(bData << 4);
         byte bHigh = (byte)(bData >> 4);
         byte bXor = (byte)(bLow ^ 0xa0);
-        byte bAnd = (byte)(bHigh ^ (m_bSelfKey + 1));
+        byte bAnd = (byte)((bHigh ^ (m_bSelfKey + 1)) & 0x0f);
         return (byte)(bXor | bAnd);
     }
 

@@ -147,6 +147,13 @@ namespace Game.Tests
 			Assert.Equal(new byte[] { 0, 12, (byte)((int)MessageType.CS_QUERY_GAME_LINE_INFO >> 8), unchecked((byte)MessageType.CS_QUERY_GAME_LINE_INFO) }, frame.Take(4).ToArray());
 			Assert.Equal(plain.Select(b => (byte)(b ^ 105)).ToArray(), Body(frame));
 
+			// KeyIndex 0 with SelfKey 20 is Encrypt0: the 4-bit halves swapped, the new high half XOR 0xa and the new low
+			// half XOR the low 4 bits of SelfKey + 1, so each byte reads back.
+			m_Link.SendFrame(MessageType.SC_MESSAGE_KEY, new byte[] { 15, 0, 1, 3, 0, 0, 0, 1, 0, 3, 0, 2, 20, 0 });
+			FrameLoop.Run(null, 0.5f);
+			m_Link.Network.StartSendMsg(query);
+			Assert.Equal(plain, Body(m_Link.ReceiveFrame()).Select(b => (byte)(((b >> 4) ^ 0xa) | (((b & 0xf) ^ (21 & 0xf)) << 4))).ToArray());
+
 			// An empty key list turns the encryption off again.
 			m_Link.SendFrame(MessageType.SC_MESSAGE_KEY, new byte[] { 15, 0, 1, 3, 0, 0, 0, 0, 0 });
 			FrameLoop.Run(null, 0.5f);
