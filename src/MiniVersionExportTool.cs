@@ -24,6 +24,7 @@ public class MiniVersionExportTool
         if (CommonDefines.IsDevVersion())
         {
             ExportRootPath = UnityEngine.Application.persistentDataPath + "/";
+            CRCArray = new FileVersionCRCArray();
             CRCArray.MapVersionCRC = new Dictionary<string, s_VersionCRC>();
             CRCArray.MapVersionCRC.Clear();
         }
@@ -66,6 +67,7 @@ public class MiniVersionExportTool
     {
         string sMiniCRC;
         string result;
+        FileStream sMiniCRCStream = null;
         try
         {
             // An empty list is reported with the same message as a null one, and no file is
@@ -77,7 +79,7 @@ public class MiniVersionExportTool
             }
             sMiniCRC = ExportRootPath + "MiniCRC.bytes";
             // FileMode.Create overwrites any earlier export.
-            FileStream sMiniCRCStream = File.Open(sMiniCRC, FileMode.Create);
+            sMiniCRCStream = File.Open(sMiniCRC, FileMode.Create);
             if (sMiniCRCStream == null)
             {
                 if (sMiniCRCStream != null)
@@ -94,6 +96,8 @@ public class MiniVersionExportTool
         }
         catch (System.Exception e)
         {
+            if (sMiniCRCStream != null)
+                sMiniCRCStream.Close();
             result = "Export Error:" + e.ToString();
         }
         return result;
