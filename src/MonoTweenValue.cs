@@ -58,7 +58,7 @@ public class MonoTweenValue : UITweener
         }
         else
         {
-            float num2 = this.from - this.m_Sprite.fillAmount;
+            float num2 = Mathf.Abs(this.m_Sprite.fillAmount - this.from);
             bool flag4 = num2 > fMinDelta;
             if (flag4)
             {
