@@ -24,6 +24,7 @@ public class MoveToTargetPosByTime : MonoBehaviour
         cachTran = this.transform;
         cachTran.position = fromTran.position;
         distance = Vector3.Distance(cachTran.position, targetPos);
+        curTime = 0;
         isRun = true;
     }
 
