@@ -64,13 +64,15 @@ public class MovieController : MonoBehaviour
 
 	/// <summary>
 	/// Each call plays one photo node not yet used, chosen at random. Once every index is used,
-	/// NextInt gets a count of zero.
+	/// the call does nothing.
 	/// </summary>
 	public void StartPhoto()
 	{
 		if (photoNodes == null) {
 			GetAllPhotoMovieNode ();
 		}
+		if (unusedIndex.Count == 0)
+			return;
 		StopMovie ();
 		// The movie list is emptied and refilled with the one chosen node. Stopping first resets
 		// the indices, so playback starts at node 0.
