@@ -174,12 +174,16 @@ public class MusicCoverAltasLoader
             item.Ref --;
             if (item.Ref <= 0)
             {
+                bool bHadAtlas = null != item.AtlasObj;
                 item.Destory();
                 m_dicAltasItem.Remove(strAssetName);
 
                 // Destory already drops the asset reference when the atlas was instantiated, so
-                // this is a second DecRefCount on the same name.
-                this.DeleteAsset(item.AssetName, true);
+                // this only runs when it was not.
+                if (!bHadAtlas)
+                {
+                    this.DeleteAsset(item.AssetName, true);
+                }
             }
         }
     }
