@@ -50,6 +50,7 @@ public partial class MusicDanceMain
 				break;
 			}
 			CameraIndex = nextIndex;
+			cameraData = cameraDatas[CameraIndex];
 		}
 		// An empty slot is skipped by advancing past it without playing anything.
 		if (cameraData == null)
