@@ -250,11 +250,11 @@ public partial class MusicDanceMain
 	public void Recv_DanceMarkResult(Thrift.Protocol.TBase Msg)
 	{
 		// While a story plays, the whole message is queued and replayed later through this same
-		// method, yet the code below still runs now, so the result fields are written now and
-		// written again when the queued call returns.
+		// method, and nothing below runs now.
 		if (StoryManager.GetInstance().IsPlayingStory())
 		{
 			StoryManager.GetInstance().AddDelayCallMsg(Recv_DanceMarkResult, Msg);
+			return;
 		}
 		else
 		{
