@@ -185,7 +185,7 @@ public partial class MusicDanceMain
                 {
                     foreach (DancePlayer current in list)
                     {
-                        if (current.CharId == MiddlePlayer.CharId)
+                        if (current != null && current.CharId == MiddlePlayer.CharId)
                         {
                             list.Remove(current);
                             list.Insert(0, current);
@@ -197,7 +197,7 @@ public partial class MusicDanceMain
                 {
                     foreach (DancePlayer current2 in list)
                     {
-                        if (current2.CharId == MiddlePlayer.CharId)
+                        if (current2 != null && current2.CharId == MiddlePlayer.CharId)
                         {
                             list.Remove(current2);
                             list.Insert(1, current2);
@@ -219,7 +219,7 @@ public partial class MusicDanceMain
                 for (int m = 0; m < list.Count; m++)
                 {
                     DancePlayer dancePlayer = list[m];
-                    if (dancePlayer.IsControlPlayer())
+                    if (dancePlayer != null && dancePlayer.IsControlPlayer())
                     {
                         list.RemoveAt(m);
                         list.Insert(0, dancePlayer);
@@ -320,7 +320,7 @@ public partial class MusicDanceMain
         {
             DancePlayer roomPlayerByIndex = instance.GetRoomPlayerByIndex(i);
             list.Add(roomPlayerByIndex);
-            if (bLeaderMiddle && instance.IsLeader(roomPlayerByIndex.CharId))
+            if (bLeaderMiddle && roomPlayerByIndex != null && instance.IsLeader(roomPlayerByIndex.CharId))
             {
                 dancePlayer = roomPlayerByIndex;
             }
