@@ -8,6 +8,8 @@ using IxbeLix;
 
 public partial class MusicDanceMain
 {
+    private List<int> m_BurstMemberEffIds = new List<int>();
+
     //胜利特效
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void PlayWinUIEff(Transform RootTrans)
@@ -220,8 +222,12 @@ public partial class MusicDanceMain
                                                  Vector3.one,
                                                  Vector3.zero);
 
-                        // These ids are overwritten for each team member, so only the last
-                        // member's foot and light effects are kept for DelBurstEff to delete.
+                        // These ids are overwritten for each team member; the earlier members'
+                        // ids are kept in m_BurstMemberEffIds for DelBurstEff to delete.
+                        if (BurstFootEffUniqueId > 0)
+                        {
+                            m_BurstMemberEffIds.Add(BurstFootEffUniqueId);
+                        }
                         BurstFootEffUniqueId = EffectTools.Instance.AutoPlayAndDel(eEffId, loadParm2);
 
                         EffLoadParam loadParm3 = new EffLoadParam(1000.0f,
@@ -230,6 +236,10 @@ public partial class MusicDanceMain
                                                  Vector3.one,
                                                  Vector3.zero);
 
+                        if (BurstLightEffUniqueId > 0)
+                        {
+                            m_BurstMemberEffIds.Add(BurstLightEffUniqueId);
+                        }
                         BurstLightEffUniqueId = EffectTools.Instance.AutoPlayAndDel(
                                         EFFECT_ID.EFFECT_ID_COMMON_ATHLETICS_LVLIGHT3,
                                         loadParm3);
@@ -289,6 +299,12 @@ public partial class MusicDanceMain
                 EffectTools.Instance.Delete(BurstLightEffUniqueId);
                 BurstLightEffUniqueId = 0;
             }
+
+            for (int i = 0; i < m_BurstMemberEffIds.Count; ++i)
+            {
+                EffectTools.Instance.Delete(m_BurstMemberEffIds[i]);
+            }
+            m_BurstMemberEffIds.Clear();
 
             if (m_DynamicUI.AthleticsPublicUI != null)
             {
