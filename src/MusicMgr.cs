@@ -84,10 +84,15 @@ public partial class MusicMgr
             {
 
                 // Only a successful download moves the song from the need list to the exist list;
-                // a failed song stays at the head of the need list.
+                // with batch download on, a failed song is taken off the need list so the batch
+                // moves on.
                 MusicMgr.Instance.DownloadMusicOK(m_MusicData);
 
 
+            }
+            else if (m_MusicData != null && SysSettingsLogic.Instance.SysSettingData.IsSwitch(ESysBaseSwitch.BatchMusicDownload))
+            {
+                MusicMgr.Instance.m_lstNeedDownload.Remove(m_MusicData);
             }
 
             OnDownloadFinish(bDownloadError, Param);
