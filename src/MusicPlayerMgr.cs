@@ -136,9 +136,9 @@ public class MusicPlayerMgr
         int nCurrIndex = 0;
         for (; nCurrIndex < m_lstMusic.Count; nCurrIndex++)
         {
-            if (CurrMusicData == null)
+            if (m_lstMusic[nCurrIndex] == null)
             {
-                m_lstMusic.RemoveAt(nCurrIndex);
+                m_lstMusic.RemoveAt(nCurrIndex--);
                 ClientLog.Instance.LogErrorEx("Play Music CurrMusicData Is Null - PlayLogicMusic");
                 continue;
             }
