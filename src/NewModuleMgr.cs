@@ -119,7 +119,11 @@ public class NewModuleMgr
                     if (info.TargetUIID != (int)PID) continue;
                     GameObject gameObj = GetGuideUI((int)PID, info.ButtonName);
                     if (gameObj == null)
-                        gameObj = NGUITools.FindChild(gameObj, info.ButtonName);
+                    {
+                        GameObject _root = GetUIRoot((int)PID);
+                        if (_root != null)
+                            gameObj = NGUITools.FindChild(_root, info.ButtonName);
+                    }
                     setGameObjModuleOpen(gameObj, _levelData);
                 }
             }
@@ -187,6 +191,18 @@ public class NewModuleMgr
             return _tempObj;
         }
         return _tempObj;
+    }
+    /// <summary>
+    /// 获取UI根对象
+    /// </summary>
+    /// <param name="pUIID">UI的ID</param>
+    /// <returns>游戏体</returns>
+    private GameObject GetUIRoot(int pUIID)
+    {
+        if (pUIID == 0)
+            return StageMgr.Instance.StageObject;
+        GUIBase _Base = DynamicUI.GetInstance().GetUIBase((GUIDefines.UI_ASSET_ID)pUIID);
+        return _Base != null ? _Base.GetUIObject() : null;
     }
     /// <summary>
     /// 清空缓存列表
