@@ -70,7 +70,7 @@ public class NoticeSummary : OptListCtrl.OptListSummary
     {
         // Returns false when the button was not found, so layout code treats a missing button as
         // hidden.
-        get { return (null != m_CommonBtn) ? m_CommonBtn.activeInHierarchy : false; }
+        get { return (null != m_CommonBtn) ? m_CommonBtn.activeSelf : false; }
         set { if (null != m_CommonBtn) m_CommonBtn.SetActive(value); }
     }
     //---------------------------------------------------------------------------
@@ -252,9 +252,9 @@ public class NoticeSummary : OptListCtrl.OptListSummary
             CommonBtnEnable = false;
         }
 
-        // Reading CommonBtnEnable here returns activeInHierarchy, so it is false if the row's
-        // parent is inactive even when the button was just enabled; then the wider no-button
-        // layout is used.
+        // Reading CommonBtnEnable here returns the button's own active flag, so it follows the
+        // choice made above even when the row's parent is inactive; otherwise the wider
+        // no-button layout is used.
         if (CommonBtnEnable)
         {
             m_CommonBtnSprite.spriteName = commonSpriteName;
