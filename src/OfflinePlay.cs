@@ -366,6 +366,7 @@ public class OfflinePlay
             msg.BodyAdjVal = pSavedMsg.BodyAdjVal;
             msg.Ib = pSavedMsg.Ib;
             msg.Gold = pSavedMsg.Gold;
+            msg.Level = pSavedMsg.Level;
 
             ClientLogin.SelSrvName = ClientLogin.LastLoginUserData._szServerName;
             ClientLogin.SelLineName = ClientLogin.LastLoginUserData._szLineName;
