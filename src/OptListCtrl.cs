@@ -160,7 +160,7 @@ public class OptListCtrl : MonoBehaviour
             if (objectSummary.UniqueId == lastSelectUniqueId)
             { objectSummary.OnSelectItem(false); }
             if (objectSummary.UniqueId == UniqueId)
-            { objectSummary.OnSelectItem(true); }
+            { objectSummary.OnSelectItem(selected); }
         }
         // The stored selection changes only when selecting. A deselect call clears the old view's
         // highlight but keeps the stored id.
@@ -744,7 +744,7 @@ public class OptListCtrl : MonoBehaviour
     {
         // Dragging is allowed only when the items at least fill the pool minus the two spare
         // lines' worth.
-        return (ItemCount >= (maxVisibleSummaryCount - 2));	        
+        return (ItemCount >= (maxVisibleSummaryCount - 2 * MaxPerLine));	        
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
