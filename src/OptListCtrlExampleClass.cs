@@ -54,6 +54,7 @@ public class OptSummaryExample : OptListCtrl.OptListSummary
     {
         // The cast throws if the list is fed any other OptListItem type.
         OptDataItemExample dataItem = (OptDataItemExample)item;
+        data = dataItem;
         txtName.text = dataItem.name+"example";
     }
 }
