@@ -115,6 +115,7 @@ public class PCPhotoSimulator : MonoBehaviour {
                     Debug.LogError( www.error );
                 }
             }  
+            www.Dispose();
         }
     }  
 }
