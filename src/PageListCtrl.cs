@@ -33,6 +33,7 @@ public class PageListCtrl
 
         if (null != m_dragPanelTrans)
         {
+            m_dragPanelInitX = m_dragPanelTrans.localPosition.x;
             m_dragPanelInitY = m_dragPanelTrans.localPosition.y;
         }
     }  
@@ -132,9 +133,9 @@ public class PageListCtrl
         float x = m_dragPanelTrans.localPosition.x;
         float maxOffset = (itemDataCount <= maxVisibleItemCount) ? 0f : (((float)(itemDataCount - maxVisibleItemCount)) * m_listGrid.cellWidth);
 
-        // Horizontal panels move toward negative x as content scrolls left, so the range is
-        // mirrored and the offset below uses its absolute value.
-        x = Mathf.Clamp(x, -(m_dragPanelInitX + maxOffset), m_dragPanelInitX);
+        // Horizontal panels move toward negative x as content scrolls left, so the range runs
+        // down from the start x and the offset below uses its absolute value.
+        x = Mathf.Clamp(x, m_dragPanelInitX - maxOffset, m_dragPanelInitX);
 
         float offset = Mathf.Abs(x - m_dragPanelInitX);
         int firstIndex = (int)(offset / m_listGrid.cellWidth);        
@@ -193,8 +194,12 @@ public class PageListCtrl
         if (null != m_listGrid)
         {
             // The grid starts from the current first index so the reused rows sit under the
-            // scrolled position; the sign is +1 for horizontal arrangement and -1 otherwise.
-            m_listGrid.mDefalutFirstX = (UIGrid.Arrangement.Horizontal == m_listGrid.arrangement ? 1 : -1) * m_curFirstVisibleIndex * m_listGrid.cellWidth;
+            // scrolled position: a horizontal arrangement moves right by cell widths, any other
+            // moves down by cell heights.
+            if (UIGrid.Arrangement.Horizontal == m_listGrid.arrangement)
+                m_listGrid.mDefalutFirstX = m_curFirstVisibleIndex * m_listGrid.cellWidth;
+            else
+                m_listGrid.mDefalutFirstY = -m_curFirstVisibleIndex * m_listGrid.cellHeight;
             m_listGrid.sorted = true;
             m_listGrid.Reposition();
         }
