@@ -21,11 +21,11 @@ public class EffectFrame : AnimKeyFrameBase
 		
 		bool useDepth = frame.Param12 == "1";
 
-		string rootName = string.Empty;
+		string rootName = frame.Param0;
 		if (string.IsNullOrEmpty(frame.Param0))
             rootName = parentTrans.name;
 		
-		Transform rootTrans =  GlobalFunction.FindChild(frame.Param0, parentTrans);
+		Transform rootTrans =  GlobalFunction.FindChild(rootName, parentTrans);
 
 		float scaleX = StringToFloat(frame.Param9, 1);
 		float scaleY = StringToFloat(frame.Param10, 1);

@@ -30,8 +30,10 @@ public partial class PendantFrame : AnimKeyFrameBase
 
         if (string.IsNullOrEmpty(frame.Param0))
             rootName = parentTrans.name;
+        else
+            rootName = frame.Param0;
 
-        Transform rootTrans = GlobalFunction.FindChild(frame.Param0, parentTrans);
+        Transform rootTrans = GlobalFunction.FindChild(rootName, parentTrans);
 
         if (AnimKeyFrameEventHandler.isInEditor)
         {
