@@ -384,6 +384,8 @@ public class PhotoModeLogic
         m_LoadAnimIdList.Clear();
         m_CrossAnimIdList.Clear();
         m_ChangeAnimIdList.Clear();
+        m_SavePhotoInputData = null;
+        m_SavePhotoTrdInputData = null;
         PhotoCfg scr_PhotoCfg = DataLoader.GetInstance().GetNewBaseCfg().PhotoCfg;
         // 动作输入ID
         if (m_AllInputAnimationId.Count < 1) {
