@@ -89,7 +89,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
             // Rotate comes from eulerAngles, so it lies in 0..360; an odd number of quarter turns
             // means width and height swap on screen, e.g. 270 / 90 = 3 is odd, so true, while 180
             // / 90 = 2 gives false.
-            int rotate = Mathf.Abs((int)Rotate);
+            int rotate = Mathf.Abs(Mathf.RoundToInt(Rotate));
             int nCircle = rotate / 90;
             return (0 != (nCircle % 2));
         }
@@ -217,7 +217,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
     {
         get
         {
-            Vector2 showSize = GetShowPhotoMinSize(photoSource, (int)Rotate);
+            Vector2 showSize = GetShowPhotoMinSize(photoSource, Mathf.RoundToInt(Rotate));
             bool bPotrait = (showSize.x <= showSize.y);
             // Landscape photos use a 1024x640 clip area and portrait photos use a 640x640 one.
             Vector4 panelClip = new Vector4(0, 0, !bPotrait ? 1024f : 640f, 640f);
@@ -243,7 +243,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
             return null;
 
         Texture2D transformPhoto = null;
-        int rotate = Mathf.Abs((int)fRot);
+        int rotate = Mathf.Abs(Mathf.RoundToInt(fRot));
         int nCircle = rotate / 90;
         bool isRot90 = (0 != (nCircle % 2));
         transformPhoto = textureRender.TransformTexture2DStretch(photoSource, vTextureSize, clipRange, isRot90, fRot, destWidth, destHeight);
@@ -262,8 +262,8 @@ public class PhotoPickHandleCtrl : MonoBehaviour
         if (null == textureRender)
             return false;
 
-        Vector2 showSize = MathUtility.GetShowPhotoMinSizeByAspect(photoSource, (int)Rotate, 64 * root.GetAverageDisplayGridWidth(), 40 * root.GetAverageDisplayGridWidth());
-        Vector2 destSize = GetRecommendationPhotoClipSize(photoSource, (int)Rotate);
+        Vector2 showSize = MathUtility.GetShowPhotoMinSizeByAspect(photoSource, Mathf.RoundToInt(Rotate), 64 * root.GetAverageDisplayGridWidth(), 40 * root.GetAverageDisplayGridWidth());
+        Vector2 destSize = GetRecommendationPhotoClipSize(photoSource, Mathf.RoundToInt(Rotate));
         Vector4 panelClip = photoPanelClipRect;
 
         clipPhoto = textureRender.TransformTexture2DStretch(photoSource, showSize, panelClip, isRotate, Rotate, (int)destSize.x, (int)destSize.y);
@@ -311,7 +311,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
 
         if (!bClip)
         {
-            textureScale = GetShowPhotoMinSize(photoSource, (int)Rotate);
+            textureScale = GetShowPhotoMinSize(photoSource, Mathf.RoundToInt(Rotate));
             bool bPotrait = (textureScale.x <= textureScale.y);
             clipPanel.clipRange = new Vector4(0, 0, !bPotrait ? root.GetRootWidth() : root.GetRootHeight(), root.GetRootHeight());
             clipPanel.gameObject.transform.localPosition = new Vector3(0,0,0);
@@ -323,7 +323,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
         {
             // In clip mode the photo is sized to cover the current frame, using the frame's width
             // and height as reference.
-            textureScale = GetShowHeadIconMinSize(photoSource, (int)Rotate, clipPanel.clipRange.z, clipPanel.clipRange.w);
+            textureScale = GetShowHeadIconMinSize(photoSource, Mathf.RoundToInt(Rotate), clipPanel.clipRange.z, clipPanel.clipRange.w);
         }
 
         photoTexture.gameObject.transform.localScale = new Vector3(textureScale.x, textureScale.y, 0);
@@ -338,11 +338,11 @@ public class PhotoPickHandleCtrl : MonoBehaviour
         Vector2 showMinSize = Vector2.zero;
         if (bClip)
         {
-            showMinSize = GetShowHeadIconMinSize(photoSource, (int)Rotate, clipPanel.clipRange.z, clipPanel.clipRange.w);
+            showMinSize = GetShowHeadIconMinSize(photoSource, Mathf.RoundToInt(Rotate), clipPanel.clipRange.z, clipPanel.clipRange.w);
         }
         else
         {
-            showMinSize = GetShowPhotoMinSize(photoSource, (int)Rotate);
+            showMinSize = GetShowPhotoMinSize(photoSource, Mathf.RoundToInt(Rotate));
             if (isRotate)
                 showMinSize = new Vector2(showMinSize.y, showMinSize.x);
         }
