@@ -113,8 +113,8 @@ public class PhotoPickerMgr
 		nPickWidth = destWidth;
 		nPickHeight = destHeight;
 
-		// The callback is only replaced when the view is created, so a call while the view exists
-		// keeps the earlier callback, unlike PickPhoto.
+		// The callback is replaced when the view is created or a hidden view is reshown; a call
+		// while the view is visible keeps the earlier callback.
 		if (!isUIActive)
 		{
             uploadCallBack = callBack;
@@ -125,7 +125,10 @@ public class PhotoPickerMgr
 		// A view that is active but hidden is reshown; a visible one means a pick is in progress,
 		// so this request is only logged and the fields set above stay overwritten.
 		if (false == photoPicker.showUI)
+		{
 			photoPicker.showUI = true;
+			uploadCallBack = callBack;
+		}
 		else
 			ClientLog.Instance.LogErrorEx("Photo Picking now, wait.....");
 	}
@@ -148,7 +151,10 @@ public class PhotoPickerMgr
 			if (photoPicker.showUI)
 				ClientLog.Instance.LogErrorEx("Photo Picking now, wait.....");
 			else
+			{
 				photoPicker.showUI = true;
+				uploadCallBack = callBack;
+			}
 
 			return;
 		}
@@ -175,7 +181,7 @@ public class PhotoPickerMgr
 				ClientLog.Instance.LogErrorEx("Photo Picking now, wait.....");
 			else
 			{
-				// Unlike the head-icon overloads, reshowing a hidden view here also swaps in the
+				// As in the head-icon overloads, reshowing a hidden view here also swaps in the
 				// new callback.
 				photoPicker.showUI = true;
 				uploadCallBack = callBack;
