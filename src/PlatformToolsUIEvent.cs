@@ -148,6 +148,7 @@ public class PlatformToolsUIEvent : MonoBehaviour
 		screenTexture.Apply();
 		
 		byte[] data = screenTexture.EncodeToPNG();
+		Destroy(screenTexture);
 		
 		// Overwrites any existing file at path; IO failures throw inside the coroutine.
 		System.IO.File.WriteAllBytes(path, data);
