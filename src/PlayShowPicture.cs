@@ -8,6 +8,7 @@ using System.Collections;
 public class PlayShowPicture : MonoBehaviour {
 
     private Texture2D mTex = null;
+    private Material mMat = null;
     public int PictureNameIndex = -1;
     void Start () {
         if (PictureNameIndex < 0)
@@ -34,7 +35,10 @@ public class PlayShowPicture : MonoBehaviour {
         if (null != mTex)
         {
             if(null != rd && null != rd.material)
-                rd.material.mainTexture = mTex;
+            {
+                mMat = rd.material;
+                mMat.mainTexture = mTex;
+            }
         }
 
         www.Dispose();
@@ -45,6 +49,10 @@ public class PlayShowPicture : MonoBehaviour {
         if (null != mTex)
         {
             Destroy(mTex);
+        }
+        if (null != mMat)
+        {
+            Destroy(mMat);
         }
     }
 }
