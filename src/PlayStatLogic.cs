@@ -454,7 +454,7 @@ public class PlayStatLogic
             case EUpdateState.WAIT_RESULT_0:
                 // Timed on Time.realtimeSinceStartup rather than the delta argument, so the pages
                 // advance on wall-clock time even if Time.timeScale is changed.
-                if (fCurTime >= GetStateTime())
+                if (fCurTime >= GetStateTime() && CanAutoMoveSecondPage())
                 {
                     SetState(EUpdateState.SHOW_RESULT_1);
 
