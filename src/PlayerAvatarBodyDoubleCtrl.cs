@@ -390,6 +390,7 @@ public class PlayerAvatarBodyDoubleCtrl : MonoBehaviour
 
     public void ChangePose(int pose1, int pose2)
     {
+        DelPose();
         poseId[0] = pose1;
         poseId[1] = pose2;
 
@@ -397,10 +398,18 @@ public class PlayerAvatarBodyDoubleCtrl : MonoBehaviour
         {
             if (null != m_playerArr[i])
             {
-                animOK[i] = false;
-                m_playerArr[i].LoadPlayerAnim((int)poseId[i], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
+                if (poseId[i] != 0)
+                {
+                    animOK[i] = false;
+                    m_playerArr[i].LoadPlayerAnim((int)poseId[i], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
+                }
+                else
+                {
+                    animOK[i] = true;
+                }
             }
         }
+        ShowTwoPlayerPos();
     }
 
     public void GetPlayerLocalPos(ref Vector3 leftPos, ref Vector3 rightPos)
