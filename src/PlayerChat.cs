@@ -47,6 +47,7 @@ public partial class PlayerChat
 
     private string m_szStoreMsgContent;
     private string m_szStoreNameKeyContent;
+    private ECHAT_CHANNEL m_eStoreChannel;
 
     private float m_fCurrNoticeOffsetX;
     private float m_fNoticeMoveRangeX;
@@ -115,7 +116,7 @@ public partial class PlayerChat
  
     // 聊天语音自动播放
     private List<ChatMsgRecord> m_RoomVoicePlayList = new List<ChatMsgRecord>();
-    private bool m_IsRoomVoicePlayEnable;
+    private bool m_IsRoomVoicePlayEnable = true;
     private PlayerChatPanel.ShowChatState m_ShowChatState;
 
     #region 切换标签
@@ -714,15 +715,13 @@ public partial class PlayerChat
                 m_lstWorldRecord.RemoveAt(0);
             }
 
-            // The oldest entry is still dropped before this check, so a system-channel record
-            // shrinks the world list without adding to it.
-            if (chatMsg.Channel == ECHAT_CHANNEL.CHAT_CHANNEL_SYSTEM)
+            // System-channel records carry no sender, so they skip the in-room update below.
+            if (chatMsg.Channel != ECHAT_CHANNEL.CHAT_CHANNEL_SYSTEM)
             {
-                break;
+                // Applies the sender's latest in-room state to all of that sender's earlier entries
+                // before this one is added.
+                UpdateChatMsgListInRoomState(m_lstWorldRecord, chatMsg.fromCharId, chatMsg.InRoom);
             }
-            // Applies the sender's latest in-room state to all of that sender's earlier entries
-            // before this one is added.
-            UpdateChatMsgListInRoomState(m_lstWorldRecord, chatMsg.fromCharId, chatMsg.InRoom);
             m_lstWorldRecord.Add(chatMsg);
 
             m_IsAddChatMsg[(int)ECHAT_CHANNEL.CHAT_CHANNEL_WORLD] = true;
@@ -1885,14 +1884,14 @@ public partial class PlayerChat
     {
         do
         {
-            if (OnInputBeginCheckImpl(type, ChatChannel) == false)
+            if (OnInputBeginCheckImpl(type, eChannel) == false)
             {
                 return false;
             }
 
             // Every channel except the speaker returns true here, so those channels send at once
             // and the pay prompt below is reached only for the speaker without an item.
-            if (GetChatCostItem(ChatChannel, type))
+            if (GetChatCostItem(eChannel, type))
             {
                 if (eChannel == ECHAT_CHANNEL.CHAT_CHANNEL_WHISPER && CommonDefines.IsDevVersion() == false)
                 {
@@ -1909,11 +1908,12 @@ public partial class PlayerChat
 
             int iCost = 0;
             int costType = 0;
-            GetChatCost(ChatChannel, type, IsCDTime(eChannel), out iCost, out costType);
+            GetChatCost(eChannel, type, IsCDTime(eChannel), out iCost, out costType);
             // Once the player ticks the "don't ask again" box, DecMoneySaved becomes 1 and this
             // confirmation is skipped from then on.
             if (iCost > 0 && DecMoneySaved == 0)
             {
+                m_eStoreChannel = eChannel;
                 ShowMsgPayTip(iCost, costType);
                 // Returns true although nothing has been sent yet; the send happens later in
                 // OnPayCheckCallBack when the player confirms.
@@ -2100,7 +2100,7 @@ public partial class PlayerChat
                 break;
             }
 
-            SendChatMsg(ChatChannel, m_szStoreMsgContent, m_szStoreNameKeyContent);
+            SendChatMsg(m_eStoreChannel, m_szStoreMsgContent, m_szStoreNameKeyContent);
 
             if (bCheck)
             {
