@@ -80,6 +80,8 @@ public class PlayerChatMsgFileRecorder
     public void Stop()
     {
         FileIO.Instance.Close(writer, m_fileName);
+        writer = null;
+        bStartRecord = false;
         m_fileName = null;
     }
 }
