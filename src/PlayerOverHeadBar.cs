@@ -352,9 +352,14 @@ public class PlayerOverHeadBar
                 m_uiData.PlayerNameBack.transform.localScale = new Vector3(titleSize.x + colorWidth, m_uiData.PlayerNameBack.transform.localScale.y, m_uiData.PlayerNameBack.transform.localScale.z);
                 // The owner tag is placed at the background's left edge (minus half its width)
                 // plus an offset from the second float parameter. For example, a width of 90 and
-                // an offset of 5 put it at x = -40. This line reads params index 1 without the
-                // null and length checks used above.
-                m_uiData.ownerTag.transform.localPosition = new Vector3((0 - m_uiData.PlayerNameBack.transform.localScale.x / 2) + m_uiData.PlayerNameBackUIParams.GetFloatParams(1),
+                // an offset of 5 put it at x = -40. Without a second float parameter the offset
+                // is 0.
+                float tagOffset = 0;
+                if (null != m_uiData.PlayerNameBackUIParams && m_uiData.PlayerNameBackUIParams.GetFloatParamsLength() > 1)
+                {
+                    tagOffset = m_uiData.PlayerNameBackUIParams.GetFloatParams(1);
+                }
+                m_uiData.ownerTag.transform.localPosition = new Vector3((0 - m_uiData.PlayerNameBack.transform.localScale.x / 2) + tagOffset,
                     m_uiData.ownerTag.transform.localPosition.y, m_uiData.ownerTag.transform.localPosition.z);
             }
         }
