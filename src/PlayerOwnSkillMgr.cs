@@ -132,8 +132,18 @@ public class PVPPlayerSkillInfo : APlayerSkillInfo
                 }
             }
         }
+        if (longTimeSkill == null)
+        {
+            foreach (var item in skillList)
+            {
+                if (item != null && (longTimeSkill == null || item.GetSkillAllTime() > longTimeSkill.GetSkillAllTime()))
+                {
+                    longTimeSkill = item;
+                }
+            }
+        }
         // Icons rotate every SkillIconChangeTime seconds, but only while a longest skill exists.
-        // After the longest skill ends, the icon stays as it was until another skill is added.
+        // After all skills end, the icon stays as it was until another skill is added.
         if (longTimeSkill != null)
         {
             accumlateIconTime += delaTime;
