@@ -130,14 +130,22 @@ public class PlayerTagSelectPanel : MonoBehaviour {
             // tSelIndex counts only tags that passed the filter. For example, with linePerPage 3
             // and maxPerLine 4 a page holds 12, so the 13th shown tag goes to page 1.
             int tPageIndex = tSelIndex / (linePerPage * this.gridTagList.maxPerLine);
-            // A new page grid is cloned beside gridTagList, and the first PlayerTagSummary found
-            // inside the clone serves as the template for that page.
+            // A new page grid is cloned beside gridTagList, the tags copied into the clone are
+            // removed, and cboTagTemplate serves as the template for that page.
             if (this.listPageTagGrid.Count == tPageIndex)
             {
                 tParentGrid = createNewPageGrid(this.gridTagList);
                 if (null != tParentGrid)
                 {
-                    tParentTemplate = tParentGrid.gameObject.GetComponentInChildren<PlayerTagSummary>();
+                    PlayerTagSummary[] tCopiedTags = tParentGrid.gameObject.GetComponentsInChildren<PlayerTagSummary>(true);
+                    for (int tCopy = 0; tCopy < tCopiedTags.Length; tCopy++)
+                    {
+                        if (null != tCopiedTags[tCopy])
+                        {
+                            GameObject.DestroyImmediate(tCopiedTags[tCopy].gameObject);
+                        }
+                    }
+                    tParentTemplate = this.cboTagTemplate;
                 }
                 this.listPageTagGrid.Add(tParentGrid);
             }
