@@ -74,9 +74,9 @@ public class PoolComponentList : MonoBehaviour
 
                 if (!pcl.ActiveParamDic.ContainsKey(pcl.TransformList[i]))
                 {
-                    // Saves activeInHierarchy, not activeSelf, so a child under an inactive parent
-                    // is saved as inactive.
-                    pcl.ActiveParamDic.Add(pcl.TransformList[i], pcl.TransformList[i].gameObject.activeInHierarchy);
+                    // Saves activeSelf, not activeInHierarchy, so a child under an inactive parent
+                    // keeps its own active state.
+                    pcl.ActiveParamDic.Add(pcl.TransformList[i], pcl.TransformList[i].gameObject.activeSelf);
                 }
             }
         }
