@@ -111,10 +111,11 @@ public class PresentItemSummary : MonoBehaviour {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set {
-            // Only a real change refreshes price and icon. The field starts at Forever, so the
-            // first Forever call leaves the price label and currency icon unset.
+            // Every call refreshes price and icon from the current gift, once a gift is set.
             if (eCurrencyTimeType != value) {
                 eCurrencyTimeType = value;
+            }
+            if (null != presentItem) {
                 Price = presentItem.GetPrice(eCurrencyTimeType);
                 var currencyInfo = presentItem.GetCurrencyType(eCurrencyTimeType);
 
