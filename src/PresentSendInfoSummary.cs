@@ -51,8 +51,8 @@ public class PresentSendInfoSummary : MonoBehaviour
 
     void OnClick()
     {
-        // A click clears the shared selection, so LastSelectDonateInfo returns null after it.
-        lastSelectedSummary = null;
+        // A click stores this entry as the shared selection, so LastSelectDonateInfo returns its donate info.
+        lastSelectedSummary = this;
     }
     
     #endregion
