@@ -23,7 +23,7 @@ public partial class PresentSystem
 	~PresentSystem()
 	{
 		EventMgr.Instance.UnRegisterEvent(EEventType.Friend_UpdatePlayerAvatarShow, OnUpdatePlayerAvatarShow);
-		EventMgr.Instance.RegisterEvent(EEventType.Present_ClosePresentEffect, OnClosePresentEffect);
+		EventMgr.Instance.UnRegisterEvent(EEventType.Present_ClosePresentEffect, OnClosePresentEffect);
 	}
 
 	// query config
