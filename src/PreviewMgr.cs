@@ -17,17 +17,17 @@ public class PreviewMgr
     {
         get
         {
-            // Built once on first access; a null table returns null but leaves an empty dictionary
-            // cached, so later calls return that empty map instead of retrying.
+            // Built once on first access; a null table returns null and nothing is cached,
+            // so later calls retry.
             if (m_dicIdForSuit == null)
             {
-                m_dicIdForSuit = new Dictionary<int, List<BaseAvatar>>();
                 Hashtable table = DataLoader.GetInstance().GetBaseAvatarTable();
                 if (table == null)
                 {
                     ClientLog.Instance.LogErrorEx("table == null");
                     return null;
                 }
+                m_dicIdForSuit = new Dictionary<int, List<BaseAvatar>>();
                 foreach (BaseAvatar avatar in table.Values)
                 {
                     if (avatar == null) continue;
@@ -103,9 +103,10 @@ public class PreviewMgr
         }
         // The selected piece always comes first, followed by the rest of its set in table order.
         m_listSuit.Add(aSelectAvatar);
-        if (DicIdForSuit.ContainsKey(aSelectAvatar.SuitGroup))
+        Dictionary<int, List<BaseAvatar>> dicSuit = DicIdForSuit;
+        if (dicSuit != null && dicSuit.ContainsKey(aSelectAvatar.SuitGroup))
         {
-            List<BaseAvatar> allList = DicIdForSuit[aSelectAvatar.SuitGroup];
+            List<BaseAvatar> allList = dicSuit[aSelectAvatar.SuitGroup];
             int count = allList.Count;
             for (int i = 0; i < count; i++)
             {
