@@ -93,7 +93,8 @@ public class ProgressBarPanel
 
     public void SetPosotion(Vector3 vPos)
     {
-        mBarObj.transform.localPosition = vPos;
+        if (mBarObj != null)
+            mBarObj.transform.localPosition = vPos;
     }
     public void ShowProgress(System.Object obj)
     {
