@@ -194,9 +194,11 @@ public class PushGradeManager
 
     /// <summary>
     /// Cached result of the daily check. The default value means not read from PlayerPrefs yet.
-    /// This cache is shared across characters, so switching characters reuses the earlier result.
+    /// The cache holds for the character and day it was read for only.
     /// </summary>
     private PushState todayPushState;
+    private long todayPushCharId;
+    private DateTime todayPushDate;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MarkTodayIsPushed()
@@ -219,9 +221,9 @@ public class PushGradeManager
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool GetTodayIsPushed()
     {
-        // Once known, PlayerPrefs is not read again. Only MarkTodayIsPushed and ClearTodayIsPushed
-        // change the state afterwards.
-        if (todayPushState != default(PushState))
+        // Once known, PlayerPrefs is not read again for the same character and day. Only
+        // MarkTodayIsPushed and ClearTodayIsPushed change the state afterwards.
+        if (todayPushState != default(PushState) && todayPushCharId == PlayerControl.GetInstance().ControlPlayer.CharId && todayPushDate == DateTime.Now.Date)
         {
             return todayPushState == PushState.IsPushed;
         }
@@ -230,6 +232,8 @@ public class PushGradeManager
 
         DateTime now = DateTime.Now;
         long planerID = PlayerControl.GetInstance().ControlPlayer.CharId;
+        todayPushCharId = planerID;
+        todayPushDate = now.Date;
         string key = "PushGrade:" + planerID;
         string pushDataStr = PlayerPrefs.GetString(key);
 
