@@ -80,6 +80,10 @@ public class RandMatchPlayer
         }
 
         m_lstMatch = package.DancerList;
+        if (null == m_lstMatch)
+        {
+            m_lstMatch = new List<QuickMatchDancer>();
+        }
         QuickMatchDancer ownPlayer = null;
         // The local player is found by name, not by id. Only the first match is moved to the
         // front, so slot 0 shows the player. If the name is not in the list, the server order is
@@ -94,8 +98,8 @@ public class RandMatchPlayer
             }
         }
 
-        // The null check on m_lstMatch comes after it has already been indexed above. A null
-        // DancerList fails in the loop before reaching here.
+        // m_lstMatch is never null here, since a null DancerList is replaced by an empty list
+        // above.
         if (ownPlayer != null && m_lstMatch != null)
         {
             m_lstMatch.Insert(0, ownPlayer);
