@@ -216,9 +216,9 @@ public class RandSelectMusic
 
 		foreach (MusicListTabLine item in lstAllMusic)
 		{
-			// Only non-background songs with Easy chart data for this mode qualify, whether or not
-			// they are downloaded.
-			if (item != null && item.BgMusic == 0 && MusicDanceMain.GetInstance().HasMusicData(eMode, (int)item.M_wId, EMusicLevel.EMusicLevel_Easy))
+			// Only non-background songs with chart data for a usable difficulty in this mode qualify,
+			// whether or not they are downloaded.
+			if (item != null && item.BgMusic == 0 && HasRandLevData(eMode, (int)item.M_wId))
 			{
 				if (MusicMgr.Instance.IsExistMusic(item.M_wId))
 				{
@@ -228,7 +228,7 @@ public class RandSelectMusic
 			}
 		}
 
-		// With downloads allowed, pick from every song that has Easy chart data, otherwise only
+		// With downloads allowed, pick from every qualifying song, otherwise only
 		// from songs already present locally.
 		lstTemp = m_bContainNeedDownload ? m_lstAllMusic : m_lstDownload;
 		if(lstTemp == null || lstTemp.Count <= 0)
@@ -250,7 +250,7 @@ public class RandSelectMusic
         // back to Normal.
         for (int i = 0; i < 3; i++)
         {
-            if (this.m_bLev[i])
+            if (this.m_bLev[i] && MusicDanceMain.GetInstance().HasMusicData(eMode, nMusicID, (EMusicLevel)i))
             {
                 levTemp.Add(i);
             }
@@ -270,6 +270,24 @@ public class RandSelectMusic
         return true;
     }
 
+
+    private bool HasRandLevData(EDanceMode eMode, int nMusicID)
+    {
+        bool bAnyLev = false;
+        for (int i = 0; i < 3; i++)
+        {
+            if (this.m_bLev[i])
+            {
+                bAnyLev = true;
+                if (MusicDanceMain.GetInstance().HasMusicData(eMode, nMusicID, (EMusicLevel)i))
+                {
+                    return true;
+                }
+            }
+        }
+
+        return !bAnyLev && MusicDanceMain.GetInstance().HasMusicData(eMode, nMusicID, EMusicLevel.EMusicLevel_Normal);
+    }
 
     private bool m_bContainNeedDownload = false;
     private bool[] m_bLev = new bool[4];
