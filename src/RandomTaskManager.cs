@@ -244,6 +244,7 @@ public class RandomTaskManager
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void deleteTaskById(int _id)
     {
+        mCurrSelectTaskData = null;
         setSelectItem(null);
     }
     #endregion
