@@ -21,7 +21,7 @@ public class RankItem_UIData : CommonListItemCopy
 	{
         // The icon helpers are released before the row object is destroyed.
         mFBIcon.ReleaseResources();
-        mIcon.Delete();
+        if (mIcon != null) mIcon.Delete();
 		Delete( );
 	}
     
