@@ -125,6 +125,12 @@ public class RankingAwardInfoPanel : MonoBehaviour
             return;
 
         copy.SetActive( false );
+        foreach ( BaseIconDisplay d in iconList )
+        {
+            if ( null != d )
+                d.Delete();
+        }
+        iconList.Clear();
         ClearGrid( parentgrid.gameObject.transform );
 
         // The grid rows come in the same order as the table entries that matched, so row iLoop is
@@ -238,8 +244,8 @@ public class RankingAwardInfoPanel : MonoBehaviour
     /// </summary>
     private static List<RankingAwardObject> awardInfos = new List<RankingAwardObject>();
     /// <summary>
-    /// Static and only emptied in OnDestroy. Every icon made for any panel since the last destroy
-    /// stays listed until then.
+    /// Static and emptied in OnDestroy and whenever SetAwardInfo rebuilds the grid. Every icon made
+    /// for any panel since the last rebuild or destroy stays listed until then.
     /// </summary>
     private static List<BaseIconDisplay> iconList = new List<BaseIconDisplay>();
     #endregion
