@@ -534,6 +534,7 @@ public class RankingDoublePlayerListPanel : MonoBehaviour {
 		int nLineItemCount	= gridPhotoSummary.maxPerLine;
 		
 		int nIndex = 0;
+		this.m_isListEnd = false;
 		foreach (RankingDoublePlayerPhotoSummary item in this.listRankSummary)
 		{
 			if (null == item)
@@ -556,9 +557,8 @@ public class RankingDoublePlayerListPanel : MonoBehaviour {
 			IxbeLix.RankInfo info = null;
 			if (null != this.listRankInfo && this.listRankInfo.Count > nDataIndex)
 				info = this.listRankInfo[nDataIndex];
-			// This is overwritten on every pass, so only the last pooled entry decides the value.
-			// It is true only when that entry holds exactly the last loaded rank.
-			this.m_isListEnd = (nDataIndex + 1 == this.listRankInfo.Count);
+			// This becomes true once any pooled entry reaches or passes the last loaded rank.
+			this.m_isListEnd |= (nDataIndex + 1 >= this.listRankInfo.Count);
 			this.CheckSummary(item, nDataIndex, info, bVisible);
 			nIndex++;
 		}
