@@ -166,6 +166,10 @@ public class RankingDoublePlayerPhotoSummary : MonoBehaviour
 		// Recycled rows re-derive their highlight from the remembered rank, so scrolling away and
 		// back keeps the selection.
 		this.SelectedBackColor = (this.Rank == RankingDoublePlayerPhotoSummary.LastSelectRank);
+		if (this.Rank == RankingDoublePlayerPhotoSummary.LastSelectRank)
+		{
+			RankingDoublePlayerPhotoSummary.LastSelectRankSummary = this;
+		}
 	}
 
 	public void LoadPhoto()
@@ -211,8 +215,8 @@ public class RankingDoublePlayerPhotoSummary : MonoBehaviour
 			this.UnloadPhoto();
 			NGUITools.ClearAndDeactiveLabel(this.txtScore);
 			NGUITools.ClearAndDeactiveLabel(this.txtRank);
-			// rankingInfo is not cleared here, so player titles are refilled from the last entry
-			// if it had two players.
+			// rankingInfo is cleared here, so player titles are reset and clicks are ignored.
+			this.rankingInfo = null;
 			this.SetPlayerInfo();
 			this.ShowNoRankTip = true;
 		}
@@ -283,17 +287,20 @@ public class RankingDoublePlayerPhotoSummary : MonoBehaviour
 				detailPoseId = DataLoader.GetInstance().GetLoverSocialAnimationIdByPoseId(this.rankingInfo.PoseId, true);
 				detailPoseId2 = DataLoader.GetInstance().GetLoverSocialAnimationIdByPoseId(this.rankingInfo.PoseId, false);
 			}
-			if (!flag)
+			if (null != rankingDetailDouble)
 			{
-				rankingDetailDouble.detailPoseId1 = detailPoseId2;
-				rankingDetailDouble.detailPoseId2 = detailPoseId;
+				if (!flag)
+				{
+					rankingDetailDouble.detailPoseId1 = detailPoseId2;
+					rankingDetailDouble.detailPoseId2 = detailPoseId;
+				}
+				else
+				{
+					rankingDetailDouble.detailPoseId1 = detailPoseId;
+					rankingDetailDouble.detailPoseId2 = detailPoseId2;
+				}
+				rankingDetailDouble.SetDetailCharId(this.m_charIdList[0], this.m_charIdList[1]);
 			}
-			else
-			{
-				rankingDetailDouble.detailPoseId1 = detailPoseId;
-				rankingDetailDouble.detailPoseId2 = detailPoseId2;
-			}
-			rankingDetailDouble.SetDetailCharId(this.m_charIdList[0], this.m_charIdList[1]);
 			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(this.m_charIdList[0], BusinessCardQueryType.Ranking, this.m_charIdList[1]);
 		}
 		// Record the rank before highlighting, so rows rebuilt later match it in SetNameScore.
