@@ -104,6 +104,7 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
     GameObject FuncBtnGroup;
     PlayerAvatarBodyDoubleCtrl bodyCtrl;
     RankingDetailDoubleUIData m_uiData;
+    bool waitingMallInfo = false;
     void Awake()
     {
         bodyCtrl = NGUITools.FindChildComponent<PlayerAvatarBodyDoubleCtrl>(gameObject, "BodyPanel");
@@ -153,11 +154,15 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
             MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.DIFF_SEX_NOT_BUY, 1f);
             return;
         }
+        waitingMallInfo = true;
         ShoppingCart.Instance.QueryAvatarMallInfos(info.AvatarInfos);
     }
 
     void OnRecvMallInfoMsg(object param)
     {
+        if (!waitingMallInfo)
+            return;
+        waitingMallInfo = false;
         SCMallInfosMsg msg = (SCMallInfosMsg)param;
         if (msg == null || msg.QueryByIdsResponse == null || msg.QueryByIdsResponse.MallItems == null)
         {

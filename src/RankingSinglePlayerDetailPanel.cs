@@ -29,6 +29,8 @@ public class RankingSinglePlayerDetailPanel : MonoBehaviour
 
     private GameObject FuncBtnGroup = null;
 
+    private bool waitingMallInfo = false;
+
     private PlayerAvatarBodyCtrl bodyCtrl;
 
     private bool isSelf
@@ -181,6 +183,7 @@ public class RankingSinglePlayerDetailPanel : MonoBehaviour
                     MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.DIFF_SEX_NOT_BUY, 1.0f);
                     return;
                 }
+                waitingMallInfo = true;
                 ShoppingCart.Instance.QueryAvatarMallInfos(m_avtShowInfo.AvatarInfos);
             }
         }
@@ -188,13 +191,17 @@ public class RankingSinglePlayerDetailPanel : MonoBehaviour
 
     void OnRecvMallInfoMsg(object param)
     {
+        if (!waitingMallInfo)
+        {
+            return;
+        }
+        waitingMallInfo = false;
         SCMallInfosMsg msg = (SCMallInfosMsg)param;
         if (msg == null || msg.QueryByIdsResponse == null || msg.QueryByIdsResponse.MallItems == null)
         {
             return;
         }
-        // Any store reply with items opens the one-click cart, whichever query it answers, so it
-        // also fires while this panel is not the one asking.
+        // A store reply with items opens the one-click cart only after this panel has sent a query.
         ShoppingCart.Instance.OpenMenuWithOneKeyBuy(msg.QueryByIdsResponse.MallItems);
     }
 }
