@@ -138,9 +138,14 @@ public class RankingSinglePlayerPhotoSummary : MonoBehaviour
 		if (null == rankingInfo)
 			return;
         ShowNoRankTip = false;
+		if (null != txtRank)
+		{
+			txtRank.gameObject.SetActive(true);
+		}
 		
 		if (null != txtScore)
 		{
+			txtScore.gameObject.SetActive(true);
 			RankingTitle title = DataLoader.GetInstance().GetRankingTitle(RankingsLogic.Instance.CurrRankingType);
 			if (null != title)
 			{
@@ -148,7 +153,14 @@ public class RankingSinglePlayerPhotoSummary : MonoBehaviour
 			}
 		}
 		//名字背景
-		SelectedBackColor = (Rank == LastSelectRank);
+		if (Rank == LastSelectRank)
+		{
+			SetSelected();
+		}
+		else
+		{
+			SelectedBackColor = false;
+		}
 	}
 
     /// <summary>
@@ -249,6 +261,7 @@ public class RankingSinglePlayerPhotoSummary : MonoBehaviour
         if (Rank == -1)
             return;
 		Rank = -1;
+		rankingInfo = null;
 
         //卸载图片
         UnloadPhoto();
