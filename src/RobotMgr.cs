@@ -78,11 +78,15 @@ public class RobotMgr
             return;
         }
 
-        // Robots apply only to players below RobotPlayerLevelMin. InitData only ever sets this
-        // flag, never clears it.
+        // Robots apply only to players below RobotPlayerLevelMin. InitData sets or clears this
+        // flag on each run.
         if (ControlPlayer.UserInfo.Level < robotCfg.RobotPlayerLevelMin)
         {
             isSatisfyCondition = true;
+        }
+        else
+        {
+            isSatisfyCondition = false;
         }
 
         // The config value is in minutes. A value of 2 gives a 120-second cooldown.
