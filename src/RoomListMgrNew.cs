@@ -723,6 +723,8 @@ public class RoomListMgrNew
     {
         RoomChannel = eChannel;
         this.RoomFilter = eFilter;
+        if (eFilter != ERoomFilter.KeyName)
+            m_filterKeyNameID = 0;
         visbleSelectModeUI(eChannel,false);
     }
 
