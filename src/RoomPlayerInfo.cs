@@ -33,12 +33,11 @@ public class RoomPlayerInfo
 
 		if(MatchRoom.Instance.IsWeddingRoom() && WeddingProcessLogic.Instance.bStart)
 		{
-			m_idleTime = 0;
+			m_idleTime = UnityEngine.Time.realtimeSinceStartup + DataLoader.GetInstance().GetRoomRandomIdleTime() / 1000f;
 			return;
 		}
 
-        // A zero idle time means the timer is stopped, as set by Clear or during a started
-        // wedding.
+        // A zero idle time means the timer is stopped, as set by Clear.
         if (m_idleTime != 0 && UnityEngine.Time.realtimeSinceStartup > m_idleTime)
         {
             // While a room action plays, the idle animation is postponed by a fresh random delay
