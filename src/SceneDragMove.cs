@@ -33,9 +33,9 @@ public class SceneDragMove : MonoBehaviour
     private Transform mCachedTransform = null;
 
     /// <summary>
-    /// Aspect ratios in the same order as the ranges: 3:2, 4:3, 16:9, 16:10 and 16:9.6 (1.6).
+    /// Aspect ratios in the same order as the ranges: 3:2, 4:3, 16:9, 16:10 (1.6) and 16:9.6.
     /// </summary>
-    private float[] ScreenRates = new float[5] { 1.5f, 1.333333f, 1.777777f, 1.666666f, 1.6f };
+    private float[] ScreenRates = new float[5] { 1.5f, 1.333333f, 1.777777f, 1.6f, 1.666666f };
     private Vector3 mCameraPosRang;
 
     private void Start()
@@ -278,11 +278,12 @@ public class SceneDragMove : MonoBehaviour
     void UpdateCameraAngle(float endAngleX)
     {
         bool bMoreSmall = m_CurRotaAngleX < endAngleX;
-        // Each frame moves the angle by a share of the gap to the target; with factor 1000 at
-        // 0.016 seconds the step is 16 times the gap.
-        float deltaAngle = (endAngleX - m_CurRotaAngleX) * m_RotaTimeLR * Time.deltaTime;
+        // Each frame moves the angle by a share of the gap to the target; the share is capped
+        // at the whole gap, so the step never passes the target.
+        float rotaShare = Mathf.Min(1.0f, m_RotaTimeLR * Time.deltaTime);
+        float deltaAngle = (endAngleX - m_CurRotaAngleX) * rotaShare;
 
-        m_CurRotaAngleX = m_CurRotaAngleX + deltaAngle;
+        m_CurRotaAngleX = rotaShare >= 1.0f ? endAngleX : m_CurRotaAngleX + deltaAngle;
         // A step that would pass the target is undone and nothing rotates that frame.
         if (bMoreSmall && m_CurRotaAngleX > endAngleX)
         {
