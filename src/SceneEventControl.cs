@@ -68,7 +68,7 @@ public partial class SceneEventControl : MonoBehaviour
     private int m_iPlayAnimIndex = -1;
 
      // 当需要所有可见或不可见的UI淡入淡出时
-    private float m_fCurVisibleTime         = 0;// 当前时间
+    private float m_fCurVisibleTime         = -1;// 当前时间
     private Animation m_Animation           = null;
 
     // 摄像机最后会面对一点的时间
@@ -317,8 +317,7 @@ public partial class SceneEventControl : MonoBehaviour
             }
         }
 
-        // m_fCurVisibleTime starts at 0 here, so without a press the fade runs once on the first
-        // frames.
+        // m_fCurVisibleTime starts at -1 here, so the fade runs only after a press resets it.
         if( VideoEventType == ESceneEventType.EVENT_TYPE_VISIBLE_UI )
         {
             // 对于淡入淡出的物体
