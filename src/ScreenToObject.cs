@@ -10,6 +10,7 @@ public class ScreenToObject : MonoBehaviour {
 	
 	static	RenderTexture	m_RenderTarget;
 	static	int				m_OldRenderTargetSize;
+	static	int				m_EnabledCount;
 	
 	Renderer	TheRender;
 	
@@ -33,12 +34,22 @@ public class ScreenToObject : MonoBehaviour {
 		CreateRenderTarget();
 	}
 
+	void OnEnable() {
+		m_EnabledCount++;
+	}
+
 	void OnDisable() {
-		DestroyRenderTarget();
+		m_EnabledCount--;
+		if( m_EnabledCount <= 0 ) {
+			m_EnabledCount = 0;
+			DestroyRenderTarget();
+		}
 	}
 	
 	void OnDestroy() {
-		DestroyRenderTarget();
+		if( m_EnabledCount <= 0 ) {
+			DestroyRenderTarget();
+		}
 	}
 
 	void CreateRenderTarget() {
