@@ -299,8 +299,11 @@ public partial class ScreenUIEffectMgr
         bool showItemTween, bool canShowScreenUIEffect,int sceneEffectId,int soundId,int soundDownMS, IxbeLix.PlayerBaseInfo baseInfo,string redPacketMainTexture,
         IxbeLix.LuckyMoneyType moneyType)
     {
-        StopPresentEffect();
-        StopPresentEffectForRed();
+        if (publicUI != null)
+        {
+            StopPresentEffect();
+            StopPresentEffectForRed();
+        }
         // Always false here, so the "NormalTipShowTime" key with a 3 second default is always
         // used.
         bool isBigFirework = false;
