@@ -283,10 +283,11 @@ public class SelectMuscMgr
         }
 
         // After a reset the difficulty goes back to Easy and no song is selected. The loading-list
-        // timer is disarmed without removing its update handler.
+        // timer is disarmed and its update handler removed.
         m_eDifficulty = EMusicLevel.EMusicLevel_Easy;
         m_SelectMusicData = null;
         m_fTickLoadingMusicLstEndTime = 0;
+        MainLoopScript.DelUpdateHandler(OnUpdate);
     }
 
     /// <summary>
