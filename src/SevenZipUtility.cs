@@ -118,28 +118,45 @@ public class SevenZipUtility
             szOutFile += ".tmp";
         }
         FileStream inStream = FileIO.Instance.Open(szInFile, FileMode.Open);
-        FileStream outStream = FileIO.Instance.Open(szOutFile, FileMode.Create);
-        // An empty input file is rejected and produces no output.
-        if (inStream == null || inStream.Length < 1L)
+        FileStream outStream = null;
+        try
         {
+            outStream = FileIO.Instance.Open(szOutFile, FileMode.Create);
+            // An empty input file is rejected and produces no output.
+            if (inStream == null || inStream.Length < 1L)
+            {
+                return false;
+            }
+            if (outStream != null)
+            {
+                outStream.Write(CommonHeader.LZMA_HEADER_CONTENT, 0, 6);
+                m_SevenZipEncoder.WriteCoderProperties(outStream);
+                outStream.Write(BitConverter.GetBytes(inStream.Length), 0, 8);
+                m_SevenZipEncoder.Code(inStream, outStream, inStream.Length, -1L, null);
+                FileIO.Instance.Close(inStream);
+                FileIO.Instance.Close(outStream);
+                inStream = null;
+                outStream = null;
+                if (result)
+                {
+                    File.Copy(szOutFile, szInFile, true);
+                    File.Delete(szOutFile);
+                }
+                return true;
+            }
             return false;
         }
-        if (outStream != null)
+        finally
         {
-            outStream.Write(CommonHeader.LZMA_HEADER_CONTENT, 0, 6);
-            m_SevenZipEncoder.WriteCoderProperties(outStream);
-            outStream.Write(BitConverter.GetBytes(inStream.Length), 0, 8);
-            m_SevenZipEncoder.Code(inStream, outStream, inStream.Length, -1L, null);
-            FileIO.Instance.Close(inStream);
-            FileIO.Instance.Close(outStream);
-            if (result)
+            if (inStream != null)
             {
-                File.Copy(szOutFile, szInFile, true);
-                File.Delete(szOutFile);
+                FileIO.Instance.Close(inStream);
             }
-            return true;
+            if (outStream != null)
+            {
+                FileIO.Instance.Close(outStream);
+            }
         }
-        return false;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -207,34 +224,53 @@ public class SevenZipUtility
             return false;
         }
         FileStream inStream = FileIO.Instance.Open(szInFile, FileMode.Open);
-        FileStream outStream = FileIO.Instance.Open(szOutFile, FileMode.Create);
-        if (inStream == null)
+        FileStream outStream = null;
+        try
         {
-            return false;
-        }
-        if (outStream == null || inStream.Length < LZMA_HEADER_SIZE)
-        {
-            return false;
-        }
-        byte[] header = new byte[6];
-        inStream.Read(header, 0, 6);
-        if (!IsCompressFile(header))
-        {
+            outStream = FileIO.Instance.Open(szOutFile, FileMode.Create);
+            if (inStream == null)
+            {
+                return false;
+            }
+            if (outStream == null || inStream.Length < LZMA_HEADER_SIZE)
+            {
+                return false;
+            }
+            byte[] header = new byte[6];
+            inStream.Read(header, 0, 6);
+            if (!IsCompressFile(header))
+            {
+                FileIO.Instance.Close(inStream);
+                FileIO.Instance.Close(outStream);
+                inStream = null;
+                outStream = null;
+                return false;
+            }
+            byte[] properties = new byte[5];
+            // These reads follow the header order that the compress methods write.
+            inStream.Read(properties, 0, 5);
+            byte[] sizeBytes = new byte[8];
+            inStream.Read(sizeBytes, 0, 8);
+            long outSize = BitConverter.ToInt64(sizeBytes, 0);
+            m_SevenZipDecoder.SetDecoderProperties(properties);
+            m_SevenZipDecoder.Code(inStream, outStream, inStream.Length - LZMA_HEADER_SIZE + 6L, outSize, null);
             FileIO.Instance.Close(inStream);
             FileIO.Instance.Close(outStream);
-            return false;
+            inStream = null;
+            outStream = null;
+            return true;
         }
-        byte[] properties = new byte[5];
-        // These reads follow the header order that the compress methods write.
-        inStream.Read(properties, 0, 5);
-        byte[] sizeBytes = new byte[8];
-        inStream.Read(sizeBytes, 0, 8);
-        long outSize = BitConverter.ToInt64(sizeBytes, 0);
-        m_SevenZipDecoder.SetDecoderProperties(properties);
-        m_SevenZipDecoder.Code(inStream, outStream, inStream.Length - LZMA_HEADER_SIZE + 6L, outSize, null);
-        FileIO.Instance.Close(inStream);
-        FileIO.Instance.Close(outStream);
-        return true;
+        finally
+        {
+            if (inStream != null)
+            {
+                FileIO.Instance.Close(inStream);
+            }
+            if (outStream != null)
+            {
+                FileIO.Instance.Close(outStream);
+            }
+        }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -71,5 +71,18 @@ namespace Game.Tests
 
 			Assert.Equal(data, Coder.DecompressData(packed));
 		}
+
+		// An empty file is not compressed, and both files are closed again: the input opens for the caller's own use.
+		[Fact]
+		public void CompressFile_OfAnEmptyFile_ReturnsFalseAndClosesIt()
+		{
+			string dir = Directory.CreateTempSubdirectory("caller-lzma").FullName;
+			string plain = Path.Combine(dir, "empty.txt"), packed = Path.Combine(dir, "empty.lz");
+			File.WriteAllBytes(plain, new byte[0]);
+
+			Assert.False(Coder.CompressFile(plain, packed));
+
+			File.Open(plain, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+		}
 	}
 }
