@@ -12,6 +12,7 @@ public class ShakePhoneInput : MonoBehaviour {
 	private float max_y;
 	private float min_y;
 	private float offset_y;
+	private bool hasReading;
 
 	public event BackShakeForce shakePhoneEvent;
 
@@ -44,6 +45,10 @@ public class ShakePhoneInput : MonoBehaviour {
 	{
 		old_y = new_y;
 		new_y = Input.acceleration.y;
+		if (!hasReading) {
+			hasReading = true;
+			return;
+		}
 		offset_y = new_y - old_y;
 
 		// An unchanged reading raises no event, so listeners only ever receive a nonzero change.
