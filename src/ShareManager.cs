@@ -205,6 +205,10 @@ public class ShareManager
         }
         // The full-size texture is kept rather than destroyed, because SavePng later hands it to
         // the share UI as the main texture.
+        if (this.m_tex != null)
+        {
+            UnityEngine.Object.Destroy(this.m_tex);
+        }
         this.m_tex = texture2D;
         FileIO.Instance.WriteToFile(savePath, array);
         // Thumbnail is always 100 pixels wide and keeps the screen's aspect ratio. For example, a
@@ -230,6 +234,7 @@ public class ShareManager
         }
         texture2D2.Apply();
         byte[] array2 = texture2D2.EncodeToPNG();
+        UnityEngine.Object.Destroy(texture2D2);
         if (array2 != null)
         {
             ClientLog.Instance.LogEx("capturePngThumb buff size_" + array2.Length);
