@@ -31,7 +31,13 @@ public class ShopSubPanel
 	public void setData(List<DynamicShopItem> _improvShopList, int _startIndex)
 	{
 		int _realIndex = 0;
+		foreach (GameObject _oldItem in mItemList)
+		{
+			_oldItem.transform.parent = null;
+			UnityEngine.Object.Destroy(_oldItem);
+		}
 		mItemList.Clear();
+		mShopSubItemList.Clear();
 		ImproviseShopItem _improviseShopItem;
 		GameObject _item;
 		for (int _index = 0; _index < _improvShopList.Count; _index++)
@@ -45,8 +51,7 @@ public class ShopSubPanel
 			_shopSubItem.init(_item);
 			mShopSubItemList.Add(_shopSubItem);
 			
-			// Name, price and icon come from the offset index, while cost and id below use the
-			// unoffset index.
+			// Name, price, icon, cost and id all come from the offset index.
 			_realIndex = _startIndex + _index;
 			if (_realIndex < _improvShopList.Count)
 			{
@@ -68,12 +73,12 @@ public class ShopSubPanel
 				mShopSubItemList[_index].mItemNameLabel.text = _improviseShopItem.Name;
 				mShopSubItemList[_index].mBaseIconDisplay.SetIcon(mCourseAwardItem.iconId, null);
 				// A cost below 1 means none left, so the icon is drawn grey.
-				if (_improvShopList[_index].mCost < 1)
+				if (_improvShopList[_realIndex].mCost < 1)
 					mShopSubItemList[_index].mBaseIconDisplay.SetIconShader(GUIRandomTaskShop.SC_SHADER_GRAY);
 				else
 					mShopSubItemList[_index].mBaseIconDisplay.SetIconShader(GUIRandomTaskShop.SC_SHADER_NORMAL);
 				mShopSubItemList[_index].mPriceLabel.text = _improviseShopItem.Price.ToString();
-				mShopSubItemList[_index].mEvent.SetProgramParam1(_improvShopList[_index].mId);
+				mShopSubItemList[_index].mEvent.SetProgramParam1(_improvShopList[_realIndex].mId);
 			}
 			else
 			{
