@@ -354,7 +354,7 @@ public class ShowScript : MonoBehaviour{
                 }
                 //重新绑定玩家
                 mDancePlayer.transform.position = mCube.transform.position;
-                mDancePlayer.transform.position = mCube.transform.position;
+                mDancePlayer.transform.rotation = mCube.transform.rotation;
             }
             HideCube();
             Reset();    //重置(函数里有执行NextPoint();)
@@ -599,7 +599,7 @@ public class ShowScript : MonoBehaviour{
 
     private LineData GetNextPoint(){
         int i;
-        if((mCurrLineIndex+1)<mLineDataList.Count){
+        if((mCurrLineIndex+1)<mLineDataList.Count-1){
             i = mCurrLineIndex + 1;
             
         }else{
@@ -832,6 +832,7 @@ public class ShowScript : MonoBehaviour{
                         info = new ActiveSectionInfo();
     
                         for (int m = 0; m < photoDynInputData.vSection.Length; m++) {
+                            info = new ActiveSectionInfo();
                             // Offsets are scaled by the ratio of BPMs: an offset of 1000 at 60 BPM
                             // against a source at 120 BPM becomes 500.
                             float mulValue = photoDynInputData.vSection[m].nBPM / srcBpm;
