@@ -29,6 +29,8 @@ public abstract class APlayerSkillInfo
         // character.
         if (footEffect == null || footEffect.IsTargetPlayer(player) == false)
         {
+            if (footEffect != null)
+                footEffect.DestroyEffect();
             footEffect = new PlayerSkillFootEffect(player);
         }
         if (footEffect != null)
@@ -80,9 +82,11 @@ public class PlayerSkillFootEffect
             }
             oldIconId = szIconName;
             uniqueID = iUniqueId;
-            // Writes through sharedMaterial, so every renderer that uses this material changes
-            // too.
-            skillIconRend.sharedMaterial.SetTexture("_MainTex", tex2D);
+            // Writes through a property block, so only this renderer changes.
+            MaterialPropertyBlock block = new MaterialPropertyBlock();
+            skillIconRend.GetPropertyBlock(block);
+            block.SetTexture("_MainTex", tex2D);
+            skillIconRend.SetPropertyBlock(block);
         }
 
         public void UnLoad()

@@ -5,6 +5,7 @@ namespace UnityEngine
 	{
 		Material[] m_Materials = new Material[0];
 		bool m_Instanced;
+		MaterialPropertyBlock m_Block = new MaterialPropertyBlock();
 
 		public bool enabled { get; set; } = true;
 
@@ -55,6 +56,16 @@ namespace UnityEngine
 				return m_Materials[0];
 			}
 			set { sharedMaterial = value; }
+		}
+	
+		public void GetPropertyBlock(MaterialPropertyBlock dest)
+		{
+			dest.CopyFrom(m_Block);
+		}
+
+		public void SetPropertyBlock(MaterialPropertyBlock properties)
+		{
+			m_Block.CopyFrom(properties);
 		}
 	}
 }
