@@ -48,12 +48,11 @@ public class SkillUIManager : Sington<SkillUIManager>
               
 
         /// <summary>
-        /// The finalizer runs on the GC thread, where calls to the effect system may not be valid.
+        /// The finalizer runs on the GC thread, where calls to the effect system may not be valid,
+        /// so effects are released by SkillUIManager.Clear on the main thread instead.
         /// </summary>
         ~UIData()
         {
-            VisableSkillClickEff(false);
-            DestroySkillEffect();
         }
 
         /// <summary>
@@ -239,6 +238,14 @@ public class SkillUIManager : Sington<SkillUIManager>
 
     public void Clear()
     {
+        foreach (UIData data in allPlayer)
+        {
+            if (data != null)
+            {
+                data.VisableSkillClickEff(false);
+                data.DestroySkillEffect();
+            }
+        }
         allPlayer.Clear();
         getSkillInfoHandle = null;
     }
