@@ -184,7 +184,6 @@ public class SoundRecord : MonoBehaviour
         if (iInitLocation != 1)
         {
             ConfigDB.SaveDataInt(RRM_SAVEDATA.RRM_INIT_LOCATION, 1);
-            return;
         }
         
         
