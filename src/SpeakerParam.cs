@@ -32,8 +32,8 @@ public class SpeakerParam : System.IEquatable<SpeakerParam>
 
     public override bool Equals(System.Object obj)
     {
-        // A non-SpeakerParam argument throws on the cast rather than returning false.
-        return Equals((SpeakerParam)obj);
+        // A non-SpeakerParam argument yields null from the cast and so returns false.
+        return Equals(obj as SpeakerParam);
     }
 
     /// <summary>
