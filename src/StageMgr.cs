@@ -628,11 +628,16 @@ using System.Runtime.CompilerServices;
                 return;
             }
 
-            // On a failed load the wait UI is hidden, but m_LoadingStage is not reset, so the same
-            // stage ID is still ignored by EnterStage.
+            // On a failed stage load the wait UI is hidden and the loading state is cleared, so the
+            // same stage ID can be requested again by EnterStage.
             if (null == pInfo)
             {
-                DynamicUI.GetInstance().ShowLoadWaitUI(false);
+                if (Cfg.StageName == paramData.szAssetName)
+                {
+                    DynamicUI.GetInstance().ShowLoadWaitUI(false);
+                    m_LoadingStage = 0;
+                    CurStage = null;
+                }
                 return;
             }
             
