@@ -181,9 +181,10 @@ public class StoryManager
             }
             else
             {
-                // Cleared so the new story replaces the old one; avatars and UI from the old story
-                // stay, since bIsPlaying is still true.
+                // Cleared so the new story replaces the old one; the old avatars are removed here
+                // and the open UI stays, since bIsPlaying is still true.
                 m_CurStoryInfo = null;
+                DeleteAllNpcAndPlayer();
             }
         }
         else
@@ -227,6 +228,7 @@ public class StoryManager
         }
         else
         {
+            CreateAllNpcAndPlayer();
             ShowByIndex(m_CurrStoryIndex);
         }
     }
