@@ -73,9 +73,9 @@ public static class StringFormat
 				}
 				else
 				{
-					// With a comma the text between the colon and the comma is kept, so "{1,5}"
-					// yields "1" only while the placeholder has no colon.
-					szPlaceHolder = szPlaceHolder.Substring(iIndexOfColon + 1, iIndexOfComma - iIndexOfColon - 1);
+					// With a comma the text before the first comma or colon is kept, so "{1,5}"
+					// and "{1,5:F2}" both yield "1".
+					szPlaceHolder = szPlaceHolder.Substring(0, (iIndexOfColon != -1 && iIndexOfColon < iIndexOfComma) ? iIndexOfColon : iIndexOfComma);
 				}
 
                 // 多个部分进行max
