@@ -17,9 +17,8 @@ public class StringUtils
 		byte[] array = Encoding.Default.GetBytes(arg);
 		if (array.Length <= 1)
 		{
-			// Converts bytes 95 to 122 to uppercase codes by subtracting 32, so underscore and
-			// backtick also shift.
-			if (array[0] > 94 && array[0] < 123)
+			// Converts lowercase letters (bytes 97 to 122) to uppercase codes by subtracting 32.
+			if (array[0] > 96 && array[0] < 123)
 			{
 				return (int)array[0] - 32;
 			}
@@ -51,7 +50,7 @@ public class StringUtils
 			int i = 0;
 			while (i < value.Length)
 			{
-				if (!char.IsNumber(value, i))
+				if (value[i] < '0' || value[i] > '9')
 				{
 					return false;
 				}
@@ -84,10 +83,14 @@ public class StringUtils
 		{
 			if (!string.IsNullOrEmpty(tNew))
 			{
-				// Repeats until no match is left, so if tNew contains tOld this never ends.
+				// Repeats until no match is left; if tNew contains tOld, replaces only once.
 				while (tInput.IndexOf(tOld) != -1)
 				{
 					tInput = tInput.Replace(tOld, tNew);
+					if (tNew.IndexOf(tOld) != -1)
+					{
+						break;
+					}
 				}
 			}
 		}
