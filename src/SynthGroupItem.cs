@@ -178,6 +178,8 @@ public class SynthGroupItem
         {
             m_countInfo = SynthMgr.GetInstance().GetActiveSynthCountInfo(m_composeConf.ID);
         }
+        m_uiData.synthDayLimitCountGroup_Active = false;
+        m_uiData.synthTotalLimitCountGroup_Active = false;
         if (m_countInfo != null)
         {
             // A daily limit takes precedence; the total limit group is shown only when there is no
