@@ -6,7 +6,7 @@ public class SystemFunc
     SystemFunction _SysFunc;
     static readonly SystemFunc g_Instance = new SystemFunc();
 
-    List<FuncGroupData> _iFuncGroupLst;
+    List<FuncGroupData> _iFuncGroupLst = new List<FuncGroupData>();
 
     public static SystemFunc Instance { get { return g_Instance; } }
 
@@ -19,7 +19,7 @@ public class SystemFunc
         if (_SysFunc == null) { ClientLog.Instance.LogError("SystemFunction is null!");  return; }
 
         HandleTarget _iHandleTarget = null;
-        // Clear runs before the switch, so it fails if the list was never assigned.
+        // Clear runs before the switch, so no entries from an earlier call remain.
         _iFuncGroupLst.Clear();
 
         switch (eType)
@@ -30,7 +30,7 @@ public class SystemFunc
                 if (_SysFunc.LoginFuncGroup != null)
                 {
                     _iHandleTarget = new HandleTarget((DancePlayer)PlayerControl.GetInstance().ControlPlayer);
-                    _iFuncGroupLst = _SysFunc.LoginFuncGroup;
+                    _iFuncGroupLst.AddRange(_SysFunc.LoginFuncGroup);
                 }
                 break;
             default:
