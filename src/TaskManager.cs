@@ -256,6 +256,10 @@ public class TaskManager
         {
             dataArray = new List<CourseTaskData>();
             dataArray.Add(data);
+            if (eType == ETaskType.MAIN)
+                m_curMainTaskDataArray = dataArray;
+            else if (eType == ETaskType.SOCIAL)
+                m_curSocialTaskDataArray = dataArray;
         }
 
         //更新UI  
