@@ -110,7 +110,10 @@ public class TeamMgr
         }
 
         //不在队伍中得数据,添加
-        team.CharIds.Add(lCharId);
+        if (!team.CharIds.Contains(lCharId))
+        {
+            team.CharIds.Add(lCharId);
+        }
 
         return true;
     }
