@@ -23,7 +23,7 @@ public class TestPhoto
 	{
 		// A new webcam texture is made only when the requested size or rate differs from the
 		// current one.
-		if(null == tex || nWidth != tex.width || nHeight != tex.height || nFPS != tex.requestedFPS)
+		if(null == tex || nWidth != tex.requestedWidth || nHeight != tex.requestedHeight || nFPS != tex.requestedFPS)
 		{
 			if(null != tex)
 			{

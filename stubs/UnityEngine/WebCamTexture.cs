@@ -7,6 +7,8 @@ namespace UnityEngine
 		{
 			m_Width = requestedWidth;
 			m_Height = requestedHeight;
+			this.requestedWidth = requestedWidth;
+			this.requestedHeight = requestedHeight;
 			this.requestedFPS = requestedFPS;
 		}
 
@@ -18,6 +20,10 @@ namespace UnityEngine
 		{
 			get { return new WebCamDevice[0]; }
 		}
+
+		public int requestedWidth { get; set; }
+
+		public int requestedHeight { get; set; }
 
 		public float requestedFPS { get; set; }
 
