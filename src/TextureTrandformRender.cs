@@ -27,10 +27,10 @@ public class TextureTrandformRender
 	/// </summary>
 	public Texture2D TransformTexture2D(Texture texSrc, int destWidth, int destHeight)
 	{
-		m_Pos0.x = 0f;
-		m_Pos0.y = 0f;
-		m_Pos1.x = 1f;
-		m_Pos1.y = 1f;
+		m_Pos0.x = -0.5f;
+		m_Pos0.y = -0.5f;
+		m_Pos1.x = 0.5f;
+		m_Pos1.y = 0.5f;
 		m_Rotate = 0f;
 		return DoRender(texSrc, destWidth, destHeight);
 	}
