@@ -73,11 +73,13 @@ public class TimeLimitLotteryActivityMgr
         if (msg == null || rsp.TimingLotterys == null)
         {
             m_TimingLotterys = null;
+            FindNearestActivity();
             return;
         }
         if (rsp.TimingLotterys.Count== 0)
         {
             m_TimingLotterys = null;
+            FindNearestActivity();
             return;
         }
         m_TimingLotterys = rsp.TimingLotterys;
