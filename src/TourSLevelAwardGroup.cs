@@ -11,7 +11,7 @@ public class TourSLevelAwardGroup : UIGridItem
 
     TourSLevelAwardGroup_UIData m_uiData;
 
-    List<TourSLevelAwardItem> m_itemList;
+    List<TourSLevelAwardItem> m_itemList = new List<TourSLevelAwardItem>();
 
     int m_starNum;
 
@@ -181,7 +181,7 @@ public class TourSLevelAwardGroup : UIGridItem
     }
 
     /// <summary>
-    /// Throws if called before any successful Update, since m_itemList is only created there.
+    /// Safe to call before any successful Update, since m_itemList then starts empty.
     /// </summary>
     public void ClearData()
     {
