@@ -111,16 +111,15 @@ public class TourSLevelAwardPanel
     }
 
     /// <summary>
-    /// Update resets the box-animation flag after Visible has set it, so the flag then depends on
-    /// the next close.
+    /// Update resets the box-animation flag before Visible sets it for the chapter being shown.
     /// </summary>
     public void Update(int showChapterId)
     {
-        Visible = true;
-
         m_iOpenChapterId = showChapterId;
 
         m_bPlayPresentBoxAnim = false;
+
+        Visible = true;
 
         TourRaidMgr tourMgr = TourRaidMgr.GetInstance();
 
@@ -169,16 +168,16 @@ public class TourSLevelAwardPanel
             }
         }
 
-        // Sorting makes the last entry the highest milestone. An empty list throws here, e.g. a
-        // chapter with no milestones or none with prize data.
+        // Sorting makes the last entry the highest milestone. An empty list gives a maximum of 0, e.g.
+        // a chapter with no milestones or none with prize data.
         needStarList.Sort();
 
-        int maxStarNum = needStarList[needStarList.Count - 1];
+        int maxStarNum = needStarList.Count > 0 ? needStarList[needStarList.Count - 1] : 0;
         int allStarNum = tourMgr.GetChapterStars(showChapterId);
 
         // For example 18 stars earned against a top milestone of 30 gives a fill of 0.6 and the
         // label "18/30". Stars above the maximum give a fill over 1.
-        m_uiData.S_slider_fillAmount = (float)allStarNum / (float)maxStarNum;
+        m_uiData.S_slider_fillAmount = maxStarNum > 0 ? (float)allStarNum / (float)maxStarNum : 0f;
         m_uiData.starCountLabel_Text = allStarNum + "/" + maxStarNum;
         m_uiData.S_TipsLabel_Text = StringFormat.Format(45376, showChapterId);
     }
