@@ -2144,7 +2144,7 @@ public partial class TraditionMode
             return;
         }
 
-        OnMiss2(true);
+        OnMiss2(bShow);
     }
 
     public void ShowTraditionEffect(int iEffectId, Vector3 WorldPos, float fDestoryTime)
