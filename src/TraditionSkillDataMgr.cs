@@ -178,7 +178,7 @@ public class TraditionSkillDataMgr : Sington<TraditionSkillDataMgr>
 
         foreach (var section in songData.vSection)
         {           
-            if (null == section||section.eType != TradeSectionType.TSType_Input)
+            if (null == section||null == section.vInput||section.eType != TradeSectionType.TSType_Input)
             {
                 continue;
             }
@@ -187,7 +187,7 @@ public class TraditionSkillDataMgr : Sington<TraditionSkillDataMgr>
             {
                 // Points skipped by the input merge are skipped here too, so keyAllIndex counts
                 // the same keys in both passes.
-                if(false == loaderDataInputGroupDic.ContainsKey(data))
+                if(null == data || false == loaderDataInputGroupDic.ContainsKey(data))
                 {
                     continue;
                 }
