@@ -104,6 +104,7 @@ public class UIAnimation : MonoBehaviour
     /// from the Play overloads lasts for a single play only.
     /// </summary>
     bool mSaveActive = false;
+    bool mActiveOverridden = false;
     //-----------------局部变量----------------------//
     bool mPlayed = false;//是否已经开始播放动画
     //各种计时器
@@ -232,7 +233,7 @@ public class UIAnimation : MonoBehaviour
                 else if (RotationStyle == UIRotation.UIRotationStyle.Frame && mRotationTime >= RotationInterval)
                 {
                     mCachedTransfrom.Rotate(new Vector3(0, 0, 1), RotationSpeed);
-                    mRotationTime = 0f;//计数器重新开始
+                    mRotationTime = Mathf.Max(RotationDelay, RotationInterval) - RotationInterval;//计数器重新开始
                 }
             }
         
@@ -334,8 +335,9 @@ public class UIAnimation : MonoBehaviour
 	// for temporary adjust.
 	public void Play(bool bForward, bool bFinishNotActive, float fTempDelay)
 	{
-		// The current flag is saved before the override, so OnFinishCall can put it back.
-		mSaveActive = FinishNotActive;
+		// The flag is saved before the first override only (not again while one is pending), so
+		// OnFinishCall can put the original back.
+		if (!mActiveOverridden) { mSaveActive = FinishNotActive; mActiveOverridden = true; }
 		FinishNotActive = bFinishNotActive;
 		// The tweener reads Delay while Play runs, so the extra delay affects only this play. The
 		// field is restored right afterwards.
@@ -352,7 +354,7 @@ public class UIAnimation : MonoBehaviour
         // the tweener finishes.
         bool bSaved = InitFromTo;
         
-        mSaveActive = FinishNotActive;
+        if (!mActiveOverridden) { mSaveActive = FinishNotActive; mActiveOverridden = true; }
         FinishNotActive = bFinishNotActive;
         InitFromTo = bInitFromTo;
         Delay += fTempDelay;
@@ -772,6 +774,7 @@ public class UIAnimation : MonoBehaviour
         // Restores the flag saved by the Play overloads, so an override applies to a single play
         // only.
         FinishNotActive = mSaveActive;
+        mActiveOverridden = false;
         if (null != DeathAnim)
         {
             DeathAnim.Play(true);
