@@ -73,8 +73,8 @@ public class UIAutoAlignRoot : MonoBehaviour
             // 0.03 of an entry wins outright and sets PerfectMatchAlign; otherwise idx keeps the
             // last entry whose rate is below the screen ratio. Example: 1920x1080 = 1.7778 matches
             // 1.7777, giving mode 2 (1136x640).
-            float[] rates = { ScreenRates[1], ScreenRates[0], ScreenRates[3], ScreenRates[2], ScreenRates[4] };
-            int[] aligns = { 1, 0, 3, 2, 4 };
+            float[] rates = { ScreenRates[1], ScreenRates[0], ScreenRates[3], ScreenRates[4], ScreenRates[2] };
+            int[] aligns = { 1, 0, 3, 4, 2 };
             // If no rate is below or near the screen ratio, idx stays 0 and mode 1 (1024x768) is
             // used.
             idx = 0;
