@@ -151,7 +151,7 @@ public class UIButtonMessage : MonoBehaviour
 	
 	void EnableButton()
 	{
-		if( null != disableSprite)
+		if( null != Sprite)
 		{
 			Sprite.spriteName = enableSprite;			
 		}
