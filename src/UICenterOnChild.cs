@@ -253,6 +253,9 @@ public class UICenterOnChild : MonoBehaviour
                 {
                     Transform closestChild = t.GetChild(CenterIndex_local);
                     Vector3 NextChildVec = pTrans.InverseTransformPoint(closestChild.position);
+                    // The springs below subtract a step from the current position, so the target is
+                    // expressed as that step.
+                    nPanTargetPos = pTrans.localPosition - nPanTargetPos;
 
                     // The stepping only applies to panels that drag along a single axis. A panel
                     // free on both axes, or on neither, just snaps to the nearest item.
@@ -369,6 +372,7 @@ public class UICenterOnChild : MonoBehaviour
         {
             // With NeedRecenter off, the list is not moved, but buttons and listeners are still
             // updated as if a move had finished.
+            CenterIndex = CenterIndex_local;
             FinishSpritePos();
         }
         // CenterIndex is the nearest item found above. It is kept even when no child exists, and
@@ -811,11 +815,11 @@ public class UICenterOnChild : MonoBehaviour
 			// are notified directly below, but page buttons are not refreshed.
 			mDrag.gameObject.transform.localPosition = nPanTargetPos;
 
-			// The target position's x and y are added to the clip centre read after the move.
-			// Example: target (-200, 0) on clip centre (0, 0) gives clip centre (-200, 0).
+			// The clip centre is shifted against the panel's move, so the visible window stays put.
+			// Example: panel (0, 0) moved to (-200, 0) on clip centre (0, 0) gives clip centre (200, 0).
 			Vector4 nTargetClampRange = mDrag.panel.clipRange;
-			nTargetClampRange.x += nPanTargetPos.x;
-			nTargetClampRange.y += nPanTargetPos.y;
+			nTargetClampRange.x -= nPanTargetPos.x - localPos.x;
+			nTargetClampRange.y -= nPanTargetPos.y - localPos.y;
 			mDrag.panel.clipRange = nTargetClampRange;
 
 			CenterIndex = iCenterIndex;

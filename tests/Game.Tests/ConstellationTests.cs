@@ -140,5 +140,21 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/Button").gameObject);
 			BackToLobby();
 		}
+
+		// Job 48 (swap): the star swap opens on the server's current sign (8), the middle of the three; its list jumps
+		// to that sign and settles there, so sign 8 sits in the middle of the list's visible window.
+		[Fact]
+		public void Swap_OpensWithTheCurrentSignInTheMiddleOfTheList()
+		{
+			FromTaskScreen("Main/ConsSwapBtn");
+			GUIConstellationSwap screen = DynamicUI.GetInstance().ConstellationSwapUI;
+			Transform sign = null;
+			Assert.True(FrameLoop.Run(() => (sign = Session.Find(screen, "Main/StarInfo/Grid/StarGroup8")) != null, 10f));
+			Transform list = Session.Find(screen, "Main/StarInfo");
+			UIPanel panel = list.GetComponent<UIPanel>();
+			Assert.True(FrameLoop.Run(() => Mathf.Abs(list.InverseTransformPoint(sign.position).x - panel.clipRange.x) < 0.5f, 5f));
+			Session.Press(Session.Find(screen, "Main/Button").gameObject);
+			BackToLobby();
+		}
 	}
 }
