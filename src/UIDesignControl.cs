@@ -33,6 +33,7 @@ public class UIDesignControl : MonoBehaviour
     /// one, so design and reset must alternate, and an out-of-turn call returns 0 without playing.
     /// </summary>
     private int m_iRunState = 0; //0,1,2,3  1,3都是播放Design。
+    private System.Collections.Generic.Dictionary<UITweener, float> m_dicInitDelayTime = new System.Collections.Generic.Dictionary<UITweener, float>();
 
     private void Awake()
     {
@@ -167,7 +168,13 @@ public class UIDesignControl : MonoBehaviour
                         oPara.InitedData = true;
                         oPara.InitDelayTime = oTween.delay;
                     }
-                    oTween.delay = oPara.InitDelayTime + fDelayTime;
+                    float fInitDelay;
+                    if (!m_dicInitDelayTime.TryGetValue(oTween, out fInitDelay))
+                    {
+                        fInitDelay = oTween.delay;
+                        m_dicInitDelayTime.Add(oTween, fInitDelay);
+                    }
+                    oTween.delay = fInitDelay + fDelayTime;
                     fMaxDelayTime = Mathf.Max(fMaxDelayTime, oTween.delay + oTween.duration);
 
                     oTween.PlayAndReset(bForward);
