@@ -36,6 +36,7 @@ public class UIDotScrollBar : MonoBehaviour
       {
         mBG = value;
         mIsDirty = true;
+        RebuildDots();
       }
     }
   }
@@ -338,7 +339,7 @@ public class UIDotScrollBar : MonoBehaviour
         // With no pages, the whole indicator is hidden.
         if(barSize == 0)
         {
-            mFG.gameObject.SetActive(false);
+            if (null != mFG) mFG.gameObject.SetActive(false);
             mBG.gameObject.SetActive(false);
         }
     }
