@@ -62,6 +62,7 @@ public class UIDynFont : UIFont
 		if(null == mDynFont)
 		{
             RebuildFont();
+            if(null == mDynFont) return;
 		}
 		
 		// Only a non-null font texture is copied, so the atlas keeps its old texture until the
