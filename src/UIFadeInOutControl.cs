@@ -104,6 +104,8 @@ public class UIFadeInOutControl : MonoBehaviour
             return;
         }
 
+        InitData();
+
         if (null != FadeOutTweener)
         {
             FadeOutTweener.delay = this.FadeOutDelayTime;
