@@ -356,11 +356,11 @@ public class UIGrid : MonoBehaviour
                             extendByClip = 1f;
                         else
                             extendByClip = Mathf.Round(ExtendClipAcross / cellWidth);
-                        ExtendSizeX = extendByClip * cellWidth / 2 - cellWidth / 2;
+                        ExtendSizeX = -(extendByClip * cellWidth / 2 - cellWidth / 2);
                     }
                 }
                 else
-                    ExtendSizeX = nGridHeight * cellWidth / 2 - cellWidth / 2;
+                    ExtendSizeX = -(nGridHeight * cellWidth / 2 - cellWidth / 2);
                 // In vertical layout nGridWidth counts cells down one column, so this centres the
                 // column vertically.
                 ExtendSizeY = nGridWidth * cellHeight / 2 - cellHeight / 2;
@@ -443,7 +443,7 @@ public class UIGrid : MonoBehaviour
             }
             else
             {
-                extendClipYThis = -vPanelPos.y;
+                extendClipYThis = vPanelPos.y;
                 if (lstTrans.Count > maxPerLine)
                 {
                     Transform first = lstTrans[0];
@@ -479,7 +479,7 @@ public class UIGrid : MonoBehaviour
                 else if (mAlign == Alignment.LeftOrTop)
                     t.localPosition = new Vector3(cellWidth * row + mDefalutFirstX + extednClipXThis, -cellHeight * col + mDefalutFirstY - extendClipYThis, t.localPosition.z);
                 else if (mAlign == Alignment.RightOrTop)
-                    t.localPosition = new Vector3(cellWidth * (-col) - mDefalutFirstX - extednClipXThis, -cellHeight * row + mDefalutFirstY - extendClipYThis, t.localPosition.z);
+                    t.localPosition = new Vector3(cellWidth * (-row) + mDefalutFirstX - extednClipXThis, -cellHeight * col + mDefalutFirstY - extendClipYThis, t.localPosition.z);
             }
 
             ++index;
@@ -557,8 +557,8 @@ public class UIGrid : MonoBehaviour
                 }
                 else
                 { 
-                    // Integer division: 5 cells with 2 per line count as 2 lines here, not 3.
-                    sumChildGridHeight = iChildGridCellCount / Mathf.Max(1, ChildGrid.maxPerLine);
+                    // Rounds up: 5 cells with 2 per line count as 3 lines here.
+                    sumChildGridHeight = Mathf.CeilToInt((float)iChildGridCellCount / Mathf.Max(1, ChildGrid.maxPerLine));
                     childGridExtendHeight = sumChildGridHeight * ChildGrid.cellHeight;
                     currHeight = Mathf.Max(0, cellHeight - childGridExtendHeight);
                 }
@@ -567,7 +567,7 @@ public class UIGrid : MonoBehaviour
             {
                 if (arrangement == Arrangement.Horizontal)
                 {
-                    sumChildGridWidth = iChildGridCellCount / Mathf.Max(1, ChildGrid.maxPerLine);
+                    sumChildGridWidth = Mathf.CeilToInt((float)iChildGridCellCount / Mathf.Max(1, ChildGrid.maxPerLine));
                     childGridExtendWidth = sumChildGridWidth * ChildGrid.cellWidth;
                     currWidth = Mathf.Max(0, cellWidth - childGridExtendWidth);
                 }
