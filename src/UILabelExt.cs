@@ -8,6 +8,7 @@ public class UILabelExt  {
         //在编辑器模式下不检测
         if (!Application.isPlaying)
         {
+            if (null == widgets) return;
             // Outside play mode nothing is built. Entries with no matched end index are logged,
             // and the list is emptied.
             for (int i = 0; i < widgets.size; i++)
@@ -149,6 +150,7 @@ public class UILabelExt  {
 				linkPos.z = -8f;
 
                 UILinkWidget.LinkParam param = w.objUserData as UILinkWidget.LinkParam;
+                if (param == null) continue;
 				param.nWidgetIndex = i ;
 				param.size = extBound.size ;
 				param.center = linkPos ;
@@ -174,6 +176,7 @@ public class UILabelExt  {
                 UrlPos.z = -15f;
 
                 UIUrlWidget.UrlParam param = w.objUserData as UIUrlWidget.UrlParam;
+                if (param == null) continue;
                 param.nWidgetIndex = i;
                 param.size = extBound.size;
                 param.center = UrlPos;
