@@ -86,9 +86,8 @@ public class UILinkWidget : global::UILabelMessage, global::ILabelExtWidget
 			{
 				return null;
 			}
-			// Only the text between the first and second colon is kept, so user data with a colon
-			// is cut short.
-			string[] data = szLinkData.Split(new char[] { ':' });
+			// Everything after the first colon is kept as the user data.
+			string[] data = szLinkData.Split(new char[] { ':' }, 2);
 			// A bare "LK:" still gives two parts, which yields empty user data.
 			if (data.Length < 2)
 			{
