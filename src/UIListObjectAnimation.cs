@@ -65,11 +65,17 @@ public class UIListObjectAnimation : MonoBehaviour
         if (null != Grid)
         {
             // The resting transform is captured before any offset is applied; the finish callbacks
-            // put these values back. Calling Play again while a tween is running captures the
-            // displaced values instead.
-            OldPos = gameObject.transform.localPosition;
-            OldScale = gameObject.transform.localScale;
-            OldRotation = gameObject.transform.localRotation;
+            // put these values back. Calling Play again while a tween is running keeps the values
+            // captured by the earlier call.
+            TweenPosition tp = gameObject.GetComponent<TweenPosition>();
+            TweenScale ts = gameObject.GetComponent<TweenScale>();
+            bool bRunning = (null != tp && tp.enabled) || (null != ts && ts.enabled) || (null != tweenRotation && tweenRotation.enabled);
+            if (!bRunning)
+            {
+                OldPos = gameObject.transform.localPosition;
+                OldScale = gameObject.transform.localScale;
+                OldRotation = gameObject.transform.localRotation;
+            }
 
             if(Type == EListObjAnim.Move)
             {
