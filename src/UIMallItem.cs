@@ -474,6 +474,7 @@ public class UIMallItem
         // The loading group is hidden only by IconLoadedCallback; progress text is written by
         // SetDownloadProgress and matched against m_strAssetName, which stays empty for item types
         // other than the two handled above.
+        VisiableLoadingGroup = true;
         ItemIconLoader.Instance.LoadIcon((EBagItemType)m_MallItem.ItemType, m_MallItem.ItemId, m_IconTex, new IconLoaderItem.IconLoadedCallback(IconLoadedCallback), new AssetDownloadProgress(GUIShopMain.AssetDownloadProgress));
         if (m_itemContent != null)
         {

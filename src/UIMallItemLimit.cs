@@ -346,6 +346,7 @@ public class UIMallItemLimit
 
                 break;
         }
+        VisiableLoadingGroup = true;
         ItemIconLoader.Instance.LoadIcon((EBagItemType)m_MallItem.ItemType, m_MallItem.ItemId, m_IconTex, IconLoadedCallback, GUIShopMain.AssetDownloadProgress);
         if (m_itemContent != null)
         {
