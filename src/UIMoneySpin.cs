@@ -153,7 +153,7 @@ public class UIMoneySpin : MonoBehaviour
 
         SetCount(iMoney);
 
-        StartTime = Time.time + Delay;
+        StartTime = Time.time + fDelay;
 
         Delay = fDelay;
 
