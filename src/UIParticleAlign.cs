@@ -14,9 +14,9 @@ public class UIParticleAlign : MonoBehaviour
 	    if (!Application.isPlaying)
 	        return;
 	        
-	    // m_StartSize starts at 0, so this condition is false unless it was negative, and Update
+	    // m_StartSize starts at 0, so this condition is true until a start size is stored, and Update
 	    // then does nothing while it is not positive.
-	    if (null!=gameObject.GetComponent<ParticleSystem>() && m_StartSize<0)
+	    if (null!=gameObject.GetComponent<ParticleSystem>() && m_StartSize<=0)
 	    {	        
 	        m_StartSize = gameObject.GetComponent<ParticleSystem>().startSize;
 	    }
