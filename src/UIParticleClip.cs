@@ -88,7 +88,7 @@ public class UIParticleClip : MonoBehaviour
                     }
                     else
                     {
-                        clipCenter = m_PanelTrans.TransformPoint(clipCenter);
+                        clipCenter = m_PanelTrans.TransformPoint(new Vector3(clipRange.x, clipRange.y, 0f));
                     }
 					Vector3	cam_pos = cache_cam.cachedCamera.WorldToViewportPoint(clipCenter);
                     // Half the clip size as a share of the UI root size, e.g. width 400 on a 1280
