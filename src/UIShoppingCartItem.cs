@@ -391,7 +391,7 @@ public class UIShoppingCartItem
             this.Name = Item.GetItemName(mallItem.ItemId);
 
             string strPriceWeek = mallItem.GetSpriteName(EValidTimeType.WEEK, false);
-            string strPriceMonth = string.Empty;
+            string strPriceMonth = mallItem.GetSpriteName(EValidTimeType.MONTH, false);
             string strPriceFoever = mallItem.GetSpriteName(EValidTimeType.FOREVER, false);
 
             int iCurrencyType = 0;
@@ -415,8 +415,7 @@ public class UIShoppingCartItem
                         iPrice = GetPrice(mallItem, mallItem.GetPrice (EValidTimeType.MONTH));
 
                         this.PriceLabel = iPrice.ToString();
-                        // strPriceMonth is always empty, so a monthly price clears the sprite name
-                        // unless a currency branch below sets it again.
+                        // A currency branch below may set the sprite name again.
                         this.PriceSprite = strPriceMonth;
                         iCurrencyType = mallItem.MonthCurrencyType;
                         

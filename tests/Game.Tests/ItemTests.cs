@@ -160,6 +160,14 @@ namespace Game.Tests
 			Assert.Equal(new[] { "1", "100" }, new[] { count.text, total.text });
 			Session.Press(hat.Find("SelectTime/MidTime").gameObject);
 			Assert.Equal(new[] { "30", "90" }, new[] { Label(hat, "Price/Price"), total.text });
+			// The cart opened again shows the hat's month row with that term's currency icon, as a week or permanent row does.
+			Session.Press(Session.Find(cart, "Main/Close").gameObject);
+			Assert.True(FrameLoop.Run(() => !cart.IsCreate(), 10f));
+			Session.Press(cartButton);
+			Assert.True(FrameLoop.Run(() => cart.IsCreate() && Session.Find(cart, "Main/ItemGrid") != null && Session.Find(cart, "Main/ItemGrid").childCount == 2, 10f));
+			hat = Session.Find(cart, "Main/ItemGrid/CartItem_00");
+			total = Session.Find(cart, "TotalPrice/DiamondPrice/Price").GetComponent<UILabel>();
+			Assert.Equal(new[] { "30", "Common-DiamondIcon" }, new[] { Label(hat, "Price/Price"), hat.Find("Price/Icon/Icon").GetComponent<UISprite>().spriteName });
 			Session.Press(hat.Find("SelectTime/ShortTime").gameObject);
 			Assert.Equal(new[] { "15", "75" }, new[] { Label(hat, "Price/Price"), total.text });
 			Session.Press(Session.Find(cart, "Main/Gift").gameObject);
