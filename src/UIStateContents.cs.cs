@@ -282,14 +282,14 @@ public class UIStateContents : MonoBehaviour
 				m_Label.color = bDisable ? disableColor : normalColor;
 				m_Label.effectDistance = bDisable ? disableEffectDistance : normalEffectDistance;
 
-                if (bDisable && Application.isPlaying)
+                if (bDisable)
                 {
-                    if (disableMessageID != 0)
+                    if (disableMessageID != 0 && Application.isPlaying)
                         m_Label.text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(disableMessageID);
                 }
                 else
                 {
-                    if (normalMessageID != 0)
+                    if (normalMessageID != 0 && Application.isPlaying)
                         m_Label.text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(normalMessageID);
                 }
 			}
