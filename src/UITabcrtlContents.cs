@@ -34,7 +34,7 @@ public class UITabcrtlContents : MonoBehaviour
 
     private void Awake()
     {
-        if (null != ScaleTarget)
+        if (null == ScaleTarget)
         {
             ScaleTarget = base.gameObject;
         }
