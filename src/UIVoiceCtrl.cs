@@ -278,9 +278,8 @@ public class UIVoiceCtrl : MonoBehaviour
     /// </summary>
     private void StopAnimation(bool force)
     {
-        // Needs both the animation and the finish flag. If either child is missing, nothing is
-        // stopped or shown.
-        if (null == m_SprAnimation || null == m_objPlayFinishFlag)
+        // Needs the animation; without the finish flag the speaker is still stopped and hidden.
+        if (null == m_SprAnimation)
         {
             return;
         }
@@ -290,7 +289,10 @@ public class UIVoiceCtrl : MonoBehaviour
             m_SprAnimation.gameObject.SetActive(false);
             m_SprAnimation.Reset();
 
-            m_objPlayFinishFlag.SetActive(true);
+            if (null != m_objPlayFinishFlag)
+            {
+                m_objPlayFinishFlag.SetActive(true);
+            }
 
             m_SprAnimation.callback = null;
             return;

@@ -236,9 +236,9 @@ public class UIVoiceCtrlNew
 	public void StopAnimation(bool force)
 	{
 		m_IsPlaying = false;
-		// Without both the icon and the finish mark there is nothing to switch, so only
+		// Without the icon there is nothing to switch, so only
 		// m_IsPlaying is updated.
-		if (null == FinishFlag || null == SpeakerAnim)
+		if (null == SpeakerAnim)
 		{
 			return;
 		}
@@ -246,7 +246,10 @@ public class UIVoiceCtrlNew
 		{
 			((Component)SpeakerAnim).gameObject.SetActive(false);
 			SpeakerAnim.Reset();
-			FinishFlag.SetActive(true);
+			if (null != FinishFlag)
+			{
+				FinishFlag.SetActive(true);
+			}
 			SpeakerAnim.callback = null;
 		}
 		else
