@@ -117,6 +117,9 @@ public class UIWardrobePageItem : WardrobeItemBase
                     // expired, which keeps it from being gifted.
                     canEquip = !m_MallItem.BagItem.IsOverDue() && m_MallItem.BagItem.ValidTime > 0;
                 }
+
+                // A prop the bag is currently using counts as in use as well.
+                canEquip = canEquip || m_MallItem.BagItem.IsBagUsing;
             }
             else if (m_MallItem.BagItem.Type == EBagItemType.EBagItemType_BaseAvatar)
             {
