@@ -145,7 +145,12 @@ public class UIAssetManager
     {
         //下载发生错误, 返回
         if (true == bDownloadError)
+        {
+            ExtUIDownloadParam errParam = Param.LoadParam as ExtUIDownloadParam;
+            if (null != errParam && null != errParam.CallBack)
+                errParam.CallBack(null, errParam.param);
             return;
+        }
 
         // The direct cast throws if LoadParam is another BaseLoadParam type; only a null LoadParam
         // is tolerated.
