@@ -62,7 +62,7 @@ public class UniWebViewEdgeInsets
     /// <returns></returns>
     public static bool operator ==(UniWebViewEdgeInsets inset1, UniWebViewEdgeInsets inset2)
     {
-        return inset1.Equals(inset2);
+        return object.Equals(inset1, inset2);
     }
 
     /// <summary>
@@ -73,6 +73,6 @@ public class UniWebViewEdgeInsets
     /// <returns></returns>
     public static bool operator !=(UniWebViewEdgeInsets inset1, UniWebViewEdgeInsets inset2)
     {
-        return !inset1.Equals(inset2);
+        return !object.Equals(inset1, inset2);
     }
 }
