@@ -172,9 +172,9 @@ public class UserPicUploaderTools : MonoBehaviour
         JpegProcessor.CompressionParameters.Quality = uploadData.quality;
         JpegProcessor.Compress(uploadData.texture2D, uoprocessstream);
 
-        // GetBuffer returns the stream's whole internal array, which can be longer than the bytes
-        // written; that full array is what gets cached and uploaded.
-        uploadData.data = uoprocessstream.GetBuffer();
+        // ToArray copies only the bytes written to the stream; those bytes are what get cached
+        // and uploaded.
+        uploadData.data = uoprocessstream.ToArray();
         SaveUserPicToFile(uploadData.name, uploadData.data);
         
     }
@@ -466,9 +466,9 @@ public class UserPicUploaderTools : MonoBehaviour
                         uploadCoroutine.uploadParam.currState = EUploadPicState.Uploading;
                     }
 
-                    // Progress is added on every frame a picture is polled, not set, so it
-                    // accumulates across frames.
-                    uploadCoroutine.uploadParam.progress += percentOfOne * uploadDataTmp.UploadWWW.GetUploadProgress();
+                    // Progress is set on every frame a picture is polled: the finished pictures
+                    // before it plus this picture's share of its own upload progress.
+                    uploadCoroutine.uploadParam.progress = percentOfOne * (index + uploadDataTmp.UploadWWW.GetUploadProgress());
 
                     #region To Server
                     if (uploadCoroutine.callBack != null)
