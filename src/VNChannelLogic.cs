@@ -120,7 +120,7 @@ class VNChannelLogic
        platform = "ad";
        // appChannel fills both appChannel and channelName. Missing login fields go out as empty
        // values, not as omitted keys.
-       return StringFormat.Format("&appChannel={0}&channelName={1}&platform={2}&userID={3}&sessionID={4}&gameID={5}&clientVersion={6}&userName={7}", appChannel, appChannel, platform, userID, sessionID, gameId, gameVersion, userName);
+       return StringFormat.Format("&appChannel={0}&channelName={1}&platform={2}&userID={3}&sessionID={4}&gameID={5}&clientVersion={6}&userName={7}", appChannel, appChannel, platform, Uri.EscapeDataString(userID), Uri.EscapeDataString(sessionID), gameId, Uri.EscapeDataString(gameVersion), Uri.EscapeDataString(userName));
    }
     /// <summary>
     /// vn登录
