@@ -86,12 +86,12 @@ public class VipAssetMgr
 		ParamData paramData = new ParamData();
 		paramData.iParam = iResId;
 		paramData.iParam2 = iUID;
-		paramData.szAssetName = pFashionCenter.Resource;
 		paramData.LoadParam = loadParam;
 
-		// Preview mode loads the sample resource, while paramData.szAssetName keeps the full
-		// resource name, so the callback cleans up the full resource.
+		// Preview mode loads the sample resource, and paramData.szAssetName names the resource
+		// actually loaded, so the callback cleans up that resource.
 		string fashionName = (bPreview == true) ? pFashionCenter.SampleResource : pFashionCenter.Resource;
+		paramData.szAssetName = fashionName;
 		if(LoadAsset(fashionName, paramData) == false)
 			return -1;
 		
