@@ -1582,6 +1582,7 @@ public class Wardrobe
         }
         InitItemCellData(true);
         itemIndex = 0;
+        mCurrSelectItem = null;
         List<WardrobeItemData> list = WardrobeItemList;
         if (null != list && 0 != itemInstanceId)
         {
@@ -2244,6 +2245,7 @@ public class Wardrobe
             // After the server confirms, both equip sets are rebuilt from the bag and the player's
             // avatar is reset.
             m_PlayerWardrobeEquip.InitPlayerWardrobeEquip();
+            oldEquipInfo.InitPlayerWardrobeEquip();
         }
         if (m_VipEquipList != null)
         {
