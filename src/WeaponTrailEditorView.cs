@@ -33,7 +33,7 @@ public class WeaponTrailEditorView : MonoBehaviour
 				float num = 0f;
 				while (num < this.TrailDeltaT)
 				{
-					num += this.AnimationIncrement;
+					num += (this.AnimationIncrement > 0f) ? this.AnimationIncrement : this.TrailDeltaT;
 					for (int i = 0; i < this.WeaponTrails.Length; i++)
 					{
 						if (this.WeaponTrails[i].time > 0f)
