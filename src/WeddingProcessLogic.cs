@@ -188,27 +188,27 @@ public class WeddingProcessLogic
         if (avatarEquip1_1 == null && avatarEquip1_2 == null)
             return false;
         // This runs when at least one ring slot is non-null, so the other slot may still be null
-        // here. Both slots are read without a further check.
-        if (avatarEquip1_1.nAvatarID == 0 && avatarEquip1_2.nAvatarID == 0)
+        // here. An empty slot counts as a slot without a ring.
+        if ((avatarEquip1_1 == null || avatarEquip1_1.nAvatarID == 0) && (avatarEquip1_2 == null || avatarEquip1_2.nAvatarID == 0))
             return false;
 
         AvatarEquip avatarEquip2_1 = player2.GetShowAvatar(EAvatarParts.RingLeft);
         AvatarEquip avatarEquip2_2 = player2.GetShowAvatar(EAvatarParts.RingRight);
         if (avatarEquip2_1 == null && avatarEquip2_2 == null)
             return false;
-        if (avatarEquip2_1.nAvatarID == 0 && avatarEquip2_2.nAvatarID == 0)
+        if ((avatarEquip2_1 == null || avatarEquip2_1.nAvatarID == 0) && (avatarEquip2_2 == null || avatarEquip2_2.nAvatarID == 0))
             return false;
 
         // The couple effect plays if any ring on one player shares a nonzero or zero avatar ID
         // with any ring on the other. Four pairs are checked, left and right against left and
         // right.
-        if (avatarEquip1_1.nAvatarID == avatarEquip2_1.nAvatarID)
+        if (avatarEquip1_1 != null && avatarEquip2_1 != null && avatarEquip1_1.nAvatarID == avatarEquip2_1.nAvatarID)
             return true;
-        if (avatarEquip1_1.nAvatarID == avatarEquip2_2.nAvatarID)
+        if (avatarEquip1_1 != null && avatarEquip2_2 != null && avatarEquip1_1.nAvatarID == avatarEquip2_2.nAvatarID)
             return true;
-        if (avatarEquip1_2.nAvatarID == avatarEquip2_1.nAvatarID)
+        if (avatarEquip1_2 != null && avatarEquip2_1 != null && avatarEquip1_2.nAvatarID == avatarEquip2_1.nAvatarID)
             return true;
-        if (avatarEquip1_2.nAvatarID == avatarEquip2_2.nAvatarID)
+        if (avatarEquip1_2 != null && avatarEquip2_2 != null && avatarEquip1_2.nAvatarID == avatarEquip2_2.nAvatarID)
             return true;
         return false;
     }
@@ -224,7 +224,7 @@ public class WeddingProcessLogic
         AvatarEquip avatarEquipRightRing = player.GetShowAvatar(EAvatarParts.RingRight);
         if (avatarEquipLeftRing == null && avatarEquipRightRing == null)
             return;
-        if (avatarEquipLeftRing.nAvatarID == 0 && avatarEquipRightRing.nAvatarID == 0)
+        if ((avatarEquipLeftRing == null || avatarEquipLeftRing.nAvatarID == 0) && (avatarEquipRightRing == null || avatarEquipRightRing.nAvatarID == 0))
             return;
         BaseAvatar baseAvatar = null;
         // The right ring is looked up after the left one, so when both rings are worn the right
@@ -324,10 +324,12 @@ public class WeddingProcessLogic
                 if (playerInfoList[j].MemInfo == null)
                     continue;
                 // Pairs are found by matching each player's TheOneCharId against the other
-                // players' CharId, so a couple in which both name each other is visited twice,
-                // once from each side. Each visit calls ShowWeddingLoversEffect and adds two more
-                // list entries.
+                // players' CharId, so a couple in which both name each other is met twice,
+                // once from each side. The second meeting is skipped so that
+                // ShowWeddingLoversEffect runs once per couple.
                 if (playerInfoList[i].MemInfo.TheOneCharId != playerInfoList[j].MemInfo.PlayerBaseInfo.CharId)
+                    continue;
+                if (j < i && playerInfoList[j].MemInfo.TheOneCharId == playerInfoList[i].MemInfo.PlayerBaseInfo.CharId)
                     continue;
                 ShowWeddingLoversEffect(playerInfoList[i].MemInfo.PlayerBaseInfo.CharId, playerInfoList[j].MemInfo.PlayerBaseInfo.CharId);
             }
@@ -712,8 +714,9 @@ public class WeddingProcessLogic
         // replaces the total with the server value.
         BlessCount += msg.BlessVal;
 
-        // matchRoomUI is not checked here when fireworksId is unset.
-        matchRoomUI.setWeddingWishCount(BlessCount);
+        // matchRoomUI is checked again here because fireworksId may be unset.
+        if (matchRoomUI != null)
+            matchRoomUI.setWeddingWishCount(BlessCount);
 
         if (null != MessageBox.Instance)
         {
