@@ -608,8 +608,8 @@ public class ZenvalorLog
 		return string.Empty;
 	}
 	/// <summary>
-	/// Each assignment below overwrites the one before it, so the cached value always ends up as
-	/// Network.player.ipAddress. Once that value is non-empty, later calls return it without asking
+	/// The local address, when known, replaces the outside address; Network.player.ipAddress is used
+	/// only when neither is known. Once that value is non-empty, later calls return it without asking
 	/// again.
 	/// </summary>
 	public string GetIp4()
@@ -629,7 +629,10 @@ public class ZenvalorLog
 			{
 				m_cache_GetIp4 = ip;
 			}
-			m_cache_GetIp4 = Network.player.ipAddress;
+			if(string.IsNullOrEmpty(m_cache_GetIp4))
+			{
+				m_cache_GetIp4 = Network.player.ipAddress;
+			}
 			return m_cache_GetIp4;
 		}
 		catch (Exception ex)
@@ -639,7 +642,7 @@ public class ZenvalorLog
 		return string.Empty;
 	}
 	/// <summary>
-	/// Returns the same Unity player address that GetIp4 ends with; no separate IPv6 lookup is
+	/// Returns the same Unity player address that GetIp4 falls back to; no separate IPv6 lookup is
 	/// made.
 	/// </summary>
 	public string GetIPV6()
