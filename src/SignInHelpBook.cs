@@ -56,8 +56,7 @@ public class SignInHelpBook
     {
         visible = true;
 
-        // Rows are rebuilt on every Show; ClearData on close is what keeps them from piling up
-        // across openings.
+        // Rows are rebuilt on every Show; the earlier ones are cleared first.
         InitHelpBookInfoList();
     }
 
@@ -65,6 +64,7 @@ public class SignInHelpBook
     {
         List<string> infoList = HelpInfoMgr.GetInstance().GetSignInNoteList();
 
+        ClearData();
         m_itemList = new List<GameObject>();
 
         if (m_uiData.itemGO_helpBook != null && m_uiData.grid_helpBook != null)

@@ -33,8 +33,8 @@ public class TrainingHelpBook
 	{
 		GameObject gameObject = null;
 		List<string> trainingNoteList = HelpInfoMgr.GetInstance().GetTrainingNoteList();
-		// A fresh list is built on every Show, so ClearData must run first (OnClose does it) or
-		// earlier rows stay in the grid untracked.
+		// A fresh list is built on every Show; rows from an earlier Show are cleared first.
+		ClearData();
 		m_itemList = new List<GameObject>();
 		if (m_uiData.itemGO_helpBook != null && m_uiData.grid_helpBook != null)
 		{

@@ -54,8 +54,8 @@ public class JigsawHelpBook
         // Each string becomes one cloned row under the grid.
         List<string> tmpList = HelpInfoMgr.GetInstance().GetJigsawHelpList();
 
-        // A fresh list each call; rows from an earlier Show without OnClose stay in the grid but
-        // are no longer tracked for clearing.
+        // A fresh list each call; rows from an earlier Show without OnClose are cleared first.
+        ClearData();
         m_itemList = new List<GameObject>();
 
         if (m_uiData.itemGO_helpBook != null && m_uiData.grid_helpBook != null)
