@@ -1,369 +1,180 @@
-using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 
-public class MusicAltasItem
-{
-    private string m_strAssetName;
-    private GameObject m_objAtlas;
-    private int m_nRef;
-    private UIAtlas m_Atlas;
+/// <summary>
+/// Shares one cover item per name across every widget that asks for it, counts references to it,
+/// and queues widget refreshes so they run in Update.
+/// </summary>
+public class MusicCoverLoader {
+    private List<LoadCoverItem> m_lstItem = new List<LoadCoverItem>();
+    private List<LoadCoverParam> m_lstRefresh = new List<LoadCoverParam>();
+    private static readonly MusicCoverLoader s_Instance = new MusicCoverLoader();
 
-    private List<SpriteName> m_lstSprite = new List<SpriteName>();
-
-    public MusicAltasItem()
-    {
+    public static MusicCoverLoader Instance {
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]get { return MusicCoverLoader.s_Instance; }
     }
 
-    public void Destory()
-    {
-        if (null != m_objAtlas)
-        {
-            UnityEngine.Object.DestroyImmediate(m_objAtlas);
-            m_objAtlas = null;
-            // The reference is only released when an atlas object exists, so an entry destroyed
-            // before loading finished releases nothing here.
-            AssetInfoMgr.Instance.DecRefCount(this.m_strAssetName, true, true);
-        }
-
-        this.m_lstSprite.Clear();
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void AddRefresh(LoadCoverParam param) {
+        this.m_lstRefresh.Add(param);
     }
 
-    public string AssetName
-    {
-        get { return this.m_strAssetName; }
-        set { this.m_strAssetName = value; }
-    }
-    public GameObject AtlasObj
-    {
-        get { return this.m_objAtlas; }
-        set 
-        { 
-            this.m_objAtlas = value;
-            this.m_Atlas = this.m_objAtlas.GetComponent<UIAtlas>();
-        }
-    }
-
-    public void AddSprite(UISprite sprite, string strSpriteName)
-    {
-        SpriteName name = new SpriteName();
-        name.sprite = sprite;
-        name.strName = strSpriteName;
-        m_lstSprite.Add(name);
-    }
-
-    public void Flush(UISprite sprite, string strSpriteName)
-    {
-        if (null == sprite)
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void Update() {
+        if (this.m_lstRefresh == null)
             return;
-        // Without a loaded atlas the request is dropped, not queued; callers queue through
-        // AddSprite instead.
-        if (null == m_Atlas) return;
-        sprite.atlas = this.m_Atlas;
-        sprite.spriteName = strSpriteName;
-    }
-
-    public void FlushAll()
-    {
-        foreach(SpriteName name in m_lstSprite)
-        {
-            Flush(name.sprite, name.strName);
-        }
-        // Queued sprites are applied once; sprites requested later are flushed directly by
-        // LoadCover.
-        this.m_lstSprite.Clear();
-    }
-
-    public int Ref
-    {
-        get { return this.m_nRef; }
-        set { this.m_nRef = value; }
-    }
-
-    public class SpriteName
-    {
-        public string strName;
-        public UISprite sprite;
-    }
-
-}
-
-public class MusicCoverAltasLoader
-{
-    private Dictionary<string, MusicAltasItem> m_dicAltasItem = new Dictionary<string, MusicAltasItem>();
-
-    public MusicCoverAltasLoader()
-    {
-    }
-    readonly static MusicCoverAltasLoader s_Instance = new MusicCoverAltasLoader();
-
-    public static MusicCoverAltasLoader Instance
-    {
-        get
-        {
-            return s_Instance;
-        }
-    }
-
-    public void LoadCover(int nId, UISprite sprite)
-    {
-        MusicListTabLine data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(nId);
-
-        if (data == null)
-        {
-            ClientLog.Instance.LogErrorEx("MusicCoverAltasLoader Music Data is null. id is " + nId);
+        if (this.m_lstRefresh.Count <= 0)
             return;
-        }
-
-        string strName = data.M_szThumbCoverAtlas;
-        MusicAltasItem item = null;
-        if (this.m_dicAltasItem.TryGetValue(strName, out item))
-        {
-            // Every LoadCover call takes one reference, even while the atlas is still loading;
-            // each call must be matched by one DelCover or the atlas is never destroyed.
-            item.Ref ++;
-            // A null AtlasObj means the load is still pending, so the sprite is queued and
-            // FlushAll assigns it once InitMusicInfo has run.
-            if (null == item.AtlasObj)
-            {
-                item.AddSprite(sprite, data.M_szThumbCoverSprite);
-            }
-            else
-            {
-                item.Flush(sprite, data.M_szThumbCoverSprite);
-            }
-            return;
-        }
-
-        // The entry is registered before the download or load starts, so later requests for the
-        // same atlas queue onto it instead of starting a second load.
-        item = new MusicAltasItem();
-        item.Ref = 1;
-        item.AddSprite(sprite, data.M_szThumbCoverSprite);
-        this.m_dicAltasItem.Add(strName, item);
-
-        if (!AssetDownloader.GetInstance().IsFileExistLocal(strName, EAssetType.ASSET_MUSICINFO))
-        {
-            AssetDownloader.GetInstance().DownloadAsset(strName, EAssetType.ASSET_MUSICINFO, DownloadMusicInfoCallback, new ParamData(nId, data.M_szThumbCoverSprite));
-        }
-        else
-        {
-            LoadAsset(strName, new ParamData(nId, data.M_szThumbCoverSprite));
-        }
-    }
-
-    public void DeleteAll()
-    {
-        foreach (MusicAltasItem item in this.m_dicAltasItem.Values)
-        {
-            if (item != null)
-            {
-                item.Destory();
-            }
-        }
-
-        this.m_dicAltasItem.Clear();
-    }
-
-    public void DelCover(string strAssetName)
-    {
-        MusicAltasItem item = this.GetAtlasItem(strAssetName);
-
-        if (item != null)
-        {
-            item.Ref --;
-            if (item.Ref <= 0)
-            {
-                bool bHadAtlas = null != item.AtlasObj;
-                item.Destory();
-                m_dicAltasItem.Remove(strAssetName);
-
-                // Destory already drops the asset reference when the atlas was instantiated, so
-                // this only runs when it was not.
-                if (!bHadAtlas)
-                {
-                    this.DeleteAsset(item.AssetName, true);
+        var enumerator = this.m_lstRefresh.GetEnumerator();
+        try {
+            while (enumerator.MoveNext()) {
+                var current = enumerator.Current;
+                if (current != null) {
+                    if ((Object)null != (Object)current.Tex)
+                        current.Tex.gameObject.SetActive(true);
+                    if (current.Callback == null) continue;
+                    current.Callback();
                 }
             }
-        }
-    }
-
-    public MusicAltasItem GetAtlasItem(string strName)
-    {
-        MusicAltasItem item = null;
-        if (m_dicAltasItem.TryGetValue(strName, out item))
-        {
-            return item;
-        }
-        return null;
-    }
-
-    private bool LoadAsset(string szName, ParamData paramData)
-    {
-        // Null, empty and "0" names are treated as no atlas, and no asset load starts for them.
-        if (szName == null)
-        {
-            return false;
-        }
-        else if (szName.Equals(string.Empty))
-        {
-            return false;
-        }
-        else if (szName.Equals("0"))
-        {
-            return false;
-        }
-        else
-        {
-            AssetLoader.GetInstance().LoadAssetBundle(szName, EAssetType.ASSET_MUSICINFO, EAssetResType.Texture, 
-                new AssetLoadCallback(InitMusicInfo), paramData);
-            return true;
-        }
-    }
-
-    void DownloadMusicInfoCallback(bool bDownloadError, ParamData Param)
-    {
-        // On a failed download the entry stays in the dictionary with no atlas, so its queued
-        // sprites are never filled in.
-        if (bDownloadError)
-            return;
-
-        LoadAsset(Param.szAssetName, Param);
-    }
-
-    void InitMusicInfo(AssetInfo pInfo, ParamData paramData)
-    {
-        if (pInfo == null || null == pInfo.ResObject)
-        {
-            return;
+        } finally {
+            enumerator.Dispose();
         }
 
-        // The entry may have been removed by DelCover or DeleteAll while loading; the loaded
-        // asset's reference is then dropped and nothing is instantiated.
-        MusicAltasItem item = MusicCoverAltasLoader.Instance.GetAtlasItem(paramData.szAssetName);
-        if (item == null)
-        {
-            this.DeleteAsset(paramData.szAssetName, true);
-            return;
-        }
-
-        // Setting AtlasObj also caches its UIAtlas component, which Flush needs; a result that is
-        // not a GameObject makes this setter throw.
-        item.AtlasObj = UnityEngine.Object.Instantiate(pInfo.ResObject) as GameObject;
-        // AssetName is only set here, so an entry whose load never finishes keeps a null name and
-        // DeleteAsset returns false for it.
-        item.AssetName = paramData.szAssetName;
-
-        item.FlushAll();
+        // The queue is cleared only after every callback has run, so each queued param is
+        // refreshed once per Update.
+        this.m_lstRefresh.Clear();
     }
 
     /// <summary>
-    /// The same name rules as LoadAsset apply, so only names that could have been loaded are
-    /// released.
+    /// Compares names with ordinal string equality and returns the first match, or null when the
+    /// list is empty or missing.
     /// </summary>
-    private bool DeleteAsset(string szName, bool bUnloadAllObject)
-    {
-        if (szName == null)
-        {
-            return false;
-        }
-        else if (szName.Equals(string.Empty))
-        {
-            return false;
-        }
-        else if (szName.Equals("0"))
-        {
-            return false;
-        }
-        return AssetInfoMgr.Instance.DecRefCount(szName, bUnloadAllObject, true);
-    }
-}
-
-public class LoadCoverParam : ParamData
-{
-    public string Name;
-    public UITexture Tex;
-    public LoadCoverDone Callback;
-    public AssetDownloadProgress ProgressCallback;
-
-    public LoadCoverParam(string name, UITexture tex, LoadCoverDone callback, AssetDownloadProgress progressCallback)
-    {
-        Name = name;
-        Tex = tex;
-        Callback = callback;
-        ProgressCallback = progressCallback;
-    }
-}
-
-public class LoadCoverItem
-{
-    public string szAsset;
-    public string Name;
-    public int Ref = 0;
-
-    public List<LoadCoverParam> lstParam = new List<LoadCoverParam>();
-    public Texture2D Tex2D = null;
-    public Material m_Material;
-    public LoadCoverItem() 
-    { 
-    }
-
-    private Material NewMaterial
-    {
-        get
-        {
-            // One material is created lazily and shared by every texture that uses this cover.
-            if (null == this.m_Material)
-            {
-                this.m_Material = new Material(Shader.Find(GlobalFunction.GetUITextureShader(false)));
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]private LoadCoverItem GetCoverItem(string strName) {
+        if (this.m_lstItem != null) {
+            var enumerator = this.m_lstItem.GetEnumerator();
+            try {
+                while (enumerator.MoveNext()) {
+                    var current = enumerator.Current;
+                    if (current == null || !(current.Name == strName)) continue;
+                    return current;
+                }
+            } finally {
+                enumerator.Dispose();
             }
-            return this.m_Material;
         }
+
+        return (LoadCoverItem)null;
     }
 
-    public void Flush(LoadCoverParam parma)
-    {
-        if (null == this.Tex2D || null == parma.Tex || null == parma.Tex.gameObject)
-        {
-            ClientLog.Instance.LogErrorEx("this is a field is null : " + (null == this.Tex2D) + "    " + (null == parma.Tex) + "    " + (null == parma.Tex || null == parma.Tex.gameObject));
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void LoadCover(string strName, UITexture tex, LoadCoverDone callback = null, AssetDownloadProgress Progressback = null) {
+        var loadCoverParam = new LoadCoverParam(strName, tex, callback, Progressback);
+        var coverItem = this.GetCoverItem(strName);
+        // When the cover already exists, a second request never downloads or loads again; it only
+        // bumps the count and either fills the widget now or waits in lstParam until the texture
+        // arrives.
+        if (coverItem != null) {
+            ++coverItem.Ref;
+            if ((Object)null != (Object)coverItem.Tex2D)
+                coverItem.Flush(loadCoverParam);
+            else
+                coverItem.lstParam.Add(loadCoverParam);
             return;
+        } else {
+            var loadCoverItem = new LoadCoverItem();
+            loadCoverItem.Name = strName;
+            loadCoverItem.Ref = 1;
+            loadCoverItem.lstParam.Add(loadCoverParam);
+            this.m_lstItem.Add(loadCoverItem);
         }
-        parma.Tex.material = this.NewMaterial;
-        parma.Tex.mainTexture = this.Tex2D;
 
-        // The texture is hidden here and shown again by the refresh queue after the new texture
-        // and material are set.
-        parma.Tex.gameObject.SetActive(false);
-        MusicCoverLoader.Instance.AddRefresh(parma);
+        // Only the first request for a name reaches this point, so each cover is downloaded or
+        // loaded from its bundle just once.
+        if (!AssetDownloader.GetInstance()
+                .IsFileExistLocal(strName, EAssetType.ASSET_MUSICINFO))
+            AssetDownloader.GetInstance()
+                .DownloadAsset(strName, EAssetType.ASSET_MUSICINFO,
+                    DownloadMusicInfoCallback, loadCoverParam);
+        else
+            this.LoadAsset(strName, loadCoverParam);
     }
 
-    public void FlushAll()
-    {
-        foreach (LoadCoverParam parma in this.lstParam)
-        {
-            if (null != parma)
-                this.Flush(parma);
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void DeleteAll() {
+        if (this.m_lstItem != null) {
+            var enumerator = m_lstItem.GetEnumerator();
+            try {
+                while (enumerator.MoveNext()) {
+                    var current = enumerator.Current;
+                    if (current != null) {
+                        current.Delete((UITexture) null);
+                        this.DeleteAsset(current.szAsset);
+                    }
+                }
+            }
+            finally {
+                enumerator.Dispose();
+            }
+
+            this.m_lstItem.Clear();
         }
     }
 
-    public void Delete(UITexture TexCtrl)
-    {
-        if (this.lstParam != null)
-        {
-            this.lstParam.Clear();
-        }
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]public void DeleteCover(string strName, UITexture TexCtrl) {
+        var coverItem = this.GetCoverItem(strName);
+        if (coverItem == null || this.m_lstItem == null) return;
+            // The item is removed only when the count reaches zero, so every LoadCover needs
+            // exactly one matching DeleteCover. Two loads followed by one delete leave Ref at 1
+            // and keep the texture.
+            --coverItem.Ref;
+        if (coverItem.Ref > 0) return;
+            coverItem.Delete(TexCtrl);
+            this.m_lstItem.Remove(coverItem);
+            this.DeleteAsset(coverItem.szAsset);
+    }
 
-        if (null != TexCtrl)
-        {
-            TexCtrl.material = null;
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]private bool LoadAsset(string szName, ParamData paramData) {
+        var flag = false;
+        // Rejects a null, empty or "0" name before any bundle load is started.
+        if (szName == null || szName.Equals(string.Empty) || szName.Equals("0")) {
+            ClientLog.Instance.LogErrorEx("this szName is bug le");
+            return flag;
         }
+        AssetLoader.GetInstance().LoadAssetBundle(szName, EAssetType.ASSET_MUSICINFO, EAssetResType.Texture,
+            InitMusicInfo, ((LoadCoverParam)paramData).ProgressCallback, paramData);
+        return true;
+    }
 
-        // The shared material is destroyed here, so any other UITexture still using it loses its
-        // material.
-        if (null != this.m_Material)
-        {
-            UnityEngine.Object.DestroyImmediate(m_Material);
-            this.m_Material = null;
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]private void DeleteAsset(string szName) {
+        AssetInfoMgr.Instance.DecRefCount(szName, true, true);
+    }
+
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]private void DownloadMusicInfoCallback(bool bDownloadError, ParamData Param) {
+        // On a download error the item keeps its waiting params and its count, so those widgets
+        // are never filled.
+        if (bDownloadError)
+            return;
+        this.LoadAsset(Param.szAssetName, Param);
+    }
+
+    [MethodImplAttribute(MethodImplOptions.NoInlining)]private void InitMusicInfo(AssetInfo pInfo, ParamData paramData) {
+        if (pInfo == null)
+            return;
+        // When the bundle has no texture, the item stays in the list with a null Tex2D, and later
+        // requests for it keep waiting.
+        if ((Object)null == (Object)pInfo.ResTex)
+            return;
+        var paramDownload = (LoadCoverParam) paramData;
+        if (paramDownload == null) {
+            this.DeleteAsset(paramDownload.Name);
+        } else {
+            var coverItem = this.GetCoverItem(paramDownload.szAssetName);
+            if (coverItem == null) {
+                this.DeleteAsset(paramDownload.Name);
+            } else {
+                // szAsset is set here, so DeleteAsset in DeleteCover and DeleteAll releases the
+                // bundle loaded for this item.
+                coverItem.szAsset = paramData.szAssetName;
+                coverItem.Tex2D = pInfo.ResTex;
+                coverItem.FlushAll();
+            }
         }
     }
 }
