@@ -1,228 +1,212 @@
-using System.Collections.Generic;
+using IxbeLix;
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// 最高前列玩家信息
-/// </summary>
-public class RankingTopOnePlayerInfo
+[AddComponentMenu("welroro/Ranking/RankingTopOneSummary")]
+public class RankingTopOneSummary : MonoBehaviour
 {
-    /// <summary>
-    /// 角色id
-    /// </summary>
-    public long charId;
+	public ERankingType rankingType;
 
-    /// <summary>
-    /// 性别
-    /// </summary>
-    public byte sex;
+	private List<UserHeadIconWidget> listHeadIconWidget = new List<UserHeadIconWidget>();
 
-    /// <summary>
-    /// 头像资源名
-    /// </summary>
-    public string headIconId;
+	private List<UILabel> listPlayerName = new List<UILabel>();
 
-    /// <summary>
-    /// 排行类型
-    /// </summary>
-    private int rankingType;
-    public ERankingType RankingType
-    {
-        // Stored as an int and cast back, so any int value round-trips even if it is not a named
-        // enum member.
-        get { return (ERankingType)this.rankingType; }
-        set { this.rankingType = (int)value; }
-    }
+	private List<UITexture> listPlayerIcon = new List<UITexture>();
 
-    public List<System.Object> listParam;
-}
+	private List<UIPlayerTitle> listPlayerTitle = new List<UIPlayerTitle>();
 
-/// <summary>
-/// 玩家信息
-/// </summary>
-public class RankingPlayerInfo
-{
-    /// <summary>
-    /// 角色id
-    /// </summary>
-    public long charId;
-    /// <summary>
-    /// 排名
-    /// </summary>
-    public int rank;
-    /// <summary>
-    /// 姓名
-    /// </summary>
-    public string name;
-    /// <summary>
-    /// 头像路径
-    /// </summary>
-    public string photoId;
+	private GameObject objNoOpenTip;
 
-    /// <summary>
-    /// 头像简图
-    /// </summary>
-    public string thumbnail;
+	private bool isOpen;
 
-    /// <summary>
-    /// 响应度
-    /// </summary>
-    public long pop;
-    /// <summary>
-    /// 魅力/牵制
-    /// </summary>
-    public long charm;
-    /// <summary>
-    /// 技术
-    /// </summary>
-    public long point;
+	private List<long> m_charIdList = new List<long>();
 
-    public string Thumbnail
-    {
-        // Falls back to the full photo id when no thumbnail is set; an empty thumbnail counts as
-        // unset.
-        get { return !String.IsNullOrEmpty(this.thumbnail) ? this.thumbnail : this.photoId; }
-    }
-}
+	private List<string> m_nameList = new List<string>();
 
-// 排行榜顶部玩家信息
-//@创建时间: 2014-4-19
-[AddComponentMenu("rrmusic/Ranking/RankingPlayerTop")]
-public class RankingPlayerTop : MonoBehaviour
-{
-    private UILabel txtRankName;
-    private UILabel txtMusicName;
-    private UILabel txtModelLevel;
-    private UILabel txtMyRanking;
+	private List<byte> m_sexList = new List<byte>();
 
-    void Awake()
-    {
-        // Labels are looked up once here; a missing child leaves its field null, and the setters
-        // below then do nothing.
-        this.txtRankName = NGUITools.FindChildComponent<UILabel>(gameObject, "RankName");
-        this.txtMusicName = NGUITools.FindChildComponent<UILabel>(gameObject, "MusicName");
-        this.txtModelLevel = NGUITools.FindChildComponent<UILabel>(gameObject, "ModeLevel");
-        this.txtMyRanking = NGUITools.FindChildComponent<UILabel>(gameObject, "MyRankVal");
-    }
+	private List<string> m_headIconList = new List<string>();
 
-    void Start()
-    {
-        ERankingType curRankingType = RankingsLogic.Instance.CurrRankingType;
+	public bool IsOpen
+	{
+		get
+		{
+			return isOpen;
+		}
+		set
+		{
+			isOpen = value;
+			// The tip can be absent; then only the flag changes.
+			if (null != objNoOpenTip)
+			{
+				objNoOpenTip.SetActive(!isOpen);
+			}
+		}
+	}
 
-        ERankingParentType parentType = RankingsLogic.Instance.CurrRankingParentType;
-        RankingTitle rankTitle = DataLoader.GetInstance().GetRankingTitle(curRankingType);
+	public bool isVisibleInPanel(UIPanel panel)
+	{
+		if (null == panel || null == listPlayerIcon)
+		{
+			return false;
+		}
+		if (!base.gameObject.activeInHierarchy)
+		{
+			return false;
+		}
+		if (listPlayerIcon.Count == 0)
+		{
+			return false;
+		}
+		// Only the first icon is tested, as a proxy for the whole widget.
+		return panel.IsVisible(listPlayerIcon[0]);
+	}
 
-        // 设置标题
-        this.MusicName = string.Empty;
-        // Both labels are cleared first so a non-music board, or a music id with no data row,
-        // shows blank lines.
-        this.MusicModelLevel = string.Empty;
-        if (RankingsLogic.Instance.isMusicRanking(curRankingType))
-        {
-            short musicId = RankingsLogic.Instance.CurrentSelMusicId;
-            EDanceMode danceMode = RankingsLogic.Instance.CurrentSelMusicMode;
+	public virtual void setSummary(RankInfo rankInfo)
+	{
+		if (rankInfo != null)
+		{
+			if (rankInfo.GuildInfo != null)
+			{
+				if (rankInfo.GuildInfo.HeadIcon == null)
+				{
+					// Writes the default icon back into rankInfo, so the caller's object is
+					// changed too.
+					rankInfo.GuildInfo.HeadIcon = DataLoader.GetInstance().GetGuildDefaultIcon();
+				}
+				// Entries are appended, never cleared, so repeated calls grow the lists and
+				// earlier entries keep the first slots.
+				m_nameList.Add(rankInfo.GuildInfo.GuildName);
+				m_headIconList.Add(rankInfo.GuildInfo.HeadIcon);
+			}
+			else
+			{
+				if (rankInfo.PlayerBaseInfos != null)
+				{
+					foreach (PlayerBaseInfo playerBaseInfo in rankInfo.PlayerBaseInfos)
+					{
+						m_charIdList.Add(playerBaseInfo.CharId);
+						m_nameList.Add(playerBaseInfo.Name);
+						m_sexList.Add(playerBaseInfo.Sex);
+						m_headIconList.Add(playerBaseInfo.HeadIcon);
+					}
+				}
+			}
+			SetSummaryInfo(rankInfo);
+		}
+	}
 
-            MusicListTabLine line = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(musicId);
-            if (line != null)
-            {
-                this.MusicName = line.M_szName;
-                // For example, mode text, two spaces, level text, then the difficulty suffix from
-                // the message table.
-                this.MusicModelLevel = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicModeDesc(danceMode) + "  " +
-                                          GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicLevelDesc(RankingsLogic.Instance.CurrentSelMusicLevel) +
-                                          GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.MUSIC_LEVEL_DIFF_TXT);
-            }
-        }
-        if (rankTitle != null)
-        {
-            // The title is the two sprite strings joined with no separator.
-            this.RankName = rankTitle.RankListSprite1 + rankTitle.RankListSprite2;
-        }
-        // Registered after the title is set; a rank event fired before Start runs is not received.
-        EventMgr.Instance.RegisterEvent(EEventType.Ranking_ShowMyRank, OnSetMyRank);
-    }
+	public virtual bool QueryRankingInfo()
+	{
+		return false;
+	}
 
-    void OnDestroy()
-    {
-        EventMgr.Instance.UnRegisterEvent(EEventType.Ranking_ShowMyRank, OnSetMyRank);
-    }
+	protected void SetSummaryInfo(RankInfo rankInfo)
+	{
+		if (rankInfo == null || m_charIdList == null || m_headIconList == null || m_nameList == null || m_sexList == null)
+		{
+			return;
+		}
+		if (rankInfo.GuildInfo != null)
+		{
+			for (int i = 0; i < m_headIconList.Count; i++)
+			{
+				if (i < listHeadIconWidget.Count)
+				{
+					// ChangeUserHeadIconWidget may return a different widget, so the slot is
+					// overwritten to keep OnDestroy releasing the current one.
+					listHeadIconWidget[i] = UserHeadIconWidget.ChangeUserHeadIconWidget(listHeadIconWidget[i], m_headIconList[i], listPlayerIcon[i]);
+				}
+			}
+			return;
+		}
+		if (rankInfo.PlayerBaseInfos == null)
+		{
+			return;
+		}
+		for (int j = 0; j < m_charIdList.Count; j++)
+		{
+			// A name slot can be missing or destroyed; the icon is still updated for that index.
+			if (j < listPlayerName.Count && (bool)listPlayerName[j])
+			{
+				listPlayerName[j].text = m_nameList[j];
+				listPlayerName[j].color = GlobalScriptInstanceMgr.Instance._DataLoader.GetPlayerNameColor(m_sexList[j]);
+				listPlayerName[j].effectColor = GlobalScriptInstanceMgr.Instance._DataLoader.GetPlayerNameEffectColor(m_sexList[j]);
+			}
+			if (j < listHeadIconWidget.Count)
+			{
+				listHeadIconWidget[j] = UserHeadIconWidget.ChangeUserHeadIconWidget(listHeadIconWidget[j], m_headIconList[j], listPlayerIcon[j]);
+			}
+		}
+		// Titles are driven by PlayerBaseInfos directly, not the accumulated lists, so they always
+		// reflect the latest rankInfo only.
+		for (int k = 0; k < rankInfo.PlayerBaseInfos.Count; k++)
+		{
+			if (k < listPlayerTitle.Count && null != listPlayerTitle[k])
+			{
+				listPlayerTitle[k].ResetInfo(rankInfo.PlayerBaseInfos[k]);
+			}
+		}
+	}
 
-    /// <summary>
-    /// 设置排行名字
-    /// </summary>
-    public string RankName
-    {
-        set
-        {
-            if (null != this.txtRankName)
-            {
-                this.txtRankName.text = value;
-            }
-        }
-    }
+	private void Start()
+	{
+	}
 
-    /// <summary>
-    /// 设置我的排名
-    /// </summary>
-    public string MyRank
-    {
-        set
-        {
-            if (this.txtMyRanking)
-            {
-                this.txtMyRanking.text = value;
-            }
-        }
-    }
+	private void Awake()
+	{
+		InitCtrl();
+	}
 
-    /// <summary>
-    /// 排行音乐名字
-    /// </summary>
-    public string MusicName
-    {
-        set
-        {
-            if (this.txtMusicName)
-            {
-                this.txtMusicName.text = value;
-            }
-        }
-    }
+	protected void InitCtrl()
+	{
+		objNoOpenTip = NGUITools.FindChild(base.gameObject, "WaitFont");
+		// Scans children Name_1, Photo_1, Name_2, Photo_2 and so on; the first missing Photo_N
+		// ends the scan, so slot count equals the run of numbered photos.
+		for (int i = 1; ; i++)
+		{
+			string nameNumber = i.ToString();
+			UILabel componentInChildren = NGUITools.FindChildComponent<UILabel>(base.gameObject, "Name_" + nameNumber);
+			UITexture componentInChildren2 = NGUITools.FindChildComponent<UITexture>(base.gameObject, "Photo_" + nameNumber);
+			// Every slot gets the same child named "Player", so all title entries reference one
+			// component.
+			UIPlayerTitle componentInChildren3 = NGUITools.FindChildComponent<UIPlayerTitle>(base.gameObject, "Player");
+			if ((bool)componentInChildren)
+			{
+				componentInChildren.text = string.Empty;
+			}
+			if (null == componentInChildren2)
+			{
+				break;
+			}
+			listPlayerName.Add(componentInChildren);
+			listPlayerIcon.Add(componentInChildren2);
+			listPlayerTitle.Add(componentInChildren3);
+			// Keeps listHeadIconWidget the same length as listPlayerIcon, so SetSummaryInfo can
+			// index both with one bound check.
+			listHeadIconWidget.Add(null);
+		}
+	}
 
-    /// <summary>
-    /// 排行模式及等级
-    /// </summary>
-    public string MusicModelLevel
-    {
-        set
-        {
-            if (this.txtModelLevel)
-            {
-                this.txtModelLevel.text = value;
-            }
-        }
-    }
+	private void OnDestroy()
+	{
+		for (int i = 0; i < listHeadIconWidget.Count; i++)
+		{
+			UserHeadIconWidget.ReleaseUserHeadIconWidget(listHeadIconWidget[i]);
+		}
+	}
 
-    /// <summary>
-    /// 设置我的排名情况
-    /// </summary>
-    //@创建时间: 2014-4-20
-    public void OnSetMyRank(System.Object param)
-    {
-        int iRank = RankingsLogic.Instance.myRanking;
-        string strV = string.Empty;
-        // A rank of 0 means the player is not on the board and shows the out-of-rank text.
-        if (0 == iRank)
-        {
-            strV = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.RANK_OUT);
-        }
-        else
-        {
-            strV = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.RANK_MY_RANK);
-            // The rank is substituted into the localized format string, so that string must take
-            // one argument.
-            strV = StringFormat.Format(strV, iRank);
-        }
-        this.MyRank = strV;
-    }
+	private void OnSummaryClick()
+	{
+		// Max is treated as no ranking and always shows the not-open tip, shown for 2 seconds.
+		if (rankingType == ERankingType.Max || !ServerInfoMgr.Instance.GetRankSwitch(rankingType))
+		{
+			MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.FUNCTION_NOT_OPEN_WAIT, 2f);
+		}
+		else
+		{
+			RankingsLogic.Instance.ShowRankingDetailMiddleUI(rankingType);
+		}
+	}
 }
