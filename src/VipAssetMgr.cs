@@ -1,211 +1,200 @@
 using UnityEngine;
+
+using System;
+using System.Collections.Generic;
+
 using System.Runtime.CompilerServices;
 
-public class VipAssetBase
+/// <summary>
+/// Singleton that hands out positive ids for loaded display assets and keeps the instantiated copy
+/// of each id until Destroy frees it.
+/// </summary>
+public class VipAssetMgr
 {
-    public string _szAssetName;
-    public GameObject _objClone;
-}
+	private readonly static VipAssetMgr g_VipAssetInstance = new VipAssetMgr();
 
-public partial class VipAssetLoadParam : BaseLoadParam
-{
-    public Transform _transRoot;
-    public Vector3 _vPos;
-    public Vector3 _vScale;
-    public Quaternion _qRot;
-    public int _iLayer;
+	private Dictionary<int, VipAssetBase>	m_dicVipAsset;
+	private int								m_iVIPUID;
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
-    public VipAssetLoadParam(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion qRot)
-    {
-        _transRoot = Trans;
-        _vPos = vPos;
-        _vScale = vScale;
-        _qRot = qRot;
-    }
-    
-	[MethodImpl(MethodImplOptions.NoInlining)]
-    public void Handle()
-    {
-    }
+	public static VipAssetMgr Instance{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get{
+			return g_VipAssetInstance;
+		}
+	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public void Handle(GameObject obj)
-    {
-        if (null == obj)
-            return;
+	private int MakeUID()
+	{
+		// Pre-increment makes the first id 1, so 0 and negatives never name an entry; Destroy
+		// relies on this to reject them early.
+		return ++m_iVIPUID;
+	}
+	
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool AddData( int iUID, VipAssetBase Base )
+	{
+		if( Base == null )
+			return false;
+		if( m_dicVipAsset.ContainsKey( iUID ) == true )
+			return false;
+		m_dicVipAsset.Add( iUID, Base );
+		return true;
+	}
+	
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool DelData( int iUID )
+	{
+		if( m_dicVipAsset.ContainsKey( iUID ) == false 
+			)
+		{
+			return false;
+		}
+		
+		// The copy only exists once the load callback has run, so an entry removed before that has
+		// no clone to destroy.
+		if( null != m_dicVipAsset[iUID]._objClone )
+		{
+			GameObject.DestroyImmediate(m_dicVipAsset[iUID]._objClone);
+			m_dicVipAsset[iUID]._objClone = null;
+		}
+		
+		m_dicVipAsset.Remove( iUID );
+		return true;
+	}
+	
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private VipAssetBase GetData( int iUID )
+	{
+		if( m_dicVipAsset.ContainsKey( iUID ) == false )
+			return null;
+		
+		return m_dicVipAsset[iUID];
+	}
+	
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int Create( int iResId, bool bPreview, VipAssetLoadParam loadParam )
+	{
+		FashionCenter pFashionCenter = DataLoader.GetInstance().GetFashionCenter(iResId);
+		if( pFashionCenter == null)
+			return -1;
+		
+		// The id is taken before the load starts, so a failed load still consumes a number; ids
+		// are never reused.
+		int iUID = MakeUID();
+		
+		ParamData paramData = new ParamData();
+		paramData.iParam = iResId;
+		paramData.iParam2 = iUID;
+		paramData.LoadParam = loadParam;
 
-        // Parent is set before scale, position and rotation so these are taken as local to
-        // _transRoot.
-        obj.transform.parent = _transRoot;
-        obj.transform.localScale = _vScale;
-        obj.transform.localPosition = _vPos;
-        obj.transform.localRotation = _qRot;
-        // A layer of 0 or less keeps the layer the object already has.
-        if (_iLayer > 0)
-            NGUITools.SetLayer(obj, _iLayer);
-        // Subclass work runs last so it can override the transform and layer set above.
-        OnHandle(obj);
-    }
+		// Preview mode loads the sample resource, and paramData.szAssetName names the resource
+		// actually loaded, so the callback cleans up that resource.
+		string fashionName = (bPreview == true) ? pFashionCenter.SampleResource : pFashionCenter.Resource;
+		paramData.szAssetName = fashionName;
+		if(LoadAsset(fashionName, paramData) == false)
+			return -1;
+		
+		VipAssetBase Base = new VipAssetBase();
+		Base._szAssetName = fashionName;
+		// Registered only after LoadAsset returns true; if the callback fires during that call,
+		// GetData misses the id and the callback deletes the asset instead of instantiating it.
+		AddData( iUID, Base );
+		
+		return iUID;
+	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void OnHandle(GameObject obj)
-    {
-    }
-}
-
-public class VipAssetLoadParam_Name : VipAssetLoadParam
-{
-    public UILabel _Lab;
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-    public VipAssetLoadParam_Name(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion qRot, UILabel lab)
-        : base(Trans, vPos, vScale, qRot)
-    {
-        _Lab = lab;
-    }
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-    public override void OnHandle(GameObject obj)
-    {
-        if (null == obj)
-            return;
-        if (null == _Lab)
-            return;
-
-        UISlicedSprite tSpr = NGUITools.FindChildComponent<UISlicedSprite>(obj, "Main/Back");
-        if (null != tSpr)
+	public int CreateByName( string _name, bool bPreview, VipAssetLoadParam loadParam )
+	{
+		if( string.IsNullOrEmpty( _name ) )
         {
-            tSpr.pivot = _Lab.pivot;
+            return -1;
         }
-        // The decoration takes the label's layer, replacing any layer set from _iLayer.
-        NGUITools.SetLayer(obj, _Lab.gameObject.layer);
-    }
-}
-
-public class VipAssetLoadParam_Head : VipAssetLoadParam
-{
-    public GameObject _tarobj;
+		int iUID = MakeUID();
+		ParamData paramData = new ParamData();
+		// No table id applies when loading by name, so 0 is passed and the callback ignores it.
+		paramData.iParam = 0;
+		paramData.iParam2 = iUID;
+		paramData.szAssetName = _name;
+		paramData.LoadParam = loadParam;
+		
+		if (LoadAsset(_name, paramData) == false)
+			return -1;
+		
+		VipAssetBase Base = new VipAssetBase();
+		Base._szAssetName = _name;
+		AddData( iUID, Base );
+		
+		return iUID;
+	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public VipAssetLoadParam_Head(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion qRot, GameObject tarobj)
-        : base(Trans, vPos, vScale, qRot)
-    {
-        _tarobj = tarobj;
-    }
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-    public override void OnHandle(GameObject obj)
-    {
-        if (null == obj)
-            return;
-        if (null != _tarobj)
+	public bool Destroy( int iUID )
+	{       
+		if( iUID <= 0 )
         {
-            NGUITools.SetLayer(obj, _tarobj.layer);
-            UISprite tSpr = NGUITools.FindChildComponent<UISprite>(obj, "Main/Back");
-            // Only a non-zero, positive target scale is used; otherwise the decoration keeps the
-            // scale from Handle.
-            if (null != tSpr && _tarobj.transform.localScale.x > 0 && _tarobj.transform.localScale.y > 0)
-            {
-                float fx = 1.0f;
-                float fy = 1.0f;
-                float fox = 1.0f;
-                float foy = 1.0f;
-                UISprite tarSpr = null;
-                UISlicedSprite tSpr9 = _tarobj.GetComponent<UISlicedSprite>();
-                if (null == tSpr9)
-                {
-                    tarSpr = _tarobj.GetComponent<UISprite>();
-                    if (null != tarSpr && null != tarSpr.sprite && tarSpr.sprite.inner.width > 0 && tarSpr.sprite.inner.height > 0)
-                    {
-                        // fx is target scale per inner pixel and fox is target inner width over
-                        // decoration outer width, so fx*fox is target scale over decoration outer
-                        // width. Scale 200 with inner 100 and outer 50 gives 2*2 = 4.
-                        fx = _tarobj.transform.localScale.x / tarSpr.sprite.inner.width;
-                        fy = _tarobj.transform.localScale.y / tarSpr.sprite.inner.height;
-                        fox = tarSpr.sprite.inner.width / tSpr.sprite.outer.width;
-                        foy = tarSpr.sprite.inner.height / tSpr.sprite.outer.height;
-                    }
-                }
-                else
-                {
-                    // For a sliced target the outer rect is used instead of the inner one; the
-                    // same product reduces to target scale over decoration outer width.
-                    if (tSpr9.sprite.outer.width > 0 && tSpr9.sprite.outer.height > 0)
-                    {
-                        fx = _tarobj.transform.localScale.x / tSpr9.sprite.outer.width;
-                        fy = _tarobj.transform.localScale.y / tSpr9.sprite.outer.height;
-                        fox = tSpr9.sprite.outer.width / tSpr.sprite.outer.width;
-                        foy = tSpr9.sprite.outer.height / tSpr.sprite.outer.height;
-                    }
-                }
-                float fxx = (fx * fox);
-                float fyy = (fy * foy);
-                obj.transform.localScale = new Vector3((fxx), (fyy), 1.0f);
-            }
-            // The decoration follows the target's active state.
-            obj.SetActiveRecursively(_tarobj.activeInHierarchy);
-        }
-    }
-}
-
-public class VipAssetLoadParam_ChatFacade : VipAssetLoadParam
-{
-    public UISlicedSprite _spr;
+			return false;
+		}
+		
+		VipAssetBase pInfo = GetData( iUID );
+		
+		if( pInfo == null )
+			return false;
+		
+		// The shared asset is released before the entry and its copy are dropped; the result
+		// reflects only the asset deletion.
+		bool bDelAsset = DeleteAsset( pInfo._szAssetName, true );
+		
+		DelData( iUID );
+		return bDelAsset;
+	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public VipAssetLoadParam_ChatFacade(Transform Trans, Vector3 vPos, Vector3 vScale, Quaternion vRot, UISlicedSprite targetSprite)
-        : base(Trans, vPos, vScale, vRot)
-    {
-        _spr = targetSprite;
-    }
-
+	bool LoadAsset(string szName, ParamData paramData) {
+		return UIAssetManager.GetInstance().LoadExtUIAsset(szName, new AssetLoadCallback(LoadVipAssetCallBack), null, paramData);
+	}
+	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public override void OnHandle(GameObject obj)
-    {
-        if (null == _spr)
-            return;
-        if (null == obj)
-            return;
-
-        UISlicedSprite tSpr = obj.GetComponent<UISlicedSprite>();
-        if (null != tSpr)
-        {
-            tSpr.pivot = _spr.pivot;
-        }
-    }
-}
-
-public class VipAssetLoadParam_PlayerSimpleMesh : VipAssetLoadParam
-{
-    public DancePlayer m_Player;
-
+	bool DeleteAsset(string szAssetName, bool bFlag) {
+		return UIAssetManager.GetInstance().DeleteAsset(szAssetName, bFlag);
+	}	
+	
+//	callback ------------------------------------------------------------------
 	[MethodImpl(MethodImplOptions.NoInlining)]
-    public VipAssetLoadParam_PlayerSimpleMesh(DancePlayer _pPlayer)
-        : base(null, Vector3.zero, Vector3.one, Quaternion.identity)
-    {
-        m_Player = _pPlayer;
-    }
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-    public override void OnHandle(GameObject obj)
-    {
-        if (null == obj)
-            return;
-        if (null == m_Player)
-            return;
-
-        UISlicedSprite tSpr = NGUITools.FindChildComponent<UISlicedSprite>(obj, "Main/Back");
-        if (null != tSpr)
-        {
-	        // The object is hidden and its material textures, main and _MainTexAlpha, are passed
-	        // to the player's simple mesh frame.
-	        obj.SetActive(false);
-            Material pMat = tSpr.material;
-            if (null != pMat)
-            {
-                m_Player.SetSimpleMeshFrameTexture(pMat.mainTexture, pMat.GetTexture("_MainTexAlpha"));
-            }
-        }
-    }
+	void LoadVipAssetCallBack(AssetInfo pInfo, ParamData paramData)
+	{
+		if ( null == pInfo || null == pInfo.ResObject )
+		{
+			return;
+		}
+		
+		// iParam carries the table id, or 0 for name loads, and iParam2 carries the tracking id
+		// from MakeUID.
+		int iId = paramData.iParam;
+		int iUID = paramData.iParam2;
+		
+		VipAssetBase pVipData = GetData(iUID);
+		// The id was destroyed, or never registered, before loading finished, so the loaded asset
+		// is released rather than leaking.
+		if( pVipData == null )
+		{
+			DeleteAsset( paramData.szAssetName, true );
+			return;
+		}
+		
+		GameObject obj = GameObject.Instantiate( (UnityEngine.Object)pInfo.ResObject ) as GameObject;
+		pVipData._objClone = obj;
+		
+		if( null != paramData.LoadParam )
+		{
+			VipAssetLoadParam loadParam = (VipAssetLoadParam)paramData.LoadParam;
+			if( null != loadParam )
+			{
+				// The handler receives the fresh copy only after it is stored, so a Destroy call
+				// from inside the handler still finds and frees it.
+				loadParam.Handle(pVipData._objClone);
+			}
+		}
+	}
 }
