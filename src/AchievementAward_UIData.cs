@@ -332,7 +332,7 @@ public class AchievementAward_UIData
     /// </summary>
     public int aDesc_MsgId
     {
-        get { return null != aDesc ? aDesc.MsgId : (int)0; }
+        get { return null != aDesc ? aDesc.MsgId : 0; }
         set { if (null != aDesc) { aDesc.MsgId = value; } }
     }
 
@@ -357,7 +357,7 @@ public class AchievementAward_UIData
 
     public int aNameLabel_MsgId
     {
-        get { return null != aNameLabel ? aNameLabel.MsgId : (int)0; }
+        get { return null != aNameLabel ? aNameLabel.MsgId : 0; }
         set { if (null != aNameLabel) { aNameLabel.MsgId = value; } }
     }
 
@@ -382,7 +382,7 @@ public class AchievementAward_UIData
 
     public int aPointLabel_MsgId
     {
-        get { return null != aPointLabel ? aPointLabel.MsgId : (int)0; }
+        get { return null != aPointLabel ? aPointLabel.MsgId : 0; }
         set { if (null != aPointLabel) { aPointLabel.MsgId = value; } }
     }
 
@@ -407,7 +407,7 @@ public class AchievementAward_UIData
 
     public int aProgressLabel_MsgId
     {
-        get { return null != aProgressLabel ? aProgressLabel.MsgId : (int)0; }
+        get { return null != aProgressLabel ? aProgressLabel.MsgId : 0; }
         set { if (null != aProgressLabel) { aProgressLabel.MsgId = value; } }
     }
 

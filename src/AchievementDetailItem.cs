@@ -35,7 +35,7 @@ public class AchievementDetailItem
         // "3 / 10".
         m_uiData.aProgressLabel_Text = info.MaxNum != 0 ? info.CurNum + " / " + info.MaxNum : "0";
         // The float casts avoid integer division, so 3 / 10 gives 0.3f rather than 0.
-        m_uiData.aProgressSlider_sliderValue = info.MaxNum != 0 ? (float)info.CurNum / (float)info.MaxNum : 0f;
+        m_uiData.aProgressSlider_sliderValue = info.MaxNum != 0 ? info.CurNum / (float)info.MaxNum : 0f;
 
         string rewardString = string.Empty;
         string countString = string.Empty;

@@ -77,10 +77,10 @@ public class ActivityCalendarMgr
 
                     // Entries are grouped by their Week value. An entry that List.Contains already
                     // finds in that day's list is not added twice.
-                    if(true == m_activeTimeDataDic.ContainsKey((int)tData.Week))
+                    if(true == m_activeTimeDataDic.ContainsKey(tData.Week))
                     {
                         List<ActivityTimeWeekData> tList;
-                        m_activeTimeDataDic.TryGetValue((int)tData.Week, out tList);
+                        m_activeTimeDataDic.TryGetValue(tData.Week, out tList);
 
                         if(tList != null && false == tList.Contains(tData))
                         {
@@ -91,7 +91,7 @@ public class ActivityCalendarMgr
                     {
                         List<ActivityTimeWeekData> tList = new List<ActivityTimeWeekData>();
                         tList.Add(tData);
-                        m_activeTimeDataDic.Add((int)tData.Week, tList);
+                        m_activeTimeDataDic.Add(tData.Week, tList);
                     }
                 }
             }

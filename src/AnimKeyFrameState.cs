@@ -269,7 +269,7 @@ public class AnimKeyFrameState
     /// </summary>
     public bool TimeToNextFrame()
     {
-        return this.m_frameList != null && this.m_frameIndex < this.m_frameList.Count && this.GetAnimCurRunTime() >= (float)this.m_frameList[this.m_frameIndex].Time;
+        return this.m_frameList != null && this.m_frameIndex < this.m_frameList.Count && this.GetAnimCurRunTime() >= this.m_frameList[this.m_frameIndex].Time;
     }
 
     /// <summary>

@@ -99,7 +99,7 @@ public class AnnounceDetailPanel {
         // Falls back to the job level stored on the event when the training manager has no data
         // for this job type.
         int curJobLevel = jobData != null ? jobData.Level : announceData.OccupationLvl;
-        AnnounceStarParamConf starConf = dataLoader.GetAnnounceLvLimitConf((int)PlayerControl.GetInstance().ControlPlayer.Level);
+        AnnounceStarParamConf starConf = dataLoader.GetAnnounceLvLimitConf(PlayerControl.GetInstance().ControlPlayer.Level);
         if (starConf == null)
         {
             return;

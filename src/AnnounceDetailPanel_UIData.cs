@@ -362,7 +362,7 @@ public class AnnounceDetailPanel_UIData
 		// carry the same VariableName, the later one overwrites the earlier binding.
 		for(int i=0; i< Ary.Length; i++)
 		{
-			UIProgramData uipd = Ary[i] as UIProgramData;
+			UIProgramData uipd = Ary[i];
 			// A holder with a null or empty ExportData array contributes nothing. A null entry
 			// inside the array is skipped one line below.
 			if(null == uipd.ExportData || uipd.ExportData.Length <= 0)

@@ -414,7 +414,7 @@ public class AnnounceShopManager
 
             // Page count rounds up, so 10 items at 4 per page gives Ceil(2.5) = 3 pages.
             // mPerPageNum is expected to be above zero by now.
-            mMaxPageNum = (int)Mathf.Ceil((float)mItemList.Count / (float)mPerPageNum);
+            mMaxPageNum = (int)Mathf.Ceil(mItemList.Count / (float)mPerPageNum);
             mUpdateCost = Msg.RefreshCost;
             mremainRefreshTimes = Msg.LeftFreeTimes;
             if (!mIsInitKey)
@@ -518,7 +518,7 @@ public class AnnounceShopManager
     {
         SCRefreshAnnounceShopSucc Msg = _msg as SCRefreshAnnounceShopSucc;
         GetNewShopItems(Msg.Items);
-        mMaxPageNum = (int)Mathf.Ceil((float)mItemList.Count / (float)mPerPageNum);
+        mMaxPageNum = (int)Mathf.Ceil(mItemList.Count / (float)mPerPageNum);
         mUpdateCost = Msg.RefreshCost;
         mremainRefreshTimes = Msg.LeftFreeTimes;
         update();

@@ -114,7 +114,7 @@ public partial class AnnounceUIData
             {
                 // The cast lets callers work in int whatever type MsgId is declared with, and 0 is
                 // the value used when no label is bound.
-                return (int)symbolLabel.MsgId;
+                return symbolLabel.MsgId;
             }
             return 0;
         }

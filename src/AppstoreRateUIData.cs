@@ -167,7 +167,7 @@ public class AppstoreRateUIData
         {
             if (null != InfoLabel)
             {
-                return (int)InfoLabel.MsgId;
+                return InfoLabel.MsgId;
             }
             return 0;
         }

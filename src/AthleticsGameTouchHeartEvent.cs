@@ -117,7 +117,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                                 {
                                     // The float quotient is truncated by the byte cast, then
                                     // clamped by the Index setter.
-                                    this.Index = (byte)(this.m_fSliderY / (float)athleticsGameTouchHeart.PerMoveNeedValue);
+                                    this.Index = (byte)(this.m_fSliderY / athleticsGameTouchHeart.PerMoveNeedValue);
                                 }
                             }
                             num = this.m_fSliderY;
@@ -137,7 +137,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                             bool flag4 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
                             if (flag4)
                             {
-                                this.Index = (byte)(this.m_fShake / (float)athleticsGameTouchHeart.PerMoveNeedValue);
+                                this.Index = (byte)(this.m_fShake / athleticsGameTouchHeart.PerMoveNeedValue);
                             }
                             this.m_fLastAccelerationY = num3;
                             this.m_fLastAccelerationX = num5;
@@ -155,7 +155,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                                 bool flag5 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
                                 if (flag5)
                                 {
-                                    this.Index = (byte)(this.m_fSliderX / (float)athleticsGameTouchHeart.PerMoveNeedValue);
+                                    this.Index = (byte)(this.m_fSliderX / athleticsGameTouchHeart.PerMoveNeedValue);
                                 }
                             }
                             num = this.m_fSliderX;

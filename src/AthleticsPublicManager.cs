@@ -212,17 +212,17 @@ public class AthleticsPublicManager
             PhotoCfg photoCfg = DataLoader.GetInstance().GetNewBaseCfg().PhotoCfg;
             // Config times are in milliseconds and become seconds here. For example, 1500 becomes
             // 1.5.
-            this.mConfigFadeInTime = (float)photoCfg.PhotoUIFadeInTime / 1000f;
-            this.mConfigPrintScreenSignCountDown = (float)photoCfg.PhotoCountTime / 1000f;
-            this.mConfigPlayPercentAnimTime = (float)photoCfg.PhotoPercentTime / 1000f;
-            this.mConfigFocusingTime = (float)photoCfg.PhotoFocusTime / 1000f;
-            this.mConfigDelyPhoto = (float)photoCfg.PhotoShutterTime / 1000f;
-            this.mConfigPlayPhotoPercentAnimTime = (float)photoCfg.PhotoEvaluateTime / 1000f;
+            this.mConfigFadeInTime = photoCfg.PhotoUIFadeInTime / 1000f;
+            this.mConfigPrintScreenSignCountDown = photoCfg.PhotoCountTime / 1000f;
+            this.mConfigPlayPercentAnimTime = photoCfg.PhotoPercentTime / 1000f;
+            this.mConfigFocusingTime = photoCfg.PhotoFocusTime / 1000f;
+            this.mConfigDelyPhoto = photoCfg.PhotoShutterTime / 1000f;
+            this.mConfigPlayPhotoPercentAnimTime = photoCfg.PhotoEvaluateTime / 1000f;
             // These ratios are stored in ten-thousandths. For example, 2500 becomes 0.25. They are
             // multiplied by 100 later, so 0.25 shows as 25%.
-            this.mConfigSpeicalMin = (float)photoCfg.PhotoSpecialMin / 10000f;
-            this.mConfigSpeicalRandomMax = (float)photoCfg.PhotoSpecialRandomMax / 10000f;
-            this.mConfigSpecialActualMax = (float)photoCfg.PhotoSpecialActualMax / 10000f;
+            this.mConfigSpeicalMin = photoCfg.PhotoSpecialMin / 10000f;
+            this.mConfigSpeicalRandomMax = photoCfg.PhotoSpecialRandomMax / 10000f;
+            this.mConfigSpecialActualMax = photoCfg.PhotoSpecialActualMax / 10000f;
         }
         this.ShowPrintScreenSign(this.mConfigPrintScreenSignCountDown);
     }
@@ -525,8 +525,8 @@ public class AthleticsPublicManager
             {
                 // The capture is half the screen size in each direction. It is created once and
                 // then reused by later photos, even if the screen size changes.
-                int width = (int)((float)Screen.width / 2f);
-                int height = (int)((float)Screen.height / 2f);
+                int width = (int)(Screen.width / 2f);
+                int height = (int)(Screen.height / 2f);
                 this.mPanel.mPrintScreenRenderTexture = new RenderTexture(width, height, 24);
             }
             Camera main = Camera.main;
@@ -623,7 +623,7 @@ public class AthleticsPublicManager
         }
         // The int Random.RandomRange excludes the upper bound, so the index is always valid. The
         // FloorToInt call does not change the value.
-        int num2 = Mathf.FloorToInt((float)UnityEngine.Random.RandomRange(0, this.mFreeWeekFlashLightList.Count));
+        int num2 = Mathf.FloorToInt(UnityEngine.Random.RandomRange(0, this.mFreeWeekFlashLightList.Count));
         weekFlashLightClass = this.mFreeWeekFlashLightList[num2];
         // Moving the light from the free list to the use list means the same light never plays
         // twice at once. If the free list is empty, the flash is skipped.

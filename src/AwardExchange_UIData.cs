@@ -109,55 +109,55 @@ public class AwardExchange_UIData
 	/// also counts as null here. A placeholder fetched on a miss is stored in the backing field and
 	/// reused on later reads until Init binds a real widget.
 	/// </summary>
-	public MonoToScriptNoParamEvent buyMonoParam => (Object)null == (Object)_buyMonoParam ? (_buyMonoParam = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>()) : _buyMonoParam;
+	public MonoToScriptNoParamEvent buyMonoParam => null == _buyMonoParam ? (_buyMonoParam = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>()) : _buyMonoParam;
 
 	/// <summary>
 	/// A missing or destroyed GameObject is replaced by a default placeholder object, which is
 	/// cached in the backing field.
 	/// </summary>
-	public GameObject changeItem => (Object)null == (Object)_changeItem ? (_changeItem = DefaultUIData.GetDefaultObject()) : _changeItem;
+	public GameObject changeItem => null == _changeItem ? (_changeItem = DefaultUIData.GetDefaultObject()) : _changeItem;
 
-	public UIItemContent changeItemContent => (Object)null == (Object)_changeItemContent ? (_changeItemContent = DefaultUIData.GetDefaultObject<UIItemContent>()) : _changeItemContent;
+	public UIItemContent changeItemContent => null == _changeItemContent ? (_changeItemContent = DefaultUIData.GetDefaultObject<UIItemContent>()) : _changeItemContent;
 
-	public UILabel changeItemLeftCountLabel => (Object)null == (Object)_changeItemLeftCountLabel ? (_changeItemLeftCountLabel = DefaultUIData.GetDefaultObject<UILabel>()) : _changeItemLeftCountLabel;
+	public UILabel changeItemLeftCountLabel => null == _changeItemLeftCountLabel ? (_changeItemLeftCountLabel = DefaultUIData.GetDefaultObject<UILabel>()) : _changeItemLeftCountLabel;
 
-	public UIStateContents changeItemLeftCountStateContents => (Object)null == (Object)_changeItemLeftCountStateContents ? (_changeItemLeftCountStateContents = DefaultUIData.GetDefaultObject<UIStateContents>()) : _changeItemLeftCountStateContents;
+	public UIStateContents changeItemLeftCountStateContents => null == _changeItemLeftCountStateContents ? (_changeItemLeftCountStateContents = DefaultUIData.GetDefaultObject<UIStateContents>()) : _changeItemLeftCountStateContents;
 
-	public MonoToScriptNoParamEvent changeItemMonoParam => (Object)null == (Object)_changeItemMonoParam ? (_changeItemMonoParam = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>()) : _changeItemMonoParam;
+	public MonoToScriptNoParamEvent changeItemMonoParam => null == _changeItemMonoParam ? (_changeItemMonoParam = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>()) : _changeItemMonoParam;
 
-	public UIItemContent changeItemPriceContent => (Object)null == (Object)_changeItemPriceContent ? (_changeItemPriceContent = DefaultUIData.GetDefaultObject<UIItemContent>()) : _changeItemPriceContent;
+	public UIItemContent changeItemPriceContent => null == _changeItemPriceContent ? (_changeItemPriceContent = DefaultUIData.GetDefaultObject<UIItemContent>()) : _changeItemPriceContent;
 
-	public UIStateContents changeItemPriceStateContens => (Object)null == (Object)_changeItemPriceStateContens ? (_changeItemPriceStateContens = DefaultUIData.GetDefaultObject<UIStateContents>()) : _changeItemPriceStateContens;
+	public UIStateContents changeItemPriceStateContens => null == _changeItemPriceStateContens ? (_changeItemPriceStateContens = DefaultUIData.GetDefaultObject<UIStateContents>()) : _changeItemPriceStateContens;
 
-	public UIGrid changeListGrid => (Object)null == (Object)_changeListGrid ? (_changeListGrid = DefaultUIData.GetDefaultObject<UIGrid>()) : _changeListGrid;
+	public UIGrid changeListGrid => null == _changeListGrid ? (_changeListGrid = DefaultUIData.GetDefaultObject<UIGrid>()) : _changeListGrid;
 
-	public UITabcrtlContents changItemBuyButtonTabcrtl => (Object)null == (Object)_changItemBuyButtonTabcrtl ? (_changItemBuyButtonTabcrtl = DefaultUIData.GetDefaultObject<UITabcrtlContents>()) : _changItemBuyButtonTabcrtl;
+	public UITabcrtlContents changItemBuyButtonTabcrtl => null == _changItemBuyButtonTabcrtl ? (_changItemBuyButtonTabcrtl = DefaultUIData.GetDefaultObject<UITabcrtlContents>()) : _changItemBuyButtonTabcrtl;
 
-	public GameObject costItem => (Object)null == (Object)_costItem ? (_costItem = DefaultUIData.GetDefaultObject()) : _costItem;
+	public GameObject costItem => null == _costItem ? (_costItem = DefaultUIData.GetDefaultObject()) : _costItem;
 
-	public UIItemContent costItemContent => (Object)null == (Object)_costItemContent ? (_costItemContent = DefaultUIData.GetDefaultObject<UIItemContent>()) : _costItemContent;
+	public UIItemContent costItemContent => null == _costItemContent ? (_costItemContent = DefaultUIData.GetDefaultObject<UIItemContent>()) : _costItemContent;
 
-	public MonoToScriptNoParamEvent costItemMonoParam => (Object)null == (Object)_costItemMonoParam ? (_costItemMonoParam = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>()) : _costItemMonoParam;
+	public MonoToScriptNoParamEvent costItemMonoParam => null == _costItemMonoParam ? (_costItemMonoParam = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>()) : _costItemMonoParam;
 
-	public UIGrid costListGrid => (Object)null == (Object)_costListGrid ? (_costListGrid = DefaultUIData.GetDefaultObject<UIGrid>()) : _costListGrid;
+	public UIGrid costListGrid => null == _costListGrid ? (_costListGrid = DefaultUIData.GetDefaultObject<UIGrid>()) : _costListGrid;
 
-	public GameObject itemPage => (Object)null == (Object)_itemPage ? (_itemPage = DefaultUIData.GetDefaultObject()) : _itemPage;
+	public GameObject itemPage => null == _itemPage ? (_itemPage = DefaultUIData.GetDefaultObject()) : _itemPage;
 
-	public UIGrid itemPageGrid => (Object)null == (Object)_itemPageGrid ? (_itemPageGrid = DefaultUIData.GetDefaultObject<UIGrid>()) : _itemPageGrid;
+	public UIGrid itemPageGrid => null == _itemPageGrid ? (_itemPageGrid = DefaultUIData.GetDefaultObject<UIGrid>()) : _itemPageGrid;
 
-	public LoadingWaitEvent loading => (Object)null == (Object)_loading ? (_loading = DefaultUIData.GetDefaultObject<LoadingWaitEvent>()) : _loading;
+	public LoadingWaitEvent loading => null == _loading ? (_loading = DefaultUIData.GetDefaultObject<LoadingWaitEvent>()) : _loading;
 
-	public UILabel m_descriptLabel => (Object)null == (Object)_m_descriptLabel ? (_m_descriptLabel = DefaultUIData.GetDefaultObject<UILabel>()) : _m_descriptLabel;
+	public UILabel m_descriptLabel => null == _m_descriptLabel ? (_m_descriptLabel = DefaultUIData.GetDefaultObject<UILabel>()) : _m_descriptLabel;
 
-	public UILabel m_descriptTitle => (Object)null == (Object)_m_descriptTitle ? (_m_descriptTitle = DefaultUIData.GetDefaultObject<UILabel>()) : _m_descriptTitle;
+	public UILabel m_descriptTitle => null == _m_descriptTitle ? (_m_descriptTitle = DefaultUIData.GetDefaultObject<UILabel>()) : _m_descriptTitle;
 
-	public UILabel m_pageInfo => (Object)null == (Object)_m_pageInfo ? (_m_pageInfo = DefaultUIData.GetDefaultObject<UILabel>()) : _m_pageInfo;
+	public UILabel m_pageInfo => null == _m_pageInfo ? (_m_pageInfo = DefaultUIData.GetDefaultObject<UILabel>()) : _m_pageInfo;
 
-	public UILabel m_timeLabel => (Object)null == (Object)_m_timeLabel ? (_m_timeLabel = DefaultUIData.GetDefaultObject<UILabel>()) : _m_timeLabel;
+	public UILabel m_timeLabel => null == _m_timeLabel ? (_m_timeLabel = DefaultUIData.GetDefaultObject<UILabel>()) : _m_timeLabel;
 
-	public UILabel m_timeTitle => (Object)null == (Object)_m_timeTitle ? (_m_timeTitle = DefaultUIData.GetDefaultObject<UILabel>()) : _m_timeTitle;
+	public UILabel m_timeTitle => null == _m_timeTitle ? (_m_timeTitle = DefaultUIData.GetDefaultObject<UILabel>()) : _m_timeTitle;
 
-	public UIDraggablePanel MallPageDragPanel => (Object)null == (Object)_MallPageDragPanel ? (_MallPageDragPanel = DefaultUIData.GetDefaultObject<UIDraggablePanel>()) : _MallPageDragPanel;
+	public UIDraggablePanel MallPageDragPanel => null == _MallPageDragPanel ? (_MallPageDragPanel = DefaultUIData.GetDefaultObject<UIDraggablePanel>()) : _MallPageDragPanel;
 
 	/// <summary>
 	/// Fills the backing fields from every UIProgramData under InRoot. Fields bound by an earlier
@@ -169,7 +169,7 @@ public class AwardExchange_UIData
 		// ObjectRoot is assigned before the null check, so calling this with a null root still
 		// clears ObjectRoot but leaves every widget field as it was.
 		ObjectRoot = InRoot;
-		if ((Object)null == (Object)InRoot)
+		if (null == InRoot)
 		{
 			return;
 		}
@@ -316,7 +316,7 @@ public class AwardExchange_UIData
 		{
 			// Goes through the accessor, so a missing widget is served by its placeholder.
 			// Toggling then affects the placeholder, not the screen.
-			if ((Object)null != (Object)buyMonoParam)
+			if (null != buyMonoParam)
 			{
 				return buyMonoParam.gameObject.activeSelf;
 			}
@@ -325,7 +325,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)buyMonoParam)
+			if (null != buyMonoParam)
 			{
 				buyMonoParam.gameObject.SetActive(value);
 			}
@@ -340,7 +340,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)buyMonoParam)
+			if (null != buyMonoParam)
 			{
 				return buyMonoParam.enabled;
 			}
@@ -348,7 +348,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)buyMonoParam)
+			if (null != buyMonoParam)
 			{
 				buyMonoParam.enabled = value;
 			}
@@ -363,7 +363,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItem)
+			if (null != changeItem)
 			{
 				return changeItem.activeSelf;
 			}
@@ -371,7 +371,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItem)
+			if (null != changeItem)
 			{
 				changeItem.SetActive(value);
 			}
@@ -382,7 +382,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemContent)
+			if (null != changeItemContent)
 			{
 				return changeItemContent.gameObject.activeSelf;
 			}
@@ -390,7 +390,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemContent)
+			if (null != changeItemContent)
 			{
 				changeItemContent.gameObject.SetActive(value);
 			}
@@ -401,7 +401,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemContent)
+			if (null != changeItemContent)
 			{
 				return changeItemContent.enabled;
 			}
@@ -409,7 +409,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemContent)
+			if (null != changeItemContent)
 			{
 				changeItemContent.enabled = value;
 			}
@@ -420,7 +420,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				return changeItemLeftCountLabel.gameObject.activeSelf;
 			}
@@ -428,7 +428,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				changeItemLeftCountLabel.gameObject.SetActive(value);
 			}
@@ -439,7 +439,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				return changeItemLeftCountLabel.enabled;
 			}
@@ -447,7 +447,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				changeItemLeftCountLabel.enabled = value;
 			}
@@ -462,7 +462,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				return changeItemLeftCountLabel.text;
 			}
@@ -470,7 +470,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				// Setting text goes straight to the UILabel. Whether this interacts with MsgId is
 				// decided by UILabel, not here.
@@ -487,7 +487,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				return changeItemLeftCountLabel.MsgId;
 			}
@@ -495,7 +495,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemLeftCountLabel)
+			if (null != changeItemLeftCountLabel)
 			{
 				changeItemLeftCountLabel.MsgId = value;
 			}
@@ -506,7 +506,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemLeftCountStateContents)
+			if (null != changeItemLeftCountStateContents)
 			{
 				return changeItemLeftCountStateContents.gameObject.activeSelf;
 			}
@@ -514,7 +514,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemLeftCountStateContents)
+			if (null != changeItemLeftCountStateContents)
 			{
 				changeItemLeftCountStateContents.gameObject.SetActive(value);
 			}
@@ -525,7 +525,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemLeftCountStateContents)
+			if (null != changeItemLeftCountStateContents)
 			{
 				return changeItemLeftCountStateContents.enabled;
 			}
@@ -533,7 +533,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemLeftCountStateContents)
+			if (null != changeItemLeftCountStateContents)
 			{
 				changeItemLeftCountStateContents.enabled = value;
 			}
@@ -544,7 +544,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemMonoParam)
+			if (null != changeItemMonoParam)
 			{
 				return changeItemMonoParam.gameObject.activeSelf;
 			}
@@ -552,7 +552,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemMonoParam)
+			if (null != changeItemMonoParam)
 			{
 				changeItemMonoParam.gameObject.SetActive(value);
 			}
@@ -563,7 +563,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemMonoParam)
+			if (null != changeItemMonoParam)
 			{
 				return changeItemMonoParam.enabled;
 			}
@@ -571,7 +571,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemMonoParam)
+			if (null != changeItemMonoParam)
 			{
 				changeItemMonoParam.enabled = value;
 			}
@@ -582,7 +582,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemPriceContent)
+			if (null != changeItemPriceContent)
 			{
 				return changeItemPriceContent.gameObject.activeSelf;
 			}
@@ -590,7 +590,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemPriceContent)
+			if (null != changeItemPriceContent)
 			{
 				changeItemPriceContent.gameObject.SetActive(value);
 			}
@@ -601,7 +601,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemPriceContent)
+			if (null != changeItemPriceContent)
 			{
 				return changeItemPriceContent.enabled;
 			}
@@ -609,7 +609,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemPriceContent)
+			if (null != changeItemPriceContent)
 			{
 				changeItemPriceContent.enabled = value;
 			}
@@ -620,7 +620,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemPriceStateContens)
+			if (null != changeItemPriceStateContens)
 			{
 				return changeItemPriceStateContens.gameObject.activeSelf;
 			}
@@ -628,7 +628,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemPriceStateContens)
+			if (null != changeItemPriceStateContens)
 			{
 				changeItemPriceStateContens.gameObject.SetActive(value);
 			}
@@ -639,7 +639,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeItemPriceStateContens)
+			if (null != changeItemPriceStateContens)
 			{
 				return changeItemPriceStateContens.enabled;
 			}
@@ -647,7 +647,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeItemPriceStateContens)
+			if (null != changeItemPriceStateContens)
 			{
 				changeItemPriceStateContens.enabled = value;
 			}
@@ -658,7 +658,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeListGrid)
+			if (null != changeListGrid)
 			{
 				return changeListGrid.gameObject.activeSelf;
 			}
@@ -666,7 +666,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeListGrid)
+			if (null != changeListGrid)
 			{
 				changeListGrid.gameObject.SetActive(value);
 			}
@@ -677,7 +677,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changeListGrid)
+			if (null != changeListGrid)
 			{
 				return changeListGrid.enabled;
 			}
@@ -685,7 +685,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changeListGrid)
+			if (null != changeListGrid)
 			{
 				changeListGrid.enabled = value;
 			}
@@ -698,7 +698,7 @@ public class AwardExchange_UIData
 	/// </summary>
 	public void changeListGrid_Reposition()
 	{
-		if ((Object)null != (Object)changeListGrid)
+		if (null != changeListGrid)
 		{
 			changeListGrid.Reposition();
 		}
@@ -708,7 +708,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changItemBuyButtonTabcrtl)
+			if (null != changItemBuyButtonTabcrtl)
 			{
 				return changItemBuyButtonTabcrtl.gameObject.activeSelf;
 			}
@@ -716,7 +716,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changItemBuyButtonTabcrtl)
+			if (null != changItemBuyButtonTabcrtl)
 			{
 				changItemBuyButtonTabcrtl.gameObject.SetActive(value);
 			}
@@ -727,7 +727,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)changItemBuyButtonTabcrtl)
+			if (null != changItemBuyButtonTabcrtl)
 			{
 				return changItemBuyButtonTabcrtl.enabled;
 			}
@@ -735,7 +735,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)changItemBuyButtonTabcrtl)
+			if (null != changItemBuyButtonTabcrtl)
 			{
 				changItemBuyButtonTabcrtl.enabled = value;
 			}
@@ -750,7 +750,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costItem)
+			if (null != costItem)
 			{
 				return costItem.activeSelf;
 			}
@@ -758,7 +758,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costItem)
+			if (null != costItem)
 			{
 				costItem.SetActive(value);
 			}
@@ -769,7 +769,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costItemContent)
+			if (null != costItemContent)
 			{
 				return costItemContent.gameObject.activeSelf;
 			}
@@ -777,7 +777,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costItemContent)
+			if (null != costItemContent)
 			{
 				costItemContent.gameObject.SetActive(value);
 			}
@@ -788,7 +788,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costItemContent)
+			if (null != costItemContent)
 			{
 				return costItemContent.enabled;
 			}
@@ -796,7 +796,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costItemContent)
+			if (null != costItemContent)
 			{
 				costItemContent.enabled = value;
 			}
@@ -807,7 +807,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costItemMonoParam)
+			if (null != costItemMonoParam)
 			{
 				return costItemMonoParam.gameObject.activeSelf;
 			}
@@ -815,7 +815,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costItemMonoParam)
+			if (null != costItemMonoParam)
 			{
 				costItemMonoParam.gameObject.SetActive(value);
 			}
@@ -826,7 +826,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costItemMonoParam)
+			if (null != costItemMonoParam)
 			{
 				return costItemMonoParam.enabled;
 			}
@@ -834,7 +834,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costItemMonoParam)
+			if (null != costItemMonoParam)
 			{
 				costItemMonoParam.enabled = value;
 			}
@@ -845,7 +845,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costListGrid)
+			if (null != costListGrid)
 			{
 				return costListGrid.gameObject.activeSelf;
 			}
@@ -853,7 +853,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costListGrid)
+			if (null != costListGrid)
 			{
 				costListGrid.gameObject.SetActive(value);
 			}
@@ -864,7 +864,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)costListGrid)
+			if (null != costListGrid)
 			{
 				return costListGrid.enabled;
 			}
@@ -872,7 +872,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)costListGrid)
+			if (null != costListGrid)
 			{
 				costListGrid.enabled = value;
 			}
@@ -884,7 +884,7 @@ public class AwardExchange_UIData
 	/// </summary>
 	public void costListGrid_Reposition()
 	{
-		if ((Object)null != (Object)costListGrid)
+		if (null != costListGrid)
 		{
 			costListGrid.Reposition();
 		}
@@ -898,7 +898,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)itemPage)
+			if (null != itemPage)
 			{
 				return itemPage.activeSelf;
 			}
@@ -906,7 +906,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)itemPage)
+			if (null != itemPage)
 			{
 				itemPage.SetActive(value);
 			}
@@ -917,7 +917,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)itemPageGrid)
+			if (null != itemPageGrid)
 			{
 				return itemPageGrid.gameObject.activeSelf;
 			}
@@ -925,7 +925,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)itemPageGrid)
+			if (null != itemPageGrid)
 			{
 				itemPageGrid.gameObject.SetActive(value);
 			}
@@ -936,7 +936,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)itemPageGrid)
+			if (null != itemPageGrid)
 			{
 				return itemPageGrid.enabled;
 			}
@@ -944,7 +944,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)itemPageGrid)
+			if (null != itemPageGrid)
 			{
 				itemPageGrid.enabled = value;
 			}
@@ -956,7 +956,7 @@ public class AwardExchange_UIData
 	/// </summary>
 	public void itemPageGrid_Reposition()
 	{
-		if ((Object)null != (Object)itemPageGrid)
+		if (null != itemPageGrid)
 		{
 			itemPageGrid.Reposition();
 		}
@@ -970,7 +970,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)loading)
+			if (null != loading)
 			{
 				return loading.gameObject.activeSelf;
 			}
@@ -978,7 +978,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)loading)
+			if (null != loading)
 			{
 				loading.gameObject.SetActive(value);
 			}
@@ -992,7 +992,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)loading)
+			if (null != loading)
 			{
 				return loading.enabled;
 			}
@@ -1000,7 +1000,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)loading)
+			if (null != loading)
 			{
 				loading.enabled = value;
 			}
@@ -1011,7 +1011,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				return m_descriptLabel.gameObject.activeSelf;
 			}
@@ -1019,7 +1019,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				m_descriptLabel.gameObject.SetActive(value);
 			}
@@ -1030,7 +1030,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				return m_descriptLabel.enabled;
 			}
@@ -1038,7 +1038,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				m_descriptLabel.enabled = value;
 			}
@@ -1052,7 +1052,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				return m_descriptLabel.text;
 			}
@@ -1060,7 +1060,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				m_descriptLabel.text = value;
 			}
@@ -1074,7 +1074,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				return m_descriptLabel.MsgId;
 			}
@@ -1082,7 +1082,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptLabel)
+			if (null != m_descriptLabel)
 			{
 				m_descriptLabel.MsgId = value;
 			}
@@ -1093,7 +1093,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				return m_descriptTitle.gameObject.activeSelf;
 			}
@@ -1101,7 +1101,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				m_descriptTitle.gameObject.SetActive(value);
 			}
@@ -1112,7 +1112,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				return m_descriptTitle.enabled;
 			}
@@ -1120,7 +1120,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				m_descriptTitle.enabled = value;
 			}
@@ -1134,7 +1134,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				return m_descriptTitle.text;
 			}
@@ -1142,7 +1142,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				m_descriptTitle.text = value;
 			}
@@ -1156,7 +1156,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				return m_descriptTitle.MsgId;
 			}
@@ -1164,7 +1164,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_descriptTitle)
+			if (null != m_descriptTitle)
 			{
 				m_descriptTitle.MsgId = value;
 			}
@@ -1175,7 +1175,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				return m_pageInfo.gameObject.activeSelf;
 			}
@@ -1183,7 +1183,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				m_pageInfo.gameObject.SetActive(value);
 			}
@@ -1194,7 +1194,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				return m_pageInfo.enabled;
 			}
@@ -1202,7 +1202,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				m_pageInfo.enabled = value;
 			}
@@ -1216,7 +1216,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				return m_pageInfo.text;
 			}
@@ -1224,7 +1224,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				m_pageInfo.text = value;
 			}
@@ -1238,7 +1238,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				return m_pageInfo.MsgId;
 			}
@@ -1246,7 +1246,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				m_pageInfo.MsgId = value;
 			}
@@ -1257,7 +1257,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				return m_timeLabel.gameObject.activeSelf;
 			}
@@ -1265,7 +1265,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				m_timeLabel.gameObject.SetActive(value);
 			}
@@ -1276,7 +1276,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				return m_timeLabel.enabled;
 			}
@@ -1284,7 +1284,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				m_timeLabel.enabled = value;
 			}
@@ -1298,7 +1298,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				return m_timeLabel.text;
 			}
@@ -1306,7 +1306,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				m_timeLabel.text = value;
 			}
@@ -1320,7 +1320,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				return m_timeLabel.MsgId;
 			}
@@ -1328,7 +1328,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeLabel)
+			if (null != m_timeLabel)
 			{
 				m_timeLabel.MsgId = value;
 			}
@@ -1339,7 +1339,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				return m_timeTitle.gameObject.activeSelf;
 			}
@@ -1347,7 +1347,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				m_timeTitle.gameObject.SetActive(value);
 			}
@@ -1358,7 +1358,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				return m_timeTitle.enabled;
 			}
@@ -1366,7 +1366,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				m_timeTitle.enabled = value;
 			}
@@ -1380,7 +1380,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				return m_timeTitle.text;
 			}
@@ -1388,7 +1388,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				m_timeTitle.text = value;
 			}
@@ -1402,7 +1402,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				return m_timeTitle.MsgId;
 			}
@@ -1410,7 +1410,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)m_timeTitle)
+			if (null != m_timeTitle)
 			{
 				m_timeTitle.MsgId = value;
 			}
@@ -1424,7 +1424,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)MallPageDragPanel)
+			if (null != MallPageDragPanel)
 			{
 				return MallPageDragPanel.gameObject.activeSelf;
 			}
@@ -1432,7 +1432,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)MallPageDragPanel)
+			if (null != MallPageDragPanel)
 			{
 				MallPageDragPanel.gameObject.SetActive(value);
 			}
@@ -1446,7 +1446,7 @@ public class AwardExchange_UIData
 	{
 		get
 		{
-			if ((Object)null != (Object)MallPageDragPanel)
+			if (null != MallPageDragPanel)
 			{
 				return MallPageDragPanel.enabled;
 			}
@@ -1454,7 +1454,7 @@ public class AwardExchange_UIData
 		}
 		set
 		{
-			if ((Object)null != (Object)MallPageDragPanel)
+			if (null != MallPageDragPanel)
 			{
 				MallPageDragPanel.enabled = value;
 			}

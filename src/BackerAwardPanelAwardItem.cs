@@ -346,7 +346,7 @@ public class BackerAwardPanelAwardItem{
 		BackerAwardPanel_Count.text = StringFormat.Format("{0}/{1}",PrizeInfos.Value,PrizeInfos.MaxValue);
 		// This is floating-point division, so 3 of 5 gives 0.6. MaxValue 0 gives Infinity, or NaN
 		// when Value is also 0, and no exception is thrown.
-		BackerAwardPanel_Bar.sliderValue = (float)PrizeInfos.Value/(float)PrizeInfos.MaxValue;
+		BackerAwardPanel_Bar.sliderValue = PrizeInfos.Value/(float)PrizeInfos.MaxValue;
 		// The bar length is the x scale of the length marker, or 300 when that marker is missing.
 		// Each tier uses it to place itself along the bar.
 		float BarLengrh = (_BackerAwardPanel_CopyItem_ProBarLength != null) ? _BackerAwardPanel_CopyItem_ProBarLength.transform.localScale.x : 300f;

@@ -784,7 +784,7 @@ public class BusinessCardPanel : MonoBehaviour
             {
                 // For the local player the VIP frame is taken from the live player, and for others
                 // it is taken from the card.
-                m_uiData.vipHeadIcon.Reset( DiamondMemberMgr.Instance.GetVipDecalId( PlayerControl.GetInstance().ControlPlayer as DancePlayer, FashionSubType.HEAD_ICON_FRAME ) );
+                m_uiData.vipHeadIcon.Reset( DiamondMemberMgr.Instance.GetVipDecalId( PlayerControl.GetInstance().ControlPlayer, FashionSubType.HEAD_ICON_FRAME ) );
             }
             else
             {

@@ -210,7 +210,7 @@ public class BusinessCardRelationPanel
                             // Progress inside the level. If the level needs 100, the next needs
                             // 300 and exp is 200, then (200-100)/(300-100) = 0.5. The clamp keeps
                             // out-of-range exp in the range 0 to 1.
-                            float currExp = (float)playerInfo.Exp - (float)currLevel.NExp;
+                            float currExp = playerInfo.Exp - (float)currLevel.NExp;
                             float nextExp = nextLevel.NExp - currLevel.NExp;
                             expValue = currExp / nextExp;
                             expValue = Mathf.Clamp(expValue, 0, 1);

@@ -814,7 +814,7 @@ public class CActivityMain
 		{
 			if (null == mMainContent)
 			{
-				return (int)0;
+				return 0;
 			}
 			
 			return mMainContent.MsgId;
@@ -1284,7 +1284,7 @@ public class CActivityMain
 		{
 			if (null == mMainTime)
 			{
-				return (int)0;
+				return 0;
 			}
 			
 			return mMainTime.MsgId;
@@ -1394,7 +1394,7 @@ public class CActivityMain
 		{
 			if (null == mMainTitle)
 			{
-				return (int)0;
+				return 0;
 			}
 			
 			return mMainTitle.MsgId;

@@ -100,7 +100,7 @@ public class CChildBody : CChildActivity
                 // label above is still written. With CurNum 3 and MaxNum 10, the label reads
                 // "3/10" and the bar fills to 0.3.
                 if (pTargetInfo.MaxNum != 0)
-                    mChildProgressFore.fillAmount = (float)pTargetInfo.CurNum / (float)pTargetInfo.MaxNum;
+                    mChildProgressFore.fillAmount = pTargetInfo.CurNum / (float)pTargetInfo.MaxNum;
             }
             else
                 mChildProgressGroup_Active = false;

@@ -122,7 +122,7 @@ public class CallBackAwardBtnGroup
                 // Key is the progress value of this reward, placed in proportion along the bar;
                 // Key 50 with MaxValue 200 and MaxPos 400 gives x = 100. MaxValue is divided as a
                 // float, so a zero gives infinity or NaN, not an exception.
-                float xPos = (((float)Key) / PrizeInfo.MaxValue) * MaxPos;
+                float xPos = (Key / PrizeInfo.MaxValue) * MaxPos;
                 GroupObj.transform.localPosition = new Vector3(xPos, orthPos.y, orthPos.z);
             }
         }

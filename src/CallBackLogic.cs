@@ -190,9 +190,9 @@ public class CallBackLogic
                         // {3, 10, 25} and Index 1, key 10 is set to ActiveStatues = 1. The prize's
                         // TaskId must also match.
                         keys.Sort();
-                        if (tmpLogMsg.Index < keys.Count && tmpRecallerPrizeInfo.PrizeMap.ContainsKey(keys[(int)tmpLogMsg.Index]) && tmpLogMsg.TaskId == tmpRecallerPrizeInfo.TaskId)
+                        if (tmpLogMsg.Index < keys.Count && tmpRecallerPrizeInfo.PrizeMap.ContainsKey(keys[tmpLogMsg.Index]) && tmpLogMsg.TaskId == tmpRecallerPrizeInfo.TaskId)
                         {
-                            tmpRecallerPrizeInfo.PrizeMap[keys[(int)tmpLogMsg.Index]].ActiveStatues = 1;
+                            tmpRecallerPrizeInfo.PrizeMap[keys[tmpLogMsg.Index]].ActiveStatues = 1;
                         }
                     }
                 }

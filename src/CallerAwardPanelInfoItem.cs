@@ -996,7 +996,7 @@ public class CallerAwardPanelInfoItem
         CallerAwardPanel_ChatBtnEvt.SetProgramParam1(charID);
         CallerAwardPanel_FellowBtnEvt.SetProgramParam1(charID);
         // The -1 passed as the last argument is forwarded to ResetInfo unchanged.
-        CallerAwardPanel_item_Player.ResetInfo(info.CharInfo.Name, info.CharInfo.Sex, (int)info.CharInfo.VipLevel, (int)info.CharInfo.TagId, info.CharInfo.GuildName, -1);
+        CallerAwardPanel_item_Player.ResetInfo(info.CharInfo.Name, info.CharInfo.Sex, info.CharInfo.VipLevel, info.CharInfo.TagId, info.CharInfo.GuildName, -1);
 
         if (PlayerPhotoIcon != null)
         {
@@ -1028,7 +1028,7 @@ public class CallerAwardPanelInfoItem
             // Fill fraction of the bar. Example: Value 3 and MaxValue 10 give 0.3. This is float
             // division, so a MaxValue of 0 yields infinity or NaN instead of throwing. A Value
             // above MaxValue gives more than 1.
-            CallerAwardPanel_item_DanceBar.sliderValue = ((float)(DancePrizes.Value)) / ((float)(DancePrizes.MaxValue));
+            CallerAwardPanel_item_DanceBar.sliderValue = DancePrizes.Value / ((float)(DancePrizes.MaxValue));
             // 奖励阶段时候，要取长度
             float Zlength = CallerAwardPanel_DayAward_ProBarLength != null ? CallerAwardPanel_DayAward_ProBarLength.transform.localScale.x : 300;
             // Up to three stages are shown. Keys past the third are ignored. Slots with no
@@ -1087,7 +1087,7 @@ public class CallerAwardPanelInfoItem
             CallerAwardPanel_item_PresentCount.text = StringFormat.Format("{0}/{1}", PresentPrizes.Value, PresentPrizes.MaxValue);
             // Example: Value 2 and MaxValue 8 give a fill of 0.25. A MaxValue of 0 gives infinity
             // or NaN, the same as for the dancing bar.
-            CallerAwardPanel_item_PresentBar.sliderValue = ((float)(PresentPrizes.Value)) / ((float)(PresentPrizes.MaxValue));
+            CallerAwardPanel_item_PresentBar.sliderValue = PresentPrizes.Value / ((float)(PresentPrizes.MaxValue));
 
             // 奖励阶段时候，要取长度
             float Zlength = CallerAwardPanel_PresendAward_ProBarLength != null ? CallerAwardPanel_PresendAward_ProBarLength.transform.localScale.x : 300;
@@ -1137,7 +1137,7 @@ public class CallerAwardPanelInfoItem
             DiaKeyList.Sort();
             CallerAwardPanel_item_DiaCount.text = StringFormat.Format("{0}/{1}", DiaPrizes.Value, DiaPrizes.MaxValue);
             // Example: Value 50 and MaxValue 200 give a fill of 0.25.
-            CallerAwardPanel_item_DiaBar.sliderValue = ((float)(DiaPrizes.Value)) / ((float)(DiaPrizes.MaxValue));
+            CallerAwardPanel_item_DiaBar.sliderValue = DiaPrizes.Value / ((float)(DiaPrizes.MaxValue));
             // 奖励阶段时候，要取长度
             float Zlength = CallerAwardPanel_DiaAward_ProBarLength != null ? CallerAwardPanel_DiaAward_ProBarLength.transform.localScale.x : 300;
             // At most three diamond stages are shown. Each slot is built only when the map has

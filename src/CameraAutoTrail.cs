@@ -161,7 +161,7 @@ public class CameraAutoTrail : MonoBehaviour
 		{
 			// The integer Range excludes 30, so each new phase lasts 1.0 to 2.9 seconds before the
 			// directions are picked again.
-			fEffectTime = (float)UnityEngine.Random.Range(10, 30) * 0.1f;
+			fEffectTime = UnityEngine.Random.Range(10, 30) * 0.1f;
 			flag = true;
 		}
 		m_PathMoveTime -= Time.deltaTime;

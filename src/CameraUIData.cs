@@ -25,7 +25,7 @@ public class CameraUIData
         {
             if( null == _IOSPhoto )
             {
-                _IOSPhoto = DefaultUIData.GetDefaultObject() as GameObject;
+                _IOSPhoto = DefaultUIData.GetDefaultObject();
             }
             return _IOSPhoto;
         }
@@ -55,7 +55,7 @@ public class CameraUIData
         {
             if( null == _SavePhotoGroup )
             {
-                _SavePhotoGroup = DefaultUIData.GetDefaultObject() as GameObject;
+                _SavePhotoGroup = DefaultUIData.GetDefaultObject();
             }
             return _SavePhotoGroup;
         }
@@ -70,7 +70,7 @@ public class CameraUIData
         {
             if( null == _TakePhotoGroup )
             {
-                _TakePhotoGroup = DefaultUIData.GetDefaultObject() as GameObject;
+                _TakePhotoGroup = DefaultUIData.GetDefaultObject();
             }
             return _TakePhotoGroup;
         }

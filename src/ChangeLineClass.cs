@@ -38,7 +38,7 @@ public class ChangeLineClass
         {
             if( null == _LineCopyObject )
             {
-                _LineCopyObject = DefaultUIData.GetDefaultObject() as GameObject;
+                _LineCopyObject = DefaultUIData.GetDefaultObject();
             }
             return _LineCopyObject;
         }
@@ -83,7 +83,7 @@ public class ChangeLineClass
         {
             if( null == _LineProgressFull )
             {
-                _LineProgressFull = DefaultUIData.GetDefaultObject() as GameObject;
+                _LineProgressFull = DefaultUIData.GetDefaultObject();
             }
             return _LineProgressFull;
         }

@@ -416,7 +416,7 @@ public class ChatContactInfoMgr {
 			if(contactInfo == null || contactInfo.charId == PlayerControl.GetInstance().GetControlPlayerCharId())
 				continue;
 			
-			DateTime expireTime = contactInfo.lastChatDate.AddDays((double)PlayerChat.Instance.chatOption.NSaveContactDay);
+			DateTime expireTime = contactInfo.lastChatDate.AddDays(PlayerChat.Instance.chatOption.NSaveContactDay);
 			if (expireTime < DateTime.Now)
 				continue;
 			if(string.IsNullOrEmpty(contactInfo.name))
@@ -726,7 +726,7 @@ public class ChatContactInfoMgr {
 				nameColorID = 0;
 			}
 			
-			ChatContactInfo ci = AddContactInfo(ERelationType.Company, pbi.CharId, pbi.Sex, pbi.Name, pbi.HeadIcon, iVipHead, iVipName, pbi.VipLevel, pbi.TagId, pbi.GuildName, (int)nameColorID, gm.MoodMessage, pbi.GuildId);
+			ChatContactInfo ci = AddContactInfo(ERelationType.Company, pbi.CharId, pbi.Sex, pbi.Name, pbi.HeadIcon, iVipHead, iVipName, pbi.VipLevel, pbi.TagId, pbi.GuildName, nameColorID, gm.MoodMessage, pbi.GuildId);
 			if (ci != null)
 				EventMgr.Instance.FireEvent(EEventType.Chat_UpdateChatTypeContent, new UpdateContact(ci, ERelationType.Company));
 		}
@@ -754,7 +754,7 @@ public class ChatContactInfoMgr {
 			
 		}
 		
-		ChatContactInfo ci = AddContactInfo(ERelationType.Company, pbi.CharId, pbi.Sex, pbi.Name, pbi.HeadIcon, iVipHead, iVipName, pbi.VipLevel, pbi.TagId, pbi.GuildName, (int)nameColorID, gm.MoodMessage, pbi.GuildId);
+		ChatContactInfo ci = AddContactInfo(ERelationType.Company, pbi.CharId, pbi.Sex, pbi.Name, pbi.HeadIcon, iVipHead, iVipName, pbi.VipLevel, pbi.TagId, pbi.GuildName, nameColorID, gm.MoodMessage, pbi.GuildId);
 		if (ci != null)
 		{
 			ci.online = gm.Online;

@@ -296,14 +296,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != ChatFriendImageBtn && ((Component)ChatFriendImageBtn).gameObject.activeSelf;
+			return null != ChatFriendImageBtn && ChatFriendImageBtn.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != ChatFriendImageBtn)
 			{
-				((Component)ChatFriendImageBtn).gameObject.SetActive(value);
+				ChatFriendImageBtn.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -313,14 +313,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != ChatFriendImageBtn && ((Behaviour)ChatFriendImageBtn).enabled;
+			return null != ChatFriendImageBtn && ChatFriendImageBtn.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != ChatFriendImageBtn)
 			{
-				((Behaviour)ChatFriendImageBtn).enabled = value;
+				ChatFriendImageBtn.enabled = value;
 			}
 		}
 	}
@@ -343,14 +343,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendCircleSprite && ((Component)FriendCircleSprite).gameObject.activeSelf;
+			return null != FriendCircleSprite && FriendCircleSprite.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendCircleSprite)
 			{
-				((Component)FriendCircleSprite).gameObject.SetActive(value);
+				FriendCircleSprite.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -360,14 +360,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendCircleSprite && ((Behaviour)FriendCircleSprite).enabled;
+			return null != FriendCircleSprite && FriendCircleSprite.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendCircleSprite)
 			{
-				((Behaviour)FriendCircleSprite).enabled = value;
+				FriendCircleSprite.enabled = value;
 			}
 		}
 	}
@@ -411,14 +411,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendMaskSprite && ((Component)FriendMaskSprite).gameObject.activeSelf;
+			return null != FriendMaskSprite && FriendMaskSprite.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendMaskSprite)
 			{
-				((Component)FriendMaskSprite).gameObject.SetActive(value);
+				FriendMaskSprite.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -428,14 +428,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendMaskSprite && ((Behaviour)FriendMaskSprite).enabled;
+			return null != FriendMaskSprite && FriendMaskSprite.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendMaskSprite)
 			{
-				((Behaviour)FriendMaskSprite).enabled = value;
+				FriendMaskSprite.enabled = value;
 			}
 		}
 	}
@@ -479,14 +479,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPhotoClickBtn && ((Component)FriendPhotoClickBtn).gameObject.activeSelf;
+			return null != FriendPhotoClickBtn && FriendPhotoClickBtn.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPhotoClickBtn)
 			{
-				((Component)FriendPhotoClickBtn).gameObject.SetActive(value);
+				FriendPhotoClickBtn.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -496,14 +496,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPhotoClickBtn && ((Behaviour)FriendPhotoClickBtn).enabled;
+			return null != FriendPhotoClickBtn && FriendPhotoClickBtn.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPhotoClickBtn)
 			{
-				((Behaviour)FriendPhotoClickBtn).enabled = value;
+				FriendPhotoClickBtn.enabled = value;
 			}
 		}
 	}
@@ -556,14 +556,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPhotoTexture && ((Component)FriendPhotoTexture).gameObject.activeSelf;
+			return null != FriendPhotoTexture && FriendPhotoTexture.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPhotoTexture)
 			{
-				((Component)FriendPhotoTexture).gameObject.SetActive(value);
+				FriendPhotoTexture.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -573,14 +573,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPhotoTexture && ((Behaviour)FriendPhotoTexture).enabled;
+			return null != FriendPhotoTexture && FriendPhotoTexture.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPhotoTexture)
 			{
-				((Behaviour)FriendPhotoTexture).enabled = value;
+				FriendPhotoTexture.enabled = value;
 			}
 		}
 	}
@@ -645,14 +645,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPhotoTween && ((Component)FriendPhotoTween).gameObject.activeSelf;
+			return null != FriendPhotoTween && FriendPhotoTween.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPhotoTween)
 			{
-				((Component)FriendPhotoTween).gameObject.SetActive(value);
+				FriendPhotoTween.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -662,14 +662,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPhotoTween && ((Behaviour)FriendPhotoTween).enabled;
+			return null != FriendPhotoTween && FriendPhotoTween.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPhotoTween)
 			{
-				((Behaviour)FriendPhotoTween).enabled = value;
+				FriendPhotoTween.enabled = value;
 			}
 		}
 	}
@@ -711,14 +711,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerGuildName && ((Component)FriendPlayerGuildName).gameObject.activeSelf;
+			return null != FriendPlayerGuildName && FriendPlayerGuildName.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerGuildName)
 			{
-				((Component)FriendPlayerGuildName).gameObject.SetActive(value);
+				FriendPlayerGuildName.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -728,14 +728,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerGuildName && ((Behaviour)FriendPlayerGuildName).enabled;
+			return null != FriendPlayerGuildName && FriendPlayerGuildName.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerGuildName)
 			{
-				((Behaviour)FriendPlayerGuildName).enabled = value;
+				FriendPlayerGuildName.enabled = value;
 			}
 		}
 	}
@@ -800,14 +800,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerNameLabel && ((Component)FriendPlayerNameLabel).gameObject.activeSelf;
+			return null != FriendPlayerNameLabel && FriendPlayerNameLabel.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerNameLabel)
 			{
-				((Component)FriendPlayerNameLabel).gameObject.SetActive(value);
+				FriendPlayerNameLabel.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -817,14 +817,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerNameLabel && ((Behaviour)FriendPlayerNameLabel).enabled;
+			return null != FriendPlayerNameLabel && FriendPlayerNameLabel.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerNameLabel)
 			{
-				((Behaviour)FriendPlayerNameLabel).enabled = value;
+				FriendPlayerNameLabel.enabled = value;
 			}
 		}
 	}
@@ -889,14 +889,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerTagBack && ((Component)FriendPlayerTagBack).gameObject.activeSelf;
+			return null != FriendPlayerTagBack && FriendPlayerTagBack.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerTagBack)
 			{
-				((Component)FriendPlayerTagBack).gameObject.SetActive(value);
+				FriendPlayerTagBack.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -906,14 +906,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerTagBack && ((Behaviour)FriendPlayerTagBack).enabled;
+			return null != FriendPlayerTagBack && FriendPlayerTagBack.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerTagBack)
 			{
-				((Behaviour)FriendPlayerTagBack).enabled = value;
+				FriendPlayerTagBack.enabled = value;
 			}
 		}
 	}
@@ -987,14 +987,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerTagLabel && ((Component)FriendPlayerTagLabel).gameObject.activeSelf;
+			return null != FriendPlayerTagLabel && FriendPlayerTagLabel.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerTagLabel)
 			{
-				((Component)FriendPlayerTagLabel).gameObject.SetActive(value);
+				FriendPlayerTagLabel.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -1004,14 +1004,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerTagLabel && ((Behaviour)FriendPlayerTagLabel).enabled;
+			return null != FriendPlayerTagLabel && FriendPlayerTagLabel.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerTagLabel)
 			{
-				((Behaviour)FriendPlayerTagLabel).enabled = value;
+				FriendPlayerTagLabel.enabled = value;
 			}
 		}
 	}
@@ -1076,14 +1076,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerTitle && ((Component)FriendPlayerTitle).gameObject.activeSelf;
+			return null != FriendPlayerTitle && FriendPlayerTitle.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerTitle)
 			{
-				((Component)FriendPlayerTitle).gameObject.SetActive(value);
+				FriendPlayerTitle.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -1093,14 +1093,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerTitle && ((Behaviour)FriendPlayerTitle).enabled;
+			return null != FriendPlayerTitle && FriendPlayerTitle.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerTitle)
 			{
-				((Behaviour)FriendPlayerTitle).enabled = value;
+				FriendPlayerTitle.enabled = value;
 			}
 		}
 	}
@@ -1123,14 +1123,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerVipLevel && ((Component)FriendPlayerVipLevel).gameObject.activeSelf;
+			return null != FriendPlayerVipLevel && FriendPlayerVipLevel.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerVipLevel)
 			{
-				((Component)FriendPlayerVipLevel).gameObject.SetActive(value);
+				FriendPlayerVipLevel.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -1140,14 +1140,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendPlayerVipLevel && ((Behaviour)FriendPlayerVipLevel).enabled;
+			return null != FriendPlayerVipLevel && FriendPlayerVipLevel.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendPlayerVipLevel)
 			{
-				((Behaviour)FriendPlayerVipLevel).enabled = value;
+				FriendPlayerVipLevel.enabled = value;
 			}
 		}
 	}
@@ -1191,14 +1191,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendVipHead && ((Component)FriendVipHead).gameObject.activeSelf;
+			return null != FriendVipHead && FriendVipHead.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendVipHead)
 			{
-				((Component)FriendVipHead).gameObject.SetActive(value);
+				FriendVipHead.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -1208,14 +1208,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != FriendVipHead && ((Behaviour)FriendVipHead).enabled;
+			return null != FriendVipHead && FriendVipHead.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != FriendVipHead)
 			{
-				((Behaviour)FriendVipHead).enabled = value;
+				FriendVipHead.enabled = value;
 			}
 		}
 	}
@@ -1268,14 +1268,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != WhisperChatBlockBtn && ((Component)WhisperChatBlockBtn).gameObject.activeSelf;
+			return null != WhisperChatBlockBtn && WhisperChatBlockBtn.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != WhisperChatBlockBtn)
 			{
-				((Component)WhisperChatBlockBtn).gameObject.SetActive(value);
+				WhisperChatBlockBtn.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -1285,14 +1285,14 @@ public class ChatFriendSummaryClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != WhisperChatBlockBtn && ((Behaviour)WhisperChatBlockBtn).enabled;
+			return null != WhisperChatBlockBtn && WhisperChatBlockBtn.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
 			if (null != WhisperChatBlockBtn)
 			{
-				((Behaviour)WhisperChatBlockBtn).enabled = value;
+				WhisperChatBlockBtn.enabled = value;
 			}
 		}
 	}

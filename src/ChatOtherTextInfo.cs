@@ -239,7 +239,7 @@ public class ChatOtherTextInfo
         
         foreach(var cell in ChildObjectArray)
         {
-        	var pd  = cell as UIProgramData;
+        	var pd  = cell;
         	if (pd.ExportData == null || pd.ExportData.Length <= 0)
         		continue;
         	var exdataArray = pd.ExportData;

@@ -8,12 +8,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VipHeadScript && SV_VipHeadScript.gameObject.activeSelf;
+			return null != SV_VipHeadScript && SV_VipHeadScript.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VipHeadScript)
+			if (null != SV_VipHeadScript)
 			{
 				SV_VipHeadScript.gameObject.SetActive(value);
 			}
@@ -25,12 +25,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VipHeadScript && SV_VipHeadScript.enabled;
+			return null != SV_VipHeadScript && SV_VipHeadScript.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VipHeadScript)
+			if (null != SV_VipHeadScript)
 			{
 				SV_VipHeadScript.enabled = value;
 			}
@@ -42,12 +42,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceBackGroundSprite && SV_VoiceBackGroundSprite.gameObject.activeSelf;
+			return null != SV_VoiceBackGroundSprite && SV_VoiceBackGroundSprite.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceBackGroundSprite)
+			if (null != SV_VoiceBackGroundSprite)
 			{
 				SV_VoiceBackGroundSprite.gameObject.SetActive(value);
 			}
@@ -59,12 +59,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceBackGroundSprite && SV_VoiceBackGroundSprite.enabled;
+			return null != SV_VoiceBackGroundSprite && SV_VoiceBackGroundSprite.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceBackGroundSprite)
+			if (null != SV_VoiceBackGroundSprite)
 			{
 				SV_VoiceBackGroundSprite.enabled = value;
 			}
@@ -76,7 +76,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)SV_VoiceBackGroundSprite)
+			if (null != SV_VoiceBackGroundSprite)
 			{
 				return SV_VoiceBackGroundSprite.spriteName;
 			}
@@ -85,7 +85,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceBackGroundSprite)
+			if (null != SV_VoiceBackGroundSprite)
 			{
 				SV_VoiceBackGroundSprite.spriteName = value;
 			}
@@ -97,12 +97,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceFinishFlag && SV_VoiceFinishFlag.activeSelf;
+			return null != SV_VoiceFinishFlag && SV_VoiceFinishFlag.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceFinishFlag)
+			if (null != SV_VoiceFinishFlag)
 			{
 				SV_VoiceFinishFlag.SetActive(value);
 			}
@@ -114,12 +114,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceMsgObject && SV_VoiceMsgObject.activeSelf;
+			return null != SV_VoiceMsgObject && SV_VoiceMsgObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceMsgObject)
+			if (null != SV_VoiceMsgObject)
 			{
 				SV_VoiceMsgObject.SetActive(value);
 			}
@@ -131,12 +131,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceNewMsgFlag && SV_VoiceNewMsgFlag.activeSelf;
+			return null != SV_VoiceNewMsgFlag && SV_VoiceNewMsgFlag.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceNewMsgFlag)
+			if (null != SV_VoiceNewMsgFlag)
 			{
 				SV_VoiceNewMsgFlag.SetActive(value);
 			}
@@ -148,12 +148,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceSpeakerAnim && SV_VoiceSpeakerAnim.gameObject.activeSelf;
+			return null != SV_VoiceSpeakerAnim && SV_VoiceSpeakerAnim.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceSpeakerAnim)
+			if (null != SV_VoiceSpeakerAnim)
 			{
 				SV_VoiceSpeakerAnim.gameObject.SetActive(value);
 			}
@@ -165,12 +165,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceSpeakerAnim && SV_VoiceSpeakerAnim.enabled;
+			return null != SV_VoiceSpeakerAnim && SV_VoiceSpeakerAnim.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceSpeakerAnim)
+			if (null != SV_VoiceSpeakerAnim)
 			{
 				SV_VoiceSpeakerAnim.enabled = value;
 			}
@@ -182,12 +182,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceTimeLenLabel && SV_VoiceTimeLenLabel.gameObject.activeSelf;
+			return null != SV_VoiceTimeLenLabel && SV_VoiceTimeLenLabel.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceTimeLenLabel)
+			if (null != SV_VoiceTimeLenLabel)
 			{
 				SV_VoiceTimeLenLabel.gameObject.SetActive(value);
 			}
@@ -199,12 +199,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceTimeLenLabel && SV_VoiceTimeLenLabel.enabled;
+			return null != SV_VoiceTimeLenLabel && SV_VoiceTimeLenLabel.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceTimeLenLabel)
+			if (null != SV_VoiceTimeLenLabel)
 			{
 				SV_VoiceTimeLenLabel.enabled = value;
 			}
@@ -216,7 +216,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)SV_VoiceTimeLenLabel)
+			if (null != SV_VoiceTimeLenLabel)
 			{
 				return SV_VoiceTimeLenLabel.text;
 			}
@@ -225,7 +225,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceTimeLenLabel)
+			if (null != SV_VoiceTimeLenLabel)
 			{
 				SV_VoiceTimeLenLabel.text = value;
 			}
@@ -237,7 +237,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)SV_VoiceTimeLenLabel)
+			if (null != SV_VoiceTimeLenLabel)
 			{
 				return SV_VoiceTimeLenLabel.MsgId;
 			}
@@ -246,7 +246,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceTimeLenLabel)
+			if (null != SV_VoiceTimeLenLabel)
 			{
 				SV_VoiceTimeLenLabel.MsgId = value;
 			}
@@ -258,12 +258,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceVipChatBG && SV_VoiceVipChatBG.gameObject.activeSelf;
+			return null != SV_VoiceVipChatBG && SV_VoiceVipChatBG.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceVipChatBG)
+			if (null != SV_VoiceVipChatBG)
 			{
 				SV_VoiceVipChatBG.gameObject.SetActive(value);
 			}
@@ -275,12 +275,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_VoiceVipChatBG && SV_VoiceVipChatBG.enabled;
+			return null != SV_VoiceVipChatBG && SV_VoiceVipChatBG.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_VoiceVipChatBG)
+			if (null != SV_VoiceVipChatBG)
 			{
 				SV_VoiceVipChatBG.enabled = value;
 			}
@@ -292,12 +292,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_WhisperLabel && SV_WhisperLabel.gameObject.activeSelf;
+			return null != SV_WhisperLabel && SV_WhisperLabel.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_WhisperLabel)
+			if (null != SV_WhisperLabel)
 			{
 				SV_WhisperLabel.gameObject.SetActive(value);
 			}
@@ -309,12 +309,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)SV_WhisperLabel && SV_WhisperLabel.enabled;
+			return null != SV_WhisperLabel && SV_WhisperLabel.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_WhisperLabel)
+			if (null != SV_WhisperLabel)
 			{
 				SV_WhisperLabel.enabled = value;
 			}
@@ -326,7 +326,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)SV_WhisperLabel)
+			if (null != SV_WhisperLabel)
 			{
 				return SV_WhisperLabel.text;
 			}
@@ -335,7 +335,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_WhisperLabel)
+			if (null != SV_WhisperLabel)
 			{
 				SV_WhisperLabel.text = value;
 			}
@@ -347,7 +347,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)SV_WhisperLabel)
+			if (null != SV_WhisperLabel)
 			{
 				return SV_WhisperLabel.MsgId;
 			}
@@ -356,7 +356,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)SV_WhisperLabel)
+			if (null != SV_WhisperLabel)
 			{
 				SV_WhisperLabel.MsgId = value;
 			}
@@ -368,12 +368,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)UnReadLabel && UnReadLabel.gameObject.activeSelf;
+			return null != UnReadLabel && UnReadLabel.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)UnReadLabel)
+			if (null != UnReadLabel)
 			{
 				UnReadLabel.gameObject.SetActive(value);
 			}
@@ -385,12 +385,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)UnReadLabel && UnReadLabel.enabled;
+			return null != UnReadLabel && UnReadLabel.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)UnReadLabel)
+			if (null != UnReadLabel)
 			{
 				UnReadLabel.enabled = value;
 			}
@@ -402,7 +402,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)UnReadLabel)
+			if (null != UnReadLabel)
 			{
 				return UnReadLabel.text;
 			}
@@ -411,7 +411,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)UnReadLabel)
+			if (null != UnReadLabel)
 			{
 				UnReadLabel.text = value;
 			}
@@ -423,7 +423,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)UnReadLabel)
+			if (null != UnReadLabel)
 			{
 				return UnReadLabel.MsgId;
 			}
@@ -432,7 +432,7 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)UnReadLabel)
+			if (null != UnReadLabel)
 			{
 				UnReadLabel.MsgId = value;
 			}
@@ -444,12 +444,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)UnreadObj && UnreadObj.activeSelf;
+			return null != UnreadObj && UnreadObj.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)UnreadObj)
+			if (null != UnreadObj)
 			{
 				UnreadObj.SetActive(value);
 			}
@@ -461,12 +461,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)UnreadTipsObj && UnreadTipsObj.activeSelf;
+			return null != UnreadTipsObj && UnreadTipsObj.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)UnreadTipsObj)
+			if (null != UnreadTipsObj)
 			{
 				UnreadTipsObj.SetActive(value);
 			}
@@ -478,12 +478,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)WhisperChatBlock && WhisperChatBlock.activeSelf;
+			return null != WhisperChatBlock && WhisperChatBlock.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)WhisperChatBlock)
+			if (null != WhisperChatBlock)
 			{
 				WhisperChatBlock.SetActive(value);
 			}
@@ -495,12 +495,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)WhisperChatBlockBtn && WhisperChatBlockBtn.gameObject.activeSelf;
+			return null != WhisperChatBlockBtn && WhisperChatBlockBtn.gameObject.activeSelf;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)WhisperChatBlockBtn)
+			if (null != WhisperChatBlockBtn)
 			{
 				WhisperChatBlockBtn.gameObject.SetActive(value);
 			}
@@ -512,12 +512,12 @@ public partial class ChatUIData
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)WhisperChatBlockBtn && WhisperChatBlockBtn.enabled;
+			return null != WhisperChatBlockBtn && WhisperChatBlockBtn.enabled;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)WhisperChatBlockBtn)
+			if (null != WhisperChatBlockBtn)
 			{
 				WhisperChatBlockBtn.enabled = value;
 			}

@@ -14,7 +14,7 @@ public partial class ChatUIData
 			// Once the fallback is stored, later reads return it without asking DefaultUIData
 			// again. The field only switches back to a real object if something assigns it
 			// directly.
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_ChatMsgObject) {
+			if (null == _OT_ChatMsgObject) {
 				// The untyped overload is used for plain GameObject slots. Component slots like
 				// the next one use the generic overload with their own type.
 				_OT_ChatMsgObject = DefaultUIData.GetDefaultObject();
@@ -31,7 +31,7 @@ public partial class ChatUIData
 	public VipChatFontColor OT_ChatMsgVipChatFont {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_ChatMsgVipChatFont) {
+			if (null == _OT_ChatMsgVipChatFont) {
 				// The generic type must match the property type exactly. Otherwise the assignment
 				// to the typed backing field would not compile.
 				_OT_ChatMsgVipChatFont = DefaultUIData.GetDefaultObject<VipChatFontColor>();
@@ -47,7 +47,7 @@ public partial class ChatUIData
 	public VipChatFacade OT_ChatMsgVipChatScript {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_ChatMsgVipChatScript) {
+			if (null == _OT_ChatMsgVipChatScript) {
 				_OT_ChatMsgVipChatScript = DefaultUIData.GetDefaultObject<VipChatFacade>();
 			}
 			return _OT_ChatMsgVipChatScript;
@@ -62,7 +62,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OT_MsgClickObject {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_MsgClickObject) {
+			if (null == _OT_MsgClickObject) {
 				_OT_MsgClickObject = DefaultUIData.GetDefaultObject();
 			}
 			return _OT_MsgClickObject;
@@ -76,7 +76,7 @@ public partial class ChatUIData
 	public UIDragPanelContents OT_MsgDragPanel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_MsgDragPanel) {
+			if (null == _OT_MsgDragPanel) {
 				_OT_MsgDragPanel = DefaultUIData.GetDefaultObject<UIDragPanelContents>();
 			}
 			return _OT_MsgDragPanel;
@@ -86,7 +86,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OT_PhotoOffset {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_PhotoOffset) {
+			if (null == _OT_PhotoOffset) {
 				_OT_PhotoOffset = DefaultUIData.GetDefaultObject();
 			}
 			return _OT_PhotoOffset;
@@ -96,7 +96,7 @@ public partial class ChatUIData
 	public UITexture OT_PhotoTexture {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_PhotoTexture) {
+			if (null == _OT_PhotoTexture) {
 				_OT_PhotoTexture = DefaultUIData.GetDefaultObject<UITexture>();
 			}
 			return _OT_PhotoTexture;
@@ -106,7 +106,7 @@ public partial class ChatUIData
 	public UIPlayerTitle OT_PlayerTitle {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_PlayerTitle) {
+			if (null == _OT_PlayerTitle) {
 				_OT_PlayerTitle = DefaultUIData.GetDefaultObject<UIPlayerTitle>();
 			}
 			return _OT_PlayerTitle;
@@ -120,7 +120,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OT_PopubMenuPos {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_PopubMenuPos) {
+			if (null == _OT_PopubMenuPos) {
 				_OT_PopubMenuPos = DefaultUIData.GetDefaultObject();
 			}
 			return _OT_PopubMenuPos;
@@ -134,7 +134,7 @@ public partial class ChatUIData
 	public VipHeadIcon OT_VipHeadScript {
 	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	    get {
-	        if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_VipHeadScript) {
+	        if (null == _OT_VipHeadScript) {
 	            _OT_VipHeadScript = DefaultUIData.GetDefaultObject<VipHeadIcon>();
 	        }
 	        return _OT_VipHeadScript;
@@ -144,7 +144,7 @@ public partial class ChatUIData
 	public UILabel OT_WhisperLabel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OT_WhisperLabel) {
+			if (null == _OT_WhisperLabel) {
 				_OT_WhisperLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
 			return _OT_WhisperLabel;
@@ -158,7 +158,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OtherTextInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OtherTextInfo) {
+			if (null == _OtherTextInfo) {
 				_OtherTextInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _OtherTextInfo;
@@ -168,7 +168,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OtherVoiceInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OtherVoiceInfo) {
+			if (null == _OtherVoiceInfo) {
 				_OtherVoiceInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _OtherVoiceInfo;
@@ -181,7 +181,7 @@ public partial class ChatUIData
 	public UILabel OV_ChannelTagLabel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_ChannelTagLabel) {
+			if (null == _OV_ChannelTagLabel) {
 				_OV_ChannelTagLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
 			return _OV_ChannelTagLabel;
@@ -191,7 +191,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OV_MsgClickObject {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_MsgClickObject) {
+			if (null == _OV_MsgClickObject) {
 				_OV_MsgClickObject = DefaultUIData.GetDefaultObject();
 			}
 			return _OV_MsgClickObject;
@@ -201,7 +201,7 @@ public partial class ChatUIData
 	public UIDragPanelContents OV_MsgDragPanel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_MsgDragPanel) {
+			if (null == _OV_MsgDragPanel) {
 				_OV_MsgDragPanel = DefaultUIData.GetDefaultObject<UIDragPanelContents>();
 			}
 			return _OV_MsgDragPanel;
@@ -211,7 +211,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OV_PhotoOffset {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_PhotoOffset) {
+			if (null == _OV_PhotoOffset) {
 				_OV_PhotoOffset = DefaultUIData.GetDefaultObject();
 			}
 			return _OV_PhotoOffset;
@@ -221,7 +221,7 @@ public partial class ChatUIData
 	public UITexture OV_PhotoTexture {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_PhotoTexture) {
+			if (null == _OV_PhotoTexture) {
 				_OV_PhotoTexture = DefaultUIData.GetDefaultObject<UITexture>();
 			}
 			return _OV_PhotoTexture;
@@ -231,7 +231,7 @@ public partial class ChatUIData
 	public UIPlayerTitle OV_PlayerTitle {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_PlayerTitle) {
+			if (null == _OV_PlayerTitle) {
 				_OV_PlayerTitle = DefaultUIData.GetDefaultObject<UIPlayerTitle>();
 			}
 			return _OV_PlayerTitle;
@@ -245,7 +245,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OV_PopupMenuPos {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_PopupMenuPos) {
+			if (null == _OV_PopupMenuPos) {
 				_OV_PopupMenuPos = DefaultUIData.GetDefaultObject();
 			}
 			return _OV_PopupMenuPos;
@@ -255,7 +255,7 @@ public partial class ChatUIData
 	public VipHeadIcon OV_VipHeadScript {
 	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	    get {
-	        if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VipHeadScript) {
+	        if (null == _OV_VipHeadScript) {
 	            _OV_VipHeadScript = DefaultUIData.GetDefaultObject<VipHeadIcon>();
 	        }
 	        return _OV_VipHeadScript;
@@ -270,7 +270,7 @@ public partial class ChatUIData
 	public UISlicedSprite OV_VoiceBackGroundSprite {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceBackGroundSprite) {
+			if (null == _OV_VoiceBackGroundSprite) {
 				_OV_VoiceBackGroundSprite = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
 			return _OV_VoiceBackGroundSprite;
@@ -280,7 +280,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OV_VoiceFinishFlag {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceFinishFlag) {
+			if (null == _OV_VoiceFinishFlag) {
 				_OV_VoiceFinishFlag = DefaultUIData.GetDefaultObject();
 			}
 			return _OV_VoiceFinishFlag;
@@ -290,7 +290,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OV_VoiceMsgObject {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceMsgObject) {
+			if (null == _OV_VoiceMsgObject) {
 				_OV_VoiceMsgObject = DefaultUIData.GetDefaultObject();
 			}
 			return _OV_VoiceMsgObject;
@@ -300,7 +300,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject OV_VoiceNewMsgFlag {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceNewMsgFlag) {
+			if (null == _OV_VoiceNewMsgFlag) {
 				_OV_VoiceNewMsgFlag = DefaultUIData.GetDefaultObject();
 			}
 			return _OV_VoiceNewMsgFlag;
@@ -314,7 +314,7 @@ public partial class ChatUIData
 	public UISpriteAnimation OV_VoiceSpeakerAnim {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceSpeakerAnim) {
+			if (null == _OV_VoiceSpeakerAnim) {
 				_OV_VoiceSpeakerAnim = DefaultUIData.GetDefaultObject<UISpriteAnimation>();
 			}
 			return _OV_VoiceSpeakerAnim;
@@ -324,7 +324,7 @@ public partial class ChatUIData
 	public UILabel OV_VoiceTimeLenLabel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceTimeLenLabel) {
+			if (null == _OV_VoiceTimeLenLabel) {
 				_OV_VoiceTimeLenLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
 			return _OV_VoiceTimeLenLabel;
@@ -334,7 +334,7 @@ public partial class ChatUIData
 	public VipChatFacade OV_VoiceVipChatBG {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_VoiceVipChatBG) {
+			if (null == _OV_VoiceVipChatBG) {
 				_OV_VoiceVipChatBG = DefaultUIData.GetDefaultObject<VipChatFacade>();
 			}
 			return _OV_VoiceVipChatBG;
@@ -344,7 +344,7 @@ public partial class ChatUIData
 	public UILabel OV_WhisperLabel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_OV_WhisperLabel) {
+			if (null == _OV_WhisperLabel) {
 				_OV_WhisperLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
 			return _OV_WhisperLabel;
@@ -358,7 +358,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonAttention {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonAttention) {
+			if (null == _RightButtonAttention) {
 				_RightButtonAttention = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonAttention;
@@ -372,7 +372,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonAttentionTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonAttentionTabctlCon) {
+			if (null == _RightButtonAttentionTabctlCon) {
 				_RightButtonAttentionTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonAttentionTabctlCon;
@@ -382,7 +382,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonCloseFriend {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonCloseFriend) {
+			if (null == _RightButtonCloseFriend) {
 				_RightButtonCloseFriend = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonCloseFriend;
@@ -392,7 +392,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonCloseFriendTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonCloseFriendTabctlCon) {
+			if (null == _RightButtonCloseFriendTabctlCon) {
 				_RightButtonCloseFriendTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonCloseFriendTabctlCon;
@@ -402,7 +402,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonFriend {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonFriend) {
+			if (null == _RightButtonFriend) {
 				_RightButtonFriend = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonFriend;
@@ -412,7 +412,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonFriendTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonFriendTabctlCon) {
+			if (null == _RightButtonFriendTabctlCon) {
 				_RightButtonFriendTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonFriendTabctlCon;
@@ -426,7 +426,7 @@ public partial class ChatUIData
 	public UIGrid RightButtonGrid {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonGrid) {
+			if (null == _RightButtonGrid) {
 				_RightButtonGrid = DefaultUIData.GetDefaultObject<UIGrid>();
 			}
 			return _RightButtonGrid;
@@ -436,7 +436,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonGuild {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonGuild) {
+			if (null == _RightButtonGuild) {
 				_RightButtonGuild = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonGuild;
@@ -446,7 +446,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonGuildTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonGuildTabctlCon) {
+			if (null == _RightButtonGuildTabctlCon) {
 				_RightButtonGuildTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonGuildTabctlCon;
@@ -456,7 +456,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonLover {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonLover) {
+			if (null == _RightButtonLover) {
 				_RightButtonLover = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonLover;
@@ -466,7 +466,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonLoverTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonLoverTabctlCon) {
+			if (null == _RightButtonLoverTabctlCon) {
 				_RightButtonLoverTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonLoverTabctlCon;
@@ -476,7 +476,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonPartner {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonPartner) {
+			if (null == _RightButtonPartner) {
 				_RightButtonPartner = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonPartner;
@@ -486,7 +486,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonPartnerTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonPartnerTabctlCon) {
+			if (null == _RightButtonPartnerTabctlCon) {
 				_RightButtonPartnerTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonPartnerTabctlCon;
@@ -496,7 +496,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject RightButtonWhisper {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonWhisper) {
+			if (null == _RightButtonWhisper) {
 				_RightButtonWhisper = DefaultUIData.GetDefaultObject();
 			}
 			return _RightButtonWhisper;
@@ -506,7 +506,7 @@ public partial class ChatUIData
 	public UITabcrtlContents RightButtonWhisperTabctlCon {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_RightButtonWhisperTabctlCon) {
+			if (null == _RightButtonWhisperTabctlCon) {
 				_RightButtonWhisperTabctlCon = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _RightButtonWhisperTabctlCon;
@@ -516,7 +516,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject SelfTextInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_SelfTextInfo) {
+			if (null == _SelfTextInfo) {
 				_SelfTextInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _SelfTextInfo;
@@ -526,7 +526,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject SelfVoiceInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_SelfVoiceInfo) {
+			if (null == _SelfVoiceInfo) {
 				_SelfVoiceInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _SelfVoiceInfo;
@@ -541,7 +541,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowGroup {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowGroup) {
+			if (null == _ShowGroup) {
 				_ShowGroup = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowGroup;
@@ -551,7 +551,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowItem {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowItem) {
+			if (null == _ShowItem) {
 				_ShowItem = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowItem;
@@ -561,7 +561,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowMiniBGP {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowMiniBGP) {
+			if (null == _ShowMiniBGP) {
 				_ShowMiniBGP = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowMiniBGP;
@@ -571,7 +571,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowNormalBGP {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowNormalBGP) {
+			if (null == _ShowNormalBGP) {
 				_ShowNormalBGP = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowNormalBGP;
@@ -585,7 +585,7 @@ public partial class ChatUIData
 	public UILabel ShowT_ChatMsgLabel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowT_ChatMsgLabel) {
+			if (null == _ShowT_ChatMsgLabel) {
 				_ShowT_ChatMsgLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
 			return _ShowT_ChatMsgLabel;
@@ -595,7 +595,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowT_ChatMsgObject {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowT_ChatMsgObject) {
+			if (null == _ShowT_ChatMsgObject) {
 				_ShowT_ChatMsgObject = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowT_ChatMsgObject;
@@ -605,7 +605,7 @@ public partial class ChatUIData
 	public VipChatFontColor ShowT_ChatMsgVipChatFont {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowT_ChatMsgVipChatFont) {
+			if (null == _ShowT_ChatMsgVipChatFont) {
 				_ShowT_ChatMsgVipChatFont = DefaultUIData.GetDefaultObject<VipChatFontColor>();
 			}
 			return _ShowT_ChatMsgVipChatFont;
@@ -615,7 +615,7 @@ public partial class ChatUIData
 	public UIPlayerTitle ShowT_PlayerTitle {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowT_PlayerTitle) {
+			if (null == _ShowT_PlayerTitle) {
 				_ShowT_PlayerTitle = DefaultUIData.GetDefaultObject<UIPlayerTitle>();
 			}
 			return _ShowT_PlayerTitle;
@@ -625,7 +625,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowT_TextInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowT_TextInfo) {
+			if (null == _ShowT_TextInfo) {
 				_ShowT_TextInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowT_TextInfo;
@@ -639,7 +639,7 @@ public partial class ChatUIData
 	public UISlicedSprite ShowT_VoiceBackGroundSprite {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowT_VoiceBackGroundSprite) {
+			if (null == _ShowT_VoiceBackGroundSprite) {
 				_ShowT_VoiceBackGroundSprite = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
 			return _ShowT_VoiceBackGroundSprite;
@@ -649,7 +649,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowV_MsgClickObject {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_MsgClickObject) {
+			if (null == _ShowV_MsgClickObject) {
 				_ShowV_MsgClickObject = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowV_MsgClickObject;
@@ -659,7 +659,7 @@ public partial class ChatUIData
 	public UIPlayerTitle ShowV_PlayerTitle {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_PlayerTitle) {
+			if (null == _ShowV_PlayerTitle) {
 				_ShowV_PlayerTitle = DefaultUIData.GetDefaultObject<UIPlayerTitle>();
 			}
 			return _ShowV_PlayerTitle;
@@ -669,7 +669,7 @@ public partial class ChatUIData
 	public VipChatFacade ShowV_VipChatBG {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VipChatBG) {
+			if (null == _ShowV_VipChatBG) {
 				_ShowV_VipChatBG = DefaultUIData.GetDefaultObject<VipChatFacade>();
 			}
 			return _ShowV_VipChatBG;
@@ -679,7 +679,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowV_VoiceFinishFlag {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VoiceFinishFlag) {
+			if (null == _ShowV_VoiceFinishFlag) {
 				_ShowV_VoiceFinishFlag = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowV_VoiceFinishFlag;
@@ -689,7 +689,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowV_VoiceInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VoiceInfo) {
+			if (null == _ShowV_VoiceInfo) {
 				_ShowV_VoiceInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowV_VoiceInfo;
@@ -699,7 +699,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowV_VoiceMsgObject {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VoiceMsgObject) {
+			if (null == _ShowV_VoiceMsgObject) {
 				_ShowV_VoiceMsgObject = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowV_VoiceMsgObject;
@@ -709,7 +709,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject ShowV_VoiceNewMsgFlag {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VoiceNewMsgFlag) {
+			if (null == _ShowV_VoiceNewMsgFlag) {
 				_ShowV_VoiceNewMsgFlag = DefaultUIData.GetDefaultObject();
 			}
 			return _ShowV_VoiceNewMsgFlag;
@@ -719,7 +719,7 @@ public partial class ChatUIData
 	public UISpriteAnimation ShowV_VoiceSpeakerAnim {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VoiceSpeakerAnim) {
+			if (null == _ShowV_VoiceSpeakerAnim) {
 				_ShowV_VoiceSpeakerAnim = DefaultUIData.GetDefaultObject<UISpriteAnimation>();
 			}
 			return _ShowV_VoiceSpeakerAnim;
@@ -729,7 +729,7 @@ public partial class ChatUIData
 	public UILabel ShowV_VoiceTimeLenLabel {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_ShowV_VoiceTimeLenLabel) {
+			if (null == _ShowV_VoiceTimeLenLabel) {
 				_ShowV_VoiceTimeLenLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
 			return _ShowV_VoiceTimeLenLabel;
@@ -743,7 +743,7 @@ public partial class ChatUIData
 	public UITabcrtlContents SpeakButtonTabCtrl {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_SpeakButtonTabCtrl) {
+			if (null == _SpeakButtonTabCtrl) {
 				_SpeakButtonTabCtrl = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
 			return _SpeakButtonTabCtrl;
@@ -757,7 +757,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject Speaker1Guild {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_Speaker1Guild) {
+			if (null == _Speaker1Guild) {
 				_Speaker1Guild = DefaultUIData.GetDefaultObject();
 			}
 			return _Speaker1Guild;
@@ -767,7 +767,7 @@ public partial class ChatUIData
 	public UISlicedSprite Speaker1HornBack {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_Speaker1HornBack) {
+			if (null == _Speaker1HornBack) {
 				_Speaker1HornBack = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
 			return _Speaker1HornBack;
@@ -777,7 +777,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject Speaker1TextInfo {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_Speaker1TextInfo) {
+			if (null == _Speaker1TextInfo) {
 				_Speaker1TextInfo = DefaultUIData.GetDefaultObject();
 			}
 			return _Speaker1TextInfo;
@@ -792,7 +792,7 @@ public partial class ChatUIData
 	public UnityEngine.GameObject Speaker1TxtChatMsgObj {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		get {
-			if ((UnityEngine.Object)null == (UnityEngine.Object)_Speaker1TxtChatMsgObj) {
+			if (null == _Speaker1TxtChatMsgObj) {
 				_Speaker1TxtChatMsgObj = DefaultUIData.GetDefaultObject();
 			}
 			return _Speaker1TxtChatMsgObj;

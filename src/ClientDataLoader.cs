@@ -729,7 +729,7 @@ public class ClientDataLoader : MonoBehaviour
     {
         // An unknown icon id falls back to icon 0; an empty string is returned only when that is
         // missing too.
-        PlayerIcon playerIcon = m_Loader.GetPlayerIcon((int)szId);
+        PlayerIcon playerIcon = m_Loader.GetPlayerIcon(szId);
         if (playerIcon == null)
         {
             playerIcon = m_Loader.GetPlayerIcon(0);//设置默认
@@ -1238,7 +1238,7 @@ public class ClientDataLoader : MonoBehaviour
 
         mCurrLength++;
 
-        float progress = (float)mCurrLength / (float)mMaxLength;
+        float progress = mCurrLength / (float)mMaxLength;
         DynamicUI.GetInstance().UpdateLoginUIProgress(progress);
 
         if (pInfo != null)
@@ -1448,14 +1448,14 @@ public class ClientDataLoader : MonoBehaviour
         // defaults used when a key is absent; each value is cast to byte, so only its low 8 bits
         // are kept, and alpha is always opaque.
         m_corBoyNameColor = new Color32((byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BR", 0x39), (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BG", 0xe5),
-            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BB", 0xff), (byte)0xff);
+            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BB", 0xff), 0xff);
         m_corBoyNameEffectColor = new Color32((byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BER", 0), (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BEG", 0x17),
-            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BEB", 0x45), (byte)0xff);
+            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "BEB", 0x45), 0xff);
 
         m_corGirlNameColor = new Color32((byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GR", 0xff), (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GG", 0x39),
-            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GB", 0x8b), (byte)0xff);
+            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GB", 0x8b), 0xff);
         m_corGirlNameEffectColor = new Color32((byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GER", 0x45), (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GEG", 0),
-            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GEB", 0x20), (byte)0xff);
+            (byte)m_Loader.GetDefaultIniInt("PlayerNameColor", "GEB", 0x20), 0xff);
 
     }
 

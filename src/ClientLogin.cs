@@ -755,7 +755,7 @@ public class ClientLogin : MonoBehaviour
                                 SrvInfoBaseUI lineBaseUI = null;
                                 for (int i = 0; i < m_DynamicUI.LoginUI.RecentSrvLst.Count; i++)
                                 {
-                                    SrvBaseUI = m_DynamicUI.LoginUI.RecentSrvLst[i] as LineInfoBaseUI;
+                                    SrvBaseUI = m_DynamicUI.LoginUI.RecentSrvLst[i];
                                     if (null == SrvBaseUI || null == SrvBaseUI.EventScript)
                                     {
                                         continue;
@@ -777,7 +777,7 @@ public class ClientLogin : MonoBehaviour
                                     bool bFind = false;
                                     for (int i = 0; i < m_DynamicUI.LoginUI.SrvLst.Count; i++)
                                     {
-                                        lineBaseUI = m_DynamicUI.LoginUI.SrvLst[i] as SrvInfoBaseUI;
+                                        lineBaseUI = m_DynamicUI.LoginUI.SrvLst[i];
                                         if (null == lineBaseUI || null == lineBaseUI.LineLst)
                                         {
                                             continue;
@@ -785,7 +785,7 @@ public class ClientLogin : MonoBehaviour
 
                                         for (int j = 0; j < lineBaseUI.LineLst.Count; j++)
                                         {
-                                            SrvBaseUI = lineBaseUI.LineLst[j] as LineInfoBaseUI;
+                                            SrvBaseUI = lineBaseUI.LineLst[j];
                                             if (null == SrvBaseUI)
                                             {
                                                 continue;

@@ -1123,7 +1123,7 @@ public class ClientNetwork : MonoBehaviour
 			}
 		}
 
-		GlobalValue.RoleCreateTime = (int)msg.PlayerCreateTime;
+		GlobalValue.RoleCreateTime = msg.PlayerCreateTime;
 		ControlPlayer.OnRecvUserInfo(msg);
 		GUIChangeLine.SetGameLine(msg.GameServerId, msg.GameServerName);
 		WeddingProcessLogic.Instance.loadWeddingCfgData();

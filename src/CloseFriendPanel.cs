@@ -259,7 +259,7 @@ public class CloseFriendPanel
     {
         // My VIP frame refreshes even when the friend's info is null; only the friend's frame
         // depends on it.
-        int selfVipDjId = DiamondMemberMgr.Instance.GetVipDecalId((DancePlayer)PlayerControl.GetInstance().ControlPlayer, FashionSubType.HEAD_ICON_FRAME);
+        int selfVipDjId = DiamondMemberMgr.Instance.GetVipDecalId(PlayerControl.GetInstance().ControlPlayer, FashionSubType.HEAD_ICON_FRAME);
         if (m_uiData.selfVipHead != null)
         {
             m_uiData.selfVipHead.Reset(selfVipDjId);

@@ -190,7 +190,7 @@ public partial class ColorDIYPanel
             // count is queried again now that the aspect has loaded.
             if (m_selectAvtItem.editDiyData != null && m_selectAvtItem.editDiyData.colorAreaCount == 0)
             {
-                m_dancePlayer.GetColorAreaCount((int)m_selectAvtItem.avtData.AvatarBase.nId, m_selectAvtItem.editDiyData);
+                m_dancePlayer.GetColorAreaCount(m_selectAvtItem.avtData.AvatarBase.nId, m_selectAvtItem.editDiyData);
             }
             // Rebuilds the edit data from the item's stored colors. Unsaved picks on the selected
             // item are dropped here.
@@ -478,7 +478,7 @@ public partial class ColorDIYPanel
         {
             return;
         }
-        int nId = (int)diyAvtItem.avtData.AvatarBase.nId;
+        int nId = diyAvtItem.avtData.AvatarBase.nId;
         ColorDIYAreaType areaType = diyAvtItem.editDiyData.colorAreaType;
         switch (areaType)
         {
@@ -1098,7 +1098,7 @@ public partial class ColorDIYPanel
         ColorDIYData colorData = new ColorDIYData();
         // The area count comes from the loaded model. It stays 0 if the model is not ready, and
         // OnPlayerAspectLoadOK fixes it later.
-        m_dancePlayer.GetColorAreaCount((int)avtBase.NId, colorData);
+        m_dancePlayer.GetColorAreaCount(avtBase.NId, colorData);
         if (avtItem.colorDiyData != null && avtItem.colorDiyData.DiyAreas != null)
         {
             if (avtItem.colorDiyData.DiyAreas.Count <= 0)

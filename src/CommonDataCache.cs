@@ -556,7 +556,7 @@ public partial class CommonDataCache
 		
 		// Page count rounds up. Example: TotalSize 25 with page size 10 gives 3 pages. A TotalSize
 		// of 0 gives 0 pages here, unlike the receive handlers below, which report at least 1.
-		pCache.m_iTotalPageCount = (int)Mathf.Ceil((float)pInfo.TotalSize / (float)iPageSize);
+		pCache.m_iTotalPageCount = (int)Mathf.Ceil(pInfo.TotalSize / (float)iPageSize);
 		
 		if(pInfo.PageIds == null)
 			return;
@@ -621,7 +621,7 @@ public partial class CommonDataCache
 			m_dicPageCacheForLimit.Add(iKey, pCache);
 		}
 		
-		pCache.m_iTotalPageCount = (int)Mathf.Ceil((float)pInfo.TotalSize / (float)iPageSize);
+		pCache.m_iTotalPageCount = (int)Mathf.Ceil(pInfo.TotalSize / (float)iPageSize);
 		
 		if(pInfo.PageIds == null)
 			return;
@@ -1215,7 +1215,7 @@ public partial class CommonDataCache
 				}
 			}
 		
-			UpdatePageCache(msg.GroundRoomPageInfos,(int)msg.QueryType,Constants.PAGE_SIZE_SPRING_GROUND_ROOM);
+			UpdatePageCache(msg.GroundRoomPageInfos,msg.QueryType,Constants.PAGE_SIZE_SPRING_GROUND_ROOM);
 		}
 		
 		if(msg.QueryType == HotSpringListMgr.GetInstance().GetQueryType())
@@ -1335,7 +1335,7 @@ public partial class CommonDataCache
                 }
             }
 
-            UpdatePageCache(msg.DeposerDetailPageInfos, (int)msg.QueryType, Constants.PAGE_SIZE_ONEMONEY_WIN_DETAIL);
+            UpdatePageCache(msg.DeposerDetailPageInfos, msg.QueryType, Constants.PAGE_SIZE_ONEMONEY_WIN_DETAIL);
         }
 
         if (OneMoneyMgr.GetInstance().GetQueryType() == msg.QueryType)

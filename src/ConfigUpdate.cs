@@ -142,11 +142,11 @@ public class ConfigUpdate
     {
         if (m_iServerCRCBaseVersion > 0 && m_iLocalCRCBaseVersion != m_iServerCRCBaseVersion)
         {
-            return DataDownURL(false) + "/" + GetPlatformFolderName(Application.platform) + "/DownConfig/update_" + CommonHeader.PUBLISH_VERSION_BUILD + "." + ((int)m_iBaseDataVersion).ToString() + ".txt";
+            return DataDownURL(false) + "/" + GetPlatformFolderName(Application.platform) + "/DownConfig/update_" + CommonHeader.PUBLISH_VERSION_BUILD + "." + m_iBaseDataVersion.ToString() + ".txt";
         }
         else if (m_iServerCRCUpdateVersion > 0 && m_iLocalCRCUpdateVersion != m_iServerCRCUpdateVersion)
         {
-            return DataDownURL(true) + "/" + GetPlatformFolderName(Application.platform) + "/DownConfig/update_" + CommonHeader.PUBLISH_VERSION_BUILD + "." + ((int)m_iUpdateDataVersion).ToString() + ".txt";
+            return DataDownURL(true) + "/" + GetPlatformFolderName(Application.platform) + "/DownConfig/update_" + CommonHeader.PUBLISH_VERSION_BUILD + "." + m_iUpdateDataVersion.ToString() + ".txt";
         }
        
         return String.Empty;

@@ -41,7 +41,7 @@ public class ConstellationLotteryEvent : MonoBehaviour
 
 	private void OnScrollBar(int nIndex)
 	{
-		DraggableLoopPanel draggableLoopPanel = ((Component)base.transform).gameObject.GetComponent<DraggableLoopPanel>();
+		DraggableLoopPanel draggableLoopPanel = base.transform.gameObject.GetComponent<DraggableLoopPanel>();
 		// An index at or past the list count is ignored rather than throwing.
 		if (draggableLoopPanel == null || draggableLoopPanel.TransList.Count <= nIndex)
 		{
@@ -52,7 +52,7 @@ public class ConstellationLotteryEvent : MonoBehaviour
 		{
 			return;
 		}
-		ConstellationLotteryEvent constellationLotteryEvent = ((Component)transform).gameObject.GetComponent<ConstellationLotteryEvent>();
+		ConstellationLotteryEvent constellationLotteryEvent = transform.gameObject.GetComponent<ConstellationLotteryEvent>();
 		// Acts only on a component with a type in 0..11, the range cast to
 		// IxbeLix.Constellation, and only when it differs from the current one, so scrolling
 		// over the same entry never re-sets it.

@@ -115,7 +115,7 @@ public class ControlPlayer : DancePlayer
 	/// </summary>
 	public static int Get8BitCounterInt(int iIndex)
 	{
-		return (int)ControlPlayer.Get8BitCounter(iIndex);
+		return ControlPlayer.Get8BitCounter(iIndex);
 	}
 	public static byte Get8BitCounter(int iIndex)
 	{
@@ -146,7 +146,7 @@ public class ControlPlayer : DancePlayer
 	/// </summary>
 	public static int Get16BitCounterInt(int iIndex)
 	{
-		return (int)ControlPlayer.Get16BitCounter(iIndex);
+		return ControlPlayer.Get16BitCounter(iIndex);
 	}
 	public static short Get16BitCounter(int iIndex)
 	{
@@ -194,7 +194,7 @@ public class ControlPlayer : DancePlayer
 	}
 	public static int GetDayLoop16CounterInt(int iIndex)
 	{
-		return (int)ControlPlayer.GetDayLoop16Counter(iIndex);
+		return ControlPlayer.GetDayLoop16Counter(iIndex);
 	}
 	public static short GetDayLoop16Counter(int iIndex)
 	{
@@ -206,7 +206,7 @@ public class ControlPlayer : DancePlayer
 	}
 	public static int GetDayLoop8CounterInt(int iIndex)
 	{
-		return (int)ControlPlayer.GetDayLoop8Counter(iIndex);
+		return ControlPlayer.GetDayLoop8Counter(iIndex);
 	}
 	/// <summary>
 	/// Returns short even though the stored value is a byte, so the result always lies in 0..255.
@@ -275,7 +275,7 @@ public class ControlPlayer : DancePlayer
 			// differs from the player's is replaced here.
 			this.m_SelfBusinessInfo.PopularityTotal = this.Popularity;
 			this.m_SelfBusinessInfo.Charm = this.Charm;
-			this.m_SelfBusinessInfo.Level = (int)this.Level;
+			this.m_SelfBusinessInfo.Level = this.Level;
 			this.m_SelfBusinessInfo.Point = this.Score;
 			this.m_SelfBusinessInfo.VipLevel = (byte)this.VipLvl;
 			return this.m_SelfBusinessInfo;

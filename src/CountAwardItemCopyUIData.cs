@@ -23,7 +23,7 @@ public class CountAwardItemCopyUIData
 		{
 			// The casts to UnityEngine.Object use Unity's overloaded equality, so a destroyed
 			// component also counts as missing and gets replaced by the placeholder.
-			if ((Object)null == (Object)_mCountAwardItemContent)
+			if (null == _mCountAwardItemContent)
 			{
 				_mCountAwardItemContent = DefaultUIData.GetDefaultObject<UIItemContent>();
 			}
@@ -35,7 +35,7 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_mCountAwardItemCopy)
+			if (null == _mCountAwardItemCopy)
 			{
 				_mCountAwardItemCopy = DefaultUIData.GetDefaultObject();
 			}
@@ -47,7 +47,7 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_mCountAwardItemMono)
+			if (null == _mCountAwardItemMono)
 			{
 				_mCountAwardItemMono = DefaultUIData.GetDefaultObject<MonoToScriptParam1Event>();
 			}
@@ -61,7 +61,7 @@ public class CountAwardItemCopyUIData
 	/// </summary>
 	public void Init(GameObject InRoot)
 	{
-		if ((Object)null == (Object)InRoot)
+		if (null == InRoot)
 		{
 			return;
 		}
@@ -114,7 +114,7 @@ public class CountAwardItemCopyUIData
 	/// </summary>
 	public void Delete()
 	{
-		if ((Object)null != (Object)mCountAwardItemCopy && DefaultUIData.GetDefaultObject() != mCountAwardItemCopy)
+		if (null != mCountAwardItemCopy && DefaultUIData.GetDefaultObject() != mCountAwardItemCopy)
 		{
 			Object.DestroyImmediate(mCountAwardItemCopy);
 		}
@@ -127,11 +127,11 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mCountAwardItemContent && mCountAwardItemContent.gameObject.activeSelf;
+			return null != mCountAwardItemContent && mCountAwardItemContent.gameObject.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)mCountAwardItemContent)
+			if (null != mCountAwardItemContent)
 			{
 				mCountAwardItemContent.gameObject.SetActive(value);
 			}
@@ -142,11 +142,11 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mCountAwardItemContent && mCountAwardItemContent.enabled;
+			return null != mCountAwardItemContent && mCountAwardItemContent.enabled;
 		}
 		set
 		{
-			if ((Object)null != (Object)mCountAwardItemContent)
+			if (null != mCountAwardItemContent)
 			{
 				mCountAwardItemContent.enabled = value;
 			}
@@ -157,11 +157,11 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mCountAwardItemCopy && mCountAwardItemCopy.activeSelf;
+			return null != mCountAwardItemCopy && mCountAwardItemCopy.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)mCountAwardItemCopy)
+			if (null != mCountAwardItemCopy)
 			{
 				mCountAwardItemCopy.SetActive(value);
 			}
@@ -172,11 +172,11 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mCountAwardItemMono && mCountAwardItemMono.gameObject.activeSelf;
+			return null != mCountAwardItemMono && mCountAwardItemMono.gameObject.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)mCountAwardItemMono)
+			if (null != mCountAwardItemMono)
 			{
 				mCountAwardItemMono.gameObject.SetActive(value);
 			}
@@ -187,11 +187,11 @@ public class CountAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mCountAwardItemMono && mCountAwardItemMono.enabled;
+			return null != mCountAwardItemMono && mCountAwardItemMono.enabled;
 		}
 		set
 		{
-			if ((Object)null != (Object)mCountAwardItemMono)
+			if (null != mCountAwardItemMono)
 			{
 				mCountAwardItemMono.enabled = value;
 			}

@@ -170,7 +170,7 @@ MusicDanceMain.GetInstance().IsLoversMode();
             m_PlayerMeshTrans.localPosition = m_PlayerMeshPos;
         }
 
-        var nudePlayer = MatchRoom.Instance.GetNudeBipPlayer() as DancePlayer;
+        var nudePlayer = MatchRoom.Instance.GetNudeBipPlayer();
         // The nude bip player is used as the reference timeline: the dance clip is restarted at
         // that player's speed and time so this player rejoins the shared dance in sync.
         if (null != nudePlayer && null != nudePlayer.PlayerAnimation && m_iPlayingDanceAnimId != 0) {

@@ -67,36 +67,36 @@ public partial class DancePlayer : MonoBehaviour
         {
             // Channels are stored as bytes from 0 to 255 and scaled into 0 to 1; for example, 128
             // becomes about 0.502.
-            float r = (float)info.SpecColor_R / 255f;
-            float g = (float)info.SpecColor_G / 255f;
-            float b = (float)info.SpecColor_B / 255f;
-            float a = (float)info.SpecColor_A / 255f;
+            float r = info.SpecColor_R / 255f;
+            float g = info.SpecColor_G / 255f;
+            float b = info.SpecColor_B / 255f;
+            float a = info.SpecColor_A / 255f;
             Color color = new Color(r, g, b, a);
             mat.SetColor("_SpecColorCloth", color);
         }
 
         if (mat.HasProperty("_FresnelWeightAlphaC"))
         {
-            Vector4 vec = new Vector4((float)info.FresnelWeight,(float)info.FresnelAlpha,0f,0f);
+            Vector4 vec = new Vector4(info.FresnelWeight,info.FresnelAlpha,0f,0f);
             mat.SetVector("_FresnelWeightAlphaC", vec);
         }
 
         if (mat.HasProperty("_Darkness"))
         {
-            mat.SetFloat("_Darkness", (float)info.ClothDark);
+            mat.SetFloat("_Darkness", info.ClothDark);
         }
         if (mat.HasProperty("_Lightness"))
         {
-            mat.SetFloat("_Lightness", (float)info.ClothLight);
+            mat.SetFloat("_Lightness", info.ClothLight);
         }
 
         if (mat.HasProperty("_ReflectAlpha"))
         {
-            mat.SetFloat("_ReflectAlpha", (float)info.ReflectAlpha);
+            mat.SetFloat("_ReflectAlpha", info.ReflectAlpha);
         }
         if (mat.HasProperty("_ShininessCloth"))
         {
-            mat.SetFloat("_ShininessCloth", (float)info.SpecStrength);
+            mat.SetFloat("_ShininessCloth", info.SpecStrength);
         }
 
     }

@@ -402,7 +402,7 @@ public partial class DancePlayer : MonoBehaviour
             upperValue = 10000 - upperValue;
         }
 
-        return (float)upperValue / 1000f;
+        return upperValue / 1000f;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -79,7 +79,7 @@ public partial class DancePlayer : MonoBehaviour
 
 		// A SpecialBoneIndex above Body selects a dedicated skeleton; otherwise the skeleton
 		// follows PlayerSex. If the index matches the current skeleton, nothing is rebuilt.
-		int iBoneIndex = (ba.SpecialBoneIndex > (int)EBoneType.Body) ? ba.SpecialBoneIndex : (int)PlayerSex;
+		int iBoneIndex = (ba.SpecialBoneIndex > (int)EBoneType.Body) ? ba.SpecialBoneIndex : PlayerSex;
 		if (m_CurBoneIndex == iBoneIndex)
 			return;
 

@@ -230,7 +230,7 @@ public partial class DancePlayer : MonoBehaviour
         // The download phase fills only the first half of LoadAspectProgress. For example, 3 of 6
         // files gives 3 / 6 * 0.5 = 0.25. The clamp keeps it at 0.5 even if more callbacks arrive
         // than were counted. When nothing was counted, the value is left as it was.
-        if (m_iTotalDownEquipCount > 0) LoadAspectProgress = Mathf.Min(0.5f, (float)m_iCurDownEquipCount / (float)m_iTotalDownEquipCount * 0.5f);
+        if (m_iTotalDownEquipCount > 0) LoadAspectProgress = Mathf.Min(0.5f, m_iCurDownEquipCount / (float)m_iTotalDownEquipCount * 0.5f);
 
         if (null == m_DownloadEquips) return; 
 

@@ -321,7 +321,7 @@ public partial class DancePlayer : MonoBehaviour
         {
             return nKeyCount;
         }
-        nKeyCount = (int)m_vipRight.VoiceTime;
+        nKeyCount = m_vipRight.VoiceTime;
         return nKeyCount;
     }
 

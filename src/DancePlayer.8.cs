@@ -37,7 +37,7 @@ public partial class DancePlayer : MonoBehaviour
 				PhotoCfg photoCfg = DataLoader.GetInstance().GetNewBaseCfg().PhotoCfg;
 				// The action time is configured in milliseconds; a value of 1500 gives a 1.5
 				// second idle wait.
-				float idleWaitTime = (float)photoCfg.ActionTime * 0.001f;
+				float idleWaitTime = photoCfg.ActionTime * 0.001f;
 				// The idle entry is inserted before the photo action plays, so whichever entry now
 				// heads the queue is the one started below.
 				this.InsertIdleAnimPlayTimeData(10, idleWaitTime, false);

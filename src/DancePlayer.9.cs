@@ -517,8 +517,8 @@ public partial class DancePlayer : MonoBehaviour
         }
         // The config times are in milliseconds. For example, min 2000 and max 5000 gives a first
         // eye change 2 to 5 seconds from now. Random.Range on ints excludes the max value.
-        m_fEyeAnimTime = (float)UnityEngine.Random.Range(expressionAnimCfg.EyeAnimTimeMin, expressionAnimCfg.EyeAnimTimeMax) * 0.001f + Time.time;
-        m_fMouthAnimTime = (float)UnityEngine.Random.Range(expressionAnimCfg.MouthAnimTimeMin, expressionAnimCfg.MouthAnimTimeMax) * 0.001f + Time.time;
+        m_fEyeAnimTime = UnityEngine.Random.Range(expressionAnimCfg.EyeAnimTimeMin, expressionAnimCfg.EyeAnimTimeMax) * 0.001f + Time.time;
+        m_fMouthAnimTime = UnityEngine.Random.Range(expressionAnimCfg.MouthAnimTimeMin, expressionAnimCfg.MouthAnimTimeMax) * 0.001f + Time.time;
         PlayAnimation(10, GetCrossFadeTime(), null);
     }
 

@@ -159,7 +159,7 @@ public partial class DataLoader
         vActivityResource = new ActivityResourceArray();
 
         // The cast to Thrift.Protocol.TBase: the table object is filled as a Thrift struct.
-        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vActivityResource, bytes);
+        ClientThriftSerialize.DeSerialize(vActivityResource, bytes);
 
         // Array2Hash builds both lookup maps from the decoded array. It runs only after decoding
         // has finished.
@@ -183,7 +183,7 @@ public partial class DataLoader
         // A new array is created on each load, the same as the other array-based tables.
         vConstellationSwapLine = new ConstellationSwapLineArray();
 
-        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vConstellationSwapLine, bytes);
+        ClientThriftSerialize.DeSerialize(vConstellationSwapLine, bytes);
 
         // The lookup map is built from the array that was just decoded.
         ConstellationSwapLineReader.Array2Hash(vConstellationSwapLine,
@@ -222,7 +222,7 @@ public partial class DataLoader
         // A new BaseCourseArray is created, so the course lists come only from this file.
         vBaseCourse = new BaseCourseArray();
 
-        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vBaseCourse, bytes);
+        ClientThriftSerialize.DeSerialize(vBaseCourse, bytes);
 
         // A single pass fills the full course map and the main, branch and daily task lists. All
         // five are written by this one call.
@@ -248,7 +248,7 @@ public partial class DataLoader
         // A new array is created on each load, before decoding.
         vBaseGuild = new BaseGuildArray();
 
-        ClientThriftSerialize.DeSerialize((Thrift.Protocol.TBase)vBaseGuild, bytes);
+        ClientThriftSerialize.DeSerialize(vBaseGuild, bytes);
 
         // mapBaseGuild is built from vBaseGuild only after decoding has finished.
         BaseGuildReader.Array2Hash(vBaseGuild,

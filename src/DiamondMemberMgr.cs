@@ -47,7 +47,7 @@ public class DiamondMemberMgr
     {
         if (null != cardInfo && null != cardInfo.CardFashionIds && cardInfo.CardFashionIds.ContainsKey((byte)eStyle))
         {
-            return (int)FashionCenterMgr.longTo2int(cardInfo.CardFashionIds[(byte)eStyle], false);
+            return FashionCenterMgr.longTo2int(cardInfo.CardFashionIds[(byte)eStyle], false);
         }
         return 0;
     }

@@ -247,8 +247,8 @@ public class DrawLineTools{
 		// A padded array of n+2 points gives n-1 sections. t picks a section and u is the position
 		// inside it. The Min keeps t = 1 at the end of the last section.
 		numSections = pts.Length - 3;
-		currPt = Mathf.Min(Mathf.FloorToInt(t * (float)numSections), numSections - 1);
-		u = t * (float)numSections - (float)currPt;
+		currPt = Mathf.Min(Mathf.FloorToInt(t * numSections), numSections - 1);
+		u = t * numSections - currPt;
 
 		Vector3 a = pts[currPt];
 		Vector3 b = pts[currPt + 1];

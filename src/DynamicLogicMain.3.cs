@@ -133,7 +133,7 @@ public partial class DynamicLogicMain
             // The byte cast keeps only the low 8 bits, so IDs above 255 wrap around.
             _DynPoint.Id = (byte)Note.nID;
             // A tap note has exactly one scoring hit.
-            _DynPoint.bMaxCombo = (byte)1;
+            _DynPoint.bMaxCombo = 1;
 
             // The create time is taken from the music clock, so later flight progress is measured
             // against song time.
@@ -182,7 +182,7 @@ public partial class DynamicLogicMain
         {
             HoldNote _DynHold = new HoldNote();
             //根据音符的数据运算获得真正的判定弱点值
-            byte bMaxCombo = (byte)0;
+            byte bMaxCombo = 0;
             //位置
             float fPosX = Note.vInputPoint[0].nPosX;
             float fPosY = Note.vInputPoint[0].nPosY;
@@ -453,7 +453,7 @@ public partial class DynamicLogicMain
             _DynHold.ScaleObj = _DynScale;
             _DynHold.Id = (byte)Note.nID;
             // A slide is scored as two hits.
-            _DynHold.bMaxCombo = (byte)2;
+            _DynHold.bMaxCombo = 2;
 
             _DynHold.fCreateTime = m_MusicDemoMain.SpecialMuiscTime;
             _DynHold.iState = DYN_NOTE_STATE.DYN_NOTE_STATE_FLYING;
@@ -499,8 +499,8 @@ public partial class DynamicLogicMain
         if (null != MusicPlayUIRoot)
         {
             //位置
-            float fPosX = (float)Note.vInputPoint[0].nPosX;
-            float fPosY = (float)Note.vInputPoint[0].nPosY;
+            float fPosX = Note.vInputPoint[0].nPosX;
+            float fPosY = Note.vInputPoint[0].nPosY;
             // Depth here comes from the note ID times 10, not from m_fNoteOffsetZ, so DJ depth
             // follows chart order. For example, ID 7 gives z = 70.
             Vector3 vFirstPos = new Vector3(fPosX, fPosY, ((float)Note.nID * 10));

@@ -308,7 +308,7 @@ public partial class DynamicLogicMain
             BaseNote BasenoteData = m_DynNoteList[i];
             // A note whose Unity object was destroyed compares equal to null through the
             // UnityEngine.Object cast, and it is dropped from the list.
-            if (BasenoteData == null || (UnityEngine.Object)null == (UnityEngine.Object)BasenoteData.Obj)
+            if (BasenoteData == null || null == BasenoteData.Obj)
             {
                 m_DynNoteList.Remove(BasenoteData);
                 continue;
@@ -628,7 +628,7 @@ public partial class DynamicLogicMain
                         ChangeBtnAlpha(NoteData.Obj, m_fDynBtnActiveScaleTime, 1f, 0.2f);
                         ChangeBtnAlpha(NoteData.ScaleObj, m_fDynBtnActiveScaleTime, 1f, 0.2f);
                         // The arrow sprites fade together with the note body.
-                        SliderNote _TempSlide = (SliderNote)NoteData;
+                        SliderNote _TempSlide = NoteData;
                         if (_TempSlide.ArrowSpr != null)
                         {
                             for (int a = 0; a < _TempSlide.ArrowSpr.Length; ++a)

@@ -255,7 +255,7 @@ public partial class DynamicLogicMain
         m_fTouchGoodTime = m_MusicDemoMain.BeatTime * m_CfgGoodTime / 10000.0f;
 
         // 动态音符飞行时间
-        m_fDynBtnFlyDurationTime = m_MusicDemoMain.BeatTime * (float)m_ScoreData.DYNStartTime;
+        m_fDynBtnFlyDurationTime = m_MusicDemoMain.BeatTime * m_ScoreData.DYNStartTime;
 
         m_fDynBtnActiveScaleTime = m_fTouchGoodTime;     // 缩放时间保持与Good判定一致
         m_fDynBtnActiveCenterTime = m_fTouchPerTime;     // 维持时间时Perfect，就是可以结算Perfect以上的结果
@@ -596,7 +596,7 @@ public partial class DynamicLogicMain
         {
             // In lovers mode the configured interval in milliseconds takes over when the mode data
             // is there: 200 gives 0.2 s.
-            fSendInterval = m_MusicDemoMain.LoversModeInit != null ? (float)m_MusicDemoMain.LoversModeInit.InputSyncSendMsgTime * 0.001f : fSendInterval;
+            fSendInterval = m_MusicDemoMain.LoversModeInit != null ? m_MusicDemoMain.LoversModeInit.InputSyncSendMsgTime * 0.001f : fSendInterval;
         }
 
         if (m_fSendDanceInfoTime >= fSendInterval)

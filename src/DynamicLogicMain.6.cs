@@ -265,11 +265,11 @@ public partial class DynamicLogicMain
                         {
                             ComboLabelUsed.transform.localScale = ComboLabelScale.from;
 
-                            TweenScale.Begin(ComboLabelUsed, ComboLabelScale.duration, ComboLabelScale.to).method = (UITweener.Method)ComboLabelScale.method;
+                            TweenScale.Begin(ComboLabelUsed, ComboLabelScale.duration, ComboLabelScale.to).method = ComboLabelScale.method;
 
                             ComboSpriteUsed.transform.localScale = ComboSpriteScale.from;
 
-                            TweenScale.Begin(ComboSpriteUsed, ComboSpriteScale.duration, ComboSpriteScale.to).method = (UITweener.Method)ComboSpriteScale.method;
+                            TweenScale.Begin(ComboSpriteUsed, ComboSpriteScale.duration, ComboSpriteScale.to).method = ComboSpriteScale.method;
                         }
                         else
                         {
@@ -608,7 +608,7 @@ public partial class DynamicLogicMain
 
         // The scale effect is only shown when SongLevel is 0, and only when a valid effect id
         // above zero is set.
-        if ((int)m_MusicDemoMain.SongLevel != 0)
+        if (m_MusicDemoMain.SongLevel != 0)
         {
             return ;
         }

@@ -92,7 +92,7 @@ public partial class EffectTools
         effectBaseInfo.szAsset = pInfo.szName;
         effectBaseInfo.ClearExitDance = paramData.bParam;
         effectBaseInfo.iEffectId = paramData.iParam;
-        GameObject gameObject = pInfo.ResObject as GameObject;
+        GameObject gameObject = pInfo.ResObject;
         GameObject child = null;
         if (null != gameObject)
         {

@@ -21,7 +21,7 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_awardLimitItemMono)
+			if (null == _awardLimitItemMono)
 			{
 				_awardLimitItemMono = DefaultUIData.GetDefaultObject<MonoToScriptParam1Event>();
 			}
@@ -33,7 +33,7 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_firstLimitItemContent)
+			if (null == _firstLimitItemContent)
 			{
 				_firstLimitItemContent = DefaultUIData.GetDefaultObject<UIItemContent>();
 			}
@@ -45,7 +45,7 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_mLimitItemCopy)
+			if (null == _mLimitItemCopy)
 			{
 				_mLimitItemCopy = DefaultUIData.GetDefaultObject();
 			}
@@ -58,7 +58,7 @@ public class EntertainAwardItemCopyUIData
 	/// </summary>
 	public void Init(GameObject InRoot)
 	{
-		if ((Object)null == (Object)InRoot)
+		if (null == InRoot)
 		{
 			return;
 		}
@@ -115,7 +115,7 @@ public class EntertainAwardItemCopyUIData
 	/// </summary>
 	public void Delete()
 	{
-		if ((Object)null != (Object)mLimitItemCopy && DefaultUIData.GetDefaultObject() != mLimitItemCopy)
+		if (null != mLimitItemCopy && DefaultUIData.GetDefaultObject() != mLimitItemCopy)
 		{
 			Object.DestroyImmediate(mLimitItemCopy);
 		}
@@ -128,11 +128,11 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)awardLimitItemMono && awardLimitItemMono.gameObject.activeSelf;
+			return null != awardLimitItemMono && awardLimitItemMono.gameObject.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)awardLimitItemMono)
+			if (null != awardLimitItemMono)
 			{
 				awardLimitItemMono.gameObject.SetActive(value);
 			}
@@ -143,11 +143,11 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)awardLimitItemMono && awardLimitItemMono.enabled;
+			return null != awardLimitItemMono && awardLimitItemMono.enabled;
 		}
 		set
 		{
-			if ((Object)null != (Object)awardLimitItemMono)
+			if (null != awardLimitItemMono)
 			{
 				awardLimitItemMono.enabled = value;
 			}
@@ -158,11 +158,11 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)firstLimitItemContent && firstLimitItemContent.gameObject.activeSelf;
+			return null != firstLimitItemContent && firstLimitItemContent.gameObject.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)firstLimitItemContent)
+			if (null != firstLimitItemContent)
 			{
 				firstLimitItemContent.gameObject.SetActive(value);
 			}
@@ -173,11 +173,11 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)firstLimitItemContent && firstLimitItemContent.enabled;
+			return null != firstLimitItemContent && firstLimitItemContent.enabled;
 		}
 		set
 		{
-			if ((Object)null != (Object)firstLimitItemContent)
+			if (null != firstLimitItemContent)
 			{
 				firstLimitItemContent.enabled = value;
 			}
@@ -188,11 +188,11 @@ public class EntertainAwardItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mLimitItemCopy && mLimitItemCopy.activeSelf;
+			return null != mLimitItemCopy && mLimitItemCopy.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)mLimitItemCopy)
+			if (null != mLimitItemCopy)
 			{
 				mLimitItemCopy.SetActive(value);
 			}

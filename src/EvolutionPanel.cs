@@ -353,8 +353,8 @@ public class EvolutionPanel
 					{
 						return;
 					}
-					this.SetPreviewLvBtnGroup((int)this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
-					this.SetPreviewLvBtnSelected((int)evoEditData.previewLv, false);
+					this.SetPreviewLvBtnGroup(this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
+					this.SetPreviewLvBtnSelected(evoEditData.previewLv, false);
 				}
 				this.m_loadAssetsIdList.Clear();
 				if (this.m_avtTryOn != null)
@@ -602,15 +602,15 @@ public class EvolutionPanel
 		int num = 0;
 		if (this.m_selectedEvolveItem.avtItem.evoDiyData != null)
 		{
-			num = this.SetPreviewLvBtnGroup((int)this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
+			num = this.SetPreviewLvBtnGroup(this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
 		}
 		// The preview level is clamped to the new effect's real max level, so a lower-capped
 		// effect does not keep a level it cannot show.
-		if ((int)evoEditData.previewLv > num)
+		if (evoEditData.previewLv > num)
 		{
 			evoEditData.previewLv = (byte)num;
 		}
-		this.SetPreviewLvBtnSelected((int)evoEditData.previewLv, true);
+		this.SetPreviewLvBtnSelected(evoEditData.previewLv, true);
 	}
 
 	private void SetPreviewLvBtnSelected(int previewLv, bool isClick)
@@ -698,7 +698,7 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		NewEvolve avtEvoLvConf = EvolutionMgr.GetInstance().GetAvtEvoLvConf(baseAvatar, evoEditData.previewEffectId, (int)evoEditData.previewLv);
+		NewEvolve avtEvoLvConf = EvolutionMgr.GetInstance().GetAvtEvoLvConf(baseAvatar, evoEditData.previewEffectId, evoEditData.previewLv);
 		if (avtEvoLvConf == null || avtEvoLvConf.EffectAvatar == null)
 		{
 			return;
@@ -811,21 +811,21 @@ public class EvolutionPanel
 	{
 		int uIParam1Int = MonoParam.GetUIParam1Int(0);
 		// Each step button moves its slider by a tenth. A negative UI parameter moves it down.
-		float num = (float)uIParam1Int * 0.1f;
+		float num = uIParam1Int * 0.1f;
 		this.m_uiData.evoHueSlider_sliderValue = this.m_uiData.evoHueSlider_sliderValue + num;
 	}
 
 	private void OnClickSValueBtn(MonoToScriptBase MonoParam)
 	{
 		int uIParam1Int = MonoParam.GetUIParam1Int(0);
-		float num = (float)uIParam1Int * 0.1f;
+		float num = uIParam1Int * 0.1f;
 		this.m_uiData.evoSaturationSlider_sliderValue = this.m_uiData.evoSaturationSlider_sliderValue + num;
 	}
 
 	private void OnClickBValueBtn(MonoToScriptBase MonoParam)
 	{
 		int uIParam1Int = MonoParam.GetUIParam1Int(0);
-		float num = (float)uIParam1Int * 0.1f;
+		float num = uIParam1Int * 0.1f;
 		this.m_uiData.evoBrightnessSlider_sliderValue = this.m_uiData.evoBrightnessSlider_sliderValue + num;
 	}
 
@@ -978,7 +978,7 @@ public class EvolutionPanel
 		int evoAvtDataCount = this.GetEvoAvtDataCount();
 		// Scroll range in pixels: with 20 items, 8 visible slots and a cell width of 100, the
 		// panel may travel 1200 to the left of its start.
-		float num = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0f : ((float)(evoAvtDataCount - this.m_maxVisibleItemCount) * this.m_uiData.evoAvtListGrid.cellWidth);
+		float num = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0f : ((evoAvtDataCount - this.m_maxVisibleItemCount) * this.m_uiData.evoAvtListGrid.cellWidth);
 		x = Mathf.Clamp(x, -(this.m_dragPanelInitX + num), this.m_dragPanelInitX);
 		float num2 = Mathf.Abs(x - this.m_dragPanelInitX);
 		// Index of the first visible data item, from how many whole cells the panel has moved. A
@@ -1074,7 +1074,7 @@ public class EvolutionPanel
 		{
 			// Offsets the grid's first cell by the scrolled amount, so the recycled slots are laid
 			// out where the visible data sits.
-			this.m_uiData.evoAvtListGrid.mDefalutFirstX = (float)this.m_curFirstVisibleIndex * this.m_uiData.evoAvtListGrid.cellWidth;
+			this.m_uiData.evoAvtListGrid.mDefalutFirstX = this.m_curFirstVisibleIndex * this.m_uiData.evoAvtListGrid.cellWidth;
 			this.m_uiData.evoAvtListGrid.sorted = true;
 			this.m_uiData.evoAvtListGrid_Reposition();
 		}
@@ -1224,12 +1224,12 @@ public class EvolutionPanel
 					}
 					// The edited values are committed before the UI reads the item's new level.
 					evoEditData.SaveEvoData();
-					this.SetPreviewLvBtnNowTagPos((int)this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
-					this.SetPreviewLvBtnSelected((int)evoEditData.previewLv, false);
+					this.SetPreviewLvBtnNowTagPos(this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
+					this.SetPreviewLvBtnSelected(evoEditData.previewLv, false);
 					this.SetEvoUpgradeInfo();
 					ItemEvolveInfo itemEvolveInfo = new ItemEvolveInfo();
 					itemEvolveInfo.itemID = this.m_selectedEvolveItem.avtItem.ItemTableID;
-					itemEvolveInfo.itemLv = (int)this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv;
+					itemEvolveInfo.itemLv = this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv;
 					PushGradeManager.GetInstance.CheckForPushGrade<ItemEvolveInfo>(PushGradeType.ItemEvolve, itemEvolveInfo);
 				}
 			}
@@ -1277,8 +1277,8 @@ public class EvolutionPanel
 				// its default level.
 				this.m_selectedEvolveItem.avtItem.evoDiyData = new AvatarDiyEquipSpecialEffects();
 				evoEditData.InitEvoDiyData();
-				this.SetPreviewLvBtnNowTagPos((int)this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
-				this.SetPreviewLvBtnSelected((int)evoEditData.previewLv, false);
+				this.SetPreviewLvBtnNowTagPos(this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
+				this.SetPreviewLvBtnSelected(evoEditData.previewLv, false);
 				this.SetEvoEffectListInfo();
 			}
 		}

@@ -249,7 +249,7 @@ public class FBCallbackLogic
             // Guards against dividing by zero. For example, 3 of 10 returned gives 0.3, and a
             // total of 0 leaves the bar at 0.
             if (m_TotalCbCount > 0) {
-                progress = (float)m_CbCount / (float)m_TotalCbCount;
+                progress = m_CbCount / (float)m_TotalCbCount;
             }
 
             m_UIData.m_CallbackProgressBar_sliderValue = progress;

@@ -393,7 +393,7 @@ public class FBInviteAward_UIData
     {
        // Numeric rewards are mapped to the item id of their currency, so both kinds render through
        // the same item content with an "x" count.
-       int i = GlobalFunction.GetMoneyItemId((NumberType)mNumberPrize.Numbertype);
+       int i = GlobalFunction.GetMoneyItemId(mNumberPrize.Numbertype);
        m_FBGetAwardItemContent.Init(i, "x" + mNumberPrize.Count,
             PrizeTypeBase.ITEMPRIZE);
     }

@@ -15,7 +15,7 @@ public partial class FBInviteUI_UIData
 			// The cast to UnityEngine.Object makes this comparison use Unity's overloaded
 			// equality, so a label that has been destroyed but is still referenced counts as
 			// missing, and the getter returns an empty string instead of throwing.
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				return m_pageInfo.text;
 			}
@@ -26,7 +26,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				m_pageInfo.text = value;
 			}
@@ -41,7 +41,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				return m_pageInfo.MsgId;
 			}
@@ -52,7 +52,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_pageInfo)
+			if (null != m_pageInfo)
 			{
 				// Setting MsgId only stores the value on the label. Whether the label's text is
 				// refreshed from it depends on the label component, not on this wrapper.
@@ -68,12 +68,12 @@ public partial class FBInviteUI_UIData
 		{
 			// This reads activeSelf, not activeInHierarchy, so it reports true even when a parent
 			// object is inactive and the button is not actually visible.
-			return (Object)null != (Object)m_popRankBtnGo && m_popRankBtnGo.activeSelf;
+			return null != m_popRankBtnGo && m_popRankBtnGo.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_popRankBtnGo)
+			if (null != m_popRankBtnGo)
 			{
 				m_popRankBtnGo.SetActive(value);
 			}
@@ -88,14 +88,14 @@ public partial class FBInviteUI_UIData
 			// This property toggles the whole GameObject, while the _enabled property below
 			// toggles only this component. A disabled panel on an active object stays in the
 			// hierarchy, and an active panel on an inactive object does not run at all.
-			return (Object)null != (Object)m_preDragPanel && ((Component)m_preDragPanel).gameObject.activeSelf;
+			return null != m_preDragPanel && m_preDragPanel.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preDragPanel)
+			if (null != m_preDragPanel)
 			{
-				((Component)m_preDragPanel).gameObject.SetActive(value);
+				m_preDragPanel.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -107,14 +107,14 @@ public partial class FBInviteUI_UIData
 		{
 			// This reports only this component's enabled flag. It stays true while the GameObject
 			// is hidden, so callers that need visibility must also check the _Active property.
-			return (Object)null != (Object)m_preDragPanel && ((Behaviour)m_preDragPanel).enabled;
+			return null != m_preDragPanel && m_preDragPanel.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preDragPanel)
+			if (null != m_preDragPanel)
 			{
-				((Behaviour)m_preDragPanel).enabled = value;
+				m_preDragPanel.enabled = value;
 			}
 		}
 	}
@@ -124,14 +124,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_preFBName && ((Component)m_preFBName).gameObject.activeSelf;
+			return null != m_preFBName && m_preFBName.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preFBName)
+			if (null != m_preFBName)
 			{
-				((Component)m_preFBName).gameObject.SetActive(value);
+				m_preFBName.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -141,14 +141,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_preFBName && ((Behaviour)m_preFBName).enabled;
+			return null != m_preFBName && m_preFBName.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preFBName)
+			if (null != m_preFBName)
 			{
-				((Behaviour)m_preFBName).enabled = value;
+				m_preFBName.enabled = value;
 			}
 		}
 	}
@@ -162,7 +162,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_preFBName)
+			if (null != m_preFBName)
 			{
 				return m_preFBName.text;
 			}
@@ -171,7 +171,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preFBName)
+			if (null != m_preFBName)
 			{
 				m_preFBName.text = value;
 			}
@@ -186,7 +186,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_preFBName)
+			if (null != m_preFBName)
 			{
 				return m_preFBName.MsgId;
 			}
@@ -195,7 +195,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preFBName)
+			if (null != m_preFBName)
 			{
 				m_preFBName.MsgId = value;
 			}
@@ -211,14 +211,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_preHeadIconNew && ((Component)m_preHeadIconNew).gameObject.activeSelf;
+			return null != m_preHeadIconNew && m_preHeadIconNew.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preHeadIconNew)
+			if (null != m_preHeadIconNew)
 			{
-				((Component)m_preHeadIconNew).gameObject.SetActive(value);
+				m_preHeadIconNew.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -228,14 +228,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_preHeadIconNew && ((Behaviour)m_preHeadIconNew).enabled;
+			return null != m_preHeadIconNew && m_preHeadIconNew.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preHeadIconNew)
+			if (null != m_preHeadIconNew)
 			{
-				((Behaviour)m_preHeadIconNew).enabled = value;
+				m_preHeadIconNew.enabled = value;
 			}
 		}
 	}
@@ -249,7 +249,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_preHeadIconNew)
+			if (null != m_preHeadIconNew)
 			{
 				return m_preHeadIconNew.mainTexture;
 			}
@@ -260,7 +260,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preHeadIconNew)
+			if (null != m_preHeadIconNew)
 			{
 				m_preHeadIconNew.mainTexture = value;
 			}
@@ -276,7 +276,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_preHeadIconNew)
+			if (null != m_preHeadIconNew)
 			{
 				return m_preHeadIconNew.mainTextureAlpha;
 			}
@@ -285,7 +285,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preHeadIconNew)
+			if (null != m_preHeadIconNew)
 			{
 				m_preHeadIconNew.mainTextureAlpha = value;
 			}
@@ -297,14 +297,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presentGrid && ((Component)m_presentGrid).gameObject.activeSelf;
+			return null != m_presentGrid && m_presentGrid.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presentGrid)
+			if (null != m_presentGrid)
 			{
-				((Component)m_presentGrid).gameObject.SetActive(value);
+				m_presentGrid.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -314,14 +314,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presentGrid && ((Behaviour)m_presentGrid).enabled;
+			return null != m_presentGrid && m_presentGrid.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presentGrid)
+			if (null != m_presentGrid)
 			{
-				((Behaviour)m_presentGrid).enabled = value;
+				m_presentGrid.enabled = value;
 			}
 		}
 	}
@@ -333,7 +333,7 @@ public partial class FBInviteUI_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void m_presentGrid_Reposition()
 	{
-		if ((Object)null != (Object)m_presentGrid)
+		if (null != m_presentGrid)
 		{
 			m_presentGrid.Reposition();
 		}
@@ -344,14 +344,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presentUICenter && ((Component)m_presentUICenter).gameObject.activeSelf;
+			return null != m_presentUICenter && m_presentUICenter.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presentUICenter)
+			if (null != m_presentUICenter)
 			{
-				((Component)m_presentUICenter).gameObject.SetActive(value);
+				m_presentUICenter.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -361,14 +361,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presentUICenter && ((Behaviour)m_presentUICenter).enabled;
+			return null != m_presentUICenter && m_presentUICenter.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presentUICenter)
+			if (null != m_presentUICenter)
 			{
-				((Behaviour)m_presentUICenter).enabled = value;
+				m_presentUICenter.enabled = value;
 			}
 		}
 	}
@@ -380,7 +380,7 @@ public partial class FBInviteUI_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void m_presentUICenter_MovePageTop()
 	{
-		if ((Object)null != (Object)m_presentUICenter)
+		if (null != m_presentUICenter)
 		{
 			m_presentUICenter.MovePageTop();
 		}
@@ -393,7 +393,7 @@ public partial class FBInviteUI_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void m_presentUICenter_MovePageBottom()
 	{
-		if ((Object)null != (Object)m_presentUICenter)
+		if (null != m_presentUICenter)
 		{
 			m_presentUICenter.MovePageBottom();
 		}
@@ -406,7 +406,7 @@ public partial class FBInviteUI_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void m_presentUICenter_MoveIndex(int iIndex)
 	{
-		if ((Object)null != (Object)m_presentUICenter)
+		if (null != m_presentUICenter)
 		{
 			m_presentUICenter.MoveIndex(iIndex);
 		}
@@ -420,12 +420,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presItemBtn && m_presItemBtn.activeSelf;
+			return null != m_presItemBtn && m_presItemBtn.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presItemBtn)
+			if (null != m_presItemBtn)
 			{
 				m_presItemBtn.SetActive(value);
 			}
@@ -440,12 +440,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presItemCopyGo && m_presItemCopyGo.activeSelf;
+			return null != m_presItemCopyGo && m_presItemCopyGo.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presItemCopyGo)
+			if (null != m_presItemCopyGo)
 			{
 				m_presItemCopyGo.SetActive(value);
 			}
@@ -457,14 +457,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presItemCopyMono && ((Component)m_presItemCopyMono).gameObject.activeSelf;
+			return null != m_presItemCopyMono && m_presItemCopyMono.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presItemCopyMono)
+			if (null != m_presItemCopyMono)
 			{
-				((Component)m_presItemCopyMono).gameObject.SetActive(value);
+				m_presItemCopyMono.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -474,14 +474,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presItemCopyMono && ((Behaviour)m_presItemCopyMono).enabled;
+			return null != m_presItemCopyMono && m_presItemCopyMono.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presItemCopyMono)
+			if (null != m_presItemCopyMono)
 			{
-				((Behaviour)m_presItemCopyMono).enabled = value;
+				m_presItemCopyMono.enabled = value;
 			}
 		}
 	}
@@ -491,14 +491,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presItemMono && ((Component)m_presItemMono).gameObject.activeSelf;
+			return null != m_presItemMono && m_presItemMono.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presItemMono)
+			if (null != m_presItemMono)
 			{
-				((Component)m_presItemMono).gameObject.SetActive(value);
+				m_presItemMono.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -508,14 +508,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_presItemMono && ((Behaviour)m_presItemMono).enabled;
+			return null != m_presItemMono && m_presItemMono.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_presItemMono)
+			if (null != m_presItemMono)
 			{
-				((Behaviour)m_presItemMono).enabled = value;
+				m_presItemMono.enabled = value;
 			}
 		}
 	}
@@ -525,14 +525,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_preUIPanel && ((Component)m_preUIPanel).gameObject.activeSelf;
+			return null != m_preUIPanel && m_preUIPanel.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preUIPanel)
+			if (null != m_preUIPanel)
 			{
-				((Component)m_preUIPanel).gameObject.SetActive(value);
+				m_preUIPanel.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -542,14 +542,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_preUIPanel && ((Behaviour)m_preUIPanel).enabled;
+			return null != m_preUIPanel && m_preUIPanel.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_preUIPanel)
+			if (null != m_preUIPanel)
 			{
-				((Behaviour)m_preUIPanel).enabled = value;
+				m_preUIPanel.enabled = value;
 			}
 		}
 	}
@@ -559,14 +559,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankBottomGrid && ((Component)m_rankBottomGrid).gameObject.activeSelf;
+			return null != m_rankBottomGrid && m_rankBottomGrid.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankBottomGrid)
+			if (null != m_rankBottomGrid)
 			{
-				((Component)m_rankBottomGrid).gameObject.SetActive(value);
+				m_rankBottomGrid.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -576,14 +576,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankBottomGrid && ((Behaviour)m_rankBottomGrid).enabled;
+			return null != m_rankBottomGrid && m_rankBottomGrid.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankBottomGrid)
+			if (null != m_rankBottomGrid)
 			{
-				((Behaviour)m_rankBottomGrid).enabled = value;
+				m_rankBottomGrid.enabled = value;
 			}
 		}
 	}
@@ -595,7 +595,7 @@ public partial class FBInviteUI_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void m_rankBottomGrid_Reposition()
 	{
-		if ((Object)null != (Object)m_rankBottomGrid)
+		if (null != m_rankBottomGrid)
 		{
 			m_rankBottomGrid.Reposition();
 		}
@@ -606,14 +606,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankBottomTab && ((Component)m_rankBottomTab).gameObject.activeSelf;
+			return null != m_rankBottomTab && m_rankBottomTab.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankBottomTab)
+			if (null != m_rankBottomTab)
 			{
-				((Component)m_rankBottomTab).gameObject.SetActive(value);
+				m_rankBottomTab.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -623,14 +623,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankBottomTab && ((Behaviour)m_rankBottomTab).enabled;
+			return null != m_rankBottomTab && m_rankBottomTab.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankBottomTab)
+			if (null != m_rankBottomTab)
 			{
-				((Behaviour)m_rankBottomTab).enabled = value;
+				m_rankBottomTab.enabled = value;
 			}
 		}
 	}
@@ -640,12 +640,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankBtnGo && m_rankBtnGo.activeSelf;
+			return null != m_rankBtnGo && m_rankBtnGo.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankBtnGo)
+			if (null != m_rankBtnGo)
 			{
 				m_rankBtnGo.SetActive(value);
 			}
@@ -657,14 +657,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankDragPanel && ((Component)m_rankDragPanel).gameObject.activeSelf;
+			return null != m_rankDragPanel && m_rankDragPanel.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankDragPanel)
+			if (null != m_rankDragPanel)
 			{
-				((Component)m_rankDragPanel).gameObject.SetActive(value);
+				m_rankDragPanel.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -674,14 +674,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankDragPanel && ((Behaviour)m_rankDragPanel).enabled;
+			return null != m_rankDragPanel && m_rankDragPanel.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankDragPanel)
+			if (null != m_rankDragPanel)
 			{
-				((Behaviour)m_rankDragPanel).enabled = value;
+				m_rankDragPanel.enabled = value;
 			}
 		}
 	}
@@ -694,12 +694,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_RankFBInviteFriends && m_RankFBInviteFriends.activeSelf;
+			return null != m_RankFBInviteFriends && m_RankFBInviteFriends.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_RankFBInviteFriends)
+			if (null != m_RankFBInviteFriends)
 			{
 				m_RankFBInviteFriends.SetActive(value);
 			}
@@ -711,14 +711,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankGrid && ((Component)m_rankGrid).gameObject.activeSelf;
+			return null != m_rankGrid && m_rankGrid.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankGrid)
+			if (null != m_rankGrid)
 			{
-				((Component)m_rankGrid).gameObject.SetActive(value);
+				m_rankGrid.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -728,14 +728,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankGrid && ((Behaviour)m_rankGrid).enabled;
+			return null != m_rankGrid && m_rankGrid.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankGrid)
+			if (null != m_rankGrid)
 			{
-				((Behaviour)m_rankGrid).enabled = value;
+				m_rankGrid.enabled = value;
 			}
 		}
 	}
@@ -746,7 +746,7 @@ public partial class FBInviteUI_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void m_rankGrid_Reposition()
 	{
-		if ((Object)null != (Object)m_rankGrid)
+		if (null != m_rankGrid)
 		{
 			m_rankGrid.Reposition();
 		}
@@ -757,14 +757,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankHeadIcon && ((Component)m_rankHeadIcon).gameObject.activeSelf;
+			return null != m_rankHeadIcon && m_rankHeadIcon.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankHeadIcon)
+			if (null != m_rankHeadIcon)
 			{
-				((Component)m_rankHeadIcon).gameObject.SetActive(value);
+				m_rankHeadIcon.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -774,14 +774,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankHeadIcon && ((Behaviour)m_rankHeadIcon).enabled;
+			return null != m_rankHeadIcon && m_rankHeadIcon.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankHeadIcon)
+			if (null != m_rankHeadIcon)
 			{
-				((Behaviour)m_rankHeadIcon).enabled = value;
+				m_rankHeadIcon.enabled = value;
 			}
 		}
 	}
@@ -795,7 +795,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_rankHeadIcon)
+			if (null != m_rankHeadIcon)
 			{
 				return m_rankHeadIcon.mainTexture;
 			}
@@ -804,7 +804,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankHeadIcon)
+			if (null != m_rankHeadIcon)
 			{
 				m_rankHeadIcon.mainTexture = value;
 			}
@@ -819,7 +819,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if ((Object)null != (Object)m_rankHeadIcon)
+			if (null != m_rankHeadIcon)
 			{
 				return m_rankHeadIcon.mainTextureAlpha;
 			}
@@ -828,7 +828,7 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankHeadIcon)
+			if (null != m_rankHeadIcon)
 			{
 				m_rankHeadIcon.mainTextureAlpha = value;
 			}
@@ -844,12 +844,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankItemCopyGo && m_rankItemCopyGo.activeSelf;
+			return null != m_rankItemCopyGo && m_rankItemCopyGo.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankItemCopyGo)
+			if (null != m_rankItemCopyGo)
 			{
 				m_rankItemCopyGo.SetActive(value);
 			}
@@ -865,14 +865,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankItemCopyMono && ((Component)m_rankItemCopyMono).gameObject.activeSelf;
+			return null != m_rankItemCopyMono && m_rankItemCopyMono.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankItemCopyMono)
+			if (null != m_rankItemCopyMono)
 			{
-				((Component)m_rankItemCopyMono).gameObject.SetActive(value);
+				m_rankItemCopyMono.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -882,14 +882,14 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_rankItemCopyMono && ((Behaviour)m_rankItemCopyMono).enabled;
+			return null != m_rankItemCopyMono && m_rankItemCopyMono.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_rankItemCopyMono)
+			if (null != m_rankItemCopyMono)
 			{
-				((Behaviour)m_rankItemCopyMono).enabled = value;
+				m_rankItemCopyMono.enabled = value;
 			}
 		}
 	}
@@ -903,12 +903,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_RankPanelGo && m_RankPanelGo.activeSelf;
+			return null != m_RankPanelGo && m_RankPanelGo.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_RankPanelGo)
+			if (null != m_RankPanelGo)
 			{
 				m_RankPanelGo.SetActive(value);
 			}
@@ -923,12 +923,12 @@ public partial class FBInviteUI_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return (Object)null != (Object)m_RankRankGruop && m_RankRankGruop.activeSelf;
+			return null != m_RankRankGruop && m_RankRankGruop.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if ((Object)null != (Object)m_RankRankGruop)
+			if (null != m_RankRankGruop)
 			{
 				m_RankRankGruop.SetActive(value);
 			}

@@ -908,7 +908,7 @@ public class FBMgr
 
         // The tip's social type picks which manager's red dot is turned on. Red dots are only set
         // here and never cleared. tipMsg is used without a null check.
-        if (tipMsg.SocialType == (int)SocialTypeMsg.Facebook)
+        if (tipMsg.SocialType == SocialTypeMsg.Facebook)
         {
             if (tipMsg.TipType == (int)FBAwardTipType.GIFT)
             {
@@ -919,7 +919,7 @@ public class FBMgr
                 AwardRedPoint = true;
             }
         }
-        else if (tipMsg.SocialType == (int)SocialTypeMsg.Zalo)
+        else if (tipMsg.SocialType == SocialTypeMsg.Zalo)
         {
             if (tipMsg.TipType == (int)FBAwardTipType.GIFT)
             {

@@ -155,7 +155,7 @@ public class FBRankLogic
             float num2 = (this.m_UIData.m_rankTabGrid != null) ? this.m_UIData.m_rankTabGrid.cellHeight : 80f;
             // The bottom tab sits one tab height lower for each index step. With Index 2 and an 80
             // cell height it moves to y = -160.
-            this.m_UIData.m_rankBottomTab.transform.localPosition = new Vector3(0f, -num2 * (float)Index, 0f);
+            this.m_UIData.m_rankBottomTab.transform.localPosition = new Vector3(0f, -num2 * Index, 0f);
             switch (Index)
             {
                 // Tabs below the chosen one are pushed down past the bottom block. With Index 1,

@@ -31,7 +31,7 @@ public class FireworksBarItemCopy_UIData
 		{
 			// The cast to UnityEngine.Object makes the check also true for a destroyed object, so
 			// a destroyed or never-bound part is replaced by the shared default object.
-			if (null == (UnityEngine.Object)_fwBarItemGO)
+			if (null == _fwBarItemGO)
 			{
 				_fwBarItemGO = DefaultUIData.GetDefaultObject();
 			}
@@ -44,7 +44,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (UnityEngine.Object)_fwBarItemIcon)
+			if (null == _fwBarItemIcon)
 			{
 				_fwBarItemIcon = DefaultUIData.GetDefaultObject<UISprite>();
 			}
@@ -57,7 +57,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (UnityEngine.Object)_fwMoneyCount)
+			if (null == _fwMoneyCount)
 			{
 				_fwMoneyCount = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -70,7 +70,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (UnityEngine.Object)_fwMoneyIcon)
+			if (null == _fwMoneyIcon)
 			{
 				_fwMoneyIcon = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -83,7 +83,7 @@ public class FireworksBarItemCopy_UIData
 	{
 		// A null root leaves every part unbound, so each accessor later falls back to the shared
 		// default object from DefaultUIData.
-		if (null == (UnityEngine.Object)InRoot)
+		if (null == InRoot)
 		{
 			return;
 		}
@@ -137,7 +137,7 @@ public class FireworksBarItemCopy_UIData
 	{
 		// The shared default object is never destroyed here, because every unbound accessor of
 		// every instance returns it.
-		if (null != (UnityEngine.Object)fwBarItemGO && DefaultUIData.GetDefaultObject() != fwBarItemGO)
+		if (null != fwBarItemGO && DefaultUIData.GetDefaultObject() != fwBarItemGO)
 		{
 			// DestroyImmediate removes the object at once rather than at the end of the frame; the
 			// field keeps the destroyed reference, which the getter then replaces with the default
@@ -153,12 +153,12 @@ public class FireworksBarItemCopy_UIData
 		{
 			// The getter never returns null unless the default object is null, so these checks
 			// mainly cover that case; activeSelf ignores whether the parents are active.
-			return null != (UnityEngine.Object)fwBarItemGO && fwBarItemGO.activeSelf;
+			return null != fwBarItemGO && fwBarItemGO.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwBarItemGO)
+			if (null != fwBarItemGO)
 			{
 				fwBarItemGO.SetActive(value);
 			}
@@ -170,12 +170,12 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)fwBarItemIcon && fwBarItemIcon.gameObject.activeSelf;
+			return null != fwBarItemIcon && fwBarItemIcon.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwBarItemIcon)
+			if (null != fwBarItemIcon)
 			{
 				fwBarItemIcon.gameObject.SetActive(value);
 			}
@@ -187,12 +187,12 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)fwBarItemIcon && fwBarItemIcon.enabled;
+			return null != fwBarItemIcon && fwBarItemIcon.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwBarItemIcon)
+			if (null != fwBarItemIcon)
 			{
 				fwBarItemIcon.enabled = value;
 			}
@@ -204,7 +204,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)fwBarItemIcon)
+			if (null != fwBarItemIcon)
 			{
 				return fwBarItemIcon.spriteName;
 			}
@@ -215,7 +215,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwBarItemIcon)
+			if (null != fwBarItemIcon)
 			{
 				fwBarItemIcon.spriteName = value;
 			}
@@ -227,12 +227,12 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)fwMoneyCount && fwMoneyCount.gameObject.activeSelf;
+			return null != fwMoneyCount && fwMoneyCount.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyCount)
+			if (null != fwMoneyCount)
 			{
 				fwMoneyCount.gameObject.SetActive(value);
 			}
@@ -244,12 +244,12 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)fwMoneyCount && fwMoneyCount.enabled;
+			return null != fwMoneyCount && fwMoneyCount.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyCount)
+			if (null != fwMoneyCount)
 			{
 				fwMoneyCount.enabled = value;
 			}
@@ -261,7 +261,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)fwMoneyCount)
+			if (null != fwMoneyCount)
 			{
 				return fwMoneyCount.text;
 			}
@@ -270,7 +270,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyCount)
+			if (null != fwMoneyCount)
 			{
 				fwMoneyCount.text = value;
 			}
@@ -282,7 +282,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)fwMoneyCount)
+			if (null != fwMoneyCount)
 			{
 				return fwMoneyCount.MsgId;
 			}
@@ -293,7 +293,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyCount)
+			if (null != fwMoneyCount)
 			{
 				fwMoneyCount.MsgId = value;
 			}
@@ -305,12 +305,12 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)fwMoneyIcon && fwMoneyIcon.gameObject.activeSelf;
+			return null != fwMoneyIcon && fwMoneyIcon.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyIcon)
+			if (null != fwMoneyIcon)
 			{
 				fwMoneyIcon.gameObject.SetActive(value);
 			}
@@ -322,12 +322,12 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (UnityEngine.Object)fwMoneyIcon && fwMoneyIcon.enabled;
+			return null != fwMoneyIcon && fwMoneyIcon.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyIcon)
+			if (null != fwMoneyIcon)
 			{
 				fwMoneyIcon.enabled = value;
 			}
@@ -339,7 +339,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null != (UnityEngine.Object)fwMoneyIcon)
+			if (null != fwMoneyIcon)
 			{
 				return fwMoneyIcon.spriteName;
 			}
@@ -348,7 +348,7 @@ public class FireworksBarItemCopy_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (UnityEngine.Object)fwMoneyIcon)
+			if (null != fwMoneyIcon)
 			{
 				fwMoneyIcon.spriteName = value;
 			}

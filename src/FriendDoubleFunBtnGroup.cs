@@ -948,13 +948,13 @@ public  class FriendDoubleFunBtnGroup
                                                                         , null, playerInfo.CharId
                                                                         , socialAnimationID
                                                                         , info.PutOnBadges
-                                                                        , info1.Sex, (int)info1.ModelId, info1.SkinColor, _avatarList
+                                                                        , info1.Sex, info1.ModelId, info1.SkinColor, _avatarList
                                                                         , info1.Stature, null, info1.CharId, femaleSocialAnimationId
                                                                         , info1.PutOnBadges);
             }
             else
             {
-                this.m_uiData.playerAvtBodyCtrl_Double.RefreshAvatar(info1.Sex, (int)info1.ModelId, info1.SkinColor, _avatarList
+                this.m_uiData.playerAvtBodyCtrl_Double.RefreshAvatar(info1.Sex, info1.ModelId, info1.SkinColor, _avatarList
                                                                         , info1.Stature, null, info1.CharId
                                                                         , socialAnimationID
                                                                         , info1.PutOnBadges

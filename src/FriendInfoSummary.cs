@@ -519,7 +519,7 @@ public class FriendInfoSummary : MonoBehaviour
       {
         // The loop returns right after RemoveAt, so removing an item inside the loop never shifts
         // the index it reads next.
-        objchat = listFriend[index] as ChatContactInfo;
+        objchat = listFriend[index];
         if (objchat != null && objchat.charId == charId)
         {
           listFriend.RemoveAt(index);

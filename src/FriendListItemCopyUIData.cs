@@ -17,7 +17,7 @@ public class FriendListItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_mFriendListItemCopy)
+			if (null == _mFriendListItemCopy)
 			{
 				_mFriendListItemCopy = DefaultUIData.GetDefaultObject();
 			}
@@ -29,7 +29,7 @@ public class FriendListItemCopyUIData
 	{
 		get
 		{
-			if ((Object)null == (Object)_mItemFriendPlayer)
+			if (null == _mItemFriendPlayer)
 			{
 				_mItemFriendPlayer = DefaultUIData.GetDefaultObject<UIPlayerTitle>();
 			}
@@ -42,7 +42,7 @@ public class FriendListItemCopyUIData
 	/// </summary>
 	public void Init(GameObject InRoot)
 	{
-		if ((Object)null == (Object)InRoot)
+		if (null == InRoot)
 		{
 			return;
 		}
@@ -91,7 +91,7 @@ public class FriendListItemCopyUIData
 	/// </summary>
 	public void Delete()
 	{
-		if ((Object)null != (Object)mFriendListItemCopy && DefaultUIData.GetDefaultObject() != mFriendListItemCopy)
+		if (null != mFriendListItemCopy && DefaultUIData.GetDefaultObject() != mFriendListItemCopy)
 		{
 			Object.DestroyImmediate(mFriendListItemCopy);
 		}
@@ -101,11 +101,11 @@ public class FriendListItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mFriendListItemCopy && mFriendListItemCopy.activeSelf;
+			return null != mFriendListItemCopy && mFriendListItemCopy.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)mFriendListItemCopy)
+			if (null != mFriendListItemCopy)
 			{
 				mFriendListItemCopy.SetActive(value);
 			}
@@ -116,11 +116,11 @@ public class FriendListItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mItemFriendPlayer && mItemFriendPlayer.gameObject.activeSelf;
+			return null != mItemFriendPlayer && mItemFriendPlayer.gameObject.activeSelf;
 		}
 		set
 		{
-			if ((Object)null != (Object)mItemFriendPlayer)
+			if (null != mItemFriendPlayer)
 			{
 				mItemFriendPlayer.gameObject.SetActive(value);
 			}
@@ -131,11 +131,11 @@ public class FriendListItemCopyUIData
 	{
 		get
 		{
-			return (Object)null != (Object)mItemFriendPlayer && mItemFriendPlayer.enabled;
+			return null != mItemFriendPlayer && mItemFriendPlayer.enabled;
 		}
 		set
 		{
-			if ((Object)null != (Object)mItemFriendPlayer)
+			if (null != mItemFriendPlayer)
 			{
 				mItemFriendPlayer.enabled = value;
 			}

@@ -3,23 +3,23 @@ using System.Runtime.CompilerServices;
 public class FriendSingleFuncBtns_UIData
 {
 	private string avtParent_Name = "avtParent";
-	private GameObject _avtParent = (GameObject)null;
+	private GameObject _avtParent = null;
 	private string buyBtn_Single_Name = "buyBtn_Single";
-	private GameObject _buyBtn_Single = (GameObject)null;
+	private GameObject _buyBtn_Single = null;
 	private string cardBtn_single_Name = "cardBtn_single";
-	private GameObject _cardBtn_single = (GameObject)null;
+	private GameObject _cardBtn_single = null;
 	private string closeFriendBtn_Single_Name = "closeFriendBtn_Single";
-	private GameObject _closeFriendBtn_Single = (GameObject)null;
+	private GameObject _closeFriendBtn_Single = null;
 	private string loverBtn_single_Name = "loverBtn_single";
-	private GameObject _loverBtn_single = (GameObject)null;
+	private GameObject _loverBtn_single = null;
 	private string playerAvtBodyCtrl_Single_Name = "playerAvtBodyCtrl_Single";
-	private PlayerAvatarBodyCtrl _playerAvtBodyCtrl_Single = (PlayerAvatarBodyCtrl)null;
+	private PlayerAvatarBodyCtrl _playerAvtBodyCtrl_Single = null;
 	private string presentBtn_single_Name = "presentBtn_single";
-	private GameObject _presentBtn_single = (GameObject)null;
+	private GameObject _presentBtn_single = null;
 	private string singleFunBtnsGO_Name = "singleFunBtnsGO";
-	private GameObject _singleFunBtnsGO = (GameObject)null;
+	private GameObject _singleFunBtnsGO = null;
 	private string SingleRightButtonGrid_Name = "SingleRightButtonGrid";
-	private UIGrid _SingleRightButtonGrid = (UIGrid)null;
+	private UIGrid _SingleRightButtonGrid = null;
 	public GameObject avtParent
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -29,7 +29,7 @@ public class FriendSingleFuncBtns_UIData
 			// destroyed object also counts as null and gets replaced. The same holds for every
 			// getter below, so callers always receive a usable object, possibly the shared
 			// default.
-			if (null == (Object)_avtParent)
+			if (null == _avtParent)
 			{
 				_avtParent = DefaultUIData.GetDefaultObject();
 			}
@@ -41,7 +41,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_buyBtn_Single)
+			if (null == _buyBtn_Single)
 			{
 				_buyBtn_Single = DefaultUIData.GetDefaultObject();
 			}
@@ -53,7 +53,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_cardBtn_single)
+			if (null == _cardBtn_single)
 			{
 				_cardBtn_single = DefaultUIData.GetDefaultObject();
 			}
@@ -65,7 +65,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_closeFriendBtn_Single)
+			if (null == _closeFriendBtn_Single)
 			{
 				_closeFriendBtn_Single = DefaultUIData.GetDefaultObject();
 			}
@@ -77,7 +77,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_loverBtn_single)
+			if (null == _loverBtn_single)
 			{
 				_loverBtn_single = DefaultUIData.GetDefaultObject();
 			}
@@ -89,7 +89,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_playerAvtBodyCtrl_Single)
+			if (null == _playerAvtBodyCtrl_Single)
 			{
 				// The generic default is used for component-typed fields so that callers like
 				// Reposition or the enabled toggles never see a null component.
@@ -103,7 +103,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_presentBtn_single)
+			if (null == _presentBtn_single)
 			{
 				_presentBtn_single = DefaultUIData.GetDefaultObject();
 			}
@@ -115,7 +115,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_singleFunBtnsGO)
+			if (null == _singleFunBtnsGO)
 			{
 				_singleFunBtnsGO = DefaultUIData.GetDefaultObject();
 			}
@@ -127,7 +127,7 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			if (null == (Object)_SingleRightButtonGrid)
+			if (null == _SingleRightButtonGrid)
 			{
 				_SingleRightButtonGrid = DefaultUIData.GetDefaultObject<UIGrid>();
 			}
@@ -143,7 +143,7 @@ public class FriendSingleFuncBtns_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Init(GameObject InRoot)
 	{
-		if (null == (Object)InRoot)
+		if (null == InRoot)
 		{
 			return;
 		}
@@ -222,7 +222,7 @@ public class FriendSingleFuncBtns_UIData
 		// against DefaultUIData.GetDefaultObject() keeps Delete from destroying that shared
 		// fallback when the panel was never bound. Only singleFunBtnsGO is destroyed; the other
 		// references are not cleared here.
-		if (null != (Object)singleFunBtnsGO && DefaultUIData.GetDefaultObject() != (Object)singleFunBtnsGO)
+		if (null != singleFunBtnsGO && DefaultUIData.GetDefaultObject() != singleFunBtnsGO)
 		{
 			// DestroyImmediate removes the object right away rather than at end of frame. Any
 			// cached child references become Unity-null at once and start returning the default
@@ -239,12 +239,12 @@ public class FriendSingleFuncBtns_UIData
 			// read true while an inactive parent such as singleFunBtnsGO keeps the object hidden.
 			// When unbound, the getter below reports and toggles the shared default object
 			// instead.
-			return null != (Object)avtParent && avtParent.activeSelf;
+			return null != avtParent && avtParent.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)avtParent)
+			if (null != avtParent)
 			{
 				avtParent.SetActive(value);
 			}
@@ -255,12 +255,12 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)buyBtn_Single && buyBtn_Single.activeSelf;
+			return null != buyBtn_Single && buyBtn_Single.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)buyBtn_Single)
+			if (null != buyBtn_Single)
 			{
 				buyBtn_Single.SetActive(value);
 			}
@@ -271,12 +271,12 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)cardBtn_single && cardBtn_single.activeSelf;
+			return null != cardBtn_single && cardBtn_single.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)cardBtn_single)
+			if (null != cardBtn_single)
 			{
 				cardBtn_single.SetActive(value);
 			}
@@ -287,12 +287,12 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)closeFriendBtn_Single && closeFriendBtn_Single.activeSelf;
+			return null != closeFriendBtn_Single && closeFriendBtn_Single.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)closeFriendBtn_Single)
+			if (null != closeFriendBtn_Single)
 			{
 				closeFriendBtn_Single.SetActive(value);
 			}
@@ -303,12 +303,12 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)loverBtn_single && loverBtn_single.activeSelf;
+			return null != loverBtn_single && loverBtn_single.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)loverBtn_single)
+			if (null != loverBtn_single)
 			{
 				loverBtn_single.SetActive(value);
 			}
@@ -319,14 +319,14 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)playerAvtBodyCtrl_Single && ((Component)playerAvtBodyCtrl_Single).gameObject.activeSelf;
+			return null != playerAvtBodyCtrl_Single && playerAvtBodyCtrl_Single.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)playerAvtBodyCtrl_Single)
+			if (null != playerAvtBodyCtrl_Single)
 			{
-				((Component)playerAvtBodyCtrl_Single).gameObject.SetActive(value);
+				playerAvtBodyCtrl_Single.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -339,14 +339,14 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)playerAvtBodyCtrl_Single && ((Behaviour)playerAvtBodyCtrl_Single).enabled;
+			return null != playerAvtBodyCtrl_Single && playerAvtBodyCtrl_Single.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)playerAvtBodyCtrl_Single)
+			if (null != playerAvtBodyCtrl_Single)
 			{
-				((Behaviour)playerAvtBodyCtrl_Single).enabled = value;
+				playerAvtBodyCtrl_Single.enabled = value;
 			}
 		}
 	}
@@ -355,12 +355,12 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)presentBtn_single && presentBtn_single.activeSelf;
+			return null != presentBtn_single && presentBtn_single.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)presentBtn_single)
+			if (null != presentBtn_single)
 			{
 				presentBtn_single.SetActive(value);
 			}
@@ -371,12 +371,12 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)singleFunBtnsGO && singleFunBtnsGO.activeSelf;
+			return null != singleFunBtnsGO && singleFunBtnsGO.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)singleFunBtnsGO)
+			if (null != singleFunBtnsGO)
 			{
 				singleFunBtnsGO.SetActive(value);
 			}
@@ -387,14 +387,14 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)SingleRightButtonGrid && ((Component)SingleRightButtonGrid).gameObject.activeSelf;
+			return null != SingleRightButtonGrid && SingleRightButtonGrid.gameObject.activeSelf;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)SingleRightButtonGrid)
+			if (null != SingleRightButtonGrid)
 			{
-				((Component)SingleRightButtonGrid).gameObject.SetActive(value);
+				SingleRightButtonGrid.gameObject.SetActive(value);
 			}
 		}
 	}
@@ -403,14 +403,14 @@ public class FriendSingleFuncBtns_UIData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null != (Object)SingleRightButtonGrid && ((Behaviour)SingleRightButtonGrid).enabled;
+			return null != SingleRightButtonGrid && SingleRightButtonGrid.enabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			if (null != (Object)SingleRightButtonGrid)
+			if (null != SingleRightButtonGrid)
 			{
-				((Behaviour)SingleRightButtonGrid).enabled = value;
+				SingleRightButtonGrid.enabled = value;
 			}
 		}
 	}
@@ -421,7 +421,7 @@ public class FriendSingleFuncBtns_UIData
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void SingleRightButtonGrid_Reposition()
 	{
-		if (null != (Object)SingleRightButtonGrid)
+		if (null != SingleRightButtonGrid)
 		{
 			SingleRightButtonGrid.Reposition();
 		}

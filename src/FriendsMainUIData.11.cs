@@ -8,12 +8,12 @@ public partial class FriendsMainUIData
             // The casts to UnityEngine.Object make this compare with Unity's own equality, so a
             // component that is destroyed but still referenced also counts as null. A plain C#
             // null check would miss that case and the next member access would throw.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.selfVipHead && this.selfVipHead.enabled;
+            return null != this.selfVipHead && this.selfVipHead.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.selfVipHead) {
+            if (null != this.selfVipHead) {
                 this.selfVipHead.enabled = value;
             }
         }
@@ -24,12 +24,12 @@ public partial class FriendsMainUIData
         get {
             // Reports false both when the button is hidden and when it is not assigned or has been
             // destroyed. Code that must tell the two apart should check the field directly.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.shareBtn && this.shareBtn.activeSelf;
+            return null != this.shareBtn && this.shareBtn.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.shareBtn) {
+            if (null != this.shareBtn) {
                 // SetActive changes only this object's own flag. If a parent is inactive the
                 // button stays hidden even after setting true.
                 this.shareBtn.SetActive(value);
@@ -42,12 +42,12 @@ public partial class FriendsMainUIData
         get {
             // Same pattern as shareBtn_Active: a missing object reads as false, and writes to it
             // are ignored.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.singleFunBtnsGO && this.singleFunBtnsGO.activeSelf;
+            return null != this.singleFunBtnsGO && this.singleFunBtnsGO.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.singleFunBtnsGO) {
+            if (null != this.singleFunBtnsGO) {
                 this.singleFunBtnsGO.SetActive(value);
             }
         }
@@ -59,12 +59,12 @@ public partial class FriendsMainUIData
             // This reads activeSelf on the grid's GameObject, not activeInHierarchy. It stays true
             // while a hidden parent keeps the grid off screen, so it does not tell whether the
             // grid is visible.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.SingleRightButtonGrid && this.SingleRightButtonGrid.gameObject.activeSelf;
+            return null != this.SingleRightButtonGrid && this.SingleRightButtonGrid.gameObject.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.SingleRightButtonGrid) {
+            if (null != this.SingleRightButtonGrid) {
                 // The grid field is a component, so activation goes through its gameObject. That
                 // turns off every button under the grid along with it.
                 this.SingleRightButtonGrid.gameObject.SetActive(value);
@@ -78,12 +78,12 @@ public partial class FriendsMainUIData
             // _enabled toggles only the grid component, and _Active toggles its whole GameObject.
             // A disabled grid on an active object stays in the scene but does not run its own
             // behaviour. Use the property that matches which of the two you mean.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.SingleRightButtonGrid && this.SingleRightButtonGrid.enabled;
+            return null != this.SingleRightButtonGrid && this.SingleRightButtonGrid.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.SingleRightButtonGrid) {
+            if (null != this.SingleRightButtonGrid) {
                 this.SingleRightButtonGrid.enabled = value;
             }
         }
@@ -96,7 +96,7 @@ public partial class FriendsMainUIData
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void SingleRightButtonGrid_Reposition() {
-        if ((UnityEngine.Object)null != (UnityEngine.Object)this.SingleRightButtonGrid) {
+        if (null != this.SingleRightButtonGrid) {
             this.SingleRightButtonGrid.Reposition();
         }
     }
@@ -104,12 +104,12 @@ public partial class FriendsMainUIData
     public bool socialActionPanelGO_Active {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.socialActionPanelGO && this.socialActionPanelGO.activeSelf;
+            return null != this.socialActionPanelGO && this.socialActionPanelGO.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.socialActionPanelGO) {
+            if (null != this.socialActionPanelGO) {
                 this.socialActionPanelGO.SetActive(value);
             }
         }
@@ -120,12 +120,12 @@ public partial class FriendsMainUIData
         get {
             // sweetLevel is a label component. _Active switches its GameObject, while
             // sweetLevel_enabled below switches only the label component.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel && this.sweetLevel.gameObject.activeSelf;
+            return null != this.sweetLevel && this.sweetLevel.gameObject.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel) {
+            if (null != this.sweetLevel) {
                 this.sweetLevel.gameObject.SetActive(value);
             }
         }
@@ -135,12 +135,12 @@ public partial class FriendsMainUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
             // Reads false when the label is missing, just as it does for a disabled label.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel && this.sweetLevel.enabled;
+            return null != this.sweetLevel && this.sweetLevel.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel) {
+            if (null != this.sweetLevel) {
                 this.sweetLevel.enabled = value;
             }
         }
@@ -149,7 +149,7 @@ public partial class FriendsMainUIData
     public string sweetLevel_Text {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel) {
+            if (null != this.sweetLevel) {
                 return this.sweetLevel.text;
             }
 
@@ -161,7 +161,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel) {
+            if (null != this.sweetLevel) {
                 // The text is assigned as given. Whether it or the message id decides what the
                 // label shows is up to the label component, not this class.
                 this.sweetLevel.text = value;
@@ -176,7 +176,7 @@ public partial class FriendsMainUIData
     public int sweetLevel_MsgId {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel) {
+            if (null != this.sweetLevel) {
                 return this.sweetLevel.MsgId;
             }
 
@@ -185,7 +185,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetLevel) {
+            if (null != this.sweetLevel) {
                 // Setting an id on a missing label is silently dropped, like every setter here.
                 // Nothing reports it, so a typo in the scene wiring shows only as a label that
                 // never updates.
@@ -197,12 +197,12 @@ public partial class FriendsMainUIData
     public bool sweetSlider_Active {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetSlider && this.sweetSlider.gameObject.activeSelf;
+            return null != this.sweetSlider && this.sweetSlider.gameObject.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetSlider) {
+            if (null != this.sweetSlider) {
                 // Hiding the slider's GameObject also hides its children, while
                 // sweetSlider_enabled leaves them on screen.
                 this.sweetSlider.gameObject.SetActive(value);
@@ -213,12 +213,12 @@ public partial class FriendsMainUIData
     public bool sweetSlider_enabled {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetSlider && this.sweetSlider.enabled;
+            return null != this.sweetSlider && this.sweetSlider.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetSlider) {
+            if (null != this.sweetSlider) {
                 this.sweetSlider.enabled = value;
             }
         }
@@ -231,7 +231,7 @@ public partial class FriendsMainUIData
     public float sweetSlider_sliderValue {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetSlider) {
+            if (null != this.sweetSlider) {
                 return this.sweetSlider.sliderValue;
             }
 
@@ -242,7 +242,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetSlider) {
+            if (null != this.sweetSlider) {
                 this.sweetSlider.sliderValue = value;
             }
         }
@@ -253,12 +253,12 @@ public partial class FriendsMainUIData
         get {
             // The title, level and value labels each use the same three-way split: Active for the
             // GameObject, enabled for the component, and Text or MsgId for content.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle && this.sweetTitle.gameObject.activeSelf;
+            return null != this.sweetTitle && this.sweetTitle.gameObject.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle) {
+            if (null != this.sweetTitle) {
                 this.sweetTitle.gameObject.SetActive(value);
             }
         }
@@ -267,12 +267,12 @@ public partial class FriendsMainUIData
     public bool sweetTitle_enabled {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle && this.sweetTitle.enabled;
+            return null != this.sweetTitle && this.sweetTitle.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle) {
+            if (null != this.sweetTitle) {
                 this.sweetTitle.enabled = value;
             }
         }
@@ -281,7 +281,7 @@ public partial class FriendsMainUIData
     public string sweetTitle_Text {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle) {
+            if (null != this.sweetTitle) {
                 return this.sweetTitle.text;
             }
 
@@ -291,7 +291,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle) {
+            if (null != this.sweetTitle) {
                 this.sweetTitle.text = value;
             }
         }
@@ -300,7 +300,7 @@ public partial class FriendsMainUIData
     public int sweetTitle_MsgId {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle) {
+            if (null != this.sweetTitle) {
                 return this.sweetTitle.MsgId;
             }
 
@@ -310,7 +310,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetTitle) {
+            if (null != this.sweetTitle) {
                 this.sweetTitle.MsgId = value;
             }
         }
@@ -319,12 +319,12 @@ public partial class FriendsMainUIData
     public bool sweetValue_Active {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue && this.sweetValue.gameObject.activeSelf;
+            return null != this.sweetValue && this.sweetValue.gameObject.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue) {
+            if (null != this.sweetValue) {
                 this.sweetValue.gameObject.SetActive(value);
             }
         }
@@ -333,12 +333,12 @@ public partial class FriendsMainUIData
     public bool sweetValue_enabled {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue && this.sweetValue.enabled;
+            return null != this.sweetValue && this.sweetValue.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue) {
+            if (null != this.sweetValue) {
                 this.sweetValue.enabled = value;
             }
         }
@@ -347,7 +347,7 @@ public partial class FriendsMainUIData
     public string sweetValue_Text {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue) {
+            if (null != this.sweetValue) {
                 return this.sweetValue.text;
             }
 
@@ -357,7 +357,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue) {
+            if (null != this.sweetValue) {
                 this.sweetValue.text = value;
             }
         }
@@ -366,7 +366,7 @@ public partial class FriendsMainUIData
     public int sweetValue_MsgId {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue) {
+            if (null != this.sweetValue) {
                 return this.sweetValue.MsgId;
             }
 
@@ -376,7 +376,7 @@ public partial class FriendsMainUIData
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.sweetValue) {
+            if (null != this.sweetValue) {
                 this.sweetValue.MsgId = value;
             }
         }
@@ -386,12 +386,12 @@ public partial class FriendsMainUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
             // The tab control is a component, so this reads its GameObject's own active flag.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.UITabCtrl_cf && this.UITabCtrl_cf.gameObject.activeSelf;
+            return null != this.UITabCtrl_cf && this.UITabCtrl_cf.gameObject.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.UITabCtrl_cf) {
+            if (null != this.UITabCtrl_cf) {
                 this.UITabCtrl_cf.gameObject.SetActive(value);
             }
         }
@@ -400,12 +400,12 @@ public partial class FriendsMainUIData
     public bool UITabCtrl_cf_enabled {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.UITabCtrl_cf && this.UITabCtrl_cf.enabled;
+            return null != this.UITabCtrl_cf && this.UITabCtrl_cf.enabled;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.UITabCtrl_cf) {
+            if (null != this.UITabCtrl_cf) {
                 // Disabling the tab control component leaves its GameObject and children active.
                 this.UITabCtrl_cf.enabled = value;
             }
@@ -415,12 +415,12 @@ public partial class FriendsMainUIData
     public bool usingTag_cf_Active {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.usingTag_cf && this.usingTag_cf.activeSelf;
+            return null != this.usingTag_cf && this.usingTag_cf.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.usingTag_cf) {
+            if (null != this.usingTag_cf) {
                 this.usingTag_cf.SetActive(value);
             }
         }
@@ -431,12 +431,12 @@ public partial class FriendsMainUIData
         get {
             // This voice group and voiceGroup_lover are separate objects, and nothing here keeps
             // them mutually exclusive. Callers that show one must hide the other themselves.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.voiceGroup_cf && this.voiceGroup_cf.activeSelf;
+            return null != this.voiceGroup_cf && this.voiceGroup_cf.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.voiceGroup_cf) {
+            if (null != this.voiceGroup_cf) {
                 this.voiceGroup_cf.SetActive(value);
             }
         }
@@ -445,12 +445,12 @@ public partial class FriendsMainUIData
     public bool voiceGroup_lover_Active {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.voiceGroup_lover && this.voiceGroup_lover.activeSelf;
+            return null != this.voiceGroup_lover && this.voiceGroup_lover.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.voiceGroup_lover) {
+            if (null != this.voiceGroup_lover) {
                 this.voiceGroup_lover.SetActive(value);
             }
         }
@@ -461,12 +461,12 @@ public partial class FriendsMainUIData
         get {
             // Like the other GameObject fields, an unassigned or destroyed button reads as
             // inactive.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.weddingBtn && this.weddingBtn.activeSelf;
+            return null != this.weddingBtn && this.weddingBtn.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.weddingBtn) {
+            if (null != this.weddingBtn) {
                 this.weddingBtn.SetActive(value);
             }
         }
@@ -477,12 +477,12 @@ public partial class FriendsMainUIData
         get {
             // The icon and weddingBtn are switched independently, so keep them in step in calling
             // code if they should appear together.
-            return (UnityEngine.Object)null != (UnityEngine.Object)this.weddingIcon && this.weddingIcon.activeSelf;
+            return null != this.weddingIcon && this.weddingIcon.activeSelf;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.weddingIcon) {
+            if (null != this.weddingIcon) {
                 this.weddingIcon.SetActive(value);
             }
         }

@@ -404,7 +404,7 @@ public class FruitSlotsMgr
             BaseItem item = DataLoader.GetInstance().GetBaseItem((int)m_ItemID);
             if (null != item)
             {
-                m_FruitSlotsUI.RefreshItemData((int)item.NId, item.SzName, 0);
+                m_FruitSlotsUI.RefreshItemData(item.NId, item.SzName, 0);
             }
             else
             {

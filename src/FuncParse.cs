@@ -42,7 +42,7 @@ public static class FuncParse
 
             if (funcData != null)
             {
-                return (FuncParseData)ParseFunc(funcData);
+                return ParseFunc(funcData);
             }
         }
         return null;

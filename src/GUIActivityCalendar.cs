@@ -628,7 +628,7 @@ public class GUIActivityCalendar : GUIBase
 		ActivityCalendarMgr.GetInstance ().SaveActivityCalendarIdStatus ();
 		ActivityCalendarMgr.GetInstance ().SetMainUIActivityCalendarBtnStatus (false);
 
-		GUIGameMain gg = DynamicUI.GetInstance ().GameMainUI as GUIGameMain;
+		GUIGameMain gg = DynamicUI.GetInstance ().GameMainUI;
 		if(gg != null)
 		{
 			gg.RefreshActivityCalendarBtnStatus(false);

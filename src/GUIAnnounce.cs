@@ -245,7 +245,7 @@ public class GUIAnnounce : GUIBase
         // Out-of-range indexes return null rather than throwing.
         if (m_TVList != null && m_TVList.Count > iIndex && iIndex >= 0)
         {
-            AnnounceTVItem item = (AnnounceTVItem)m_TVList[iIndex];
+            AnnounceTVItem item = m_TVList[iIndex];
             return item.itemGO;
         }
         return null;
@@ -266,7 +266,7 @@ public class GUIAnnounce : GUIBase
             int totalItemCount = _itemList.Count;
             // Pages are rounded up so a partial last page still gets one: 7 items at 6 per page
             // gives 2 pages, the second holding 1 item.
-            int total = (int)Mathf.Ceil(((float)totalItemCount / (float)mPerPageItemMax));
+            int total = (int)Mathf.Ceil((totalItemCount / (float)mPerPageItemMax));
             for (int k = total; k < mItemPageList.Count; k++)
             {
                 if (mItemPageList[k] != null && mItemPageList[k].mItemPage != null)

@@ -116,7 +116,7 @@ public class GUIAthleticsGameTouchHeart : GUIBase
         // e.g. index 3 of MoveMax 6 gives 0.5.
         if (null != slider && 0 != MoveMax)
         {
-            slider.sliderValue = (float)bIndex / (float)MoveMax;
+            slider.sliderValue = bIndex / (float)MoveMax;
         }
     }
 

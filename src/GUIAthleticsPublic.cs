@@ -884,7 +884,7 @@ public class GUIAthleticsPublic : GUIBase
         {
             m_PlayerInfoList[iRank - 1].PlayerTitle.ResetInfo(pPlayer.PlayerName,
                                                  pPlayer.PlayerSex, pPlayer.VipLvl,
-                                                 (int)pPlayer.TagID, pPlayer.GuildName,
+                                                 pPlayer.TagID, pPlayer.GuildName,
                                                  pPlayer.GetVipDecal(FashionSubType.NAME_COLOR));
         }
 

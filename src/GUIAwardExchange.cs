@@ -404,7 +404,7 @@ public class GUIAwardExchange : GUIBase
                 {
                     // Each widget is destroyed before the dictionary is cleared; null values are
                     // skipped.
-                    T item = (T) u.Value;
+                    T item = u.Value;
                     item.Destroy();
                 }
 

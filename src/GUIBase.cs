@@ -432,8 +432,8 @@ public abstract class GUIBase
         }
         DynamicUI.GetInstance().FocusUI(true);
 
-        NoviceGuideMgr.instance.OnUIInited((GUIDefines.UI_ASSET_ID)m_AssetID);
-        NewModuleMgr.instance.CheckUICreate((GUIDefines.UI_ASSET_ID)m_AssetID);
+        NoviceGuideMgr.instance.OnUIInited(m_AssetID);
+        NewModuleMgr.instance.CheckUICreate(m_AssetID);
 
         CheckCtrlPos();
         

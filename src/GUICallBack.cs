@@ -409,7 +409,7 @@ public class GUICallBack: GUIBase
             // The match rule depends on the award type: a total award matches on task, a task
             // award also on slot index, and a caller award on task and character. Only the first
             // matching group is marked Finish.
-            switch ((CallBackAwardBtnGroup.GetAwardMsgType)awardMsg.msgType)
+            switch (awardMsg.msgType)
             {
                 case CallBackAwardBtnGroup.GetAwardMsgType.Type_BackerTotalAward:
                     {
@@ -606,7 +606,7 @@ public class GUICallBack: GUIBase
 
         m_uiData.BackerAwardPanel_AwardTips.text = StringFormat.Format("{0}/{1}", totalPrize.Value, totalPrize.MaxValue);
         // Same float ratio as in UpdateBackerPanel; the text shows the raw "Value/MaxValue".
-        m_uiData.BackerAwardPanel_AwardBar.sliderValue = (float)totalPrize.Value / (float)totalPrize.MaxValue;
+        m_uiData.BackerAwardPanel_AwardBar.sliderValue = totalPrize.Value / (float)totalPrize.MaxValue;
 
         // The width of the progress bar, used to place the award buttons, comes from the scale of
         // a marker object, with 300 when that object is absent.
@@ -830,8 +830,8 @@ public class GUICallBack: GUIBase
             _item.BackerAwardPanel_CallerPlayer.ResetInfo(
                             cardInfo.Name,
                             cardInfo.Sex,
-                            (int)cardInfo.VipLevel,
-                            (int)cardInfo.TagId,
+                            cardInfo.VipLevel,
+                            cardInfo.TagId,
                             cardInfo.GuildName,
                             -1);
             _item.BackerAwardPanel_PlayerCardBtnEvt.SetProgramParam1(cardInfo.CharId);
@@ -858,7 +858,7 @@ public class GUICallBack: GUIBase
                 // Value/MaxValue gives the bar fraction, for example 3/10 gives 0.3. A MaxValue of
                 // 0 makes a float division produce NaN or infinity rather than throwing an
                 // exception.
-                m_uiData.BackerAwardPanel_AwardBar.sliderValue = (float)totalPrizeInfo.Value / (float)totalPrizeInfo.MaxValue;
+                m_uiData.BackerAwardPanel_AwardBar.sliderValue = totalPrizeInfo.Value / (float)totalPrizeInfo.MaxValue;
 
                 // Buttons are found again by TaskId, not by position. ActiveStatues 0 maps to
                 // Going, 1 to Finish and 2 to Active; other values leave the button as it is.
@@ -868,7 +868,7 @@ public class GUICallBack: GUIBase
                     {
                         CallBackAwardBtnGroup _group = m_AwardBtnGroup[j];
                         if (_group == null ||
-                             (int)_group.msgType != (int)CallBackAwardBtnGroup.GetAwardMsgType.Type_BackerTotalAward ||
+                             _group.msgType != (int)CallBackAwardBtnGroup.GetAwardMsgType.Type_BackerTotalAward ||
                             instance.Value == null ||
                             _group.taskID != instance.Value.TaskId)
                         {
@@ -926,7 +926,7 @@ public class GUICallBack: GUIBase
         }
         prizeIdList.Sort();
         m_uiData.CallerAwardPanel_AwardTips.text = StringFormat.Format("{0}/{1}", prizeInfo.Value, prizeInfo.MaxValue);        
-        m_uiData.CallerAwardPanel_AwardBar.sliderValue = (float)prizeInfo.Value / (float)prizeInfo.MaxValue;
+        m_uiData.CallerAwardPanel_AwardBar.sliderValue = prizeInfo.Value / (float)prizeInfo.MaxValue;
 
         float proBarLen = (m_uiData.CallerAwardPanel_ProBarLength == null) ? 300f : m_uiData.CallerAwardPanel_ProBarLength.transform.localScale.x;
 

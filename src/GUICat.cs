@@ -346,7 +346,7 @@ public class GUICat : GUIBase
     {
         // Remaining seconds are the server end time minus the real time elapsed since the panel
         // data arrived. For example an end time of 3600 with 100.7 s elapsed truncates to 3500.
-        long left = (long)CatMgr.GetInstance().m_endTime - (long)(Time.realtimeSinceStartup - CatMgr.GetInstance().m_startTime);
+        long left = CatMgr.GetInstance().m_endTime - (long)(Time.realtimeSinceStartup - CatMgr.GetInstance().m_startTime);
         if (left < 0)
         {
             left = 0;

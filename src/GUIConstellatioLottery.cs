@@ -36,44 +36,44 @@ public partial class GUIConstellatioLottery : GUIBase
   {
     this.m_EffectParent = GameObject.Find((this.m_strUIRoot + "/Main/EffectParent"));
     this.m_SmallItem = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel/Item"));
-    bool flag = this.m_SmallItem != (Object) null;
+    bool flag = this.m_SmallItem != null;
     if (flag)
       this.m_SmallItem.SetActive(false);
     this.m_ItemPanel = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel"));
     GameObject gameObject1 = GameObject.Find((this.m_strUIRoot + "/Main/PayLabel"));
-    bool flag2 = gameObject1 != (Object) null;
+    bool flag2 = gameObject1 != null;
     if (flag2)
       this.m_payLabel = gameObject1.GetComponent<UILabel>();
     GameObject gameObject2 = GameObject.Find((this.m_strUIRoot + "/Main/Leave/Number"));
-    bool flag3 = gameObject2 != (Object) null;
+    bool flag3 = gameObject2 != null;
     if (flag3)
       this.m_ItemCount = gameObject2.GetComponent<UILabel>();
     GameObject gameObject3 = GameObject.Find((this.m_strUIRoot + "/Main/NameLabel"));
-    bool flag4 = gameObject3 != (Object) null;
+    bool flag4 = gameObject3 != null;
     if (flag4)
       this.m_ViewAvatarNameLabel = gameObject3.GetComponent<UILabel>();
     GameObject gameObject4 = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Grid"));
-    bool flag5 = gameObject4 != (Object) null;
+    bool flag5 = gameObject4 != null;
     if (flag5)
       this.m_ConsPanel = gameObject4.GetComponent<DraggableLoopPanel>();
     this.m_ConsContains = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Contains"));
-    bool flag6 = this.m_ConsContains != (Object) null;
+    bool flag6 = this.m_ConsContains != null;
     if (flag6)
       this.m_ConsContains.transform.localPosition = new Vector3(99999f, 0.0f, 0.0f);
     GameObject gameObject5 = GameObject.Find((this.m_strUIRoot + "/Main/GiftLabel"));
-    bool flag7 = gameObject5 != (Object) null;
+    bool flag7 = gameObject5 != null;
     if (flag7)
     {
       this.m_ShowGiftLabel = gameObject5.GetComponent<UILabel>();
       this.SetGiftName(string.Empty);
     }
     GameObject gameObject6 = GameObject.Find((this.m_strUIRoot + "/Main/Checkbox"));
-    bool flag8 = gameObject6 != (Object) null;
+    bool flag8 = gameObject6 != null;
     if (flag8)
       this.m_tenCheckBox = gameObject6.GetComponent<UICheckbox>();
     this.m_PlayerParent = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerPos"));
     GameObject gameObject7 = GameObject.Find((this.m_strUIRoot + "/Main/Rota"));
-    bool flag9 = gameObject7 != (Object) null;
+    bool flag9 = gameObject7 != null;
     if (flag9)
     {
       this.m_RotaScript = gameObject7.GetComponent<PlayerRotationSliderEvent>();
@@ -81,15 +81,15 @@ public partial class GUIConstellatioLottery : GUIBase
       this.m_PlayerFemale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackFemale"));
     }
     this.m_StarAwardPanel = GameObject.Find((this.m_strUIRoot + "/Main/StarAward"));
-    bool flag10 = this.m_StarAwardPanel != (Object) null;
+    bool flag10 = this.m_StarAwardPanel != null;
     if (flag10)
     {
       this.m_StarAwardItemParent = NGUITools.FindChild(this.m_StarAwardPanel, "AwardPanel/Grid");
-      bool flag11 = this.m_StarAwardItemParent != (Object) null;
+      bool flag11 = this.m_StarAwardItemParent != null;
       if (flag11)
         this.m_StarAwardItemGrid = this.m_StarAwardItemParent.GetComponent<UIGrid>();
       this.m_StarAwardItem = NGUITools.FindChild(this.m_StarAwardPanel, "AwardPanel/Item");
-      bool flag12 = this.m_StarAwardItem != (Object) null;
+      bool flag12 = this.m_StarAwardItem != null;
       if (flag12)
         this.m_StarAwardItem.SetActive(false);
       this.m_StarAwardPanel.SetActive(false);
@@ -123,8 +123,8 @@ public partial class GUIConstellatioLottery : GUIBase
       ClientLog.Instance.LogWarningEx("InitConsData   " + (object) consOpenMsg + "  " + (object) ConstellationLotteryLogicMain.Instance.KeyMallItem);
       // Remembered so that ResetCurrentConsIndex can scroll the panel back to the sign the server
       // reports as current.
-      this.m_InitConsId = (int) consOpenMsg.CurrentConstellationId;
-      bool flag2 = this.m_ConsContains != (Object) null && null != (Object) this.m_ConsPanel;
+      this.m_InitConsId = consOpenMsg.CurrentConstellationId;
+      bool flag2 = this.m_ConsContains != null && null != this.m_ConsPanel;
       if (flag2)
       {
         bool flag3 = this.m_ConsContains.transform.childCount > 0;
@@ -136,7 +136,7 @@ public partial class GUIConstellatioLottery : GUIBase
           while (true)
           {
             Transform child = this.m_ConsContains.transform.GetChild(0);
-            bool flag4 = (Object) child != (Object) null;
+            bool flag4 = child != null;
             // Each pass takes child 0 and either reparents it to the cons panel or destroys it
             // immediately; both remove it from Contains, so index 0 always holds the next
             // unhandled sign. DestroyImmediate is needed here, because a deferred Destroy would
@@ -144,7 +144,7 @@ public partial class GUIConstellatioLottery : GUIBase
             if (flag4)
             {
               ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
-              bool flag5 = (Object) component != (Object) null;
+              bool flag5 = component != null;
               if (flag5)
               {
                 // Only signs whose type is listed in the server's open-sign message are moved into
@@ -171,7 +171,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void ResetCurrentConsIndex()
   {
-    bool flag = (Object) null != (Object) this.m_ConsPanel;
+    bool flag = null != this.m_ConsPanel;
     if (flag)
     {
       // Reposition runs before the search so the child order matches the layout that
@@ -180,11 +180,11 @@ public partial class GUIConstellatioLottery : GUIBase
       for (int index = 0; index < this.m_ConsPanel.transform.childCount; ++index)
       {
         Transform child = this.m_ConsPanel.transform.GetChild(index);
-        bool flag1 = (Object) child != (Object) null;
+        bool flag1 = child != null;
         if (flag1)
         {
           ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
-          bool flag2 = (Object) component != (Object) null && component.ConstellationType == this.m_InitConsId;
+          bool flag2 = component != null && component.ConstellationType == this.m_InitConsId;
           if (flag2)
           {
             this.m_ConsPanel.MoveIndexMulti(index, true);
@@ -199,13 +199,13 @@ public partial class GUIConstellatioLottery : GUIBase
   {
     get
     {
-      return null != (Object) this.m_PlayerParent ? this.m_PlayerParent.transform : (Transform) null;
+      return null != this.m_PlayerParent ? this.m_PlayerParent.transform : null;
     }
   }
 
   public bool IsTenTimesChecked()
   {
-    return (Object) null != (Object) this.m_tenCheckBox && this.m_tenCheckBox.isChecked;
+    return null != this.m_tenCheckBox && this.m_tenCheckBox.isChecked;
   }
 
   public bool IsOpenRollBtn()
@@ -244,7 +244,7 @@ public partial class GUIConstellatioLottery : GUIBase
     this.ShowLotteryGiftList((List<LotteryPool>) null);
     // The previous prize tile is parked far off-screen rather than destroyed, so it can be shown
     // again from m_ItemList without rebuilding.
-    bool flag12 = null != (Object) this.m_CurrentItemObj;
+    bool flag12 = null != this.m_CurrentItemObj;
     if (flag12)
       this.m_CurrentItemObj.transform.localPosition = new Vector3(9999f, 0.0f, 0.0f);
     bool flag1 = itemStruct == null;
@@ -258,14 +258,14 @@ public partial class GUIConstellatioLottery : GUIBase
     // different durations gets separate tiles. Example: item 52 with time 7 gives 52007. This
     // holds only while Time stays below 1000; above that, two items could share a key.
     int key = itemId * 1000 + itemStruct.Time;
-    GameObject gameObject1 = (GameObject) null;
+    GameObject gameObject1 = null;
     bool flag3 = this.m_ItemList.Contains(key);
     if (flag3)
       gameObject1 = this.m_ItemList[key] as GameObject;
-    bool flag4 = null != (Object) gameObject1;
+    bool flag4 = null != gameObject1;
     if (flag4)
     {
-      if (null != (Object) this.m_ItemPanel)
+      if (null != this.m_ItemPanel)
         gameObject1.transform.parent = this.m_ItemPanel.transform;
       gameObject1.transform.localPosition = Vector3.zero;
       this.m_CurrentItemObj = gameObject1;
@@ -273,10 +273,10 @@ public partial class GUIConstellatioLottery : GUIBase
       if (flag11)
       {
         GameObject childObject = this.GetChildObject(gameObject1.transform, "NameLabel");
-        if (null != (Object) childObject)
+        if (null != childObject)
         {
           UILabel component = childObject.GetComponent<UILabel>();
-          if (null != (Object) component)
+          if (null != component)
             this.SetGiftName(component.text);
         }
       }
@@ -287,7 +287,7 @@ public partial class GUIConstellatioLottery : GUIBase
     // A new tile is cached under its key before it is filled in, so a later call with the same
     // item and time reuses it instead of building another.
     gameObject1 = Object.Instantiate(this.m_SmallItem) as GameObject;
-    bool flag6 = null == (Object) gameObject1;
+    bool flag6 = null == gameObject1;
     if (flag6)
       return;
     this.m_ItemList[key] = gameObject1;
@@ -324,7 +324,7 @@ public partial class GUIConstellatioLottery : GUIBase
     gameObject1.transform.localPosition = this.m_SmallItem.transform.localPosition;
     gameObject1.transform.localScale = this.m_SmallItem.transform.localScale;
     GameObject childObject1 = this.GetChildObject(gameObject1.transform, "NameLabel");
-    if (null != (Object) childObject1)
+    if (null != childObject1)
     {
       UILabel component = childObject1.GetComponent<UILabel>();
       component.text = srcString;
@@ -333,19 +333,19 @@ public partial class GUIConstellatioLottery : GUIBase
     if (flag10)
       this.SetGiftName(srcString);
     GameObject childObject2 = this.GetChildObject(gameObject1.transform, "CountLabel");
-    if (null != (Object) childObject2)
+    if (null != childObject2)
     {
       UILabel component = childObject2.GetComponent<UILabel>();
       component.text = "X " + (object) num;
     }
     GameObject childObject3 = this.GetChildObject(gameObject1.transform, "ItemImage");
-    if (null != (Object) childObject3)
+    if (null != childObject3)
     {
       UITexture component = childObject3.GetComponent<UITexture>();
-      ItemIconLoader.Instance.LoadIcon(bagType, itemId, component, (IconLoaderItem.IconLoadedCallback) null, (AssetDownloadProgress) null);
+      ItemIconLoader.Instance.LoadIcon(bagType, itemId, component, null, null);
     }
     GameObject childObject4 = this.GetChildObject(gameObject1.transform, "TimeLabel");
-    if (null != (Object) childObject4)
+    if (null != childObject4)
     {
       string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString((byte) itemStruct.Time);
       UILabel component = childObject4.GetComponent<UILabel>();
@@ -362,7 +362,7 @@ public partial class GUIConstellatioLottery : GUIBase
     foreach (DictionaryEntry entry in this.m_ItemList)
     {
       GameObject gameObject = entry.Value as GameObject;
-      if (null == (Object) gameObject)
+      if (null == gameObject)
         continue;
       int itemid = (int) entry.Key / 1000;
       UITexture itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
@@ -370,7 +370,7 @@ public partial class GUIConstellatioLottery : GUIBase
       Object.Destroy(gameObject);
     }
     this.m_ItemList.Clear();
-    this.m_CurrentItemObj = (GameObject) null;
+    this.m_CurrentItemObj = null;
     this.SetGiftName(string.Empty);
   }
 
@@ -382,9 +382,9 @@ public partial class GUIConstellatioLottery : GUIBase
     int count = this.m_ItemList2.Count;
     for (int index = 0; index < count; ++index)
     {
-      UITexture itemImage = (UITexture) null;
-      GameObject gameObject = index < this.m_ItemListObj2.Count ? this.m_ItemListObj2[index] : (GameObject) null;
-      bool flag1 = null != (Object) gameObject;
+      UITexture itemImage = null;
+      GameObject gameObject = index < this.m_ItemListObj2.Count ? this.m_ItemListObj2[index] : null;
+      bool flag1 = null != gameObject;
       if (flag1)
         itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
       int itemid = this.m_ItemList2[index];
@@ -408,10 +408,10 @@ public partial class GUIConstellatioLottery : GUIBase
     // Tiles from earlier calls are always cleared first, so calling this with null or an empty
     // list just clears and hides the panel.
     this.ClearLotteryGiftList();
-    bool flag1 = listPool == null || listPool.Count == 0 || ((Object) this.m_StarAwardPanel == (Object) null || (Object) this.m_StarAwardItem == (Object) null);
+    bool flag1 = listPool == null || listPool.Count == 0 || (this.m_StarAwardPanel == null || this.m_StarAwardItem == null);
     if (flag1)
     {
-      bool flag2 = (Object) this.m_StarAwardPanel != (Object) null;
+      bool flag2 = this.m_StarAwardPanel != null;
       if (flag2)
         this.m_StarAwardPanel.SetActive(false);
     }
@@ -423,7 +423,7 @@ public partial class GUIConstellatioLottery : GUIBase
       {
         int itemID = lotteryPool.ItemID;
         GameObject gameObject2 = Object.Instantiate(this.m_StarAwardItem) as GameObject;
-        bool flag2 = (Object) gameObject2 == (Object) null;
+        bool flag2 = gameObject2 == null;
         // If one copy fails, the method returns early. Tiles made before that stay tracked for the
         // next clear, and the grid is not repositioned.
         if (flag2)
@@ -456,7 +456,7 @@ public partial class GUIConstellatioLottery : GUIBase
           else
             ClientLog.Instance.LogErrorEx("item == null  id=" + (object) lotteryPool.ItemID);
         }
-        bool flag3 = null != (Object) gameObject2;
+        bool flag3 = null != gameObject2;
         if (flag3)
         {
           gameObject2.SetActive(true);
@@ -466,25 +466,25 @@ public partial class GUIConstellatioLottery : GUIBase
           gameObject2.transform.localPosition = this.m_StarAwardItem.transform.localPosition;
           gameObject2.transform.localScale = this.m_StarAwardItem.transform.localScale;
           GameObject childObject1 = this.GetChildObject(gameObject2.transform, "NewName");
-          if (null != (Object) childObject1)
+          if (null != childObject1)
           {
             UILabel component = childObject1.GetComponent<UILabel>();
             component.text = empty;
           }
           GameObject childObject2 = this.GetChildObject(gameObject2.transform, "CountLabel");
-          if (null != (Object) childObject2)
+          if (null != childObject2)
           {
             UILabel component = childObject2.GetComponent<UILabel>();
             component.text = "X " + (object) number;
           }
           GameObject childObject3 = this.GetChildObject(gameObject2.transform, "ItemImage");
-          if (null != (Object) childObject3)
+          if (null != childObject3)
           {
             UITexture component = childObject3.GetComponent<UITexture>();
-            ItemIconLoader.Instance.LoadIcon(bagType, itemID, component, (IconLoaderItem.IconLoadedCallback) null, (AssetDownloadProgress) null);
+            ItemIconLoader.Instance.LoadIcon(bagType, itemID, component, null, null);
           }
           GameObject childObject4 = this.GetChildObject(gameObject2.transform, "TimeLabel");
-          if (null != (Object) childObject4)
+          if (null != childObject4)
           {
             string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString((byte) lotteryPool.Time);
             UILabel component = childObject4.GetComponent<UILabel>();
@@ -492,7 +492,7 @@ public partial class GUIConstellatioLottery : GUIBase
           }
         }
       }
-      bool flag4 = (Object) this.m_StarAwardItemGrid != (Object) null;
+      bool flag4 = this.m_StarAwardItemGrid != null;
       if (flag4)
         this.m_StarAwardItemGrid.repositionNow = true;
     }
@@ -500,7 +500,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetGiftName(string szName)
   {
-    bool flag1 = (Object) this.m_ShowGiftLabel != (Object) null;
+    bool flag1 = this.m_ShowGiftLabel != null;
     if (flag1)
     {
       bool flag = string.IsNullOrEmpty(szName);
@@ -518,19 +518,19 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void StartRollCircle()
   {
-    bool flag3 = (Object) this.m_EffectParent == (Object) null;
+    bool flag3 = this.m_EffectParent == null;
     if (flag3)
       return;
     // The roll effect and the idle effect are switched in turn: showing one hides the other. Each
     // is made once from its effect id and then only toggled.
-    bool flag4 = null != (Object) this.m_EffectObj2;
+    bool flag4 = null != this.m_EffectObj2;
     if (flag4)
       this.m_EffectObj2.SetActive(false);
-    bool flag5 = null == (Object) this.m_EffectObj1;
+    bool flag5 = null == this.m_EffectObj1;
     if (flag5)
     {
       this.m_EffectObj1 = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst1, true);
-      bool flag6 = (Object) this.m_EffectObj1 != (Object) null;
+      bool flag6 = this.m_EffectObj1 != null;
       if (flag6)
       {
         this.m_EffectObj1.transform.parent = this.m_EffectParent.transform;
@@ -545,11 +545,11 @@ public partial class GUIConstellatioLottery : GUIBase
     // The open button's sprite doubles as the roll state. StopButton means a spin is running and
     // m_bIsOpenRollBtn is false. That flag changes only when the sprite is found.
     GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
-    bool flag1 = (Object) gameObject != (Object) null;
+    bool flag1 = gameObject != null;
     if (flag1)
     {
       UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
-      bool flag2 = (Object) component != (Object) null;
+      bool flag2 = component != null;
       if (flag2)
       {
         component.spriteName = "StopButton";
@@ -560,7 +560,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void PlayItemEffect()
   {
-    bool flag1 = (Object) this.m_EffectParent == (Object) null;
+    bool flag1 = this.m_EffectParent == null;
     if (!flag1)
     {
       // Any earlier prize effect named EffectObj3 is removed before a new one is made, so only one
@@ -569,7 +569,7 @@ public partial class GUIConstellatioLottery : GUIBase
       for (int index = 0; index < this.m_EffectParent.transform.childCount; ++index)
       {
         Transform child = this.m_EffectParent.transform.GetChild(index);
-        bool flag2 = (Object) null != (Object) child && string.Compare(child.gameObject.name, "EffectObj3") == 0;
+        bool flag2 = null != child && string.Compare(child.gameObject.name, "EffectObj3") == 0;
         if (flag2)
           Object.DestroyImmediate(child.gameObject);
       }
@@ -579,7 +579,7 @@ public partial class GUIConstellatioLottery : GUIBase
       if (flag3)
       {
         GameObject objectAsync = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3, true);
-        bool flag4 = (Object) objectAsync != (Object) null;
+        bool flag4 = objectAsync != null;
         if (flag4)
         {
           objectAsync.transform.parent = this.m_EffectParent.transform;
@@ -594,17 +594,17 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void InitEffect()
   {
-    bool flag1 = (Object) this.m_EffectParent == (Object) null;
+    bool flag1 = this.m_EffectParent == null;
     if (!flag1)
     {
-      bool flag2 = (Object) this.m_EffectObj1 != (Object) null;
+      bool flag2 = this.m_EffectObj1 != null;
       if (flag2)
         this.m_EffectObj1.SetActive(false);
-      bool flag3 = (Object) this.m_EffectObj2 == (Object) null;
+      bool flag3 = this.m_EffectObj2 == null;
       if (flag3)
       {
         this.m_EffectObj2 = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst2, true);
-        bool flag4 = (Object) this.m_EffectObj2 != (Object) null;
+        bool flag4 = this.m_EffectObj2 != null;
         if (flag4)
         {
           this.m_EffectObj2.transform.parent = this.m_EffectParent.transform;
@@ -622,11 +622,11 @@ public partial class GUIConstellatioLottery : GUIBase
   public void StopRollCircle()
   {
     GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
-    bool flag1 = (Object) gameObject != (Object) null;
+    bool flag1 = gameObject != null;
     if (flag1)
     {
       UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
-      bool flag2 = (Object) component != (Object) null;
+      bool flag2 = component != null;
       if (flag2)
       {
         component.spriteName = "OpenButton";
@@ -637,7 +637,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetConsPanelDraggable(bool bEnable)
   {
-    bool flag1 = null != (Object) this.m_ConsPanel;
+    bool flag1 = null != this.m_ConsPanel;
     if (flag1)
     {
       // Dragging is switched on both the panel and each sign's DraggableLoopContents, so the signs
@@ -646,11 +646,11 @@ public partial class GUIConstellatioLottery : GUIBase
       for (int index = 0; index < this.m_ConsPanel.gameObject.transform.childCount; ++index)
       {
         GameObject gameObject = this.m_ConsPanel.gameObject.transform.GetChild(index).gameObject;
-        bool flag2 = (Object) gameObject != (Object) null;
+        bool flag2 = gameObject != null;
         if (flag2)
         {
           DraggableLoopContents component = gameObject.GetComponent<DraggableLoopContents>();
-          bool flag3 = (Object) component != (Object) null;
+          bool flag3 = component != null;
           if (flag3)
             component.enabled = bEnable;
         }
@@ -660,21 +660,21 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void MoveConsIndexUp()
   {
-    bool flag = (Object) null != (Object) this.m_ConsPanel;
+    bool flag = null != this.m_ConsPanel;
     if (flag)
       this.m_ConsPanel.MoveIndexMulti((this.m_ConsPanel.CurrIndex + 1) % 12, true);
   }
 
   public void MoveConsIndexDown()
   {
-    bool flag = (Object) null != (Object) this.m_ConsPanel;
+    bool flag = null != this.m_ConsPanel;
     if (flag)
       this.m_ConsPanel.MoveIndexMulti((this.m_ConsPanel.CurrIndex + 11) % 12, true);
   }
 
   public void CloseStarAward()
   {
-    bool flag = (Object) this.m_StarAwardPanel != (Object) null;
+    bool flag = this.m_StarAwardPanel != null;
     if (flag)
       this.m_StarAwardPanel.SetActive(false);
     // Passing through None before Init makes the logic treat this as a real state change and rerun
@@ -685,19 +685,19 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetDancePlayer(DancePlayer player, byte bSex)
   {
-    bool flag = null != (Object) this.m_RotaScript;
+    bool flag = null != this.m_RotaScript;
     if (flag)
     {
       // A nonzero sex hides the male backdrop, and zero hides the female one. The other backdrop
       // is left as it was, not switched on.
-      if (bSex != (byte) 0)
+      if (bSex != 0)
       {
-        if ((Object) this.m_PlayerMale != (Object) null)
+        if (this.m_PlayerMale != null)
           this.m_PlayerMale.SetActive(false);
       }
       else
       {
-        if ((Object) this.m_PlayerFemale != (Object) null)
+        if (this.m_PlayerFemale != null)
           this.m_PlayerFemale.SetActive(false);
       }
       this.m_RotaScript.player = player;
@@ -706,10 +706,10 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void RefreshItemData(string szName, int nCount)
   {
-    bool flag1 = (Object) null != (Object) this.m_ItemCount;
+    bool flag1 = null != this.m_ItemCount;
     if (flag1)
       this.m_ItemCount.text = nCount.ToString();
-    bool flag2 = (Object) null != (Object) this.m_ItemName;
+    bool flag2 = null != this.m_ItemName;
     // m_ItemName is never assigned in this class, so unless it is set elsewhere only the count is
     // updated.
     if (flag2)
@@ -718,14 +718,14 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetViewAvatarName(string name)
   {
-    bool flag = (Object) null != (Object) this.m_ViewAvatarNameLabel;
+    bool flag = null != this.m_ViewAvatarNameLabel;
     if (flag)
       this.m_ViewAvatarNameLabel.text = name;
   }
 
   public void SetPayLabelTxt()
   {
-    bool flag1 = (Object) null != (Object) this.m_payLabel;
+    bool flag1 = null != this.m_payLabel;
     if (flag1)
     {
       string msg = string.Empty;

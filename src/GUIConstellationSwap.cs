@@ -762,7 +762,7 @@ public class GUIConstellationSwap : GUIBase
             return IxbeLix.Constellation.MAX;
         for (int nCons = 0; nCons < (int)IxbeLix.Constellation.MAX; ++nCons)
         {
-            if (m_listStarGroups[(int)nCons] == centerObj.gameObject)
+            if (m_listStarGroups[nCons] == centerObj.gameObject)
             {
                 return (IxbeLix.Constellation)nCons;
             }

@@ -63,12 +63,12 @@ public class GUICreatePlayerMain : GUIBase
 		{
 			// A missing effect entry leaves that sex's effect id unset rather than failing the
 			// preload.
-			CreatePlayerLogic.Instance.MaleEffUid = EffectTools.Instance.LoadAsset(effectList.M_szPKGName, (EFFECT_ID)(int)effectList.M_wId, effectList.M_szName, true, strAsset);
+			CreatePlayerLogic.Instance.MaleEffUid = EffectTools.Instance.LoadAsset(effectList.M_szPKGName, (EFFECT_ID)effectList.M_wId, effectList.M_szName, true, strAsset);
 		}
 		effectList = DataLoader.GetInstance().GetEffectList(811);
 		if (effectList != null)
 		{
-			CreatePlayerLogic.Instance.FemaleEffUid = EffectTools.Instance.LoadAsset(effectList.M_szPKGName, (EFFECT_ID)(int)effectList.M_wId, effectList.M_szName, true, strAsset);
+			CreatePlayerLogic.Instance.FemaleEffUid = EffectTools.Instance.LoadAsset(effectList.M_szPKGName, (EFFECT_ID)effectList.M_wId, effectList.M_szName, true, strAsset);
 		}
 		return 0;
 	}

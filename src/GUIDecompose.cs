@@ -296,7 +296,7 @@ public class GUIDecompose : GUIBase
                 }
                 if (itemprize.m_prizeType == PrizeTypeBase.ITEMPRIZE)
                 {
-                    itemprize.Count = Bag.Instance.GetItemCountInclodeEquip((int)itemprize.ItemId);
+                    itemprize.Count = Bag.Instance.GetItemCountInclodeEquip(itemprize.ItemId);
                 }
                 else
                 {

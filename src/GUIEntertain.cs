@@ -285,7 +285,7 @@ public class GUIEntertain : GUIBase
 				
 				string name = info != null ? info.name : string.Empty;
 				
-				GameObject limitItem = NGUITools.AddChild(m_UIData.awardGrid.gameObject, m_UIData.mLimitItemCopy) as GameObject;
+				GameObject limitItem = NGUITools.AddChild(m_UIData.awardGrid.gameObject, m_UIData.mLimitItemCopy);
 				
 				if (limitItem != null)
 				{
@@ -372,7 +372,7 @@ public class GUIEntertain : GUIBase
 					if (awardInfos != null && awardInfos.Count > 0)
 					{
 						AwardInfo info = awardInfos[0];
-						GameObject countAwardItem = NGUITools.AddChild(m_UIData.mCountAwardGrid.gameObject, m_UIData.mCountAwardItemCopy) as GameObject;
+						GameObject countAwardItem = NGUITools.AddChild(m_UIData.mCountAwardGrid.gameObject, m_UIData.mCountAwardItemCopy);
 						// The template is kept inactive, so every clone must be activated
 						// explicitly.
 						countAwardItem.SetActive(true);
@@ -577,7 +577,7 @@ public class GUIEntertain : GUIBase
 							{
 								if (m_UIData.mLevelAwardItemCopy != null)
 								{
-									GameObject levelGroupAwardItem = NGUITools.AddChild(m_UIData.mLevelAwardGrid.gameObject, m_UIData.mLevelAwardItemCopy) as GameObject;
+									GameObject levelGroupAwardItem = NGUITools.AddChild(m_UIData.mLevelAwardGrid.gameObject, m_UIData.mLevelAwardItemCopy);
 									levelGroupAwardItem.SetActive(true);
 									levelGroupAwardItem.name = "LvelGroupAwardItem_" + id.ToString("D2");
 									
@@ -775,7 +775,7 @@ public class GUIEntertain : GUIBase
 							{
 								if (m_UIData.mVipAwardItemCopy != null)
 								{
-									GameObject vipGroupAwardItem = NGUITools.AddChild(m_UIData.mVipAwardGrid.gameObject, m_UIData.mVipAwardItemCopy) as GameObject;
+									GameObject vipGroupAwardItem = NGUITools.AddChild(m_UIData.mVipAwardGrid.gameObject, m_UIData.mVipAwardItemCopy);
 									vipGroupAwardItem.SetActive(true);
 									vipGroupAwardItem.name = "VipGroupAwardItem_" + id.ToString("D2");
 									
@@ -1414,7 +1414,7 @@ public class GUIEntertain : GUIBase
 		headIconWidget = UserHeadIconWidget.ChangeUserHeadIconWidget(headIconWidget, photoIconId, m_UIData.mSharePhoto);
 
 		m_UIData.mSharePlayer.ResetInfo(PlayerControl.GetInstance().ControlPlayer.PlayerName, PlayerControl.GetInstance().GetControlPlayerSex(),
-			PlayerControl.GetInstance().ControlPlayer.VipLvl, (int)PlayerControl.GetInstance().ControlPlayer.TagID, PlayerControl.GetInstance().ControlPlayer.GuildName);
+			PlayerControl.GetInstance().ControlPlayer.VipLvl, PlayerControl.GetInstance().ControlPlayer.TagID, PlayerControl.GetInstance().ControlPlayer.GuildName);
 
 		EventMgr.Instance.FireEvent(EEventType.Open_Share, false);
 		if (m_UIData.InfoGroup != null)
@@ -1710,7 +1710,7 @@ public class GUIEntertain : GUIBase
 			short tagId = recommendPlayer.TagId;
 			string guildName = recommendPlayer.GuildName;
 			
-			GameObject friendListItem = NGUITools.AddChild(m_UIData.mFriendListGrid.gameObject, m_UIData.mFriendListItemCopy) as GameObject;
+			GameObject friendListItem = NGUITools.AddChild(m_UIData.mFriendListGrid.gameObject, m_UIData.mFriendListItemCopy);
 			friendListItem.SetActive(true);
 			friendListItem.name = "FriendListItem_" + i.ToString("D2");
 			

@@ -1517,7 +1517,7 @@ public class GUIFBInvite : GUIBase
             if (totalCount >= 0)
             {
                 if (maxCount > 0)
-                    progress = (float)invitedCount / (float)maxCount;
+                    progress = invitedCount / (float)maxCount;
                 else if (maxCount == 0 && invitedCount >= maxCount)
                     progress = 1f;
             }

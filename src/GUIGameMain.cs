@@ -435,7 +435,7 @@ using UnityEngine;
         if (null != objLevel)
             m_LevLabel = objLevel.GetComponent<UILabel>();
 
-        OnUpdateVIPHead(DiamondMemberMgr.Instance.GetVipDecalId((DancePlayer)PlayerControl.GetInstance().ControlPlayer,
+        OnUpdateVIPHead(DiamondMemberMgr.Instance.GetVipDecalId(PlayerControl.GetInstance().ControlPlayer,
             global::IxbeLix.FashionSubType.HEAD_ICON_FRAME));
 
         m_PlayerTitle = NGUITools.FindChildComponent<UIPlayerTitle>(m_objMain, "PlayerInfo/Player");
@@ -443,8 +443,8 @@ using UnityEngine;
         {
             m_PlayerTitle.ResetInfo(PlayerControl.GetInstance().ControlPlayer.PlayerName,
                 PlayerControl.GetInstance().GetControlPlayerSex(),
-                (int)PlayerControl.GetInstance().ControlPlayer.VipLvl,
-                (int)PlayerControl.GetInstance().ControlPlayer.TagID,
+                PlayerControl.GetInstance().ControlPlayer.VipLvl,
+                PlayerControl.GetInstance().ControlPlayer.TagID,
                 PlayerControl.GetInstance().ControlPlayer.GuildName);
         }
 
@@ -1077,8 +1077,8 @@ using UnityEngine;
         {
             m_PlayerTitle.ResetInfo(PlayerControl.GetInstance().ControlPlayer.PlayerName,
                 PlayerControl.GetInstance().ControlPlayer.PlayerSex,
-                (int)PlayerControl.GetInstance().ControlPlayer.VipLvl,
-                (int)PlayerControl.GetInstance().ControlPlayer.TagID,
+                PlayerControl.GetInstance().ControlPlayer.VipLvl,
+                PlayerControl.GetInstance().ControlPlayer.TagID,
                 PlayerControl.GetInstance().ControlPlayer.GuildName);
         }
     }

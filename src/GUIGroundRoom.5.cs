@@ -368,7 +368,7 @@ public partial class GUIGroundRoom : GUIBase
 		UpdateState(charId);
 		if (null != roomPlayer && null != groundUIPlayerCopy.PlayerTitle)
 		{
-			groundUIPlayerCopy.PlayerTitle.ResetInfo(roomPlayer.PlayerName, roomPlayer.PlayerSex, roomPlayer.VipLvl, (int)roomPlayer.TagID, roomPlayer.GuildName, -1);
+			groundUIPlayerCopy.PlayerTitle.ResetInfo(roomPlayer.PlayerName, roomPlayer.PlayerSex, roomPlayer.VipLvl, roomPlayer.TagID, roomPlayer.GuildName, -1);
 		}
 	}
 

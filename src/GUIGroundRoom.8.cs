@@ -187,7 +187,7 @@ public partial class GUIGroundRoom : GUIBase
         {
             if (null != pUIPlayer.PlayerTitle)
             {
-                pUIPlayer.PlayerTitle.ResetInfo(pPlayer.PlayerName, pPlayer.PlayerSex, pPlayer.VipLvl, (int)pPlayer.TagID, pPlayer.GuildName);
+                pUIPlayer.PlayerTitle.ResetInfo(pPlayer.PlayerName, pPlayer.PlayerSex, pPlayer.VipLvl, pPlayer.TagID, pPlayer.GuildName);
             }
         }
     }

@@ -451,7 +451,7 @@ public partial class GUIGroundRoom : GUIBase
         // song then resumes at the room's playing time, truncated to whole seconds.
         if (m_lastChooseSongId != 0)
         {
-            SoundTools.StopSound((int)m_lastChooseSongId);
+            SoundTools.StopSound(m_lastChooseSongId);
             float playingTime = GroundRoom.GetInstance().GetCurSongPlayingTime();
             short curSongId = GroundRoom.GetInstance().CurSongId;
             MusicMgr.Instance.PlaySelectedMusic(curSongId, (int)playingTime, false);

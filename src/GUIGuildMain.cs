@@ -2062,7 +2062,7 @@ public class GUIGuildMain : GUIBase
             return;
         }
 
-        var info = CommonDataCache.GetGuildInstance().GetGuildInfoData(iId) as IxbeLix.GuildBaseInfo;
+        var info = CommonDataCache.GetGuildInstance().GetGuildInfoData(iId);
         if (null != info)
         {
             GuildLogicMain.Instance.OnGuildItemClick(info, true);

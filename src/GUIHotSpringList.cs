@@ -194,7 +194,7 @@ public class GUIHotSpringList : GUIBase
         {
             // PageIds may be null when the reply has no page info; the list page receives null in
             // that case.
-            m_ListPage.OnRecvPageData(pInfo.GroundRoomPageInfos == null ? null : pInfo.GroundRoomPageInfos.PageIds, (int)pInfo.QueryType);
+            m_ListPage.OnRecvPageData(pInfo.GroundRoomPageInfos == null ? null : pInfo.GroundRoomPageInfos.PageIds, pInfo.QueryType);
         }
     }
     #endregion

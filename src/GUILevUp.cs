@@ -222,7 +222,7 @@ public class GUILevUp : GUIBase
             {
                 m_LevelTips.text = StringFormat.Format(MESSAGE_ID.LEVELUP_TIP, new object[] { msg.CurrentLevel });
             }
-            Level level = DataLoader.GetInstance().GetLevel((int)msg.CurrentLevel);
+            Level level = DataLoader.GetInstance().GetLevel(msg.CurrentLevel);
             if (null != m_LevelMessage)
             {
                 if (level != null && !string.IsNullOrEmpty(level.MessageText))

@@ -183,7 +183,7 @@ public class GUILimitBuy : GUIBase
         if(pClientCfg != null && pClientCfg.TimeSetting != null)
         {
             // The config timeout replaces the default of 5 seconds.
-            AVATAR_TIME_OUT = (float)pClientCfg.TimeSetting.AvatarDownloadTimeout;
+            AVATAR_TIME_OUT = pClientCfg.TimeSetting.AvatarDownloadTimeout;
         }
 
         UpdateShoppingCartCount(0);
@@ -751,7 +751,7 @@ public class GUILimitBuy : GUIBase
             if( i >= uiPage.MallItemList.Count )
                 continue ;
 			
-            UIMallItemLimit uiItem = uiPage.MallItemList[i] as UIMallItemLimit;
+            UIMallItemLimit uiItem = uiPage.MallItemList[i];
             long id = 0;
             if((pPageInfo.CacheIds != null) && (pPageInfo.CacheIds.Count > i))
             {
@@ -849,7 +849,7 @@ public class GUILimitBuy : GUIBase
         if(null == m_ShopCartCountLabel || null == m_objShopCartCount)
             return ;
 
-        if ((int)Mall.Instance.GetShopUsage() != (int)ShopUsage.BUY)
+        if (Mall.Instance.GetShopUsage() != (int)ShopUsage.BUY)
             return ;
 		
         int iCount = ShoppingCart.Instance.ShoppingCartCount;

@@ -320,7 +320,7 @@ public partial class GUIMatchRoom : GUIBase
             }
             // The timer is started with the remaining seconds and ticks once a second into
             // OnWeddingWaitTimeUpdate. The handle is kept so the timer can be released later.
-            m_weddingTimer = TimeMgr.Instance.register((float)weddingdTime, 1f, OnWeddingWaitTimeUpdate, true);
+            m_weddingTimer = TimeMgr.Instance.register(weddingdTime, 1f, OnWeddingWaitTimeUpdate, true);
 
             //烟花显示
             {

@@ -522,7 +522,7 @@ public partial class GUIMatchRoom : GUIBase
         // The countdown calls the wedding start check only when the pushed value prints as "0" and
         // the wedding step is still 0. A later tick at zero, or a step past 0, makes no second
         // request.
-        if (("" + obj) == "0" && (int)WeddingData.GetInstance.curStep == 0)
+        if (("" + obj) == "0" && WeddingData.GetInstance.curStep == 0)
         {
             WeddingProcessLogic.Instance.QueryStartWeddingConditions(WeddingStep.WEDDING_START);
         }

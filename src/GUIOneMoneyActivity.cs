@@ -57,7 +57,7 @@ public class GUIOneMoneyActivity:GUIBase
 	private void OnClickItem(MonoToScriptBase MonoParam)
 	{
 		DeposerInfo itemInfo = OneMoneyMgr.GetInstance()._currBuyInfo;
-		PublicUIMgr.Instance.ShowItemDescPanel(itemInfo.ItemId, (int)itemInfo.ItemNumber, (EValidTimeType)(int)itemInfo.ItemTime, -1, PublicItemDescPanel.ItemDescStyle.BigIconItem, GetItemType(itemInfo.ItemType));
+		PublicUIMgr.Instance.ShowItemDescPanel(itemInfo.ItemId, itemInfo.ItemNumber, (EValidTimeType)itemInfo.ItemTime, -1, PublicItemDescPanel.ItemDescStyle.BigIconItem, GetItemType(itemInfo.ItemType));
 
 	}
 	#region 资料页
@@ -128,7 +128,7 @@ public class GUIOneMoneyActivity:GUIBase
 		
 		// The page list is looked up by the message's Postion. InitlistListPage must already have
 		// built an entry for every Index the server can send.
-		m_listListPage[(int)roomInfo_msg.Postion].OnRecvPageData(roomInfo_msg.DeposerDetailPageInfos == null? null: roomInfo_msg.DeposerDetailPageInfos.PageIds, (int)roomInfo_msg.QueryType);
+		m_listListPage[roomInfo_msg.Postion].OnRecvPageData(roomInfo_msg.DeposerDetailPageInfos == null? null: roomInfo_msg.DeposerDetailPageInfos.PageIds, roomInfo_msg.QueryType);
 		RefrshPageLabel();
 
 		if(m_UIData.betDetailDesc != null)
@@ -136,12 +136,12 @@ public class GUIOneMoneyActivity:GUIBase
 			m_UIData.betDetailDesc.text = StringFormat.Format(MESSAGE_ID.ONEMONEY_DETAIL_DESC, roomInfo_msg.PlayerNumber);	
 		}
 		//清除多余页
-		m_listListPage[(int)roomInfo_msg.Postion].ClearSurplusPage();
+		m_listListPage[roomInfo_msg.Postion].ClearSurplusPage();
 	}
 	void OnUpdateDetailInfos(object obj)
 	{
 		SCDeposerDetailByIdsResponse msg = (SCDeposerDetailByIdsResponse)obj;
-		m_listListPage[(int)msg.Index].UpdateItemDetailInfos();
+		m_listListPage[msg.Index].UpdateItemDetailInfos();
 	}
 	
 	#endregion
@@ -262,7 +262,7 @@ public class GUIOneMoneyActivity:GUIBase
 		for(int i=0;i<deposerInfo.Count;i++)
 		{
 			DeposerInfo info = deposerInfo[i];
-			m_listListPage.Add((int)info.Index,new CommonListPage(CommonDataCache.GetOneMoneyDetailInstance((int)info.Index) , m_UIData.RoomPageDragPanel
+			m_listListPage.Add(info.Index,new CommonListPage(CommonDataCache.GetOneMoneyDetailInstance(info.Index) , m_UIData.RoomPageDragPanel
 			                                                      , m_UIData.RoomPagePanel, m_UIData.RoomListCenter, m_UIData.RoomListGrid, m_UIData.RoomPageGrid
 			                                                      , new CommonListPage.GetPageKeyFunc(GetPageKey), new CommonListPage.CreatePageCopyFunc(CreatePageCopy), new CommonListPage.CreateItemCopyFunc(CreateItemCopy), null, new CommonListPage.OnPagemoveFinish(RefrshPageLabel), Constants.PAGE_SIZE_ONEMONEY_WIN_DETAIL)
 			                  );
@@ -494,16 +494,16 @@ public class GUIOneMoneyActivity:GUIBase
 	{
 		// A positive ItemTimeType shows the time limit. Otherwise the item count is shown.
 		if(info.ItemTimeType > 0)
-			m_UIData.buyPanelItem.Init((int)info.ItemId, GlobalFunction.GetTimeLimitStr(info.ItemTime),(UIItemContent.ItemCategory )info.ItemType);
+			m_UIData.buyPanelItem.Init(info.ItemId, GlobalFunction.GetTimeLimitStr(info.ItemTime),(UIItemContent.ItemCategory )info.ItemType);
 		else
-			m_UIData.buyPanelItem.Init((int)info.ItemId, info.ItemNumber.ToString(),(UIItemContent.ItemCategory )info.ItemType);
+			m_UIData.buyPanelItem.Init(info.ItemId, info.ItemNumber.ToString(),(UIItemContent.ItemCategory )info.ItemType);
 		UpdateBuyInfo(info,bet);
 	}
 	
 	//刷新购买界面信息
 	private void UpdateBuyInfo(DeposerInfo info,int bet = 1)
 	{
-		int unitPrice =(int) info.UnitPrice;
+		int unitPrice =info.UnitPrice;
 		int buyNum = bet;
 		// Entries are turned into diamonds by multiplying by unitPrice. Example: UnitPrice 2,
 		// BetingNum 30, TotalBetNum 100 gives 60 and 200.
@@ -521,7 +521,7 @@ public class GUIOneMoneyActivity:GUIBase
 		m_UIData.diamondStatusTxt.text = StringFormat.Format(MESSAGE_ID.COURSE_DAILYTIMES, currBetNum, totalBetNum);
 		
 		// Progress fraction, for example 60 / 200 = 0.3.
-		m_UIData.progressSprite.fillAmount =(float) currBetNum / (float)totalBetNum;
+		m_UIData.progressSprite.fillAmount =currBetNum / (float)totalBetNum;
 		// Price of this purchase: count times unit price, for example 4 × 2 = 8.
 		m_UIData.buyPriceLabel.text = (buyNum * unitPrice).ToString();
 		m_UIData.diamondTxt.text = Bag.Instance.Diamond.ToString();
@@ -686,7 +686,7 @@ public class GUIOneMoneyActivity:GUIBase
 		if (null != m_UIData.itemDetailTip)
 		{
 			// Shown with count "0" as a plain item.
-			m_UIData.itemDetailTip.Init((int)item.ItemId, "0", PrizeTypeBase.ITEMPRIZE);
+			m_UIData.itemDetailTip.Init(item.ItemId, "0", PrizeTypeBase.ITEMPRIZE);
 		}
 		
 		if (null != m_UIData.tipEvolutionGO)
@@ -795,7 +795,7 @@ public class GUIOneMoneyActivity:GUIBase
 	}
 	private void AddOneScrollMsg(DeposerScroller s)
 	{
-		string itemName = UIItemContent.GetItemName((int)s.ItemId , (UIItemContent.ItemCategory )s.ItemType);
+		string itemName = UIItemContent.GetItemName(s.ItemId , (UIItemContent.ItemCategory )s.ItemType);
 		
 	    TopSystemNoticeFormatData broadcastNotice = new TopSystemNoticeFormatData();
 		// The format depends on whether the message is marked new.
@@ -1051,9 +1051,9 @@ public class GUIOneMoneyActivity:GUIBase
 		m_UIData.detailPanel_Active = true;
 		OneMoneyMgr.GetInstance()._currCheckBetIdx = idx;//设置记录id
 		if(info.ItemTimeType > 0)
-			m_UIData.itemContentInfo.Init((int)info.ItemId, GlobalFunction.GetTimeLimitStr(info.ItemTime),(UIItemContent.ItemCategory )info.ItemType);
+			m_UIData.itemContentInfo.Init(info.ItemId, GlobalFunction.GetTimeLimitStr(info.ItemTime),(UIItemContent.ItemCategory )info.ItemType);
 		else
-			m_UIData.itemContentInfo.Init((int)info.ItemId, info.ItemNumber.ToString(),(UIItemContent.ItemCategory )info.ItemType);
+			m_UIData.itemContentInfo.Init(info.ItemId, info.ItemNumber.ToString(),(UIItemContent.ItemCategory )info.ItemType);
 
 		// The participant count starts at 0 here and is filled in when page data arrives in
 		// OnRecvPageData.

@@ -342,9 +342,9 @@ public class StatComplete
                                                      Vector3.one,
                                                      Vector3.zero,
                                                      false,
-                                                     (EffLoadParam.PlayFinishCallBack)null,
+                                                     null,
                                                      true,
-                                                     (EffLoadParam.InstantiateCallback)null);
+                                                     null);
             EffectTools.Instance.AutoPlayAndDel(rankEffectId, loadData);
 
 			//胜利的特效

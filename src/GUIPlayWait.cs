@@ -62,7 +62,7 @@ public class LoverAthlticResultMarkInfo
 				}
 				if (m_UIPlayer_1 != null)
 				{
-					m_UIPlayer_1.ResetInfo(player1.PlayerName, player1.PlayerSex, player1.VipLvl, (int)player1.TagID, player1.GuildName, player1.VipDecal);
+					m_UIPlayer_1.ResetInfo(player1.PlayerName, player1.PlayerSex, player1.VipLvl, player1.TagID, player1.GuildName, player1.VipDecal);
 				}
 				if (mono_1 != null)
 				{
@@ -95,7 +95,7 @@ public class LoverAthlticResultMarkInfo
 				}
 				if (m_UIPlayer_2 != null)
 				{
-					m_UIPlayer_2.ResetInfo(player2.PlayerName, player2.PlayerSex, player2.VipLvl, (int)player2.TagID, player2.GuildName, player2.VipDecal);
+					m_UIPlayer_2.ResetInfo(player2.PlayerName, player2.PlayerSex, player2.VipLvl, player2.TagID, player2.GuildName, player2.VipDecal);
 				}
 				if (mono_2 != null)
 				{

@@ -593,7 +593,7 @@ public class GUIPublic : GUIBase
         UIPlayerTitle playerTitle = this.m_UIData.playerTitle;
         if (playerTitle != null)
         {
-            playerTitle.ResetInfo(baseInfo.Name, baseInfo.Sex, (int) baseInfo.VipLevel, (int) baseInfo.TagId, baseInfo.GuildName, -1);
+            playerTitle.ResetInfo(baseInfo.Name, baseInfo.Sex, baseInfo.VipLevel, baseInfo.TagId, baseInfo.GuildName, -1);
         }
         VipHeadIcon vipHead = this.m_UIData.vipHead;
         if ((vipHead != null) && (baseInfo.BaseFashionIds != null))
@@ -601,7 +601,7 @@ public class GUIPublic : GUIBase
             int num = 0;
             // Fashion slot 2 is read, and a missing or zero value leaves the current VIP head
             // unchanged.
-            baseInfo.BaseFashionIds.TryGetValue((byte) 2, out num);
+            baseInfo.BaseFashionIds.TryGetValue(2, out num);
             if (num != 0)
             {
                 vipHead.Reset(num);

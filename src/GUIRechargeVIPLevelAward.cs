@@ -47,7 +47,7 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
     public void Init(GameObject uiObj)
     {
         lastShowOnLineAwardInfo = null;
-        vipLvMax = (int)RechargeSystem.Instance.getVipMaxLv();
+        vipLvMax = RechargeSystem.Instance.getVipMaxLv();
         // The day package cache is emptied on each Init, so stale versions are never sent after
         // reopening.
         vipDayInfoMap.Clear();
@@ -69,7 +69,7 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
         GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(msg);
         DateTime today = DateTime.Now;
         // With no controlled player, or at VIP 0, the panel opens at level 1.
-        int todayLevel = (byte)Mathf.Max((int)1, PlayerControl.GetInstance().ControlPlayer == null ? 1 : (int)PlayerControl.GetInstance().ControlPlayer.VipLvl);
+        int todayLevel = (byte)Mathf.Max(1, PlayerControl.GetInstance().ControlPlayer == null ? 1 : PlayerControl.GetInstance().ControlPlayer.VipLvl);
         int todayWeek = (int)ChangeSystemWeekToMyWeek(today.DayOfWeek);
         // The default tab and the selection animation both point at today's week object. The
         // server reply to Send_VipLvData then sets the selected state.
@@ -106,7 +106,7 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
     {
         if (mono == null) return;
         CSRecieveVipOnlinePackage notice = new CSRecieveVipOnlinePackage();
-        notice.OnlinePackageId = (int)mono.GetProgramParam1Int(0);
+        notice.OnlinePackageId = mono.GetProgramParam1Int(0);
         GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(notice);
     }
 
@@ -150,7 +150,7 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
     /// </summary>
     private EWeek ChangeSystemWeekToMyWeek(DayOfWeek dayOfWeek)
     {
-        switch ((DayOfWeek)dayOfWeek)
+        switch (dayOfWeek)
         {
             case DayOfWeek.Sunday:
                 return EWeek.Sunday;
@@ -392,7 +392,7 @@ public class GUIRechargeVIPLevelAward : Sington<GUIRechargeVIPLevelAward>
         curSelWeek = msg.SelectedDayInWeek;
         curDayPackageID = msg.DayPackageId;
         // The today tag follows the server's weekday, not the local clock.
-        MarkTodayTag((int)msg.DayInWeek);
+        MarkTodayTag(msg.DayInWeek);
         //价格显示
         uiData.OldPrice_Text = msg.TotalCost.ToString();
         int vipLvLimit = 0;

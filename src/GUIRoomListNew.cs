@@ -138,7 +138,7 @@ public class GUIRoomListNew : GUIBase
                 1));
         }
         // init show btn
-        GameObject gridCopyShowObj = GameObject.Find(m_strUIRoot + "/Main/ChannelGroup/Panel/ChannelGrid") as GameObject;
+        GameObject gridCopyShowObj = GameObject.Find(m_strUIRoot + "/Main/ChannelGroup/Panel/ChannelGrid");
         if (null != gridCopyShowObj)
         {
             UITabCrtl tabCtrl_copyShow = gridCopyShowObj.GetComponent<UITabCrtl>();

@@ -95,7 +95,7 @@ public class GUISeverBand : GUIBase
 				UIPlayerTitle playerTitle = playerObj.GetComponent<UIPlayerTitle>();
 				if (null != playerTitle)
 				{
-					playerTitle.ResetInfo(msg.CharList[i].Name, msg.CharList[i].Sex, (int)msg.CharList[i].VipLevel, (int)msg.CharList[i].TagId, string.Empty, -1);
+					playerTitle.ResetInfo(msg.CharList[i].Name, msg.CharList[i].Sex, msg.CharList[i].VipLevel, msg.CharList[i].TagId, string.Empty, -1);
 				}
 			}
 

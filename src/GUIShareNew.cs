@@ -312,7 +312,7 @@ public class GUIShareNew : GUIBase
 
         if (playerTitle != null)
         {
-            playerTitle.ResetInfo(player.PlayerName, player.PlayerSex, player.VipLvl, (int)player.TagID, player.GuildName, -1);
+            playerTitle.ResetInfo(player.PlayerName, player.PlayerSex, player.VipLvl, player.TagID, player.GuildName, -1);
         }
      
         #region 判断显示vip或者钻石会员

@@ -340,7 +340,7 @@ public class GUIShopMain : GUIBase
         ClientCfg pCfg = GlobalScriptInstanceMgr.Instance._DataLoader.GetClientCfg();
         if (pCfg != null && pCfg.TimeSetting != null)
         {
-            AVATAR_TIME_OUT = (float)pCfg.TimeSetting.AvatarDownloadTimeout;
+            AVATAR_TIME_OUT = pCfg.TimeSetting.AvatarDownloadTimeout;
         }
 
         obj = GameObject.Find(m_strUIRoot + "/Main/BottomButton/SortArea/SortButton/Label");
@@ -1949,7 +1949,7 @@ public class GUIShopMain : GUIBase
         }
 
         long key = Mall.Instance.GetCurKey();
-        int iFirstPageIndex = (int)m_lstUISmallPage[0].GetPageIndex();
+        int iFirstPageIndex = m_lstUISmallPage[0].GetPageIndex();
         int iLastTotalPage = CommonDataCache.GetMallInstance().GetTotalPageCount(key);
         if (null != m_PageInfoLabel && null != m_UIMallItemGrid)
         {
@@ -2026,7 +2026,7 @@ public class GUIShopMain : GUIBase
         {
             return;
         }
-        int iFirstPageIndex = (int)m_lstUISmallPage[0].GetPageIndex();
+        int iFirstPageIndex = m_lstUISmallPage[0].GetPageIndex();
 
         // Converts an absolute page number into a slot in m_lstUISmallPage, relative to the first
         // loaded page. For example, page 7 with the first page 5 lands in slot 2; pages outside
@@ -2133,7 +2133,7 @@ public class GUIShopMain : GUIBase
             return;
         }
 
-        int first = (int)m_lstUISmallPage[0].GetPageIndex();
+        int first = m_lstUISmallPage[0].GetPageIndex();
 
         int currentPage = m_UIMallItemGrid.GetFirstDisplayIndex(true);
         if (first == currentPage)
@@ -2165,7 +2165,7 @@ public class GUIShopMain : GUIBase
                 lastSmallPage = m_lstUISmallPage[0];
                 // When scrolling down, the head page gets the index after the current tail. For
                 // example, pages 2,3,4 become 3,4,5 once page 2 moves to the end.
-                int nNewIndex = (int)m_lstUISmallPage[nTotal - 1].GetPageIndex() + 1;
+                int nNewIndex = m_lstUISmallPage[nTotal - 1].GetPageIndex() + 1;
                 if (lastSmallPage.GetPageIndex() >= currentPage)
                 {
                     break;
@@ -2185,7 +2185,7 @@ public class GUIShopMain : GUIBase
             else
             {
                 lastSmallPage = m_lstUISmallPage[nTotal - 1];
-                int iNewIndex = (int)m_lstUISmallPage[0].GetPageIndex() - 1;
+                int iNewIndex = m_lstUISmallPage[0].GetPageIndex() - 1;
                 // When scrolling up, the loop stops once the tail page is inside the window or the
                 // head is already page 0. Page indexes therefore never go negative.
                 if (lastSmallPage.GetPageIndex() < iLastPage || iNewIndex < 0)
@@ -2309,7 +2309,7 @@ public class GUIShopMain : GUIBase
         }
 
         List<long> queryIds = new List<long>();
-        int firstIndex = (int)m_lstUISmallPage[0].GetPageIndex();
+        int firstIndex = m_lstUISmallPage[0].GetPageIndex();
         // Only pages in the loaded window [first, first + 3) are applied. Replies for pages
         // scrolled away in the meantime are ignored.
         int firstThreeIndex = firstIndex + 3;

@@ -500,7 +500,7 @@ public class GUISweetChurch : GUIBase
 		// longTo2int. If the slot is absent, the VIP head frame is left as it was.
 		if (null != pPlayerInfo.BaseFashionIds && pPlayerInfo.BaseFashionIds.ContainsKey((byte)FashionSubType.HEAD_ICON_FRAME))
 		{
-			long func = (long)pPlayerInfo.BaseFashionIds[(byte)FashionSubType.HEAD_ICON_FRAME];
+			long func = pPlayerInfo.BaseFashionIds[(byte)FashionSubType.HEAD_ICON_FRAME];
 			int funcId = FashionCenterMgr.longTo2int(func);
 
 			pVipHeadIcon.Reset(funcId);

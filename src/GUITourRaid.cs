@@ -576,7 +576,7 @@ public class GUITourRaid : GUIBase
                 // The chapter id rides in ParamData so the callback can find its slot after the
                 // asynchronous load.
                 UIAssetManager.GetInstance().LoadExtUIAsset(szTourChapterUIAssetName, LoadChapterUICallback, null,
-                    new ParamData((int)chapterInfo.ChapterId));
+                    new ParamData(chapterInfo.ChapterId));
             }
             else
             {
@@ -611,7 +611,7 @@ public class GUITourRaid : GUIBase
         uiData.IsLoading = false;
         uiData.szAssetName = Param.szAssetName;
 
-        uiData.ChapterObjRoot = NGUITools.AddChild(uiData.ChapterParent, pInfo.ResObject as GameObject);
+        uiData.ChapterObjRoot = NGUITools.AddChild(uiData.ChapterParent, pInfo.ResObject);
         uiData.Init(uiData.ChapterObjRoot);
         UpdateChapterLevelInfo(oChapterInfo);
     }
@@ -1283,7 +1283,7 @@ public class GUITourRaid : GUIBase
         if (pInfo == null || null == pInfo.ResObject)
             return;
 
-        GameObject pPrefabObj = pInfo.ResObject as GameObject;
+        GameObject pPrefabObj = pInfo.ResObject;
 
         // The line's transform is read from the prefab and the clone's position, scale and rotation
         // are set to it after AddCloneChild.
@@ -1304,7 +1304,7 @@ public class GUITourRaid : GUIBase
         if (pInfo == null || null == pInfo.ResObject)
             return;
 
-        GameObject pPrefabObj = pInfo.ResObject as GameObject;
+        GameObject pPrefabObj = pInfo.ResObject;
 
         TourBGPlane bgPlane = m_BGPlane[Param.iParam];
         bgPlane.PlaneObject = NGUITools.AddCloneChild(m_UIData.LevelBackPlane, pPrefabObj, false);

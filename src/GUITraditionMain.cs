@@ -1070,7 +1070,7 @@ public class GUITraditionMain : GUIBase
 			return null;
 		if( nIndex >= ObjectSprite.Length )
 			return null;
-		return NewNodeBuffer( ObjectSprite[ nIndex ] ) as GameObject;
+		return NewNodeBuffer( ObjectSprite[ nIndex ] );
 	}
 
 	private Vector3 mSrcPos;

@@ -295,7 +295,7 @@ public class GUITutorialTradition : GUIBase
         // 2.5 s.
         if (iDuringTime > 0)
         {
-            m_fAutoTime = ((float)iDuringTime) * 0.001f;
+            m_fAutoTime = iDuringTime * 0.001f;
             // Each step's slider is cleared here; only step 8 reassigns one below.
             m_CurSlider = null;
         }
@@ -380,7 +380,7 @@ public class GUITutorialTradition : GUIBase
                     m_fCurSliderTime = 0f;
                     // The fill spans the whole auto duration. With a duration of 0 the max stays
                     // at 0 and Update skips the fill.
-                    m_fMaxSliderTime = ((float)iDuringTime) * 0.001f;
+                    m_fMaxSliderTime = iDuringTime * 0.001f;
 
                     m_UIData.mA3BlackRight_Active = true;
                     m_UIData.mA2BlackMask_Active = false;

@@ -47,7 +47,7 @@ public class GUIWebViewNew : GUIBase
     private void CloseWebView(object objParam)
     {
         // Maps the event-system signature onto the shared close path.
-        CloseWebView((MonoToScriptBase)null);
+        CloseWebView(null);
     }
     #region public
     public void ShowMainUI(string url)

@@ -29,43 +29,43 @@ public class GUIWidgetTemplateMain : GUIBase
       bool flag = null != this.cboTexTemplate;
       if (flag)
       {
-         ((Component)this.cboTexTemplate).gameObject.SetActive(false);
+         this.cboTexTemplate.gameObject.SetActive(false);
       }
       this.cboAnimTexTemplate = NGUITools.FindChildComponent<UIAnimTextureWidget>(gameObject, "AnimTex");
       bool flag2 = null != this.cboAnimTexTemplate;
       if (flag2)
       {
-         ((Component)this.cboAnimTexTemplate).gameObject.SetActive(false);
+         this.cboAnimTexTemplate.gameObject.SetActive(false);
       }
       this.cboSpriteTemplate = NGUITools.FindChildComponent<UISpriteWidget>(gameObject, "Sprite");
       bool flag3 = null != this.cboSpriteTemplate;
       if (flag3)
       {
-         ((Component)this.cboSpriteTemplate).gameObject.SetActive(false);
+         this.cboSpriteTemplate.gameObject.SetActive(false);
       }
       this.cboAnimSpriteTemplate = NGUITools.FindChildComponent<UIAnimSpriteWidget>(gameObject, "AnimSprite");
       bool flag4 = null != this.cboAnimSpriteTemplate;
       if (flag4)
       {
-         ((Component)this.cboAnimSpriteTemplate).gameObject.SetActive(false);
+         this.cboAnimSpriteTemplate.gameObject.SetActive(false);
       }
       this.cboLinkTemplate = NGUITools.FindChildComponent<UILinkWidget>(gameObject, "Link");
       bool flag5 = null != this.cboLinkTemplate;
       if (flag5)
       {
-         ((Component)this.cboLinkTemplate).gameObject.SetActive(false);
+         this.cboLinkTemplate.gameObject.SetActive(false);
       }
       this.cboSpeakerTemplate = NGUITools.FindChildComponent<UISpeakerWidget>(gameObject, "Speaker");
       bool flag6 = null != this.cboSpeakerTemplate;
       if (flag6)
       {
-         ((Component)this.cboSpeakerTemplate).gameObject.SetActive(false);
+         this.cboSpeakerTemplate.gameObject.SetActive(false);
       }
       this.cboUrlTemplate = NGUITools.FindChildComponent<UIUrlWidget>(gameObject, "Url");
       bool flag7 = null != this.cboUrlTemplate;
       if (flag7)
       {
-         ((Component)this.cboUrlTemplate).gameObject.SetActive(false);
+         this.cboUrlTemplate.gameObject.SetActive(false);
       }
       // The whole template root is hidden after its children, so the originals stay hidden even if
       // a child was missed above.
@@ -169,7 +169,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboTexTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboTexTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {
@@ -205,7 +205,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboAnimTexTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboAnimTexTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {
@@ -239,7 +239,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboSpriteTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboSpriteTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {
@@ -274,7 +274,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboAnimSpriteTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboAnimSpriteTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {
@@ -308,7 +308,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboLinkTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboLinkTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {
@@ -342,7 +342,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboSpeakerTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboSpeakerTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {
@@ -376,7 +376,7 @@ public class GUIWidgetTemplateMain : GUIBase
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, ((Component)this.cboUrlTemplate).gameObject, false);
+         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboUrlTemplate.gameObject, false);
          bool flag2 = null == gameObject;
          if (flag2)
          {

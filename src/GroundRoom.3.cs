@@ -39,19 +39,19 @@ public partial class GroundRoom
           return;
         IxbeLix.CSKickOutRoomMemberMsg csMsg = new IxbeLix.CSKickOutRoomMemberMsg();
         csMsg.MemberCharId = this.m_iSelectedCharId;
-        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg((Thrift.Protocol.TBase) csMsg);
+        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(csMsg);
       }
 
       private void UpdateFollowArrowDir()
       {
         // Needs both the local player and the follow target with live game objects; otherwise the
         // arrow is left as it is.
-        if (!this.m_isFollowing || !((UnityEngine.Object) this.m_selfPlayer != (UnityEngine.Object) null) || !((UnityEngine.Object) this.m_selfPlayer.gameObject != (UnityEngine.Object) null) || !((UnityEngine.Object) this.m_followTargetPlayer != (UnityEngine.Object) null) || !((UnityEngine.Object) this.m_followTargetPlayer.gameObject != (UnityEngine.Object) null))
+        if (!this.m_isFollowing || !(this.m_selfPlayer != null) || !(this.m_selfPlayer.gameObject != null) || !(this.m_followTargetPlayer != null) || !(this.m_followTargetPlayer.gameObject != null))
           return;
         float num = Vector3.Distance(this.m_selfPlayer.gameObject.transform.position, this.m_followTargetPlayer.transform.position);
         // Once within m_minFollowDistance the follow ends and the arrow is destroyed, so following
         // stops on arrival instead of spinning in place.
-        if ((double) num > (double) this.m_minFollowDistance)
+        if ((double) num > this.m_minFollowDistance)
         {
           this.m_followArrowInst.transform.LookAt(this.m_followTargetPlayer.transform);
         }
@@ -65,18 +65,18 @@ public partial class GroundRoom
       public void FollowSelectedPlayer()
       {
         GroundRoomPlayer roomPlayerInfo = this.GetRoomPlayerInfo(this.m_iSelectedCharId);
-        if (roomPlayerInfo == null || roomPlayerInfo.IsSelf() || (UnityEngine.Object) roomPlayerInfo.GetPlayer() == (UnityEngine.Object) null)
+        if (roomPlayerInfo == null || roomPlayerInfo.IsSelf() || roomPlayerInfo.GetPlayer() == null)
           return;
         this.m_followTargetPlayer = roomPlayerInfo.GetPlayer();
         // Only starts a follow when none is running; calling again while following changes the
         // target but keeps the current arrow.
-        if ((UnityEngine.Object) this.m_followArrowGO != (UnityEngine.Object) null && !this.m_isFollowing && (UnityEngine.Object) this.m_selfPlayer != (UnityEngine.Object) null)
+        if (this.m_followArrowGO != null && !this.m_isFollowing && this.m_selfPlayer != null)
         {
           this.m_isFollowing = true;
           // Clears any stray arrow instance before making a new one, so only one arrow ever hangs
           // under the foot.
           this.DeleteFollowArrow();
-          this.m_followArrowInst = UnityEngine.Object.Instantiate((UnityEngine.Object) this.m_followArrowGO) as GameObject;
+          this.m_followArrowInst = UnityEngine.Object.Instantiate(this.m_followArrowGO) as GameObject;
           this.m_followArrowInst.transform.parent = this.m_selfPlayer.FootTrans;
           this.m_followArrowInst.transform.localRotation = Quaternion.identity;
           this.m_followArrowInst.transform.localScale = this.m_followArrowGO.transform.localScale;
@@ -93,10 +93,10 @@ public partial class GroundRoom
 
       private void DeleteFollowArrow()
       {
-        if ((UnityEngine.Object) this.m_followArrowInst != (UnityEngine.Object) null)
+        if (this.m_followArrowInst != null)
         {
-          UnityEngine.Object.DestroyImmediate((UnityEngine.Object) this.m_followArrowInst);
-          this.m_followArrowInst = (GameObject) null;
+          UnityEngine.Object.DestroyImmediate(this.m_followArrowInst);
+          this.m_followArrowInst = null;
         }
       }
 
@@ -124,7 +124,7 @@ public partial class GroundRoom
         if (PlayerControl.GetInstance().IsControlPlayer(this.m_iSelectedCharId))
           return;
         GroundRoomPlayer roomPlayerInfo = this.GetRoomPlayerInfo(this.m_iSelectedCharId);
-        if (roomPlayerInfo == null || null == (UnityEngine.Object) roomPlayerInfo.GetPlayer())
+        if (roomPlayerInfo == null || null == roomPlayerInfo.GetPlayer())
           return;
         IxbeLix.RoomMemberInfo memberInfo = roomPlayerInfo.GetMemberInfo();
         if (memberInfo == null)
@@ -163,7 +163,7 @@ public partial class GroundRoom
           GroundRoomPlayer room_player = this.m_listRoomPlayer[index];
           // Players without a loaded model are skipped; the stage flag is not used here and only
           // travels in the fired event.
-          if (!((UnityEngine.Object) null == (UnityEngine.Object) room_player.GetPlayer()))
+          if (!(null == room_player.GetPlayer()))
             room_player.GetPlayer().ActiveAttachAndParticle(IsActiveAvatar);
         }
         EventMgr.Instance.FireEvent(EEventType.Ground_UpdatePerformance, (object) this.m_eHideType);
@@ -189,9 +189,9 @@ public partial class GroundRoom
         }
         this.m_listSpringInst.Remove(springPointInst);
         springPointInst.listEvent.Clear();
-        if (!((UnityEngine.Object) null != (UnityEngine.Object) springPointInst.ObjInst))
+        if (!(null != springPointInst.ObjInst))
           return;
-        UnityEngine.Object.DestroyImmediate((UnityEngine.Object) springPointInst.ObjInst);
+        UnityEngine.Object.DestroyImmediate(springPointInst.ObjInst);
       }
 
       private void ChangeDanceAreaPlayerAnim()
@@ -277,7 +277,7 @@ public partial class GroundRoom
       public void SendBeginInteractive(SceneObjectInteractive pEvent)
       {
         GUIGroundRoom groundRoomUi = DynamicUI.GetInstance().GroundRoomUI;
-        if (groundRoomUi == null || (UnityEngine.Object) null == (UnityEngine.Object) pEvent || this.m_SelfRoomInfo == null || this.m_SelfRoomInfo.IsDoingAction())
+        if (groundRoomUi == null || null == pEvent || this.m_SelfRoomInfo == null || this.m_SelfRoomInfo.IsDoingAction())
           return;
         // Any interactive type not listed falls back to sitting on an object.
         IxbeLix.GroundActionStatus iActionStatus = IxbeLix.GroundActionStatus.SitObject;
@@ -322,7 +322,7 @@ public partial class GroundRoom
         }
         else
           csMsg.ObjId = pEvent.UniqueId;
-        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg((Thrift.Protocol.TBase) csMsg);
+        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(csMsg);
       }
 
       public void SendEndInteractive(SceneObjectInteractive pEvent)
@@ -330,7 +330,7 @@ public partial class GroundRoom
         GUIGroundRoom groundRoomUi = DynamicUI.GetInstance().GroundRoomUI;
         // Unlike the begin message, this is still sent while the player is doing an action, since
         // ending one is the point.
-        if (groundRoomUi == null || (UnityEngine.Object) null == (UnityEngine.Object) pEvent || this.m_SelfRoomInfo == null)
+        if (groundRoomUi == null || null == pEvent || this.m_SelfRoomInfo == null)
           return;
         IxbeLix.GroundActionStatus iActionStatus = IxbeLix.GroundActionStatus.SitObject;
         switch (pEvent.GetInteractiveType())
@@ -365,6 +365,6 @@ public partial class GroundRoom
         }
         else
           csMsg.ObjId = pEvent.UniqueId;
-        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg((Thrift.Protocol.TBase) csMsg);
+        GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(csMsg);
       }
     }

@@ -45,7 +45,7 @@ public partial class GroundRoom
         pTarInfo.SetActionStatus(IxbeLix.GroundActionStatus.FingerGuess);
         if (bInviteOrBeInvitedIsSelf)
         {
-            GUIGroundRoom guiGroundRoom = DynamicUI.GetInstance().GroundRoomUI as GUIGroundRoom;
+            GUIGroundRoom guiGroundRoom = DynamicUI.GetInstance().GroundRoomUI;
             if (guiGroundRoom != null)
             {
                 guiGroundRoom.SetUseLeaveBtnVisible(false);
@@ -429,7 +429,7 @@ public partial class GroundRoom
     {
         IxbeLix.SCLightFireWorksSucc pMsg = _msg as IxbeLix.SCLightFireWorksSucc;
 
-        GUIGroundRoom ui = DynamicUI.GetInstance().GroundRoomUI as GUIGroundRoom;
+        GUIGroundRoom ui = DynamicUI.GetInstance().GroundRoomUI;
         if (ui == null)
         {
             return;
@@ -548,7 +548,7 @@ public partial class GroundRoom
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ReqChooseSongCount(long charId) 
     {
-        GUIGroundRoom self = DynamicUI.GetInstance().GroundRoomUI as GUIGroundRoom;
+        GUIGroundRoom self = DynamicUI.GetInstance().GroundRoomUI;
         if (self != null) 
         {
             self.UpdateChoosedSongPresentInfo(charId);

@@ -51,7 +51,7 @@ public class GroundRoomSongItem : UIGridItem
 		}
 		// The button's parameter is set before the music lookup, so it carries this song even if
 		// the row returns early below.
-		if ((Object)m_uiData.songTopBtn_ParamEvt != (Object)null)
+		if (m_uiData.songTopBtn_ParamEvt != null)
 		{
 			m_uiData.songTopBtn_ParamEvt.SetProgramParam1(songData);
 		}
@@ -70,9 +70,9 @@ public class GroundRoomSongItem : UIGridItem
 		{
 			return;
 		}
-		if ((Object)m_uiData.songItemPlayerTitle != (Object)null)
+		if (m_uiData.songItemPlayerTitle != null)
 		{
-			m_uiData.songItemPlayerTitle.ResetInfo(songData.PlayerBase.Name, songData.PlayerBase.Sex, (int)songData.PlayerBase.VipLevel, (int)songData.PlayerBase.TagId, songData.PlayerBase.GuildName, -1);
+			m_uiData.songItemPlayerTitle.ResetInfo(songData.PlayerBase.Name, songData.PlayerBase.Sex, songData.PlayerBase.VipLevel, songData.PlayerBase.TagId, songData.PlayerBase.GuildName, -1);
 		}
 		bool visible;
 		// Only the row at index 1 can show the playing tag, and only while that song's status is

@@ -31,7 +31,7 @@ public class GroupCompetionWidget : MonoBehaviour
         // A zero total leaves the rate at 0 instead of dividing by zero, so an empty record shows
         // "0.00%".
         if (dynTotal != 0)
-            dynRate = (float)dynWin / (float)dynTotal;
+            dynRate = dynWin / (float)dynTotal;
 
         if (null != txtDynTotalCount)
             txtDynTotalCount.text = dynTotal.ToString();
@@ -46,7 +46,7 @@ public class GroupCompetionWidget : MonoBehaviour
         // 所有自定义谱总和的挑战次数
         float trdRate = 0.0f;
         if (trdTotal != 0)
-            trdRate = (float)trdWin / (float)trdTotal;
+            trdRate = trdWin / (float)trdTotal;
 
         if (null != txtTrdTotalCount)
             txtTrdTotalCount.text = trdTotal.ToString();

@@ -172,7 +172,7 @@ public class GuildInfoBoard
         if (sliderLevel != null && lblLevelPercent != null)
         {
             sliderLevel.sliderValue = (curIsMaxLevel || nextLvExp.Exp == curLvExp.Exp) ? 1f
-                : (float)(info.GuildExp - curLvExp.Exp) / (float)(nextLvExp.Exp - curLvExp.Exp);
+                : (info.GuildExp - curLvExp.Exp) / (float)(nextLvExp.Exp - curLvExp.Exp);
             int percent = (int)(sliderLevel.sliderValue * 100);
             lblLevelPercent.text = percent.ToString() + "%";
         }

@@ -11,7 +11,7 @@ public partial class GuildMainUIData {
             // The cast to UnityEngine.Object makes this comparison use Unity's overloaded
             // equality, so a reference whose native object was destroyed also counts as null and
             // gets replaced; a plain reference check would keep returning the destroyed widget.
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_shopRefreshTimeLabel) {
+            if (null == _shopRefreshTimeLabel) {
                 // The placeholder is stored back into the field, so later reads return it without
                 // another lookup, and it stays in place until the field is assigned again. Callers
                 // can therefore write to the label without a null check even when the scene never
@@ -24,7 +24,7 @@ public partial class GuildMainUIData {
     public UIItemContent SignContribution {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_SignContribution) {
+            if (null == _SignContribution) {
                 // GetDefaultObject is generic, so the placeholder matches the declared component
                 // type; changing the property type requires changing this type argument to match.
                 _SignContribution = DefaultUIData.GetDefaultObject<UIItemContent>();
@@ -35,7 +35,7 @@ public partial class GuildMainUIData {
     public UnityEngine.GameObject SignInGroupObj {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_SignInGroupObj) {
+            if (null == _SignInGroupObj) {
                 // GameObject properties use the non-generic overload, which returns a plain
                 // default GameObject rather than a component.
                 _SignInGroupObj = DefaultUIData.GetDefaultObject();
@@ -46,7 +46,7 @@ public partial class GuildMainUIData {
     public UIItemContent SignMoney {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_SignMoney) {
+            if (null == _SignMoney) {
                 _SignMoney = DefaultUIData.GetDefaultObject<UIItemContent>();
             }
             return _SignMoney;
@@ -55,7 +55,7 @@ public partial class GuildMainUIData {
     public UILabel SignTitleLabel {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_SignTitleLabel) {
+            if (null == _SignTitleLabel) {
                 _SignTitleLabel = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _SignTitleLabel;
@@ -64,7 +64,7 @@ public partial class GuildMainUIData {
     public UnityEngine.GameObject TaskAwardPanelObj {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskAwardPanelObj) {
+            if (null == _TaskAwardPanelObj) {
                 _TaskAwardPanelObj = DefaultUIData.GetDefaultObject();
             }
             return _TaskAwardPanelObj;
@@ -77,7 +77,7 @@ public partial class GuildMainUIData {
     public UILabel TaskNeedPepoleCount {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskNeedPepoleCount) {
+            if (null == _TaskNeedPepoleCount) {
                 _TaskNeedPepoleCount = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _TaskNeedPepoleCount;
@@ -86,7 +86,7 @@ public partial class GuildMainUIData {
     public UIGrid TaskPageGrid {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskPageGrid) {
+            if (null == _TaskPageGrid) {
                 _TaskPageGrid = DefaultUIData.GetDefaultObject<UIGrid>();
             }
             return _TaskPageGrid;
@@ -95,7 +95,7 @@ public partial class GuildMainUIData {
     public UILabel TaskProgressItemTitle {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskProgressItemTitle) {
+            if (null == _TaskProgressItemTitle) {
                 _TaskProgressItemTitle = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _TaskProgressItemTitle;
@@ -104,7 +104,7 @@ public partial class GuildMainUIData {
     public UILabel TaskProgressItemValue {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskProgressItemValue) {
+            if (null == _TaskProgressItemValue) {
                 _TaskProgressItemValue = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _TaskProgressItemValue;
@@ -113,7 +113,7 @@ public partial class GuildMainUIData {
     public UILabel TaskReadyLabel {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskReadyLabel) {
+            if (null == _TaskReadyLabel) {
                 _TaskReadyLabel = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _TaskReadyLabel;
@@ -122,7 +122,7 @@ public partial class GuildMainUIData {
     public UILabel TaskStartTime {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskStartTime) {
+            if (null == _TaskStartTime) {
                 _TaskStartTime = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _TaskStartTime;
@@ -131,7 +131,7 @@ public partial class GuildMainUIData {
     public UnityEngine.GameObject TaskTimes {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskTimes) {
+            if (null == _TaskTimes) {
                 _TaskTimes = DefaultUIData.GetDefaultObject();
             }
             return _TaskTimes;
@@ -140,7 +140,7 @@ public partial class GuildMainUIData {
     public UnityEngine.GameObject TaskTipsObj {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TaskTipsObj) {
+            if (null == _TaskTipsObj) {
                 _TaskTipsObj = DefaultUIData.GetDefaultObject();
             }
             return _TaskTipsObj;
@@ -153,7 +153,7 @@ public partial class GuildMainUIData {
     public UnityEngine.GameObject todaySoldOut {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_todaySoldOut) {
+            if (null == _todaySoldOut) {
                 _todaySoldOut = DefaultUIData.GetDefaultObject();
             }
             return _todaySoldOut;
@@ -162,7 +162,7 @@ public partial class GuildMainUIData {
     public UnityEngine.GameObject TodayStatGroupObj {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TodayStatGroupObj) {
+            if (null == _TodayStatGroupObj) {
                 _TodayStatGroupObj = DefaultUIData.GetDefaultObject();
             }
             return _TodayStatGroupObj;
@@ -171,7 +171,7 @@ public partial class GuildMainUIData {
     public UILabel TotalFinishLabel {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_TotalFinishLabel) {
+            if (null == _TotalFinishLabel) {
                 _TotalFinishLabel = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _TotalFinishLabel;
@@ -180,7 +180,7 @@ public partial class GuildMainUIData {
     public UILabel Value {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_Value) {
+            if (null == _Value) {
                 _Value = DefaultUIData.GetDefaultObject<UILabel>();
             }
             return _Value;
@@ -193,7 +193,7 @@ public partial class GuildMainUIData {
     public VipHeadIcon VipHeadIcon {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)_VipHeadIcon) {
+            if (null == _VipHeadIcon) {
                 _VipHeadIcon = DefaultUIData.GetDefaultObject<VipHeadIcon>();
             }
             return _VipHeadIcon;

@@ -28,7 +28,7 @@ public class GuildShopItem_UIData
 					// The "as" cast returns null if the default object is not a GameObject. In
 					// that case the field stays null, the null-checking helpers become no-ops, and
 					// the getter retries on every access.
-					_allSoldOut = DefaultUIData.GetDefaultObject() as GameObject;
+					_allSoldOut = DefaultUIData.GetDefaultObject();
 				}
 				return _allSoldOut;
 			}
@@ -98,7 +98,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _dazheTag )
 				{
-					_dazheTag = DefaultUIData.GetDefaultObject() as GameObject;
+					_dazheTag = DefaultUIData.GetDefaultObject();
 				}
 				return _dazheTag;
 			}
@@ -118,7 +118,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _guildShopItemGO )
 				{
-					_guildShopItemGO = DefaultUIData.GetDefaultObject() as GameObject;
+					_guildShopItemGO = DefaultUIData.GetDefaultObject();
 				}
 				return _guildShopItemGO;
 			}
@@ -190,7 +190,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _itemCountGroup )
 				{
-					_itemCountGroup = DefaultUIData.GetDefaultObject() as GameObject;
+					_itemCountGroup = DefaultUIData.GetDefaultObject();
 				}
 				return _itemCountGroup;
 			}
@@ -327,7 +327,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _releaseEvt )
 				{
-					_releaseEvt = DefaultUIData.GetDefaultObject() as GameObject;
+					_releaseEvt = DefaultUIData.GetDefaultObject();
 				}
 				return _releaseEvt;
 			}
@@ -385,7 +385,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _shopItemBuyBtn )
 				{
-					_shopItemBuyBtn = DefaultUIData.GetDefaultObject() as GameObject;
+					_shopItemBuyBtn = DefaultUIData.GetDefaultObject();
 				}
 				return _shopItemBuyBtn;
 			}
@@ -482,7 +482,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _shopItemLock )
 				{
-					_shopItemLock = DefaultUIData.GetDefaultObject() as GameObject;
+					_shopItemLock = DefaultUIData.GetDefaultObject();
 				}
 				return _shopItemLock;
 			}
@@ -596,7 +596,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _shopItemPriceGroup )
 				{
-					_shopItemPriceGroup = DefaultUIData.GetDefaultObject() as GameObject;
+					_shopItemPriceGroup = DefaultUIData.GetDefaultObject();
 				}
 				return _shopItemPriceGroup;
 			}
@@ -654,7 +654,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _shopItemPriceUpArrow )
 				{
-					_shopItemPriceUpArrow = DefaultUIData.GetDefaultObject() as GameObject;
+					_shopItemPriceUpArrow = DefaultUIData.GetDefaultObject();
 				}
 				return _shopItemPriceUpArrow;
 			}
@@ -700,7 +700,7 @@ public class GuildShopItem_UIData
 			{
 				if( null == _todaySoldOut )
 				{
-					_todaySoldOut = DefaultUIData.GetDefaultObject() as GameObject;
+					_todaySoldOut = DefaultUIData.GetDefaultObject();
 				}
 				return _todaySoldOut;
 			}

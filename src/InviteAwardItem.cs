@@ -87,7 +87,7 @@ public class InviteAwardItem
         }
         if (null != m_uiData.m_InviteAwardTitleLabel)
         {
-            m_uiData.m_InviteAwardTitleLabel_Text = DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.FaceBookInvite_Count_Tip, (int)needInviteCount);
+            m_uiData.m_InviteAwardTitleLabel_Text = DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.FaceBookInvite_Count_Tip, needInviteCount);
         }
         // Button and progress text are refreshed on every setup, not only on later updates.
         UpdateDetail(inviteSucceedCount);

@@ -263,7 +263,7 @@ public class JewelryBoxItemCopy_UIData
 			{
 				return nameLabel.MsgId;
 			}
-			return (int)0;
+			return 0;
 		}
 		set
 		{

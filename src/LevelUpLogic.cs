@@ -61,7 +61,7 @@ public class LevelUpLogic {
         for (int i = 0; i < m_alreadyPlayTutoIdLst.Count;i++)
         {
             record = new Dictionary<string,string>();
-            string value = ((int)m_alreadyPlayTutoIdLst[i]).ToString();
+            string value = m_alreadyPlayTutoIdLst[i].ToString();
             record[key] = value;
             dataLst.Add(record);
         }

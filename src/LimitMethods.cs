@@ -166,7 +166,7 @@ public static class LimitMethods
 				{
 					// Level is cast to int so it goes through the int overload of the comparison
 					// against the first parameter.
-					if (!HandleTarget.LimitOperatorValue(Limit.Operator, (int)current.Level, Limit.VParam[0].NParam))
+					if (!HandleTarget.LimitOperatorValue(Limit.Operator, current.Level, Limit.VParam[0].NParam))
 					{
 						return false;
 					}
@@ -199,7 +199,7 @@ public static class LimitMethods
 				if (null != current)
 				{
 					// The threshold is widened to long to be compared with Popularity.
-					if (!HandleTarget.LimitOperatorValue(Limit.Operator, current.Popularity, (long)Limit.VParam[0].NParam))
+					if (!HandleTarget.LimitOperatorValue(Limit.Operator, current.Popularity, Limit.VParam[0].NParam))
 					{
 						return false;
 					}
@@ -467,7 +467,7 @@ public static class LimitMethods
 		// VParam[0] selects the counter. The byte value is widened to int and compared to
 		// VParam[1].
 		byte b = ControlPlayer.Get8BitCounter(Limit.VParam[0].NParam);
-		return HandleTarget.LimitOperatorValue(Limit.Operator, (int)b, Limit.VParam[1].NParam);
+		return HandleTarget.LimitOperatorValue(Limit.Operator, b, Limit.VParam[1].NParam);
 	}
     /// <summary>
     /// 16 bit 计数

@@ -475,7 +475,7 @@ public class LoverPanel
                 if (nextLoverLvlConf != null)
                 {
                     // 亲密值 and slider 
-                    float sliderValue = (float)loverInfo.IntimacyVal / (float)nextLoverLvlConf.Exp;
+                    float sliderValue = loverInfo.IntimacyVal / (float)nextLoverLvlConf.Exp;
                     m_uiData.sweetSlider_sliderValue = sliderValue;
                     m_uiData.sweetValue_Text = loverInfo.IntimacyVal + "/" + nextLoverLvlConf.Exp ;
                 }

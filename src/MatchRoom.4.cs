@@ -331,7 +331,7 @@ public partial class MatchRoom
 		}
 		PresentSystem.Instance.ShowBeginSendPresentUI(pRoomMemberInfo.PlayerBaseInfo.CharId, pRoomMemberInfo.PlayerBaseInfo.GuildId,
 		                                              pRoomMemberInfo.PlayerBaseInfo.Name, pRoomMemberInfo.PlayerBaseInfo.Sex,
-		                                              (int)pRoomMemberInfo.ModelId, pRoomMemberInfo.PlayerBaseInfo.HeadIcon, avatarList, null, pRoomMemberInfo.PutOnBadges);
+		                                              pRoomMemberInfo.ModelId, pRoomMemberInfo.PlayerBaseInfo.HeadIcon, avatarList, null, pRoomMemberInfo.PutOnBadges);
 	}
 
 	/// <summary>

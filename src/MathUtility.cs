@@ -127,14 +127,14 @@ public class MathUtility
 		// The epoch is shifted to local time first, then the result is shifted again, so the
 		// offset may be applied twice; callers depend on this exact result.
 		DateTime dateTime2 = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-		return TimeZone.CurrentTimeZone.ToLocalTime(dateTime2.AddMilliseconds((double)num));
+		return TimeZone.CurrentTimeZone.ToLocalTime(dateTime2.AddMilliseconds(num));
 	}
 
 	public static DateTime TransSrvTimeStampToLocalTime(long dateTime)
 	{
 		long num = dateTime;
 		DateTime dateTime2 = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-		return TimeZone.CurrentTimeZone.ToLocalTime(dateTime2.AddMilliseconds((double)num));
+		return TimeZone.CurrentTimeZone.ToLocalTime(dateTime2.AddMilliseconds(num));
 	}
 
 	/// <summary>
@@ -165,7 +165,7 @@ public class MathUtility
 
 	public static long TimeToLong(int timeStamp)
 	{
-		long num = (long)timeStamp;
+		long num = timeStamp;
 		return num * 1000L;
 	}
 
@@ -230,9 +230,9 @@ public class MathUtility
 		int num3 = (!flag) ? tex.width : tex.height;
 		int num4 = (!flag) ? tex.height : tex.width;
 		float num5 = width / height;
-		float num6 = (float)num3 / (float)num4;
-		float num7 = (float)num3;
-		float num8 = (float)num4;
+		float num6 = num3 / (float)num4;
+		float num7 = num3;
+		float num8 = num4;
 		if (num3 <= num4)
 		{
 			// Head uploads fit the opposite side from other uploads, so the avatar fills the box

@@ -14,7 +14,7 @@ public class ModeCompetitionSummary : MonoBehaviour
     public void SetInfo(EDanceMode mode, int totalCount, int winCount)
     {
         // Zero games gives a 0 rate instead of dividing by zero; 3 wins of 4 shows "75.00%".
-        float num = ((totalCount != 0) ? ((float)winCount / (float)totalCount) : 0f);
+        float num = ((totalCount != 0) ? (winCount / (float)totalCount) : 0f);
         // Message ids run consecutively from 88 in mode order, so mode value 1 maps to 88 and 2 to
         // 89.
         MESSAGE_ID msgID = (MESSAGE_ID)(88 + ((int)mode - 1));

@@ -950,7 +950,7 @@ public class MonoToScriptBase : MonoBehaviour
 				// The design object is looked up by full scene path: the parent UI root name, a
 				// slash, then UIDesignScriptPath. If nothing matches, designControls stays null
 				// and the method returns without touching the fade-out time.
-				if ((UnityEngine.Object)(designObject = GameObject.Find(parentUIBase.getRootUI() + "/" + UIDesignScriptPath)) != (UnityEngine.Object)null)
+				if ((designObject = GameObject.Find(parentUIBase.getRootUI() + "/" + UIDesignScriptPath)) != null)
 				{
 					designControls = designObject.GetComponents<UIDesignControl>();
 				}

@@ -122,7 +122,7 @@ public class MovieController : MonoBehaviour
         }
 
         // Only applies when weddingType is nonzero.
-        if ((int)WeddingData.GetInstance.weddingType != 0)
+        if (WeddingData.GetInstance.weddingType != 0)
         {
             float heightDiff = players.man.PlayerMeshTrans.localPosition.y - players.women.PlayerMeshTrans.localPosition.y;
             if (heightDiff < 0.02f)
@@ -187,7 +187,7 @@ public class MovieController : MonoBehaviour
             {
                 int animID = kv.Value[index];
                 ANIM_TAB_TYPE runtimeMode = 
-                    ((int)WeddingData.GetInstance.weddingType != 0) ? 
+                    (WeddingData.GetInstance.weddingType != 0) ? 
                     (kv.Key.weddingAnimType) : kv.Key.GetAnimTabType();
                 if (kv.Key.isAnimationLoaded(animID, runtimeMode))
                 {
@@ -439,7 +439,7 @@ public class MovieController : MonoBehaviour
             }
             for (int count = 0; count < kv.Value.Count; count++)
             {
-                if ((int)WeddingData.GetInstance.weddingType == 0)
+                if (WeddingData.GetInstance.weddingType == 0)
                 {
                     dancePlayer.LoadPlayerAnim(kv.Value[count], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
                 }

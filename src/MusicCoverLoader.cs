@@ -29,7 +29,7 @@ public class MusicCoverLoader {
             while (enumerator.MoveNext()) {
                 var current = enumerator.Current;
                 if (current != null) {
-                    if ((Object)null != (Object)current.Tex)
+                    if (null != current.Tex)
                         current.Tex.gameObject.SetActive(true);
                     if (current.Callback == null) continue;
                     current.Callback();
@@ -62,7 +62,7 @@ public class MusicCoverLoader {
             }
         }
 
-        return (LoadCoverItem)null;
+        return null;
     }
 
     [MethodImplAttribute(MethodImplOptions.NoInlining)]public void LoadCover(string strName, UITexture tex, LoadCoverDone callback = null, AssetDownloadProgress Progressback = null) {
@@ -73,7 +73,7 @@ public class MusicCoverLoader {
         // arrives.
         if (coverItem != null) {
             ++coverItem.Ref;
-            if ((Object)null != (Object)coverItem.Tex2D)
+            if (null != coverItem.Tex2D)
                 coverItem.Flush(loadCoverParam);
             else
                 coverItem.lstParam.Add(loadCoverParam);
@@ -104,7 +104,7 @@ public class MusicCoverLoader {
                 while (enumerator.MoveNext()) {
                     var current = enumerator.Current;
                     if (current != null) {
-                        current.Delete((UITexture) null);
+                        current.Delete(null);
                         this.DeleteAsset(current.szAsset);
                     }
                 }
@@ -159,7 +159,7 @@ public class MusicCoverLoader {
             return;
         // When the bundle has no texture, the item stays in the list with a null Tex2D, and later
         // requests for it keep waiting.
-        if ((Object)null == (Object)pInfo.ResTex)
+        if (null == pInfo.ResTex)
             return;
         var paramDownload = (LoadCoverParam) paramData;
         if (paramDownload == null) {

@@ -153,7 +153,7 @@ public partial class MusicDanceMain
 			DancePlayer player = matchRoom.GetRoomPlayerByIndex(index);
 			// The cast to UnityEngine.Object uses Unity's equality, so destroyed players also
 			// count as null.
-			if ((UnityEngine.Object)null == (UnityEngine.Object)player)
+			if (null == player)
 			{
 				continue;
 			}
@@ -408,7 +408,7 @@ public partial class MusicDanceMain
 		MatchRoom matchRoom = MatchRoom.Instance;
 		// When a boss NPC exists, the other team is shown. m_iShowOtherTeamState is set to 1 here
 		// and to 2 when rest ends.
-		if ((UnityEngine.Object)null != (UnityEngine.Object)matchRoom.GetBossNPC())
+		if (null != matchRoom.GetBossNPC())
 		{
 			m_iShowOtherTeamState = 1;
 			matchRoom.PlayShowOtherTeamAnim(true);
@@ -439,7 +439,7 @@ public partial class MusicDanceMain
 		RestTimeSectionStarted = false;
 		StageMgr.Instance.SwitchStageState(SceneStateControl.ESceneState.Normal);
 		MatchRoom matchRoom = MatchRoom.Instance;
-		if ((UnityEngine.Object)null != (UnityEngine.Object)matchRoom.GetBossNPC())
+		if (null != matchRoom.GetBossNPC())
 		{
 			m_iShowOtherTeamState = 2;
 			matchRoom.PlayShowOtherTeamAnim(false);
@@ -514,7 +514,7 @@ public partial class MusicDanceMain
 		MatchRoom matchRoom = MatchRoom.Instance;
 		// With no boss, players move to the first show-time points around the middle player.
 		// Otherwise the boss layout and the tour boss are shown.
-		if ((UnityEngine.Object)null == (UnityEngine.Object)matchRoom.GetBossNPC())
+		if (null == matchRoom.GetBossNPC())
 		{
 			ChangePlayerPos(DanceMode, EPointType.EPointType_ShowTime1, 0f, 0f, MatchRoom.Instance.GetMiddlePlayer(true), false, true);
 		}

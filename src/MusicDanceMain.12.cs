@@ -208,7 +208,7 @@ public partial class MusicDanceMain
         {
             // The server value is scaled by 0.001 and clamped to at least 0.2: 500 gives 0.5, 150
             // gives 0.2, and no init data also gives 0.2.
-            fTime = (float)LoversModeInit.TouchHeartSendMsgTime * 0.001f;
+            fTime = LoversModeInit.TouchHeartSendMsgTime * 0.001f;
         }
 
         if (fTime < 0.2f)

@@ -824,7 +824,7 @@ public partial class MusicDanceMain
         }
         else if (m_iSongTotalInputCount > 0)
         {
-            return (float)m_iTotalPerfectCounter / (float)m_iSongTotalInputCount * 100.0f;
+            return m_iTotalPerfectCounter / (float)m_iSongTotalInputCount * 100.0f;
         }
         else
         {

@@ -483,7 +483,7 @@ public partial class MusicDanceMain
 		for (int index = 0; index < matchRoom.GetRoomPlayerCount(); index++)
 		{
 			DancePlayer player = matchRoom.GetRoomPlayerByIndex(index);
-			if ((UnityEngine.Object)null == (UnityEngine.Object)player)
+			if (null == player)
 			{
 				continue;
 			}
@@ -512,7 +512,7 @@ public partial class MusicDanceMain
 		}
 		MatchRoom matchRoom = MatchRoom.Instance;
 		DancePlayer firstPlayer = matchRoom.GetRoomPlayerByCharId(firstData.CharId);
-		if ((UnityEngine.Object)null == (UnityEngine.Object)firstPlayer)
+		if (null == firstPlayer)
 		{
 			return;
 		}
@@ -690,7 +690,7 @@ public partial class MusicDanceMain
 		for (int index = 0; index < matchRoom.GetRoomPlayerCount(); index++)
 		{
 			DancePlayer player = matchRoom.GetRoomPlayerByIndex(index);
-			if ((UnityEngine.Object)null == (UnityEngine.Object)player || null == player.HeadSprite)
+			if (null == player || null == player.HeadSprite)
 			{
 				continue;
 			}

@@ -219,7 +219,7 @@ public partial class MusicDanceMain
         newItemWork = DataLoader.GetInstance().GetEffectList(632);
         if (newItemWork != null)
         {
-            m_iMissEffUniqueId = EffectTools.Instance.LoadAsset(newItemWork.M_szPKGName, (EFFECT_ID)(int)newItemWork.M_wId, newItemWork.M_szName);
+            m_iMissEffUniqueId = EffectTools.Instance.LoadAsset(newItemWork.M_szPKGName, (EFFECT_ID)newItemWork.M_wId, newItemWork.M_szName);
         }
 
         if (true == IsLoversMode())
@@ -230,14 +230,14 @@ public partial class MusicDanceMain
             if (newItemWork != null)
             {
                 //增加气队菲林光特效(爆炸飞舞菲林)
-                AddGasFlyEffUniqueId = EffectTools.Instance.LoadAsset(newItemWork.M_szPKGName, (EFFECT_ID)(int)newItemWork.M_wId, newItemWork.M_szName);
+                AddGasFlyEffUniqueId = EffectTools.Instance.LoadAsset(newItemWork.M_szPKGName, (EFFECT_ID)newItemWork.M_wId, newItemWork.M_szName);
             }
 
             EffectList ItemWork = null;
             ItemWork = DataLoader.GetInstance().GetEffectList(635);
             if (ItemWork != null)
             {
-                BurstEffUniqueId = EffectTools.Instance.LoadAsset(ItemWork.M_szPKGName, (EFFECT_ID)(int)ItemWork.M_wId, ItemWork.M_szName);
+                BurstEffUniqueId = EffectTools.Instance.LoadAsset(ItemWork.M_szPKGName, (EFFECT_ID)ItemWork.M_wId, ItemWork.M_szName);
             }
 
             // Effect 635 is loaded a second time, and BurstEffUniqueId keeps only the id from this
@@ -245,7 +245,7 @@ public partial class MusicDanceMain
             ItemWork = DataLoader.GetInstance().GetEffectList(635);
             if (ItemWork != null)
             {
-                BurstEffUniqueId = EffectTools.Instance.LoadAsset(ItemWork.M_szPKGName, (EFFECT_ID)(int)ItemWork.M_wId, ItemWork.M_szName);
+                BurstEffUniqueId = EffectTools.Instance.LoadAsset(ItemWork.M_szPKGName, (EFFECT_ID)ItemWork.M_wId, ItemWork.M_szName);
             }
         }
     }

@@ -623,7 +623,7 @@ public partial class MusicMgr
 	//是否存在某个音乐ID
     public bool IsExistMusic(int nMusicID)
     {
-        return AssetDownloader.GetInstance().IsFileExistLocal(GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicPrefabName((int)nMusicID), EAssetType.ASSET_MUSIC);
+        return AssetDownloader.GetInstance().IsFileExistLocal(GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicPrefabName(nMusicID), EAssetType.ASSET_MUSIC);
     }
 
 

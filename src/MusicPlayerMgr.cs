@@ -169,7 +169,7 @@ public class MusicPlayerMgr
             }
             // Ten-second placeholder countdown. After it runs out, Update swaps in the real
             // remaining time.
-            m_fMusicTotalTime = (float)10;
+            m_fMusicTotalTime = 10;
             m_bInitTotalTime = true;
             SoundTools.PlayMusic(CurrMusicData.M_wId, 0f, false, SoundTools.EMusicPlayType.Background, true);
             EventMgr.Instance.FireEvent(EEventType.UpdateBGMusicName, CurrMusicData.M_szName);

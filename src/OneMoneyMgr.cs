@@ -149,19 +149,19 @@ public class OneMoneyMgr
         NewVersion = msg.Version;
 
         DateTime dtSeed = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-        DateTime currTime = dtSeed.AddSeconds((double)msg.CurrenyPeriodTime);
+        DateTime currTime = dtSeed.AddSeconds(msg.CurrenyPeriodTime);
         Debug.Log("_times:" + this._times);
         Debug.Log("msg.CurrencyPeriod:" + msg.CurrencyPeriod);
         // The cached prize list is dropped when the period's calendar day or period number
         // changes, so entries from an earlier period never merge into the new one; only the date
         // part is compared, so a time-of-day shift alone keeps the cache.
-        if (!this.compareDate(currTime, this._openDate) || this._times != (int)msg.CurrencyPeriod)
+        if (!this.compareDate(currTime, this._openDate) || this._times != msg.CurrencyPeriod)
         {
             this._oneMoneyList.Clear();
             Debug.Log(" _oneMoneyList.Clear()");
         }
         this._openDate = currTime;
-        this._times = (int)msg.CurrencyPeriod;
+        this._times = msg.CurrencyPeriod;
         this._leftTime = msg.RemainderTime;
 
 
@@ -178,7 +178,7 @@ public class OneMoneyMgr
             // Items already cached are patched field by field, copying only fields the server
             // marked as set, so a partial update keeps older values; any index not yet cached is
             // stored whole.
-            if (this._oneMoneyList.ContainsKey((int)item.Index) && !msg.__isset.deposerInfos)
+            if (this._oneMoneyList.ContainsKey(item.Index) && !msg.__isset.deposerInfos)
             {
                 // Each patched index records its version so the next panel request can send it
                 // back through VersionList.
@@ -196,50 +196,50 @@ public class OneMoneyMgr
 
                 if (item.__isset.state)
                 {
-                    this._oneMoneyList[(int)item.Index].State = item.State;
+                    this._oneMoneyList[item.Index].State = item.State;
                 }
                 if (item.__isset.itemId)
                 {
-                    this._oneMoneyList[(int)item.Index].ItemId = item.ItemId;
+                    this._oneMoneyList[item.Index].ItemId = item.ItemId;
                     Debug.Log("modify,id:" + item.ItemId + ",index:" + item.Index + ",type:" + item.ItemType);
                 }
                 if (item.__isset.betingNum)
                 {
-                    this._oneMoneyList[(int)item.Index].BetingNum = item.BetingNum;
+                    this._oneMoneyList[item.Index].BetingNum = item.BetingNum;
                 }
                 // These three counts are copied without an isset check, so an update that omits
                 // them overwrites the cached values with the message defaults.
-                this._oneMoneyList[(int)item.Index].TotalBetNum = item.TotalBetNum;
-                this._oneMoneyList[(int)item.Index].PlayerBetNumber = item.PlayerBetNumber;
-                this._oneMoneyList[(int)item.Index].PlayerTotelBetNumber = item.PlayerTotelBetNumber;
+                this._oneMoneyList[item.Index].TotalBetNum = item.TotalBetNum;
+                this._oneMoneyList[item.Index].PlayerBetNumber = item.PlayerBetNumber;
+                this._oneMoneyList[item.Index].PlayerTotelBetNumber = item.PlayerTotelBetNumber;
                 if (item.__isset.itemType)
                 {
-                    this._oneMoneyList[(int)item.Index].ItemType = item.ItemType;
+                    this._oneMoneyList[item.Index].ItemType = item.ItemType;
                 }
                 if (item.__isset.itemTime)
                 {
-                    this._oneMoneyList[(int)item.Index].ItemTime = item.ItemTime;
+                    this._oneMoneyList[item.Index].ItemTime = item.ItemTime;
                 }
                 if (item.__isset.itemNumber)
                 {
-                    this._oneMoneyList[(int)item.Index].ItemNumber = item.ItemNumber;
+                    this._oneMoneyList[item.Index].ItemNumber = item.ItemNumber;
                 }
                 if (item.__isset.unitPrice)
                 {
-                    this._oneMoneyList[(int)item.Index].UnitPrice = item.UnitPrice;
+                    this._oneMoneyList[item.Index].UnitPrice = item.UnitPrice;
                 }
                 if (item.__isset.attributeFlag)
                 {
-                    this._oneMoneyList[(int)item.Index].AttributeFlag = item.AttributeFlag;
+                    this._oneMoneyList[item.Index].AttributeFlag = item.AttributeFlag;
                 }
                 if (item.__isset.itemTimeType)
                 {
-                    this._oneMoneyList[(int)item.Index].ItemTimeType = item.ItemTimeType;
+                    this._oneMoneyList[item.Index].ItemTimeType = item.ItemTimeType;
                 }
             }
             else
             {
-                this._oneMoneyList[(int)item.Index] = item;
+                this._oneMoneyList[item.Index] = item;
                 Debug.Log("add,id:" + item.ItemId + ",index:" + item.Index + ",type:" + item.ItemType);
             }
         }
@@ -255,7 +255,7 @@ public class OneMoneyMgr
         //最近获奖信息
         if (msg.__isset.lastDeposerResult)
         {
-            _lastOpenDate = dtSeed.AddSeconds((double)msg.LastPeriodTime);
+            _lastOpenDate = dtSeed.AddSeconds(msg.LastPeriodTime);
             _lastTimes = msg.Lastperiod;
             // The reward list takes the message's list object itself; a later Clear on it also
             // clears that list.

@@ -702,7 +702,7 @@ public class OneMoneyRankItem_UIData
 			this.MonoShowPlayerInfoEvent.SetProgramParam1(info.Playerinfo.CharId);
 			this.MonoAddFriendEvent.SetProgramParam1(info.Playerinfo.CharId);
 			this.headIcon = info.Playerinfo.HeadIcon;
-			this.playInfo.ResetInfo(info.Playerinfo.Name, info.Playerinfo.Sex, (int)info.Playerinfo.VipLevel, (int)info.Playerinfo.TagId, string.Empty, -1);
+			this.playInfo.ResetInfo(info.Playerinfo.Name, info.Playerinfo.Sex, info.Playerinfo.VipLevel, info.Playerinfo.TagId, string.Empty, -1);
 			// The frame id comes from the player's fashion data for the head-icon-frame slot, not
 			// from VipLevel.
 			this.vipHead.ResId = DiamondMemberMgr.Instance.GetVipDecalId(info.Playerinfo, IxbeLix.FashionSubType.HEAD_ICON_FRAME);
@@ -714,7 +714,7 @@ public class OneMoneyRankItem_UIData
 		// 1970-01-02 00:00 UTC. The resulting DateTime keeps UTC kind, so any local-time display
 		// depends on FormatOpenDate.
 		DateTime origin = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-		DateTime d = origin.AddSeconds((double)info.TimeInfo);
+		DateTime d = origin.AddSeconds(info.TimeInfo);
 		// info.Times is passed with the date so the text shows the draw round next to the open
 		// date.
 		this.dateLabel.text = OneMoneyMgr.GetInstance().FormatOpenDate(d, info.Times, MESSAGE_ID.ONEMONEY_OPENDATE_TEXT);

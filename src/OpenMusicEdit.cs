@@ -122,7 +122,7 @@ public class OpenMusicEdit
         {
             // E.g. 7 of 40 done gives 0.175. With an empty music list no request starts, so this
             // callback never runs.
-            s_MusicEditMain.UpdateDownloadProgress((float)m_iCurCount / (float)m_iTotalCount, m_iSuccessCount);
+            s_MusicEditMain.UpdateDownloadProgress(m_iCurCount / (float)m_iTotalCount, m_iSuccessCount);
 
             if (m_iCurCount == m_iTotalCount)
             {

@@ -153,7 +153,7 @@ public class PhotoModeLogic
             if (eType == ESectionType.ESectionType_ShowTime) {
                 // ShowTime replaces the section's own pause with the configured loop time, given
                 // in milliseconds.
-                m_StopAllTime = (float)GetShowTimeStopTime() * 0.001f;
+                m_StopAllTime = GetShowTimeStopTime() * 0.001f;
             }
 
             PlayChangeCamera();
@@ -1006,7 +1006,7 @@ public class PhotoModeLogic
                 // then adds the inter-group gap to it, so the next group starts after that note.
                 // For example, a last note at 900ms with a 500ms beat and 2 space beats gives a
                 // next start of 1900ms.
-                pointinputdata.nOffset = nStartTime = _startTime + (int)((float)_dynInputData.vSection[iDynSectionIndex].vInput[iInputIndex].nOffset * rate);
+                pointinputdata.nOffset = nStartTime = _startTime + (int)(_dynInputData.vSection[iDynSectionIndex].vInput[iInputIndex].nOffset * rate);
                 pointinputdata.nID = _dynInputData.vSection[iDynSectionIndex].vInput[iInputIndex].nID;
                 pointinputdata.eStyle = _dynInputData.vSection[iDynSectionIndex].vInput[iInputIndex].eStyle;
                 pointinputdata.nPointNumber = _dynInputData.vSection[iDynSectionIndex].vInput[iInputIndex].nPointNumber;

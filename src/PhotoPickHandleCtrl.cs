@@ -364,7 +364,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
 		int th = photoTexture.mainTexture.height;		
         // Height follows the texture aspect so that zooming never distorts the photo, e.g. an
         // 800x600 texture at width 400 gives height 300.
-        float fFinalHeight = (float)th * width / (float)tw;
+        float fFinalHeight = th * width / tw;
 
         return new Vector2(width, fFinalHeight);
     }
@@ -414,7 +414,7 @@ public class PhotoPickHandleCtrl : MonoBehaviour
         int refSize = bPotrait ? tex.height : tex.width;
         int otherSize = bPotrait ? tex.width : tex.height;
         float ratio = 64.0f / 40; //design size, width / height
-        float refRatio = (float)refSize / (float)otherSize;
+        float refRatio = refSize / (float)otherSize;
         float _portraitTargetSizeW = 1024f;
         float _portraitTargetSizeH = 640f;
         float refTargetSize = refSize;

@@ -460,7 +460,7 @@ public class PlatformControl : MonoBehaviour
     {
         // A failed or unsupported native query yields 0, which is treated as "enough memory" so
         // the photo feature is never blocked just because the Android call failed.
-        float freeMemory = (float)PlatformControl.GetFreeMemory();
+        float freeMemory = PlatformControl.GetFreeMemory();
         if (freeMemory <= 0f)
         {
             return true;

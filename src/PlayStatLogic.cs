@@ -215,37 +215,37 @@ public class PlayStatLogic
         if (null != gameStatRlt._LabPerfectSpin)
         {
             // The counts are cast to int for MoneySpin, while Mark is passed as it is.
-            gameStatRlt._LabPerfectSpin.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.PerfectCount);
+            gameStatRlt._LabPerfectSpin.MoneySpin(stDancePlayerDataSelf.MarkInfo.PerfectCount);
         }
 
         if (null != gameStatRlt._LabPerfectComboSpin)
         {
-            gameStatRlt._LabPerfectComboSpin.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.MaxPerfectCombo);
+            gameStatRlt._LabPerfectComboSpin.MoneySpin(stDancePlayerDataSelf.MarkInfo.MaxPerfectCombo);
         }
 
         if (null != gameStatRlt._LabMasterPerfect)
         {
-            gameStatRlt._LabMasterPerfect.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.MasterPerfectCount);
+            gameStatRlt._LabMasterPerfect.MoneySpin(stDancePlayerDataSelf.MarkInfo.MasterPerfectCount);
         }
 
         if (null != gameStatRlt._LabGreatSpin)
         {
-            gameStatRlt._LabGreatSpin.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.GreatCount);
+            gameStatRlt._LabGreatSpin.MoneySpin(stDancePlayerDataSelf.MarkInfo.GreatCount);
         }
 
         if (null != gameStatRlt._LabGoodSpin)
         {
-            gameStatRlt._LabGoodSpin.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.GoodCount);
+            gameStatRlt._LabGoodSpin.MoneySpin(stDancePlayerDataSelf.MarkInfo.GoodCount);
         }
 
         if (null != gameStatRlt._LabMissSpin)
         {
-            gameStatRlt._LabMissSpin.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.MissCount);
+            gameStatRlt._LabMissSpin.MoneySpin(stDancePlayerDataSelf.MarkInfo.MissCount);
         }
 
         if (null != gameStatRlt._LabComboSpin)
         {
-            gameStatRlt._LabComboSpin.MoneySpin((int)stDancePlayerDataSelf.MarkInfo.MaxCombo);
+            gameStatRlt._LabComboSpin.MoneySpin(stDancePlayerDataSelf.MarkInfo.MaxCombo);
         }
 
         if (null != gameStatRlt._LabGameScoreSpin)

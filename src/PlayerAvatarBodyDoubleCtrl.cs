@@ -126,7 +126,7 @@ public class PlayerAvatarBodyDoubleCtrl : MonoBehaviour
             if (poseId[index] != 0)
             {
                 animOK[index] = false;
-                m_playerArr[index].LoadPlayerAnim((int)poseId[index], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
+                m_playerArr[index].LoadPlayerAnim(poseId[index], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
             }
         }
         else
@@ -134,7 +134,7 @@ public class PlayerAvatarBodyDoubleCtrl : MonoBehaviour
             if (poseId[index] != 0)
             {
                 animOK[index] = false;
-                m_playerArr[index].LoadPlayerAnim((int)poseId[index], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
+                m_playerArr[index].LoadPlayerAnim(poseId[index], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
             }
             PlayerControl.GetInstance().ChangePlayerAllAspect(m_playerArr[index], Equips);
             // On a reused dummy, badges reload only for a non-empty list; a null or empty list
@@ -358,7 +358,7 @@ public class PlayerAvatarBodyDoubleCtrl : MonoBehaviour
         if (null != m_playerArr[index])
         {
             if (poseId[index] != 0)
-                m_playerArr[index].PlayAnimation((int)poseId[index], 0f, null);
+                m_playerArr[index].PlayAnimation(poseId[index], 0f, null);
             else
                 m_playerArr[index].PlayIdleAnimation();
         }
@@ -401,7 +401,7 @@ public class PlayerAvatarBodyDoubleCtrl : MonoBehaviour
                 if (poseId[i] != 0)
                 {
                     animOK[i] = false;
-                    m_playerArr[i].LoadPlayerAnim((int)poseId[i], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
+                    m_playerArr[i].LoadPlayerAnim(poseId[i], DancePlayer.EAnimLayer.ANIM_LAYER_BODY);
                 }
                 else
                 {

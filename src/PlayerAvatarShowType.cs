@@ -1,4 +1,4 @@
 public enum PlayerAvatarShowType
 {
-	Present = (int)BusinessCardQueryType.Present,
+	Present = BusinessCardQueryType.Present,
 }

@@ -1429,7 +1429,7 @@ public partial class PlayerChat
             int iDance = 0;
             // TryGetValue sets iDance to its default on a miss; the explicit reset keeps the value
             // at zero when key 0 is absent.
-            if (msg.fromPlayer != null && msg.fromPlayer.BaseFashionIds != null && !msg.fromPlayer.BaseFashionIds.TryGetValue((byte)0, out iDance))
+            if (msg.fromPlayer != null && msg.fromPlayer.BaseFashionIds != null && !msg.fromPlayer.BaseFashionIds.TryGetValue(0, out iDance))
             {
                 iDance = 0;
             }

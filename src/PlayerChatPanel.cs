@@ -225,7 +225,7 @@ public class PlayerChatPanel
 
         ConfigDB.ReadChatRecord(ref m_MessageList);
 
-        m_fHornShowTime = (float)DataLoader.GetInstance().GetDefaultIniFloat("Chat", "HornShowTime", 10.0f);
+        m_fHornShowTime = DataLoader.GetInstance().GetDefaultIniFloat("Chat", "HornShowTime", 10.0f);
         m_fHornFadeTime = DataLoader.GetInstance().GetDefaultIniFloat("Chat", "HornFadeTime", 2.0f);
         m_fHornNextFadeTime = DataLoader.GetInstance().GetDefaultIniFloat("Chat", "HornNextFadeTime", 0.0f);
         m_fSingleLineShowTime = DataLoader.GetInstance().GetDefaultIniFloat("Chat", "SingleLineShowTime", 10.0f);
@@ -2882,7 +2882,7 @@ public class PlayerChatPanel
 
             // Applying needs the guild opening level; otherwise a message shows the configured
             // level.
-            if (GuildLogicMain.Instance.IsOpen((int)PlayerControl.GetInstance().ControlPlayer.Level) == true)
+            if (GuildLogicMain.Instance.IsOpen(PlayerControl.GetInstance().ControlPlayer.Level) == true)
             {
                 MessageBox.Instance.CreateMessageIdBox(MESSAGE_ID.Guild_RECRUIT_APPLY_CONFIRM, OnGuildRecruitApplyConfirm, GuildId);
             }

@@ -721,7 +721,7 @@ public class PlayerControl
 
 		pParam.iCurLoadCount++;
 		// The loads fill the second half of LoadAspectProgress, after the download's half: 1 of 2 parts gives 0.75, all give 1.
-		pParam.CreatedPlayer.LoadAspectProgress = 0.5f + (float)pParam.iCurLoadCount / (float)pParam.iTotalLoadCount * 0.5f;
+		pParam.CreatedPlayer.LoadAspectProgress = 0.5f + pParam.iCurLoadCount / (float)pParam.iTotalLoadCount * 0.5f;
 		if (pParam.iCurLoadCount >= pParam.iTotalLoadCount)
 		{
 			pParam.CheckAssetLoadDone();

@@ -253,7 +253,7 @@ public class PlayerOverHeadBar
             {
                 // ChatShowContinuedTime is in milliseconds. For example, 5000 gives a display time
                 // of 5.0 seconds. Without a config the bubble stays 3 seconds.
-                value = (float)cfg.ChatShowContinuedTime / 1000.0f;
+                value = cfg.ChatShowContinuedTime / 1000.0f;
             }
             m_chatTimeId = TimeMgr.Instance.register(1, value, ChatTimeFinishCall);
             //气泡皮肤

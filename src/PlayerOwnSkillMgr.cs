@@ -32,7 +32,7 @@ public class PVPPlayerSkillInfo : APlayerSkillInfo
             ClientLog.Instance.LogError("PlayerOwnSkillManager: Can not find the player");
             return;
         }
-        AddSkill(skillInfo, (int)player.PlayerSex, targetCharId);
+        AddSkill(skillInfo, player.PlayerSex, targetCharId);
     }
 
     /// <summary>

@@ -87,7 +87,7 @@ public class PrePhotoPickerEvent : MonoBehaviour
 		}
 
 		// Free memory comes in bytes and is compared in megabytes, e.g. 104857600 bytes is 100.
-		var MBs = ((float)mem / (float)(1024 * 1024));
+		var MBs = (mem / (float)(1024 * 1024));
 		if (MBs < NeedMBs)
 		{
 			// A threshold of zero or below turns the check off.

@@ -223,7 +223,7 @@ public partial class PresentSystem
 				avtShowInfo.PlayerBaseInfo.GuildId,
 				avtShowInfo.PlayerBaseInfo.Name,
 				avtShowInfo.PlayerBaseInfo.Sex,
-				(int)avtShowInfo.ModelId,
+				avtShowInfo.ModelId,
 				avtShowInfo.PlayerBaseInfo.HeadIcon,
 				AvatarEquip.CreateInstanceByList(avtShowInfo.AvatarInfos),
 				null,
@@ -246,7 +246,7 @@ public partial class PresentSystem
 				cardInfo.GuildId,
 				cardInfo.Name,
 				cardInfo.Sex,
-				(int)cardInfo.ModelId,
+				cardInfo.ModelId,
 				cardInfo.HeadIconId,
 				AvatarEquip.CreateInstanceByList(cardInfo.AvatarList),
 				null,
@@ -1151,7 +1151,7 @@ public partial class PresentSystem
 		}
 		// The previous sound id is handed to the load callback so it can stop that sound once the
 		// new one is ready; lastPlaySoundId is overwritten only after this call.
-		SoundTools.PlaySound((int)soundId, 1.0f, false, new SounDownDelay(timeMS, lastPlaySoundId));
+		SoundTools.PlaySound(soundId, 1.0f, false, new SounDownDelay(timeMS, lastPlaySoundId));
 		lastPlaySoundId = soundId;
 	}
 

@@ -199,7 +199,7 @@ public class PublicUIMgr
 
     public void ShowItemDescPanel(ItemPrize prize)
     {
-        this.ShowItemDescPanel(prize.ItemId, prize.Count, (EValidTimeType)(int)prize.ValidTimeType, prize.RemainTime, 
+        this.ShowItemDescPanel(prize.ItemId, prize.Count, (EValidTimeType)prize.ValidTimeType, prize.RemainTime, 
                                 PublicItemDescPanel.ItemDescStyle.BigIconItem,prize.m_prizeType);
     }
 

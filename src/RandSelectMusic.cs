@@ -218,7 +218,7 @@ public class RandSelectMusic
 		{
 			// Only non-background songs with chart data for a usable difficulty in this mode qualify,
 			// whether or not they are downloaded.
-			if (item != null && item.BgMusic == 0 && HasRandLevData(eMode, (int)item.M_wId))
+			if (item != null && item.BgMusic == 0 && HasRandLevData(eMode, item.M_wId))
 			{
 				if (MusicMgr.Instance.IsExistMusic(item.M_wId))
 				{

@@ -236,15 +236,15 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
 
             if (sort)
             {
-                bodyCtrl.RefreshAvatar(info1.PlayerBaseInfo.Sex, (int)info1.ModelId, 0, info1.AvatarInfos, 0, null, info1.PlayerBaseInfo.CharId, CurrDetailPoseId1, info1.PutOnBadges,
-                    info2.PlayerBaseInfo.Sex, (int)info2.ModelId, 0, info2.AvatarInfos, 0, null, info2.PlayerBaseInfo.CharId, CurrDetailPoseId2, info2.PutOnBadges);
+                bodyCtrl.RefreshAvatar(info1.PlayerBaseInfo.Sex, info1.ModelId, 0, info1.AvatarInfos, 0, null, info1.PlayerBaseInfo.CharId, CurrDetailPoseId1, info1.PutOnBadges,
+                    info2.PlayerBaseInfo.Sex, info2.ModelId, 0, info2.AvatarInfos, 0, null, info2.PlayerBaseInfo.CharId, CurrDetailPoseId2, info2.PutOnBadges);
             }
             else
             {
                 // Poses stay tied to screen position, not to the player, so the left figure always
                 // uses CurrDetailPoseId1.
-                bodyCtrl.RefreshAvatar(info2.PlayerBaseInfo.Sex, (int)info2.ModelId, 0, info2.AvatarInfos, 0, null, info2.PlayerBaseInfo.CharId, CurrDetailPoseId1, info2.PutOnBadges,
-                    info1.PlayerBaseInfo.Sex, (int)info1.ModelId, 0, info1.AvatarInfos, 0, null, info1.PlayerBaseInfo.CharId, CurrDetailPoseId2, info1.PutOnBadges);
+                bodyCtrl.RefreshAvatar(info2.PlayerBaseInfo.Sex, info2.ModelId, 0, info2.AvatarInfos, 0, null, info2.PlayerBaseInfo.CharId, CurrDetailPoseId1, info2.PutOnBadges,
+                    info1.PlayerBaseInfo.Sex, info1.ModelId, 0, info1.AvatarInfos, 0, null, info1.PlayerBaseInfo.CharId, CurrDetailPoseId2, info1.PutOnBadges);
             }
             bodyCtrl.SetPlayerShowRideWingType(DataLoader.GetInstance().GetShowRideWingType(GUIDefines.UI_ASSET_ID.RankingDetailDouble, 1));
         }

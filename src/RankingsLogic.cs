@@ -774,7 +774,7 @@ public class RankingsLogic
 
         // When the list contains 50 or 51, a guild top-one query is sent as well, with the same
         // type list and panel id. IsContainsGuild makes the two replies get merged.
-        if(listType.Contains((short)50) || listType.Contains((short)51))
+        if(listType.Contains(50) || listType.Contains(51))
         {
             IsContainsGuild = true;
             IxbeLix.CSQueryGuildTopOneRanksMsg eGuildMsg = new CSQueryGuildTopOneRanksMsg();
@@ -822,7 +822,7 @@ public class RankingsLogic
                 // ranking types keep the ValidTime the server sent.
                 scRankListMsg.ValidTime = GlobalValue.ServerSysTime + 3 * 60;
 
-                rankTypeInfoList = GetMusicRankTypeInfoList((short)eMusicParam.MusicId, (EDanceMode)eMusicParam.Mode, (EMusicLevel)eMusicParam.Level, true);
+                rankTypeInfoList = GetMusicRankTypeInfoList(eMusicParam.MusicId, (EDanceMode)eMusicParam.Mode, (EMusicLevel)eMusicParam.Level, true);
             }
         }
         else

@@ -247,7 +247,7 @@ public class RecordItem
 	{
 		// An unbound label yields its placeholder's text here; the empty-string branch applies
 		// only when no label object exists at all.
-		get{return (null != RecordItemBtnLabel) ? (string)RecordItemBtnLabel.text : string.Empty;}
+		get{return (null != RecordItemBtnLabel) ? RecordItemBtnLabel.text : string.Empty;}
 		set{if(null != RecordItemBtnLabel) RecordItemBtnLabel.text = value;}
 	}
 	public int RecordItemBtnLabel_MsgId
@@ -274,7 +274,7 @@ public class RecordItem
 	}
 	public string RecordItemMoney_Text
 	{
-		get{return (null != RecordItemMoney) ? (string)RecordItemMoney.text : string.Empty;}
+		get{return (null != RecordItemMoney) ? RecordItemMoney.text : string.Empty;}
 		set{if(null != RecordItemMoney) RecordItemMoney.text = value;}
 	}
 	public int RecordItemMoney_MsgId
@@ -294,7 +294,7 @@ public class RecordItem
 	}
 	public string RecordItemOrder_Text
 	{
-		get{return (null != RecordItemOrder) ? (string)RecordItemOrder.text : string.Empty;}
+		get{return (null != RecordItemOrder) ? RecordItemOrder.text : string.Empty;}
 		set{if(null != RecordItemOrder) RecordItemOrder.text = value;}
 	}
 	public int RecordItemOrder_MsgId
@@ -314,7 +314,7 @@ public class RecordItem
 	}
 	public string RecordItemState_Text
 	{
-		get{return (null != RecordItemState) ? (string)RecordItemState.text : string.Empty;}
+		get{return (null != RecordItemState) ? RecordItemState.text : string.Empty;}
 		set{if(null != RecordItemState) RecordItemState.text = value;}
 	}
 	public int RecordItemState_MsgId
@@ -339,7 +339,7 @@ public class RecordItem
 	}
 	public string RecordItemTime_Text
 	{
-		get{return (null != RecordItemTime) ? (string)RecordItemTime.text : string.Empty;}
+		get{return (null != RecordItemTime) ? RecordItemTime.text : string.Empty;}
 		set{if(null != RecordItemTime) RecordItemTime.text = value;}
 	}
 	public int RecordItemTime_MsgId

@@ -832,7 +832,7 @@ public class RedPacketMgr
         // expired.
         if (this.GetChatSetting.NWorldTextCDTime > 0 && Time.realtimeSinceStartup < PlayerChat.Instance.M_FLastWorldChatTime)
         {
-            return (PlayerChat.Instance.M_FLastWorldChatTime - Time.realtimeSinceStartup) / (float)this.GetChatSetting.NWorldTextCDTime;
+            return (PlayerChat.Instance.M_FLastWorldChatTime - Time.realtimeSinceStartup) / this.GetChatSetting.NWorldTextCDTime;
         }
         return 0f;
     }

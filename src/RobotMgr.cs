@@ -157,7 +157,7 @@ public class RobotMgr
     {
         // This cast throws if GameMainUI is another type. A null passes through and counts as not
         // idle.
-        GUIGameMain tempStateGUI = (GUIGameMain)DynamicUI.GetInstance().GameMainUI;
+        GUIGameMain tempStateGUI = DynamicUI.GetInstance().GameMainUI;
         if (tempStateGUI != null && tempStateGUI.CheckFreeState())
         {
             mainUITimer += Time.deltaTime;

@@ -708,7 +708,7 @@ public class RoomListMgrNew
             return;
         
         // The remaining count goes out as an int for the list UI countdown.
-        EventMgr.Instance.FireEvent(EEventType.RoomList_CountDown, (int)msg.RemainTimes);        
+        EventMgr.Instance.FireEvent(EEventType.RoomList_CountDown, msg.RemainTimes);        
     }
     //刷新当前列表
     public void RefreshCurr()

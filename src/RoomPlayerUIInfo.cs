@@ -96,7 +96,7 @@ public class RoomPlayerUIInfo {
                 m_PlayerTitle.ResetInfo(playerInfo.Player.PlayerName,
                     playerInfo.Player.PlayerSex,
                     playerInfo.Player.VipLvl,
-                    (int)playerInfo.Player.TagID,
+                    playerInfo.Player.TagID,
                     playerInfo.Player.GuildName);
             }
         }
@@ -128,7 +128,7 @@ public class RoomPlayerUIInfo {
             m_PlayerTitle.ResetInfo(pPlayer.PlayerName,
                 pPlayer.PlayerSex,
                 pPlayer.VipLvl,
-                (int)pPlayer.TagID,
+                pPlayer.TagID,
                 pPlayer.GuildName);
         }
     }
@@ -139,7 +139,7 @@ public class RoomPlayerUIInfo {
         if (null != m_VipName) m_VipName.Reset(0);
         // Name and title are blanked before the root is destroyed. This leaves no stale text in
         // these components while the destroy is still pending.
-        if (null != m_PlayerTitle) m_PlayerTitle.ResetInfo(string.Empty, (byte)0, 0,0, string.Empty);
+        if (null != m_PlayerTitle) m_PlayerTitle.ResetInfo(string.Empty, 0, 0,0, string.Empty);
         if (null != m_ObjectRoot) { 
             // Destroy only takes effect at the end of the frame. Detaching first removes the panel
             // from its parent's children right away, so layout or child counts read later in this

@@ -19,12 +19,12 @@ public partial class RoomUIData
             // so a button whose object was destroyed but whose reference remains counts as
             // missing. A plain reference check would pass, and reading gameObject would then
             // throw. Every accessor in this class relies on the same cast.
-            return (UnityEngine.Object)null != (UnityEngine.Object)achievementBtn && achievementBtn.gameObject.activeSelf;
+            return null != achievementBtn && achievementBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)achievementBtn)
+            if (null != achievementBtn)
             {
                 // With no button assigned, the setter does nothing and raises no error. A caller
                 // cannot tell from this setter whether the show or hide took effect.
@@ -42,14 +42,14 @@ public partial class RoomUIData
         {
             // This reads activeSelf, the object's own flag, not whether it is visible in the
             // scene. If a parent is inactive, this can still return true while nothing is shown.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActAreaObj && ActAreaObj.gameObject.activeSelf;
+            return null != ActAreaObj && ActAreaObj.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
             // Setting the flag on a missing panel is skipped silently, so a later read returns
             // false whatever was requested.
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActAreaObj)
+            if (null != ActAreaObj)
             {
                 ActAreaObj.gameObject.SetActive(value);
             }
@@ -65,12 +65,12 @@ public partial class RoomUIData
         {
             // This returns false both when the panel is hidden and when it is missing, so false
             // alone does not prove the panel exists.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActAreaPanel && ActAreaPanel.gameObject.activeSelf;
+            return null != ActAreaPanel && ActAreaPanel.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActAreaPanel)
+            if (null != ActAreaPanel)
             {
                 ActAreaPanel.gameObject.SetActive(value);
             }
@@ -84,12 +84,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActBtnObj && ActBtnObj.gameObject.activeSelf;
+            return null != ActBtnObj && ActBtnObj.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActBtnObj)
+            if (null != ActBtnObj)
             {
                 ActBtnObj.gameObject.SetActive(value);
             }
@@ -103,12 +103,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActCopyObject && ActCopyObject.gameObject.activeSelf;
+            return null != ActCopyObject && ActCopyObject.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActCopyObject)
+            if (null != ActCopyObject)
             {
                 ActCopyObject.gameObject.SetActive(value);
             }
@@ -122,12 +122,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActGroupGrid && ActGroupGrid.gameObject.activeSelf;
+            return null != ActGroupGrid && ActGroupGrid.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActGroupGrid)
+            if (null != ActGroupGrid)
             {
                 ActGroupGrid.gameObject.SetActive(value);
             }
@@ -145,12 +145,12 @@ public partial class RoomUIData
         get
         {
             // This returns false when the grid is missing, the same value as a disabled grid.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActGroupGrid && ActGroupGrid.enabled;
+            return null != ActGroupGrid && ActGroupGrid.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActGroupGrid)
+            if (null != ActGroupGrid)
             {
                 ActGroupGrid.enabled = value;
             }
@@ -163,7 +163,7 @@ public partial class RoomUIData
                 public void ActGroupGrid_Reposition()
     {
         // Repositioning is skipped when the grid is missing, and no error is raised.
-        if ((UnityEngine.Object)null != (UnityEngine.Object)ActGroupGrid)
+        if (null != ActGroupGrid)
         {
             // The grid is laid out again on demand. Call this after showing or hiding child
             // buttons, or the remaining ones keep their old positions.
@@ -178,12 +178,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActIcon && ActIcon.gameObject.activeSelf;
+            return null != ActIcon && ActIcon.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActIcon)
+            if (null != ActIcon)
             {
                 ActIcon.gameObject.SetActive(value);
             }
@@ -199,12 +199,12 @@ public partial class RoomUIData
         {
             // This reads the component's enabled flag, not activeSelf. An icon can report enabled
             // while its game object is inactive and therefore not drawn.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActIcon && ActIcon.enabled;
+            return null != ActIcon && ActIcon.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActIcon)
+            if (null != ActIcon)
             {
                 ActIcon.enabled = value;
             }
@@ -220,12 +220,12 @@ public partial class RoomUIData
         {
             // A missing icon reads as an empty sprite name, so an empty result cannot be told
             // apart from an icon that exists with no sprite set.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActIcon ? ActIcon.spriteName : string.Empty;
+            return null != ActIcon ? ActIcon.spriteName : string.Empty;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActIcon)
+            if (null != ActIcon)
             {
                 // The name is passed through unchanged. Whatever that name does or does not match
                 // is handled by the sprite component, not here.
@@ -241,12 +241,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActivityBtn && ActivityBtn.gameObject.activeSelf;
+            return null != ActivityBtn && ActivityBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActivityBtn)
+            if (null != ActivityBtn)
             {
                 ActivityBtn.gameObject.SetActive(value);
             }
@@ -260,12 +260,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActivityTips && ActivityTips.gameObject.activeSelf;
+            return null != ActivityTips && ActivityTips.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActivityTips)
+            if (null != ActivityTips)
             {
                 ActivityTips.gameObject.SetActive(value);
             }
@@ -279,12 +279,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActLabelName && ActLabelName.gameObject.activeSelf;
+            return null != ActLabelName && ActLabelName.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActLabelName)
+            if (null != ActLabelName)
             {
                 ActLabelName.gameObject.SetActive(value);
             }
@@ -298,12 +298,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActLabelName && ActLabelName.enabled;
+            return null != ActLabelName && ActLabelName.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActLabelName)
+            if (null != ActLabelName)
             {
                 ActLabelName.enabled = value;
             }
@@ -319,12 +319,12 @@ public partial class RoomUIData
         {
             // A missing label reads as an empty string, never null, so callers can compare or
             // concatenate without a null check.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActLabelName ? ActLabelName.text : string.Empty;
+            return null != ActLabelName ? ActLabelName.text : string.Empty;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActLabelName)
+            if (null != ActLabelName)
             {
                 // Assigning text to a missing label is dropped silently, and the label's MsgId is
                 // not changed by this setter.
@@ -342,12 +342,12 @@ public partial class RoomUIData
         {
             // A missing label reads as 0. The same value comes back from an existing label whose
             // MsgId is 0, so 0 does not prove the label exists.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActLabelName ? ActLabelName.MsgId : 0;
+            return null != ActLabelName ? ActLabelName.MsgId : 0;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActLabelName)
+            if (null != ActLabelName)
             {
                 // Only MsgId is written here. The Text setter is a separate path, and this setter
                 // does not touch the label's text directly.
@@ -363,12 +363,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActLock && ActLock.gameObject.activeSelf;
+            return null != ActLock && ActLock.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActLock)
+            if (null != ActLock)
             {
                 ActLock.gameObject.SetActive(value);
             }
@@ -382,12 +382,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActMonoEvent && ActMonoEvent.gameObject.activeSelf;
+            return null != ActMonoEvent && ActMonoEvent.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActMonoEvent)
+            if (null != ActMonoEvent)
             {
                 ActMonoEvent.gameObject.SetActive(value);
             }
@@ -403,12 +403,12 @@ public partial class RoomUIData
         {
             // The enabled flag of the event component is independent of its game object's active
             // flag. Both must be true for it to be running.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActMonoEvent && ActMonoEvent.enabled;
+            return null != ActMonoEvent && ActMonoEvent.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActMonoEvent)
+            if (null != ActMonoEvent)
             {
                 ActMonoEvent.enabled = value;
             }
@@ -422,12 +422,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle && ActPanelTitle.gameObject.activeSelf;
+            return null != ActPanelTitle && ActPanelTitle.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle)
+            if (null != ActPanelTitle)
             {
                 ActPanelTitle.gameObject.SetActive(value);
             }
@@ -441,12 +441,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle && ActPanelTitle.enabled;
+            return null != ActPanelTitle && ActPanelTitle.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle)
+            if (null != ActPanelTitle)
             {
                 ActPanelTitle.enabled = value;
             }
@@ -462,12 +462,12 @@ public partial class RoomUIData
         {
             // This follows the same empty-string rule as the other text getters: a missing title
             // reads as an empty string.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle ? ActPanelTitle.text : string.Empty;
+            return null != ActPanelTitle ? ActPanelTitle.text : string.Empty;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle)
+            if (null != ActPanelTitle)
             {
                 ActPanelTitle.text = value;
             }
@@ -482,12 +482,12 @@ public partial class RoomUIData
         get
         {
             // This follows the same rule as the other MsgId getters: a missing title reads as 0.
-            return (UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle ? ActPanelTitle.MsgId : 0;
+            return null != ActPanelTitle ? ActPanelTitle.MsgId : 0;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)ActPanelTitle)
+            if (null != ActPanelTitle)
             {
                 ActPanelTitle.MsgId = value;
             }
@@ -501,12 +501,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)badgeBtn && badgeBtn.gameObject.activeSelf;
+            return null != badgeBtn && badgeBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)badgeBtn)
+            if (null != badgeBtn)
             {
                 badgeBtn.gameObject.SetActive(value);
             }
@@ -520,12 +520,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)BillboradBtn && BillboradBtn.gameObject.activeSelf;
+            return null != BillboradBtn && BillboradBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)BillboradBtn)
+            if (null != BillboradBtn)
             {
                 BillboradBtn.gameObject.SetActive(value);
             }
@@ -539,12 +539,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)BtnGameGroupInfo && BtnGameGroupInfo.gameObject.activeSelf;
+            return null != BtnGameGroupInfo && BtnGameGroupInfo.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)BtnGameGroupInfo)
+            if (null != BtnGameGroupInfo)
             {
                 BtnGameGroupInfo.gameObject.SetActive(value);
             }
@@ -558,12 +558,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)BtnGameGroupScene && BtnGameGroupScene.gameObject.activeSelf;
+            return null != BtnGameGroupScene && BtnGameGroupScene.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)BtnGameGroupScene)
+            if (null != BtnGameGroupScene)
             {
                 BtnGameGroupScene.gameObject.SetActive(value);
             }
@@ -577,12 +577,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)CountDownObj && CountDownObj.gameObject.activeSelf;
+            return null != CountDownObj && CountDownObj.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)CountDownObj)
+            if (null != CountDownObj)
             {
                 CountDownObj.gameObject.SetActive(value);
             }
@@ -596,12 +596,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)DialogBox && DialogBox.gameObject.activeSelf;
+            return null != DialogBox && DialogBox.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)DialogBox)
+            if (null != DialogBox)
             {
                 DialogBox.gameObject.SetActive(value);
             }
@@ -616,12 +616,12 @@ public partial class RoomUIData
         get
         {
             // This returns false both for a disabled dialog box and for one that is not assigned.
-            return (UnityEngine.Object)null != (UnityEngine.Object)DialogBox && DialogBox.enabled;
+            return null != DialogBox && DialogBox.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)DialogBox)
+            if (null != DialogBox)
             {
                 DialogBox.enabled = value;
             }
@@ -635,12 +635,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)DialoguePhoto && DialoguePhoto.gameObject.activeSelf;
+            return null != DialoguePhoto && DialoguePhoto.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)DialoguePhoto)
+            if (null != DialoguePhoto)
             {
                 DialoguePhoto.gameObject.SetActive(value);
             }
@@ -656,12 +656,12 @@ public partial class RoomUIData
         {
             // A disabled photo component can still sit on an active object. Check both flags when
             // deciding whether the photo is drawn.
-            return (UnityEngine.Object)null != (UnityEngine.Object)DialoguePhoto && DialoguePhoto.enabled;
+            return null != DialoguePhoto && DialoguePhoto.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)DialoguePhoto)
+            if (null != DialoguePhoto)
             {
                 DialoguePhoto.enabled = value;
             }
@@ -676,12 +676,12 @@ public partial class RoomUIData
         get
         {
             // A missing photo reads as an empty sprite name instead of throwing.
-            return (UnityEngine.Object)null != (UnityEngine.Object)DialoguePhoto ? DialoguePhoto.spriteName : string.Empty;
+            return null != DialoguePhoto ? DialoguePhoto.spriteName : string.Empty;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)DialoguePhoto)
+            if (null != DialoguePhoto)
             {
                 // A sprite name set while the photo is missing is lost. It is not applied when the
                 // photo is assigned later.
@@ -697,12 +697,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndDiamondFirer && EndDiamondFirer.gameObject.activeSelf;
+            return null != EndDiamondFirer && EndDiamondFirer.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndDiamondFirer)
+            if (null != EndDiamondFirer)
             {
                 // This only toggles the effect's object. Whether showing it again restarts the
                 // effect depends on the components on that object.
@@ -718,12 +718,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndDiamondFireSounder && EndDiamondFireSounder.gameObject.activeSelf;
+            return null != EndDiamondFireSounder && EndDiamondFireSounder.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndDiamondFireSounder)
+            if (null != EndDiamondFireSounder)
             {
                 // Active toggles the whole sound object, while enabled below toggles only its
                 // component. Either one set to false keeps the component from running.
@@ -740,12 +740,12 @@ public partial class RoomUIData
         get
         {
             // This returns false when the sound is missing, the same value as a disabled sound.
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndDiamondFireSounder && EndDiamondFireSounder.enabled;
+            return null != EndDiamondFireSounder && EndDiamondFireSounder.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndDiamondFireSounder)
+            if (null != EndDiamondFireSounder)
             {
                 // Disabling the component leaves the game object and any other components on it
                 // active.
@@ -761,12 +761,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndFireSound && EndFireSound.gameObject.activeSelf;
+            return null != EndFireSound && EndFireSound.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndFireSound)
+            if (null != EndFireSound)
             {
                 EndFireSound.gameObject.SetActive(value);
             }
@@ -782,12 +782,12 @@ public partial class RoomUIData
         {
             // As with the diamond sound, the Active and enabled flags are separate. Setting one
             // does not change the other.
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndFireSound && EndFireSound.enabled;
+            return null != EndFireSound && EndFireSound.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndFireSound)
+            if (null != EndFireSound)
             {
                 EndFireSound.enabled = value;
             }
@@ -802,12 +802,12 @@ public partial class RoomUIData
         get
         {
             // This reads the effect object's own flag only. A hidden parent is not reflected here.
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndGoldFirer && EndGoldFirer.gameObject.activeSelf;
+            return null != EndGoldFirer && EndGoldFirer.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndGoldFirer)
+            if (null != EndGoldFirer)
             {
                 EndGoldFirer.gameObject.SetActive(value);
             }
@@ -821,12 +821,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndGoldFireSound && EndGoldFireSound.gameObject.activeSelf;
+            return null != EndGoldFireSound && EndGoldFireSound.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndGoldFireSound)
+            if (null != EndGoldFireSound)
             {
                 EndGoldFireSound.gameObject.SetActive(value);
             }
@@ -841,12 +841,12 @@ public partial class RoomUIData
         get
         {
             // This returns false for a missing sound as well as a disabled one.
-            return (UnityEngine.Object)null != (UnityEngine.Object)EndGoldFireSound && EndGoldFireSound.enabled;
+            return null != EndGoldFireSound && EndGoldFireSound.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)EndGoldFireSound)
+            if (null != EndGoldFireSound)
             {
                 EndGoldFireSound.enabled = value;
             }
@@ -860,12 +860,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)friendBtn && friendBtn.gameObject.activeSelf;
+            return null != friendBtn && friendBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)friendBtn)
+            if (null != friendBtn)
             {
                 friendBtn.gameObject.SetActive(value);
             }
@@ -879,12 +879,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)guildBtn && guildBtn.gameObject.activeSelf;
+            return null != guildBtn && guildBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)guildBtn)
+            if (null != guildBtn)
             {
                 guildBtn.gameObject.SetActive(value);
             }
@@ -898,12 +898,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)GuildRedTips && GuildRedTips.gameObject.activeSelf;
+            return null != GuildRedTips && GuildRedTips.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)GuildRedTips)
+            if (null != GuildRedTips)
             {
                 GuildRedTips.gameObject.SetActive(value);
             }
@@ -917,12 +917,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)helpFariyBtn && helpFariyBtn.gameObject.activeSelf;
+            return null != helpFariyBtn && helpFariyBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)helpFariyBtn)
+            if (null != helpFariyBtn)
             {
                 helpFariyBtn.gameObject.SetActive(value);
             }
@@ -936,12 +936,12 @@ public partial class RoomUIData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            return (UnityEngine.Object)null != (UnityEngine.Object)LineID && LineID.gameObject.activeSelf;
+            return null != LineID && LineID.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)LineID)
+            if (null != LineID)
             {
                 LineID.gameObject.SetActive(value);
             }
@@ -956,12 +956,12 @@ public partial class RoomUIData
         get
         {
             // This reads the label component's enabled flag, not whether its object is active.
-            return (UnityEngine.Object)null != (UnityEngine.Object)LineID && LineID.enabled;
+            return null != LineID && LineID.enabled;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)LineID)
+            if (null != LineID)
             {
                 LineID.enabled = value;
             }
@@ -977,12 +977,12 @@ public partial class RoomUIData
         {
             // A missing label reads as an empty string, so callers can use the result without a
             // null check.
-            return (UnityEngine.Object)null != (UnityEngine.Object)LineID ? LineID.text : string.Empty;
+            return null != LineID ? LineID.text : string.Empty;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)LineID)
+            if (null != LineID)
             {
                 // The text is assigned as given. A null value is passed straight to the label.
                 LineID.text = value;
@@ -999,12 +999,12 @@ public partial class RoomUIData
         {
             // A missing label reads as 0, which is indistinguishable from an existing label whose
             // MsgId is 0.
-            return (UnityEngine.Object)null != (UnityEngine.Object)LineID ? LineID.MsgId : 0;
+            return null != LineID ? LineID.MsgId : 0;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)LineID)
+            if (null != LineID)
             {
                 // Only MsgId is written here. The text setter above is a separate path and is not
                 // called by this setter.
@@ -1021,12 +1021,12 @@ public partial class RoomUIData
         get
         {
             // This returns false both when the mail button is hidden and when it is missing.
-            return (UnityEngine.Object)null != (UnityEngine.Object)mailBtn && mailBtn.gameObject.activeSelf;
+            return null != mailBtn && mailBtn.gameObject.activeSelf;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)mailBtn)
+            if (null != mailBtn)
             {
                 // When the mail button is missing, the setter does nothing and raises no error.
                 mailBtn.gameObject.SetActive(value);

@@ -54,7 +54,7 @@ public class SceneDragMove : MonoBehaviour
         mUI2DLayer = GlobalFunction.GetLayer("UI2DLayer");
 
         // A 1280x720 screen gives 1.777, nearest to index 2, so Range16_9 of -18 to 18 is used.
-        float curScreenRate = (float)Screen.width / (float)Screen.height;
+        float curScreenRate = Screen.width / (float)Screen.height;
         float miniRateOffset = 10000f;
         int nearestIndex = 0;
         for (int i = 0; i < 5; ++i)

@@ -93,7 +93,7 @@ public class SelectMuscMgr
             if (data.BgMusic != 0)
                 continue;
 
-            EMusicType eType = (EMusicType)data.M_sFilter;
+            EMusicType eType = data.M_sFilter;
             // A filter value outside [0, Max) is dropped here, so a bad table row cannot index
             // past the category range.
             if ((int)eType < 0 || eType >= EMusicType.Max)
@@ -502,7 +502,7 @@ public class SelectMuscMgr
         UpdateMusicStyle();
         // EMusicLevel_Max is used as a placeholder meaning the highest level the song has in this
         // mode. It is resolved here before chart data is loaded.
-        EMusicLevel eLevel = (EMusicLevel)MusicDifficulty;
+        EMusicLevel eLevel = MusicDifficulty;
         if (MusicDifficulty == EMusicLevel.EMusicLevel_Max)
             eLevel = m_SelectMusicData.maxModeLevel(m_eMusicMode);
 
@@ -1135,7 +1135,7 @@ public class SelectMuscMgr
 
         ClientLog.Instance.LogEx("SendQueryMusicRecord 1: " + nMusicID.ToString());
 
-        EMusicLevel eLevel = (EMusicLevel)this.MusicDifficulty;
+        EMusicLevel eLevel = this.MusicDifficulty;
         if (MusicDifficulty == EMusicLevel.EMusicLevel_Max)
             eLevel = data.maxModeLevel(MusicMode);
 
@@ -1171,10 +1171,10 @@ public class SelectMuscMgr
         Dictionary<int, MusicExtraData> dictExtraData = GetExtraDataDic((EDanceMode)queryParam.Mode);
         if (dictExtraData == null)
             return;
-        if (!dictExtraData.ContainsKey((int) queryParam.MusicId))
+        if (!dictExtraData.ContainsKey(queryParam.MusicId))
             return;
 
-        MusicExtraData extraData = dictExtraData[(int)queryParam.MusicId];
+        MusicExtraData extraData = dictExtraData[queryParam.MusicId];
         if (extraData == null)
             return;
 
@@ -1220,7 +1220,7 @@ public class SelectMuscMgr
 
         // The lowest level of a song whose UnLock is 1 is always playable, whatever the table
         // says.
-        if( (int)eLevel ==0 && data.UnLock == 1)
+        if( eLevel ==0 && data.UnLock == 1)
             return false;
 
         return (0 == nValue);
@@ -1276,7 +1276,7 @@ public class SelectMuscMgr
             // default-unlocked list.
             if (data.Lock > 0)
             {
-                Msg.Ids.Add((Int16)data.M_wId);
+                Msg.Ids.Add(data.M_wId);
             }
             else
             {

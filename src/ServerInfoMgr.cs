@@ -89,7 +89,7 @@ public class ServerInfoMgr
         // Switches are stored before this runs, so the notification object and event listeners
         // read the new values.
         UpdateSystemSwitch();
-        m_fFelmalePercent = (float)m_nFemaleCount/(float)(m_nFemaleCount+m_nMaleCount) * 100f;
+        m_fFelmalePercent = m_nFemaleCount/(float)(m_nFemaleCount+m_nMaleCount) * 100f;
 		if( m_fFelmalePercent < 51f )
 		{
 			m_fFelmalePercent = Random.Range( 52f, 60f );

@@ -196,7 +196,7 @@ public class ShareManager
         // frame to share is being rendered. Update drives it from the capture flag for that
         // reason.
         Texture2D texture2D = new Texture2D(width, height, TextureFormat.RGB24, false);
-        texture2D.ReadPixels(new Rect(0f, 0f, (float)width, (float)height), 0, 0);
+        texture2D.ReadPixels(new Rect(0f, 0f, width, height), 0, 0);
         texture2D.Apply();
         byte[] array = texture2D.EncodeToPNG();
         if (array != null)
@@ -213,11 +213,11 @@ public class ShareManager
         FileIO.Instance.WriteToFile(savePath, array);
         // Thumbnail is always 100 pixels wide and keeps the screen's aspect ratio. For example, a
         // 1920x1080 capture gives a height of 1080/1920*100 = 56.
-        int num2 = (int)((float)height / (float)width * 100f);
+        int num2 = (int)(height / (float)width * 100f);
         // Sampling step in source pixels per thumbnail pixel, truncated to an int. For example,
         // 1920/100 = 19. A screen narrower than 100 pixels gives 0, so every thumbnail pixel
         // samples the source origin.
-        int num3 = (int)((float)width / 100f);
+        int num3 = (int)(width / 100f);
         Texture2D texture2D2 = new Texture2D(100, num2, TextureFormat.RGB24, false);
         for (int i = 0; i < texture2D2.width; i++)
         {

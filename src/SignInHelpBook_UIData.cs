@@ -20,7 +20,7 @@ public class signInHelpBook_UIData
         {
             // The cast to UnityEngine.Object makes this use Unity's overloaded equality, so a
             // destroyed widget also counts as null and gets replaced by the placeholder.
-            if (null == (UnityEngine.Object)this._dragPanel_helpBook)
+            if (null == this._dragPanel_helpBook)
             {
                 this._dragPanel_helpBook = DefaultUIData.GetDefaultObject<UIDraggablePanel>();
             }
@@ -28,14 +28,14 @@ public class signInHelpBook_UIData
         }
     }
 
-    private UIDraggablePanel _dragPanel_helpBook = (UIDraggablePanel)null;
+    private UIDraggablePanel _dragPanel_helpBook = null;
 
     private string grid_helpBook_Name = "grid_helpBook";
     public UIGrid grid_helpBook
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._grid_helpBook)
+            if (null == this._grid_helpBook)
             {
                 this._grid_helpBook = DefaultUIData.GetDefaultObject<UIGrid>();
             }
@@ -43,14 +43,14 @@ public class signInHelpBook_UIData
         }
     }
 
-    private UIGrid _grid_helpBook = (UIGrid)null;
+    private UIGrid _grid_helpBook = null;
 
     private string itemGO_helpBook_Name = "itemGO_helpBook";
     public UnityEngine.GameObject itemGO_helpBook
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._itemGO_helpBook)
+            if (null == this._itemGO_helpBook)
             {
                 // GameObject fields use the untyped placeholder. Delete compares against this same
                 // object to avoid destroying it.
@@ -60,14 +60,14 @@ public class signInHelpBook_UIData
         }
     }
 
-    private UnityEngine.GameObject _itemGO_helpBook = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject _itemGO_helpBook = null;
 
     private string signInHelpBookGO_Name = "signInHelpBookGO";
     public UnityEngine.GameObject signInHelpBookGO
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._signInHelpBookGO)
+            if (null == this._signInHelpBookGO)
             {
                 this._signInHelpBookGO = DefaultUIData.GetDefaultObject();
             }
@@ -75,7 +75,7 @@ public class signInHelpBook_UIData
         }
     }
 
-    private UnityEngine.GameObject _signInHelpBookGO = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject _signInHelpBookGO = null;
 
     /// <summary>
     /// Safe to call with a null root, which leaves every field on its placeholder. Calling it again
@@ -112,9 +112,9 @@ public class signInHelpBook_UIData
                         else if (this.grid_helpBook_Name == exportData.VariableName)
                             this._grid_helpBook = exportData.UIComponent as UIGrid;
                         else if (this.itemGO_helpBook_Name == exportData.VariableName)
-                            this._itemGO_helpBook = ((Component)uiProgramData).gameObject;
+                            this._itemGO_helpBook = uiProgramData.gameObject;
                         else if (this.signInHelpBookGO_Name == exportData.VariableName)
-                            this._signInHelpBookGO = ((Component)uiProgramData).gameObject;
+                            this._signInHelpBookGO = uiProgramData.gameObject;
                     }
                 }
             }
@@ -130,9 +130,9 @@ public class signInHelpBook_UIData
     {
         // Reading the property can itself assign the placeholder. The second test catches that
         // case, and it also returns early when Init never bound the root.
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.signInHelpBookGO) || !((UnityEngine.Object)DefaultUIData.GetDefaultObject() != (UnityEngine.Object)this.signInHelpBookGO))
+        if (!(null != this.signInHelpBookGO) || !(DefaultUIData.GetDefaultObject() != this.signInHelpBookGO))
             return;
-        UnityEngine.Object.DestroyImmediate((UnityEngine.Object)this.signInHelpBookGO);
+        UnityEngine.Object.DestroyImmediate(this.signInHelpBookGO);
     }
 
     /// <summary>
@@ -142,15 +142,15 @@ public class signInHelpBook_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.dragPanel_helpBook)
-                return ((Component)this.dragPanel_helpBook).gameObject.activeSelf;
+            if (null != this.dragPanel_helpBook)
+                return this.dragPanel_helpBook.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.dragPanel_helpBook))
+            if (!(null != this.dragPanel_helpBook))
                 return;
-            ((Component)this.dragPanel_helpBook).gameObject.SetActive(value);
+            this.dragPanel_helpBook.gameObject.SetActive(value);
         }
     }
 
@@ -158,15 +158,15 @@ public class signInHelpBook_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.dragPanel_helpBook)
-                return ((Behaviour)this.dragPanel_helpBook).enabled;
+            if (null != this.dragPanel_helpBook)
+                return this.dragPanel_helpBook.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.dragPanel_helpBook))
+            if (!(null != this.dragPanel_helpBook))
                 return;
-            ((Behaviour)this.dragPanel_helpBook).enabled = value;
+            this.dragPanel_helpBook.enabled = value;
         }
     }
 
@@ -174,15 +174,15 @@ public class signInHelpBook_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.grid_helpBook)
-                return ((Component)this.grid_helpBook).gameObject.activeSelf;
+            if (null != this.grid_helpBook)
+                return this.grid_helpBook.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.grid_helpBook))
+            if (!(null != this.grid_helpBook))
                 return;
-            ((Component)this.grid_helpBook).gameObject.SetActive(value);
+            this.grid_helpBook.gameObject.SetActive(value);
         }
     }
 
@@ -190,15 +190,15 @@ public class signInHelpBook_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.grid_helpBook)
-                return ((Behaviour)this.grid_helpBook).enabled;
+            if (null != this.grid_helpBook)
+                return this.grid_helpBook.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.grid_helpBook))
+            if (!(null != this.grid_helpBook))
                 return;
-            ((Behaviour)this.grid_helpBook).enabled = value;
+            this.grid_helpBook.enabled = value;
         }
     }
 
@@ -209,7 +209,7 @@ public class signInHelpBook_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void grid_helpBook_Reposition()
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.grid_helpBook))
+        if (!(null != this.grid_helpBook))
             return;
         this.grid_helpBook.Reposition();
     }
@@ -218,13 +218,13 @@ public class signInHelpBook_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.itemGO_helpBook)
+            if (null != this.itemGO_helpBook)
                 return this.itemGO_helpBook.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemGO_helpBook))
+            if (!(null != this.itemGO_helpBook))
                 return;
             this.itemGO_helpBook.SetActive(value);
         }
@@ -234,13 +234,13 @@ public class signInHelpBook_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.signInHelpBookGO)
+            if (null != this.signInHelpBookGO)
                 return this.signInHelpBookGO.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.signInHelpBookGO))
+            if (!(null != this.signInHelpBookGO))
                 return;
             this.signInHelpBookGO.SetActive(value);
         }

@@ -20,7 +20,7 @@ public class SignInItemCopy_UIData
         {
             // Comparison goes through UnityEngine.Object, so a widget destroyed after Init is
             // treated as missing and silently swapped for the placeholder.
-            if (null == (UnityEngine.Object)this._awardItemContent)
+            if (null == this._awardItemContent)
             {
                 this._awardItemContent = DefaultUIData.GetDefaultObject<UIItemContent>();
             }
@@ -28,14 +28,14 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UIItemContent _awardItemContent = (UIItemContent)null;
+    private UIItemContent _awardItemContent = null;
 
     private string awardItemGO_Name = "awardItemGO";
     public UnityEngine.GameObject awardItemGO
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._awardItemGO)
+            if (null == this._awardItemGO)
             {
                 this._awardItemGO = DefaultUIData.GetDefaultObject();
             }
@@ -43,7 +43,7 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UnityEngine.GameObject _awardItemGO = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject _awardItemGO = null;
 
     private string awardStyleLabel_Name = "awardStyleLabel";
     /// <summary>
@@ -54,7 +54,7 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._awardStyleLabel)
+            if (null == this._awardStyleLabel)
             {
                 this._awardStyleLabel = DefaultUIData.GetDefaultObject<UILabel>();
             }
@@ -62,14 +62,14 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UILabel _awardStyleLabel = (UILabel)null;
+    private UILabel _awardStyleLabel = null;
 
     private string countLabel_Name = "countLabel";
     public UILabel countLabel
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._countLabel)
+            if (null == this._countLabel)
             {
                 this._countLabel = DefaultUIData.GetDefaultObject<UILabel>();
             }
@@ -77,14 +77,14 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UILabel _countLabel = (UILabel)null;
+    private UILabel _countLabel = null;
 
     private string hasSignInTag_Name = "hasSignInTag";
     public UnityEngine.GameObject hasSignInTag
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._hasSignInTag)
+            if (null == this._hasSignInTag)
             {
                 this._hasSignInTag = DefaultUIData.GetDefaultObject();
             }
@@ -92,14 +92,14 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UnityEngine.GameObject _hasSignInTag = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject _hasSignInTag = null;
 
     private string tagBGSprite_Name = "tagBGSprite";
     public UISprite tagBGSprite
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._tagBGSprite)
+            if (null == this._tagBGSprite)
             {
                 this._tagBGSprite = DefaultUIData.GetDefaultObject<UISprite>();
             }
@@ -107,14 +107,14 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UISprite _tagBGSprite = (UISprite)null;
+    private UISprite _tagBGSprite = null;
 
     private string UIStateContent_Name = "UIStateContent";
     public UIStateContents UIStateContent
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._UIStateContent)
+            if (null == this._UIStateContent)
             {
                 this._UIStateContent = DefaultUIData.GetDefaultObject<UIStateContents>();
             }
@@ -122,14 +122,14 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UIStateContents _UIStateContent = (UIStateContents)null;
+    private UIStateContents _UIStateContent = null;
 
     private string vipLvLabel_Name = "vipLvLabel";
     public UILabel vipLvLabel
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null == (UnityEngine.Object)this._vipLvLabel)
+            if (null == this._vipLvLabel)
             {
                 this._vipLvLabel = DefaultUIData.GetDefaultObject<UILabel>();
             }
@@ -137,7 +137,7 @@ public class SignInItemCopy_UIData
         }
     }
 
-    private UILabel _vipLvLabel = (UILabel)null;
+    private UILabel _vipLvLabel = null;
 
     /// <summary>
     /// A null root returns with all fields unbound. The root is forced active even when no
@@ -169,13 +169,13 @@ public class SignInItemCopy_UIData
                         if (this.awardItemContent_Name == exportData.VariableName)
                             this._awardItemContent = exportData.UIComponent as UIItemContent;
                         else if (this.awardItemGO_Name == exportData.VariableName)
-                            this._awardItemGO = ((Component)uiProgramData).gameObject;
+                            this._awardItemGO = uiProgramData.gameObject;
                         else if (this.awardStyleLabel_Name == exportData.VariableName)
                             this._awardStyleLabel = exportData.UIComponent as UILabel;
                         else if (this.countLabel_Name == exportData.VariableName)
                             this._countLabel = exportData.UIComponent as UILabel;
                         else if (this.hasSignInTag_Name == exportData.VariableName)
-                            this._hasSignInTag = ((Component)uiProgramData).gameObject;
+                            this._hasSignInTag = uiProgramData.gameObject;
                         else if (this.tagBGSprite_Name == exportData.VariableName)
                             this._tagBGSprite = exportData.UIComponent as UISprite;
                         else if (this.UIStateContent_Name == exportData.VariableName)
@@ -197,11 +197,11 @@ public class SignInItemCopy_UIData
     {
         // The getter substitutes the placeholder when the field is empty. The inequality test is
         // what stops DestroyImmediate from removing the shared placeholder.
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardItemGO) || !((UnityEngine.Object)DefaultUIData.GetDefaultObject() != (UnityEngine.Object)this.awardItemGO))
+        if (!(null != this.awardItemGO) || !(DefaultUIData.GetDefaultObject() != this.awardItemGO))
             return;
         // DestroyImmediate removes the object at once. Later reads of the field see it as null and
         // return the placeholder.
-        UnityEngine.Object.DestroyImmediate((UnityEngine.Object)this.awardItemGO);
+        UnityEngine.Object.DestroyImmediate(this.awardItemGO);
     }
 
     /// <summary>
@@ -212,15 +212,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.awardItemContent)
-                return ((Component)this.awardItemContent).gameObject.activeSelf;
+            if (null != this.awardItemContent)
+                return this.awardItemContent.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardItemContent))
+            if (!(null != this.awardItemContent))
                 return;
-            ((Component)this.awardItemContent).gameObject.SetActive(value);
+            this.awardItemContent.gameObject.SetActive(value);
         }
     }
 
@@ -228,15 +228,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.awardItemContent)
-                return ((Behaviour)this.awardItemContent).enabled;
+            if (null != this.awardItemContent)
+                return this.awardItemContent.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardItemContent))
+            if (!(null != this.awardItemContent))
                 return;
-            ((Behaviour)this.awardItemContent).enabled = value;
+            this.awardItemContent.enabled = value;
         }
     }
 
@@ -244,13 +244,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.awardItemGO)
+            if (null != this.awardItemGO)
                 return this.awardItemGO.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardItemGO))
+            if (!(null != this.awardItemGO))
                 return;
             this.awardItemGO.SetActive(value);
         }
@@ -260,15 +260,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.awardStyleLabel)
-                return ((Component)this.awardStyleLabel).gameObject.activeSelf;
+            if (null != this.awardStyleLabel)
+                return this.awardStyleLabel.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardStyleLabel))
+            if (!(null != this.awardStyleLabel))
                 return;
-            ((Component)this.awardStyleLabel).gameObject.SetActive(value);
+            this.awardStyleLabel.gameObject.SetActive(value);
         }
     }
 
@@ -276,15 +276,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.awardStyleLabel)
-                return ((Behaviour)this.awardStyleLabel).enabled;
+            if (null != this.awardStyleLabel)
+                return this.awardStyleLabel.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardStyleLabel))
+            if (!(null != this.awardStyleLabel))
                 return;
-            ((Behaviour)this.awardStyleLabel).enabled = value;
+            this.awardStyleLabel.enabled = value;
         }
     }
 
@@ -296,13 +296,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.awardStyleLabel)
+            if (null != this.awardStyleLabel)
                 return this.awardStyleLabel.text;
             return string.Empty;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardStyleLabel))
+            if (!(null != this.awardStyleLabel))
                 return;
             this.awardStyleLabel.text = value;
         }
@@ -315,13 +315,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.awardStyleLabel)
+            if (null != this.awardStyleLabel)
                 return this.awardStyleLabel.MsgId;
             return 0;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.awardStyleLabel))
+            if (!(null != this.awardStyleLabel))
                 return;
             this.awardStyleLabel.MsgId = value;
         }
@@ -331,15 +331,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.countLabel)
-                return ((Component)this.countLabel).gameObject.activeSelf;
+            if (null != this.countLabel)
+                return this.countLabel.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.countLabel))
+            if (!(null != this.countLabel))
                 return;
-            ((Component)this.countLabel).gameObject.SetActive(value);
+            this.countLabel.gameObject.SetActive(value);
         }
     }
 
@@ -347,15 +347,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.countLabel)
-                return ((Behaviour)this.countLabel).enabled;
+            if (null != this.countLabel)
+                return this.countLabel.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.countLabel))
+            if (!(null != this.countLabel))
                 return;
-            ((Behaviour)this.countLabel).enabled = value;
+            this.countLabel.enabled = value;
         }
     }
 
@@ -363,13 +363,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.countLabel)
+            if (null != this.countLabel)
                 return this.countLabel.text;
             return string.Empty;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.countLabel))
+            if (!(null != this.countLabel))
                 return;
             this.countLabel.text = value;
         }
@@ -379,13 +379,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.countLabel)
+            if (null != this.countLabel)
                 return this.countLabel.MsgId;
             return 0;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.countLabel))
+            if (!(null != this.countLabel))
                 return;
             this.countLabel.MsgId = value;
         }
@@ -395,13 +395,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.hasSignInTag)
+            if (null != this.hasSignInTag)
                 return this.hasSignInTag.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.hasSignInTag))
+            if (!(null != this.hasSignInTag))
                 return;
             this.hasSignInTag.SetActive(value);
         }
@@ -411,15 +411,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.tagBGSprite)
-                return ((Component)this.tagBGSprite).gameObject.activeSelf;
+            if (null != this.tagBGSprite)
+                return this.tagBGSprite.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.tagBGSprite))
+            if (!(null != this.tagBGSprite))
                 return;
-            ((Component)this.tagBGSprite).gameObject.SetActive(value);
+            this.tagBGSprite.gameObject.SetActive(value);
         }
     }
 
@@ -427,15 +427,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.tagBGSprite)
-                return ((Behaviour)this.tagBGSprite).enabled;
+            if (null != this.tagBGSprite)
+                return this.tagBGSprite.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.tagBGSprite))
+            if (!(null != this.tagBGSprite))
                 return;
-            ((Behaviour)this.tagBGSprite).enabled = value;
+            this.tagBGSprite.enabled = value;
         }
     }
 
@@ -447,13 +447,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.tagBGSprite)
+            if (null != this.tagBGSprite)
                 return this.tagBGSprite.spriteName;
             return string.Empty;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.tagBGSprite))
+            if (!(null != this.tagBGSprite))
                 return;
             this.tagBGSprite.spriteName = value;
         }
@@ -467,15 +467,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.UIStateContent)
-                return ((Component)this.UIStateContent).gameObject.activeSelf;
+            if (null != this.UIStateContent)
+                return this.UIStateContent.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.UIStateContent))
+            if (!(null != this.UIStateContent))
                 return;
-            ((Component)this.UIStateContent).gameObject.SetActive(value);
+            this.UIStateContent.gameObject.SetActive(value);
         }
     }
 
@@ -483,15 +483,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.UIStateContent)
-                return ((Behaviour)this.UIStateContent).enabled;
+            if (null != this.UIStateContent)
+                return this.UIStateContent.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.UIStateContent))
+            if (!(null != this.UIStateContent))
                 return;
-            ((Behaviour)this.UIStateContent).enabled = value;
+            this.UIStateContent.enabled = value;
         }
     }
 
@@ -499,15 +499,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.vipLvLabel)
-                return ((Component)this.vipLvLabel).gameObject.activeSelf;
+            if (null != this.vipLvLabel)
+                return this.vipLvLabel.gameObject.activeSelf;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.vipLvLabel))
+            if (!(null != this.vipLvLabel))
                 return;
-            ((Component)this.vipLvLabel).gameObject.SetActive(value);
+            this.vipLvLabel.gameObject.SetActive(value);
         }
     }
 
@@ -515,15 +515,15 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if (null != (UnityEngine.Object)this.vipLvLabel)
-                return ((Behaviour)this.vipLvLabel).enabled;
+            if (null != this.vipLvLabel)
+                return this.vipLvLabel.enabled;
             return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.vipLvLabel))
+            if (!(null != this.vipLvLabel))
                 return;
-            ((Behaviour)this.vipLvLabel).enabled = value;
+            this.vipLvLabel.enabled = value;
         }
     }
 
@@ -531,13 +531,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.vipLvLabel)
+            if (null != this.vipLvLabel)
                 return this.vipLvLabel.text;
             return string.Empty;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.vipLvLabel))
+            if (!(null != this.vipLvLabel))
                 return;
             this.vipLvLabel.text = value;
         }
@@ -551,13 +551,13 @@ public class SignInItemCopy_UIData
     {
         [MethodImpl(MethodImplOptions.NoInlining)] get
         {
-            if ((UnityEngine.Object)null != (UnityEngine.Object)this.vipLvLabel)
+            if (null != this.vipLvLabel)
                 return this.vipLvLabel.MsgId;
             return 0;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.vipLvLabel))
+            if (!(null != this.vipLvLabel))
                 return;
             this.vipLvLabel.MsgId = value;
         }

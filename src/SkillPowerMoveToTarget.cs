@@ -73,7 +73,7 @@ public class SkillPowerMoveToTarget : MonoBehaviour
         // Config values are in hundredths, e.g. a range of 20 to 40 gives an arc offset of 0.2 to
         // 0.4.
         rotateSpeed = UnityEngine.Random.Range(DataLoader.GetInstance().GetNewBaseCfg().SkillCfg.SkillEnergyPlusRadMin, DataLoader.GetInstance().GetNewBaseCfg().SkillCfg.SkillEnergyPlusRadMax) /100f;
-        moveSpeed = (float)DataLoader.GetInstance().GetNewBaseCfg().SkillCfg.SkillEnergyPlusSpeed;
+        moveSpeed = DataLoader.GetInstance().GetNewBaseCfg().SkillCfg.SkillEnergyPlusSpeed;
         disableTime = DataLoader.GetInstance().GetDefaultIniFloat("Skill", "SkillEffectDisableTime", 0.5f);
 
         time = 0f;

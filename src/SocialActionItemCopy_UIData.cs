@@ -72,7 +72,7 @@ public class SocialActionItemCopy_UIData
                 // A GameObject export takes the carrier's object, while a component export takes
                 // the exported UIComponent, which becomes null if it is not a UISprite.
                 if (actionItemGO_Name == objUIExportData.VariableName) {
-                    _actionItemGO = objUIProgramData.gameObject as UnityEngine.GameObject;
+                    _actionItemGO = objUIProgramData.gameObject;
                 }
                 else if (actionItemIcon_Name == objUIExportData.VariableName) {
                     _actionItemIcon = objUIExportData.UIComponent as UISprite;

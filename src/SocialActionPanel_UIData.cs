@@ -86,10 +86,10 @@ public class SocialActionPanel_UIData
                 else if (actionItemGO_Name == objUIExportData.VariableName) {
                     // Both GameObject fields take the object carrying the UIProgramData rather
                     // than the exported component.
-                    _actionItemGO = objUIProgramData.gameObject as UnityEngine.GameObject;
+                    _actionItemGO = objUIProgramData.gameObject;
                 }
                 else if (socialActionPanelGO_Name == objUIExportData.VariableName) {
-                    _socialActionPanelGO = objUIProgramData.gameObject as UnityEngine.GameObject;
+                    _socialActionPanelGO = objUIProgramData.gameObject;
                 }
             }
         }

@@ -686,7 +686,7 @@ public static partial class SoundTools
             return;
         }
 
-        AudioClip pClip = pInfo.ResAudioClip as AudioClip;
+        AudioClip pClip = pInfo.ResAudioClip;
         float fVolume = paramData.fParam < SoundVolume ? paramData.fParam : SoundVolume;
         SoundPlayInfo pPlayer = GetMaxTimeSound();
 
@@ -726,7 +726,7 @@ public static partial class SoundTools
 
         EventMgr.Instance.FireEvent(EEventType.LoadCacheMusicOK, paramData.szAssetName);
 
-        AudioClip pClip = pInfo.ResAudioClip as AudioClip;
+        AudioClip pClip = pInfo.ResAudioClip;
         if (null != pPlayer && null != pPlayer.SoundPlayer && null != pClip)
         {
 			pPlayer.SoundPlayer.Stop();
@@ -878,8 +878,8 @@ public static partial class SoundTools
             // drops to silence with no fade.
             if (null != pCfg)
             {
-                pVolData.fVolume = (float)pCfg.Volume;
-                pVolData.fTweenTime = (float)pCfg.Time;
+                pVolData.fVolume = pCfg.Volume;
+                pVolData.fTweenTime = pCfg.Time;
             }
 
             if (iIndex < m_listMusicVolume.Count)

@@ -253,7 +253,7 @@ using System.Runtime.CompilerServices;
 
             if (null != ResTex)
             {
-                Texture2D pTex = ResTex as Texture2D;
+                Texture2D pTex = ResTex;
                 if (null != pTex)
                 {
                     LightmapData[] pLDatas = LightmapSettings.lightmaps;

@@ -20,14 +20,14 @@ public class StringUtils
 			// Converts lowercase letters (bytes 97 to 122) to uppercase codes by subtracting 32.
 			if (array[0] > 96 && array[0] < 123)
 			{
-				return (int)array[0] - 32;
+				return array[0] - 32;
 			}
-			return (int)array[0];
+			return array[0];
 		}
 		else
 		{
-			int highByte = (int)array[0];
-			int num = (int)array[1];
+			int highByte = array[0];
+			int num = array[1];
 			int num2 = (highByte << 8) + num;
 			for (int i = 0; i < 26; i++)
 			{

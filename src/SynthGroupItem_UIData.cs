@@ -50,7 +50,7 @@ public class SynthGroupItem_UIData
     {
         // The cast to UnityEngine.Object uses Unity's equality, so a destroyed root counts as null
         // as well as a true null reference.
-        if ((UnityEngine.Object)null == (UnityEngine.Object)InRoot)
+        if (null == InRoot)
             return;
         // The root is switched on before the scan and stays on afterwards, even when no exported
         // data is found.
@@ -121,15 +121,15 @@ public class SynthGroupItem_UIData
     {
         // The getter is used here, not the field. A missing copy has already been replaced by the
         // default by the time this check runs.
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthGroupItemCopy))
+        if (!(null != this.synthGroupItemCopy))
             return;
         // The default object is shared by every holder that lacks a part. Destroying it would
         // break the fallback for all of them, so it is left alone.
-        if (!((UnityEngine.Object)DefaultUIData.GetDefaultObject() != (UnityEngine.Object)this.synthGroupItemCopy))
+        if (!(DefaultUIData.GetDefaultObject() != this.synthGroupItemCopy))
             return;
         // DestroyImmediate runs now, so later code in the same frame sees the object as destroyed
         // through Unity's null check.
-        UnityEngine.Object.DestroyImmediate((UnityEngine.Object)this.synthGroupItemCopy);
+        UnityEngine.Object.DestroyImmediate(this.synthGroupItemCopy);
     }
 
     #region ExportFunctions
@@ -145,7 +145,7 @@ public class SynthGroupItem_UIData
         {
             // A false result means either that no object is present or that the object is switched
             // off. Callers cannot tell these two cases apart.
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemRedTips) && this.itemRedTips.activeSelf;
+            return !(null == this.itemRedTips) && this.itemRedTips.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
@@ -153,7 +153,7 @@ public class SynthGroupItem_UIData
             // The getter already swaps a missing part for the default. This guard only returns
             // early if the fallback is also null. Otherwise a missing part causes the shared
             // default to be toggled.
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemRedTips))
+            if (!(null != this.itemRedTips))
                 return;
             this.itemRedTips.SetActive(value);
         }
@@ -164,12 +164,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemSelectedBg) && this.itemSelectedBg.activeSelf;
+            return !(null == this.itemSelectedBg) && this.itemSelectedBg.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSelectedBg))
+            if (!(null != this.itemSelectedBg))
                 return;
             this.itemSelectedBg.SetActive(value);
         }
@@ -180,12 +180,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemSynthBtn) && this.itemSynthBtn.activeSelf;
+            return !(null == this.itemSynthBtn) && this.itemSynthBtn.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtn))
+            if (!(null != this.itemSynthBtn))
                 return;
             this.itemSynthBtn.SetActive(value);
         }
@@ -201,14 +201,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemSynthBtnAnim) && ((UnityEngine.Component)this.itemSynthBtnAnim).gameObject.activeSelf;
+            return !(null == this.itemSynthBtnAnim) && this.itemSynthBtnAnim.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtnAnim))
+            if (!(null != this.itemSynthBtnAnim))
                 return;
-            ((UnityEngine.Component)this.itemSynthBtnAnim).gameObject.SetActive(value);
+            this.itemSynthBtnAnim.gameObject.SetActive(value);
         }
     }
 
@@ -221,12 +221,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemSynthBtnAnim) && this.itemSynthBtnAnim.enabled;
+            return !(null == this.itemSynthBtnAnim) && this.itemSynthBtnAnim.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtnAnim))
+            if (!(null != this.itemSynthBtnAnim))
                 return;
             this.itemSynthBtnAnim.enabled = value;
         }
@@ -239,7 +239,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void itemSynthBtnAnim_Play(bool bForward)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtnAnim))
+        if (!(null != this.itemSynthBtnAnim))
             return;
         this.itemSynthBtnAnim.Play(bForward);
     }
@@ -247,7 +247,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void itemSynthBtnAnim_PlaySprite(bool bForward)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtnAnim))
+        if (!(null != this.itemSynthBtnAnim))
             return;
         this.itemSynthBtnAnim.PlaySprite(bForward);
     }
@@ -259,7 +259,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void itemSynthBtnAnim_Play(bool bForward, bool bFinishNotActive, float fTempDelay)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtnAnim))
+        if (!(null != this.itemSynthBtnAnim))
             return;
         this.itemSynthBtnAnim.Play(bForward, bFinishNotActive, fTempDelay);
     }
@@ -270,7 +270,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void itemSynthBtnAnim_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthBtnAnim))
+        if (!(null != this.itemSynthBtnAnim))
             return;
         this.itemSynthBtnAnim.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay);
     }
@@ -280,12 +280,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemSynthInfoTag) && this.itemSynthInfoTag.activeSelf;
+            return !(null == this.itemSynthInfoTag) && this.itemSynthInfoTag.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemSynthInfoTag))
+            if (!(null != this.itemSynthInfoTag))
                 return;
             this.itemSynthInfoTag.SetActive(value);
         }
@@ -296,14 +296,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemValidDate) && ((UnityEngine.Component)this.itemValidDate).gameObject.activeSelf;
+            return !(null == this.itemValidDate) && this.itemValidDate.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemValidDate))
+            if (!(null != this.itemValidDate))
                 return;
-            ((UnityEngine.Component)this.itemValidDate).gameObject.SetActive(value);
+            this.itemValidDate.gameObject.SetActive(value);
         }
     }
 
@@ -312,12 +312,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.itemValidDate) && this.itemValidDate.enabled;
+            return !(null == this.itemValidDate) && this.itemValidDate.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.itemValidDate))
+            if (!(null != this.itemValidDate))
                 return;
             this.itemValidDate.enabled = value;
         }
@@ -328,12 +328,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthDayLimitCountGroup) && this.synthDayLimitCountGroup.activeSelf;
+            return !(null == this.synthDayLimitCountGroup) && this.synthDayLimitCountGroup.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountGroup))
+            if (!(null != this.synthDayLimitCountGroup))
                 return;
             this.synthDayLimitCountGroup.SetActive(value);
         }
@@ -344,14 +344,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthDayLimitCountLabel) && ((UnityEngine.Component)this.synthDayLimitCountLabel).gameObject.activeSelf;
+            return !(null == this.synthDayLimitCountLabel) && this.synthDayLimitCountLabel.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountLabel))
+            if (!(null != this.synthDayLimitCountLabel))
                 return;
-            ((UnityEngine.Component)this.synthDayLimitCountLabel).gameObject.SetActive(value);
+            this.synthDayLimitCountLabel.gameObject.SetActive(value);
         }
     }
 
@@ -360,12 +360,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthDayLimitCountLabel) && this.synthDayLimitCountLabel.enabled;
+            return !(null == this.synthDayLimitCountLabel) && this.synthDayLimitCountLabel.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountLabel))
+            if (!(null != this.synthDayLimitCountLabel))
                 return;
             this.synthDayLimitCountLabel.enabled = value;
         }
@@ -382,12 +382,12 @@ public class SynthGroupItem_UIData
         {
             // The result is string.Empty only when both the label and its fallback are null. A
             // default label returns its own text.
-            return !((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountLabel) ? string.Empty : this.synthDayLimitCountLabel.text;
+            return !(null != this.synthDayLimitCountLabel) ? string.Empty : this.synthDayLimitCountLabel.text;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountLabel))
+            if (!(null != this.synthDayLimitCountLabel))
                 return;
             this.synthDayLimitCountLabel.text = value;
         }
@@ -402,12 +402,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountLabel) ? 0 : this.synthDayLimitCountLabel.MsgId;
+            return !(null != this.synthDayLimitCountLabel) ? 0 : this.synthDayLimitCountLabel.MsgId;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthDayLimitCountLabel))
+            if (!(null != this.synthDayLimitCountLabel))
                 return;
             // The value is written as given, with no range check. Any validation happens in
             // UILabel.
@@ -420,14 +420,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthGroupItemContent) && ((UnityEngine.Component)this.synthGroupItemContent).gameObject.activeSelf;
+            return !(null == this.synthGroupItemContent) && this.synthGroupItemContent.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthGroupItemContent))
+            if (!(null != this.synthGroupItemContent))
                 return;
-            ((UnityEngine.Component)this.synthGroupItemContent).gameObject.SetActive(value);
+            this.synthGroupItemContent.gameObject.SetActive(value);
         }
     }
 
@@ -436,12 +436,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthGroupItemContent) && this.synthGroupItemContent.enabled;
+            return !(null == this.synthGroupItemContent) && this.synthGroupItemContent.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthGroupItemContent))
+            if (!(null != this.synthGroupItemContent))
                 return;
             this.synthGroupItemContent.enabled = value;
         }
@@ -452,12 +452,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthGroupItemCopy) && this.synthGroupItemCopy.activeSelf;
+            return !(null == this.synthGroupItemCopy) && this.synthGroupItemCopy.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthGroupItemCopy))
+            if (!(null != this.synthGroupItemCopy))
                 return;
             this.synthGroupItemCopy.SetActive(value);
         }
@@ -468,14 +468,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthItemParamEvt) && ((UnityEngine.Component)this.synthItemParamEvt).gameObject.activeSelf;
+            return !(null == this.synthItemParamEvt) && this.synthItemParamEvt.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthItemParamEvt))
+            if (!(null != this.synthItemParamEvt))
                 return;
-            ((UnityEngine.Component)this.synthItemParamEvt).gameObject.SetActive(value);
+            this.synthItemParamEvt.gameObject.SetActive(value);
         }
     }
 
@@ -484,12 +484,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthItemParamEvt) && this.synthItemParamEvt.enabled;
+            return !(null == this.synthItemParamEvt) && this.synthItemParamEvt.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthItemParamEvt))
+            if (!(null != this.synthItemParamEvt))
                 return;
             this.synthItemParamEvt.enabled = value;
         }
@@ -500,12 +500,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthTotalLimitCountGroup) && this.synthTotalLimitCountGroup.activeSelf;
+            return !(null == this.synthTotalLimitCountGroup) && this.synthTotalLimitCountGroup.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountGroup))
+            if (!(null != this.synthTotalLimitCountGroup))
                 return;
             this.synthTotalLimitCountGroup.SetActive(value);
         }
@@ -516,14 +516,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthTotalLimitCountLabel) && ((UnityEngine.Component)this.synthTotalLimitCountLabel).gameObject.activeSelf;
+            return !(null == this.synthTotalLimitCountLabel) && this.synthTotalLimitCountLabel.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountLabel))
+            if (!(null != this.synthTotalLimitCountLabel))
                 return;
-            ((UnityEngine.Component)this.synthTotalLimitCountLabel).gameObject.SetActive(value);
+            this.synthTotalLimitCountLabel.gameObject.SetActive(value);
         }
     }
 
@@ -532,12 +532,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.synthTotalLimitCountLabel) && this.synthTotalLimitCountLabel.enabled;
+            return !(null == this.synthTotalLimitCountLabel) && this.synthTotalLimitCountLabel.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountLabel))
+            if (!(null != this.synthTotalLimitCountLabel))
                 return;
             this.synthTotalLimitCountLabel.enabled = value;
         }
@@ -552,12 +552,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountLabel) ? string.Empty : this.synthTotalLimitCountLabel.text;
+            return !(null != this.synthTotalLimitCountLabel) ? string.Empty : this.synthTotalLimitCountLabel.text;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountLabel))
+            if (!(null != this.synthTotalLimitCountLabel))
                 return;
             this.synthTotalLimitCountLabel.text = value;
         }
@@ -571,12 +571,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountLabel) ? 0 : this.synthTotalLimitCountLabel.MsgId;
+            return !(null != this.synthTotalLimitCountLabel) ? 0 : this.synthTotalLimitCountLabel.MsgId;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.synthTotalLimitCountLabel))
+            if (!(null != this.synthTotalLimitCountLabel))
                 return;
             this.synthTotalLimitCountLabel.MsgId = value;
         }
@@ -587,14 +587,14 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.timeLimitGroupAnim) && ((UnityEngine.Component)this.timeLimitGroupAnim).gameObject.activeSelf;
+            return !(null == this.timeLimitGroupAnim) && this.timeLimitGroupAnim.gameObject.activeSelf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.timeLimitGroupAnim))
+            if (!(null != this.timeLimitGroupAnim))
                 return;
-            ((UnityEngine.Component)this.timeLimitGroupAnim).gameObject.SetActive(value);
+            this.timeLimitGroupAnim.gameObject.SetActive(value);
         }
     }
 
@@ -603,12 +603,12 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return !((UnityEngine.Object)null == (UnityEngine.Object)this.timeLimitGroupAnim) && this.timeLimitGroupAnim.enabled;
+            return !(null == this.timeLimitGroupAnim) && this.timeLimitGroupAnim.enabled;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
-            if (!((UnityEngine.Object)null != (UnityEngine.Object)this.timeLimitGroupAnim))
+            if (!(null != this.timeLimitGroupAnim))
                 return;
             this.timeLimitGroupAnim.enabled = value;
         }
@@ -620,7 +620,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void timeLimitGroupAnim_Play(bool bForward)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.timeLimitGroupAnim))
+        if (!(null != this.timeLimitGroupAnim))
             return;
         this.timeLimitGroupAnim.Play(bForward);
     }
@@ -628,7 +628,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void timeLimitGroupAnim_PlaySprite(bool bForward)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.timeLimitGroupAnim))
+        if (!(null != this.timeLimitGroupAnim))
             return;
         this.timeLimitGroupAnim.PlaySprite(bForward);
     }
@@ -636,7 +636,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void timeLimitGroupAnim_Play(bool bForward, bool bFinishNotActive, float fTempDelay)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.timeLimitGroupAnim))
+        if (!(null != this.timeLimitGroupAnim))
             return;
         this.timeLimitGroupAnim.Play(bForward, bFinishNotActive, fTempDelay);
     }
@@ -644,7 +644,7 @@ public class SynthGroupItem_UIData
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void timeLimitGroupAnim_Play(bool bForward, bool bFinishNotActive, bool bInitFromTo, float fTempDelay)
     {
-        if (!((UnityEngine.Object)null != (UnityEngine.Object)this.timeLimitGroupAnim))
+        if (!(null != this.timeLimitGroupAnim))
             return;
         this.timeLimitGroupAnim.Play(bForward, bFinishNotActive, bInitFromTo, fTempDelay);
     }
@@ -661,7 +661,7 @@ public class SynthGroupItem_UIData
         {
             // Unity equality is used so that a part destroyed after Init is treated as missing and
             // replaced.
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._itemRedTips)
+            if (null == this._itemRedTips)
                 this._itemRedTips = DefaultUIData.GetDefaultObject();
             return this._itemRedTips;
         }
@@ -672,7 +672,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._itemSelectedBg)
+            if (null == this._itemSelectedBg)
                 this._itemSelectedBg = DefaultUIData.GetDefaultObject();
             return this._itemSelectedBg;
         }
@@ -683,7 +683,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._itemSynthBtn)
+            if (null == this._itemSynthBtn)
                 this._itemSynthBtn = DefaultUIData.GetDefaultObject();
             return this._itemSynthBtn;
         }
@@ -700,7 +700,7 @@ public class SynthGroupItem_UIData
         {
             // A binding whose UIComponent was not a UIAnimation became null through the as cast in
             // Init. It ends up here and receives the default.
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._itemSynthBtnAnim)
+            if (null == this._itemSynthBtnAnim)
                 this._itemSynthBtnAnim = DefaultUIData.GetDefaultObject<UIAnimation>();
             return this._itemSynthBtnAnim;
         }
@@ -711,7 +711,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._itemSynthInfoTag)
+            if (null == this._itemSynthInfoTag)
                 this._itemSynthInfoTag = DefaultUIData.GetDefaultObject();
             return this._itemSynthInfoTag;
         }
@@ -722,7 +722,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._itemValidDate)
+            if (null == this._itemValidDate)
                 this._itemValidDate = DefaultUIData.GetDefaultObject<UIValidDate>();
             return this._itemValidDate;
         }
@@ -733,7 +733,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthDayLimitCountGroup)
+            if (null == this._synthDayLimitCountGroup)
                 this._synthDayLimitCountGroup = DefaultUIData.GetDefaultObject();
             return this._synthDayLimitCountGroup;
         }
@@ -744,7 +744,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthDayLimitCountLabel)
+            if (null == this._synthDayLimitCountLabel)
                 this._synthDayLimitCountLabel = DefaultUIData.GetDefaultObject<UILabel>();
             return this._synthDayLimitCountLabel;
         }
@@ -755,7 +755,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthGroupItemContent)
+            if (null == this._synthGroupItemContent)
                 this._synthGroupItemContent = DefaultUIData.GetDefaultObject<UIItemContent>();
             return this._synthGroupItemContent;
         }
@@ -770,7 +770,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthGroupItemCopy)
+            if (null == this._synthGroupItemCopy)
                 this._synthGroupItemCopy = DefaultUIData.GetDefaultObject();
             return this._synthGroupItemCopy;
         }
@@ -785,7 +785,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthItemParamEvt)
+            if (null == this._synthItemParamEvt)
                 this._synthItemParamEvt = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>();
             return this._synthItemParamEvt;
         }
@@ -796,7 +796,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthTotalLimitCountGroup)
+            if (null == this._synthTotalLimitCountGroup)
                 this._synthTotalLimitCountGroup = DefaultUIData.GetDefaultObject();
             return this._synthTotalLimitCountGroup;
         }
@@ -807,7 +807,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._synthTotalLimitCountLabel)
+            if (null == this._synthTotalLimitCountLabel)
                 this._synthTotalLimitCountLabel = DefaultUIData.GetDefaultObject<UILabel>();
             return this._synthTotalLimitCountLabel;
         }
@@ -818,7 +818,7 @@ public class SynthGroupItem_UIData
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            if ((UnityEngine.Object)null == (UnityEngine.Object)this._timeLimitGroupAnim)
+            if (null == this._timeLimitGroupAnim)
                 this._timeLimitGroupAnim = DefaultUIData.GetDefaultObject<UIAnimation>();
             return this._timeLimitGroupAnim;
         }

@@ -13,13 +13,13 @@ public partial class SynthSystem_UIData
         // counts a destroyed component as null. A plain reference check would pass for a destroyed
         // label, and the next member access would throw. Every accessor in this class depends on
         // that cast, so keep it when adding members.
-        get => (((Object)null != (Object)this.limitCondInfo_synthNormalGroup) && this.limitCondInfo_synthNormalGroup.gameObject.activeSelf);
+        get => ((null != this.limitCondInfo_synthNormalGroup) && this.limitCondInfo_synthNormalGroup.gameObject.activeSelf);
         // When the reference is missing or destroyed, the setter drops the value without error.
         // Reading it back then gives false, not the value just written, so callers cannot use a
         // read-back to confirm the write.
         set
         {
-            if ((Object)null != (Object)this.limitCondInfo_synthNormalGroup)
+            if (null != this.limitCondInfo_synthNormalGroup)
             {
                 this.limitCondInfo_synthNormalGroup.gameObject.SetActive(value);
             }
@@ -28,10 +28,10 @@ public partial class SynthSystem_UIData
     }
     public bool limitCondInfo_synthNormalGroup_enabled
     {
-        get => (((Object)null != (Object)this.limitCondInfo_synthNormalGroup) && this.limitCondInfo_synthNormalGroup.enabled);
+        get => ((null != this.limitCondInfo_synthNormalGroup) && this.limitCondInfo_synthNormalGroup.enabled);
         set
         {
-            if ((Object)null != (Object)this.limitCondInfo_synthNormalGroup)
+            if (null != this.limitCondInfo_synthNormalGroup)
             {
                 this.limitCondInfo_synthNormalGroup.enabled = value;
             }
@@ -46,12 +46,12 @@ public partial class SynthSystem_UIData
     {
         // A missing label reads as string.Empty. That looks the same as a present label whose text
         // is empty, so this getter cannot tell whether the label exists.
-        get => ((Object)null != (Object)this.limitCondInfo_synthNormalGroup) ? this.limitCondInfo_synthNormalGroup.text : string.Empty;
+        get => (null != this.limitCondInfo_synthNormalGroup) ? this.limitCondInfo_synthNormalGroup.text : string.Empty;
         // A null value is passed straight to the label. The null check here guards only the label
         // reference, not the string.
         set
         {
-            if ((Object)null != (Object)this.limitCondInfo_synthNormalGroup)
+            if (null != this.limitCondInfo_synthNormalGroup)
             {
                 this.limitCondInfo_synthNormalGroup.text = value;
             }
@@ -63,10 +63,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public int limitCondInfo_synthNormalGroup_MsgId
     {
-        get => (((Object)null != (Object)this.limitCondInfo_synthNormalGroup) ? this.limitCondInfo_synthNormalGroup.MsgId : 0);
+        get => ((null != this.limitCondInfo_synthNormalGroup) ? this.limitCondInfo_synthNormalGroup.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.limitCondInfo_synthNormalGroup)
+            if (null != this.limitCondInfo_synthNormalGroup)
             {
                 this.limitCondInfo_synthNormalGroup.MsgId = value;
             }
@@ -79,10 +79,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public bool listGrid_synthActiveGroup_Active
     {
-        get => (((Object)null != (Object)this.listGrid_synthActiveGroup) && this.listGrid_synthActiveGroup.gameObject.activeSelf);
+        get => ((null != this.listGrid_synthActiveGroup) && this.listGrid_synthActiveGroup.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.listGrid_synthActiveGroup)
+            if (null != this.listGrid_synthActiveGroup)
             {
                 this.listGrid_synthActiveGroup.gameObject.SetActive(value);
             }
@@ -91,10 +91,10 @@ public partial class SynthSystem_UIData
     }
     public bool listGrid_synthActiveGroup_enabled
     {
-        get => (((Object)null != (Object)this.listGrid_synthActiveGroup) && this.listGrid_synthActiveGroup.enabled);
+        get => ((null != this.listGrid_synthActiveGroup) && this.listGrid_synthActiveGroup.enabled);
         set
         {
-            if ((Object)null != (Object)this.listGrid_synthActiveGroup)
+            if (null != this.listGrid_synthActiveGroup)
             {
                 this.listGrid_synthActiveGroup.enabled = value;
             }
@@ -108,17 +108,17 @@ public partial class SynthSystem_UIData
     /// </summary>
     public void listGrid_synthActiveGroup_Reposition()
     {
-        if ((Object)null != (Object)this.listGrid_synthActiveGroup)
+        if (null != this.listGrid_synthActiveGroup)
         {
             this.listGrid_synthActiveGroup.Reposition();
         }
     }
     public bool listGrid_synthNormalGroup_Active
     {
-        get => (((Object)null != (Object)this.listGrid_synthNormalGroup) && this.listGrid_synthNormalGroup.gameObject.activeSelf);
+        get => ((null != this.listGrid_synthNormalGroup) && this.listGrid_synthNormalGroup.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.listGrid_synthNormalGroup)
+            if (null != this.listGrid_synthNormalGroup)
             {
                 this.listGrid_synthNormalGroup.gameObject.SetActive(value);
             }
@@ -127,10 +127,10 @@ public partial class SynthSystem_UIData
     }
     public bool listGrid_synthNormalGroup_enabled
     {
-        get => (((Object)null != (Object)this.listGrid_synthNormalGroup) && this.listGrid_synthNormalGroup.enabled);
+        get => ((null != this.listGrid_synthNormalGroup) && this.listGrid_synthNormalGroup.enabled);
         set
         {
-            if ((Object)null != (Object)this.listGrid_synthNormalGroup)
+            if (null != this.listGrid_synthNormalGroup)
             {
                 this.listGrid_synthNormalGroup.enabled = value;
             }
@@ -143,7 +143,7 @@ public partial class SynthSystem_UIData
     /// </summary>
     public void listGrid_synthNormalGroup_Reposition()
     {
-        if ((Object)null != (Object)this.listGrid_synthNormalGroup)
+        if (null != this.listGrid_synthNormalGroup)
         {
             this.listGrid_synthNormalGroup.Reposition();
         }
@@ -154,10 +154,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public bool m_avItemContent_Active
     {
-        get => (((Object)null != (Object)this.m_avItemContent) && this.m_avItemContent.gameObject.activeSelf);
+        get => ((null != this.m_avItemContent) && this.m_avItemContent.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.m_avItemContent)
+            if (null != this.m_avItemContent)
             {
                 this.m_avItemContent.gameObject.SetActive(value);
             }
@@ -166,10 +166,10 @@ public partial class SynthSystem_UIData
     }
     public bool m_avItemContent_enabled
     {
-        get => (((Object)null != (Object)this.m_avItemContent) && this.m_avItemContent.enabled);
+        get => ((null != this.m_avItemContent) && this.m_avItemContent.enabled);
         set
         {
-            if ((Object)null != (Object)this.m_avItemContent)
+            if (null != this.m_avItemContent)
             {
                 this.m_avItemContent.enabled = value;
             }
@@ -178,10 +178,10 @@ public partial class SynthSystem_UIData
     }
     public bool m_describeItemContent_Active
     {
-        get => (((Object)null != (Object)this.m_describeItemContent) && this.m_describeItemContent.gameObject.activeSelf);
+        get => ((null != this.m_describeItemContent) && this.m_describeItemContent.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.m_describeItemContent)
+            if (null != this.m_describeItemContent)
             {
                 this.m_describeItemContent.gameObject.SetActive(value);
             }
@@ -190,10 +190,10 @@ public partial class SynthSystem_UIData
     }
     public bool m_describeItemContent_enabled
     {
-        get => (((Object)null != (Object)this.m_describeItemContent) && this.m_describeItemContent.enabled);
+        get => ((null != this.m_describeItemContent) && this.m_describeItemContent.enabled);
         set
         {
-            if ((Object)null != (Object)this.m_describeItemContent)
+            if (null != this.m_describeItemContent)
             {
                 this.m_describeItemContent.enabled = value;
             }
@@ -202,10 +202,10 @@ public partial class SynthSystem_UIData
     }
     public bool mainMoneyCost_Label_Active
     {
-        get => (((Object)null != (Object)this.mainMoneyCost_Label) && this.mainMoneyCost_Label.gameObject.activeSelf);
+        get => ((null != this.mainMoneyCost_Label) && this.mainMoneyCost_Label.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.mainMoneyCost_Label)
+            if (null != this.mainMoneyCost_Label)
             {
                 this.mainMoneyCost_Label.gameObject.SetActive(value);
             }
@@ -214,10 +214,10 @@ public partial class SynthSystem_UIData
     }
     public bool mainMoneyCost_Label_enabled
     {
-        get => (((Object)null != (Object)this.mainMoneyCost_Label) && this.mainMoneyCost_Label.enabled);
+        get => ((null != this.mainMoneyCost_Label) && this.mainMoneyCost_Label.enabled);
         set
         {
-            if ((Object)null != (Object)this.mainMoneyCost_Label)
+            if (null != this.mainMoneyCost_Label)
             {
                 this.mainMoneyCost_Label.enabled = value;
             }
@@ -230,10 +230,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public string mainMoneyCost_Label_Text
     {
-        get => ((Object)null != (Object)this.mainMoneyCost_Label) ? this.mainMoneyCost_Label.text : string.Empty;
+        get => (null != this.mainMoneyCost_Label) ? this.mainMoneyCost_Label.text : string.Empty;
         set
         {
-            if ((Object)null != (Object)this.mainMoneyCost_Label)
+            if (null != this.mainMoneyCost_Label)
             {
                 this.mainMoneyCost_Label.text = value;
             }
@@ -245,10 +245,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public int mainMoneyCost_Label_MsgId
     {
-        get => (((Object)null != (Object)this.mainMoneyCost_Label) ? this.mainMoneyCost_Label.MsgId : 0);
+        get => ((null != this.mainMoneyCost_Label) ? this.mainMoneyCost_Label.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.mainMoneyCost_Label)
+            if (null != this.mainMoneyCost_Label)
             {
                 this.mainMoneyCost_Label.MsgId = value;
             }
@@ -260,10 +260,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public bool mainReturnBtn_Active
     {
-        get => (((Object)null != (Object)this.mainReturnBtn) && this.mainReturnBtn.activeSelf);
+        get => ((null != this.mainReturnBtn) && this.mainReturnBtn.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.mainReturnBtn)
+            if (null != this.mainReturnBtn)
             {
                 this.mainReturnBtn.SetActive(value);
             }
@@ -272,10 +272,10 @@ public partial class SynthSystem_UIData
     }
     public bool moneyCost_Label_Active
     {
-        get => (((Object)null != (Object)this.moneyCost_Label) && this.moneyCost_Label.gameObject.activeSelf);
+        get => ((null != this.moneyCost_Label) && this.moneyCost_Label.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.moneyCost_Label)
+            if (null != this.moneyCost_Label)
             {
                 this.moneyCost_Label.gameObject.SetActive(value);
             }
@@ -284,10 +284,10 @@ public partial class SynthSystem_UIData
     }
     public bool moneyCost_Label_enabled
     {
-        get => (((Object)null != (Object)this.moneyCost_Label) && this.moneyCost_Label.enabled);
+        get => ((null != this.moneyCost_Label) && this.moneyCost_Label.enabled);
         set
         {
-            if ((Object)null != (Object)this.moneyCost_Label)
+            if (null != this.moneyCost_Label)
             {
                 this.moneyCost_Label.enabled = value;
             }
@@ -296,10 +296,10 @@ public partial class SynthSystem_UIData
     }
     public string moneyCost_Label_Text
     {
-        get => ((Object)null != (Object)this.moneyCost_Label) ? this.moneyCost_Label.text : string.Empty;
+        get => (null != this.moneyCost_Label) ? this.moneyCost_Label.text : string.Empty;
         set
         {
-            if ((Object)null != (Object)this.moneyCost_Label)
+            if (null != this.moneyCost_Label)
             {
                 this.moneyCost_Label.text = value;
             }
@@ -307,10 +307,10 @@ public partial class SynthSystem_UIData
     }
     public int moneyCost_Label_MsgId
     {
-        get => (((Object)null != (Object)this.moneyCost_Label) ? this.moneyCost_Label.MsgId : 0);
+        get => ((null != this.moneyCost_Label) ? this.moneyCost_Label.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.moneyCost_Label)
+            if (null != this.moneyCost_Label)
             {
                 this.moneyCost_Label.MsgId = value;
             }
@@ -318,10 +318,10 @@ public partial class SynthSystem_UIData
     }
     public bool nameLabel_synthActiveGroup_Active
     {
-        get => (((Object)null != (Object)this.nameLabel_synthActiveGroup) && this.nameLabel_synthActiveGroup.gameObject.activeSelf);
+        get => ((null != this.nameLabel_synthActiveGroup) && this.nameLabel_synthActiveGroup.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthActiveGroup)
+            if (null != this.nameLabel_synthActiveGroup)
             {
                 this.nameLabel_synthActiveGroup.gameObject.SetActive(value);
             }
@@ -330,10 +330,10 @@ public partial class SynthSystem_UIData
     }
     public bool nameLabel_synthActiveGroup_enabled
     {
-        get => (((Object)null != (Object)this.nameLabel_synthActiveGroup) && this.nameLabel_synthActiveGroup.enabled);
+        get => ((null != this.nameLabel_synthActiveGroup) && this.nameLabel_synthActiveGroup.enabled);
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthActiveGroup)
+            if (null != this.nameLabel_synthActiveGroup)
             {
                 this.nameLabel_synthActiveGroup.enabled = value;
             }
@@ -342,10 +342,10 @@ public partial class SynthSystem_UIData
     }
     public string nameLabel_synthActiveGroup_Text
     {
-        get => ((Object)null != (Object)this.nameLabel_synthActiveGroup) ? this.nameLabel_synthActiveGroup.text : string.Empty;
+        get => (null != this.nameLabel_synthActiveGroup) ? this.nameLabel_synthActiveGroup.text : string.Empty;
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthActiveGroup)
+            if (null != this.nameLabel_synthActiveGroup)
             {
                 this.nameLabel_synthActiveGroup.text = value;
             }
@@ -353,10 +353,10 @@ public partial class SynthSystem_UIData
     }
     public int nameLabel_synthActiveGroup_MsgId
     {
-        get => (((Object)null != (Object)this.nameLabel_synthActiveGroup) ? this.nameLabel_synthActiveGroup.MsgId : 0);
+        get => ((null != this.nameLabel_synthActiveGroup) ? this.nameLabel_synthActiveGroup.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthActiveGroup)
+            if (null != this.nameLabel_synthActiveGroup)
             {
                 this.nameLabel_synthActiveGroup.MsgId = value;
             }
@@ -364,10 +364,10 @@ public partial class SynthSystem_UIData
     }
     public bool nameLabel_synthNormalGroup_Active
     {
-        get => (((Object)null != (Object)this.nameLabel_synthNormalGroup) && this.nameLabel_synthNormalGroup.gameObject.activeSelf);
+        get => ((null != this.nameLabel_synthNormalGroup) && this.nameLabel_synthNormalGroup.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthNormalGroup)
+            if (null != this.nameLabel_synthNormalGroup)
             {
                 this.nameLabel_synthNormalGroup.gameObject.SetActive(value);
             }
@@ -376,10 +376,10 @@ public partial class SynthSystem_UIData
     }
     public bool nameLabel_synthNormalGroup_enabled
     {
-        get => (((Object)null != (Object)this.nameLabel_synthNormalGroup) && this.nameLabel_synthNormalGroup.enabled);
+        get => ((null != this.nameLabel_synthNormalGroup) && this.nameLabel_synthNormalGroup.enabled);
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthNormalGroup)
+            if (null != this.nameLabel_synthNormalGroup)
             {
                 this.nameLabel_synthNormalGroup.enabled = value;
             }
@@ -388,10 +388,10 @@ public partial class SynthSystem_UIData
     }
     public string nameLabel_synthNormalGroup_Text
     {
-        get => ((Object)null != (Object)this.nameLabel_synthNormalGroup) ? this.nameLabel_synthNormalGroup.text : string.Empty;
+        get => (null != this.nameLabel_synthNormalGroup) ? this.nameLabel_synthNormalGroup.text : string.Empty;
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthNormalGroup)
+            if (null != this.nameLabel_synthNormalGroup)
             {
                 this.nameLabel_synthNormalGroup.text = value;
             }
@@ -399,10 +399,10 @@ public partial class SynthSystem_UIData
     }
     public int nameLabel_synthNormalGroup_MsgId
     {
-        get => (((Object)null != (Object)this.nameLabel_synthNormalGroup) ? this.nameLabel_synthNormalGroup.MsgId : 0);
+        get => ((null != this.nameLabel_synthNormalGroup) ? this.nameLabel_synthNormalGroup.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.nameLabel_synthNormalGroup)
+            if (null != this.nameLabel_synthNormalGroup)
             {
                 this.nameLabel_synthNormalGroup.MsgId = value;
             }
@@ -414,10 +414,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public bool newTag_synthActiveGroup_Active
     {
-        get => (((Object)null != (Object)this.newTag_synthActiveGroup) && this.newTag_synthActiveGroup.activeSelf);
+        get => ((null != this.newTag_synthActiveGroup) && this.newTag_synthActiveGroup.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.newTag_synthActiveGroup)
+            if (null != this.newTag_synthActiveGroup)
             {
                 this.newTag_synthActiveGroup.SetActive(value);
             }
@@ -426,10 +426,10 @@ public partial class SynthSystem_UIData
     }
     public bool newTag_synthNormalGroup_Active
     {
-        get => (((Object)null != (Object)this.newTag_synthNormalGroup) && this.newTag_synthNormalGroup.activeSelf);
+        get => ((null != this.newTag_synthNormalGroup) && this.newTag_synthNormalGroup.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.newTag_synthNormalGroup)
+            if (null != this.newTag_synthNormalGroup)
             {
                 this.newTag_synthNormalGroup.SetActive(value);
             }
@@ -438,10 +438,10 @@ public partial class SynthSystem_UIData
     }
     public bool nextEvoIcon_Active
     {
-        get => (((Object)null != (Object)this.nextEvoIcon) && this.nextEvoIcon.gameObject.activeSelf);
+        get => ((null != this.nextEvoIcon) && this.nextEvoIcon.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.nextEvoIcon)
+            if (null != this.nextEvoIcon)
             {
                 this.nextEvoIcon.gameObject.SetActive(value);
             }
@@ -454,10 +454,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public bool nextEvoIcon_enabled
     {
-        get => (((Object)null != (Object)this.nextEvoIcon) && this.nextEvoIcon.enabled);
+        get => ((null != this.nextEvoIcon) && this.nextEvoIcon.enabled);
         set
         {
-            if ((Object)null != (Object)this.nextEvoIcon)
+            if (null != this.nextEvoIcon)
             {
                 this.nextEvoIcon.enabled = value;
             }
@@ -470,10 +470,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public Texture nextEvoIcon_mainTexture
     {
-        get => ((Object)null != (Object)this.nextEvoIcon) ? this.nextEvoIcon.mainTexture : null;
+        get => (null != this.nextEvoIcon) ? this.nextEvoIcon.mainTexture : null;
         set
         {
-            if ((Object)null != (Object)this.nextEvoIcon)
+            if (null != this.nextEvoIcon)
             {
                 this.nextEvoIcon.mainTexture = value;
             }
@@ -485,10 +485,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public Texture nextEvoIcon_mainTextureAlpha
     {
-        get => ((Object)null != (Object)this.nextEvoIcon) ? this.nextEvoIcon.mainTextureAlpha : null;
+        get => (null != this.nextEvoIcon) ? this.nextEvoIcon.mainTextureAlpha : null;
         set
         {
-            if ((Object)null != (Object)this.nextEvoIcon)
+            if (null != this.nextEvoIcon)
             {
                 this.nextEvoIcon.mainTextureAlpha = value;
             }
@@ -496,10 +496,10 @@ public partial class SynthSystem_UIData
     }
     public bool nextEvoLv_Active
     {
-        get => (((Object)null != (Object)this.nextEvoLv) && this.nextEvoLv.gameObject.activeSelf);
+        get => ((null != this.nextEvoLv) && this.nextEvoLv.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.nextEvoLv)
+            if (null != this.nextEvoLv)
             {
                 this.nextEvoLv.gameObject.SetActive(value);
             }
@@ -508,10 +508,10 @@ public partial class SynthSystem_UIData
     }
     public bool nextEvoLv_enabled
     {
-        get => (((Object)null != (Object)this.nextEvoLv) && this.nextEvoLv.enabled);
+        get => ((null != this.nextEvoLv) && this.nextEvoLv.enabled);
         set
         {
-            if ((Object)null != (Object)this.nextEvoLv)
+            if (null != this.nextEvoLv)
             {
                 this.nextEvoLv.enabled = value;
             }
@@ -520,10 +520,10 @@ public partial class SynthSystem_UIData
     }
     public string nextEvoLv_Text
     {
-        get => ((Object)null != (Object)this.nextEvoLv) ? this.nextEvoLv.text : string.Empty;
+        get => (null != this.nextEvoLv) ? this.nextEvoLv.text : string.Empty;
         set
         {
-            if ((Object)null != (Object)this.nextEvoLv)
+            if (null != this.nextEvoLv)
             {
                 this.nextEvoLv.text = value;
             }
@@ -531,10 +531,10 @@ public partial class SynthSystem_UIData
     }
     public int nextEvoLv_MsgId
     {
-        get => (((Object)null != (Object)this.nextEvoLv) ? this.nextEvoLv.MsgId : 0);
+        get => ((null != this.nextEvoLv) ? this.nextEvoLv.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.nextEvoLv)
+            if (null != this.nextEvoLv)
             {
                 this.nextEvoLv.MsgId = value;
             }
@@ -542,10 +542,10 @@ public partial class SynthSystem_UIData
     }
     public bool nextEvoName_Active
     {
-        get => (((Object)null != (Object)this.nextEvoName) && this.nextEvoName.gameObject.activeSelf);
+        get => ((null != this.nextEvoName) && this.nextEvoName.gameObject.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.nextEvoName)
+            if (null != this.nextEvoName)
             {
                 this.nextEvoName.gameObject.SetActive(value);
             }
@@ -554,10 +554,10 @@ public partial class SynthSystem_UIData
     }
     public bool nextEvoName_enabled
     {
-        get => (((Object)null != (Object)this.nextEvoName) && this.nextEvoName.enabled);
+        get => ((null != this.nextEvoName) && this.nextEvoName.enabled);
         set
         {
-            if ((Object)null != (Object)this.nextEvoName)
+            if (null != this.nextEvoName)
             {
                 this.nextEvoName.enabled = value;
             }
@@ -566,10 +566,10 @@ public partial class SynthSystem_UIData
     }
     public string nextEvoName_Text
     {
-        get => ((Object)null != (Object)this.nextEvoName) ? this.nextEvoName.text : string.Empty;
+        get => (null != this.nextEvoName) ? this.nextEvoName.text : string.Empty;
         set
         {
-            if ((Object)null != (Object)this.nextEvoName)
+            if (null != this.nextEvoName)
             {
                 this.nextEvoName.text = value;
             }
@@ -577,10 +577,10 @@ public partial class SynthSystem_UIData
     }
     public int nextEvoName_MsgId
     {
-        get => (((Object)null != (Object)this.nextEvoName) ? this.nextEvoName.MsgId : 0);
+        get => ((null != this.nextEvoName) ? this.nextEvoName.MsgId : 0);
         set
         {
-            if ((Object)null != (Object)this.nextEvoName)
+            if (null != this.nextEvoName)
             {
                 this.nextEvoName.MsgId = value;
             }
@@ -592,10 +592,10 @@ public partial class SynthSystem_UIData
     /// </summary>
     public bool noItemTips_ColorDiy_Active
     {
-        get => (((Object)null != (Object)this.noItemTips_ColorDiy) && this.noItemTips_ColorDiy.activeSelf);
+        get => ((null != this.noItemTips_ColorDiy) && this.noItemTips_ColorDiy.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.noItemTips_ColorDiy)
+            if (null != this.noItemTips_ColorDiy)
             {
                 this.noItemTips_ColorDiy.SetActive(value);
             }
@@ -604,10 +604,10 @@ public partial class SynthSystem_UIData
     }
     public bool noItemTips_Evo_Active
     {
-        get => (((Object)null != (Object)this.noItemTips_Evo) && this.noItemTips_Evo.activeSelf);
+        get => ((null != this.noItemTips_Evo) && this.noItemTips_Evo.activeSelf);
         set
         {
-            if ((Object)null != (Object)this.noItemTips_Evo)
+            if (null != this.noItemTips_Evo)
             {
                 this.noItemTips_Evo.SetActive(value);
             }

@@ -207,7 +207,7 @@ public class SysSettingsLogic
                 Int32 nType = 0;
                 // Only the first character is read as the key, so keys must stay single digits
                 // (0-9).
-                if (!Int32.TryParse(((Char)temp[0]).ToString(), out nType))
+                if (!Int32.TryParse(temp[0].ToString(), out nType))
                 {
                     continue;
                 }

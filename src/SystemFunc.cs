@@ -29,7 +29,7 @@ public class SystemFunc
                 // runs zero times.
                 if (_SysFunc.LoginFuncGroup != null)
                 {
-                    _iHandleTarget = new HandleTarget((DancePlayer)PlayerControl.GetInstance().ControlPlayer);
+                    _iHandleTarget = new HandleTarget(PlayerControl.GetInstance().ControlPlayer);
                     _iFuncGroupLst.AddRange(_SysFunc.LoginFuncGroup);
                 }
                 break;

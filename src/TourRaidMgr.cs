@@ -168,7 +168,7 @@ public class TourRaidMgr
         {
             for (int j = 0, jEnd = tmpChapterInfo.ActiveRaidInfos.Count; j < jEnd; j++)
             {
-                if (tmpChapterInfo.ActiveRaidInfos[j].PassRank == (byte)0)
+                if (tmpChapterInfo.ActiveRaidInfos[j].PassRank == 0)
                 {
                     return tmpChapterInfo.ActiveRaidInfos[j].RaidId;
                 }
@@ -352,7 +352,7 @@ public class TourRaidMgr
         {
             return 0.0f;
         }
-        return (float)m_TourInitInfo.CheerPassInitInfo.InitCheerVal / (float)m_iMaxCheerValues;
+        return m_TourInitInfo.CheerPassInitInfo.InitCheerVal / (float)m_iMaxCheerValues;
     }
 
     /// <summary>
@@ -365,7 +365,7 @@ public class TourRaidMgr
         {
             return 0.0f;
         }
-        return (float)m_TourInitInfo.CheerPassInitInfo.NpcInitCheerVal / (float)m_iMaxCheerValues;
+        return m_TourInitInfo.CheerPassInitInfo.NpcInitCheerVal / (float)m_iMaxCheerValues;
     }
 
     #endregion
@@ -640,7 +640,7 @@ public class TourRaidMgr
             // 本地信息足够的情况下，设置列表
             if (ChapterIdList.Count <= 0 && ChapterInfos.Count > 0)
             {
-                GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI as GUITourRaid;
+                GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI;
                 if (gui != null && gui.IsActive())
                 {
                     gui.UpdateChapterLevelInfos(ChapterInfos, iChapterId);
@@ -748,7 +748,7 @@ public class TourRaidMgr
         }
 
         // 界面
-        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI as GUITourRaid;
+        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI;
         if (gui != null && gui.IsActive())
         {
             gui.UpdateChapterLevelInfos(ChapterInfos, gameRecv.CurChapterId);
@@ -795,7 +795,7 @@ public class TourRaidMgr
             TmpTourChapterInfo.ActiveRaidInfos = new List<TourChapterRaidInfo>();
         }
 
-        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI as GUITourRaid;
+        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI;
 
         for (int i = 0, iEnd = gameRecv.UpdateActiveRaidInfos.Count; i < iEnd; i++)
         {
@@ -837,7 +837,7 @@ public class TourRaidMgr
 
         m_CurrentTourRaidDetail = gameRecv;
 
-        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI as GUITourRaid;
+        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI;
         if (gui != null && gui.IsActive())
         {
             gui.ShowDetailPanel(gameRecv);
@@ -930,11 +930,11 @@ public class TourRaidMgr
         }
         
         // 百分比
-        float SelfCurPercentValue = (float)gameRecv.SyncDanceCheerInfo.TotalCheerVal / (float)m_iMaxCheerValues;
-        float BossCurPercentValue = (float)gameRecv.SyncDanceCheerInfo.NpcTotalCheerVal / (float)m_iMaxCheerValues;
+        float SelfCurPercentValue = gameRecv.SyncDanceCheerInfo.TotalCheerVal / (float)m_iMaxCheerValues;
+        float BossCurPercentValue = gameRecv.SyncDanceCheerInfo.NpcTotalCheerVal / (float)m_iMaxCheerValues;
 
         //数据变化更新
-        GUIAthleticsPublic gui = DynamicUI.GetInstance().AthleticsPublicUI as GUIAthleticsPublic;
+        GUIAthleticsPublic gui = DynamicUI.GetInstance().AthleticsPublicUI;
         if (gui != null)
         {
             bool bShowDanceMusicBreak = false;
@@ -1063,7 +1063,7 @@ public class TourRaidMgr
         // The claim reply is matched by star threshold. If no award list is cached, only the UI is
         // told.
         TourStarAward Award = GetTourStarAward(gameRecv.ChapterId, gameRecv.Stars);
-        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI as GUITourRaid;
+        GUITourRaid gui = DynamicUI.GetInstance().TourRaidUI;
 
         if (Award != null)
         {
@@ -1122,7 +1122,7 @@ public class TourRaidMgr
         {
             tourLeftTimes = BuyBackMsg.LeftTourTimes;
 
-            GUITourRaid gUITourRaid = DynamicUI.GetInstance().TourRaidUI as GUITourRaid;
+            GUITourRaid gUITourRaid = DynamicUI.GetInstance().TourRaidUI;
             if (gUITourRaid != null && gUITourRaid.IsActive())
             {
                 gUITourRaid.UpdateTourLeftTimes();

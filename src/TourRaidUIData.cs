@@ -264,7 +264,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_awardGroupGrid )
+			if( null == _awardGroupGrid )
 			{
 				// The default is stored in the backing field, so later reads keep returning it. A
 				// call to Init afterwards overwrites it only if a matching export is found.
@@ -278,7 +278,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_AwardGroupGrid )
+			if( null == _AwardGroupGrid )
 			{
 				_AwardGroupGrid = DefaultUIData.GetDefaultObject<UIGrid>();
 			}
@@ -290,7 +290,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_awardItemGO )
+			if( null == _awardItemGO )
 			{
 				// Plain GameObject widgets use the non-generic default, because no component type
 				// is involved.
@@ -304,7 +304,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_awardItemGrid )
+			if( null == _awardItemGrid )
 			{
 				_awardItemGrid = DefaultUIData.GetDefaultObject<UIGrid>();
 			}
@@ -316,7 +316,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_AwardPassLimit1 )
+			if( null == _AwardPassLimit1 )
 			{
 				_AwardPassLimit1 = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -328,7 +328,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_bigLevelEffect )
+			if( null == _bigLevelEffect )
 			{
 				_bigLevelEffect = DefaultUIData.GetDefaultObject();
 			}
@@ -340,7 +340,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_BossSkillDesc )
+			if( null == _BossSkillDesc )
 			{
 				_BossSkillDesc = DefaultUIData.GetDefaultObject();
 			}
@@ -352,7 +352,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_BossSkillPanel )
+			if( null == _BossSkillPanel )
 			{
 				_BossSkillPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -364,7 +364,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_buyTimesBtn )
+			if( null == _buyTimesBtn )
 			{
 				_buyTimesBtn = DefaultUIData.GetDefaultObject();
 			}
@@ -376,7 +376,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterBackPlane )
+			if( null == _ChapterBackPlane )
 			{
 				_ChapterBackPlane = DefaultUIData.GetDefaultObject();
 			}
@@ -388,7 +388,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterDragPanel )
+			if( null == _ChapterDragPanel )
 			{
 				_ChapterDragPanel = DefaultUIData.GetDefaultObject<UIDraggablePanel>();
 			}
@@ -400,7 +400,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterGrid )
+			if( null == _ChapterGrid )
 			{
 				_ChapterGrid = DefaultUIData.GetDefaultObject<UIGrid>();
 			}
@@ -412,7 +412,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterGridCenter )
+			if( null == _ChapterGridCenter )
 			{
 				_ChapterGridCenter = DefaultUIData.GetDefaultObject<UICenterOnChild>();
 			}
@@ -424,7 +424,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterGridObject )
+			if( null == _ChapterGridObject )
 			{
 				_ChapterGridObject = DefaultUIData.GetDefaultObject();
 			}
@@ -436,7 +436,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterMainPanel )
+			if( null == _ChapterMainPanel )
 			{
 				_ChapterMainPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -448,7 +448,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_chapterNodeDesc )
+			if( null == _chapterNodeDesc )
 			{
 				_chapterNodeDesc = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -460,7 +460,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_chapterNodeName )
+			if( null == _chapterNodeName )
 			{
 				_chapterNodeName = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -472,7 +472,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ChapterPanelObject )
+			if( null == _ChapterPanelObject )
 			{
 				_ChapterPanelObject = DefaultUIData.GetDefaultObject();
 			}
@@ -484,7 +484,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ClubModelTexture )
+			if( null == _ClubModelTexture )
 			{
 				_ClubModelTexture = DefaultUIData.GetDefaultObject<UITexture>();
 			}
@@ -496,7 +496,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ClubSubDetailPanel )
+			if( null == _ClubSubDetailPanel )
 			{
 				_ClubSubDetailPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -508,7 +508,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentBossSkill )
+			if( null == _CurrentBossSkill )
 			{
 				_CurrentBossSkill = DefaultUIData.GetDefaultObject();
 			}
@@ -520,7 +520,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentSkill0 )
+			if( null == _CurrentSkill0 )
 			{
 				_CurrentSkill0 = DefaultUIData.GetDefaultObject();
 			}
@@ -532,7 +532,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentSkill1 )
+			if( null == _CurrentSkill1 )
 			{
 				_CurrentSkill1 = DefaultUIData.GetDefaultObject();
 			}
@@ -544,7 +544,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentSkill2 )
+			if( null == _CurrentSkill2 )
 			{
 				_CurrentSkill2 = DefaultUIData.GetDefaultObject();
 			}
@@ -556,7 +556,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentSkillName0 )
+			if( null == _CurrentSkillName0 )
 			{
 				_CurrentSkillName0 = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -568,7 +568,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentSkillName1 )
+			if( null == _CurrentSkillName1 )
 			{
 				_CurrentSkillName1 = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -580,7 +580,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_CurrentSkillName2 )
+			if( null == _CurrentSkillName2 )
 			{
 				_CurrentSkillName2 = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -592,7 +592,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_detailLogo )
+			if( null == _detailLogo )
 			{
 				_detailLogo = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -604,7 +604,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_DetailPanel )
+			if( null == _DetailPanel )
 			{
 				_DetailPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -616,7 +616,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_DiffcultProgress )
+			if( null == _DiffcultProgress )
 			{
 				_DiffcultProgress = DefaultUIData.GetDefaultObject<UIFilledSprite>();
 			}
@@ -628,7 +628,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_dragPanel_DetailPanel )
+			if( null == _dragPanel_DetailPanel )
 			{
 				_dragPanel_DetailPanel = DefaultUIData.GetDefaultObject<UIDraggablePanel>();
 			}
@@ -640,7 +640,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_finishTag )
+			if( null == _finishTag )
 			{
 				_finishTag = DefaultUIData.GetDefaultObject();
 			}
@@ -652,7 +652,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_getAwardBtn )
+			if( null == _getAwardBtn )
 			{
 				_getAwardBtn = DefaultUIData.GetDefaultObject();
 			}
@@ -664,7 +664,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_grayLevelIcon )
+			if( null == _grayLevelIcon )
 			{
 				_grayLevelIcon = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -676,7 +676,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_LeftTimesValue )
+			if( null == _LeftTimesValue )
 			{
 				_LeftTimesValue = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -688,7 +688,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_LevelBackPlane )
+			if( null == _LevelBackPlane )
 			{
 				_LevelBackPlane = DefaultUIData.GetDefaultObject();
 			}
@@ -700,7 +700,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_limitBonusGO )
+			if( null == _limitBonusGO )
 			{
 				_limitBonusGO = DefaultUIData.GetDefaultObject();
 			}
@@ -712,7 +712,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_LimitMessagePanel )
+			if( null == _LimitMessagePanel )
 			{
 				_LimitMessagePanel = DefaultUIData.GetDefaultObject();
 			}
@@ -724,7 +724,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_LimitPanelTitleLabel )
+			if( null == _LimitPanelTitleLabel )
 			{
 				_LimitPanelTitleLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -736,7 +736,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_lvAwardItemContent )
+			if( null == _lvAwardItemContent )
 			{
 				_lvAwardItemContent = DefaultUIData.GetDefaultObject<UIItemContent>();
 			}
@@ -748,7 +748,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_mGoBtnTipsLabel )
+			if( null == _mGoBtnTipsLabel )
 			{
 				_mGoBtnTipsLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -760,7 +760,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_midLevelEffect )
+			if( null == _midLevelEffect )
 			{
 				_midLevelEffect = DefaultUIData.GetDefaultObject();
 			}
@@ -772,7 +772,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_ModeLabel )
+			if( null == _ModeLabel )
 			{
 				_ModeLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -784,7 +784,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_monoToScriptEvent )
+			if( null == _monoToScriptEvent )
 			{
 				_monoToScriptEvent = DefaultUIData.GetDefaultObject<MonoToScriptNoParamEvent>();
 			}
@@ -796,7 +796,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_mRaidBeginBtnTabContents )
+			if( null == _mRaidBeginBtnTabContents )
 			{
 				_mRaidBeginBtnTabContents = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
@@ -808,7 +808,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_MusicCover )
+			if( null == _MusicCover )
 			{
 				_MusicCover = DefaultUIData.GetDefaultObject<UITexture>();
 			}
@@ -820,7 +820,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_musicInfoPanel )
+			if( null == _musicInfoPanel )
 			{
 				_musicInfoPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -832,7 +832,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_MusicName )
+			if( null == _MusicName )
 			{
 				_MusicName = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -844,7 +844,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_MyMonoScript )
+			if( null == _MyMonoScript )
 			{
 				_MyMonoScript = DefaultUIData.GetDefaultObject<MonoToScriptParam2Event>();
 			}
@@ -856,7 +856,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_normalLevelIcon )
+			if( null == _normalLevelIcon )
 			{
 				_normalLevelIcon = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -868,7 +868,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_NowRaid )
+			if( null == _NowRaid )
 			{
 				_NowRaid = DefaultUIData.GetDefaultObject();
 			}
@@ -880,7 +880,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_PersonalButtonGroup )
+			if( null == _PersonalButtonGroup )
 			{
 				_PersonalButtonGroup = DefaultUIData.GetDefaultObject();
 			}
@@ -892,7 +892,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_PersonalSubDetailPanel )
+			if( null == _PersonalSubDetailPanel )
 			{
 				_PersonalSubDetailPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -904,7 +904,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_PlayerAvatarBodyCtrl )
+			if( null == _PlayerAvatarBodyCtrl )
 			{
 				_PlayerAvatarBodyCtrl = DefaultUIData.GetDefaultObject<PlayerAvatarBodyCtrl>();
 			}
@@ -916,7 +916,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_PlayerInfo )
+			if( null == _PlayerInfo )
 			{
 				_PlayerInfo = DefaultUIData.GetDefaultObject();
 			}
@@ -928,7 +928,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_S_slider )
+			if( null == _S_slider )
 			{
 				_S_slider = DefaultUIData.GetDefaultObject<UIFilledSprite>();
 			}
@@ -940,7 +940,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_S_TipsLabel )
+			if( null == _S_TipsLabel )
 			{
 				_S_TipsLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -952,7 +952,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_SAwardMonoScript )
+			if( null == _SAwardMonoScript )
 			{
 				_SAwardMonoScript = DefaultUIData.GetDefaultObject<MonoToScriptParam2Event>();
 			}
@@ -964,7 +964,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_selectEffectRoot )
+			if( null == _selectEffectRoot )
 			{
 				_selectEffectRoot = DefaultUIData.GetDefaultObject();
 			}
@@ -976,7 +976,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_SingerName )
+			if( null == _SingerName )
 			{
 				_SingerName = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -988,7 +988,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_SkillDetaiIcon )
+			if( null == _SkillDetaiIcon )
 			{
 				_SkillDetaiIcon = DefaultUIData.GetDefaultObject<UISprite>();
 			}
@@ -1000,7 +1000,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_SkillDetailContent )
+			if( null == _SkillDetailContent )
 			{
 				_SkillDetailContent = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1012,7 +1012,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_SkillDetailName )
+			if( null == _SkillDetailName )
 			{
 				_SkillDetailName = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1024,7 +1024,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_skillIcon_0 )
+			if( null == _skillIcon_0 )
 			{
 				_skillIcon_0 = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -1036,7 +1036,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_skillIcon_1 )
+			if( null == _skillIcon_1 )
 			{
 				_skillIcon_1 = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -1048,7 +1048,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_skillIcon_2 )
+			if( null == _skillIcon_2 )
 			{
 				_skillIcon_2 = DefaultUIData.GetDefaultObject<UISlicedSprite>();
 			}
@@ -1060,7 +1060,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_SLevelLabel )
+			if( null == _SLevelLabel )
 			{
 				_SLevelLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1072,7 +1072,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_smallLevelEffect )
+			if( null == _smallLevelEffect )
 			{
 				_smallLevelEffect = DefaultUIData.GetDefaultObject();
 			}
@@ -1084,7 +1084,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_starAwardItemContent )
+			if( null == _starAwardItemContent )
 			{
 				_starAwardItemContent = DefaultUIData.GetDefaultObject<UIItemContent>();
 			}
@@ -1096,7 +1096,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_starCountLabel )
+			if( null == _starCountLabel )
 			{
 				_starCountLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1108,7 +1108,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_StarHelpPanel )
+			if( null == _StarHelpPanel )
 			{
 				_StarHelpPanel = DefaultUIData.GetDefaultObject();
 			}
@@ -1120,7 +1120,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_StarValue )
+			if( null == _StarValue )
 			{
 				_StarValue = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1132,7 +1132,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_STitleLabel )
+			if( null == _STitleLabel )
 			{
 				_STitleLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1144,7 +1144,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_tabCtrl_awardBtn )
+			if( null == _tabCtrl_awardBtn )
 			{
 				_tabCtrl_awardBtn = DefaultUIData.GetDefaultObject<UITabcrtlContents>();
 			}
@@ -1156,7 +1156,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_TitleLabel )
+			if( null == _TitleLabel )
 			{
 				_TitleLabel = DefaultUIData.GetDefaultObject<UILabel>();
 			}
@@ -1168,7 +1168,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_tourAwardGroupGO )
+			if( null == _tourAwardGroupGO )
 			{
 				_tourAwardGroupGO = DefaultUIData.GetDefaultObject();
 			}
@@ -1180,7 +1180,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_TourAwardIconTemplate )
+			if( null == _TourAwardIconTemplate )
 			{
 				_TourAwardIconTemplate = DefaultUIData.GetDefaultObject();
 			}
@@ -1192,7 +1192,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_tourBtnTabCtrl )
+			if( null == _tourBtnTabCtrl )
 			{
 				_tourBtnTabCtrl = DefaultUIData.GetDefaultObject<UITabCrtl>();
 			}
@@ -1204,7 +1204,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_tourNormalBtn )
+			if( null == _tourNormalBtn )
 			{
 				_tourNormalBtn = DefaultUIData.GetDefaultObject();
 			}
@@ -1216,7 +1216,7 @@ public class TourRaidUIData
 	{
 		get
 		{
-			if( null == (UnityEngine.Object)_tourSLevelAwardPanelGO )
+			if( null == _tourSLevelAwardPanelGO )
 			{
 				_tourSLevelAwardPanelGO = DefaultUIData.GetDefaultObject();
 			}

@@ -177,7 +177,7 @@ public class TourSLevelAwardPanel
 
         // For example 18 stars earned against a top milestone of 30 gives a fill of 0.6 and the
         // label "18/30". Stars above the maximum give a fill over 1.
-        m_uiData.S_slider_fillAmount = maxStarNum > 0 ? (float)allStarNum / (float)maxStarNum : 0f;
+        m_uiData.S_slider_fillAmount = maxStarNum > 0 ? allStarNum / (float)maxStarNum : 0f;
         m_uiData.starCountLabel_Text = allStarNum + "/" + maxStarNum;
         m_uiData.S_TipsLabel_Text = StringFormat.Format(45376, showChapterId);
     }

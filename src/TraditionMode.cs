@@ -491,11 +491,11 @@ public partial class TraditionMode
         {
             // BeatTime is in seconds: 60 / 120 BPM = 0.5 s. If the current section index is past
             // the end, section 0 is used.
-            m_MusicDemoMain.BeatTime = 60 / (float)m_TrdtData.vSection[m_MusicDemoMain.SectionIndex].nBPM;
+            m_MusicDemoMain.BeatTime = 60 / m_TrdtData.vSection[m_MusicDemoMain.SectionIndex].nBPM;
         }
         else
         {
-            m_MusicDemoMain.BeatTime = 60 / (float)m_TrdtData.vSection[0].nBPM;
+            m_MusicDemoMain.BeatTime = 60 / m_TrdtData.vSection[0].nBPM;
         }
 
         if (eMode == EDanceMode.DANCE_MODE_PHOTO_TRADITIONAL)
@@ -620,7 +620,7 @@ public partial class TraditionMode
                     }
                 }
 
-                float BeatTime = 60 / (float)info.nBPM;
+                float BeatTime = 60 / info.nBPM;
                 // The section runs one frame per input point. With BeatTime 0.5 s, 4 beats per
                 // count and 3 points, that is 2000 * 3 = 6000 ms. The returned stop time also
                 // includes the alignment wait.
@@ -848,7 +848,7 @@ public partial class TraditionMode
 
         // BeatTime and FrameTime are refreshed every frame from the input at m_nInputIndex. This
         // runs before the offset check, so the scanning line uses the upcoming input's timing.
-        m_MusicDemoMain.BeatTime = 60 / (float)m_TrdtData.vSection[m_MusicDemoMain.SectionIndex].nBPM;
+        m_MusicDemoMain.BeatTime = 60 / m_TrdtData.vSection[m_MusicDemoMain.SectionIndex].nBPM;
         m_MusicDemoMain.FrameTime = nBeatPerCount * m_MusicDemoMain.BeatTime;
 
         // Nothing happens until the music passes the input's offset. Each input point then runs
@@ -2333,7 +2333,7 @@ public partial class TraditionMode
             for (int iNowInput = 0; iNowInput < sectionInfo.vInput.Length; iNowInput ++)
             {
                 int   nBeatPerCount = sectionInfo.vInput[iNowInput].nBPC;
-                float fBeatTime     = 60 / (float)sectionInfo.nBPM;
+                float fBeatTime     = 60 / sectionInfo.nBPM;
                 float fFrameTime    = nBeatPerCount * fBeatTime;
 
                 TradeInputPoint InputPoint = sectionInfo.vInput[iNowInput];
@@ -2385,7 +2385,7 @@ public partial class TraditionMode
         for (int iNowInput = 0; iNowInput < sectionInfo.vInput.Length; iNowInput ++)
         {
             int   nBeatPerCount = sectionInfo.vInput[iNowInput].nBPC;
-            float fBeatTime     = 60 / (float)sectionInfo.nBPM;
+            float fBeatTime     = 60 / sectionInfo.nBPM;
             float fFrameTime    = nBeatPerCount * fBeatTime;
 
             TradeInputPoint InputPoint = sectionInfo.vInput[iNowInput];

@@ -317,15 +317,15 @@ public class TutoriaTraUIData
                     // For plain GameObject controls, the holder's own GameObject is taken, not the
                     // exported UIComponent. The export has to sit on the object that is shown or
                     // hidden.
-                    _ClickBlankBack = ((Component)pProgramData).gameObject;
+                    _ClickBlankBack = pProgramData.gameObject;
                 }
                 else if (mA1_Name == pExportData.VariableName)
                 {
-                    _mA1 = ((Component)pProgramData).gameObject;
+                    _mA1 = pProgramData.gameObject;
                 }
                 else if (mA1ArrowDown_Name == pExportData.VariableName)
                 {
-                    _mA1ArrowDown = ((Component)pProgramData).gameObject;
+                    _mA1ArrowDown = pProgramData.gameObject;
                 }
                 else if (mA1ArrowDownAni_Name == pExportData.VariableName)
                 {
@@ -335,7 +335,7 @@ public class TutoriaTraUIData
                 }
                 else if (mA1ArrowLeft_Name == pExportData.VariableName)
                 {
-                    _mA1ArrowLeft = ((Component)pProgramData).gameObject;
+                    _mA1ArrowLeft = pProgramData.gameObject;
                 }
                 else if (mA1ArrowLeftAni_Name == pExportData.VariableName)
                 {
@@ -343,7 +343,7 @@ public class TutoriaTraUIData
                 }
                 else if (mA1ArrowRight_Name == pExportData.VariableName)
                 {
-                    _mA1ArrowRight = ((Component)pProgramData).gameObject;
+                    _mA1ArrowRight = pProgramData.gameObject;
                 }
                 else if (mA1ArrowRightAni_Name == pExportData.VariableName)
                 {
@@ -351,7 +351,7 @@ public class TutoriaTraUIData
                 }
                 else if (mA1ArrowUP_Name == pExportData.VariableName)
                 {
-                    _mA1ArrowUP = ((Component)pProgramData).gameObject;
+                    _mA1ArrowUP = pProgramData.gameObject;
                 }
                 else if (mA1ArrowUPAni_Name == pExportData.VariableName)
                 {
@@ -359,7 +359,7 @@ public class TutoriaTraUIData
                 }
                 else if (mA1BlackMask1_Name == pExportData.VariableName)
                 {
-                    _mA1BlackMask1 = ((Component)pProgramData).gameObject;
+                    _mA1BlackMask1 = pProgramData.gameObject;
                 }
                 else if (mA1Perfact_Name == pExportData.VariableName)
                 {
@@ -369,7 +369,7 @@ public class TutoriaTraUIData
                 }
                 else if (mA1RedArrow_Name == pExportData.VariableName)
                 {
-                    _mA1RedArrow = ((Component)pProgramData).gameObject;
+                    _mA1RedArrow = pProgramData.gameObject;
                 }
                 else if (mA1Thumb_Name == pExportData.VariableName)
                 {
@@ -377,15 +377,15 @@ public class TutoriaTraUIData
                 }
                 else if (mA2_Name == pExportData.VariableName)
                 {
-                    _mA2 = ((Component)pProgramData).gameObject;
+                    _mA2 = pProgramData.gameObject;
                 }
                 else if (mA2BlackMask_Name == pExportData.VariableName)
                 {
-                    _mA2BlackMask = ((Component)pProgramData).gameObject;
+                    _mA2BlackMask = pProgramData.gameObject;
                 }
                 else if (mA2RedArrow_Name == pExportData.VariableName)
                 {
-                    _mA2RedArrow = ((Component)pProgramData).gameObject;
+                    _mA2RedArrow = pProgramData.gameObject;
                 }
                 else if (mA2Slider_Name == pExportData.VariableName)
                 {
@@ -398,67 +398,67 @@ public class TutoriaTraUIData
                 }
                 else if (mA3_Name == pExportData.VariableName)
                 {
-                    _mA3 = ((Component)pProgramData).gameObject;
+                    _mA3 = pProgramData.gameObject;
                 }
                 else if (mA3ArrowDown_Name == pExportData.VariableName)
                 {
-                    _mA3ArrowDown = ((Component)pProgramData).gameObject;
+                    _mA3ArrowDown = pProgramData.gameObject;
                 }
                 else if (mA3ArrowLeft_Name == pExportData.VariableName)
                 {
-                    _mA3ArrowLeft = ((Component)pProgramData).gameObject;
+                    _mA3ArrowLeft = pProgramData.gameObject;
                 }
                 else if (mA3ArrowRight_Name == pExportData.VariableName)
                 {
-                    _mA3ArrowRight = ((Component)pProgramData).gameObject;
+                    _mA3ArrowRight = pProgramData.gameObject;
                 }
                 else if (mA3ArrowUP_Name == pExportData.VariableName)
                 {
-                    _mA3ArrowUP = ((Component)pProgramData).gameObject;
+                    _mA3ArrowUP = pProgramData.gameObject;
                 }
                 else if (mA3BlackBlank_Name == pExportData.VariableName)
                 {
-                    _mA3BlackBlank = ((Component)pProgramData).gameObject;
+                    _mA3BlackBlank = pProgramData.gameObject;
                 }
                 else if (mA3BlackDown_Name == pExportData.VariableName)
                 {
-                    _mA3BlackDown = ((Component)pProgramData).gameObject;
+                    _mA3BlackDown = pProgramData.gameObject;
                 }
                 else if (mA3BlackLeft_Name == pExportData.VariableName)
                 {
-                    _mA3BlackLeft = ((Component)pProgramData).gameObject;
+                    _mA3BlackLeft = pProgramData.gameObject;
                 }
                 else if (mA3BlackRight_Name == pExportData.VariableName)
                 {
-                    _mA3BlackRight = ((Component)pProgramData).gameObject;
+                    _mA3BlackRight = pProgramData.gameObject;
                 }
                 else if (mA3BlackUp_Name == pExportData.VariableName)
                 {
-                    _mA3BlackUp = ((Component)pProgramData).gameObject;
+                    _mA3BlackUp = pProgramData.gameObject;
                 }
                 else if (mA3Blank_Name == pExportData.VariableName)
                 {
-                    _mA3Blank = ((Component)pProgramData).gameObject;
+                    _mA3Blank = pProgramData.gameObject;
                 }
                 else if (mA3HandBlank_Name == pExportData.VariableName)
                 {
-                    _mA3HandBlank = ((Component)pProgramData).gameObject;
+                    _mA3HandBlank = pProgramData.gameObject;
                 }
                 else if (mA3HandDown_Name == pExportData.VariableName)
                 {
-                    _mA3HandDown = ((Component)pProgramData).gameObject;
+                    _mA3HandDown = pProgramData.gameObject;
                 }
                 else if (mA3HandLeft_Name == pExportData.VariableName)
                 {
-                    _mA3HandLeft = ((Component)pProgramData).gameObject;
+                    _mA3HandLeft = pProgramData.gameObject;
                 }
                 else if (mA3HandRight_Name == pExportData.VariableName)
                 {
-                    _mA3HandRight = ((Component)pProgramData).gameObject;
+                    _mA3HandRight = pProgramData.gameObject;
                 }
                 else if (mA3HandUp_Name == pExportData.VariableName)
                 {
-                    _mA3HandUp = ((Component)pProgramData).gameObject;
+                    _mA3HandUp = pProgramData.gameObject;
                 }
                 else if (mOverAni_Name == pExportData.VariableName)
                 {
@@ -466,7 +466,7 @@ public class TutoriaTraUIData
                 }
                 else if (mTeaRoot_Name == pExportData.VariableName)
                 {
-                    _mTeaRoot = ((Component)pProgramData).gameObject;
+                    _mTeaRoot = pProgramData.gameObject;
                 }
                 else if (mTeaShowInScreen_Name == pExportData.VariableName)
                 {

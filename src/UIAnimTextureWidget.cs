@@ -318,8 +318,8 @@ public class UIAnimTextureWidget : global::UILabelMessage, global::ILabelExtWidg
 			sp.name = "Anim_" + param.nFrameIndex.ToString() + "_" + i.ToString();
 			sp.inner.x = (float)(orgX * width);
 			sp.inner.y = (float)(orgY * height);
-			sp.inner.width = (float)width;
-			sp.inner.height = (float)height;
+			sp.inner.width = width;
+			sp.inner.height = height;
 			sp.outer = sp.inner;
 			newSpriteList.Add(sp);
 		}

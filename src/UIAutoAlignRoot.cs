@@ -67,7 +67,7 @@ public class UIAutoAlignRoot : MonoBehaviour
         if (UIAutoAlignRoot.m_iMatchIndex < 0 || bForceRecal)
         {
             int idx, i;
-            float fRate = (float)Screen.width / (float)Screen.height;
+            float fRate = Screen.width / (float)Screen.height;
             const float delta = 0.03f;
             // rates[i] pairs with aligns[i], which maps back to the table index. A ratio within
             // 0.03 of an entry wins outright and sets PerfectMatchAlign; otherwise idx keeps the
@@ -207,13 +207,13 @@ public class UIAutoAlignRoot : MonoBehaviour
     /// </summary>
     public float Root2ScreenH(float rootHValue)
     {
-        float fNowPer = (float)Screen.height / (float)this.GetRootHeight();
+        float fNowPer = Screen.height / (float)this.GetRootHeight();
         return fNowPer * rootHValue;
     }
 
     public float Root2ScreenW(float rootWValue)
     {
-        float fNowPer = (float)Screen.width / (float)this.GetRootWidth();
+        float fNowPer = Screen.width / (float)this.GetRootWidth();
         return fNowPer * rootWValue;
     }
 
@@ -230,13 +230,13 @@ public class UIAutoAlignRoot : MonoBehaviour
     /// </summary>
     public float Screen2RootH(float screenHValue)
     {
-        float fRootPer = (float)this.GetRootHeight() / (float)Screen.height;
+        float fRootPer = this.GetRootHeight() / (float)Screen.height;
         return fRootPer * screenHValue;
     }
 
     public float Screen2RootW(float screenWValue)
     {
-        float fRootPer = (float)this.GetRootWidth() / (float)Screen.width;
+        float fRootPer = this.GetRootWidth() / (float)Screen.width;
         return fRootPer * screenWValue;
     }
 

@@ -104,7 +104,7 @@ public class UIDesignControl : MonoBehaviour
             {
                 if (null == oRootUI)
                 {
-                    oRootUI = DynamicUI.GetInstance().GetCurrentRootUIBase() as GUIBase;
+                    oRootUI = DynamicUI.GetInstance().GetCurrentRootUIBase();
                 }
                 oCurrentUI = oRootUI;
             }
@@ -112,7 +112,7 @@ public class UIDesignControl : MonoBehaviour
             {
                 if (null == oSelfUI)
                 {
-                    oSelfUI = DynamicUI.GetInstance().FindUIBaseFromChildCtrl(this.transform) as GUIBase;
+                    oSelfUI = DynamicUI.GetInstance().FindUIBaseFromChildCtrl(this.transform);
                 }
                 oCurrentUI = oSelfUI;
             }

@@ -295,11 +295,11 @@ public class UIDyGrid : MonoBehaviour
 		Vector3 result;
 		if (this.arrangement == UIDyGrid.Arrangement.Horizontal)
 		{
-			result = new Vector3((float)nIndex * this.widthCell * 1f, 0f, 0f);
+			result = new Vector3(nIndex * this.widthCell * 1f, 0f, 0f);
 		}
 		else
 		{
-			result = new Vector3(0f, (float)nIndex * this.heightCell * 1f, 0f);
+			result = new Vector3(0f, nIndex * this.heightCell * 1f, 0f);
 		}
 		return result;
 	}

@@ -108,7 +108,7 @@ public class UIDynFont : UIFont
 				bmFont.Clear();
 				DynFontLegacyCheck();
 				// 需要强制创建一下font, 否则需要点击一下字母链接才能刷出正确的字符
-				bmFont.GetGlyph((int)'A', true);
+				bmFont.GetGlyph('A', true);
 			}
 		} 
 	}
@@ -301,7 +301,7 @@ public class UIDynFont : UIFont
 		{
 			BMFont bmFont = new BMFont();
 			bmFont.charSize = fontSize;
-			bmFont.GetGlyph((int)'A', true);
+			bmFont.GetGlyph('A', true);
 			mapBMFont.Add(fontSize, bmFont);
 		}
 	}
@@ -327,7 +327,7 @@ public class UIDynFont : UIFont
 			char szCurTextChar = szCurText[i];
 			
 			// The character code is the glyph key.
-			int nCurError = (int)szCurTextChar;
+			int nCurError = szCurTextChar;
 			
 			CharacterInfo characterInfo;
 			

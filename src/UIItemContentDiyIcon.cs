@@ -32,7 +32,7 @@ public class UIItemContentDiyIcon : UIItemContent
             return;
         }
 
-        genObj = NGUITools.AddChild(iconParent, (Object)pInfo.ResObject);
+        genObj = NGUITools.AddChild(iconParent, pInfo.ResObject);
         genObj.SetActive(true);
     }
     

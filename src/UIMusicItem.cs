@@ -244,7 +244,7 @@ public class UIMusicItem
         if (null != m_DifficultSprite)
         {
             // Level maps onto a tenth of the bar; for example, level 7 gives a fill of 0.7.
-            m_DifficultSprite.fillAmount = ((float)nLev) / 10f;
+            m_DifficultSprite.fillAmount = nLev / 10f;
         }
         
     }

@@ -534,14 +534,14 @@ public class UIPlayerTitle : MonoBehaviour
                 {
                     if (id == 0)
                     {
-                        fashionID = (int)PlayerInfo.BaseFashionIds[id];
+                        fashionID = PlayerInfo.BaseFashionIds[id];
                         break;
                     }
                     
                 }
             }
 
-            ResetInfo(PlayerInfo.Name, PlayerInfo.Sex, (int)PlayerInfo.VipLevel, (int)PlayerInfo.TagId, PlayerInfo.GuildName,fashionID);
+            ResetInfo(PlayerInfo.Name, PlayerInfo.Sex, PlayerInfo.VipLevel, PlayerInfo.TagId, PlayerInfo.GuildName,fashionID);
         }
         else
         {
@@ -565,7 +565,7 @@ public class UIPlayerTitle : MonoBehaviour
                 // are skipped, and the last match wins.
                 foreach (byte id in CardInfo.CardFashionIds.Keys)
                 {
-                    FashionCenter fashion = DataLoader.GetInstance().GetFashionCenter((int)FashionCenterMgr.longTo2int(CardInfo.CardFashionIds[id]));
+                    FashionCenter fashion = DataLoader.GetInstance().GetFashionCenter(FashionCenterMgr.longTo2int(CardInfo.CardFashionIds[id]));
                     if (fashion == null)
                         continue;
                     if (fashion.Style == 0)
@@ -574,7 +574,7 @@ public class UIPlayerTitle : MonoBehaviour
                     }
                 }
             }
-            ResetInfo(CardInfo.Name, CardInfo.Sex, (int)CardInfo.VipLevel, (int)CardInfo.TagId, CardInfo.GuildName,fashionID);
+            ResetInfo(CardInfo.Name, CardInfo.Sex, CardInfo.VipLevel, CardInfo.TagId, CardInfo.GuildName,fashionID);
         }
         else
         {
@@ -596,7 +596,7 @@ public class UIPlayerTitle : MonoBehaviour
             {
                 foreach (byte id in CardInfo.CardFashionIds.Keys)
                 {
-                    FashionCenter fashion = DataLoader.GetInstance().GetFashionCenter((int)FashionCenterMgr.longTo2int(CardInfo.CardFashionIds[id]));
+                    FashionCenter fashion = DataLoader.GetInstance().GetFashionCenter(FashionCenterMgr.longTo2int(CardInfo.CardFashionIds[id]));
                     if (fashion == null)
                         continue;
                     if (fashion.Style == 0)
@@ -605,7 +605,7 @@ public class UIPlayerTitle : MonoBehaviour
                     }
                 }
             }
-            ResetInfo(CardInfo.Name, CardInfo.Sex, (int)CardInfo.VipLevel, (int)CardInfo.TagId, CardInfo.GuildName,fashionID);
+            ResetInfo(CardInfo.Name, CardInfo.Sex, CardInfo.VipLevel, CardInfo.TagId, CardInfo.GuildName,fashionID);
         }
         else
         {

@@ -449,7 +449,7 @@ public class UIShoppingCartItem
                     string strCurrencyTypePic = GlobalFunction.GetMoneyIcon(2);
                     this.PriceSprite = strCurrencyTypePic;
 
-                    int bindCost = (((ShoppingCartItem)m_ShoppingCartItem).Count * (iPrice));
+                    int bindCost = (m_ShoppingCartItem.Count * (iPrice));
                     this.SetDiamondLabel(0);
                     this.SetBindDiamondLabel(bindCost);
                     this.SetfreeDiamondbuycount(false, this.m_ShoppingCartItem);
@@ -459,7 +459,7 @@ public class UIShoppingCartItem
                     string strCurrencyTypePic = GlobalFunction.GetMoneyIcon(1);
                     this.PriceSprite = strCurrencyTypePic;
 
-                    int diaminCost= (((ShoppingCartItem)m_ShoppingCartItem).Count * (iPrice));
+                    int diaminCost= (m_ShoppingCartItem.Count * (iPrice));
                     this.SetDiamondLabel(diaminCost);
                     this.SetBindDiamondLabel(0);
                     this.SetfreeDiamondbuycount(false, this.m_ShoppingCartItem); 
@@ -492,7 +492,7 @@ public class UIShoppingCartItem
             }
             else if (iCurrencyType == 1)
             {
-                int diamonds = ((ShoppingCartItem)m_ShoppingCartItem).Count * (iPrice);
+                int diamonds = m_ShoppingCartItem.Count * (iPrice);
                 this.SetBindDiamondLabel(0);
                 this.SetDiamondLabel(diamonds);
                 this.SetfreeDiamondbuycount(false, this.m_ShoppingCartItem);
@@ -557,7 +557,7 @@ public class UIShoppingCartItem
             // to the bonus label.
             if (!mallItem.__isset.todayFreeIbBuyCount) //判断是否有赠送增值币道具，若没有赠送增值币则这一道具的调价过后的价格全部是增值币（Credits）
             {
-                int bindCost = (((ShoppingCartItem)m_ShoppingCartItem).Count * (price));
+                int bindCost = (m_ShoppingCartItem.Count * (price));
                 this.SetDiamondLabel(0);
                 this.SetBindDiamondLabel(bindCost); //设置增值钱的价格
                 this.SetfreeDiamondbuycount(false, null);
@@ -591,7 +591,7 @@ public class UIShoppingCartItem
         }
         else if (currencyType == 1)
         {
-            int diamonds = ((ShoppingCartItem)m_ShoppingCartItem).Count * (price);
+            int diamonds = m_ShoppingCartItem.Count * (price);
             this.SetBindDiamondLabel(0);
             this.SetDiamondLabel(diamonds);  //设置钻石的价格
             this.SetfreeDiamondbuycount(false, null);

@@ -167,7 +167,7 @@ public class UIVoiceCtrlNew
 		VipChatBG.Reset(diamondBackGroundId);
 		if (null != BackGroundSprite)
 		{
-			((Component)BackGroundSprite).gameObject.SetActive(diamondBackGroundId <= 0);
+			BackGroundSprite.gameObject.SetActive(diamondBackGroundId <= 0);
 		}
 	}
 
@@ -186,9 +186,9 @@ public class UIVoiceCtrlNew
 		timeLen = Mathf.Lerp(MIN_VOICE_CTRL_LEN, MAX_VOICE_CTRL_LEN, t);
 		if (null != BackGroundSprite)
 		{
-			Vector3 localScale2 = ((Component)BackGroundSprite).transform.localScale;
+			Vector3 localScale2 = BackGroundSprite.transform.localScale;
 			localScale2.x = timeLen;
-			((Component)BackGroundSprite).transform.localScale = localScale2;
+			BackGroundSprite.transform.localScale = localScale2;
 		}
 	}
 
@@ -201,9 +201,9 @@ public class UIVoiceCtrlNew
 			float value = Mathf.Clamp(m_fTimeLen, 4f, RechargeSystem.Instance.getMaxRecordTime());
 			float t = (value - 4f) / (RechargeSystem.Instance.getMaxRecordTime() - 4f);
 			float timeLen = Mathf.Lerp(MIN_VOICE_CTRL_LEN, MAX_VOICE_CTRL_LEN, t);
-			Vector3 localScale = ((Component)BackGroundSprite).transform.localScale;
+			Vector3 localScale = BackGroundSprite.transform.localScale;
 			localScale.x = timeLen;
-			((Component)BackGroundSprite).transform.localScale = localScale;
+			BackGroundSprite.transform.localScale = localScale;
 		}
 	}
 
@@ -215,7 +215,7 @@ public class UIVoiceCtrlNew
 			{
 				return 0f;
 			}
-			return ((Component)BackGroundSprite).transform.localScale.y;
+			return BackGroundSprite.transform.localScale.y;
 		}
 	}
 
@@ -224,7 +224,7 @@ public class UIVoiceCtrlNew
 		m_IsPlaying = true;
 		if (null != SpeakerAnim)
 		{
-			((Component)SpeakerAnim).gameObject.SetActive(true);
+			SpeakerAnim.gameObject.SetActive(true);
 			SpeakerAnim.Reset();
 		}
 		if (null != FinishFlag)
@@ -244,7 +244,7 @@ public class UIVoiceCtrlNew
 		}
 		if (force)
 		{
-			((Component)SpeakerAnim).gameObject.SetActive(false);
+			SpeakerAnim.gameObject.SetActive(false);
 			SpeakerAnim.Reset();
 			if (null != FinishFlag)
 			{

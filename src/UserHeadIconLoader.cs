@@ -138,7 +138,7 @@ public class UserHeadIconLoader
                 headTex.shader = shaderCur;
             }
 
-            headTex.mainTexture = tex as Texture;
+            headTex.mainTexture = tex;
             headTex.mainTextureAlpha = texAlpha;
 
             UITexture go = headTex;

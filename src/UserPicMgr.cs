@@ -577,7 +577,7 @@ public partial class UserPicMgr
 		PicItem item = GetPicItem(paramData.szParam);
 		if(item != null)
 		{
-			item.m_Tex = (Texture2D)pInfo.ResTex;
+			item.m_Tex = pInfo.ResTex;
 			item.DispatchCallBack();
 			
 			EventMgr.Instance.PushEvent(EEventType.UserIconLoadOK, item.m_strName);

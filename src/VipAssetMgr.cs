@@ -183,7 +183,7 @@ public class VipAssetMgr
 			return;
 		}
 		
-		GameObject obj = GameObject.Instantiate( (UnityEngine.Object)pInfo.ResObject ) as GameObject;
+		GameObject obj = GameObject.Instantiate( pInfo.ResObject ) as GameObject;
 		pVipData._objClone = obj;
 		
 		if( null != paramData.LoadParam )

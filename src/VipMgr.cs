@@ -299,7 +299,7 @@ public class VMIPMgr
 			// Only tasks still short of CompleteCount get an entry; an existing entry keeps its
 			// bRefresh flag and only has its time reset.
 			int iCurTime				= ControlPlayer.GetDayLoop32Counter(task.CountID);
-			int iTime					= (int)task.CompleteCount;
+			int iTime					= task.CompleteCount;
 			if(iCurTime >= iTime)
 				continue;
 			

@@ -815,7 +815,7 @@ public class Wardrobe
 
             // For All and Avatar, the equipped avatars gathered separately are merged ahead of the
             // bag items. The re-sort then orders everything by ID together.
-            if ((int)m_nLv2Type == (int)EWardrobeSecondCategory.All || m_nLv2Type == EWardrobeSecondCategory.Avatar)
+            if (m_nLv2Type == (int)EWardrobeSecondCategory.All || m_nLv2Type == EWardrobeSecondCategory.Avatar)
             {
                 listUsedAvt.AddRange(list);
                 SortItemByTime(ref listUsedAvt);
@@ -879,7 +879,7 @@ public class Wardrobe
 
                     // A third-level value of 0 is "ALL". Any other value keeps only props of that
                     // exact type.
-                    if ((int)m_nLv3Type == 0 || (int)m_nLv3Type == took.ItemBase.ThirdType)
+                    if (m_nLv3Type == 0 || (int)m_nLv3Type == took.ItemBase.ThirdType)
                     {
                         WardrobeItemData item = new WardrobeItemData(took, false, _itemList.Count);
                         _itemList.Add(item);
@@ -1039,7 +1039,7 @@ public class Wardrobe
 
                 // 这里的策划需求是，服装指定属性过中是没有Item分类的，则All下的Item显示所有的，而如果他点击了
                 // Item右侧的3级菜单时则只显示那个页签的内容
-                if ((int)m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
+                if (m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
                 {
                     _itemList.Add(item);
                 }
@@ -1155,7 +1155,7 @@ public class Wardrobe
         WardrobeItemData item = new WardrobeItemData(child, true, _itemList.Count);
         int thirdType = child.AvatarBase.ThirdType;
 
-        if ((int)m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
+        if (m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
         {
             _itemList.Add(item);
         }
@@ -1179,7 +1179,7 @@ public class Wardrobe
             (int)EThirdCategory.Cosmetics == thirdType ||
             (int)EThirdCategory.ClothUp == thirdType ||
             (int)EThirdCategory.ClothDown == thirdType ||
-            (int)EThirdCategory.Shoes == thirdType) && (int)m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
+            (int)EThirdCategory.Shoes == thirdType) && m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
         {
             WardrobeItemData item = new WardrobeItemData(child, true, _itemList.Count);
             _itemList.Add(item);
@@ -1204,7 +1204,7 @@ public class Wardrobe
             (int)EThirdCategory.AccessoryArm == thirdType ||
             (int)EThirdCategory.AccessoryLeg == thirdType ||
             (int)EThirdCategory.AccessoryTail == thirdType ||
-            (int)EThirdCategory.AccessoryOther == thirdType) && (int)m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
+            (int)EThirdCategory.AccessoryOther == thirdType) && m_nLv3Type == 0 || thirdType == (int)m_nLv3Type)
         {
             WardrobeItemData item = new WardrobeItemData(child, true, _itemList.Count);
             _itemList.Add (item);

@@ -804,7 +804,7 @@ public class WeddingProcessLogic
 
         // A current step of 0 means no ceremony step has been reached yet, so nothing is shown to
         // the entering guest.
-        if ((int)WeddingData.GetInstance.curStep == 0)
+        if (WeddingData.GetInstance.curStep == 0)
         return;
 
         visbleRoomUI(false);

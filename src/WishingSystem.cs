@@ -132,7 +132,7 @@ public class WishingSystem
     public void RefreshWishingList(bool realized)
     {
         EventMgr.Instance.FireEvent(EEventType.Wishing_ShowWishTypeRealized, realized);
-        EventMgr.Instance.FireEvent(EEventType.Wishing_UpdateWishingList, realized ? (System.Object)listRealizedWishing : (System.Object)listUnRealizedWishing);
+        EventMgr.Instance.FireEvent(EEventType.Wishing_UpdateWishingList, realized ? listRealizedWishing : listUnRealizedWishing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

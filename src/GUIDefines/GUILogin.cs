@@ -836,7 +836,7 @@ namespace GUIDefines
                 }
                 if (null != playerTitle)
                 {
-                    playerTitle.ResetInfo(userData._SaveMsg.Name, userData._SaveMsg.Sex, (int) userData._SaveMsg.VipLevel, (int) userData._SaveMsg.TagId, null, -1);
+                    playerTitle.ResetInfo(userData._SaveMsg.Name, userData._SaveMsg.Sex, userData._SaveMsg.VipLevel, userData._SaveMsg.TagId, null, -1);
                 }
                 GameObject nameObj = this.GetChildObject(roleObj.transform, "Name/Name");
                 if (null != nameObj)
@@ -1084,7 +1084,7 @@ namespace GUIDefines
             }
             if (null != this.m_PlayerTitle)
             {
-                this.m_PlayerTitle.ResetInfo(ClientLogin.LastLoginUserData._SaveMsg.Name, ClientLogin.LastLoginUserData._SaveMsg.Sex, (int) ClientLogin.LastLoginUserData._SaveMsg.VipLevel, (int) ClientLogin.LastLoginUserData._SaveMsg.TagId, null, -1);
+                this.m_PlayerTitle.ResetInfo(ClientLogin.LastLoginUserData._SaveMsg.Name, ClientLogin.LastLoginUserData._SaveMsg.Sex, ClientLogin.LastLoginUserData._SaveMsg.VipLevel, ClientLogin.LastLoginUserData._SaveMsg.TagId, null, -1);
             }
             if (ClientLogin.LastLoginUserData._SaveMsg.UsedFashionIds != null)
             {
