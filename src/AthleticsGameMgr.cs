@@ -60,21 +60,17 @@ public class AthleticsGameMgr
     {
         // Exact comparison with zero is intended: EndTime is only ever set to zero literally,
         // never computed down to it.
-        bool flag = this.EndTime == 0f;
-        if (!flag)
+        if (!(this.EndTime == 0f))
         {
             IxbeLix.LoversGame athleticsGame = MusicDanceMain.GetInstance().GetAthleticsGame();
-            bool flag2 = athleticsGame == null;
-            if (!flag2)
+            if (!(athleticsGame == null))
             {
                 // The game type comes from the current LoversGame data, not from this.Type, so
                 // Update follows whatever game the music side reports.
                 EAthleticsGameType eathleticsGameType = (EAthleticsGameType)athleticsGame.GameType;
-                bool flag3 = eathleticsGameType == EAthleticsGameType.Privity;
-                if (flag3)
+                if (eathleticsGameType == EAthleticsGameType.Privity)
                 {
-                    bool flag4 = DynamicUI.GetInstance().AthleticsGamePrivityUI != null;
-                    if (flag4)
+                    if (DynamicUI.GetInstance().AthleticsGamePrivityUI != null)
                     {
                         DynamicUI.GetInstance().AthleticsGamePrivityUI.UpdateGame(fCurrTime);
                     }
@@ -83,8 +79,7 @@ public class AthleticsGameMgr
                 {
                     // Any type other than Privity and TouchHeart is ignored, and a missing screen
                     // skips the tick without error.
-                    bool flag5 = eathleticsGameType == EAthleticsGameType.TouchHeart && DynamicUI.GetInstance().AthleticsGameTouchHeart != null;
-                    if (flag5)
+                    if (eathleticsGameType == EAthleticsGameType.TouchHeart && DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
                     {
                         DynamicUI.GetInstance().AthleticsGameTouchHeart.UpdateGame(fCurrTime);
                     }
@@ -96,8 +91,7 @@ public class AthleticsGameMgr
     public void ShowResult()
     {
         IxbeLix.LoversGame athleticsGame = MusicDanceMain.GetInstance().GetAthleticsGame();
-        bool flag = athleticsGame == null;
-        if (!flag)
+        if (!(athleticsGame == null))
         {
             EAthleticsGameType eathleticsGameType = (EAthleticsGameType)athleticsGame.GameType;
             EAthleticsGameType eathleticsGameType2 = eathleticsGameType;
@@ -105,8 +99,7 @@ public class AthleticsGameMgr
             {
                 if (eathleticsGameType2 == EAthleticsGameType.TouchHeart)
                 {
-                    bool flag2 = DynamicUI.GetInstance().AthleticsGameTouchHeart != null;
-                    if (flag2)
+                    if (DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
                     {
                         DynamicUI.GetInstance().AthleticsGameTouchHeart.ShowResult();
                     }
@@ -114,8 +107,7 @@ public class AthleticsGameMgr
             }
             else
             {
-                bool flag3 = DynamicUI.GetInstance().AthleticsGamePrivityUI != null;
-                if (flag3)
+                if (DynamicUI.GetInstance().AthleticsGamePrivityUI != null)
                 {
                     DynamicUI.GetInstance().AthleticsGamePrivityUI.ShowResult();
                 }
@@ -131,19 +123,16 @@ public class AthleticsGameMgr
     public GUIDefines.UI_ASSET_ID GetUIAssetId(EAthleticsGameType eType)
     {
         GUIDefines.UI_ASSET_ID max = GUIDefines.UI_ASSET_ID.Max;
-        bool flag = eType == EAthleticsGameType.Privity;
-        if (flag)
+        if (eType == EAthleticsGameType.Privity)
         {
-            bool flag2 = GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg() != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.PrivityTest != null;
-            if (flag2)
+            if (GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg() != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.PrivityTest != null)
             {
                 max = (GUIDefines.UI_ASSET_ID)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.PrivityTest.PrivityTestUI;
             }
         }
         else
         {
-            bool flag3 = eType == EAthleticsGameType.TouchHeart && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg() != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.HeartBeat != null;
-            if (flag3)
+            if (eType == EAthleticsGameType.TouchHeart && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg() != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.HeartBeat != null)
             {
                 max = (GUIDefines.UI_ASSET_ID)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.HeartBeat.HeartBeatUI;
             }
@@ -159,15 +148,13 @@ public class AthleticsGameMgr
 	public float GetAthleticsGameTime(EAthleticsGameType eType)
 	{
 		float num = 0f;
-		bool flag = eType == EAthleticsGameType.Privity;
-		if (flag)
+		if (eType == EAthleticsGameType.Privity)
 		{
 			num = CommonHeader.PRIVITY_GAME_BEGINTIME1 + CommonHeader.PRIVITY_GAME_BEGINTIME2 + CommonHeader.PRIVITY_GAME_MIDDLETIME1 + CommonHeader.PRIVITY_GAME_MIDDLETIME2 + CommonHeader.PRIVITY_GAME_RESULTTIME1 + CommonHeader.PRIVITY_GAME_RESULTTIME2;
 		}
 		else
 		{
-			bool flag2 = eType == EAthleticsGameType.TouchHeart;
-			if (flag2)
+			if (eType == EAthleticsGameType.TouchHeart)
 			{
 				num = CommonHeader.TOUCHHEART_GAME_BEGINTIME + CommonHeader.TOUCHHEART_GAME_MIDDLETIME + CommonHeader.TOUCHHEART_GAME_WAITTIME + CommonHeader.TOUCHHEART_GAME_RESULTTIME;
 			}
@@ -177,22 +164,18 @@ public class AthleticsGameMgr
 
     public void ActiveUI(float fCurrTime, EAthleticsGameType eType, bool bStart)
     {
-        bool flag = eType == EAthleticsGameType.Privity;
-        if (flag)
+        if (eType == EAthleticsGameType.Privity)
         {
-            bool flag2 = DynamicUI.GetInstance().AthleticsGamePrivityUI != null;
-            if (flag2)
+            if (DynamicUI.GetInstance().AthleticsGamePrivityUI != null)
             {
                 DynamicUI.GetInstance().AthleticsGamePrivityUI.StartProcess(fCurrTime, bStart);
             }
         }
         else
         {
-            bool flag3 = eType == EAthleticsGameType.TouchHeart;
-            if (flag3)
+            if (eType == EAthleticsGameType.TouchHeart)
             {
-                bool flag4 = DynamicUI.GetInstance().AthleticsGameTouchHeart != null;
-                if (flag4)
+                if (DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
                 {
                     DynamicUI.GetInstance().AthleticsGameTouchHeart.StartProcess(fCurrTime, bStart);
                 }

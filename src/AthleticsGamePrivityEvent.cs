@@ -11,8 +11,7 @@ public class AthleticsGamePrivityEvent : MonoBehaviour
     /// </summary>
     private void Answer()
     {
-        bool flag = DynamicUI.GetInstance().AthleticsGamePrivityUI != null;
-        if (flag)
+        if (DynamicUI.GetInstance().AthleticsGamePrivityUI != null)
         {
             DynamicUI.GetInstance().AthleticsGamePrivityUI.SelAnswer(this.Index);
             MusicDanceMain.GetInstance().Send_LoversModeGameMsg(EAthleticsGameType.Privity, this.Index);

@@ -16,16 +16,13 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
 		set
 		{
 			byte b = value;
-			bool flag = DynamicUI.GetInstance().AthleticsGameTouchHeart != null;
-			if (flag)
+			if (DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
 			{
 				// MoveMax is cast to byte, so values above 255 wrap before the comparison.
 				byte b2 = (byte)DynamicUI.GetInstance().AthleticsGameTouchHeart.MoveMax;
-				bool flag2 = b > b2;
-				if (flag2)
+				if (b > b2)
 				{
-					bool flag3 = b2 > 1;
-					if (flag3)
+					if (b2 > 1)
 					{
 						b = (byte)(b2 - 1);
 					}
@@ -41,19 +38,15 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
 
     private void OnPress(bool bPress)
     {
-        bool flag = DynamicUI.GetInstance().AthleticsGameTouchHeart == null;
-        if (!flag)
+        if (!(DynamicUI.GetInstance().AthleticsGameTouchHeart == null))
         {
             // Players without a controlled character and observers cannot move the heart.
-            bool flag2 = null == PlayerControl.GetInstance().ControlPlayer || MatchRoom.Instance.IsSelfObserver();
-            if (!flag2)
+            if (!(null == PlayerControl.GetInstance().ControlPlayer || MatchRoom.Instance.IsSelfObserver()))
             {
                 GUIAthleticsGameTouchHeart athleticsGameTouchHeart = DynamicUI.GetInstance().AthleticsGameTouchHeart;
-                bool flag3 = athleticsGameTouchHeart.State != GUIAthleticsGameTouchHeart.ETouchHeartState.TouchHeart;
-                if (!flag3)
+                if (!(athleticsGameTouchHeart.State != GUIAthleticsGameTouchHeart.ETouchHeartState.TouchHeart))
                 {
-                    bool flag4 = bPress;
-                    if (flag4)
+                    if (bPress)
                     {
                         ETouchHeartType eTouchHeartType = this.m_eType;
                         if (eTouchHeartType != ETouchHeartType.Vertical_Slider)
@@ -66,8 +59,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                             }
                             else if (eTouchHeartType == ETouchHeartType.Click)
                             {
-                                bool flag5 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
-                                if (flag5)
+                                if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                                 {
                                     this.m_ClickTimes++;
                                     // Each press counts toward the index: with PerMoveNeedValue 3,
@@ -90,12 +82,10 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
 
     private void Update()
     {
-        bool flag = DynamicUI.GetInstance().AthleticsGameTouchHeart == null;
-        if (!flag)
+        if (!(DynamicUI.GetInstance().AthleticsGameTouchHeart == null))
         {
             GUIAthleticsGameTouchHeart athleticsGameTouchHeart = DynamicUI.GetInstance().AthleticsGameTouchHeart;
-            bool flag2 = athleticsGameTouchHeart.State != GUIAthleticsGameTouchHeart.ETouchHeartState.TouchHeart;
-            if (!flag2)
+            if (!(athleticsGameTouchHeart.State != GUIAthleticsGameTouchHeart.ETouchHeartState.TouchHeart))
             {
                 float num = 0f;
                 ETouchHeartType eTouchHeartType = this.m_eType;
@@ -112,8 +102,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                                 float num2 = Mathf.Abs(this.m_vLastTouchPos.y - Input.mousePosition.y);
                                 this.m_fSliderY += num2;
                                 this.m_vLastTouchPos = Input.mousePosition;
-                                bool flag3 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
-                                if (flag3)
+                                if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                                 {
                                     // The float quotient is truncated by the byte cast, then
                                     // clamped by the Index setter.
@@ -134,8 +123,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                             float num5 = Mathf.Abs(Input.acceleration.x);
                             float num2 = Mathf.Abs(this.m_fLastAccelerationX - num5);
                             this.m_fShake += (num4 + num2) * 10f;
-                            bool flag4 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
-                            if (flag4)
+                            if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                             {
                                 this.Index = (byte)(this.m_fShake / athleticsGameTouchHeart.PerMoveNeedValue);
                             }
@@ -152,8 +140,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                                 float num2 = Mathf.Abs(this.m_vLastTouchPos.x - Input.mousePosition.x);
                                 this.m_fSliderX += num2;
                                 this.m_vLastTouchPos = Input.mousePosition;
-                                bool flag5 = athleticsGameTouchHeart.PerMoveNeedValue != 0;
-                                if (flag5)
+                                if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                                 {
                                     this.Index = (byte)(this.m_fSliderX / athleticsGameTouchHeart.PerMoveNeedValue);
                                 }
@@ -165,13 +152,11 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                         break;
                 }
                 // The heart only moves forward: a smaller index never lowers RightHeartIndex.
-                bool flag6 = this.Index > athleticsGameTouchHeart.RightHeartIndex;
-                if (flag6)
+                if (this.Index > athleticsGameTouchHeart.RightHeartIndex)
                 {
                     athleticsGameTouchHeart.PlayMoveHeartEff(false);
                     athleticsGameTouchHeart.RightHeartIndex = this.Index;
-                    bool flag7 = athleticsGameTouchHeart.RightAddGasEndTimeLst != null;
-                    if (flag7)
+                    if (athleticsGameTouchHeart.RightAddGasEndTimeLst != null)
                     {
                         // Each step forward queues an effect end time on the special music clock.
                         athleticsGameTouchHeart.RightAddGasEndTimeLst.Add(MusicDanceMain.GetInstance().SpecialMuiscTime + CommonHeader.TOUCHHEART_MOVE_HEART_DURTIME);

@@ -18,8 +18,7 @@ public class CompetitionMgr
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            bool flag = CompetitionMgr.mIntance == null;
-            if (flag)
+            if (CompetitionMgr.mIntance == null)
             {
                 CompetitionMgr.mIntance = new CompetitionMgr();
             }

@@ -36,61 +36,49 @@ public partial class GUIConstellatioLottery : GUIBase
   {
     this.m_EffectParent = GameObject.Find((this.m_strUIRoot + "/Main/EffectParent"));
     this.m_SmallItem = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel/Item"));
-    bool flag = this.m_SmallItem != null;
-    if (flag)
+    if (this.m_SmallItem != null)
       this.m_SmallItem.SetActive(false);
     this.m_ItemPanel = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel"));
     GameObject gameObject1 = GameObject.Find((this.m_strUIRoot + "/Main/PayLabel"));
-    bool flag2 = gameObject1 != null;
-    if (flag2)
+    if (gameObject1 != null)
       this.m_payLabel = gameObject1.GetComponent<UILabel>();
     GameObject gameObject2 = GameObject.Find((this.m_strUIRoot + "/Main/Leave/Number"));
-    bool flag3 = gameObject2 != null;
-    if (flag3)
+    if (gameObject2 != null)
       this.m_ItemCount = gameObject2.GetComponent<UILabel>();
     GameObject gameObject3 = GameObject.Find((this.m_strUIRoot + "/Main/NameLabel"));
-    bool flag4 = gameObject3 != null;
-    if (flag4)
+    if (gameObject3 != null)
       this.m_ViewAvatarNameLabel = gameObject3.GetComponent<UILabel>();
     GameObject gameObject4 = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Grid"));
-    bool flag5 = gameObject4 != null;
-    if (flag5)
+    if (gameObject4 != null)
       this.m_ConsPanel = gameObject4.GetComponent<DraggableLoopPanel>();
     this.m_ConsContains = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Contains"));
-    bool flag6 = this.m_ConsContains != null;
-    if (flag6)
+    if (this.m_ConsContains != null)
       this.m_ConsContains.transform.localPosition = new Vector3(99999f, 0.0f, 0.0f);
     GameObject gameObject5 = GameObject.Find((this.m_strUIRoot + "/Main/GiftLabel"));
-    bool flag7 = gameObject5 != null;
-    if (flag7)
+    if (gameObject5 != null)
     {
       this.m_ShowGiftLabel = gameObject5.GetComponent<UILabel>();
       this.SetGiftName(string.Empty);
     }
     GameObject gameObject6 = GameObject.Find((this.m_strUIRoot + "/Main/Checkbox"));
-    bool flag8 = gameObject6 != null;
-    if (flag8)
+    if (gameObject6 != null)
       this.m_tenCheckBox = gameObject6.GetComponent<UICheckbox>();
     this.m_PlayerParent = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerPos"));
     GameObject gameObject7 = GameObject.Find((this.m_strUIRoot + "/Main/Rota"));
-    bool flag9 = gameObject7 != null;
-    if (flag9)
+    if (gameObject7 != null)
     {
       this.m_RotaScript = gameObject7.GetComponent<PlayerRotationSliderEvent>();
       this.m_PlayerMale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackMale"));
       this.m_PlayerFemale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackFemale"));
     }
     this.m_StarAwardPanel = GameObject.Find((this.m_strUIRoot + "/Main/StarAward"));
-    bool flag10 = this.m_StarAwardPanel != null;
-    if (flag10)
+    if (this.m_StarAwardPanel != null)
     {
       this.m_StarAwardItemParent = NGUITools.FindChild(this.m_StarAwardPanel, "AwardPanel/Grid");
-      bool flag11 = this.m_StarAwardItemParent != null;
-      if (flag11)
+      if (this.m_StarAwardItemParent != null)
         this.m_StarAwardItemGrid = this.m_StarAwardItemParent.GetComponent<UIGrid>();
       this.m_StarAwardItem = NGUITools.FindChild(this.m_StarAwardPanel, "AwardPanel/Item");
-      bool flag12 = this.m_StarAwardItem != null;
-      if (flag12)
+      if (this.m_StarAwardItem != null)
         this.m_StarAwardItem.SetActive(false);
       this.m_StarAwardPanel.SetActive(false);
     }
@@ -105,16 +93,14 @@ public partial class GUIConstellatioLottery : GUIBase
   public void InitConsData()
   {
     IxbeLix.SCGetConstellationIdsMsg consOpenMsg = ConstellationLotteryLogicMain.Instance.ConsOpenMsg;
-    bool flag0 = consOpenMsg == null;
-    if (flag0)
+    if (consOpenMsg == null)
     {
       ClientLog.Instance.LogWarningEx("InitConsData  msg === null");
       return;
     }
     // With no key mall item, no sign setup is done, the player model is not made and the state is
     // never set to Init, so the screen stays empty.
-    bool flag1 = ConstellationLotteryLogicMain.Instance.KeyMallItem == null;
-    if (flag1)
+    if (ConstellationLotteryLogicMain.Instance.KeyMallItem == null)
     {
       ClientLog.Instance.LogWarningEx("InitConsData  KeyMallI === null");
     }
@@ -124,11 +110,9 @@ public partial class GUIConstellatioLottery : GUIBase
       // Remembered so that ResetCurrentConsIndex can scroll the panel back to the sign the server
       // reports as current.
       this.m_InitConsId = consOpenMsg.CurrentConstellationId;
-      bool flag2 = this.m_ConsContains != null && null != this.m_ConsPanel;
-      if (flag2)
+      if (this.m_ConsContains != null && null != this.m_ConsPanel)
       {
-        bool flag3 = this.m_ConsContains.transform.childCount > 0;
-        if (flag3)
+        if (this.m_ConsContains.transform.childCount > 0)
         {
           // The loop stops only when Contains has no children left. A child with no
           // ConstellationLotteryEvent is neither moved nor destroyed, so it stays at index 0 and
@@ -144,21 +128,18 @@ public partial class GUIConstellatioLottery : GUIBase
             if (flag4)
             {
               ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
-              bool flag5 = component != null;
-              if (flag5)
+              if (component != null)
               {
                 // Only signs whose type is listed in the server's open-sign message are moved into
                 // the draggable panel. The rest are destroyed, so the panel shows just the open
                 // signs.
-                bool flag6 = consOpenMsg.ConstellationIds.Contains((byte) component.ConstellationType);
-                if (flag6)
+                if (consOpenMsg.ConstellationIds.Contains((byte) component.ConstellationType))
                   child.parent = this.m_ConsPanel.gameObject.transform;
                 else
                   Object.DestroyImmediate(child.gameObject);
               }
             }
-            bool flag7 = this.m_ConsContains.transform.childCount == 0;
-            if (flag7)
+            if (this.m_ConsContains.transform.childCount == 0)
               break;
           }
         }
@@ -171,8 +152,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void ResetCurrentConsIndex()
   {
-    bool flag = null != this.m_ConsPanel;
-    if (flag)
+    if (null != this.m_ConsPanel)
     {
       // Reposition runs before the search so the child order matches the layout that
       // MoveIndexMulti uses for its indices.
@@ -180,12 +160,10 @@ public partial class GUIConstellatioLottery : GUIBase
       for (int index = 0; index < this.m_ConsPanel.transform.childCount; ++index)
       {
         Transform child = this.m_ConsPanel.transform.GetChild(index);
-        bool flag1 = child != null;
-        if (flag1)
+        if (child != null)
         {
           ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
-          bool flag2 = component != null && component.ConstellationType == this.m_InitConsId;
-          if (flag2)
+          if (component != null && component.ConstellationType == this.m_InitConsId)
           {
             this.m_ConsPanel.MoveIndexMulti(index, true);
             break;
@@ -244,11 +222,9 @@ public partial class GUIConstellatioLottery : GUIBase
     this.ShowLotteryGiftList((List<LotteryPool>) null);
     // The previous prize tile is parked far off-screen rather than destroyed, so it can be shown
     // again from m_ItemList without rebuilding.
-    bool flag12 = null != this.m_CurrentItemObj;
-    if (flag12)
+    if (null != this.m_CurrentItemObj)
       this.m_CurrentItemObj.transform.localPosition = new Vector3(9999f, 0.0f, 0.0f);
-    bool flag1 = itemStruct == null;
-    if (flag1)
+    if (itemStruct == null)
       return;
     // m_SmallItem is dereferenced without a null check, so the ItemPanel/Item template must exist
     // before any non-null prize is shown.
@@ -259,18 +235,15 @@ public partial class GUIConstellatioLottery : GUIBase
     // holds only while Time stays below 1000; above that, two items could share a key.
     int key = itemId * 1000 + itemStruct.Time;
     GameObject gameObject1 = null;
-    bool flag3 = this.m_ItemList.Contains(key);
-    if (flag3)
+    if (this.m_ItemList.Contains(key))
       gameObject1 = this.m_ItemList[key] as GameObject;
-    bool flag4 = null != gameObject1;
-    if (flag4)
+    if (null != gameObject1)
     {
       if (null != this.m_ItemPanel)
         gameObject1.transform.parent = this.m_ItemPanel.transform;
       gameObject1.transform.localPosition = Vector3.zero;
       this.m_CurrentItemObj = gameObject1;
-      bool flag11 = bShowNameLabel;
-      if (flag11)
+      if (bShowNameLabel)
       {
         GameObject childObject = this.GetChildObject(gameObject1.transform, "NameLabel");
         if (null != childObject)
@@ -287,8 +260,7 @@ public partial class GUIConstellatioLottery : GUIBase
     // A new tile is cached under its key before it is filled in, so a later call with the same
     // item and time reuses it instead of building another.
     gameObject1 = Object.Instantiate(this.m_SmallItem) as GameObject;
-    bool flag6 = null == gameObject1;
-    if (flag6)
+    if (null == gameObject1)
       return;
     this.m_ItemList[key] = gameObject1;
     string srcString = string.Empty;
@@ -329,8 +301,7 @@ public partial class GUIConstellatioLottery : GUIBase
       UILabel component = childObject1.GetComponent<UILabel>();
       component.text = srcString;
     }
-    bool flag10 = bShowNameLabel;
-    if (flag10)
+    if (bShowNameLabel)
       this.SetGiftName(srcString);
     GameObject childObject2 = this.GetChildObject(gameObject1.transform, "CountLabel");
     if (null != childObject2)
@@ -384,8 +355,7 @@ public partial class GUIConstellatioLottery : GUIBase
     {
       UITexture itemImage = null;
       GameObject gameObject = index < this.m_ItemListObj2.Count ? this.m_ItemListObj2[index] : null;
-      bool flag1 = null != gameObject;
-      if (flag1)
+      if (null != gameObject)
         itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
       int itemid = this.m_ItemList2[index];
       EBagItemType bagType = Item.GetBagType(itemid);
@@ -408,11 +378,9 @@ public partial class GUIConstellatioLottery : GUIBase
     // Tiles from earlier calls are always cleared first, so calling this with null or an empty
     // list just clears and hides the panel.
     this.ClearLotteryGiftList();
-    bool flag1 = listPool == null || listPool.Count == 0 || (this.m_StarAwardPanel == null || this.m_StarAwardItem == null);
-    if (flag1)
+    if (listPool == null || listPool.Count == 0 || (this.m_StarAwardPanel == null || this.m_StarAwardItem == null))
     {
-      bool flag2 = this.m_StarAwardPanel != null;
-      if (flag2)
+      if (this.m_StarAwardPanel != null)
         this.m_StarAwardPanel.SetActive(false);
     }
     else
@@ -456,8 +424,7 @@ public partial class GUIConstellatioLottery : GUIBase
           else
             ClientLog.Instance.LogErrorEx("item == null  id=" + (object) lotteryPool.ItemID);
         }
-        bool flag3 = null != gameObject2;
-        if (flag3)
+        if (null != gameObject2)
         {
           gameObject2.SetActive(true);
           // m_StarAwardItemParent is not null-checked here. The guard above checks only the panel
@@ -492,16 +459,14 @@ public partial class GUIConstellatioLottery : GUIBase
           }
         }
       }
-      bool flag4 = this.m_StarAwardItemGrid != null;
-      if (flag4)
+      if (this.m_StarAwardItemGrid != null)
         this.m_StarAwardItemGrid.repositionNow = true;
     }
   }
 
   public void SetGiftName(string szName)
   {
-    bool flag1 = this.m_ShowGiftLabel != null;
-    if (flag1)
+    if (this.m_ShowGiftLabel != null)
     {
       bool flag = string.IsNullOrEmpty(szName);
       if (flag)
@@ -518,20 +483,16 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void StartRollCircle()
   {
-    bool flag3 = this.m_EffectParent == null;
-    if (flag3)
+    if (this.m_EffectParent == null)
       return;
     // The roll effect and the idle effect are switched in turn: showing one hides the other. Each
     // is made once from its effect id and then only toggled.
-    bool flag4 = null != this.m_EffectObj2;
-    if (flag4)
+    if (null != this.m_EffectObj2)
       this.m_EffectObj2.SetActive(false);
-    bool flag5 = null == this.m_EffectObj1;
-    if (flag5)
+    if (null == this.m_EffectObj1)
     {
       this.m_EffectObj1 = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst1, true);
-      bool flag6 = this.m_EffectObj1 != null;
-      if (flag6)
+      if (this.m_EffectObj1 != null)
       {
         this.m_EffectObj1.transform.parent = this.m_EffectParent.transform;
         this.m_EffectObj1.transform.localPosition = Vector3.zero;
@@ -545,12 +506,10 @@ public partial class GUIConstellatioLottery : GUIBase
     // The open button's sprite doubles as the roll state. StopButton means a spin is running and
     // m_bIsOpenRollBtn is false. That flag changes only when the sprite is found.
     GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
-    bool flag1 = gameObject != null;
-    if (flag1)
+    if (gameObject != null)
     {
       UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
-      bool flag2 = component != null;
-      if (flag2)
+      if (component != null)
       {
         component.spriteName = "StopButton";
         this.m_bIsOpenRollBtn = false;
@@ -560,8 +519,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void PlayItemEffect()
   {
-    bool flag1 = this.m_EffectParent == null;
-    if (!flag1)
+    if (!(this.m_EffectParent == null))
     {
       // Any earlier prize effect named EffectObj3 is removed before a new one is made, so only one
       // plays at a time. Destroying immediately while moving forward shifts later children down
@@ -569,18 +527,15 @@ public partial class GUIConstellatioLottery : GUIBase
       for (int index = 0; index < this.m_EffectParent.transform.childCount; ++index)
       {
         Transform child = this.m_EffectParent.transform.GetChild(index);
-        bool flag2 = null != child && string.Compare(child.gameObject.name, "EffectObj3") == 0;
-        if (flag2)
+        if (null != child && string.Compare(child.gameObject.name, "EffectObj3") == 0)
           Object.DestroyImmediate(child.gameObject);
       }
       // An effect id of 0 means no prize effect is set, the same value OnDestroyUI resets the ids
       // to.
-      bool flag3 = ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3 != 0;
-      if (flag3)
+      if (ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3 != 0)
       {
         GameObject objectAsync = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3, true);
-        bool flag4 = objectAsync != null;
-        if (flag4)
+        if (objectAsync != null)
         {
           objectAsync.transform.parent = this.m_EffectParent.transform;
           objectAsync.transform.localPosition = Vector3.zero;
@@ -594,18 +549,14 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void InitEffect()
   {
-    bool flag1 = this.m_EffectParent == null;
-    if (!flag1)
+    if (!(this.m_EffectParent == null))
     {
-      bool flag2 = this.m_EffectObj1 != null;
-      if (flag2)
+      if (this.m_EffectObj1 != null)
         this.m_EffectObj1.SetActive(false);
-      bool flag3 = this.m_EffectObj2 == null;
-      if (flag3)
+      if (this.m_EffectObj2 == null)
       {
         this.m_EffectObj2 = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst2, true);
-        bool flag4 = this.m_EffectObj2 != null;
-        if (flag4)
+        if (this.m_EffectObj2 != null)
         {
           this.m_EffectObj2.transform.parent = this.m_EffectParent.transform;
           this.m_EffectObj2.transform.localPosition = Vector3.zero;
@@ -622,12 +573,10 @@ public partial class GUIConstellatioLottery : GUIBase
   public void StopRollCircle()
   {
     GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
-    bool flag1 = gameObject != null;
-    if (flag1)
+    if (gameObject != null)
     {
       UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
-      bool flag2 = component != null;
-      if (flag2)
+      if (component != null)
       {
         component.spriteName = "OpenButton";
         this.m_bIsOpenRollBtn = true;
@@ -637,8 +586,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetConsPanelDraggable(bool bEnable)
   {
-    bool flag1 = null != this.m_ConsPanel;
-    if (flag1)
+    if (null != this.m_ConsPanel)
     {
       // Dragging is switched on both the panel and each sign's DraggableLoopContents, so the signs
       // cannot be scrolled while this is off.
@@ -646,12 +594,10 @@ public partial class GUIConstellatioLottery : GUIBase
       for (int index = 0; index < this.m_ConsPanel.gameObject.transform.childCount; ++index)
       {
         GameObject gameObject = this.m_ConsPanel.gameObject.transform.GetChild(index).gameObject;
-        bool flag2 = gameObject != null;
-        if (flag2)
+        if (gameObject != null)
         {
           DraggableLoopContents component = gameObject.GetComponent<DraggableLoopContents>();
-          bool flag3 = component != null;
-          if (flag3)
+          if (component != null)
             component.enabled = bEnable;
         }
       }
@@ -660,22 +606,19 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void MoveConsIndexUp()
   {
-    bool flag = null != this.m_ConsPanel;
-    if (flag)
+    if (null != this.m_ConsPanel)
       this.m_ConsPanel.MoveIndexMulti((this.m_ConsPanel.CurrIndex + 1) % 12, true);
   }
 
   public void MoveConsIndexDown()
   {
-    bool flag = null != this.m_ConsPanel;
-    if (flag)
+    if (null != this.m_ConsPanel)
       this.m_ConsPanel.MoveIndexMulti((this.m_ConsPanel.CurrIndex + 11) % 12, true);
   }
 
   public void CloseStarAward()
   {
-    bool flag = this.m_StarAwardPanel != null;
-    if (flag)
+    if (this.m_StarAwardPanel != null)
       this.m_StarAwardPanel.SetActive(false);
     // Passing through None before Init makes the logic treat this as a real state change and rerun
     // its Init steps, even if it was already in Init.
@@ -685,8 +628,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetDancePlayer(DancePlayer player, byte bSex)
   {
-    bool flag = null != this.m_RotaScript;
-    if (flag)
+    if (null != this.m_RotaScript)
     {
       // A nonzero sex hides the male backdrop, and zero hides the female one. The other backdrop
       // is left as it was, not switched on.
@@ -706,8 +648,7 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void RefreshItemData(string szName, int nCount)
   {
-    bool flag1 = null != this.m_ItemCount;
-    if (flag1)
+    if (null != this.m_ItemCount)
       this.m_ItemCount.text = nCount.ToString();
     bool flag2 = null != this.m_ItemName;
     // m_ItemName is never assigned in this class, so unless it is set elsewhere only the count is
@@ -718,19 +659,16 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void SetViewAvatarName(string name)
   {
-    bool flag = null != this.m_ViewAvatarNameLabel;
-    if (flag)
+    if (null != this.m_ViewAvatarNameLabel)
       this.m_ViewAvatarNameLabel.text = name;
   }
 
   public void SetPayLabelTxt()
   {
-    bool flag1 = null != this.m_payLabel;
-    if (flag1)
+    if (null != this.m_payLabel)
     {
       string msg = string.Empty;
-      bool flag2 = ConstellationLotteryLogicMain.Instance.KeyMallItem != null;
-      if (flag2)
+      if (ConstellationLotteryLogicMain.Instance.KeyMallItem != null)
       {
         msg = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.CONS_LOTTERY_KEY_COST);
         // The shown key price comes from the player's price calculation using the mall item's

@@ -26,44 +26,37 @@ public class GUIWidgetTemplateMain : GUIBase
       // missing child leaves that field null, and the matching Create method then returns null.
       GameObject gameObject = m_UIObject;
       this.cboTexTemplate = NGUITools.FindChildComponent<UITextureWidget>(gameObject, "Tex");
-      bool flag = null != this.cboTexTemplate;
-      if (flag)
+      if (null != this.cboTexTemplate)
       {
          this.cboTexTemplate.gameObject.SetActive(false);
       }
       this.cboAnimTexTemplate = NGUITools.FindChildComponent<UIAnimTextureWidget>(gameObject, "AnimTex");
-      bool flag2 = null != this.cboAnimTexTemplate;
-      if (flag2)
+      if (null != this.cboAnimTexTemplate)
       {
          this.cboAnimTexTemplate.gameObject.SetActive(false);
       }
       this.cboSpriteTemplate = NGUITools.FindChildComponent<UISpriteWidget>(gameObject, "Sprite");
-      bool flag3 = null != this.cboSpriteTemplate;
-      if (flag3)
+      if (null != this.cboSpriteTemplate)
       {
          this.cboSpriteTemplate.gameObject.SetActive(false);
       }
       this.cboAnimSpriteTemplate = NGUITools.FindChildComponent<UIAnimSpriteWidget>(gameObject, "AnimSprite");
-      bool flag4 = null != this.cboAnimSpriteTemplate;
-      if (flag4)
+      if (null != this.cboAnimSpriteTemplate)
       {
          this.cboAnimSpriteTemplate.gameObject.SetActive(false);
       }
       this.cboLinkTemplate = NGUITools.FindChildComponent<UILinkWidget>(gameObject, "Link");
-      bool flag5 = null != this.cboLinkTemplate;
-      if (flag5)
+      if (null != this.cboLinkTemplate)
       {
          this.cboLinkTemplate.gameObject.SetActive(false);
       }
       this.cboSpeakerTemplate = NGUITools.FindChildComponent<UISpeakerWidget>(gameObject, "Speaker");
-      bool flag6 = null != this.cboSpeakerTemplate;
-      if (flag6)
+      if (null != this.cboSpeakerTemplate)
       {
          this.cboSpeakerTemplate.gameObject.SetActive(false);
       }
       this.cboUrlTemplate = NGUITools.FindChildComponent<UIUrlWidget>(gameObject, "Url");
-      bool flag7 = null != this.cboUrlTemplate;
-      if (flag7)
+      if (null != this.cboUrlTemplate)
       {
          this.cboUrlTemplate.gameObject.SetActive(false);
       }
@@ -92,20 +85,17 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public void InitTag()
    {
-      bool flag = DataLoader.GetInstance().mWorldTransformIconArray.VWorldTransformIcon != null;
-      if (flag)
+      if (DataLoader.GetInstance().mWorldTransformIconArray.VWorldTransformIcon != null)
       {
          foreach (WorldTransformIcon current in DataLoader.GetInstance().mWorldTransformIconArray.VWorldTransformIcon.Values)
          {
-            bool flag2 = current == null;
-            if (!flag2)
+            if (!(current == null))
             {
                string world = current.World;
                // For an icon whose Type is not 0, GetTagStr returns just "<", so such entries
                // replace their key with that single character.
                string tagStr = this.GetTagStr(current);
-               bool flag3 = !this.TagDic.ContainsKey(world);
-               if (flag3)
+               if (!this.TagDic.ContainsKey(world))
                {
                   this.TagDic.Add(world, tagStr);
                }
@@ -121,8 +111,7 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public string CheckTag(string text)
    {
-      bool flag = this.TagDic != null && !string.IsNullOrEmpty(text);
-      if (flag)
+      if (this.TagDic != null && !string.IsNullOrEmpty(text))
       {
          foreach (KeyValuePair<string, string> current in this.TagDic)
          {
@@ -170,8 +159,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboTexTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -179,8 +167,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UITextureWidget component = gameObject.GetComponent<UITextureWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                // The parameters are set right after activation, before the widget's Start runs, so
                // Start can read them.
@@ -206,8 +193,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboAnimTexTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -215,8 +201,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UIAnimTextureWidget component = gameObject.GetComponent<UIAnimTextureWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                component.texParam = param;
             }
@@ -240,8 +225,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboSpriteTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -249,8 +233,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UISpriteWidget component = gameObject.GetComponent<UISpriteWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                component.spriteParam = param;
             }
@@ -275,8 +258,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboAnimSpriteTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -284,8 +266,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UIAnimSpriteWidget component = gameObject.GetComponent<UIAnimSpriteWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                component.animSpriteParam = param;
             }
@@ -309,8 +290,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboLinkTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -318,8 +298,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UILinkWidget component = gameObject.GetComponent<UILinkWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                component.linkParam = param;
             }
@@ -343,8 +322,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboSpeakerTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -352,8 +330,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UISpeakerWidget component = gameObject.GetComponent<UISpeakerWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                component.speakerParam = param;
             }
@@ -377,8 +354,7 @@ public class GUIWidgetTemplateMain : GUIBase
       else
       {
          GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboUrlTemplate.gameObject, false);
-         bool flag2 = null == gameObject;
-         if (flag2)
+         if (null == gameObject)
          {
             result = null;
          }
@@ -386,8 +362,7 @@ public class GUIWidgetTemplateMain : GUIBase
          {
             gameObject.SetActive(true);
             UIUrlWidget component = gameObject.GetComponent<UIUrlWidget>();
-            bool flag3 = null != component;
-            if (flag3)
+            if (null != component)
             {
                component.urlParam = param;
             }

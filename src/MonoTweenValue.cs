@@ -21,8 +21,7 @@ public class MonoTweenValue : UITweener
     {
         // Linear blend: with from 0.2, to 1 and factor 0.5 the value is 0.6.
         this.Value = this.from * (1f - factor) + this.to * factor;
-        bool flag = null != this.m_Sprite;
-        if (flag)
+        if (null != this.m_Sprite)
         {
             this.m_Sprite.fillAmount = this.Value;
         }
@@ -33,24 +32,20 @@ public class MonoTweenValue : UITweener
     /// </summary>
     public override bool IsAtBeginOrEnd(bool bCheckEnd, float fMinDelta = 0.1f)
     {
-        bool flag0 = null == this.m_Sprite;
-        if (flag0)
+        if (null == this.m_Sprite)
         {
             return true;
         }
-        bool flag = bCheckEnd;
-        if (flag)
+        if (bCheckEnd)
         {
             // Only a shortfall larger than fMinDelta counts; overshoot past the target is treated
             // as finished.
             float num = this.to - this.m_Sprite.fillAmount;
-            bool flag2 = num > fMinDelta;
-            if (flag2)
+            if (num > fMinDelta)
             {
                 // A short bar still counts as finished while the tween is enabled and playing
                 // toward that end, since it will get there.
-                bool flag3 = !base.enabled || this.direction != AnimationOrTween.Direction.Forward;
-                if (flag3)
+                if (!base.enabled || this.direction != AnimationOrTween.Direction.Forward)
                 {
                     return false;
                 }
@@ -59,11 +54,9 @@ public class MonoTweenValue : UITweener
         else
         {
             float num2 = Mathf.Abs(this.m_Sprite.fillAmount - this.from);
-            bool flag4 = num2 > fMinDelta;
-            if (flag4)
+            if (num2 > fMinDelta)
             {
-                bool flag5 = !base.enabled || this.direction != AnimationOrTween.Direction.Reverse;
-                if (flag5)
+                if (!base.enabled || this.direction != AnimationOrTween.Direction.Reverse)
                 {
                     return false;
                 }
@@ -81,15 +74,13 @@ public class MonoTweenValue : UITweener
         monoTweenValue.from = nSrc;
         monoTweenValue.to = nTarget;
         monoTweenValue.Value = nSrc;
-        bool flag = null != monoTweenValue.m_Sprite;
-        if (flag)
+        if (null != monoTweenValue.m_Sprite)
         {
             monoTweenValue.m_Sprite.fillAmount = nSrc;
         }
         // A zero or negative duration applies the target at once and disables the tween, so no
         // frame-by-frame update follows.
-        bool flag2 = duration <= 0f;
-        if (flag2)
+        if (duration <= 0f)
         {
             monoTweenValue.Sample(1f, true);
             monoTweenValue.enabled = false;
@@ -107,13 +98,11 @@ public class MonoTweenValue : UITweener
         // set when a zero duration ends the tween at once.
         monoTweenValue.onFinished = Finished;
         monoTweenValue.mUserParam = param;
-        bool flag = null != monoTweenValue.m_Sprite;
-        if (flag)
+        if (null != monoTweenValue.m_Sprite)
         {
             monoTweenValue.m_Sprite.fillAmount = nSrc;
         }
-        bool flag2 = duration <= 0f;
-        if (flag2)
+        if (duration <= 0f)
         {
             monoTweenValue.Sample(1f, true);
             monoTweenValue.enabled = false;

@@ -47,15 +47,13 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
          }
          else
          {
-            bool flag2 = this.nWidgetIndex != p.nWidgetIndex;
-            if (flag2)
+            if (this.nWidgetIndex != p.nWidgetIndex)
             {
                result = false;
             }
             else
             {
-               bool flag3 = this.objParent != p.objParent;
-               if (flag3)
+               if (this.objParent != p.objParent)
                {
                   result = false;
                }
@@ -92,13 +90,11 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
       /// </summary>
       public static string MakeAnimSpriteData(int width, int height, string szIconPkg, string szPrefix, int framRate, bool loop, string szUsrData)
       {
-         bool flag = string.IsNullOrEmpty(szIconPkg);
-         if (flag)
+         if (string.IsNullOrEmpty(szIconPkg))
          {
             ClientLog.Instance.LogError("Label Anim Tex Ctrl Need a TexPKG, Check it.");
          }
-         bool flag2 = null == szUsrData;
-         if (flag2)
+         if (null == szUsrData)
          {
             szUsrData = string.Empty;
          }
@@ -141,8 +137,7 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
             {
                ':'
             });
-            bool flag2 = array.Length < 8;
-            if (flag2)
+            if (array.Length < 8)
             {
                result = null;
             }
@@ -208,8 +203,7 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
 
    private void Start()
    {
-      bool flag = null == this.param;
-      if (flag)
+      if (null == this.param)
       {
          return;
       }
@@ -218,8 +212,7 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
       // The object's scale is set to the icon size, so the collider below is a unit box that
       // scales to match.
       base.gameObject.transform.localScale = this.param.vSize;
-      bool flag2 = null != this.boxCollider;
-      if (flag2)
+      if (null != this.boxCollider)
       {
          this.boxCollider.size = Vector3.one;
          this.boxCollider.center = Vector3.zero;
@@ -229,8 +222,7 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
       // param's user data.
       this.functionName = "OnAnimSpriteClick";
       this.target = this.param.objMsgReciver;
-      bool flag3 = null != this.sizeLimit;
-      if (flag3)
+      if (null != this.sizeLimit)
       {
          this.sizeLimit.localSize = this.param.vSize;
       }
@@ -238,8 +230,7 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
 
    private void OnDestroy()
    {
-      bool flag = null == this.param || string.IsNullOrEmpty(this.param.szRes);
-      if (!flag)
+      if (!(null == this.param || string.IsNullOrEmpty(this.param.szRes)))
       {
       }
    }
