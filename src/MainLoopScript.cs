@@ -161,7 +161,7 @@ public partial class MainLoopScript : MonoBehaviour
 
     /// <summary>
     /// The per-frame calls of the plain managers whose Update nothing else calls
-    /// (MainLoopScript.2.cs).
+    /// (MainLoopScript.Managers.cs).
     /// </summary>
     partial void UpdateSingletons();
 
