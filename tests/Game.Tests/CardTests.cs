@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 81's touch on the business card's model, answered from data/replies-relations.json and data/replies-card.json.
+	// The touch on the business card's model, answered from data/replies-relations.json and data/replies-card.json.
 	public class CardTests
 	{
 		// The card's touch part on its model, once the model is dressed (PlayerAvatarBodyCtrl gives each of its colliders

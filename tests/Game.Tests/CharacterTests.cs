@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 5: a new account's first character, created on the create-character screen the server sends it to.
+	// A new account's first character, created on the create-character screen the server sends it to.
 	public class CharacterTests
 	{
 		// The login of an account without a character, answered with SC_CREATE_NEW_CHAR: the create-character

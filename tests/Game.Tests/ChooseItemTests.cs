@@ -4,11 +4,11 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 40's choose screen (GUIChooseItem through ChooseItemMgr), as the room list's create-wedding-room button opens it
+	// The choose screen (GUIChooseItem through ChooseItemMgr), as the room list's create-wedding-room button opens it
 	// (from the lobby's dance-room building) for a married player with two wedding cards, answered from data/replies-chooseitem.json.
 	public class ChooseItemTests
 	{
-		// Job 40: the room list's create-wedding-room button (RoomListEvent.OnCreateWeddingRoom -> SweetChurchMgr.send_ApplyWedding,
+		// The room list's create-wedding-room button (RoomListEvent.OnCreateWeddingRoom -> SweetChurchMgr.send_ApplyWedding,
 		// the lover Rina known) hands the bag's wedding cards (first type 17) to the choose screen, which lists both with
 		// their counts. OK stays hidden while no card is picked (the screen's guard). A card picked, OK closes the screen
 		// and Bag.UseItem (wedding switch on, a lover) asks in a box naming the card (the married player's message); its OK

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The wedding church (job 67) from the lobby's wedding-hall building, answered from data/replies-church.json. The
+	// The wedding church from the lobby's wedding-hall building, answered from data/replies-church.json. The
 	// tests run in the order they are declared: the first expects a church never shown before (one opened again stands on
 	// the old screen until the new one replaces it).
 	[TestCaseOrderer("Game.Tests.DeclarationOrderer", "Game.Tests")]
@@ -18,7 +18,7 @@ namespace Game.Tests
 				.Where(row => row.gameObject.activeInHierarchy && row.Find("Btn") != null).ToList();
 		}
 
-		// Job 67: the lobby's wedding-hall building (GUIGameMain.OnClickWeddingHall: SweetChurchMgr.OpenSweetChurch) opens the
+		// The lobby's wedding-hall building (GUIGameMain.OnClickWeddingHall: SweetChurchMgr.OpenSweetChurch) opens the
 		// church, whose notice list asks for its first pages (CS_QUERY_WEDDING_NOTICES) and shows the three couples. The
 		// first, the player's own, is chosen at once: its card asks for the newlyweds (CS_QUERY_NEWLY_WEDS_INFO, groom then
 		// bride), shows their bless count and rank and offers the pin, whose cost box (newbasecfg's top cost) confirmed
@@ -171,7 +171,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 67's own wedding: the rooms' third row, the player's wedding with Aki, seats him as the groom and leader. The
+		// The own wedding: the rooms' third row, the player's wedding with Aki, seats him as the groom and leader. The
 		// wedding's start button asks to go on (box 39410) and sends CS_NEXT_WEDDING_STEP; the server's steps (start to
 		// thanks, SC_WEDDING_STEP) bring the couple's thanks panel: marrythanking's three gifts with their diamond costs,
 		// the chosen gift's candy count and the guests (the room's four less the couple).

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 94: the client log upload. ZenvalorLog builds a CSClientLogMsg and sends it through ClientNetwork.
+	// The client log upload. ZenvalorLog builds a CSClientLogMsg and sends it through ClientNetwork.
 	public class ClientLogTests
 	{
 		// The start of a novice guide (the handler ClientNetwork registers for SC_CURRENT_NOVICE_GUIDE, as GMMgr

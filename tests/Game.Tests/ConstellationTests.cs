@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The task screen's constellation lottery and star swap (job 48), answered from data/replies-constellation.json.
+	// The task screen's constellation lottery and star swap, answered from data/replies-constellation.json.
 	public class ConstellationTests
 	{
 		// The task screen as the lobby's task button opens it (its click sent to GUIGameMain.OnClickTask), and the click on one of its
@@ -37,7 +37,7 @@ namespace Game.Tests
 			return texts;
 		}
 
-		// Job 48 (lottery): the task screen's lottery button asks for the open signs and the key's price; the sign
+		// The lottery: the task screen's lottery button asks for the open signs and the key's price; the sign
 		// panel keeps the server's three open signs and turns to its current one (8), the key count and price show,
 		// and the player's model (at the public screen's anchor for the player's sex) previews the prize on show
 		// (awardshow group 1 of lottery 40001: the Red Dress, named and worn). Three draws with one key cost (3 − 1) ×
@@ -100,7 +100,7 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, "Main/CloseButton").gameObject);
 			BackToLobby();
 		}
-		// Job 48 (swap): the task screen's swap button opens the star swap on the server's current sign (8, from its
+		// The swap: the task screen's swap button opens the star swap on the server's current sign (8, from its
 		// time) with one sign on each side, asking for each sign's stars; sign 8's exchangeable star shows lit and
 		// the other grey. A click on the lit star lists its two male goods (constellationswapline 8/0) with their
 		// counts and the first's price; the second picked shows its price, and the receive button sends the swap of
@@ -141,7 +141,7 @@ namespace Game.Tests
 			BackToLobby();
 		}
 
-		// Job 48 (swap): the star swap opens on the server's current sign (8), the middle of the three; its list jumps
+		// The swap: the star swap opens on the server's current sign (8), the middle of the three; its list jumps
 		// to that sign and settles there, so sign 8 sits in the middle of the list's visible window.
 		[Fact]
 		public void Swap_OpensWithTheCurrentSignInTheMiddleOfTheList()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 16 from the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
+	// From the lobby: the couple (lovers) round, answered from data/replies-couple.json. The room (the player
 	// and Mika) is created and started as in DanceTests (the room list's create form, the room screen's start button);
 	// the server starts the lovers rhythm mode (SC_LOVERS_MODE_INIT with a privity and a touch-heart game, SC_START_PREPARE_DANCE mode 4,
 	// chart TxtData/dynlvsdata_1_txtpkg.bytes: an input section, then two game sections).
@@ -31,7 +31,7 @@ namespace Game.Tests
 			return root.transform.Find(path).GetComponent<UILabel>().text;
 		}
 
-		// Job 16: the round's show ends in CS_LOVERS_SHOW_FINISH, whose SC_LOVERS_PAIR_STEP_BEGIN starts the choose.
+		// The round's show ends in CS_LOVERS_SHOW_FINISH, whose SC_LOVERS_PAIR_STEP_BEGIN starts the choose.
 		// The partner's name board shows the choose button, the player's own none (no one chooses oneself); its click
 		// sends CS_DANCE_LOVER_CHOOSE (by hand, type 0). The server's round 1 puts Mika kneeling before the player, and
 		// Mika's board then shows the agree button: its click sends CS_DANCE_LOVER_AGREE_CHOOSE;

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 13, 14 and 17 from the lobby: the dance round from the room's start to its result, answered from
+	// From the lobby: the dance round from the room's start to its result, answered from
 	// data/replies-dance.json. A round starts from the room screen's start button: the room created from the create
 	// form of the room list that the lobby's dance-room building opens, then the leader's click on its start button
 	// (GUIMatchRoom.OnClickStart: MatchRoom.Start, CS_REQ_START_ROOM_DANCE), answered with SC_BEGIN_LOAD_MUSIC and
@@ -37,7 +37,7 @@ namespace Game.Tests
 			Assert.True(Session.ClickRoomStart());
 		}
 
-		// Job 11's start, by a member: the room list's create-wedding-room button only tips, as the player has no lover
+		// The start, by a member: the room list's create-wedding-room button only tips, as the player has no lover
 		// (SweetChurchMgr.send_ApplyWedding, message 39313). In Mika's room (joined by a click on its row of the room list,
 		// CS_JOIN_DANCE_ROOM) the player is no leader, so the room screen shows the ready button and hides the start
 		// button; its handler (GUIMatchRoom.OnClickStart, as the button sends it: a hidden button takes no user's click)
@@ -110,14 +110,14 @@ namespace Game.Tests
 			return shown;
 		}
 
-		// Job 13: a rhythm-mode round. The judgement windows are the beat (60 / 120 BPM = 0.5 s) times the difficulty
+		// A rhythm-mode round. The judgement windows are the beat (60 / 120 BPM = 0.5 s) times the difficulty
 		// row's radii / 10000 (star level 1: master perfect 0.05 s, perfect 0.15 s, great 0.3 s, good 0.4 s). Notes hit
 		// on their time show Master Perfect (with the perfect-combo count from the third), note 5 hit 0.22 s late shows
 		// Great; the untouched note 3 shows Miss once its good window has passed (after note 4's hit), sends
 		// CS_DANCE_STATUS 0 (the player's fail) and starts the combo label (shown from 2) again. Each hit scores base
 		// 1000 x the judgement's power / 1000 (great 600, master perfect 1000, plus the exact bonus 0.2): 6 x 1200 + 600
 		// in the score label. The inputs go out in CS_SYNC_DANCE_INFO (kind, judgement, hit), the end in CS_DANCE_FINISH,
-		// whose answer deals the prize cards (job 29's card draw) and then opens the result screen (job 17). The round's
+		// whose answer deals the prize cards (the card draw) and then opens the result screen. The round's
 		// emote panel sends an emote and shows the server's; the result lists the marks' extra drops.
 		[Fact]
 		public void Rhythm_TapsJudgedScoredAndSent()
@@ -326,7 +326,7 @@ namespace Game.Tests
 			return shown;
 		}
 
-		// Job 14: a traditional round, from the room's start (replies-dance-trad.json: SC_START_PREPARE_DANCE in mode 2, the
+		// A traditional round, from the room's start (replies-dance-trad.json: SC_START_PREPARE_DANCE in mode 2, the
 		// screen GUITraditionMain, then SC_GENERATE_TRADITIONAL_INPUT's ten two-key sequences and SC_START_DANCE; the screen
 		// takes the key mode when it opens, before the sequences set it, and hides Up and Down in the default two-key mode, so
 		// four-key sequences could not be played in a first round). The end note is judged by the scan line's distance from

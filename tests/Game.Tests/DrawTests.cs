@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's draws and prize screens (jobs 47 to 54, 42's top-up and 43's top-up offers; 51 the one-coin raffle), answered from data/replies-draws.json;
-	// 44's VIP prizes and packages and 45's point shop from data/replies-vip.json after the top-up group's replies.
+	// The lobby's draws and prize screens (the one-coin raffle among them), the top-up and the top-up offers, answered from data/replies-draws.json;
+	// the VIP prizes and packages and the point shop from data/replies-vip.json after the top-up group's replies.
 	public class DrawTests
 	{
 		// The lottery screen as the lobby's egg button opens it (GUIGameMain.OnClickLottery): the server's default egg
@@ -30,7 +30,7 @@ namespace Game.Tests
 		}
 
 
-		// Job 47: the lottery opens on the server's default egg with one free draw; the draw count's description
+		// The lottery opens on the server's default egg with one free draw; the draw count's description
 		// charges diamonds only for the draws the free one does not cover; a picked egg and the hit button send one
 		// draw (CS_LOTTERY), and the server's prize is shown in the broken egg's place (its name, count and picture); the
 		// prize pool's cell is selected and used, and held it shows the prize's detail.
@@ -112,7 +112,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 47's rule: ten draws with one free draw and no eggs cost 9 × the egg's price; without those diamonds
+		// The rule: ten draws with one free draw and no eggs cost 9 × the egg's price; without those diamonds
 		// the draw is refused and nothing is sent.
 		[Fact]
 		public void Lottery_TenDrawsWithoutTheDiamonds_AreRefused()
@@ -129,7 +129,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 47's egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs by name (the
+		// The egg choice: the buy-egg button opens the choice panel, which lists the server's usable eggs by name (the
 		// first, the current egg, picked); its close button hides it. The OK on the current egg changes nothing; a
 		// picked other egg and the OK switch the lottery to it, ask its free draws and show the eggs the bag holds;
 		// its ten-draw names the eggs and diamonds, and its draw sends its lottery id and shows the prize with its term.
@@ -212,7 +212,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 50: the lobby's lucky cat asks for its panel; the server's price, prize range, calls left (total −
+		// The lobby's lucky cat asks for its panel; the server's price, prize range, calls left (total −
 		// used), winners and end time (server seconds less the real time since the reply) are shown; a call sends the
 		// draw's id (CS_DRAW_MONEY), the won diamonds spin onto the counter digit by digit and a box tells the sum.
 		[Fact]
@@ -246,7 +246,7 @@ namespace Game.Tests
 			Session.Click(screen.Find("Main/CloseButton").gameObject);
 		}
 
-		// Job 52: the lobby's jigsaw button (its prize mark on: the bag holds the second puzzle's pieces) opens the puzzle
+		// The lobby's jigsaw button (its prize mark on: the bag holds the second puzzle's pieces) opens the puzzle
 		// screen, which asks for the puzzles; the server's two
 		// puzzles are listed by name (the first row from the first template, the second from the odd rows' one) and
 		// the first one's (clicked) end (server milliseconds) is counted down in days, hours and minutes from the server's
@@ -322,7 +322,7 @@ namespace Game.Tests
 			Session.Click(screen.Find("Main/CloseBtn").gameObject);
 		}
 
-		// Job 54: the lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
+		// The lobby's calendar button opens the week's activities (CS_GET_ALL_ACTIVE_TIME); the server's day
 		// (Wednesday) lists its activity with the time window (seconds of the day as hh:mm) and the joins of the
 		// total; the next day's button shows Thursday's, whose unlimited joins read as such; the previous day's button
 		// goes back to Wednesday, the week row's Thursday shows Thursday's again, whose click shows its details with the
@@ -387,7 +387,7 @@ namespace Game.Tests
 			Session.Click(grid.parent.parent.Find("CloseBtn").gameObject);
 		}
 
-		// Job 43: the lobby's first top-up button (shown with the server's RechargeAward switch) opens the gift screen,
+		// The lobby's first top-up button (shown with the server's RechargeAward switch) opens the gift screen,
 		// which asks for the offer and lists the server's two gifts and text; topped up but not yet claimed, the
 		// screen offers the claim (not the top-up), whose reply hides it; a second claim is refused unsent.
 		[Fact]
@@ -415,7 +415,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 43: the login's limited offer (SC_LIMIT_SHOP, shown only by the lobby's button) opens on the lobby's
+		// The login's limited offer (SC_LIMIT_SHOP, shown only by the lobby's button) opens on the lobby's
 		// button with the server's prices, the discount shown as Discount / 10 (85 as 8), the time left from the
 		// server's end as DD:HH:MM:SS, and its two gifts; the buy's confirmation goes to the store only with top-up
 		// open: the server has it closed, so the tip tells so and no order is asked for.
@@ -461,7 +461,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 42: the user of this VN build signs in with the SDK's start button (the channel login, whose
+		// The user of this VN build signs in with the SDK's start button (the channel login, whose
 		// SC_USER_INFO data/replies-recharge.json answers with top-up open); the lobby's top-up button opens the
 		// screen; its top-up tab lists at once (no click on the tab) the server's products (SC_APP_PURCHASE_INFOS at
 		// login: name, price, diamonds; the first top-up's recommended product its tag with its title, the other none)
@@ -552,7 +552,7 @@ namespace Game.Tests
 			return items.ToArray();
 		}
 
-		// Job 44 (level prizes): the VIP tab, as the screen opens on it, asks for the prizes of the player's level
+		// The level prizes: the VIP tab, as the screen opens on it, asks for the prizes of the player's level
 		// (CS_VIP_LEVEL_PRIZE, VIP 3) and lists the server's two with their pictures; the level is in the login's
 		// claimable list (SC_VIP_PRIZE_UPDATE), so the claim sends CS_GET_VIP_LEVEL_PRIZE and the server's result is
 		// told, the button then reading "Claimed". The next level's prizes are asked for and shown, but VIP 4 is not
@@ -590,7 +590,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 44 (online and day packages): the VIP-award tab asks for the online packages (CS_VIP_ONLINE_PACKAGE) and
+		// The online and day packages: the VIP-award tab asks for the online packages (CS_VIP_ONLINE_PACKAGE) and
 		// for the day package of the player's level and today's weekday (CS_REQ_VIP_DAY_PACKAGE: VIP 3, weekday, no
 		// cached version). With 45 minutes online (TotalTime ms) the 10-minute package shows taken, the 30-minute one
 		// its claim button, the 60-minute one the 15 minutes left (NeedOnlineMin × 60000 − TotalTime) and the VIP 5 one
@@ -652,7 +652,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 		}
 
-		// Job 45 (point shop): the mall (GUIGameMain.OnShop) and its point tab (ShopMainUIEvent.OnClickLv1, first category
+		// The point shop: the mall (GUIGameMain.OnShop) and its point tab (ShopMainUIEvent.OnClickLv1, first category
 		// 3) ask for the point goods and list the server's two at their point prices. The order button opens the order
 		// screen (GUIOrderCheck), which asks for the orders (CS_QUERY_POINT_ORDER) and lists the server's two by number,
 		// points and state; the failed one's appeal sends its id (CS_POINT_ORDER_APPEAL) and the server's status shows it
@@ -738,7 +738,7 @@ namespace Game.Tests
 			return goods;
 		}
 
-		// Job 45 with the server's ScoreMallCheckCode switch on (replies-pointcode.json's login, with the bound
+		// The point shop with the server's ScoreMallCheckCode switch on (replies-pointcode.json's login, with the bound
 		// address): the exchange screen shows the address, the code group and its OK locked; the code button asks for the order (CS_BUY_POINT_ITEM), counts the
 		// ini's 30 s down on its label and is locked meanwhile, and the server's order unlocks the OK. An OK with no
 		// code is refused with a tip and sends nothing; with the typed code it confirms the order (CS_POINT_ORDER_CHECK)
@@ -774,7 +774,7 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 51: the lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
+		// The lobby's one-coin raffle button opens the raffle, which asks for its panel (CS_OPEN_DEPOSER_PANEL);
 		// each of the server's two items shows the diamonds the player has put in and may still put in (shares × unit
 		// price) and the shares sold of all in diamonds; an item's buy opens the buy panel at one share, the plus
 		// button adds a share up to the player's limit and once more is refused with a box naming the next VIP level
@@ -908,7 +908,7 @@ namespace Game.Tests
 			Assert.Equal(avatar, PlayerControl.GetInstance().ControlPlayer.GetShowAvatar(DataLoader.GetInstance().GetBaseAvatar(avatar).ePart).nAvatarID);
 		}
 
-		// Job 49: the table's prizes fill their cells (picture, count, term): diamonds, bound diamonds, the outfit and five
+		// The table's prizes fill their cells (picture, count, term): diamonds, bound diamonds, the outfit and five
 		// roses; a prize cell's click (FruitSlotsUIEvent.OnItemClick) lights it in place of the first; the fruit-type
 		// button (OpenSelectFruit) lists the bag's fruit tokens, the token with its count, and the list's close
 		// (CloseSelectProp) hides it. With two fruit tokens a roll starts (the machine's start button,
@@ -948,7 +948,7 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 49: for the sex-1 player the outfit cell names the female item and its click puts it on.
+		// For the sex-1 player the outfit cell names the female item and its click puts it on.
 		[Fact]
 		public void FruitSlots_OutfitCellOfTheSex1Player_IsTheFemaleItem()
 		{
@@ -956,8 +956,8 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 49's rule: ten rolls need ten tokens or free draws; two tokens and one free draw are refused (the
-		// buy-tokens box) and nothing is sent. The box's OK opens the mall (job 41, FruitSlotsMgr.BuyFruitSlot; the
+		// The rule: ten rolls need ten tokens or free draws; two tokens and one free draw are refused (the
+		// buy-tokens box) and nothing is sent. The box's OK opens the mall (FruitSlotsMgr.BuyFruitSlot; the
 		// login's market and diamond-mall switches are on) with no other box, and the mall's return opens the machine
 		// again on the bag's token.
 		[Fact]

@@ -4,11 +4,11 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 19: the novice guide a new character's first login starts and the feature-unlock guide by level
+	// The novice guide a new character's first login starts and the feature-unlock guide by level
 	// (data/replies-guide.json).
 	public class GuideTests
 	{
-		// Job 19: the first login of a level-1 character is answered with SC_CURRENT_NOVICE_GUIDE (guide 2 of
+		// The first login of a level-1 character is answered with SC_CURRENT_NOVICE_GUIDE (guide 2 of
 		// noviceguidelimit), which NoviceGuideMgr starts on the lobby: the guide screen's first step (noviceguide 201,
 		// function 4) asks for the game lines and opens the novice line screen, which lists the server's three lines.
 		// A line under maintenance is refused (nothing sent, the screen stays); the next line is asked for and the

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 74 to 80 and 69, 73 from the lobby (rankings, guild, guild shop and tasks, red packets, notices, photo
-	// album, social invites and share), the server answering from data/replies-guild.json.
+	// The lobby's rankings, guild, guild shop and tasks, red packets, notices, photo album, social invites and share,
+	// the server answering from data/replies-guild.json.
 	public class GuildTests
 	{
-		// Job 74: the lobby's ranking building (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
+		// The lobby's ranking building (GUIGameMain.OnClickRanking) opens the ranking screen; its weekly
 		// popularity board opens the single-player board, which asks for the cheers done today
 		// (CS_QUERY_WORSHIP_ON_RANK_INFOS) and the first page (CS_QUERY_RANK_LIST): the server's three players
 		// fill the first three places, their rank and score (rankingtitle's record text) shown. The second
@@ -281,7 +281,7 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// Job 75: out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild building
+		// Out of a guild (the quit, CS_QUIT_GUILD, answered by an empty guild info), the lobby's guild building
 		// (GUIGameMain.OnClickGuild) opens the guild screen; its create button shows the create group, whose yes with
 		// no name typed only tips; with a name and notice typed it sends them (CS_GUILD_CREATE): the player's 120 bound
 		// diamonds cover the cost (newbasecfg's CreatGuildFunction, func 3002: 100), and the server's player guild info
@@ -374,7 +374,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's search and members: out of a guild, the guild screen's search input and button send the typed name
+		// The search and members: out of a guild, the guild screen's search input and button send the typed name
 		// (CS_SEARCH_GUILD_LIST); the server's three guilds fill the list's first page, each row with its name, level and
 		// members, the selected row's apply button shown. The full guild's apply only tips; another's goes out
 		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. Back in the player's guild, the member button
@@ -496,7 +496,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's rights as a plain member (replies-guildmember.json: the level-3 guild led by Nadia, above guildexp's top
+		// The rights as a plain member (replies-guildmember.json: the level-3 guild led by Nadia, above guildexp's top
 		// level, its board still named; the player's degree member, guildauthority 0): the detail board has no notice input,
 		// recruit call or dissolve, only the quit; the apply tab is hidden, and a member's row offers no kick and the detail
 		// no transfer. The task tab shows Nadia's task 2 going (its name, text and prize; the follow-owner button as she
@@ -587,7 +587,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's level bar at the top level (replies-guildmember.json: the level-3 guild, above guildexp's top level, so
+		// The level bar at the top level (replies-guildmember.json: the level-3 guild, above guildexp's top level, so
 		// this level's and the next's rows are the same): the detail board shows the bar full, 100%.
 		[Fact]
 		public void Guild_TopLevelBoardShowsTheLevelBarFull()
@@ -601,7 +601,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 75's donation: in the player's guild the detail board's donate button shows the donate group with
+		// The donation: in the player's guild the detail board's donate button shows the donate group with
 		// newbasecfg's steps and limits in its texts; an OK with nothing chosen only tips (43697). Each add steps its amount
 		// (100 gold, 10 bound diamonds); the OK sends them (CS_GUILD_DONATE) and the detail board is back. The group's close
 		// button, too, goes back to the detail board.
@@ -637,7 +637,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 62 in the player's guild (the login tells it, SC_UPDATE_PLAYER_GUILD_INFO, so the chat, laid out in the
+		// In the player's guild (the login tells it, SC_UPDATE_PLAYER_GUILD_INFO, so the chat, laid out in the
 		// lobby, enables its guild tab): the chat screen's guild tab sends a typed line to the guild (CS_BROADCAST_CHAT,
 		// scope 5); a second line straight after it, within basecfg's CompanyTextCDTime (3 s), is refused with the
 		// cooldown tip and not sent.
@@ -663,7 +663,7 @@ namespace Game.Tests
 			Session.Click(Session.Find(chat, "Main/ChatButton").gameObject);
 		}
 
-		// Job 75's rename: the wardrobe's guild rename card (its use button, Bag.UseItem: GuildLogicMain.ShowChangeNameUI) opens the guild
+		// The rename: the wardrobe's guild rename card (its use button, Bag.UseItem: GuildLogicMain.ShowChangeNameUI) opens the guild
 		// rename screen (guildrename_uipkg, uiassetlist 134) with the guild's name; its cancel closes it. An emptied name
 		// confirmed is refused without a request; a good one confirmed goes out as CS_CHANGE_GUILD_NAME and the server's
 		// operation result (CHANGE_GUILD_NAME, 1) renames the guild and the player's guild and closes the screen.
@@ -705,7 +705,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => (rename = DynamicUI.GetInstance().GuildRenameUI) != null && rename.IsCreate() && rename.IsLoaded(), 10f));
 			return rename;
 		}
-			// Job 76: the guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
+			// The guild screen's shop tab (GuildMainEvent.OnGuildExchangeClick: GUIGuildMain.ShowGuildShop) shows
 		// the guild's coins and asks for the shop (CS_QUERY_GUILD_SHOP): the server's items fill two pages, six a page,
 		// the guild's own items first, with their prices and amounts left, and the free-buy reset time (refreshtime 7).
 		// Only the chosen card shows its selection frame. The crown costs more coins than the guild has: its buy only
@@ -787,7 +787,7 @@ namespace Game.Tests
 			Session.Click(DynamicUI.GetInstance().MessageBoxUI.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 		}
 
-			// Job 77: the guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
+			// The guild screen's task tab (GuildMainEvent.OnGuildTaskClick: GUIGuildMain.ShowGuildTaskBoard) shows
 		// the task panel, which asks for its state (CS_REQ_GUILD_TASK_PANEL_INFO): the server's task to accept shows the
 		// tasks left today, task 1's name, text, needed online count (3 online of guildquest's 5) and prizes, and the
 		// accept button. Accepting (CS_ACCEPT_GUILD_TASK, no lucky card in the bag) brings the
@@ -841,7 +841,7 @@ namespace Game.Tests
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
-			// Job 73: the lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
+			// The lobby's notice button (MainUIButtonEvent.OnClickNotice: NoticeSystem.OpenUI) opens the notice
 		// screen and asks for the list (CS_QUERY_NOTIFICATION_LIST); the server's three notices (a present and two
 		// friend requests) are its rows, newest first, their texts from the message table with the senders' names,
 		// and shown counts as read. Mika's request's add button sends the request (CS_ADD_FRIEND) and hides; answering
@@ -880,7 +880,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 73's top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world
+		// The top notices: a world notice from the server (SC_WORLD_NOTICE, here answering the guild's world
 		// recruit CS_GUILD_WORLD_INVITE) opens the top notice screen, whose world marquee shows the notice's text
 		// from the message table; once it has scrolled past (clientcfg's notice speed) the marquee hides.
 		[Fact]
@@ -901,7 +901,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !marquee.Visible, 10f));
 			Assert.Equal(0, marquee.textCount);
 		}
-			// Job 69: the weekly popularity board's card button (RankingSinglePlayerDetailBtnEvent.OnCardButtonClick) opens
+			// The weekly popularity board's card button (RankingSinglePlayerDetailBtnEvent.OnCardButtonClick) opens
 		// the ranked player's business card (Mika; the server sends her photos with it). The player leads a guild and
 		// Mika has none, so the card offers the recruit (guildauthority's SendRecruitMessage): it sends
 		// CS_INVITE_JOIN_GUILD and hides. The card's photo
@@ -1002,7 +1002,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !card.IsCreate(), 5f));
 		}
 
-		// Job 80's rule: a recommendation share is not reported to the server.
+		// The rule: a recommendation share is not reported to the server.
 		[Fact]
 		public void Share_RecommendShare_IsNotReported()
 		{

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 95: the help pages of the current screen. A screen whose prefab holds an AssistHelperEvent pushes its help id
+	// The help pages of the current screen. A screen whose prefab holds an AssistHelperEvent pushes its help id
 	// (GUIBase) while it is open; the public screen's help button (PublicUIEvent.OnHelp) opens the help panel
 	// (UI/assistmain_uipkg.bytes) with the pages of helpui's row for that id (UI/assist<screen>_uipkg.bytes).
 	public class HelpTests
@@ -48,7 +48,7 @@ namespace Game.Tests
 			Assert.False(AssistLogicMain.bShowAssist);
 		}
 
-		// Job 95: the lucky cat (help 2) from the lobby's building: the help button shows its three pages, the close
+		// The lucky cat (help 2) from the lobby's building: the help button shows its three pages, the close
 		// button closes the panel and the help button opens it again. A help click followed at once by the screen's
 		// close drops the panel's open; in the lobby no screen has pushed a help id, so the button opens nothing; and
 		// the workshop (help 1) then shows its own pages.

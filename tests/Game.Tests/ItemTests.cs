@@ -7,11 +7,11 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's item screens (jobs 5's rename card, 36 to 41 and 46), answered from data/replies-items.json.
-	// Job 40's award bag adds data/replies-prizes.json (the server's waiting prize and its claim).
+	// The lobby's item screens and the rename card, answered from data/replies-items.json.
+	// The award bag adds data/replies-prizes.json (the server's waiting prize and its claim).
 	public class ItemTests
 	{
-		// Job 41: the mall asks for its version and the first pages of the selected category; the first page's two items
+		// The mall asks for its version and the first pages of the selected category; the first page's two items
 		// (an outfit, type 2, at 80% of 150, a plain item, type 1, at 25) are kept in the mall cache and shown in the grid
 		// with their prices, names and pictures. A click on the outfit tries it on the shop's model and selects it; a click
 		// on the plain item selects it and shows its details; its add button puts it in the cart; the details' buy opens
@@ -228,7 +228,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { seven, three }, new[] { vip, shownSorts() });
 		}
 
-		// Job 41 (limited sale): the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
+		// The limited sale: the lobby's limited-sale button (GUIGameMain.OnClickLimitBuyMall) opens the sale screen,
 		// which asks for the sale's version and page (the limit flag set); each of the page's items shows its price
 		// (50% of 200 = 100) and how many are left (3; none left: sold out, without its add button). The held item's
 		// details show its name, description, price and discounted price; a click on it tries it on. The cells show their
@@ -294,7 +294,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
 		}
 
-		// Job 46: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen, which asks for
+		// The lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen, which asks for
 		// the exchange list: one page of two rows, each showing its prize, its cost and how many are left, the cost row
 		// what the bag holds (5 shards) and the countdown the server's time. An exchange is affordable when the bag
 		// holds at least its cost: the 6-shard row's button sends nothing; the 3-shard one sends its id, and the
@@ -345,7 +345,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 36: the lobby's workshop (GUIGameMain.OnClickSynth) opens the synth screen, whose compose button asks for the
+		// The lobby's workshop (GUIGameMain.OnClickSynth) opens the synth screen, whose compose button asks for the
 		// daily compose info; the composeconf serials are listed by order with the server's condition text, their items
 		// with today's count against the daily limit. An item at its daily limit is refused with a tip; another's detail
 		// lists its materials (bag count / need), its start asks first and sends the item, and the server's success
@@ -430,7 +430,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 37: the synth screen's evolution button opens the evolution panel; its deco tab lists the bag's evolvable
+		// The synth screen's evolution button opens the evolution panel; its deco tab lists the bag's evolvable
 		// avatars (baseavatar's evolve level), the first one chosen with the level-1 newevolve effects its part can take.
 		// The evolve button shows the detail and asks the server what the chosen effect costs, which the detail lists;
 		// its start asks first and sends the avatar and effect, and the server's success closes the detail and shows the
@@ -501,7 +501,7 @@ namespace Game.Tests
 			return cell;
 		}
 
-		// Job 40: the gift box's cell in the wardrobe, chosen, shows its use button, whose use asks what the box holds;
+		// The gift box's cell in the wardrobe, chosen, shows its use button, whose use asks what the box holds;
 		// the server's prizes are listed numbered on from the number prizes into the items, and the box screen's use
 		// button uses that very bag item; the server's prizes for it are shown on the reward list (GUIRewardListPanel),
 		// lightest first: the gold (money type 0, newbasecfg's gold item) and the two items.
@@ -546,7 +546,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 40: a GM prize waiting on the server (its SC_USER_PRIZE_INFOS, answered here to the lobby's activity icon
+		// A GM prize waiting on the server (its SC_USER_PRIZE_INFOS, answered here to the lobby's activity icon
 		// query, data/replies-prizes.json) opens the award bag, which lists the gold first, then the avatars with their
 		// term (one day, three days); its receive button claims them with the prize's type, id and param and closes,
 		// and the server's avatars arrive in the bag.
@@ -565,7 +565,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !bag.IsCreate() && Bag.Instance.GetAvatarCount(10011) == hats + 1 && Bag.Instance.GetAvatarCount(10012) == wings + 1, 10f));
 		}
 
-		// Job 40: a number prize that is neither gold nor diamond (data/replies-prizes-exp.json: 50 experience after the
+		// A number prize that is neither gold nor diamond (data/replies-prizes-exp.json: 50 experience after the
 		// gold) shows its count with no currency word, not the gold's.
 		[Fact]
 		public void AwardBag_AnExperiencePrizeAfterTheGoldShowsNoCurrency()
@@ -578,7 +578,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "500gold", "50", "Star HatX1\n1 day" }, Enumerable.Range(0, 3).Select(i => Label(grid, i + "/AwardLabel")));
 		}
 
-		// Job 38: in the wardrobe, the decompose button (WardrobeBtnEvent.OnDecomposeBtnClick) with no cell chosen only
+		// In the wardrobe, the decompose button (WardrobeBtnEvent.OnDecomposeBtnClick) with no cell chosen only
 		// tips; on the chosen hat it opens the decompose screen, which asks what the item returns; its confirm button
 		// sends that one instance, and the server's returned materials are shown as the award while the item leaves the
 		// bag.
@@ -623,7 +623,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 39: the lobby's badge button (MainUIButtonEvent.OnClickBadgeBtn) opens the badge screen, which asks for the
+		// The lobby's badge button (MainUIButtonEvent.OnClickBadgeBtn) opens the badge screen, which asks for the
 		// worn and saved badges and lays the server's two saved ones into the bag's cells, the new one first with its
 		// mark; pressing a cell shows its badge's name, description and term in the tips. The put-on with no badge chosen
 		// is refused with a tip and nothing is sent; a chosen badge never worn before is put on free (no cost box, the
@@ -720,7 +720,7 @@ namespace Game.Tests
 			return Label(tips, "Title");
 		}
 
-		// Job 5: the rename card used from the bag opens the rename popup; its random button asks the server for a name,
+		// The rename card used from the bag opens the rename popup; its random button asks the server for a name,
 		// which the input shows; an empty name is refused with a tip and nothing is sent; the confirm sends the typed
 		// name, and the server's success closes the popup and renames the player.
 		[Fact]

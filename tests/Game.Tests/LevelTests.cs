@@ -5,10 +5,10 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The level-up screen and the popularity levels and prizes (job 58), answered from data/replies-level.json.
+	// The level-up screen and the popularity levels and prizes, answered from data/replies-level.json.
 	public class LevelTests
 	{
-		// Job 58: the server's popularity level-up (SC_POPULARITY_LEVEL_UP, 1 to 2, sent with the login of a player of
+		// The server's popularity level-up (SC_POPULARITY_LEVEL_UP, 1 to 2, sent with the login of a player of
 		// popularity level 2) queues the level-up screen (LevUpWithUIMgr, GUILevUp): its popularity view shows the level's
 		// title and the level reached. Its award button (GUILevUp.OnClickPopAwardBtn) closes it and opens the popularity
 		// screen: the player's level and popularity, a row for each popularitylevel row; the claimed prizes asked for

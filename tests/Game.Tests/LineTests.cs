@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 4: the account's character and the server line, chosen by the user against the stand-in server.
+	// The account's character and the server line, chosen by the user against the stand-in server.
 	public class LineTests
 	{
 		// An object of a screen's prefab, once the screen stands.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 8: the lobby (main hub screen), laid out from its prefab, and what it shows from the server's answers to the
+	// The lobby (main hub screen), laid out from its prefab, and what it shows from the server's answers to the
 	// requests of its start (data/replies-lobby.json).
 	public class LobbyTests
 	{

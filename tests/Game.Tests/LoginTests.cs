@@ -8,7 +8,7 @@ namespace Game.Tests
 	// password, against the stand-in server on data/.
 	public class LoginTests
 	{
-		// Job 3: the start button of the SDK build signs in through the VN SDK; its callback asks the gateway for
+		// The start button of the SDK build signs in through the VN SDK; its callback asks the gateway for
 		// the server list, the server's choice connects, CS_TOKEN_LOGIN carries the gateway's session and the SDK's
 		// login type, and the server's user, bag, body and server info lead to the lobby. The switch account
 		// (CS_CHANGE_ACCOUNT answered by SC_CHANGE_ACCOUNT_SUCC) closes the connection and goes back to the login screen,
@@ -111,7 +111,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
 
-		// Job 2's login queue: the server answers the login with its queue (data/replies-queue.json: SC_WAIT_LOGIN twice,
+		// The login queue: the server answers the login with its queue (data/replies-queue.json: SC_WAIT_LOGIN twice,
 		// 120 then 98 players ahead); the queue screen (LoginWaitInLineMgr.Recv_WaitInLineMsg, GUILoginWaitInLine) opens
 		// over the login screen with the newest place and wait, and its cancel button sends CS_CANCEL_WAIT_LOGIN and
 		// closes it, leaving the client out of the lobby.

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Issue 7: every CS message class written after the first commit puts each set field on the wire, sent through
+	// Every CS message class written after the first commit puts each set field on the wire, sent through
 	// ClientNetwork.StartSendMsg (its own framing) to the loopback listener of NetworkLink. The CS classes' Read only
 	// logs "This function is deleted.", so the frame is read with the server's ThriftJson.Describe. The classes of
 	// NoMessageType can't be sent (getMessageType throws): their body is written to memory by the serialization

@@ -3,8 +3,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs of the misc group from the lobby: the music player (job 20), the photo camera screen (job 88) and
-	// the competition record of a player's card (job 29), answered from data/replies-misc.json.
+	// The misc group from the lobby: the music player, the photo camera screen and the competition record of a
+	// player's card, answered from data/replies-misc.json.
 	public class MiscTests
 	{
 		// The music player screen (GUIMusicPlayer, its prefab: the two scrolling name labels and the stop/next buttons
@@ -25,7 +25,7 @@ namespace Game.Tests
 			Session.Press(Session.Find(screen, path).gameObject);
 		}
 
-		// Job 20: the player plays only songs of the music list that are on the device: song 1, once downloaded from
+		// The player plays only songs of the music list that are on the device: song 1, once downloaded from
 		// the server as the song screen downloads it (song 2 has no file). The next button starts a song at random
 		// from that pool and both name labels show its name; the stop button stops the music and a second press
 		// plays the song again.
@@ -54,7 +54,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => music.isPlaying, 10f));
 		}
 
-		// Job 88: the camera screen as the photo picker opens it (GUICamera; its prefab: the photo, the take group
+		// The camera screen as the photo picker opens it (GUICamera; its prefab: the photo, the take group
 		// with the photograph and close buttons, the save group with cancel and save). It opens on the take group;
 		// photographing swaps to the save group, cancel swaps back, and save closes the screen. No device camera
 		// stands behind the shared photo picker here, so the buttons only swap the groups and close.
@@ -82,7 +82,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 29: the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card, asked for
+		// The lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own card, asked for
 		// (CS_SHOW_BUSINESS_CARD_INFO); the server's card holds the player's games and wins per mode. The card's
 		// competition button (Main/Card/CompetitionBtn, BusinessCardEditorEvent.OnMyCompetitionClick) opens the
 		// competition screen, whose first three rows show each mode's name, games and win rate in percent with two

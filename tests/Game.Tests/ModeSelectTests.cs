@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's start (job 9's mode screen and job 10's quick match), answered from data/replies-modeselect.json.
+	// The lobby's start (the mode screen and the quick match), answered from data/replies-modeselect.json.
 	public class ModeSelectTests
 	{
 		// The screen of the id once its object at the path stands.

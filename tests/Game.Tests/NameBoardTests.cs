@@ -6,7 +6,7 @@ namespace Game.Tests
 {
 	// The players' name boards (the playername_uipkg prefab that the start's second data phase loads as
 	// PlayerOverHeadBar.BarUIObject, cloned under the UI root for each dance player whose board is shown), in the dance
-	// room of job 9 answered from data/replies-rooms.json.
+	// room answered from data/replies-rooms.json.
 	public class NameBoardTests
 	{
 		// The name boards shown under the UI root, by the name on each.

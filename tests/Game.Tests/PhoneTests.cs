@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 6: binding a phone number by SMS code, from the lobby's entry to the bind-phone screen (its prefab: the
+	// Binding a phone number by SMS code, from the lobby's entry to the bind-phone screen (its prefab: the
 	// number and code inputs, the code button with its cooldown bar, the verify and close buttons), against the
 	// stand-in server answering from data/replies-phone.json (the code request with result 201, the check of 1234
 	// with 200 and of 0000 with 202).
@@ -39,7 +39,7 @@ namespace Game.Tests
 			return Bar(screen).fillAmount > 0f && Bar(screen).fillAmount < 1f;
 		}
 
-		// Job 6: the number typed in asks the server for a code (its answer is shown as the bindphone table's tip and
+		// The number typed in asks the server for a code (its answer is shown as the bindphone table's tip and
 		// the code button's bar starts running down); a wrong code is refused with the table's tip for 202 and the
 		// screen stays; the right code typed in is sent with the number the code was asked for (not one typed after it),
 		// and the server's success closes the screen and clears the lobby's bind notice.

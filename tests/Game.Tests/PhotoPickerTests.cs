@@ -4,11 +4,11 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The photo picker (job 69's avatar upload) opened from the own business card's editor, answered from
+	// The photo picker (the avatar upload) opened from the own business card's editor, answered from
 	// data/replies-picker.json.
 	public class PhotoPickerTests
 	{
-		// Job 69: the own card shows its album's photo (asked for with the card, CS_PIC_SHOW) in its first photo slot and the
+		// The own card shows its album's photo (asked for with the card, CS_PIC_SHOW) in its first photo slot and the
 		// upload award tip in the free second. Its edit button opens the editor, whose head picture
 		// (BusinessCardEditorEvent.OnChangeHeadIcon) shows the source choice (camera, album), which its cancel hides; the album (PrePhotoPickerEvent.OnPrePickFromAlbum) opens the photo
 		// picker (PhotoPickerMgr.PickHeadIcon: GUIPhotoPicker), which asks the image-picker plug-in for a picture. Its

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 82 to 86 in the plaza (the ground room), the server answering from data/replies-plaza.json.
+	// The plaza (the ground room), the server answering from data/replies-plaza.json.
 	[TestCaseOrderer("Game.Tests.DeclarationOrderer", "Game.Tests")]
 	public class PlazaTests : System.IDisposable
 	{
@@ -39,14 +39,14 @@ namespace Game.Tests
 			return room;
 		}
 
-		// Job 82's walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
+		// The walk: in the plaza, once its screen and stage stand, the player drags the view down to the ground (the stand-in
 		// camera maps the screen without perspective) and taps the ground ahead: the tap sends the move from where she
 		// stands to the point tapped (CS_CLICK_MOVE; a second tap within the click interval is dropped), she walks there
 		// and her stop is sent from there (CS_STOP_MOVE). The server's answer moves Mika (SC_CLICK_MOVE, its
 		// doubles) to its end, (3.5, 4.5). Her walk ends on the stage's fireworks point, whose use button asks for its
 		// state (CS_ENTER_GROUND_ACTION_STATUS); the server's answer shows the fireworks bar: Golden Rain chosen shows
 		// its price, and the fire button lights it (CS_REQ_LIGHT_FIRE_WORKS), announced with the lighter's name; a
-		// second press within its cooldown sends nothing. Job 83's add from the jukebox's buttons: the queue comes with
+		// second press within its cooldown sends nothing. The add from the jukebox's buttons: the queue comes with
 		// the join (Mika's song, instance 501); the song list's choose button opens the choose panel, whose first channel
 		// tab lists the music list's songs. OK with no song chosen is refused; a song's download button fetches it (its
 		// tag goes), the song chosen and OK show the cost box, whose OK queues it (CS_ADD_GROUND_MUSIC, for no one
@@ -128,7 +128,7 @@ namespace Game.Tests
 			Assert.Equal(new List<string> { "Mika", "Dancer" }, Songs(screen, "Player/Name"));
 		}
 
-		// Job 82: in the plaza the room takes its name from the publicroom table and its members from the join; a
+		// In the plaza the room takes its name from the publicroom table and its members from the join; a
 		// member's area change (SC_UPDATE_GROUND_AREA) takes her into the hot spring. The leader's lock button
 		// (its handler) sends a four-digit password (CS_DANCE_ROOM_LOCK_OPER) and the server's lock state locks the room; the
 		// action list (CS_REQ_GROUND_ACTION_OPEN_INFO) marks the wave locked, its unlock (CS_REQ_UNLOCK_ACTION)
@@ -241,7 +241,7 @@ namespace Game.Tests
 			return Regex.Matches(lines[lines.Count - 1].Groups[1].Value, "\\d+:(\\S+)").Select(m => double.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double v) ? v : 0).ToArray();
 		}
 
-		// Job 87: the lobby's plaza button opens the hot-spring list, which shows the server's first page of public
+		// The lobby's plaza button opens the hot-spring list, which shows the server's first page of public
 		// rooms (CS_QUERY_GROUND_ROOMS): each room's name from the public room table and its players of the room's
 		// size. Its random join asks for a room of the ground channel; the server's ground room join opens the plaza
 		// screen with that room's name, and the screen's exit (CS_EXIT_ROOM) returns to the lobby. There the list opens
@@ -271,7 +271,7 @@ namespace Game.Tests
 			Assert.Equal("Sunny Plaza", PlazaName());
 		}
 
-		// Job 87's create: the list's create button shows the create group with no password ("----"); its lock makes
+		// The hot-spring list's create: the list's create button shows the create group with no password ("----"); its lock makes
 		// a four-digit one, and OK sends the typed name and that password for a room of the ground type and channel
 		// (CS_CREATE_DANCE_ROOM); the server's ground room join opens the plaza screen on the new room.
 		[Fact]
@@ -348,7 +348,7 @@ namespace Game.Tests
 			return box.GetUIObject();
 		}
 
-		// Jobs 82 and 83 from the plaza screen's own buttons, in a plaza of four (room 12: the player, Nora, Kai, whom
+		// From the plaza screen's own buttons, in a plaza of four (room 12: the player, Nora, Kai, whom
 		// the server's area change takes into the hot spring, and Lena). The player list's button shows each member's
 		// row; a row chosen opens the operate menu. Kai's act button is refused, as he is not in the player's area, and
 		// the menu stays; Nora's opens the paired actions (roomaction's Hug, unlocked by the server's action list, and
@@ -431,7 +431,7 @@ namespace Game.Tests
 			return room.GetChoosedSongList().MusicList.ConvertAll(song => song.MusiceInstanceId).ToArray();
 		}
 
-		// Job 86: the plaza's treasure boxes as the server broadcasts them on entering (boxes at positions 0, 1 and 2, each
+		// The plaza's treasure boxes as the server broadcasts them on entering (boxes at positions 0, 1 and 2, each
 		// placed at its groundroomcoordinate row; the box at 1 is taken away). The player walks into the box at 2, whose use
 		// button asks to open it (CS_OPEN_BOX): the server refuses (SC_CAN_OPEN_BOX, another player has it), the opening bar
 		// stays shut and the box goes (SC_OPEN_BOX_FINISH_BROADCAST). She walks into the box at 0: granted, it opens
@@ -475,7 +475,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => chests.Count == 0, 6f));
 		}
 
-		// Job 85: in a plaza where Mika, on her mount (the Twin Pony of the join's avatars), invites the player to ride
+		// In a plaza where Mika, on her mount (the Twin Pony of the join's avatars), invites the player to ride
 		// together (SC_BE_INVITED_RIDE_TOGETHER), the invitation box's OK accepts (CS_RESP_INVITE_RIDE_TOGETHER) and the
 		// server's ride info seats the player on her mount, which shows the plaza's leave button; its press gets off
 		// (CS_REQ_EXIT_RIDE_STATUS, not a kick), told with the player's name, and empties her mount.
@@ -502,7 +502,7 @@ namespace Game.Tests
 			Assert.True(Session.TipShown("Dancer got off the ride."));
 		}
 
-		// Job 84: in a plaza where Mika invites the player to rock-paper-scissors (SC_BE_INVITED_FINGER_GUESS), the
+		// In a plaza where Mika invites the player to rock-paper-scissors (SC_BE_INVITED_FINGER_GUESS), the
 		// invitation box names her; its OK answers (CS_RESP_INVITE_FINGER_GUESS) and the server's start opens the game
 		// on the plaza screen; her second invitation, come while the game runs, is refused unasked. The scissors button
 		// (GUIGroundRoom.OnChoiceFinger) is sent when the countdown ends (CS_FINGER_GUESS_CHOICE), and the screen

@@ -7,10 +7,10 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Presents (job 71) sent from a ranked player's detail, answered from data/replies-present.json.
+	// Presents sent from a ranked player's detail, answered from data/replies-present.json.
 	public class PresentTests
 	{
-		// Job 71: the lobby's ranking button opens the rankings, whose weekly popularity board shows the first place's
+		// The lobby's ranking button opens the rankings, whose weekly popularity board shows the first place's
 		// appearance (CS_SHOW_PLAYER_APPEARANCE_INFO); its add button asks to befriend that player (CS_ADD_FRIEND), and
 		// its send-present button (RankingSinglePlayerDetailBtnEvent)
 		// opens the mall for a present to that player (PresentSystem.ShowBeginSendPresentUI), listing the server's two
@@ -99,7 +99,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 71: the lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own business card, whose
+		// The lobby's card button (MainUIButtonEvent.OnOpenBusinessCardUI) opens the own business card, whose
 		// presents button (BusinessCardEditorEvent.OnMyPresentClick: PresentSystem.ShowPresentUI) opens the presents
 		// screen (GUIPresent) on the received page: the server's gifts (CS_MY_GIFTS) one row a donor, with each
 		// present's name, total price, count and picture. The received tab clicked again asks for the next page, and the

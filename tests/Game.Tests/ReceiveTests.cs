@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Issues 8 and 9: every SC message class written after the first commit reads each field the server sends it.
+	// Every SC message class written after the first commit reads each field the server sends it.
 	// The SC classes' Write only logs "This function is deleted.", so the frames are written here with
 	// TBinaryProtocol: each wire property's field id is found from the class's own Read (a body holding that one
 	// field under id k, read into a new instance, sets the property for one k only), then the whole message goes

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 78 from the red packet screen, the server answering from data/replies-redpacket.json (whose login turns the
+	// The red packet screen, the server answering from data/replies-redpacket.json (whose login turns the
 	// red-packet, server red-packet and top-up switches on and sends three red-packet tiers and a top-up product with
 	// the products; Mika's and then Sora's server red packets, of the first and third price, are broadcast in answer to
 	// the lobby's notice query, so they fly while the lobby stands, Sora's last: its effect shows only 3 s).

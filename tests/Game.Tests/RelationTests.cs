@@ -9,7 +9,7 @@ using Xunit;
 namespace Game.Tests
 {
 	// The lobby's mail, presents, wishes, close friends, lovers, business card, levels, super-star plan, recommend and
-	// wedding (jobs 58, 59, 61, 65 to 68, 70 to 72), answered from data/replies-relations.json.
+	// wedding, answered from data/replies-relations.json.
 	public class RelationTests
 	{
 		// The mail screen's list rows shown, top to bottom.
@@ -19,7 +19,7 @@ namespace Game.Tests
 				.Where(row => row.gameObject.activeSelf).OrderBy(row => row.gameObject.name).ToList();
 		}
 
-		// Job 70: with the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
+		// With the mail switch on (data/replies-mail.json), the lobby's mail button (MainUIButtonEvent.OnClickMail:
 		// MailLogic.OpenUI) opens the mail screen, whose start asks for a page (CS_QUERY_RECIVE_MAIL, the login's page
 		// size 9): three rows, newest first, and the newest mail (unread) shown at once from its details (CS_SHOW_MAIL_INFO):
 		// title, sender (none named: message 38315), body and the coins attachment. The other row clicked shows its
@@ -110,7 +110,7 @@ namespace Game.Tests
 				item.Find("NewName").GetComponent<UILabel>().text + " x" + item.Find("Count/Count").GetComponent<UILabel>().text + " " + item.Find("Price/Label").GetComponent<UILabel>().text));
 		}
 
-		// Job 72: the own wish screen (nothing in the first commit opens it but a wish made while it is closed, and
+		// The own wish screen (nothing in the first commit opens it but a wish made while it is closed, and
 		// nothing calls MakeWish: the test opens it through WishingSystem) asks for the open wishes (CS_QUERY_WISH, type
 		// NOT_OVER, the first 300) and draws a row for each of the three (the bundle's WishingListPanel under
 		// Main/WishList), each with its item, count and line total and the delete button shown to the owner. A wish made
@@ -167,7 +167,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => DynamicUI.GetInstance().WishingUI == null || !DynamicUI.GetInstance().WishingUI.IsActive(), 5f));
 		}
 
-		// Job 72's rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
+		// The rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
 		// Price) and the wish's total per currency (Σ Price × Count: currency 1, diamonds, 12×3 + 7×2; currency 2, tickets,
 		// 60×2; SimpleMallItem's currency is a Thrift byte) and, once the player's appearance arrives (as the player's
 		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; its ensure button asks in a box (message
@@ -218,7 +218,7 @@ namespace Game.Tests
 			return string.Join(", ", Session.Shown(DynamicUI.GetInstance().PublicUI, "AwardPanel/List/Grid").Select(cell => cell.Find("Name").GetComponent<UILabel>().text + " " + cell.Find("Count").GetComponent<UILabel>().text));
 		}
 
-		// Job 65: the lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
+		// The lobby's friend button (GameMainUILogic.OpenFriend, which calls FriendLogicMain.OpenFriendUI) opens the
 		// friend screen on its friends page: a row for each of the three two-way friends of the login's friend list with its
 		// intimacy, online first, then by intimacy (Yuki's 8 last). A row clicked is selected and shows its delete button,
 		// which asks in a box (message 73) whose OK sends CS_DELETE_FRIEND. Its close-friend tab (03CloseFriend:
@@ -310,7 +310,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 65: the close-friend page's nickname button (FriendDoubleFunBtnGroup.ShowEditNickNamePanel) opens the
+		// The close-friend page's nickname button (FriendDoubleFunBtnGroup.ShowEditNickNamePanel) opens the
 		// nickname panel for the shown friend (Mika) with its cost (newbasecfg's BestFriendCfg, 30 diamonds): a row a bestfriend level with its name for her sex (LV1 Pal, LV2
 		// Soulmate, LV3 Twin); her level 1's name is the one in use (tagged), and no row offers a use button (the levels
 		// above hers are not reached). The change button with no name typed does nothing; a typed name is confirmed in a
@@ -368,7 +368,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 66: with no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
+		// With no lover, the close-friend page's lover button (FriendDoubleFunBtnGroup.OnClickAddLoverBtn) asks in a
 		// box, whose OK proposes to the shown close friend (CS_BE_MY_LOVER), and the server's SC_BE_LOVERS_RESULT makes her
 		// the lover. The lover page's wedding button (shown to a lover not yet married; its handler LoverPanel.GotoShopping
 		// is called, as this reply file leaves the lover query unanswered: the login asks it too) finds no wedding card in
@@ -462,7 +462,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 68: on the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
+		// On the friend screen's close-friend page (opened by the lobby's friend button) the shown friend's card
 		// button (FriendDoubleFunBtnGroup.OnClickCardBtn: BusinessCardMgr.ShowBusinessCard) opens the business card screen,
 		// which asks for the card (CS_SHOW_BUSINESS_CARD_INFO with the cached version, 0 at first) and shows the server's
 		// name, sex icon, level and mood, no add-friend button (a friend), her close-friend tag and a follow button (CS_FOLLOW_FRIEND); its report button opens the report screen, whose send reports the card with the ticked
@@ -575,7 +575,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 59: the lobby's star-plan button (StarPlanBtn: GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
+		// The lobby's star-plan button (StarPlanBtn: GUIGameMain.ClickStarPlan) opens the super-star plan screen: a tile for
 		// each opensystemguide row, open from its level (the player is level 1: step 1 open, steps 2 and 3 at 10 and 20
 		// locked); the first step is selected and its prize asked for (CS_REQ_SUPER_STAR_PRIZE): its name and three
 		// currency prizes (bound diamonds, diamonds, gold: each shown as newbasecfg's IconCfg item for its kind) are
@@ -628,7 +628,7 @@ namespace Game.Tests
 			Assert.True(Session.InLobby(10f));
 		}
 
-		// Job 61: the lobby's recommend button opens the screen, whose start asks for its data (CS_REQ_RECOMMEND_INFO):
+		// The lobby's recommend button opens the screen, whose start asks for its data (CS_REQ_RECOMMEND_INFO):
 		// the player's own code is shown and, with no recommender yet, the enter-a-code group. Its OK button with no code
 		// typed tips that a code has only letters and digits; a friend's code typed is named in the confirm box, whose OK
 		// sends it (CS_RECOMMEND answered by SC_RECOMMEND_SUCC) and switches to the recommender group with that code.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The lobby's reward screens (jobs 53, 54's preview, 55, 56, 57), answered from data/replies-rewards.json.
+	// The lobby's reward screens and the activity preview, answered from data/replies-rewards.json.
 	public class RewardTests
 	{
 		// The award list the public award popup was last given (the game keeps it to build the popup's slots).
@@ -85,7 +85,7 @@ namespace Game.Tests
 			return rows.ToArray();
 		}
 
-		// Job 53: the lobby's activity button opens the screen, which asks for the list and shows the three activities
+		// The lobby's activity button opens the screen, which asks for the list and shows the three activities
 		// with their marks and the first one's panel (sent with the list): its three targets, the finished one with
 		// its claim button; a prize's click shows its tip. The claim button claims that target: the prize is shown,
 		// the target shows claimed, the progress update moves the next target's count, and with no claimable target
@@ -182,7 +182,7 @@ namespace Game.Tests
 				+ (row.Find("Signed").gameObject.activeSelf ? " signed" : "")).ToArray();
 		}
 
-		// Job 55: the lobby's sign-in button opens the screen, which asks for the month's state and lists the month's days
+		// The lobby's sign-in button opens the screen, which asks for the month's state and lists the month's days
 		// from the sign table with their prizes' pictures, the days signed marked. Its sign-in button sends the next day
 		// (signed + 1); the server's day picks that day's reward from the table (list[day - 1]), shown with its picture in
 		// the award popup, and marks the day; a day's click shows its prize's text and picture. The button, now disabled,
@@ -242,7 +242,7 @@ namespace Game.Tests
 			ui.ReturnToRootUI();
 		}
 
-		// Job 56: the lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
+		// The lobby's start asks for the main and daily tasks; the game keeps each type's tasks by the type the
 		// task table gives them, and a line not open yet as its placeholder (its message). The lobby's task button opens
 		// the screen on the main tab, whose rows show the tasks' texts and progress and offer the claim only for a
 		// finished task; its claim shows the prize in the award popup, whose close redraws the row without its claim;
@@ -326,7 +326,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsActive(), 5f));
 		}
 
-		// Job 54 (preview): at login the game downloads the activity file named by the version file
+		// The preview: at login the game downloads the activity file named by the version file
 		// (data/activity.xml) and pops the preview over the lobby, one picture an activity; a picture with a link opens
 		// it in the web view, whose close button moves to the next activity; the file's activity without a picture is
 		// skipped, and after the last the close button closes the preview. The user logs in again (switch account) so
@@ -427,7 +427,7 @@ namespace Game.Tests
 			return rows.ToArray();
 		}
 
-		// Job 57: the achievement screen asks for the progress and opens on its star-road tab, which asks for that
+		// The achievement screen asks for the progress and opens on its star-road tab, which asks for that
 		// tab's details and lists the server's rows; the tab's progress rate (1/100 %) is shown as a percentage; the
 		// athletics tab's click asks for its own rows and rate; a reached row's claim (its prize in the public popup,
 		// whose get button sends it and tips) updates the rate and hides the row's get button, as a row not reached does.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 9 to 12 and 87 from the lobby, through their screens: the room list, the create-room form and the password
+	// From the lobby, through these screens: the room list, the create-room form and the password
 	// popup, the dance room, its song screen and invite list, and the hot-spring list, answered from
 	// data/replies-rooms.json.
 	public class RoomTests : System.IDisposable
@@ -33,7 +33,7 @@ namespace Game.Tests
 			Session.InLobby(10f);
 		}
 
-		// Job 9: in the player's own room, the leader's song button opens the song screen; its start asks for the lock
+		// In the player's own room, the leader's song button opens the song screen; its start asks for the lock
 		// state of the songs the music list locks (song 2: Lock 1) and lists both songs. The filter strip's arrow centres
 		// its next tab, the hot tab, which asks for the hot list and shows its songs in its order. The locked song is picked and OK shows the price box (Tariff 100,
 		// UnLock 0 = diamonds); its OK buys it (CS_BUY_UNLOCK_MUSIC) and the server's unlock opens it, so OK now sets
@@ -84,7 +84,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Text(room, "Main/Bottom/ButtonGroup/GameGroup/Info/SongName") == "Locked Song", 5f));
 		}
 
-		// Job 9's high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
+		// The high-score list: on the song screen, the picked song's difficulty button opens its details, which ask
 		// for the song's records (rank type 39, ranks 0 to RECORD_NUM - 1 = 2, tagged for this screen); the server's
 		// ranking fills the details' three record rows with the players' names and best scores; the difficulty tabs
 		// change the song's level, and a level with fewer records shows the no-score tip in the rows left over.
@@ -199,7 +199,7 @@ namespace Game.Tests
 			return null;
 		}
 
-		// The player's own new room, made from the room list's create form with its defaults (the path of job 10),
+		// The player's own new room, made from the room list's create form with its defaults,
 		// and the dance room screen that the server's SC_JOIN_DANCE_ROOM opens, once its two seats show.
 		static GUIBase EnterOwnRoom()
 		{
@@ -225,7 +225,7 @@ namespace Game.Tests
 			return Session.Find(screen, path).GetComponent<UILabel>().text;
 		}
 
-		// Job 10: the room list shows the server's first page (CS_QUERY_DANCE_ROOM_INFOS of the free channel, all
+		// The room list shows the server's first page (CS_QUERY_DANCE_ROOM_INFOS of the free channel, all
 		// modes): each room's title and id. Its create button opens the create-room form; the name list offers the
 		// room filter table's names, the lock switch makes a password (typed over here), the channel button opens the
 		// channel list, whose performance entry replaces the free channel (its text cleared), and OK sends
@@ -279,7 +279,7 @@ namespace Game.Tests
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 10's quick join: the room list's quick-join button asks the server for any free-channel room
+		// The quick join: the room list's quick-join button asks the server for any free-channel room
 		// (CS_RAND_JOIN_DANCE_ROOM), and its SC_JOIN_DANCE_ROOM seats the player beside Toru in Open Floor.
 		[Fact]
 		public void RoomList_QuickJoin_EntersTheServersRoom()
@@ -302,7 +302,7 @@ namespace Game.Tests
 			Assert.Equal(UIStateContents.State.Disable, menu.Find("Grid/9Team").GetComponent<UITabcrtlContents>().NowState);
 		}
 
-		// Job 10's password rule: a click on the locked room's row joins it with no password, answered with
+		// The password rule: a click on the locked room's row joins it with no password, answered with
 		// SC_INPUT_ROOM_PASSWORD, whose popup takes the password; OK with none typed only shows the tip, and OK with
 		// the password (once the 2 s limit on joins has passed) sends the join again with it, and the server lets the
 		// player in.
@@ -336,7 +336,7 @@ namespace Game.Tests
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 12: in the player's own room, the invite button opens the invite list, whose start asks for the players
+		// In the player's own room, the invite button opens the invite list, whose start asks for the players
 		// to invite (strangers, CS_QUERY_INVITE_PLAYER_INFOS); the server's three players are the rows shown, and a
 		// row's invite button sends CS_INVITE_JOIN_DANCE_ROOM for that player, once; the server's result shows the
 		// tip that she received it.
@@ -380,7 +380,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !invite.IsCreate(), 5f));
 		}
 
-		// Job 12's answer: an invitation (SC_INVITED_JOIN_DANCE_ROOM; the stand-in server sends Toru's as its answer
+		// The answer: an invitation (SC_INVITED_JOIN_DANCE_ROOM; the stand-in server sends Toru's as its answer
 		// to inviting him from the room's invite list) shows a box with the inviter and the seconds left of its 15 s;
 		// its OK answers yes (CS_INVITE_JOIN_ROOM_RESP) and the server puts the player in the inviter's room.
 		[Fact]
@@ -409,7 +409,7 @@ namespace Game.Tests
 			Assert.Equal("Toru's Room", MatchRoom.Instance.RoomName);
 		}
 
-		// Job 11: the dance room screen shows the room's name, id and seats. The leader clicks Mika's seat and the
+		// The dance room screen shows the room's name, id and seats. The leader clicks Mika's seat and the
 		// menu's leader button hands the room over (CS_TRANSFER_ROOM_LEADER); the server's SC_TRANSFER_ROOM_LEADER
 		// makes her the leader, who counts as ready. The player, now a member, gets only a tip from the song button,
 		// and the ready button sends CS_SET_ROOM_READY_STATUS; the server's ready state lands on the player's seat.
@@ -449,7 +449,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => room.GetRoomPlayerInfoFromId(10001).MemInfo.IsReady, 5f));
 		}
 
-		// Job 11's stage: in the player's own room (the default dance stage, not in stagecfg), the leader's right
+		// The stage: in the player's own room (the default dance stage, not in stagecfg), the leader's right
 		// arrow steps to the next dance stage of stagecfg in id order and sends it with the room's song
 		// (CS_SET_ROOM_MUSIC: song 1, level 0, mode 1, no password, stage 11); the room shows its name. The left
 		// arrow steps back, past the first stage to the last (12).
@@ -458,7 +458,7 @@ namespace Game.Tests
 		{
 			Assert.True(Session.ToLobby("data/replies-rooms.json") || Session.InLobby(30f));
 			GUIBase screen = EnterOwnRoom();
-			// Job 62: the chat's long-press button shows only while dancing or at a wedding (MusicDanceMain.InDanceRoom,
+			// The chat's long-press button shows only while dancing or at a wedding (MusicDanceMain.InDanceRoom,
 			// WeddingProcessLogic.bStart); in the room the chat keeps its click button, which opens the full chat (its
 			// handler, OpenChatCtrl.OnHoldChat, is the long press's), closed again by the return key.
 			GUIChatMain chat = DynamicUI.GetInstance().ChatUI;
@@ -522,7 +522,7 @@ namespace Game.Tests
 			return menu;
 		}
 
-		// Job 11's kick: the leader clicks Mika's seat and the menu's kick button sends CS_KICK_OUT_ROOM_MEMBER; the
+		// The kick: the leader clicks Mika's seat and the menu's kick button sends CS_KICK_OUT_ROOM_MEMBER; the
 		// server's SC_EXIT_ROOM for her takes her seat off the screen while the player stays in the room.
 		[Fact]
 		public void DanceRoom_LeaderKicksAMember()
@@ -589,7 +589,7 @@ namespace Game.Tests
 			return menu;
 		}
 
-		// Job 11's seats: in Rina's Stage the player's own seat menu offers to stand up (CS_STAND_UP); the server's
+		// The seats: in Rina's Stage the player's own seat menu offers to stand up (CS_STAND_UP); the server's
 		// SC_STAND_UP moves the player to the watchers beside Toru, and the lead passes to Rina, the first dancer. The
 		// player's watcher row offers to sit down (its menu is closed here); on the stage, Toru's watching place opens
 		// his menu and a click on the free third seat sits the player down there (CS_SIT_DOWN, seat 2), and the
@@ -630,7 +630,7 @@ namespace Game.Tests
 			Assert.NotNull(MatchRoom.Instance.GetRoomPlayerInfoFromId(10001));
 		}
 
-		// Job 11's teams and actions in Rina's Stage (joined by its typed id): the leader moves Kai to the other team from his seat menu
+		// The teams and actions in Rina's Stage (joined by its typed id): the leader moves Kai to the other team from his seat menu
 		// (CS_CHANGE_TEAM) and the server's teams show on the rows (Kai now with the player, Rina alone). The action
 		// button opens the action panel with roomaction's single actions (the plaza's Wave and three more); one is played (CS_ROOM_ACTION) and
 		// closes the panel, and another picked while it still runs is refused with the tip.

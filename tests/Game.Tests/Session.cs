@@ -93,7 +93,7 @@ namespace Game.Tests
 				&& GlobalScriptInstanceMgr.Instance._DataLoader.IsSecondDataLoad(), 30f);
 		}
 
-		// From the login screen, the account login of job 2: the gateway's server list, the server's choice, the
+		// From the login screen, the account login: the gateway's server list, the server's choice, the
 		// socket login, then the lobby (GUIGameMain) once the server's user, bag and body info are in.
 		public static bool LogIn(string account = "dancer", string password = "secret", bool lobby = true)
 		{

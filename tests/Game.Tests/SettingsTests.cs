@@ -6,9 +6,9 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 7: the settings screen from the lobby (its prefab: the Base and Switch tabs, the music, effects and graphics
+	// The settings screen from the lobby (its prefab: the Base and Switch tabs, the music, effects and graphics
 	// sliders with their arrows, the world-chat, power and batch-download switches, the customer-service button, a
-	// high-level switch on the switch page, job 1's update button and the close button, each sending to the screen's
+	// high-level switch on the switch page, the update button and the close button, each sending to the screen's
 	// event scripts; MainUI's UIParams name the switches' off and on pictures), its controls and the save on closing,
 	// against the stand-in server (the settings messages have no answer).
 	public class SettingsTests
@@ -28,7 +28,7 @@ namespace Game.Tests
 			return DynamicUI.GetInstance().SysSettingsUI;
 		}
 
-		// Job 7: the music slider (its percent shown, both shown again on reopening), the world-chat switch (sent at
+		// The music slider (its percent shown, both shown again on reopening), the world-chat switch (sent at
 		// once as CS_SETTINGS) and, on the page of the Switch tab, the stranger-gift-effect switch, whose row shows as
 		// the login's OptionsSwitch has its bit 7 (data/replies-settings.json, whose options have the effect on): its
 		// on/off picture, its tip from optionsfunctionality's row (messages 36093, 36094); sent in the packed options
@@ -196,7 +196,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 1's update check: the screen's update button (SysSettingsEvent.OnCheckUpdate) asks the server
+		// The update check: the screen's update button (SysSettingsEvent.OnCheckUpdate) asks the server
 		// (CS_CHECK_CLIENT_UPDATE), whose SC_CHECK_CLIENT_VERSION (data/replies-update.json) tells of an optional update;
 		// the update box (GUIUpdateMessageBox) shows its skip group with basecfg's 3 days and the update text, and skip
 		// closes it. A second click within 5 s does nothing; later the kept answer opens the box without asking again.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 80 from the friend screen's share button, the server answering from data/replies-sharescreen.json.
+	// The friend screen's share button, the server answering from data/replies-sharescreen.json.
 	public class ShareScreenTests
 	{
 		// The share screen once its capture is shown: its Facebook/Zalo group comes with the captured picture.
@@ -19,7 +19,7 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// Job 80: the lobby's start asks for the close friends; the friend screen's close-friend page shows the player's own
+		// The lobby's start asks for the close friends; the friend screen's close-friend page shows the player's own
 		// pair (the first close friend, Mika) with its share button, the share switch being on at login. The button
 		// (FriendDoubleFunBtnGroup.OnClickShareBtn) opens the share screen, whose platform buttons show once the screen
 		// is captured (about 1 s after its intro; VN build: the Facebook/Zalo group, not the general one) with the

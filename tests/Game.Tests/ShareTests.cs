@@ -4,11 +4,11 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 79 and 80 from their own screens (Facebook invite awards, share), the server answering from
+	// The Facebook invite awards and the share from their own screens, the server answering from
 	// data/replies-share.json.
 	public class ShareTests
 	{
-		// Job 79: the lobby's Facebook invite button (GUIGameMain.OnClickFBInviteBtn) opens the invite screen; its award
+		// The lobby's Facebook invite button (GUIGameMain.OnClickFBInviteBtn) opens the invite screen; its award
 		// button and the invited-success tab (GUIFBInvite.OnAwardUI) list fbinvite_vn's three awards and ask for their
 		// states (CS_FB_INVITE_AWARD_INFO, Facebook): the server's count (3) shows with each row's progress, the first
 		// award taken, the second claimable, the third not reached. The third's claim is refused with a tip; the

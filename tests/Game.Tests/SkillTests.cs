@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 15 from the lobby: the skills of a round, answered from data/replies-skills.json. The skills that reach a
+	// From the lobby: the skills of a round, answered from data/replies-skills.json. The skills that reach a
 	// round in this build are the tour boss's: a boss stage (tourraid 104, style Boss) names its boss (tourboss 1,
 	// npc 9001 of basenpc) and the boss's skills (tourskill 1, the trap bomb); the room's pass info
 	// (SC_TOUR_DANCE_PASS_INFO) hands the round its skill list, and the chart's BOSS times trigger them.
@@ -17,7 +17,7 @@ namespace Game.Tests
 			return Session.Find(screen, path).GetComponent<UILabel>().text;
 		}
 
-		// Job 15: a tour boss round in rhythm mode. The boss stage's details show the boss's skill; the stage's start
+		// A tour boss round in rhythm mode. The boss stage's details show the boss's skill; the stage's start
 		// button (GUITourRaid.OnClickRaidBegin) creates the tour room, whose start button plays the song at level 1,
 		// whose chart calls the boss skill at 5.0 s: warned (the boss bar twinkles) from the BOSS time less
 		// newbasecfg's SkillWarningTime (500 ms), then played for the skill's Time 1000 ms x (BOSSSkillTimeBaseBPM

@@ -6,10 +6,10 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Job 81's social actions from the friend screen's close-friend page, answered from data/replies-socialaction.json.
+	// The social actions from the friend screen's close-friend page, answered from data/replies-socialaction.json.
 	public class SocialActionTests
 	{
-		// Job 81: on the close-friend page (the lobby's friend button, then FriendLogicMain.ShowPage) the shown
+		// On the close-friend page (the lobby's friend button, then FriendLogicMain.ShowPage) the shown
 		// friend Mika has no pose saved, so her pose is the table's first free close-friend action (101). The change-action
 		// button (FriendDoubleFunBtnGroup.OnClickChangeActionBtn) shows the action panel with socialanimation's two
 		// close-friend actions (their icons; the table has no level field, so none is locked). The pose in use picked shows

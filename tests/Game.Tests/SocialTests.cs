@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// Jobs 62 to 64 from the lobby: chat, friends and the player search, answered from data/replies-social.json.
+	// From the lobby: chat, friends and the player search, answered from data/replies-social.json.
 	public class SocialTests
 	{
 		// The texts of the chat screen's message rows shown (the clones of its self and other row templates).
@@ -24,7 +24,7 @@ namespace Game.Tests
 			return rows;
 		}
 
-		// Job 62: the lobby creates the chat screen; its chat button opens the full panel on the world channel. The
+		// The lobby creates the chat screen; its chat button opens the full panel on the world channel. The
 		// send button with an empty input sends nothing; a typed line goes out as CS_BROADCAST_CHAT, and the server's
 		// echo (SC_CHAT from the player) and another player's line are the panel's rows. A second line within the
 		// world channel's cooldown (basecfg's NWorldTextCDTime) is not sent; the send button's cooldown fill shows the part
@@ -65,7 +65,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => fill.fillAmount < left, 1f));
 			Assert.True(FrameLoop.Run(() => fill.fillAmount == 0f, 3f));
 
-			// Job 62's head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
+			// The head menu: a click on another player's head on a row opens the menu. Mika is a friend: her
 			// add-friend button is off and its click sends nothing; Kenji's is on and sends CS_ADD_FRIEND and his follow
 			// CS_FOLLOW_FRIEND. Mika's whisper button turns the chat to whispers to her. Kenji's card button opens his
 			// business card, whose add-friend button (a stranger's) sends CS_ADD_FRIEND again.
@@ -158,7 +158,7 @@ namespace Game.Tests
 			return rows;
 		}
 
-		// Job 63: the lobby's start asks for the friend list (two-way friends and one-way attention). The lobby's friend
+		// The lobby's start asks for the friend list (two-way friends and one-way attention). The lobby's friend
 		// button (GameMainUILogic.OpenFriend: FriendLogicMain.OpenFriendUI) opens the friend screen on its friends page,
 		// whose rows are the two-way friends with their intimacy. Adding a friend already listed sends nothing; adding a
 		// player sends CS_ADD_FRIEND, and the server's SC_BECOME_FRIEND makes the player a (one-way) friend.
@@ -224,7 +224,7 @@ namespace Game.Tests
 			return rows;
 		}
 
-		// Job 64: the lobby's search button opens the search screen, whose start runs a filter search
+		// The lobby's search button opens the search screen, whose start runs a filter search
 		// (CS_NEAR_QUERY_CHARACTER) and lists the players found, the online one first. A name typed into the screen's
 		// input and searched right after is refused by the shared search cooldown (newbasecfg's SearchIntervalTime)
 		// with its tip; once the cooldown has run out the name goes out as CS_SEARCH_PLAYER and the server's card is

@@ -7,7 +7,7 @@ namespace Game.Tests
 	// The program's start: the host's scene and the game's own start, against the stand-in server on data/.
 	public class StartTests
 	{
-		// Job 1: the version file from the server is read, the first data phase loads and the login screen is created.
+		// The version file from the server is read, the first data phase loads and the login screen is created.
 		[Fact]
 		public void StartUp_LoadsVersionAndFirstDataAndCreatesTheLoginScreen()
 		{
@@ -21,7 +21,7 @@ namespace Game.Tests
 			Assert.False(main.Find("ProgressBar").gameObject.activeSelf);
 		}
 
-		// Job 2: on the login screen's account group the user types account and password into its inputs and clicks
+		// On the login screen's account group the user types account and password into its inputs and clicks
 		// its login button (UIButtonMessage to LoginEvent's OnClick_LoginStart); the gateway's server list, the choice
 		// of its server and the socket login follow, and the server's user, bag and body info lead to the lobby. The
 		// screen's version label, bound through LoginPhoneUIData, shows the version GUILogin set.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The tour raid, story, announcement and improvise jobs (22 to 27), answered from data/replies-tour.json.
+	// The tour raid, story, announcement and improvise screens, answered from data/replies-tour.json.
 	public class TourTests
 	{
 		// The screen of the id once the game has created and shown it.
@@ -44,7 +44,7 @@ namespace Game.Tests
 			return Session.Find(screen, path).GetComponent<UILabel>().text;
 		}
 
-		// Job 22: the screen's chapter query is answered with the chapters' passed stages; the current stage is the
+		// The screen's chapter query is answered with the chapters' passed stages; the current stage is the
 		// first one not passed, a stage with no record is locked, and the screen opens on the server's chapter. A
 		// click on a stage asks for its details, which the screen shows with the stage's table name and song.
 		[Fact]
@@ -72,7 +72,7 @@ namespace Game.Tests
 			Assert.Equal(0f, Session.Find(screen, "Detail/Music/Difficulty/Foreground").GetComponent<UIFilledSprite>().fillAmount);
 		}
 
-		// Job 22: a drag of the chapter map by one chapter cell shows chapter 2: its name, and the map's back lines
+		// A drag of the chapter map by one chapter cell shows chapter 2: its name, and the map's back lines
 		// (chapterback_NN, one a chapter) load beside the chapters. Chapter 2 has no playable stage, so at the release
 		// the map snaps back to chapter 1, which holds the current stage, and tells chapter 2's lock message.
 		[Fact]
@@ -95,7 +95,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Mathf.Abs(Session.Find(screen, "Main/Chapters").localPosition.x) < 0.5f, 5f));
 		}
 
-		// Job 22: the map's back lines (Main/BackLines) follow the chapter map as a drag moves it.
+		// The map's back lines (Main/BackLines) follow the chapter map as a drag moves it.
 		[Fact]
 		public void TourRaid_BackLinesFollowTheDraggedMap()
 		{
@@ -110,7 +110,7 @@ namespace Game.Tests
 			map.SendMessage("OnPress", false);
 		}
 
-		// Job 22: the chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
+		// The chapter's chest stage asks for the star prizes; the prizes are kept in the order of their stars,
 		// claimed, claimable where the chapter's stars reach them and not yet reached above, and the star panel shows
 		// the stars against the top prize's, a row a prize. The 9-star row's claim, not reached, is disabled (its
 		// collider and button message off) and sends nothing; the 5-star row's claim button claims it: the row shows it
@@ -150,7 +150,7 @@ namespace Game.Tests
 			Assert.False(tour.GetAllAwardOK(1));
 		}
 
-		// Job 22: with no tries left the buy button shows; its click asks for the cost of the day's first purchase
+		// With no tries left the buy button shows; its click asks for the cost of the day's first purchase
 		// from the tour cost table (the box names the tries a purchase gives), and the user's OK buys: the server's new tries and stars are kept and shown.
 		[Fact]
 		public void TourRaid_BuysATryAtTheCostTablesPrice()
@@ -178,7 +178,7 @@ namespace Game.Tests
 			Assert.False(Session.Find(screen, "Main/LeftTimes/BuyTimes").gameObject.activeSelf);
 		}
 
-		// Jobs 22 and 23: a tour stage's start button. With no tries left it starts nothing and asks to buy a try
+		// A tour stage's start button. With no tries left it starts nothing and asks to buy a try
 		// first; after the OK it starts the stage (the tour room's request with the stage), answered with the
 		// stage's story; the story screen shows its first line with the player's name in place of the "me" mark, the
 		// user's click on the screen shows the next, whose skip button (storyinfo's SkipToSentence 3) ends the story
@@ -222,7 +222,7 @@ namespace Game.Tests
 			Assert.False(DynamicUI.GetInstance().IsUICreated(GUIDefines.UI_ASSET_ID.StoryUI));
 		}
 
-		// Jobs 22 and 23: a tour stage played to its pass (data/replies-tourround.json over the tour replies: three tries,
+		// A tour stage played to its pass (data/replies-tourround.json over the tour replies: three tries,
 		// the tour room, marks with the tour pass). Stage 102's start creates the tour room, whose start plays the song;
 		// the result's TourStatGroup shows the chapter and stage, the pass's two prizes and its three extra ones (exp,
 		// popularity, an item; each marked Bonus), named (messages 452, 451, 455, 456, the item's row) and drawn by
@@ -298,7 +298,7 @@ namespace Game.Tests
 			return screen;
 		}
 
-		// Job 24: the lobby's announcement button opens the screen, which asks for the gigs; the plays left and the
+		// The lobby's announcement button opens the screen, which asks for the gigs; the plays left and the
 		// refresh time (hhmm) are shown. A gig's entry opens its details: the reward percentage is picked by the gap
 		// between the job level the player's level asks for and the gig's, clamped to 0..the table's largest gap,
 		// and the free rooms show used/total. A refresh asks its cost, and the user's OK replaces the gig. The add-times
@@ -343,7 +343,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Times").GetComponent<UILabel>().text == "4", 10f));
 		}
 
-		// Job 24: a gig taken and danced for its reward. The second gig's entry shows its job limit (a dancer of level
+		// A gig taken and danced for its reward. The second gig's entry shows its job limit (a dancer of level
 		// 9) and the shared-room bonus (newbasecfg's 20%); its take button creates the gig's room (the gig room type,
 		// the gig's mode and level); the room's start plays the song, and the server's marks carry the gig's pass: the
 		// result shows the gig's success panel with its name and its three prizes and two extra ones (gig coins, message
@@ -380,7 +380,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => icons.SequenceEqual(prizes.Select(p => p.Find("Icon").GetComponent<UITexture>().mainTexture?.name)), 10f));
 		}
 
-		// Job 25: the announcement screen's shop button asks for the shop's items, named and priced by the shop
+		// The announcement screen's shop button asks for the shop's items, named and priced by the shop
 		// table; the screen lays them out on the shop's page as they arrive. An item's buy button asks to
 		// confirm, and the OK buys it: one fewer in stock and the bought tip. A free refresh is sent at once; with
 		// none left, the refresh first asks the user to confirm the server's cost.
@@ -487,7 +487,7 @@ namespace Game.Tests
 			Assert.Equal(new string[] { "10031", "10032" }, sets[0].Find("Grid").Cast<Transform>().Where(r => r.gameObject.activeSelf).Select(r => r.name));
 		}
 
-		// Job 24: a gig still cooling down (the server's cooldown, with plays left) is not taken: its take button tells
+		// A gig still cooling down (the server's cooldown, with plays left) is not taken: its take button tells
 		// the cooldown's own message and creates no room.
 		[Fact]
 		public void Announce_CoolingGigIsNotTaken()
@@ -503,7 +503,7 @@ namespace Game.Tests
 			Assert.Equal(rooms, Session.ServerLogCount("recv CS_CREATE_DANCE_ROOM"));
 		}
 
-		// Job 24: a gig room entered with no plays left (data/replies-gignoplays.json: the room's creation takes the last
+		// A gig room entered with no plays left (data/replies-gignoplays.json: the room's creation takes the last
 		// one) shows its no-plays tag; the room's setting button opens the gig screen, whose add-times button buys a play
 		// at the box's OK, and back in the room the tag is gone.
 		[Fact]
@@ -541,7 +541,7 @@ namespace Game.Tests
 			return Shown<GUIRandomTask>(GUIDefines.UI_ASSET_ID.RandomTaskUI);
 		}
 
-		// Job 26: the improvise screen opens on the server's task info (plays left, coupons, the current task with
+		// The improvise screen opens on the server's task info (plays left, coupons, the current task with
 		// its table name); the skip button asks to pay the first config row's price and the user's OK passes the
 		// task, leaving none (message 49021); the begin button draws the next: the reel spins (a second click while it
 		// runs sends nothing) and stops on the server's task, which the screen then shows; the buy button asks the
@@ -583,7 +583,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(screen, "Main/Num").GetComponent<UILabel>().text == "4", 10f));
 		}
 
-		// Job 27: the improvise screen's shop button asks for the shop, whose items are named and priced by the
+		// The improvise screen's shop button asks for the shop, whose items are named and priced by the
 		// item table; an item in stock is bought and then shows sold out, a sold-out one is not sent. The reset
 		// first asks its price (status 0), the user's OK pays (status 1), and every item is back in stock.
 		[Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// The wardrobe and the item jobs from it (jobs 30-35, 28), answered from data/replies-wardrobe.json: the login
+	// The wardrobe and the item screens from it, answered from data/replies-wardrobe.json: the login
 	// there brings a bag of three clothes (instances 501, the white shirt, expired; 502 and 503, red dresses), three
 	// flowers (601) and a love letter (602), 30 of 100 cells open.
 	public class WardrobeTests
@@ -136,7 +136,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !MessageBox.Instance.IsShowingMsgBox(), 5f));
 		}
 
-		// Job 30: the wardrobe shows the bag, the locked cells after it and the page count; sell with no cell chosen is
+		// The wardrobe shows the bag, the locked cells after it and the page count; sell with no cell chosen is
 		// refused with a tip. A click on a dress selects its cell; the sell button asks the server's price and shows it
 		// in a box, whose OK sells the dress, and the page shows the bag without it.
 		[Fact]
@@ -166,7 +166,7 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Jobs 30, 71: the white shirt's table row doesn't allow deleting, so the delete button only tips (no box, nothing
+		// The white shirt's table row doesn't allow deleting, so the delete button only tips (no box, nothing
 		// sent), nor giving (the give button, WardrobeBtnEvent.OnClickSendGiftBtn, tips). A red dress (baseavatar's gift
 		// flag) is given: the target screen lists the friends of the dress's sex (male: Toru, not Mika), the friend's OK
 		// opens the send screen, whose send asks how many were given today (CS_DONATE_ITEM_COUNT), and the answer's box
@@ -206,7 +206,7 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 30: a click on the first locked cell offers the unlock at the basecfg price; the OK asks for one cell more,
+		// A click on the first locked cell offers the unlock at the basecfg price; the OK asks for one cell more,
 		// and the server's count is the bag's size: no cell is locked any more and the bag fits on one page. A red dress
 		// tried on (unbound, giftable) makes the return ask first (message 30047) whether to take it off: its OK closes the
 		// wardrobe without wearing it (nothing sent), and the Cancel of the next visit wears it (CS_CHANGE_AVATAR).
@@ -240,7 +240,7 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_CHANGE_AVATAR { 1:[503] }"));
 		}
 
-		// Job 30: the page buttons (Wardrobe:OnLeftPageBtn, Wardrobe:OnRightPageBtn) move the page list's centre
+		// The page buttons (Wardrobe:OnLeftPageBtn, Wardrobe:OnRightPageBtn) move the page list's centre
 		// (UICenterOnChild, whose settling tells WardrobeBtnEvent.OnMovePage): the right button shows the second page's
 		// six locked cells and the page label 2 / 13, the left button the first page again; a left click on the first page
 		// stays there. A cell held (its back's hold, GUIWardrobeNew::ShowDetailPanel) asks for the item's use condition
@@ -293,7 +293,7 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 31: a click on the flowers (three owned) shows the cell's use button, which opens the count input; its
+		// A click on the flowers (three owned) shows the cell's use button, which opens the count input; its
 		// plus button stops at min(newbasecfg's batch limit 2, owned 3); the OK sends that count and the cell shows the
 		// one left. The love letter is used on another player: its use opens the target screen, whose friend tab lists
 		// the server's two friends (the online one first); OK with no one chosen is refused with a tip, the chosen
@@ -347,7 +347,7 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 33: the wardrobe's suit button opens the suit panel, which asks for the suit slots: five rows, the third
+		// The wardrobe's suit button opens the suit panel, which asks for the suit slots: five rows, the third
 		// locked with the server's message. Save with no slot chosen is refused. The dress tried on from its cell is
 		// saved in slot 1, whose row then shows it; the use button's box wears slot 1 (the row's in-use mark), and the
 		// delete button, shown while the panel is open, drops the suit after its box.
@@ -393,7 +393,7 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 33: the lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen with the
+		// The lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen with the
 		// server's two prizes; a click on the cloth prize opens the preview, which names and describes it (its baseavatar
 		// row) with the exchange's term, dresses its model in the suit, evolved or not by the tab, and lists its suit's two
 		// pieces, the cloth first and chosen. Choosing the other piece shows that piece and hides the term, which is the
@@ -445,7 +445,7 @@ namespace Game.Tests
 			DynamicUI.GetInstance().ReturnToRootUI();
 		}
 
-		// Job 28: the lobby's training button (GUIGameMain.OnClickTraining) opens the training screen, whose info request
+		// The lobby's training button (GUIGameMain.OnClickTraining) opens the training screen, whose info request
 		// fills the star level, the day's trainings and the server's three jobs' levels, limits (the next star level's),
 		// costs and experience. The singer at its limit is refused with a tip and nothing is sent; a dancer training takes
 		// the result's level and star level, and once the star level's animation ends every job's limit is the new next
@@ -506,7 +506,7 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 10f));
 		}
 
-		// Job 34: the lobby's fashion button (GUIGameMain.OnClickFashion) opens the fashion center; its card-frame tab asks
+		// The lobby's fashion button (GUIGameMain.OnClickFashion) opens the fashion center; its card-frame tab asks
 		// for the style's bag and lists the style's three frames with the time left from the server's clock (the owned
 		// one 2 days 2 hours: "2 days left", the expired one, the locked one with no end time). Applying the locked one is
 		// refused with a box and nothing is sent; the owned one is deleted and leaves the list; the expired one's rebuy
@@ -565,7 +565,7 @@ namespace Game.Tests
 			CloseWardrobe();
 		}
 
-		// Job 35 (data/replies-dye.json: the wardrobe's bag with five red and three green dye balls, no blue, and three
+		// Dyeing (data/replies-dye.json: the wardrobe's bag with five red and three green dye balls, no blue, and three
 		// dye patterns): the lobby's workshop opens the synth screen, whose dye button opens the dye panel. It lists the
 		// bag's dyeable clothes, the two red dresses (the expired white shirt is left out), its ball tips hidden, tries the first on, and once
 		// its model is loaded, the model's material shows two colour areas (all the area tabs take clicks); the dye box
@@ -661,7 +661,7 @@ namespace Game.Tests
 			return new[] { Text(screen, path + "Red"), Text(screen, path + "Green"), Text(screen, path + "Blue") };
 		}
 
-		// Job 32: opening the wardrobe tips that an item has expired; the expired white shirt's cell (its expired tag)
+		// Opening the wardrobe tips that an item has expired; the expired white shirt's cell (its expired tag)
 		// shows its renew button once chosen. The renew panel asks the mall for the shirt's term prices, and once they
 		// are in, it picks the first priced term (a week) at its price and offers no permanent term, which the mall
 		// gives no price. The 30-day term shows its price; chosen a second time it is let go (no renew button); the
