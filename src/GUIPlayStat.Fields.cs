@@ -5,7 +5,7 @@ public partial class GUIPlayStat
 {
     private GameObject m_NormalStatGroup;
     private GameObject m_TourStatGroup;
-    private GameObject m_TourFailedGroup;  // MCT-948，巡回赛打分完成但过关条件不通过时显示“挑战失败”
+    private GameObject m_TourFailedGroup;  // 巡回赛打分完成但过关条件不通过时显示“挑战失败”
 	private UICenterOnChild m_CenterResult;
 	private UIGrid m_GridResult;
 	private GameObject m_ButtonGroup;
@@ -32,7 +32,7 @@ public partial class GUIPlayStat
     private UILabel m_TourLimit2Label;
 
 
-    // MCT-948，显示过关条件是否成功
+    // 显示过关条件是否成功
     private UIFilledSprite m_TourSuccLimit1Sprite;
     private UIFilledSprite m_TourSuccLimit2Sprite;
 	private GameObject m_TourSuccLimit2Obj;
@@ -60,8 +60,8 @@ public partial class GUIPlayStat
 	private EFFECT_ID m_EffectId;
 
     private GameObject m_TourFailedGameResult0;    
-    private UILabel m_TourFailedMissLabel;		// MCT-948，巡回赛打分完成但过关条件不通过，挑挑失败界面显示
-    private UILabel m_TourFailedRateLabel;      // MCBUG-383，巡回赛挑战失败界面 增加 完美 百分比 统计
+    private UILabel m_TourFailedMissLabel;		// 巡回赛打分完成但过关条件不通过，挑挑失败界面显示
+    private UILabel m_TourFailedRateLabel;      // 巡回赛挑战失败界面 增加 完美 百分比 统计
     private UILabel m_TourFailedLimit1Label;    
     private UIFilledSprite m_TourFailedLimit1Sprite;
     private UILabel m_TourFailedLimit2Label;    

@@ -27,7 +27,7 @@ public partial class GroundRoom
     /// </summary>
     int CompareChoosedSongList(NetGroundMusic musicA, NetGroundMusic musicB)
     {
-        // 参见8845错误 投票中的歌曲优先排序
+        // 投票中的歌曲优先排序
         if (musicA.Status != musicB.Status)
         {
             // A lower Status sorts after a higher one, so the larger Status value comes first.
