@@ -39,35 +39,35 @@ public partial class GUIConstellatioLottery : GUIBase
     if (this.m_SmallItem != null)
       this.m_SmallItem.SetActive(false);
     this.m_ItemPanel = GameObject.Find((this.m_strUIRoot + "/Main/ItemPanel"));
-    GameObject gameObject1 = GameObject.Find((this.m_strUIRoot + "/Main/PayLabel"));
-    if (gameObject1 != null)
-      this.m_payLabel = gameObject1.GetComponent<UILabel>();
-    GameObject gameObject2 = GameObject.Find((this.m_strUIRoot + "/Main/Leave/Number"));
-    if (gameObject2 != null)
-      this.m_ItemCount = gameObject2.GetComponent<UILabel>();
-    GameObject gameObject3 = GameObject.Find((this.m_strUIRoot + "/Main/NameLabel"));
-    if (gameObject3 != null)
-      this.m_ViewAvatarNameLabel = gameObject3.GetComponent<UILabel>();
-    GameObject gameObject4 = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Grid"));
-    if (gameObject4 != null)
-      this.m_ConsPanel = gameObject4.GetComponent<DraggableLoopPanel>();
+    GameObject payLabelObject = GameObject.Find((this.m_strUIRoot + "/Main/PayLabel"));
+    if (payLabelObject != null)
+      this.m_payLabel = payLabelObject.GetComponent<UILabel>();
+    GameObject itemCountObject = GameObject.Find((this.m_strUIRoot + "/Main/Leave/Number"));
+    if (itemCountObject != null)
+      this.m_ItemCount = itemCountObject.GetComponent<UILabel>();
+    GameObject nameLabelObject = GameObject.Find((this.m_strUIRoot + "/Main/NameLabel"));
+    if (nameLabelObject != null)
+      this.m_ViewAvatarNameLabel = nameLabelObject.GetComponent<UILabel>();
+    GameObject consGridObject = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Grid"));
+    if (consGridObject != null)
+      this.m_ConsPanel = consGridObject.GetComponent<DraggableLoopPanel>();
     this.m_ConsContains = GameObject.Find((this.m_strUIRoot + "/Main/RightSelectArea/Panel/Contains"));
     if (this.m_ConsContains != null)
       this.m_ConsContains.transform.localPosition = new Vector3(99999f, 0.0f, 0.0f);
-    GameObject gameObject5 = GameObject.Find((this.m_strUIRoot + "/Main/GiftLabel"));
-    if (gameObject5 != null)
+    GameObject giftLabelObject = GameObject.Find((this.m_strUIRoot + "/Main/GiftLabel"));
+    if (giftLabelObject != null)
     {
-      this.m_ShowGiftLabel = gameObject5.GetComponent<UILabel>();
+      this.m_ShowGiftLabel = giftLabelObject.GetComponent<UILabel>();
       this.SetGiftName(string.Empty);
     }
-    GameObject gameObject6 = GameObject.Find((this.m_strUIRoot + "/Main/Checkbox"));
-    if (gameObject6 != null)
-      this.m_tenCheckBox = gameObject6.GetComponent<UICheckbox>();
+    GameObject checkboxObject = GameObject.Find((this.m_strUIRoot + "/Main/Checkbox"));
+    if (checkboxObject != null)
+      this.m_tenCheckBox = checkboxObject.GetComponent<UICheckbox>();
     this.m_PlayerParent = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerPos"));
-    GameObject gameObject7 = GameObject.Find((this.m_strUIRoot + "/Main/Rota"));
-    if (gameObject7 != null)
+    GameObject rotaObject = GameObject.Find((this.m_strUIRoot + "/Main/Rota"));
+    if (rotaObject != null)
     {
-      this.m_RotaScript = gameObject7.GetComponent<PlayerRotationSliderEvent>();
+      this.m_RotaScript = rotaObject.GetComponent<PlayerRotationSliderEvent>();
       this.m_PlayerMale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackMale"));
       this.m_PlayerFemale = GameObject.Find((this.m_strUIRoot + "/Main/PlayerBack/PlayerBackFemale"));
     }
@@ -120,20 +120,19 @@ public partial class GUIConstellatioLottery : GUIBase
           while (true)
           {
             Transform child = this.m_ConsContains.transform.GetChild(0);
-            bool flag4 = child != null;
             // Each pass takes child 0 and either reparents it to the cons panel or destroys it
             // immediately; both remove it from Contains, so index 0 always holds the next
             // unhandled sign. DestroyImmediate is needed here, because a deferred Destroy would
             // leave the child in place and this loop would never end.
-            if (flag4)
+            if (child != null)
             {
-              ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
-              if (component != null)
+              ConstellationLotteryEvent lotteryEvent = child.gameObject.GetComponent<ConstellationLotteryEvent>();
+              if (lotteryEvent != null)
               {
                 // Only signs whose type is listed in the server's open-sign message are moved into
                 // the draggable panel. The rest are destroyed, so the panel shows just the open
                 // signs.
-                if (consOpenMsg.ConstellationIds.Contains((byte) component.ConstellationType))
+                if (consOpenMsg.ConstellationIds.Contains((byte) lotteryEvent.ConstellationType))
                   child.parent = this.m_ConsPanel.gameObject.transform;
                 else
                   Object.DestroyImmediate(child.gameObject);
@@ -162,8 +161,8 @@ public partial class GUIConstellatioLottery : GUIBase
         Transform child = this.m_ConsPanel.transform.GetChild(index);
         if (child != null)
         {
-          ConstellationLotteryEvent component = child.gameObject.GetComponent<ConstellationLotteryEvent>();
-          if (component != null && component.ConstellationType == this.m_InitConsId)
+          ConstellationLotteryEvent lotteryEvent = child.gameObject.GetComponent<ConstellationLotteryEvent>();
+          if (lotteryEvent != null && lotteryEvent.ConstellationType == this.m_InitConsId)
           {
             this.m_ConsPanel.MoveIndexMulti(index, true);
             break;
@@ -234,23 +233,23 @@ public partial class GUIConstellatioLottery : GUIBase
     // different durations gets separate tiles. Example: item 52 with time 7 gives 52007. This
     // holds only while Time stays below 1000; above that, two items could share a key.
     int key = itemId * 1000 + itemStruct.Time;
-    GameObject gameObject1 = null;
+    GameObject tileObject = null;
     if (this.m_ItemList.Contains(key))
-      gameObject1 = this.m_ItemList[key] as GameObject;
-    if (null != gameObject1)
+      tileObject = this.m_ItemList[key] as GameObject;
+    if (null != tileObject)
     {
       if (null != this.m_ItemPanel)
-        gameObject1.transform.parent = this.m_ItemPanel.transform;
-      gameObject1.transform.localPosition = Vector3.zero;
-      this.m_CurrentItemObj = gameObject1;
+        tileObject.transform.parent = this.m_ItemPanel.transform;
+      tileObject.transform.localPosition = Vector3.zero;
+      this.m_CurrentItemObj = tileObject;
       if (bShowNameLabel)
       {
-        GameObject childObject = this.GetChildObject(gameObject1.transform, "NameLabel");
-        if (null != childObject)
+        GameObject cachedNameLabelObject = this.GetChildObject(tileObject.transform, "NameLabel");
+        if (null != cachedNameLabelObject)
         {
-          UILabel component = childObject.GetComponent<UILabel>();
-          if (null != component)
-            this.SetGiftName(component.text);
+          UILabel cachedNameLabel = cachedNameLabelObject.GetComponent<UILabel>();
+          if (null != cachedNameLabel)
+            this.SetGiftName(cachedNameLabel.text);
         }
       }
       else
@@ -259,21 +258,21 @@ public partial class GUIConstellatioLottery : GUIBase
     }
     // A new tile is cached under its key before it is filled in, so a later call with the same
     // item and time reuses it instead of building another.
-    gameObject1 = Object.Instantiate(this.m_SmallItem) as GameObject;
-    if (null == gameObject1)
+    tileObject = Object.Instantiate(this.m_SmallItem) as GameObject;
+    if (null == tileObject)
       return;
-    this.m_ItemList[key] = gameObject1;
-    string srcString = string.Empty;
-    int num = itemStruct.Number;
-    string text = string.Empty;
+    this.m_ItemList[key] = tileObject;
+    string itemName = string.Empty;
+    int number = itemStruct.Number;
+    string iconName = string.Empty;
     EBagItemType bagType = Item.GetBagType(itemId);
     if (bagType == EBagItemType.EBagItemType_BaseItem)
     {
       BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(itemStruct.ItemID);
       if (baseItem != null)
       {
-        srcString = baseItem.SzName;
-        text = baseItem.SzIcon;
+        itemName = baseItem.SzName;
+        iconName = baseItem.SzIcon;
       }
       else
         ClientLog.Instance.LogErrorEx("item == null  id=" + (object) itemStruct.ItemID);
@@ -283,46 +282,46 @@ public partial class GUIConstellatioLottery : GUIBase
       BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(itemStruct.ItemID);
       if (baseAvatar != null)
       {
-        srcString = baseAvatar.szName;
-        text = baseAvatar.szIcon;
+        itemName = baseAvatar.szName;
+        iconName = baseAvatar.szIcon;
       }
       else
         ClientLog.Instance.LogErrorEx("item == null  id=" + (object) itemStruct.ItemID);
     }
-    gameObject1.SetActive(true);
+    tileObject.SetActive(true);
     // The copy takes the template's parent, position and scale, because Instantiate does not place
     // it under the UI hierarchy by itself.
-    gameObject1.transform.parent = this.m_SmallItem.transform.parent;
-    gameObject1.transform.localPosition = this.m_SmallItem.transform.localPosition;
-    gameObject1.transform.localScale = this.m_SmallItem.transform.localScale;
-    GameObject childObject1 = this.GetChildObject(gameObject1.transform, "NameLabel");
-    if (null != childObject1)
+    tileObject.transform.parent = this.m_SmallItem.transform.parent;
+    tileObject.transform.localPosition = this.m_SmallItem.transform.localPosition;
+    tileObject.transform.localScale = this.m_SmallItem.transform.localScale;
+    GameObject nameLabelObject = this.GetChildObject(tileObject.transform, "NameLabel");
+    if (null != nameLabelObject)
     {
-      UILabel component = childObject1.GetComponent<UILabel>();
-      component.text = srcString;
+      UILabel nameLabel = nameLabelObject.GetComponent<UILabel>();
+      nameLabel.text = itemName;
     }
     if (bShowNameLabel)
-      this.SetGiftName(srcString);
-    GameObject childObject2 = this.GetChildObject(gameObject1.transform, "CountLabel");
-    if (null != childObject2)
+      this.SetGiftName(itemName);
+    GameObject countLabelObject = this.GetChildObject(tileObject.transform, "CountLabel");
+    if (null != countLabelObject)
     {
-      UILabel component = childObject2.GetComponent<UILabel>();
-      component.text = "X " + (object) num;
+      UILabel countLabel = countLabelObject.GetComponent<UILabel>();
+      countLabel.text = "X " + (object) number;
     }
-    GameObject childObject3 = this.GetChildObject(gameObject1.transform, "ItemImage");
-    if (null != childObject3)
+    GameObject itemImageObject = this.GetChildObject(tileObject.transform, "ItemImage");
+    if (null != itemImageObject)
     {
-      UITexture component = childObject3.GetComponent<UITexture>();
-      ItemIconLoader.Instance.LoadIcon(bagType, itemId, component, null, null);
+      UITexture itemImage = itemImageObject.GetComponent<UITexture>();
+      ItemIconLoader.Instance.LoadIcon(bagType, itemId, itemImage, null, null);
     }
-    GameObject childObject4 = this.GetChildObject(gameObject1.transform, "TimeLabel");
-    if (null != childObject4)
+    GameObject timeLabelObject = this.GetChildObject(tileObject.transform, "TimeLabel");
+    if (null != timeLabelObject)
     {
       string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString((byte) itemStruct.Time);
-      UILabel component = childObject4.GetComponent<UILabel>();
-      component.text = validTimeString;
+      UILabel timeLabel = timeLabelObject.GetComponent<UILabel>();
+      timeLabel.text = validTimeString;
     }
-    this.m_CurrentItemObj = gameObject1;
+    this.m_CurrentItemObj = tileObject;
   }
 
   // Drops every cached prize tile, the single ones (keyed item id * 1000 + time) and the star list,
@@ -332,13 +331,13 @@ public partial class GUIConstellatioLottery : GUIBase
     this.ClearLotteryGiftList();
     foreach (DictionaryEntry entry in this.m_ItemList)
     {
-      GameObject gameObject = entry.Value as GameObject;
-      if (null == gameObject)
+      GameObject tileObject = entry.Value as GameObject;
+      if (null == tileObject)
         continue;
       int itemid = (int) entry.Key / 1000;
-      UITexture itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
+      UITexture itemImage = NGUITools.FindChildComponent<UITexture>(tileObject, "ItemImage");
       ItemIconLoader.Instance.Delete(Item.GetBagType(itemid), itemid, itemImage);
-      Object.Destroy(gameObject);
+      Object.Destroy(tileObject);
     }
     this.m_ItemList.Clear();
     this.m_CurrentItemObj = null;
@@ -354,9 +353,9 @@ public partial class GUIConstellatioLottery : GUIBase
     for (int index = 0; index < count; ++index)
     {
       UITexture itemImage = null;
-      GameObject gameObject = index < this.m_ItemListObj2.Count ? this.m_ItemListObj2[index] : null;
-      if (null != gameObject)
-        itemImage = NGUITools.FindChildComponent<UITexture>(gameObject, "ItemImage");
+      GameObject tileObject = index < this.m_ItemListObj2.Count ? this.m_ItemListObj2[index] : null;
+      if (null != tileObject)
+        itemImage = NGUITools.FindChildComponent<UITexture>(tileObject, "ItemImage");
       int itemid = this.m_ItemList2[index];
       EBagItemType bagType = Item.GetBagType(itemid);
       ItemIconLoader.Instance.Delete(bagType, itemid, itemImage);
@@ -365,8 +364,8 @@ public partial class GUIConstellatioLottery : GUIBase
     {
       while (enumerator.MoveNext())
       {
-        GameObject current = enumerator.Current;
-        Object.Destroy(current);
+        GameObject tileObject = enumerator.Current;
+        Object.Destroy(tileObject);
       }
     }
     this.m_ItemList2.Clear();
@@ -390,25 +389,24 @@ public partial class GUIConstellatioLottery : GUIBase
       foreach (LotteryPool lotteryPool in listPool)
       {
         int itemID = lotteryPool.ItemID;
-        GameObject gameObject2 = Object.Instantiate(this.m_StarAwardItem) as GameObject;
-        bool flag2 = gameObject2 == null;
+        GameObject tileObject = Object.Instantiate(this.m_StarAwardItem) as GameObject;
         // If one copy fails, the method returns early. Tiles made before that stay tracked for the
         // next clear, and the grid is not repositioned.
-        if (flag2)
+        if (tileObject == null)
           return;
-        this.m_ItemListObj2.Add(gameObject2);
+        this.m_ItemListObj2.Add(tileObject);
         this.m_ItemList2.Add(itemID);
-        string empty = string.Empty;
+        string itemName = string.Empty;
         int number = lotteryPool.Number;
-        string text = string.Empty;
+        string iconName = string.Empty;
         EBagItemType bagType = Item.GetBagType(itemID);
         if (bagType == EBagItemType.EBagItemType_BaseItem)
         {
           BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(lotteryPool.ItemID);
           if (baseItem != null)
           {
-            empty = baseItem.SzName;
-            text = baseItem.SzIcon;
+            itemName = baseItem.SzName;
+            iconName = baseItem.SzIcon;
           }
           else
             ClientLog.Instance.LogErrorEx("item == null  id=" + (object) lotteryPool.ItemID);
@@ -418,44 +416,44 @@ public partial class GUIConstellatioLottery : GUIBase
           BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(lotteryPool.ItemID);
           if (baseAvatar != null)
           {
-            empty = baseAvatar.szName;
-            text = baseAvatar.szIcon;
+            itemName = baseAvatar.szName;
+            iconName = baseAvatar.szIcon;
           }
           else
             ClientLog.Instance.LogErrorEx("item == null  id=" + (object) lotteryPool.ItemID);
         }
-        if (null != gameObject2)
+        if (null != tileObject)
         {
-          gameObject2.SetActive(true);
+          tileObject.SetActive(true);
           // m_StarAwardItemParent is not null-checked here. The guard above checks only the panel
           // and the item template, so AwardPanel/Grid must exist.
-          gameObject2.transform.parent = this.m_StarAwardItemParent.transform;
-          gameObject2.transform.localPosition = this.m_StarAwardItem.transform.localPosition;
-          gameObject2.transform.localScale = this.m_StarAwardItem.transform.localScale;
-          GameObject childObject1 = this.GetChildObject(gameObject2.transform, "NewName");
-          if (null != childObject1)
+          tileObject.transform.parent = this.m_StarAwardItemParent.transform;
+          tileObject.transform.localPosition = this.m_StarAwardItem.transform.localPosition;
+          tileObject.transform.localScale = this.m_StarAwardItem.transform.localScale;
+          GameObject nameLabelObject = this.GetChildObject(tileObject.transform, "NewName");
+          if (null != nameLabelObject)
           {
-            UILabel component = childObject1.GetComponent<UILabel>();
-            component.text = empty;
+            UILabel nameLabel = nameLabelObject.GetComponent<UILabel>();
+            nameLabel.text = itemName;
           }
-          GameObject childObject2 = this.GetChildObject(gameObject2.transform, "CountLabel");
-          if (null != childObject2)
+          GameObject countLabelObject = this.GetChildObject(tileObject.transform, "CountLabel");
+          if (null != countLabelObject)
           {
-            UILabel component = childObject2.GetComponent<UILabel>();
-            component.text = "X " + (object) number;
+            UILabel countLabel = countLabelObject.GetComponent<UILabel>();
+            countLabel.text = "X " + (object) number;
           }
-          GameObject childObject3 = this.GetChildObject(gameObject2.transform, "ItemImage");
-          if (null != childObject3)
+          GameObject itemImageObject = this.GetChildObject(tileObject.transform, "ItemImage");
+          if (null != itemImageObject)
           {
-            UITexture component = childObject3.GetComponent<UITexture>();
-            ItemIconLoader.Instance.LoadIcon(bagType, itemID, component, null, null);
+            UITexture itemImage = itemImageObject.GetComponent<UITexture>();
+            ItemIconLoader.Instance.LoadIcon(bagType, itemID, itemImage, null, null);
           }
-          GameObject childObject4 = this.GetChildObject(gameObject2.transform, "TimeLabel");
-          if (null != childObject4)
+          GameObject timeLabelObject = this.GetChildObject(tileObject.transform, "TimeLabel");
+          if (null != timeLabelObject)
           {
             string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString((byte) lotteryPool.Time);
-            UILabel component = childObject4.GetComponent<UILabel>();
-            component.text = validTimeString;
+            UILabel timeLabel = timeLabelObject.GetComponent<UILabel>();
+            timeLabel.text = validTimeString;
           }
         }
       }
@@ -468,8 +466,7 @@ public partial class GUIConstellatioLottery : GUIBase
   {
     if (this.m_ShowGiftLabel != null)
     {
-      bool flag = string.IsNullOrEmpty(szName);
-      if (flag)
+      if (string.IsNullOrEmpty(szName))
       {
         this.m_ShowGiftLabel.text = string.Empty;
       }
@@ -505,13 +502,13 @@ public partial class GUIConstellatioLottery : GUIBase
       this.m_EffectObj1.SetActive(true);
     // The open button's sprite doubles as the roll state. StopButton means a spin is running and
     // m_bIsOpenRollBtn is false. That flag changes only when the sprite is found.
-    GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
-    if (gameObject != null)
+    GameObject buttonBackground = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
+    if (buttonBackground != null)
     {
-      UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
-      if (component != null)
+      UISlicedSprite buttonSprite = buttonBackground.GetComponent<UISlicedSprite>();
+      if (buttonSprite != null)
       {
-        component.spriteName = "StopButton";
+        buttonSprite.spriteName = "StopButton";
         this.m_bIsOpenRollBtn = false;
       }
     }
@@ -534,14 +531,14 @@ public partial class GUIConstellatioLottery : GUIBase
       // to.
       if (ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3 != 0)
       {
-        GameObject objectAsync = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3, true);
-        if (objectAsync != null)
+        GameObject prizeEffect = EffectTools.Instance.CreateEffectObject(ConstellationLotteryLogicMain.Instance.LotteryEffUniqueIdLst3, true);
+        if (prizeEffect != null)
         {
-          objectAsync.transform.parent = this.m_EffectParent.transform;
-          objectAsync.transform.localPosition = Vector3.zero;
-          objectAsync.transform.localScale = Vector3.one;
-          objectAsync.transform.name = "EffectObj3";
-          objectAsync.SetActive(true);
+          prizeEffect.transform.parent = this.m_EffectParent.transform;
+          prizeEffect.transform.localPosition = Vector3.zero;
+          prizeEffect.transform.localScale = Vector3.one;
+          prizeEffect.transform.name = "EffectObj3";
+          prizeEffect.SetActive(true);
         }
       }
     }
@@ -572,13 +569,13 @@ public partial class GUIConstellatioLottery : GUIBase
 
   public void StopRollCircle()
   {
-    GameObject gameObject = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
-    if (gameObject != null)
+    GameObject buttonBackground = GameObject.Find((this.m_strUIRoot + "/Main/OpenButton/Background"));
+    if (buttonBackground != null)
     {
-      UISlicedSprite component = gameObject.GetComponent<UISlicedSprite>();
-      if (component != null)
+      UISlicedSprite buttonSprite = buttonBackground.GetComponent<UISlicedSprite>();
+      if (buttonSprite != null)
       {
-        component.spriteName = "OpenButton";
+        buttonSprite.spriteName = "OpenButton";
         this.m_bIsOpenRollBtn = true;
       }
     }
@@ -593,12 +590,12 @@ public partial class GUIConstellatioLottery : GUIBase
       this.m_ConsPanel.enabled = bEnable;
       for (int index = 0; index < this.m_ConsPanel.gameObject.transform.childCount; ++index)
       {
-        GameObject gameObject = this.m_ConsPanel.gameObject.transform.GetChild(index).gameObject;
-        if (gameObject != null)
+        GameObject signObject = this.m_ConsPanel.gameObject.transform.GetChild(index).gameObject;
+        if (signObject != null)
         {
-          DraggableLoopContents component = gameObject.GetComponent<DraggableLoopContents>();
-          if (component != null)
-            component.enabled = bEnable;
+          DraggableLoopContents loopContents = signObject.GetComponent<DraggableLoopContents>();
+          if (loopContents != null)
+            loopContents.enabled = bEnable;
         }
       }
     }
@@ -650,10 +647,9 @@ public partial class GUIConstellatioLottery : GUIBase
   {
     if (null != this.m_ItemCount)
       this.m_ItemCount.text = nCount.ToString();
-    bool flag2 = null != this.m_ItemName;
     // m_ItemName is never assigned in this class, so unless it is set elsewhere only the count is
     // updated.
-    if (flag2)
+    if (null != this.m_ItemName)
       this.m_ItemName.text = szName;
   }
 
