@@ -30,7 +30,7 @@ public class NoticeMsg : OptListCtrl.OptListItem
         get
         {
             // Shared out-slot for TryParse, so an argument that fails to parse yields 0.
-            long num = 0L;
+            long parsedId = 0L;
             long result;
             // Gives the character the notification is about. For the listed types that is the
             // first NotificationArgv entry parsed as a long. SELF_RANK refers to the controlled
@@ -48,21 +48,21 @@ public class NoticeMsg : OptListCtrl.OptListItem
                 }
                 else
                 {
-                    long.TryParse(notificationArgv[0], out num);
-                    result = num;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.GIFT)
             {
-                List<string> notificationArgv2 = this.notify.NotificationArgv;
-                if (notificationArgv2 == null || notificationArgv2.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long.TryParse(notificationArgv2[0], out num);
-                    result = num;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.SELF_RANK)
@@ -73,110 +73,110 @@ public class NoticeMsg : OptListCtrl.OptListItem
             }
             else if (this.notify.Type == IxbeLix.NotificationType.PIC_LIKE)
             {
-                List<string> notificationArgv3 = this.notify.NotificationArgv;
-                if (notificationArgv3 == null || notificationArgv3.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long.TryParse(notificationArgv3[0], out num);
-                    result = num;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.DROPEGG_LOTTERY)
             {
-                List<string> notificationArgv4 = this.notify.NotificationArgv;
-                if (notificationArgv4 == null || notificationArgv4.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long.TryParse(notificationArgv4[0], out num);
-                    result = num;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.CONSTELLATION_LOTTERY)
             {
-                List<string> notificationArgv5 = this.notify.NotificationArgv;
-                if (notificationArgv5 == null || notificationArgv5.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long.TryParse(notificationArgv5[0], out num);
-                    result = num;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.ADD_CLOSE_FRIEND)
             {
-                List<string> notificationArgv6 = this.notify.NotificationArgv;
-                if (notificationArgv6 == null || notificationArgv6.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    num = 0L;
-                    long.TryParse(notificationArgv6[0], out num);
-                    result = num;
+                    parsedId = 0L;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.REFUSE_ADD_CLOSE_FRIEND)
             {
-                List<string> notificationArgv7 = this.notify.NotificationArgv;
-                if (notificationArgv7 == null || notificationArgv7.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long num2 = 0L;
-                    long.TryParse(notificationArgv7[0], out num2);
-                    result = num2;
+                    long argId = 0L;
+                    long.TryParse(notificationArgv[0], out argId);
+                    result = argId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.DELETE_CLOSE_FRIEND)
             {
-                List<string> notificationArgv8 = this.notify.NotificationArgv;
-                if (notificationArgv8 == null || notificationArgv8.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long num3 = 0L;
-                    long.TryParse(notificationArgv8[0], out num3);
-                    result = num3;
+                    long argId = 0L;
+                    long.TryParse(notificationArgv[0], out argId);
+                    result = argId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.BE_MY_LOVER)
             {
-                List<string> notificationArgv10 = this.notify.NotificationArgv;
-                if (notificationArgv10 == null || notificationArgv10.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    num = 0L;
-                    long.TryParse(notificationArgv10[0], out num);
-                    result = num;
+                    parsedId = 0L;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else if (this.notify.Type == IxbeLix.NotificationType.TOUCH_FRIEND || this.notify.Type == IxbeLix.NotificationType.STRANGER_VIEW_BUSINESS_CARD)
             {
-                List<string> notificationArgv9 = this.notify.NotificationArgv;
-                if (notificationArgv9 == null || notificationArgv9.Count < 1)
+                List<string> notificationArgv = this.notify.NotificationArgv;
+                if (notificationArgv == null || notificationArgv.Count < 1)
                 {
                     result = 0L;
                 }
                 else
                 {
-                    long.TryParse(notificationArgv9[0], out num);
-                    result = num;
+                    long.TryParse(notificationArgv[0], out parsedId);
+                    result = parsedId;
                 }
             }
             else
@@ -211,15 +211,15 @@ public class NoticeMsg : OptListCtrl.OptListItem
         {
             // Non-zero only for GUILD_INVITE, where the first NotificationArgv entry holds the
             // guild id. A value that cannot be parsed gives 0.
-            long num = 0L;
+            long parsedId = 0L;
             if (this.notify.Type == IxbeLix.NotificationType.GUILD_INVITE)
             {
                 if (this.notify.NotificationArgv != null && this.notify.NotificationArgv.Count > 0)
                 {
-                    long.TryParse(this.notify.NotificationArgv[0], out num);
+                    long.TryParse(this.notify.NotificationArgv[0], out parsedId);
                 }
             }
-            return num;
+            return parsedId;
         }
     }
 
@@ -230,24 +230,24 @@ public class NoticeMsg : OptListCtrl.OptListItem
             return string.Empty;
         }
         // The localized template is looked up by LangId.
-        string text = DataLoader.GetInstance().GetMessageTxt(this.notify.LangId);
-        string text2 = string.Empty;
+        string template = DataLoader.GetInstance().GetMessageTxt(this.notify.LangId);
+        string joinedArgs = string.Empty;
         // All LangArgv entries are joined with ':' and passed as the single format argument. For
         // example, ["Ann","5"] becomes "Ann:5" and fills {0}.
         if (this.notify.LangArgv != null && this.notify.LangArgv.Count > 0)
         {
             for (int i = 0; i < this.notify.LangArgv.Count; i++)
             {
-                text2 += this.notify.LangArgv[i];
+                joinedArgs += this.notify.LangArgv[i];
                 if (i != this.notify.LangArgv.Count - 1)
                 {
-                    text2 += ":";
+                    joinedArgs += ":";
                 }
             }
         }
-        return StringFormat.Format(text, new object[]
+        return StringFormat.Format(template, new object[]
         {
-            text2
+            joinedArgs
         });
     }
 
@@ -265,7 +265,7 @@ public class NoticeMsg : OptListCtrl.OptListItem
         // Header fields are joined with ':' in a fixed order that FromString reads back by index:
         // id, LangId, type as int, SendTime, read, SenderHeadIcon, HeaderFashionId. The read flag
         // is written as "True" or "False".
-        string text = StringFormat.Format("{0}:{1}:{2}:{3}:{4}:{5}:{6}", new object[]
+        string header = StringFormat.Format("{0}:{1}:{2}:{3}:{4}:{5}:{6}", new object[]
         {
             this.notify.NotificationId,
             this.notify.LangId,
@@ -275,34 +275,34 @@ public class NoticeMsg : OptListCtrl.OptListItem
             this.notify.SenderHeadIcon,
             this.notify.HeaderFashionId
         });
-        string text2 = string.Empty;
+        string langArgs = string.Empty;
         if (this.notify.LangArgv != null && this.notify.LangArgv.Count > 0)
         {
             for (int i = 0; i < this.notify.LangArgv.Count; i++)
             {
-                text2 += this.notify.LangArgv[i];
+                langArgs += this.notify.LangArgv[i];
                 if (i != this.notify.LangArgv.Count - 1)
                 {
-                    text2 += ":";
+                    langArgs += ":";
                 }
             }
         }
-        string text3 = string.Empty;
+        string notificationArgs = string.Empty;
         if (this.notify.NotificationArgv != null && this.notify.NotificationArgv.Count > 0)
         {
             for (int j = 0; j < this.notify.NotificationArgv.Count; j++)
             {
-                text3 += this.notify.NotificationArgv[j];
+                notificationArgs += this.notify.NotificationArgv[j];
                 if (j != this.notify.NotificationArgv.Count - 1)
                 {
-                    text3 += ":";
+                    notificationArgs += ":";
                 }
             }
         }
         // There are three sections separated by ';': header, LangArgv and NotificationArgv. The
         // two list sections have their items joined by ':'. For example,
         // "9:3:2:100:False:h:0;Ann;42".
-        return text + ";" + text2 + ";" + text3;
+        return header + ";" + langArgs + ";" + notificationArgs;
     }
 
     public static NoticeMsg FromString(string szData)
@@ -312,69 +312,69 @@ public class NoticeMsg : OptListCtrl.OptListItem
         {
             return null;
         }
-        string[] array = szData.Split(new char[]
+        string[] sections = szData.Split(new char[]
         {
             ';'
         });
-        if (array == null || array.Length == 0)
+        if (sections == null || sections.Length == 0)
         {
             return null;
         }
-        string[] array2 = array[0].Split(new char[]
+        string[] header = sections[0].Split(new char[]
         {
             ':'
         });
-        string[] array3 = array[1].Split(new char[]
+        string[] langArgs = sections[1].Split(new char[]
         {
             ':'
         });
-        string[] array4 = array[2].Split(new char[]
+        string[] notificationArgs = sections[2].Split(new char[]
         {
             ':'
         });
         // The header needs at least six fields. The seventh, HeaderFashionId, is optional, so a
         // shorter line still loads and leaves that field unset.
-        if (array2 == null || array2.Length < 6)
+        if (header == null || header.Length < 6)
         {
             return null;
         }
         NoticeMsg noticeMsg = new NoticeMsg();
         noticeMsg.notify = new IxbeLix.Notification();
-        int num = 0;
-        int num2 = 0;
+        int langId = 0;
+        int parsed = 0;
         long notificationId = 0L;
         // Each numeric field falls back to 0 when it does not parse.
-        long.TryParse(array2[0], out notificationId);
+        long.TryParse(header[0], out notificationId);
         noticeMsg.notify.NotificationId = notificationId;
-        int.TryParse(array2[1], out num);
-        noticeMsg.notify.LangId = num;
-        int.TryParse(array2[2], out num2);
+        int.TryParse(header[1], out langId);
+        noticeMsg.notify.LangId = langId;
+        int.TryParse(header[2], out parsed);
         // The type is stored as its int value, matching the cast in ToString.
-        noticeMsg.notify.Type = (IxbeLix.NotificationType)num2;
-        int.TryParse(array2[3], out num2);
-        noticeMsg.notify.SendTime = num2;
+        noticeMsg.notify.Type = (IxbeLix.NotificationType)parsed;
+        int.TryParse(header[3], out parsed);
+        noticeMsg.notify.SendTime = parsed;
         // bool.TryParse accepts the "True"/"False" that ToString writes. The checks below also
         // accept "0" and "1".
-        bool.TryParse(array2[4], out noticeMsg.read);
-        if (array2[4] == "0")
+        bool.TryParse(header[4], out noticeMsg.read);
+        if (header[4] == "0")
         {
             noticeMsg.read = false;
         }
-        else if (array2[4] == "1")
+        else if (header[4] == "1")
         {
             noticeMsg.read = true;
         }
-        noticeMsg.notify.SenderHeadIcon = array2[5];
-        if (array2.Length >= 7)
+        noticeMsg.notify.SenderHeadIcon = header[5];
+        if (header.Length >= 7)
         {
             short headerFashionId = 0;
-            short.TryParse(array2[6], out headerFashionId);
+            short.TryParse(header[6], out headerFashionId);
             noticeMsg.notify.HeaderFashionId = headerFashionId;
         }
         // An empty section splits into one empty string, so the list then holds a single "" entry
         // rather than being empty.
-        noticeMsg.notify.LangArgv = new List<string>(array3);
-        noticeMsg.notify.NotificationArgv = new List<string>(array4);
+        noticeMsg.notify.LangArgv = new List<string>(langArgs);
+        noticeMsg.notify.NotificationArgv = new List<string>(notificationArgs);
         return noticeMsg;
     }
 }
