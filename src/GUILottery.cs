@@ -103,15 +103,15 @@ public partial class GUILottery : GUIBase
                 m_itemDetailInfo = new LotteryItemDetailInfo();
                 m_itemDetailInfo.Init(m_uiData.LotteryItemDetailInfoTemplate);
             }
-            string text = string.Empty;
-            string text2 = LotteryMgr.Instance.GetItemTime(itemID);
+            string description = string.Empty;
+            string timeText = LotteryMgr.Instance.GetItemTime(itemID);
             EBagItemType bagType = Item.GetBagType(itemID);
             if (bagType == EBagItemType.EBagItemType_BaseItem)
             {
                 BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(itemID);
                 if (baseItem != null)
                 {
-                    text = baseItem.SzDescription;
+                    description = baseItem.SzDescription;
                 }
             }
             else if (bagType == EBagItemType.EBagItemType_BaseAvatar)
@@ -119,15 +119,15 @@ public partial class GUILottery : GUIBase
                 BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(itemID);
                 if (baseAvatar != null)
                 {
-                    text = baseAvatar.SzDescription;
+                    description = baseAvatar.SzDescription;
                 }
             }
             if (m_itemDetailInfo.m_uiItemContent != null)
             {
                 m_itemDetailInfo.m_uiItemContent.Init(itemID, string.Empty, IxbeLix.PrizeTypeBase.ITEMPRIZE);
             }
-            m_itemDetailInfo.LotteryItemDetailInfoContent_Text = text;
-            m_itemDetailInfo.LotteryItemDetailInfoDate_Text = text2;
+            m_itemDetailInfo.LotteryItemDetailInfoContent_Text = description;
+            m_itemDetailInfo.LotteryItemDetailInfoDate_Text = timeText;
         }
         if (m_uiData.LotteryDetailPanelAni != null)
         {
@@ -141,17 +141,17 @@ public partial class GUILottery : GUIBase
     }
     private void OnLoadOK()
     {
-        foreach (GameObject gameObject in m_EggsBreadIconList)
+        foreach (GameObject breakIcon in m_EggsBreadIconList)
         {
-            if (gameObject != null)
+            if (breakIcon != null)
             {
-                gameObject.SetActive(false);
+                breakIcon.SetActive(false);
             }
         }
     }
     public override void OnInitMainUI()
     {
-        GameObject gameObject = null;
+        GameObject foundObj = null;
         m_uiData.Init(m_UIObject);
         m_isFirstAdd = true;
         m_uiData.LotteryDetailPanel_Active = false;
@@ -194,86 +194,86 @@ public partial class GUILottery : GUIBase
         // when Find returns null, so index i always means egg i.
         for (int i = 0; i < 5; i++)
         {
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString());
-            if (null != gameObject)
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString());
+            if (null != foundObj)
             {
                 BaseIconDisplayOld item = new BaseIconDisplayOld();
-                item.InitCtrl(gameObject, "Icon", null);
+                item.InitCtrl(foundObj, "Icon", null);
                 item.SetIcon(lotteryData.Sprite1, null);
                 m_EggsIconList.Add(item);
                 item = new BaseIconDisplayOld();
-                item.InitCtrl(gameObject, "BreakIcon", null);
+                item.InitCtrl(foundObj, "BreakIcon", null);
                 item.SetIcon(lotteryData.Sprite2, null);
                 m_EggsBreakIconList.Add(item);
-                if (gameObject.transform.Find("BreakIcon") != null)
+                if (foundObj.transform.Find("BreakIcon") != null)
                 {
-                    GameObject breadIcon = gameObject.transform.Find("BreakIcon").gameObject;
+                    GameObject breadIcon = foundObj.transform.Find("BreakIcon").gameObject;
                     m_EggsBreadIconList.Add(breadIcon);
                     breadIcon.SetActive(false);
-                    UITexture component = breadIcon.GetComponent<UITexture>();
-                    if (component != null)
+                    UITexture breakTexture = breadIcon.GetComponent<UITexture>();
+                    if (breakTexture != null)
                     {
                         // The break texture stays disabled until ShowBrokenEgg enables it, so it
                         // can't show before an egg breaks.
-                        component.enabled = false;
-                        allBreakIconObj.Add(component);
+                        breakTexture.enabled = false;
+                        allBreakIconObj.Add(breakTexture);
                     }
                 }
             }
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString() + "/Effect");
-            m_EggsObjList.Add(gameObject);
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString() + "/BreakEffect");
-            m_EggsEffectUpList.Add(gameObject);
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Rewards/Reward" + i.ToString());
-            m_EggsGiftList.Add(gameObject);
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/ShowRewards/Reward" + i.ToString());
-            m_EggsShowGiftList.Add(gameObject);
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString() + "/Effect");
+            m_EggsObjList.Add(foundObj);
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString() + "/BreakEffect");
+            m_EggsEffectUpList.Add(foundObj);
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/Rewards/Reward" + i.ToString());
+            m_EggsGiftList.Add(foundObj);
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/ShowRewards/Reward" + i.ToString());
+            m_EggsShowGiftList.Add(foundObj);
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/SelectArea/Check0/Checkbox");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/SelectArea/Check0/Checkbox");
+        if (foundObj != null)
         {
-            m_10CheckBox = gameObject.GetComponent<UICheckbox>();
+            m_10CheckBox = foundObj.GetComponent<UICheckbox>();
             if (null != m_10CheckBox)
             {
                 m_10CheckBox.Set(false, false);
             }
-            m_10CheckBoxCollider = gameObject.GetComponent<BoxCollider>();
+            m_10CheckBoxCollider = foundObj.GetComponent<BoxCollider>();
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/SelectArea/Check1/Checkbox");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/SelectArea/Check1/Checkbox");
+        if (foundObj != null)
         {
-            m_50CheckBox = gameObject.GetComponent<UICheckbox>();
+            m_50CheckBox = foundObj.GetComponent<UICheckbox>();
             if (null != m_50CheckBox)
             {
                 m_50CheckBox.Set(false, false);
             }
-            m_50CheckBoxCollider = gameObject.GetComponent<BoxCollider>();
+            m_50CheckBoxCollider = foundObj.GetComponent<BoxCollider>();
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/EggName");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/EggName");
+        if (foundObj != null)
         {
-            m_ItemName = gameObject.GetComponent<UILabel>();
+            m_ItemName = foundObj.GetComponent<UILabel>();
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/Number/Num");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/Number/Num");
+        if (foundObj != null)
         {
-            m_ItemCount = gameObject.GetComponent<UILabel>();
+            m_ItemCount = foundObj.GetComponent<UILabel>();
         }
         m_PlayerBackObj = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/PlayerBack");
         m_PlayerParent = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/PlayerBack/PlayerPos");
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/PlayerBack/NameLabel");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/PlayerBack/NameLabel");
+        if (foundObj != null)
         {
-            m_ViewAvatarNameLabel = gameObject.GetComponent<UILabel>();
+            m_ViewAvatarNameLabel = foundObj.GetComponent<UILabel>();
         }
         m_ViewLotteryPoolObj = GameObject.Find(m_strUIRoot + "/Main/CheckPanel");
         if (m_ViewLotteryPoolObj != null)
         {
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/PlayerBack/BGP/Back");
-            if (gameObject != null)
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/PlayerBack/BGP/Back");
+            if (foundObj != null)
             {
-                m_RotaScript = gameObject.GetComponent<PlayerRotationSliderEvent>();
-                playerAvtCtrl = gameObject.GetComponent<PlayerAvatarBodyCtrl>();
+                m_RotaScript = foundObj.GetComponent<PlayerRotationSliderEvent>();
+                playerAvtCtrl = foundObj.GetComponent<PlayerAvatarBodyCtrl>();
                 LotteryMgr.Instance.SetPlayerAvatarCtrl(playerAvtCtrl);
             }
             m_ShowAwardItemObj = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/Main/Award/Award0");
@@ -282,40 +282,40 @@ public partial class GUILottery : GUIBase
             {
                 m_ShowAwardItemObj.SetActive(false);
             }
-            gameObject = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/Main/Award/Grid");
-            if (gameObject != null)
+            foundObj = GameObject.Find(m_strUIRoot + "/Main/CheckPanel/Main/Award/Grid");
+            if (foundObj != null)
             {
-                m_ShowAwardGrid = gameObject.GetComponent<UIGrid>();
+                m_ShowAwardGrid = foundObj.GetComponent<UIGrid>();
             }
             SetPlayerObjVisible(false);
         }
         m_EffectParent = GameObject.Find(m_strUIRoot + "/Main/GetGiftEffect");
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/HitButton");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/HitButton");
+        if (foundObj != null)
         {
-            m_HitTabCtrl = gameObject.GetComponent<UITabcrtlContents>();
+            m_HitTabCtrl = foundObj.GetComponent<UITabcrtlContents>();
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/HitButton/Font");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/HitButton/Font");
+        if (foundObj != null)
         {
-            m_HitBtnFont = gameObject.GetComponent<UISprite>();
+            m_HitBtnFont = foundObj.GetComponent<UISprite>();
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/AwardInfoLabel");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/AwardInfoLabel");
+        if (foundObj != null)
         {
-            m_PublicItemLbl = gameObject.GetComponent<UILabel>();
-            gameObject.SetActive(false);
+            m_PublicItemLbl = foundObj.GetComponent<UILabel>();
+            foundObj.SetActive(false);
         }
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/BoxInfo");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/BottomGroup/BoxInfo");
+        if (foundObj != null)
         {
-            m_CostLabel = gameObject.GetComponent<UILabel>();
+            m_CostLabel = foundObj.GetComponent<UILabel>();
         }
         m_LeftTimesObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/FreeTimes");
-        gameObject = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/FreeTimes/Label");
-        if (gameObject != null)
+        foundObj = GameObject.Find(m_strUIRoot + "/Main/EggPanel/TopGroup/FreeTimes/Label");
+        if (foundObj != null)
         {
-            m_LeftTimes = gameObject.GetComponent<UILabel>();
+            m_LeftTimes = foundObj.GetComponent<UILabel>();
         }
         m_uiData.leftTimesGo_Active = false;
         GameObject eggPanel = GameObject.Find(m_strUIRoot + "/Main/EggPanel");
@@ -365,9 +365,9 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        int num = (int)param;
+        int restTimes = (int)param;
         this.m_uiData.leftTimesGo_Active = true;
-        this.m_uiData.leftTimesLabel_Text = num.ToString();
+        this.m_uiData.leftTimesLabel_Text = restTimes.ToString();
     }
     public void checkBreakVisible()
     {
@@ -377,22 +377,22 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        GameObject gameObject3 = null;
-        gameObject3 = GameObject.Find(this.m_strUIRoot + "/Main/EggPanel/Eggs/Egg0");
-        if (gameObject3 == null || NGUITools.FindChild(gameObject3, "BreakIcon") == null)
+        GameObject firstEgg = null;
+        firstEgg = GameObject.Find(this.m_strUIRoot + "/Main/EggPanel/Eggs/Egg0");
+        if (firstEgg == null || NGUITools.FindChild(firstEgg, "BreakIcon") == null)
         {
             return;
         }
-        if (NGUITools.FindChild(gameObject3, "BreakIcon").GetComponent<UITexture>().material == null)
+        if (NGUITools.FindChild(firstEgg, "BreakIcon").GetComponent<UITexture>().material == null)
         {
             return;
         }
         for (int i = 0; i < 5; i++)
         {
-            GameObject gameObject = GameObject.Find(this.m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString());
-            if (gameObject != null && NGUITools.FindChild(gameObject, "BreakIcon") != null && NGUITools.FindChild(gameObject, "BreakIcon").GetComponent<UITexture>().material != null)
+            GameObject egg = GameObject.Find(this.m_strUIRoot + "/Main/EggPanel/Eggs/Egg" + i.ToString());
+            if (egg != null && NGUITools.FindChild(egg, "BreakIcon") != null && NGUITools.FindChild(egg, "BreakIcon").GetComponent<UITexture>().material != null)
             {
-                NGUITools.FindChild(gameObject, "BreakIcon").SetActive(false);
+                NGUITools.FindChild(egg, "BreakIcon").SetActive(false);
             }
             // Set inside the loop, but it takes effect only after all five eggs have been handled.
             this.isBreadLoaded = true;
@@ -461,17 +461,17 @@ public partial class GUILottery : GUIBase
         EventMgr.Instance.UnRegisterEvent(EEventType.Lottery_UpdateSelet, new HandleEvent(UpdateSelectObj));
         // Resets the flag so checkBreakVisible runs again on the next open.
         this.isBreadLoaded = false;
-        foreach (int current in this.m_ItemList)
+        foreach (int itemId in this.m_ItemList)
         {
-            ItemIconLoader.Instance.Delete(EBagItemType.EBagItemType_BaseItem, current, null);
+            ItemIconLoader.Instance.Delete(EBagItemType.EBagItemType_BaseItem, itemId, null);
         }
-        foreach (BaseIconDisplayOld baseIconDisplayOld in this.m_EggsIconList)
+        foreach (BaseIconDisplayOld iconDisplay in this.m_EggsIconList)
         {
-            baseIconDisplayOld.Delete();
+            iconDisplay.Delete();
         }
-        foreach (BaseIconDisplayOld current2 in this.m_EggsBreakIconList)
+        foreach (BaseIconDisplayOld breakIconDisplay in this.m_EggsBreakIconList)
         {
-            current2.Delete();
+            breakIconDisplay.Delete();
         }
         this.m_EggsIconList.Clear();
         this.m_EggsBreakIconList.Clear();
@@ -512,15 +512,15 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        GameObject gameObject = this.m_EggsEffectUpList[this.m_CurrentEggEffectIndex];
-        if (gameObject == null)
+        GameObject breakEffect = this.m_EggsEffectUpList[this.m_CurrentEggEffectIndex];
+        if (breakEffect == null)
         {
             return;
         }
         // The kick effect lasts as long as the configured kick time and is removed by
         // AutoPlayAndDel.
         float lotteryEggKickTime = (float)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().LotteryCfg.LotteryEggKickTime;
-        EffLoadParam param = new EffLoadParam(lotteryEggKickTime, true, gameObject.transform, Vector3.one, Vector3.zero, false, null, true, null);
+        EffLoadParam param = new EffLoadParam(lotteryEggKickTime, true, breakEffect.transform, Vector3.one, Vector3.zero, false, null, true, null);
         EffectTools.Instance.AutoPlayAndDel(EFFECT_ID.EFFECT_ID_KICKEGG, param);
     }
     public void PlayGiftOutEffect()
@@ -530,15 +530,15 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        GameObject gameObject = this.m_EggsObjList[this.m_CurrentEggEffectIndex];
-        if (gameObject == null)
+        GameObject eggEffect = this.m_EggsObjList[this.m_CurrentEggEffectIndex];
+        if (eggEffect == null)
         {
             return;
         }
         // The gift effect lasts for the rest of the egg animation after the kick. For example, a
         // stop time of 3 and a kick time of 1 give 2 seconds.
-        float fTempTime = (float)(GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().LotteryCfg.LotteryEggAnimationStopTime - GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().LotteryCfg.LotteryEggKickTime);
-        EffLoadParam param = new EffLoadParam(fTempTime, true, gameObject.transform, Vector3.one, Vector3.zero, false, null, true, null);
+        float giftEffectTime = (float)(GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().LotteryCfg.LotteryEggAnimationStopTime - GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().LotteryCfg.LotteryEggKickTime);
+        EffLoadParam param = new EffLoadParam(giftEffectTime, true, eggEffect.transform, Vector3.one, Vector3.zero, false, null, true, null);
         EffectTools.Instance.AutoPlayAndDel(EFFECT_ID.EFFECT_ID_GIFTOUT, param);
     }
     public void PlayGetGiftEffect(int nLvl)
@@ -547,23 +547,23 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        foreach (Transform transform in this.m_EffectParent.transform)
+        foreach (Transform oldEffect in this.m_EffectParent.transform)
         {
-            UnityEngine.Object.DestroyImmediate(transform.gameObject);
+            UnityEngine.Object.DestroyImmediate(oldEffect.gameObject);
         }
-        EFFECT_ID eFFECT_ID;
+        EFFECT_ID effectId;
         // Levels 0 to 2 choose a gift effect; any other level plays nothing.
         if (nLvl == 0)
         {
-            eFFECT_ID = EFFECT_ID.EFFECT_ID_GIFT1;
+            effectId = EFFECT_ID.EFFECT_ID_GIFT1;
         }
         else if (nLvl == 1)
         {
-            eFFECT_ID = EFFECT_ID.EFFECT_ID_GIFT2;
+            effectId = EFFECT_ID.EFFECT_ID_GIFT2;
         }
         else if (nLvl == 2)
         {
-            eFFECT_ID = EFFECT_ID.EFFECT_ID_GIFT3;
+            effectId = EFFECT_ID.EFFECT_ID_GIFT3;
         }
         else
         {
@@ -572,7 +572,7 @@ public partial class GUILottery : GUIBase
         // The long lifetime keeps the effect until the next call destroys the children of
         // m_EffectParent.
         EffLoadParam param = new EffLoadParam(9999f, true, this.m_EffectParent.transform, Vector3.one, Vector3.zero, false, null, true, null);
-        EffectTools.Instance.AutoPlayAndDel(eFFECT_ID, param);
+        EffectTools.Instance.AutoPlayAndDel(effectId, param);
     }
     public void ResetEggPool()
     {
@@ -581,19 +581,19 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        Transform transform = null;
+        Transform egg = null;
         for (int i = 0; i < this.m_EggsParent.transform.childCount; i++)
         {
-            transform = this.m_EggsParent.transform.GetChild(i);
-            if (transform != null)
+            egg = this.m_EggsParent.transform.GetChild(i);
+            if (egg != null)
             {
-                transform.gameObject.SetActive(true);
+                egg.gameObject.SetActive(true);
                 Transform child = null;
-                if (null != (child = transform.FindChild("Icon")))
+                if (null != (child = egg.FindChild("Icon")))
                 {
                     child.gameObject.SetActive(true);
                 }
-                if (null != (child = transform.FindChild("BreakIcon")))
+                if (null != (child = egg.FindChild("BreakIcon")))
                 {
                     child.gameObject.SetActive(false);
                 }
@@ -616,19 +616,19 @@ public partial class GUILottery : GUIBase
     }
     public void ClearLotteryGiftList()
     {
-        foreach (GameObject current2 in this.m_ItemListObj2)
+        foreach (GameObject giftObj in this.m_ItemListObj2)
         {
-            UnityEngine.Object.DestroyImmediate(current2);
+            UnityEngine.Object.DestroyImmediate(giftObj);
         }
-        foreach (int current in this.m_ItemList2)
+        foreach (int giftItemId in this.m_ItemList2)
         {
-            EBagItemType bagType = Item.GetBagType(current);
-            ItemIconLoader.Instance.Delete(bagType, current, null);
+            EBagItemType bagType = Item.GetBagType(giftItemId);
+            ItemIconLoader.Instance.Delete(bagType, giftItemId, null);
         }
-        foreach (int current3 in this.m_ItemList3)
+        foreach (int otherGiftItemId in this.m_ItemList3)
         {
-            EBagItemType bagType2 = Item.GetBagType(current3);
-            ItemIconLoader.Instance.Delete(bagType2, current3, null);
+            EBagItemType otherBagType = Item.GetBagType(otherGiftItemId);
+            ItemIconLoader.Instance.Delete(otherBagType, otherGiftItemId, null);
         }
         this.m_ItemList2.Clear();
         this.m_ItemList3.Clear();
@@ -661,43 +661,43 @@ public partial class GUILottery : GUIBase
         this.m_StarAwardPanel.transform.localPosition = this.m_StarAwardLocalPos;
         this.m_StarAwardPanelScript.clipRange = this.m_StarAwardClipRange;
         this.m_StarAwardItem.SetActive(false);
-        foreach (LotteryPool current in listPool)
+        foreach (LotteryPool pool in listPool)
         {
-            GameObject gameObject = null;
+            GameObject itemObj = null;
             // A failed copy stops filling; items already added stay tracked and are released by
             // ClearLotteryGiftList.
-            gameObject = (UnityEngine.Object.Instantiate(this.m_StarAwardItem) as GameObject);
-            if (gameObject == null)
+            itemObj = (UnityEngine.Object.Instantiate(this.m_StarAwardItem) as GameObject);
+            if (itemObj == null)
             {
                 return;
             }
-            this.m_ItemListObj2.Add(gameObject);
-            this.m_ItemList2.Add(current.ItemID);
-            gameObject.SetActive(true);
-            gameObject.transform.parent = this.m_StarAwardItemParent.transform;
-            gameObject.transform.localPosition = this.m_StarAwardItem.transform.localPosition;
-            gameObject.transform.localScale = this.m_StarAwardItem.transform.localScale;
+            this.m_ItemListObj2.Add(itemObj);
+            this.m_ItemList2.Add(pool.ItemID);
+            itemObj.SetActive(true);
+            itemObj.transform.parent = this.m_StarAwardItemParent.transform;
+            itemObj.transform.localPosition = this.m_StarAwardItem.transform.localPosition;
+            itemObj.transform.localScale = this.m_StarAwardItem.transform.localScale;
             int rareLevel = -1;
             if (lotteryData != null)
             {
-                rareLevel = lotteryData.GetRareLevel(current.Rare);
+                rareLevel = lotteryData.GetRareLevel(pool.Rare);
             }
-            this.FillItemObj(current.ItemID, current.Number, (byte)current.Time, gameObject, false, false, rareLevel);
+            this.FillItemObj(pool.ItemID, pool.Number, (byte)pool.Time, itemObj, false, false, rareLevel);
         }
         if (this.m_StarAwardItemGrid != null)
         {
             this.m_StarAwardItemGrid.repositionNow = true;
         }
-        UIListObjectAnimation[] componentsInChildren = this.m_StarAwardItemParent.GetComponentsInChildren<UIListObjectAnimation>();
-        if (componentsInChildren != null)
+        UIListObjectAnimation[] listAnimations = this.m_StarAwardItemParent.GetComponentsInChildren<UIListObjectAnimation>();
+        if (listAnimations != null)
         {
-            int num = 0;
-            UIListObjectAnimation[] array = componentsInChildren;
-            for (int i = 0; i < array.Length; i++)
+            int playedCount = 0;
+            UIListObjectAnimation[] animations = listAnimations;
+            for (int i = 0; i < animations.Length; i++)
             {
-                UIListObjectAnimation uIListObjectAnimation = array[i];
-                uIListObjectAnimation.Play();
-                num++;
+                UIListObjectAnimation listAnimation = animations[i];
+                listAnimation.Play();
+                playedCount++;
             }
         }
         this.ResetGridParent(true);
@@ -718,11 +718,11 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        UIPanel component = this.m_StarAwardGridParent.GetComponent<UIPanel>();
-        if (component != null)
+        UIPanel panel = this.m_StarAwardGridParent.GetComponent<UIPanel>();
+        if (panel != null)
         {
-            Vector2 clipCenter = component.clipCenter;
-            component.clipCenter = new Vector2(0f, clipCenter.y);
+            Vector2 clipCenter = panel.clipCenter;
+            panel.clipCenter = new Vector2(0f, clipCenter.y);
         }
     }
     public void hideEggBrokenIcon(bool isHideAll = false)
@@ -731,14 +731,14 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        for (int num = 0; num < 5; num++)
+        for (int eggIndex = 0; eggIndex < 5; eggIndex++)
         {
             // The broken egg just shown stays visible unless isHideAll is set.
-            if (num == this.m_CurrentEggEffectIndex && !isHideAll)
+            if (eggIndex == this.m_CurrentEggEffectIndex && !isHideAll)
             {
                 continue;
             }
-            Transform child = this.m_EggsParent.transform.GetChild(num);
+            Transform child = this.m_EggsParent.transform.GetChild(eggIndex);
             // A missing child ends the whole loop, not just this egg.
             if (null == child)
             {
@@ -774,10 +774,10 @@ public partial class GUILottery : GUIBase
             return;
         }
         icon.gameObject.SetActive(true);
-        UITexture component = icon.GetComponent<UITexture>();
-        if (component != null)
+        UITexture breakTexture = icon.GetComponent<UITexture>();
+        if (breakTexture != null)
         {
-            component.enabled = true;
+            breakTexture.enabled = true;
         }
     }
     public void HideEggObj(int nIndex)
@@ -785,8 +785,7 @@ public partial class GUILottery : GUIBase
         Transform child;
         if ((child = this.m_EggsParent.transform.GetChild(nIndex)) != null)
         {
-            GameObject gameObject = child.gameObject;
-            gameObject.SetActive(false);
+            child.gameObject.SetActive(false);
         }
     }
     public void ShowLotteryGift(LotteryPool pool, LotteryData lotteryData)
@@ -798,30 +797,30 @@ public partial class GUILottery : GUIBase
             this.m_PublicItemLbl.text = string.Empty;
         }
         // Requires m_CurrentEggEffectIndex to be within the five eggs.
-        GameObject gameObject = this.m_EggsGiftList[this.m_CurrentEggEffectIndex];
-        if (gameObject == null || pool == null)
+        GameObject giftObj = this.m_EggsGiftList[this.m_CurrentEggEffectIndex];
+        if (giftObj == null || pool == null)
         {
             return;
         }
-        gameObject.SetActive(true);
+        giftObj.SetActive(true);
         this.m_ItemList2.Add(pool.ItemID);
-        int num2 = -1;
+        int rareLevel = -1;
         if (lotteryData != null)
         {
-            num2 = lotteryData.GetRareLevel(pool.Rare);
+            rareLevel = lotteryData.GetRareLevel(pool.Rare);
         }
-        this.FillItemObj(pool.ItemID, pool.Number, (byte)pool.Time, gameObject, false, false, num2);
+        this.FillItemObj(pool.ItemID, pool.Number, (byte)pool.Time, giftObj, false, false, rareLevel);
     }
     public void ShowOtherLotteryGift(List<LotteryPool> poolList)
     {
-        int num = 0;
+        int poolIndex = 0;
         using (List<int>.Enumerator enumerator = this.m_ItemList3.GetEnumerator())
         {
             while (enumerator.MoveNext())
             {
-                int current = enumerator.Current;
-                EBagItemType bagType = Item.GetBagType(current);
-                ItemIconLoader.Instance.Delete(bagType, current, null);
+                int itemId = enumerator.Current;
+                EBagItemType bagType = Item.GetBagType(itemId);
+                ItemIconLoader.Instance.Delete(bagType, itemId, null);
             }
         }
         this.m_ItemList3.Clear();
@@ -834,14 +833,14 @@ public partial class GUILottery : GUIBase
                 // poolList is read in order but skips the chosen egg, so it needs at least four
                 // entries. For example, with m_CurrentEggEffectIndex 2, eggs 0, 1, 3 and 4 show
                 // poolList[0] to [3].
-                LotteryPool lotteryPool = poolList[num];
-                num++;
-                GameObject gameObject = this.m_EggsShowGiftList[i];
-                if (gameObject != null && lotteryPool != null)
+                LotteryPool lotteryPool = poolList[poolIndex];
+                poolIndex++;
+                GameObject showGiftObj = this.m_EggsShowGiftList[i];
+                if (showGiftObj != null && lotteryPool != null)
                 {
-                    gameObject.SetActive(true);
+                    showGiftObj.SetActive(true);
                     this.m_ItemList3.Add(lotteryPool.ItemID);
-                    this.FillItemObj(lotteryPool.ItemID, lotteryPool.Number, (byte)lotteryPool.Time, gameObject, false, false, -1);
+                    this.FillItemObj(lotteryPool.ItemID, lotteryPool.Number, (byte)lotteryPool.Time, showGiftObj, false, false, -1);
                     // The egg itself is hidden so the revealed reward takes its place.
                     this.HideEggObj(i);
                 }
@@ -850,16 +849,16 @@ public partial class GUILottery : GUIBase
     }
     private void FillItemObj(int itemID, int itemCount, byte validTime, GameObject objSmallItem, bool bSetId, bool bUsePublicLabel, int giftEffect)
     {
-        string text = string.Empty;
-        string path = string.Empty;
+        string itemName = string.Empty;
+        string iconPath = string.Empty;
         EBagItemType bagType = Item.GetBagType(itemID);
         if (bagType == EBagItemType.EBagItemType_BaseItem)
         {
             BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(itemID);
             if (baseItem != null)
             {
-                text = baseItem.SzName;
-                path = baseItem.SzIcon;
+                itemName = baseItem.SzName;
+                iconPath = baseItem.SzIcon;
             }
             else
             {
@@ -871,20 +870,20 @@ public partial class GUILottery : GUIBase
             BaseAvatar baseAvatar = DataLoader.GetInstance().GetBaseAvatar(itemID);
             if (baseAvatar != null)
             {
-                text = baseAvatar.szName;
-                path = baseAvatar.szIcon;
+                itemName = baseAvatar.szName;
+                iconPath = baseAvatar.szIcon;
             }
             else
             {
                 ClientLog.Instance.LogErrorEx("item == null  id=" + itemID);
             }
         }
-        string text2 = string.Empty;
+        string countText = string.Empty;
         if (!(null != objSmallItem))
         {
             return;
         }
-        UIItemContent uIItemContent = objSmallItem.GetComponent<UIItemContent>();
+        UIItemContent itemContent = objSmallItem.GetComponent<UIItemContent>();
         string validTimeString = GUIAwardBag.AwardItemInfo.GetValidTimeString(validTime);
         // The public label shows name, count and validity on one line instead of filling the
         // slot's own labels.
@@ -892,40 +891,40 @@ public partial class GUILottery : GUIBase
         {
             if (this.m_PublicItemLbl != null)
             {
-                string text3 = string.Empty;
-                text3 = text + "  X " + itemCount + "    " + validTimeString;
-                this.m_PublicItemLbl.text = text3;
+                string publicText = string.Empty;
+                publicText = itemName + "  X " + itemCount + "    " + validTimeString;
+                this.m_PublicItemLbl.text = publicText;
                 this.m_PublicItemLbl.gameObject.SetActive(true);
             }
         }
         else
         {
-            text2 = "X " + itemCount;
-            GameObject childObject = this.GetChildObject(objSmallItem.transform, "Time");
-            if (null != childObject)
+            countText = "X " + itemCount;
+            GameObject timeObj = this.GetChildObject(objSmallItem.transform, "Time");
+            if (null != timeObj)
             {
-                UILabel component = childObject.GetComponent<UILabel>();
-                component.text = validTimeString;
+                UILabel timeLabel = timeObj.GetComponent<UILabel>();
+                timeLabel.text = validTimeString;
             }
-            if (uIItemContent != null)
+            if (itemContent != null)
             {
-                uIItemContent.SetItemName(text);
-                uIItemContent.SetItemCount(text2);
-                uIItemContent.SetMatIcon(itemID);
+                itemContent.SetItemName(itemName);
+                itemContent.SetItemCount(countText);
+                itemContent.SetMatIcon(itemID);
             }
         }
-        if (uIItemContent != null && uIItemContent.Icon != null)
+        if (itemContent != null && itemContent.Icon != null)
         {
-            SizeLimit sizeLimit = uIItemContent.Icon.gameObject.GetComponent<SizeLimit>();
+            SizeLimit sizeLimit = itemContent.Icon.gameObject.GetComponent<SizeLimit>();
             if (sizeLimit != null)
             {
                 sizeLimit.localSize = new Vector3(80f, 80f, 1f);
             }
             // The icon scale is set again in the load callback, after the icon arrives, to the
             // same 80x80 size as the SizeLimit.
-            ItemIconLoader.Instance.LoadIcon(bagType, itemID, uIItemContent.Icon, new IconLoaderItem.IconLoadedCallback(delegate(object tObj)
+            ItemIconLoader.Instance.LoadIcon(bagType, itemID, itemContent.Icon, new IconLoaderItem.IconLoadedCallback(delegate(object tObj)
             {
-                uIItemContent.Icon.transform.localScale = new Vector3(80f, 80f, 1f);
+                itemContent.Icon.transform.localScale = new Vector3(80f, 80f, 1f);
             }), null);
         }
         if (bSetId)
@@ -948,9 +947,9 @@ public partial class GUILottery : GUIBase
         }
         // Old effects under this slot are destroyed first, so refilling a slot doesn't stack
         // rings.
-        foreach (Transform transform in effectObj.transform)
+        foreach (Transform oldEffect in effectObj.transform)
         {
-            UnityEngine.Object.DestroyImmediate(transform.gameObject);
+            UnityEngine.Object.DestroyImmediate(oldEffect.gameObject);
         }
         EFFECT_ID nEffectId;
         if (giftEffect == 0)
@@ -991,7 +990,7 @@ public partial class GUILottery : GUIBase
     }
     public void HightLightPropItem(GameObject obj)
     {
-        GameObject gameObject = null;
+        GameObject buttonObj = null;
         if (null != this.m_HightLightObj)
         {
             this.m_HightLightObj.SetActive(false);
@@ -1001,11 +1000,11 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        gameObject = this.GetChildObject(obj.transform, "Button");
-        if (gameObject != null)
+        buttonObj = this.GetChildObject(obj.transform, "Button");
+        if (buttonObj != null)
         {
-            gameObject.SetActive(true);
-            this.m_HightLightObj = gameObject;
+            buttonObj.SetActive(true);
+            this.m_HightLightObj = buttonObj;
         }
     }
     public UICheckbox M_10CheckBox
@@ -1061,12 +1060,12 @@ public partial class GUILottery : GUIBase
         }
         if (lotteryData != null && this.m_CostLabel != null)
         {
-            string text = string.Empty;
+            string costText = string.Empty;
             // A zero cost leaves its message unused; with both costs zero the label is empty.
             if (lotteryData.CostIB != 0)
             {
-                text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(lotteryData.IBMessageID);
-                text = StringFormat.Format(text, new object[]
+                costText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(lotteryData.IBMessageID);
+                costText = StringFormat.Format(costText, new object[]
                 {
                     lotteryData.CostIB
                 });
@@ -1075,13 +1074,13 @@ public partial class GUILottery : GUIBase
             // text.
             if (lotteryData.CostFreeIB != 0)
             {
-                text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(lotteryData.FreeIBMessageID);
-                text = StringFormat.Format(text, new object[]
+                costText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(lotteryData.FreeIBMessageID);
+                costText = StringFormat.Format(costText, new object[]
                 {
                     lotteryData.CostFreeIB
                 });
             }
-            this.m_CostLabel.text = text;
+            this.m_CostLabel.text = costText;
         }
     }
     public void RefreshItemData(string szName, int nCount)
@@ -1089,14 +1088,14 @@ public partial class GUILottery : GUIBase
         if (this.m_ItemCount != null)
         {
             // An empty remain message clears the count instead of showing a bare format.
-            string text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOTTERY_EGG_REMAIN);
-            if (!string.IsNullOrEmpty(text))
+            string remainText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOTTERY_EGG_REMAIN);
+            if (!string.IsNullOrEmpty(remainText))
             {
-                text = StringFormat.Format(text, new object[]
+                remainText = StringFormat.Format(remainText, new object[]
                 {
                     nCount.ToString()
                 });
-                this.m_ItemCount.text = text;
+                this.m_ItemCount.text = remainText;
             }
             else
             {
@@ -1125,13 +1124,13 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        UIPanel component = this.m_ShowAwardPanelGo.GetComponent<UIPanel>();
-        if (component == null)
+        UIPanel panel = this.m_ShowAwardPanelGo.GetComponent<UIPanel>();
+        if (panel == null)
         {
             return;
         }
         this.m_AwardPanelPosition = this.m_ShowAwardPanelGo.transform.localPosition;
-        this.m_AwardPanelCenter = component.clipCenter;
+        this.m_AwardPanelCenter = panel.clipCenter;
     }
     private void ResetAwardPanelSetPos()
     {
@@ -1149,25 +1148,25 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        UIPanel component = this.m_ShowAwardPanelGo.GetComponent<UIPanel>();
-        SpringPanel component2 = this.m_ShowAwardPanelGo.GetComponent<SpringPanel>();
+        UIPanel panel = this.m_ShowAwardPanelGo.GetComponent<UIPanel>();
+        SpringPanel springPanel = this.m_ShowAwardPanelGo.GetComponent<SpringPanel>();
         // The spring is disabled first. Otherwise it would keep easing the panel toward its old
         // target and undo the restored position.
-        if (component2 != null)
+        if (springPanel != null)
         {
-            component2.enabled = false;
+            springPanel.enabled = false;
         }
-        if (component == null)
+        if (panel == null)
         {
             return;
         }
         this.m_ShowAwardPanelGo.transform.localPosition = this.m_AwardPanelPosition;
-        component.clipCenter = this.m_AwardPanelCenter;
+        panel.clipCenter = this.m_AwardPanelCenter;
     }
     private void UpdateSelectObj(object param)
     {
-        List<int> list = LotteryMgr.Instance.GetAllSelectItemIDs();
-        if (list == null || list.Count == 0)
+        List<int> selectedIds = LotteryMgr.Instance.GetAllSelectItemIDs();
+        if (selectedIds == null || selectedIds.Count == 0)
         {
             return;
         }
@@ -1175,32 +1174,32 @@ public partial class GUILottery : GUIBase
         {
             return;
         }
-        for (int b = 0; b < this.m_allAwardGo.Count; b++)
+        for (int slotIndex = 0; slotIndex < this.m_allAwardGo.Count; slotIndex++)
         {
-            GameObject gameObject = this.m_allAwardGo[b];
-            if (gameObject == null || !gameObject.activeInHierarchy)
+            GameObject slot = this.m_allAwardGo[slotIndex];
+            if (slot == null || !slot.activeInHierarchy)
             {
                 continue;
             }
-            int num2 = 0;
+            int itemId = 0;
             // Award slot names carry the item ID, set in ViewLotteryPool. Empty slots are named
             // "0", and a name that doesn't parse also gives 0; neither is ever drawn as selected.
-            int.TryParse(gameObject.name, out num2);
-            UIStateContents[] componentsInChildren = gameObject.GetComponentsInChildren<UIStateContents>();
-            if (componentsInChildren == null || componentsInChildren.Length <= 0)
+            int.TryParse(slot.name, out itemId);
+            UIStateContents[] states = slot.GetComponentsInChildren<UIStateContents>();
+            if (states == null || states.Length <= 0)
             {
                 continue;
             }
-            for (int i = 0; i < componentsInChildren.Length; i++)
+            for (int i = 0; i < states.Length; i++)
             {
-                UIStateContents uIStateContents = componentsInChildren[i];
-                if (num2 != 0 && list.Contains(num2))
+                UIStateContents state = states[i];
+                if (itemId != 0 && selectedIds.Contains(itemId))
                 {
-                    uIStateContents.OnSelectedState();
+                    state.OnSelectedState();
                 }
                 else
                 {
-                    uIStateContents.OnNormalState();
+                    state.OnNormalState();
                 }
             }
         }
@@ -1214,81 +1213,81 @@ public partial class GUILottery : GUIBase
             {
                 for (int i = 0; i < awardShowList.Count; i++)
                 {
-                    GameObject gameObject = null;
+                    GameObject row = null;
                     // Award rows are pooled by index. Row i is reused if it exists, otherwise a
                     // new copy of the template is made and kept for the next opening.
                     if (this.m_awardItems != null)
                     {
-                        gameObject = ((this.m_awardItems == null || i >= this.m_awardItems.Count || !(this.m_awardItems[i] != null)) ? null : this.m_awardItems[i]);
+                        row = ((this.m_awardItems == null || i >= this.m_awardItems.Count || !(this.m_awardItems[i] != null)) ? null : this.m_awardItems[i]);
                     }
                     else
                     {
-                        gameObject = (UnityEngine.Object.Instantiate(this.m_ShowAwardItemObj) as GameObject);
-                        this.m_awardItems.Add(gameObject);
+                        row = (UnityEngine.Object.Instantiate(this.m_ShowAwardItemObj) as GameObject);
+                        this.m_awardItems.Add(row);
                     }
-                    if (gameObject == null)
+                    if (row == null)
                     {
-                        gameObject = (UnityEngine.Object.Instantiate(this.m_ShowAwardItemObj) as GameObject);
-                        this.m_awardItems.Add(gameObject);
+                        row = (UnityEngine.Object.Instantiate(this.m_ShowAwardItemObj) as GameObject);
+                        this.m_awardItems.Add(row);
                     }
-                    if (null != gameObject)
+                    if (null != row)
                     {
-                        gameObject.SetActive(true);
-                        gameObject.name = "Award" + i;
-                        gameObject.transform.parent = this.m_ShowAwardGrid.transform;
-                        gameObject.transform.localPosition = this.m_ShowAwardItemObj.transform.localPosition;
-                        gameObject.transform.localScale = this.m_ShowAwardItemObj.transform.localScale;
-                        GameObject gameObject2 = NGUITools.FindChild(gameObject, "Grid");
-                        if (null != gameObject2)
+                        row.SetActive(true);
+                        row.name = "Award" + i;
+                        row.transform.parent = this.m_ShowAwardGrid.transform;
+                        row.transform.localPosition = this.m_ShowAwardItemObj.transform.localPosition;
+                        row.transform.localScale = this.m_ShowAwardItemObj.transform.localScale;
+                        GameObject childObj = NGUITools.FindChild(row, "Grid");
+                        if (null != childObj)
                         {
-                            GameObject gameObject3 = null;
-                            for (int j = 0; j < gameObject2.transform.childCount; j++)
+                            GameObject slot = null;
+                            for (int j = 0; j < childObj.transform.childCount; j++)
                             {
-                                gameObject3 = gameObject2.transform.GetChild(j).gameObject;
-                                if (gameObject3 != null)
+                                slot = childObj.transform.GetChild(j).gameObject;
+                                if (slot != null)
                                 {
                                     // Each slot is collected only once. Later fills
                                     // reuse the same pooled objects, so adding them again would
                                     // list each slot twice.
-                                    if (!this.m_allAwardGo.Contains(gameObject3))
+                                    if (!this.m_allAwardGo.Contains(slot))
                                     {
-                                        this.m_allAwardGo.Add(gameObject3);
+                                        this.m_allAwardGo.Add(slot);
                                     }
                                     if (awardShowList[i].AwardItems != null && awardShowList[i].AwardItems.Count > j)
                                     {
-                                        this.FillItemObj(awardShowList[i].AwardItems[j], 1, 0, gameObject3, true, false, -1);
-                                        gameObject3.name = awardShowList[i].AwardItems[j].ToString();
-                                        gameObject3.SetActive(true);
+                                        this.FillItemObj(awardShowList[i].AwardItems[j], 1, 0, slot, true, false, -1);
+                                        slot.name = awardShowList[i].AwardItems[j].ToString();
+                                        slot.SetActive(true);
                                     }
                                     else
                                     {
-                                        gameObject3.SetActive(false);
-                                        gameObject3.name = "0";
+                                        slot.SetActive(false);
+                                        slot.name = "0";
                                     }
                                     if (awardShowList[i].VItemIDs != null && awardShowList[i].VItemIDs.Count > j)
                                     {
-                                        MonoToScriptParam2Event[] componentsInChildren = gameObject3.GetComponentsInChildren<MonoToScriptParam2Event>();
-                                        MonoToScriptParam2Event[] array = componentsInChildren;
-                                        for (int k = 0; k < array.Length; k++)
+                                        MonoToScriptParam2Event[] paramEvents = slot.GetComponentsInChildren<MonoToScriptParam2Event>();
+                                        MonoToScriptParam2Event[] eventArray = paramEvents;
+                                        for (int k = 0; k < eventArray.Length; k++)
                                         {
-                                            MonoToScriptParam2Event monoToScriptParam2Event = array[k];
+                                            MonoToScriptParam2Event paramEvent = eventArray[k];
                                             // Param1 takes the avatar parts for the press handler
                                             // and Param2 the item ID for the hold handler;
                                             // OnClickItemPress and OnClickItemHold read them back.
-                                            monoToScriptParam2Event.SetProgramParam1(awardShowList[i].VItemIDs[j]);
-                                            monoToScriptParam2Event.SetProgramParam2(awardShowList[i].AwardItems[j]);
+                                            paramEvent.SetProgramParam1(awardShowList[i].VItemIDs[j]);
+                                            paramEvent.SetProgramParam2(awardShowList[i].AwardItems[j]);
                                         }
                                     }
                                 }
                             }
                         }
-                        gameObject2 = NGUITools.FindChild(gameObject, "Name");
-                        if (null != gameObject2)
+                        childObj = NGUITools.FindChild(row, "Name");
+                        if (null != childObj)
                         {
-                            UILabel component = gameObject2.GetComponent<UILabel>();
-                            if (component != null)
+                            UILabel nameLabel = childObj.GetComponent<UILabel>();
+                            if (nameLabel != null)
                             {
-                                component.text = awardShowList[i].Info;
+                                nameLabel.text = awardShowList[i].Info;
                             }
                         }
                     }
@@ -1307,10 +1306,10 @@ public partial class GUILottery : GUIBase
         for (int i = 0; i < count; i++)
         {
             // Rows are only hidden, not destroyed, so the next ViewLotteryPool can reuse them.
-            GameObject gameObject = (this.m_awardItems[i] != null) ? this.m_awardItems[i] : null;
-            if (gameObject != null)
+            GameObject row = (this.m_awardItems[i] != null) ? this.m_awardItems[i] : null;
+            if (row != null)
             {
-                gameObject.SetActive(false);
+                row.SetActive(false);
             }
         }
         this.SetPlayerObjVisible(false);
@@ -1328,11 +1327,11 @@ public partial class GUILottery : GUIBase
         {
             this.m_ViewLotteryPoolObj.SetActive(true);
             this.ShowPlayerAvatar(true);
-            foreach (GameObject current in this.m_PlayerConflictObjs)
+            foreach (GameObject conflictObj in this.m_PlayerConflictObjs)
             {
-                if (current != null)
+                if (conflictObj != null)
                 {
-                    current.SetActive(false);
+                    conflictObj.SetActive(false);
                 }
             }
         }
@@ -1340,11 +1339,11 @@ public partial class GUILottery : GUIBase
         {
             this.m_ViewLotteryPoolObj.SetActive(false);
             this.ShowPlayerAvatar(false);
-            foreach (GameObject current in this.m_PlayerConflictObjs)
+            foreach (GameObject conflictObj in this.m_PlayerConflictObjs)
             {
-                if (current != null)
+                if (conflictObj != null)
                 {
-                    current.SetActive(true);
+                    conflictObj.SetActive(true);
                 }
             }
         }
@@ -1462,35 +1461,35 @@ public partial class GUILottery : GUIBase
             {
                 this.m_SelectEggPanelEggArray = new List<UIItemContent>();
             }
-            GameObject gameObject = this.m_uiData.select_egg_copy;
+            GameObject eggTemplate = this.m_uiData.select_egg_copy;
             int i = 0;
             int count = eggList.Count;
             while (i < count)
             {
-                int num = eggList[i];
+                int itemId = eggList[i];
                 // Zero IDs and items that have no lottery data are skipped, so the grid may hold
                 // fewer entries than eggList.
-                if (num != 0)
+                if (itemId != 0)
                 {
-                    LotteryData lotteryDataByItemId = DataLoader.GetInstance().GetLotteryDataByItemId(num);
+                    LotteryData lotteryDataByItemId = DataLoader.GetInstance().GetLotteryDataByItemId(itemId);
                     if (lotteryDataByItemId != null)
                     {
-                        BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(num);
-                        GameObject gameObject2 = NGUITools.AddChild(this.m_uiData.selectPanel_uiGrid.gameObject, gameObject);
-                        gameObject2.SetActive(true);
-                        gameObject2.name = num.ToString();
-                        UIItemContent component = gameObject2.GetComponent<UIItemContent>();
-                        if (component != null)
+                        BaseItem baseItem = DataLoader.GetInstance().GetBaseItem(itemId);
+                        GameObject eggObj = NGUITools.AddChild(this.m_uiData.selectPanel_uiGrid.gameObject, eggTemplate);
+                        eggObj.SetActive(true);
+                        eggObj.name = itemId.ToString();
+                        UIItemContent eggContent = eggObj.GetComponent<UIItemContent>();
+                        if (eggContent != null)
                         {
-                            component.enabled = true;
-                            component.SetItemIcon(lotteryDataByItemId.Sprite1);
-                            component.SetItemId(num);
+                            eggContent.enabled = true;
+                            eggContent.SetItemIcon(lotteryDataByItemId.Sprite1);
+                            eggContent.SetItemId(itemId);
                             if (baseItem != null)
                             {
-                                component.SetItemName(baseItem.SzName);
+                                eggContent.SetItemName(baseItem.SzName);
                             }
                         }
-                        this.m_SelectEggPanelEggArray.Add(component);
+                        this.m_SelectEggPanelEggArray.Add(eggContent);
                     }
                 }
                 i++;
@@ -1503,15 +1502,15 @@ public partial class GUILottery : GUIBase
             }
             if (this.m_SelectEggPanelEggArray != null && this.m_SelectEggPanelEggArray.Count > 0)
             {
-                UIItemContent uIItemContent = this.m_SelectEggPanelEggArray[0];
-                if (uIItemContent != null)
+                UIItemContent firstEgg = this.m_SelectEggPanelEggArray[0];
+                if (firstEgg != null)
                 {
-                    UIButtonMessage componentInChildren = uIItemContent.transform.GetComponentInChildren<UIButtonMessage>();
-                    if (componentInChildren != null)
+                    UIButtonMessage buttonMessage = firstEgg.transform.GetComponentInChildren<UIButtonMessage>();
+                    if (buttonMessage != null)
                     {
                         // Sends a click to the first egg so one entry is always selected when the
                         // list appears.
-                        componentInChildren.SendMessage("OnClick");
+                        buttonMessage.SendMessage("OnClick");
                     }
                 }
             }
@@ -1533,16 +1532,16 @@ public partial class GUILottery : GUIBase
         {
             // The spring is stopped and the scroll reset to x = 0, so the list always opens at its
             // start.
-            SpringPanel component = this.m_uiData.selectPanel_Drag.GetComponent<SpringPanel>();
-            if (component != null)
+            SpringPanel springPanel = this.m_uiData.selectPanel_Drag.GetComponent<SpringPanel>();
+            if (springPanel != null)
             {
-                component.enabled = false;
+                springPanel.enabled = false;
             }
-            UIPanel component2 = this.m_uiData.selectPanel_Drag.GetComponent<UIPanel>();
-            if (component2 != null)
+            UIPanel panel = this.m_uiData.selectPanel_Drag.GetComponent<UIPanel>();
+            if (panel != null)
             {
-                Vector2 clipCenter = component2.clipCenter;
-                component2.clipCenter = new Vector2(0f, clipCenter.y);
+                Vector2 clipCenter = panel.clipCenter;
+                panel.clipCenter = new Vector2(0f, clipCenter.y);
                 Vector3 localPosition = this.m_uiData.selectPanel_Drag.transform.localPosition;
                 this.m_uiData.selectPanel_Drag.transform.localPosition = new Vector3(0f, localPosition.y, localPosition.z);
             }
@@ -1583,8 +1582,8 @@ public partial class GUILottery : GUIBase
         int count = this.m_SelectEggPanelEggArray.Count;
         for (int i = 0; i < count; i++)
         {
-            UIItemContent uIItemContent = this.m_SelectEggPanelEggArray[i];
-            if (null != uIItemContent && uIItemContent.GetItemId() == iItemId)
+            UIItemContent itemContent = this.m_SelectEggPanelEggArray[i];
+            if (null != itemContent && itemContent.GetItemId() == iItemId)
             {
                 return this.m_SelectEggPanelEggArray[i].gameObject;
             }
