@@ -68,9 +68,9 @@ namespace GUIDefines
         {
             if (this.m_RoleInfoLst != null)
             {
-                foreach (GameObject obj2 in this.m_RoleInfoLst)
+                foreach (GameObject roleObj in this.m_RoleInfoLst)
                 {
-                    UnityEngine.Object.DestroyImmediate(obj2);
+                    UnityEngine.Object.DestroyImmediate(roleObj);
                 }
                 this.m_RoleInfoLst.Clear();
             }
@@ -223,8 +223,8 @@ namespace GUIDefines
 
         public override void OnInitMainUI()
         {
-            GameObject gameObject = null;
-            int nId = 0;
+            GameObject mainObj = null;
+            int musicId = 0;
             this.m_uidata.Init(this.m_UIObject);
             // Syncs the red-dot state once before subscribing, so a state set before this screen
             // opened is shown.
@@ -233,21 +233,21 @@ namespace GUIDefines
             EventMgr.Instance.RegisterEvent(EEventType.LoginUI_ShowConnect, new HandleEvent(this.OnShowConnect));
             if (GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().UiMusic != null)
             {
-                nId = GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().UiMusic.NId;
+                musicId = GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().UiMusic.NId;
             }
             // When a music id is configured but its file is not local yet, the download is started
             // and the built-in login track plays meanwhile. With no id configured, the built-in
             // track plays.
-            if (nId != 0)
+            if (musicId != 0)
             {
-                if (!AssetDownloader.GetInstance().IsFileExistLocal(GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicPrefabName(nId), EAssetType.ASSET_MUSIC))
+                if (!AssetDownloader.GetInstance().IsFileExistLocal(GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicPrefabName(musicId), EAssetType.ASSET_MUSIC))
                 {
-                    MusicMgr.Instance.DownloadMusic(nId, null, null, 0);
+                    MusicMgr.Instance.DownloadMusic(musicId, null, null, 0);
                     SoundTools.PlayGameMusic(SOUND_ID.MUSIC_ID_LOGIN_MUSIC, 0f, true, SoundTools.EMusicPlayType.Login);
                 }
                 else
                 {
-                    MusicPlayerMgr.Instance.PlayLoginMusic((short) nId);
+                    MusicPlayerMgr.Instance.PlayLoginMusic((short) musicId);
                 }
             }
             else
@@ -256,7 +256,7 @@ namespace GUIDefines
             }
             if (null != base.m_UIObject)
             {
-                gameObject = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main");
+                mainObj = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main");
                 this.m_objMainPartical = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/Background/Particle");
                 if (null != this.m_objMainPartical)
                 {
@@ -265,10 +265,10 @@ namespace GUIDefines
                 this.m_StartGroup = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/Start");
                 if (!CommonDefines.IsZENVALORIOSVersion() && !CommonDefines.isZenvalorAndroidVersion())
                 {
-                    GameObject obj7 = this.GetChildObject(this.m_StartGroup.transform, "Info/Photo/PhotoFore");
-                    if (null != obj7)
+                    GameObject photoForeObj = this.GetChildObject(this.m_StartGroup.transform, "Info/Photo/PhotoFore");
+                    if (null != photoForeObj)
                     {
-                        obj7.SetActive(false);
+                        photoForeObj.SetActive(false);
                     }
                 }
                 if (null != this.m_StartGroup)
@@ -295,24 +295,24 @@ namespace GUIDefines
                                 this.m_objAccountMgrBtn.SetActive(false);
                             }
                         }
-                        GameObject obj5 = this.GetChildObject(this.m_StartGroup.transform, "StartButton");
-                        if (null != obj5)
+                        GameObject startBtn = this.GetChildObject(this.m_StartGroup.transform, "StartButton");
+                        if (null != startBtn)
                         {
-                            obj5.AddComponent<AllChannelScriptEvent>();
-                            UIButtonMessage component = obj5.GetComponent<UIButtonMessage>();
-                            if (null != component)
+                            startBtn.AddComponent<AllChannelScriptEvent>();
+                            UIButtonMessage buttonMessage = startBtn.GetComponent<UIButtonMessage>();
+                            if (null != buttonMessage)
                             {
-                                component.functionName = "OnChannelLoginBtnClick";
+                                buttonMessage.functionName = "OnChannelLoginBtnClick";
                             }
                         }
                     }
                     this.m_StartInfoGroup = this.GetChildObject(this.m_StartGroup.transform, "Info");
                     if (ClientLogin.LastLoginUserData != null)
                     {
-                        GameObject obj8 = this.GetChildObject(this.m_StartGroup.transform, "Info/Photo/PhotoTex");
-                        if (null != obj8)
+                        GameObject photoTexObj = this.GetChildObject(this.m_StartGroup.transform, "Info/Photo/PhotoTex");
+                        if (null != photoTexObj)
                         {
-                            this.m_PlayerIcon = obj8.GetComponent<UITexture>();
+                            this.m_PlayerIcon = photoTexObj.GetComponent<UITexture>();
                         }
                         this.m_vipName = this.m_StartGroup.FindChildComponent<VipName>("Info/VipName");
                         this.m_vipHead = this.m_StartGroup.FindChildComponent<VipHeadIcon>("Info/Photo/VipHead");
@@ -330,10 +330,10 @@ namespace GUIDefines
                                 this.m_vipHead.Reset(ClientLogin.LastLoginUserData._SaveMsg.UsedFashionIds[2]);
                             }
                         }
-                        GameObject obj9 = this.GetChildObject(this.m_StartGroup.transform, "Info/ServerName");
-                        if (null != obj9)
+                        GameObject serverNameObj = this.GetChildObject(this.m_StartGroup.transform, "Info/ServerName");
+                        if (null != serverNameObj)
                         {
-                            this.m_ServerName = obj9.GetComponent<UILabel>();
+                            this.m_ServerName = serverNameObj.GetComponent<UILabel>();
                             if (null != this.m_ServerName)
                             {
                                 this.m_ServerName.text = ClientLogin.LastLoginUserData._szServerName;
@@ -354,31 +354,31 @@ namespace GUIDefines
                 this.m_LoginGroup = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/AccountManage/Login");
                 if (null != this.m_LoginGroup)
                 {
-                    GameObject obj10 = this.GetChildObject(this.m_LoginGroup.transform, "Account/AccountInput");
-                    if (null != obj10)
+                    GameObject accountInputObj = this.GetChildObject(this.m_LoginGroup.transform, "Account/AccountInput");
+                    if (null != accountInputObj)
                     {
                         // Moves the whole Main object when the touch keyboard opens for this
                         // input.
-                        AutoSetCtrlPosByTouchKeyboard component = obj10.GetComponent<AutoSetCtrlPosByTouchKeyboard>();
-                        if (null != component)
+                        AutoSetCtrlPosByTouchKeyboard accountKeyboard = accountInputObj.GetComponent<AutoSetCtrlPosByTouchKeyboard>();
+                        if (null != accountKeyboard)
                         {
-                            component.SetTargetObj(gameObject);
+                            accountKeyboard.SetTargetObj(mainObj);
                         }
-                        this.m_LoginAccInput = obj10.GetComponent<UIInput>();
+                        this.m_LoginAccInput = accountInputObj.GetComponent<UIInput>();
                         if ((null != this.m_LoginAccInput) && (ClientLogin.LastLoginUserData != null) && !string.IsNullOrEmpty(ClientLogin.LastLoginUserData._szAccount))
                         {
                             this.m_LoginAccInput.text = ClientLogin.LastLoginUserData._szAccount;
                         }
                     }
-                    GameObject obj11 = this.GetChildObject(this.m_LoginGroup.transform, "Password/PasswordInput");
-                    if (null != obj11)
+                    GameObject passwordInputObj = this.GetChildObject(this.m_LoginGroup.transform, "Password/PasswordInput");
+                    if (null != passwordInputObj)
                     {
-                        AutoSetCtrlPosByTouchKeyboard keyboard2 = obj11.GetComponent<AutoSetCtrlPosByTouchKeyboard>();
-                        if (null != keyboard2)
+                        AutoSetCtrlPosByTouchKeyboard passwordKeyboard = passwordInputObj.GetComponent<AutoSetCtrlPosByTouchKeyboard>();
+                        if (null != passwordKeyboard)
                         {
-                            keyboard2.SetTargetObj(gameObject);
+                            passwordKeyboard.SetTargetObj(mainObj);
                         }
-                        this.m_LoginPswInput = obj11.GetComponent<UIInput>();
+                        this.m_LoginPswInput = passwordInputObj.GetComponent<UIInput>();
                     }
                     this.m_LoginGroup.SetActive(false);
                 }
@@ -386,31 +386,31 @@ namespace GUIDefines
                 this.m_RegisterGroup = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/AccountManage/Register");
                 if (null != this.m_RegisterGroup)
                 {
-                    GameObject obj12 = this.GetChildObject(this.m_RegisterGroup.transform, "Account/AccountInput");
-                    if (null != obj12)
+                    GameObject regAccountInputObj = this.GetChildObject(this.m_RegisterGroup.transform, "Account/AccountInput");
+                    if (null != regAccountInputObj)
                     {
-                        this.m_RegAccInput = obj12.GetComponent<UIInput>();
+                        this.m_RegAccInput = regAccountInputObj.GetComponent<UIInput>();
                     }
-                    GameObject obj13 = this.GetChildObject(this.m_RegisterGroup.transform, "Password/PasswordInput");
-                    if (null != obj13)
+                    GameObject regPasswordInputObj = this.GetChildObject(this.m_RegisterGroup.transform, "Password/PasswordInput");
+                    if (null != regPasswordInputObj)
                     {
-                        this.m_RegPswInput = obj13.GetComponent<UIInput>();
+                        this.m_RegPswInput = regPasswordInputObj.GetComponent<UIInput>();
                     }
-                    GameObject obj14 = this.GetChildObject(this.m_RegisterGroup.transform, "ConfirmPassword/PasswordInput");
-                    if (null != obj14)
+                    GameObject regConfirmInputObj = this.GetChildObject(this.m_RegisterGroup.transform, "ConfirmPassword/PasswordInput");
+                    if (null != regConfirmInputObj)
                     {
-                        this.m_RegRePswInput = obj14.GetComponent<UIInput>();
+                        this.m_RegRePswInput = regConfirmInputObj.GetComponent<UIInput>();
                     }
                     this.m_RegisterGroup.SetActive(false);
                 }
                 this.m_SelectRoleGroup = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/RoleManage");
                 if (null != this.m_SelectRoleGroup)
                 {
-                    GameObject obj15 = this.GetChildObject(this.m_SelectRoleGroup.transform, "SelectRole/RoleInfo/Grid");
-                    if (null != obj15)
+                    GameObject roleGridObj = this.GetChildObject(this.m_SelectRoleGroup.transform, "SelectRole/RoleInfo/Grid");
+                    if (null != roleGridObj)
                     {
-                        this.m_RoleInfoRoot = obj15.transform;
-                        this.m_RoleInfoGrid = obj15.GetComponent<UIGrid>();
+                        this.m_RoleInfoRoot = roleGridObj.transform;
+                        this.m_RoleInfoGrid = roleGridObj.GetComponent<UIGrid>();
                     }
                     this.m_RoleBase = this.GetChildObject(this.m_SelectRoleGroup.transform, "SelectRole/RoleInfo/RoleBase");
                     if (null != this.m_RoleBase)
@@ -418,44 +418,44 @@ namespace GUIDefines
                         this.m_RoleBase.SetActive(false);
                     }
                     this.m_SelectRoleTab = this.m_SelectRoleGroup.FindChildComponent<UITabCrtl>("SelectRole/RoleInfo/Grid");
-                    GameObject obj16 = this.GetChildObject(this.m_SelectRoleGroup.transform, "SelectRole/OKButton");
-                    if (null != obj16)
+                    GameObject roleOkBtnObj = this.GetChildObject(this.m_SelectRoleGroup.transform, "SelectRole/OKButton");
+                    if (null != roleOkBtnObj)
                     {
-                        this.m_SelectRoleRadioBtn = obj16.GetComponent<UIRadioButtonContents>();
+                        this.m_SelectRoleRadioBtn = roleOkBtnObj.GetComponent<UIRadioButtonContents>();
                     }
                     this.m_SelectRoleGroup.SetActive(false);
                 }
-                GameObject obj17 = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/AccountManage/Register/RegisterButton");
-                if (null != obj17)
+                GameObject registerBtnObj = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/AccountManage/Register/RegisterButton");
+                if (null != registerBtnObj)
                 {
-                    this.m_RegisterRadioBtn = obj17.GetComponent<UIRadioButtonContents>();
+                    this.m_RegisterRadioBtn = registerBtnObj.GetComponent<UIRadioButtonContents>();
                 }
                 this.m_LoadingGroup = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/ProgressBar");
-                GameObject obj18 = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/ProgressBar/ProgressBar");
-                if (null != obj18)
+                GameObject progressBarObj = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/ProgressBar/ProgressBar");
+                if (null != progressBarObj)
                 {
-                    this.m_ProgressBar = obj18.GetComponent<UISlider>();
+                    this.m_ProgressBar = progressBarObj.GetComponent<UISlider>();
                 }
                 this.m_LoginAccountBtn = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/Start/AccountManageButton");
                 this.m_SwitchServer = GameObject.Find(GUIDefines.UIDefines.UIHierarchyPath + base.m_UIObject.name + "/Main/SelectServer");
                 if (null != this.m_SwitchServer)
                 {
                     this.m_SrvLstDragPanel = this.m_SwitchServer.FindChildComponent<UIDraggablePanel>("ServerGroup/Panel");
-                    GameObject obj19 = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/Panel/Grid");
-                    if (null != obj19)
+                    GameObject srvGridObj = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/Panel/Grid");
+                    if (null != srvGridObj)
                     {
-                        this.m_SrvLstGrid = obj19.GetComponent<UIGrid>();
-                        this.m_SrvLstRoot = obj19.transform;
+                        this.m_SrvLstGrid = srvGridObj.GetComponent<UIGrid>();
+                        this.m_SrvLstRoot = srvGridObj.transform;
                     }
                     this.m_SrvBase = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/Panel/ServerBase");
                     if (null != this.m_SrvBase)
                     {
                         this.m_SrvBase.SetActive(false);
                     }
-                    GameObject obj20 = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/LoginButton");
-                    if (null != obj20)
+                    GameObject srvLoginBtnObj = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/LoginButton");
+                    if (null != srvLoginBtnObj)
                     {
-                        this.m_SelectServerRadioBtn = obj20.GetComponent<UIRadioButtonContents>();
+                        this.m_SelectServerRadioBtn = srvLoginBtnObj.GetComponent<UIRadioButtonContents>();
                     }
                     this.m_RecentCopyObj = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/RecentLogin/ServerName/Panel/ServerBase");
                     if (null != this.m_RecentCopyObj)
@@ -465,10 +465,10 @@ namespace GUIDefines
                     this.m_RecentGrid = this.m_SwitchServer.FindChildComponent<UIGrid>("ServerGroup/RecentLogin/ServerName/Panel/Grid");
                     this.m_RecentCenter = this.m_SwitchServer.FindChildComponent<UICenterOnChild>("ServerGroup/RecentLogin/ServerName/Panel/Grid");
                     this.m_RecentSrvLst = new List<LineInfoBaseUI>();
-                    GameObject obj21 = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/RecomendLogin");
-                    if (null != obj21)
+                    GameObject recommendObj = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/RecomendLogin");
+                    if (null != recommendObj)
                     {
-                        this.m_RecommendSrv = new SrvInfoBaseUI(this.GetChildObject(obj21.transform, "ServerName"), this);
+                        this.m_RecommendSrv = new SrvInfoBaseUI(this.GetChildObject(recommendObj.transform, "ServerName"), this);
                     }
                     this.m_SrvLstPanel = this.GetChildObject(this.m_SwitchServer.transform, "ServerGroup/Panel");
                     this.m_SwitchServer.SetActive(false);
@@ -507,16 +507,16 @@ namespace GUIDefines
                 ClientLogin.FirstLogin = true;
                 ZenvaLorChannelLogic.Instance.IsChannelLogined = false;
                 LogoLogic.OnLoginUIInited();
-                string str2 = "Version 1.2.5";
+                string version = "Version 1.2.5";
                 if (ExDefines.IsOurTestVersion())
                 {
-                    str2 = str2 + " - Online Test";
+                    version = version + " - Online Test";
                 }
                 else if (CommonDefines.IsDevVersion())
                 {
-                    str2 = str2 + " - Dev Version";
+                    version = version + " - Dev Version";
                 }
-                this.m_uidata.mVersionLabel_Text = str2;
+                this.m_uidata.mVersionLabel_Text = version;
                 // Runs after the views are set up, on every initialisation of this screen.
                 OfflinePlay.GetInstance().ShowReconnectLoading(OFFLINEPLAYTYPE.GOLD);
                 StoryManager.GetInstance().ExitStory(true);
@@ -529,8 +529,8 @@ namespace GUIDefines
             if (null != this.m_ConnectDialog)
             {
                 // The event payload must be a bool that says whether the connect dialog is shown.
-                bool flag = (bool) obj;
-                this.m_ConnectDialog.SetActive(flag);
+                bool isShown = (bool) obj;
+                this.m_ConnectDialog.SetActive(isShown);
             }
         }
 
@@ -1012,10 +1012,10 @@ namespace GUIDefines
             // so a new screen loads it again.
             if (this.m_iEffectUniqueId <= 0)
             {
-                EffectList list = DataLoader.GetInstance().GetEffectList(0x3bc);
-                if (list != null)
+                EffectList effectInfo = DataLoader.GetInstance().GetEffectList(0x3bc);
+                if (effectInfo != null)
                 {
-                    this.m_iEffectUniqueId = EffectTools.Instance.LoadAsset(list.M_szPKGName, (EFFECT_ID) list.M_wId, list.M_szName, true);
+                    this.m_iEffectUniqueId = EffectTools.Instance.LoadAsset(effectInfo.M_szPKGName, (EFFECT_ID) effectInfo.M_wId, effectInfo.M_szName, true);
                 }
             }
         }
@@ -1025,11 +1025,11 @@ namespace GUIDefines
             if (null != this.m_ProgressBar)
             {
                 // Values outside 0..1 are clamped: 1.4 shows as 1, and -0.2 as 0.
-                float f = Mathf.Clamp01(fProgress);
-                this.m_ProgressBar.sliderValue = f;
+                float progress = Mathf.Clamp01(fProgress);
+                this.m_ProgressBar.sliderValue = progress;
                 // The background particle is switched on once progress passes 0.9 (for example at
                 // 0.95 but not at 0.9), and is never switched off here.
-                if (((0.9f < f) && (this.m_objMainPartical != null)) && !this.m_objMainPartical.activeSelf)
+                if (((0.9f < progress) && (this.m_objMainPartical != null)) && !this.m_objMainPartical.activeSelf)
                 {
                     this.m_objMainPartical.SetActive(true);
                 }
