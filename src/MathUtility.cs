@@ -18,16 +18,16 @@ public class MathUtility
 	public static float CalculateDistance(double lat1, double lng1, double lat2, double lng2)
 	{
 		lat1 = 0.01745329238474369 * lat1;
-		double num = 0.01745329238474369 * lat2;
-		double num2 = lat1 - num;
-		double num3 = 0.01745329238474369 * lng1 - 0.01745329238474369 * lng2;
+		double radLat2 = 0.01745329238474369 * lat2;
+		double latDiff = lat1 - radLat2;
+		double lngDiff = 0.01745329238474369 * lng1 - 0.01745329238474369 * lng2;
 		// Trig runs in float precision via Mathf, so very short distances lose accuracy.
-		double num4 = 2.0 * (double)Mathf.Asin(Mathf.Sqrt(Mathf.Pow(Mathf.Sin((float)num2 / 2f), 2f) + Mathf.Cos((float)lat1) * Mathf.Cos((float)num) * Mathf.Pow(Mathf.Sin((float)num3 / 2f), 2f)));
-		num4 *= 6378.137;
+		double distance = 2.0 * (double)Mathf.Asin(Mathf.Sqrt(Mathf.Pow(Mathf.Sin((float)latDiff / 2f), 2f) + Mathf.Cos((float)lat1) * Mathf.Cos((float)radLat2) * Mathf.Pow(Mathf.Sin((float)lngDiff / 2f), 2f)));
+		distance *= 6378.137;
 		// Rounds the kilometer value to 4 decimals (0.1 m) before scaling to meters, e.g. 1.23456
 		// km gives 1234.6 m.
-		num4 = (double)(Mathf.Round((float)num4 * 10000f) / 10000f * 1000f);
-		return (float)num4;
+		distance = (double)(Mathf.Round((float)distance * 10000f) / 10000f * 1000f);
+		return (float)distance;
 	}
 
 	public static string CalculateDistanceString(IxbeLix.SimpleBusinessCardInfo otherInfo)
@@ -74,45 +74,45 @@ public class MathUtility
 		{
 			return result;
 		}
-		int num = (int)MathUtility.CalculateDistance(selfBusinessCardInfo.Latitude, selfBusinessCardInfo.Longitude, otherLatitude, otherLongitude);
+		int distance = (int)MathUtility.CalculateDistance(selfBusinessCardInfo.Latitude, selfBusinessCardInfo.Longitude, otherLatitude, otherLongitude);
 		// Half the earth's circumference in meters; a real surface distance can't reach it, so
 		// larger or negative values get the joke message.
-		int num2 = 20037850;
-		if (num < 0 || num >= num2)
+		int maxDistance = 20037850;
+		if (distance < 0 || distance >= maxDistance)
 		{
 			return GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.COME_FROM_MARS);
 		}
 		// Above 900 m, rounds up to whole kilometers: 950 m becomes 1 km, 2500 m becomes 3 km.
-		if (num > 900)
+		if (distance > 900)
 		{
-			num = num / 1000 + 1;
+			distance = distance / 1000 + 1;
 			result = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.DISTANCE_LESS_THAN_KILOMETER);
 			result = StringFormat.Format(result, new object[]
 			{
-				num
+				distance
 			});
 		}
-		else if (num > 90)
+		else if (distance > 90)
 		{
 			// 91 to 900 m rounds up to the next 100: 150 becomes 200, and an exact 200 also
 			// becomes 300.
-			num = num / 100 + 1;
-			num *= 100;
+			distance = distance / 100 + 1;
+			distance *= 100;
 			result = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.DISTANCE_LESS_THAN_METER);
 			result = StringFormat.Format(result, new object[]
 			{
-				num
+				distance
 			});
 		}
 		else
 		{
 			// Up to 90 m rounds up to the next 10, so 0 m shows as 10.
-			num = num / 10 + 1;
-			num *= 10;
+			distance = distance / 10 + 1;
+			distance *= 10;
 			result = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.DISTANCE_LESS_THAN_METER);
 			result = StringFormat.Format(result, new object[]
 			{
-				num
+				distance
 			});
 		}
 		return result;
@@ -123,18 +123,18 @@ public class MathUtility
 	/// </summary>
 	public static DateTime TransSrvTimeStampToLocalTime(int dateTime)
 	{
-		long num = MathUtility.TimeToLong(dateTime);
+		long milliseconds = MathUtility.TimeToLong(dateTime);
 		// The epoch is shifted to local time first, then the result is shifted again, so the
 		// offset may be applied twice; callers depend on this exact result.
-		DateTime dateTime2 = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-		return TimeZone.CurrentTimeZone.ToLocalTime(dateTime2.AddMilliseconds(num));
+		DateTime epoch = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+		return TimeZone.CurrentTimeZone.ToLocalTime(epoch.AddMilliseconds(milliseconds));
 	}
 
 	public static DateTime TransSrvTimeStampToLocalTime(long dateTime)
 	{
-		long num = dateTime;
-		DateTime dateTime2 = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-		return TimeZone.CurrentTimeZone.ToLocalTime(dateTime2.AddMilliseconds(num));
+		long milliseconds = dateTime;
+		DateTime epoch = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+		return TimeZone.CurrentTimeZone.ToLocalTime(epoch.AddMilliseconds(milliseconds));
 	}
 
 	/// <summary>
@@ -142,18 +142,18 @@ public class MathUtility
 	/// </summary>
 	public static int TransLocalTimeToSrvTimeStamp(DateTime dateTime)
 	{
-		DateTime d = new DateTime(1970, 1, 1);
-		TimeSpan value = dateTime - d;
-		long num = (long)value.TotalMilliseconds;
-		return MathUtility.TimeToInt(num);
+		DateTime epoch = new DateTime(1970, 1, 1);
+		TimeSpan elapsed = dateTime - epoch;
+		long milliseconds = (long)elapsed.TotalMilliseconds;
+		return MathUtility.TimeToInt(milliseconds);
 	}
 
 	public static int GetTimeStamp()
 	{
-		DateTime d = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-		TimeSpan timeSpan = DateTime.UtcNow - d;
+		DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, 0);
+		TimeSpan elapsed = DateTime.UtcNow - epoch;
 		// Seconds since the Unix epoch in UTC; the int overflows in 2038.
-		return (int)Convert.ToInt64(timeSpan.TotalSeconds);
+		return (int)Convert.ToInt64(elapsed.TotalSeconds);
 	}
 
 	public static int TimeToInt(long timeStamp)
@@ -165,8 +165,7 @@ public class MathUtility
 
 	public static long TimeToLong(int timeStamp)
 	{
-		long num = timeStamp;
-		return num * 1000L;
+		return timeStamp * 1000L;
 	}
 
 	/// <summary>
@@ -175,31 +174,31 @@ public class MathUtility
 	/// </summary>
 	public static string TimePastSinceTime(int timeStamp)
 	{
-		DateTime dateTime = MathUtility.TransSrvTimeStampToLocalTime(timeStamp);
-		DateTime dateTime2 = GlobalValue.ServerSysDateTime;
+		DateTime then = MathUtility.TransSrvTimeStampToLocalTime(timeStamp);
+		DateTime now = GlobalValue.ServerSysDateTime;
 		string result = string.Empty;
-		TimeSpan timeSpan = new TimeSpan(dateTime.Ticks);
-		TimeSpan t = new TimeSpan(dateTime2.Ticks);
-		TimeSpan timeSpan2 = t.Subtract(timeSpan);
-		if (timeSpan2.Days > 0)
+		TimeSpan thenSpan = new TimeSpan(then.Ticks);
+		TimeSpan nowSpan = new TimeSpan(now.Ticks);
+		TimeSpan elapsed = nowSpan.Subtract(thenSpan);
+		if (elapsed.Days > 0)
 		{
 			result = StringFormat.Format("{0} day", new object[]
 			{
-				timeSpan2.Days
+				elapsed.Days
 			});
 		}
-		else if (timeSpan2.Hours > 0)
+		else if (elapsed.Hours > 0)
 		{
 			result = StringFormat.Format("{0} hour", new object[]
 			{
-				timeSpan2.Hours
+				elapsed.Hours
 			});
 		}
-		else if (timeSpan2.Minutes > 0)
+		else if (elapsed.Minutes > 0)
 		{
 			result = StringFormat.Format("{0} min", new object[]
 			{
-				timeSpan2.Minutes
+				elapsed.Minutes
 			});
 		}
 		else
@@ -224,64 +223,64 @@ public class MathUtility
 	/// </summary>
 	public static Vector2 GetShowPhotoMinSizeByAspect(Texture2D tex, int nRotate, float width, float height)
 	{
-		int num = Mathf.Abs(nRotate);
-		int num2 = num / 90;
-		bool flag = 0 != num2 % 2;
-		int num3 = (!flag) ? tex.width : tex.height;
-		int num4 = (!flag) ? tex.height : tex.width;
-		float num5 = width / height;
-		float num6 = num3 / (float)num4;
-		float num7 = num3;
-		float num8 = num4;
-		if (num3 <= num4)
+		int rotation = Mathf.Abs(nRotate);
+		int quarterTurns = rotation / 90;
+		bool isSideways = 0 != quarterTurns % 2;
+		int shownWidth = (!isSideways) ? tex.width : tex.height;
+		int shownHeight = (!isSideways) ? tex.height : tex.width;
+		float boxAspect = width / height;
+		float shownAspect = shownWidth / (float)shownHeight;
+		float fitWidth = shownWidth;
+		float fitHeight = shownHeight;
+		if (shownWidth <= shownHeight)
 		{
 			// Head uploads fit the opposite side from other uploads, so the avatar fills the box
 			// instead of fitting inside it.
 			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 			{
-				num8 = num8 * width / num7;
-				num7 = width;
+				fitHeight = fitHeight * width / fitWidth;
+				fitWidth = width;
 			}
 			else
 			{
-				num7 *= height / num8;
-				num8 = height;
+				fitWidth *= height / fitHeight;
+				fitHeight = height;
 			}
 		}
-		else if (num6 >= num5)
+		else if (shownAspect >= boxAspect)
 		{
 			if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 			{
-				num7 *= height / num8;
-				num8 = height;
+				fitWidth *= height / fitHeight;
+				fitHeight = height;
 			}
 			else
 			{
-				num8 = num8 * width / num7;
-				num7 = width;
+				fitHeight = fitHeight * width / fitWidth;
+				fitWidth = width;
 			}
 		}
 		else if (PhotoPickerMgr.Instance != null && PhotoPickerMgr.Instance.uploadType == EUploadPicType.HeadIcon)
 		{
-			num8 = num8 * width / num7;
-			num7 = width;
+			fitHeight = fitHeight * width / fitWidth;
+			fitWidth = width;
 		}
 		else
 		{
-			num7 *= height / num8;
-			num8 = height;
+			fitWidth *= height / fitHeight;
+			fitHeight = height;
 		}
-		return new Vector2(num7, num8);
+		return new Vector2(fitWidth, fitHeight);
 	}
 
 	public static float GetPhotoSizeToAspectScale(Vector2 vTexSize, int nRotate, float width, float height)
 	{
 		float x = vTexSize.x;
 		float y = vTexSize.y;
-		float num = width / height;
-		float num2 = x / y;
+		float boxAspect = width / height;
+		float texAspect = x / y;
 		float result;
-		if (num2 > num)
+		if (texAspect > boxAspect)
 		{
 			// Gives the same side choice as GetShowPhotoMinSizeByAspect, expressed as a scale
 			// factor.
@@ -311,44 +310,44 @@ public class MathUtility
 	public static List<T> Shuffle<T>(List<T> list)
 	{
 		List<T> shuffled = new List<T>(list);
-		RNGCryptoServiceProvider rngcryptoServiceProvider = new RNGCryptoServiceProvider();
+		RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
 		int i = shuffled.Count;
 		while (i > 1)
 		{
-			byte[] array = new byte[4];
-			uint num;
+			byte[] bytes = new byte[4];
+			uint random;
 			do
 			{
-				rngcryptoServiceProvider.GetBytes(array);
-				num = BitConverter.ToUInt32(array, 0);
+				rng.GetBytes(bytes);
+				random = BitConverter.ToUInt32(bytes, 0);
 			}
-			while (num >= (uint)i * (uint.MaxValue / (uint)i));
-			int index = (int)(num % (uint)i);
+			while (random >= (uint)i * (uint.MaxValue / (uint)i));
+			int index = (int)(random % (uint)i);
 			i--;
-			T value = shuffled[index];
+			T picked = shuffled[index];
 			shuffled[index] = shuffled[i];
-			shuffled[i] = value;
+			shuffled[i] = picked;
 		}
-		rngcryptoServiceProvider.Dispose();
+		rng.Dispose();
 		return shuffled;
 	}
 
 	public static void PrintStackFrame()
 	{
-		string text = string.Empty;
+		string trace = string.Empty;
 		StackFrame[] frames = new StackTrace().GetFrames();
 		for (int i = 0; i < frames.Length; i++)
 		{
-			StackFrame stackFrame = frames[i];
-			text += StringFormat.Format("{0} {1} {2} {3}\r\n", new object[]
+			StackFrame frame = frames[i];
+			trace += StringFormat.Format("{0} {1} {2} {3}\r\n", new object[]
 			{
-				stackFrame.GetFileName(),
-				stackFrame.GetFileLineNumber(),
-				stackFrame.GetFileColumnNumber(),
-				stackFrame.GetMethod().ToString()
+				frame.GetFileName(),
+				frame.GetFileLineNumber(),
+				frame.GetFileColumnNumber(),
+				frame.GetMethod().ToString()
 			});
 		}
-		ClientLog.Instance.LogError("\n\n================>> " + text + "\n\n");
+		ClientLog.Instance.LogError("\n\n================>> " + trace + "\n\n");
 	}
 
 	/// <summary>
@@ -357,38 +356,38 @@ public class MathUtility
 	/// </summary>
 	public static string Countdown(int value, bool showHour = false, bool showDay = false)
 	{
-		int num = 3600;
-		int num2 = value / 86400;
-		int num3 = value / num;
+		int secondsPerHour = 3600;
+		int days = value / 86400;
+		int hours = value / secondsPerHour;
 		if (showDay)
 		{
-			num3 = value / num % 24;
+			hours = value / secondsPerHour % 24;
 		}
-		int num4 = value / 60 % 60;
-		int num5 = value % 60;
+		int minutes = value / 60 % 60;
+		int seconds = value % 60;
 		if (showDay)
 		{
 			return StringFormat.Format("{0:D2}:{1:D2}:{2:D2}:{3:D2}", new object[]
 			{
-				num2,
-				num3,
-				num4,
-				num5
+				days,
+				hours,
+				minutes,
+				seconds
 			});
 		}
 		if (showHour)
 		{
 			return StringFormat.Format("{0:D2}:{1:D2}:{2:D2}", new object[]
 			{
-				num3,
-				num4,
-				num5
+				hours,
+				minutes,
+				seconds
 			});
 		}
 		return StringFormat.Format("{0:D2}:{1:D2}", new object[]
 		{
-			num4,
-			num5
+			minutes,
+			seconds
 		});
 	}
 
