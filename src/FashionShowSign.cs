@@ -48,15 +48,15 @@ public class FashionShowSign : MonoBehaviour
             Transform child = this.gameObject.transform.GetChild(childIndex);
             if (child != null)
             {
-                GameObject gameObject = child.gameObject;
+                GameObject childObject = child.gameObject;
                 if (child.name.Contains("PathPoint"))
                 {
                     LineData lineData = new LineData();
                     this.mLineDataList.Add(lineData);
-                    FashionShowSign[] components = gameObject.GetComponents<FashionShowSign>();
-                    for (int index = 0; index < components.Length; ++index)
+                    FashionShowSign[] childSigns = childObject.GetComponents<FashionShowSign>();
+                    for (int index = 0; index < childSigns.Length; ++index)
                     {
-                        FashionShowSign fashionShowSign = components[index];
+                        FashionShowSign fashionShowSign = childSigns[index];
                         FrameNoteData frameNoteData = new FrameNoteData();
                         frameNoteData.mStartTime = fashionShowSign.mOffsetTime;
                         frameNoteData.mContinueTime = fashionShowSign.mTime;
@@ -66,7 +66,7 @@ public class FashionShowSign : MonoBehaviour
                         fashionShowSign.setFashionShowEvent(this.mFashionShowEvent);
                         lineData.mFrameNoteDataList.Add(frameNoteData);
                     }
-                    this.mChildList.Add(gameObject);
+                    this.mChildList.Add(childObject);
                     lineData.mStartPosition = child.localPosition;
                 }
             }
@@ -85,11 +85,11 @@ public class FashionShowSign : MonoBehaviour
     {
         this.mContainer = _container;
         this.mDancePlayer = _dancePlayer;
-        for (int index1 = 0; index1 < this.mLineDataList.Count; ++index1)
+        for (int lineIndex = 0; lineIndex < this.mLineDataList.Count; ++lineIndex)
         {
-            List<FrameNoteData> mFrameNoteDataList = this.mLineDataList[index1].mFrameNoteDataList;
-            for (int index2 = 0; index2 < mFrameNoteDataList.Count; ++index2)
-                mFrameNoteDataList[index2].mFashionShowSign.BindHero(_dancePlayer, _container);
+            List<FrameNoteData> notes = this.mLineDataList[lineIndex].mFrameNoteDataList;
+            for (int noteIndex = 0; noteIndex < notes.Count; ++noteIndex)
+                notes[noteIndex].mFashionShowSign.BindHero(_dancePlayer, _container);
         }
     }
 
@@ -100,11 +100,11 @@ public class FashionShowSign : MonoBehaviour
     public void ReInit()
     {
         this.mFrameNodeDataList.Clear();
-        for (int index1 = 0; index1 < this.mLineDataList.Count; ++index1)
+        for (int lineIndex = 0; lineIndex < this.mLineDataList.Count; ++lineIndex)
         {
-            List<FrameNoteData> mFrameNoteDataList = this.mLineDataList[index1].mFrameNoteDataList;
-            for (int index2 = 0; index2 < mFrameNoteDataList.Count; ++index2)
-                this.mFrameNodeDataList.Add(mFrameNoteDataList[index2]);
+            List<FrameNoteData> notes = this.mLineDataList[lineIndex].mFrameNoteDataList;
+            for (int noteIndex = 0; noteIndex < notes.Count; ++noteIndex)
+                this.mFrameNodeDataList.Add(notes[noteIndex]);
         }
     }
 
@@ -136,30 +136,30 @@ public class FashionShowSign : MonoBehaviour
     public List<FSSectionData> GetStartTime(float _startTime)
     {
         List<FSSectionData> fsSectionDataList = new List<FSSectionData>();
-        for (int index1 = 0; index1 < this.mLineDataList.Count; ++index1)
+        for (int lineIndex = 0; lineIndex < this.mLineDataList.Count; ++lineIndex)
         {
-            List<FrameNoteData> mFrameNoteDataList = this.mLineDataList[index1].mFrameNoteDataList;
-            for (int index2 = 0; index2 < mFrameNoteDataList.Count; ++index2)
+            List<FrameNoteData> notes = this.mLineDataList[lineIndex].mFrameNoteDataList;
+            for (int noteIndex = 0; noteIndex < notes.Count; ++noteIndex)
             {
-                FrameNoteData frameNoteData = mFrameNoteDataList[index2];
+                FrameNoteData frameNoteData = notes[noteIndex];
                 switch (frameNoteData.mFashionShowSign.mType)
                 {
                     case FashionShowType.INPUTDATA:
-                        FSSectionData fsSectionData1 = new FSSectionData();
-                        fsSectionData1.mType = 0;
-                        fsSectionData1.mStartTime = _startTime + frameNoteData.mStartTime;
-                        fsSectionDataList.Add(fsSectionData1);
+                        FSSectionData inputSection = new FSSectionData();
+                        inputSection.mType = 0;
+                        inputSection.mStartTime = _startTime + frameNoteData.mStartTime;
+                        fsSectionDataList.Add(inputSection);
                         break;
                     case FashionShowType.SHOWTIME:
-                        FSSectionData fsSectionData2 = new FSSectionData();
-                        fsSectionData2.mType = 1;
-                        fsSectionData2.mStartTime = _startTime + frameNoteData.mStartTime;
-                        fsSectionDataList.Add(fsSectionData2);
+                        FSSectionData showTimeSection = new FSSectionData();
+                        showTimeSection.mType = 1;
+                        showTimeSection.mStartTime = _startTime + frameNoteData.mStartTime;
+                        fsSectionDataList.Add(showTimeSection);
                         break;
                     case FashionShowType.SHOW:
-                        List<FSSectionData> startTime = frameNoteData.mFashionShowSign.GetStartTime(_startTime + frameNoteData.mFashionShowSign.mOffsetTime);
-                        for (int index3 = 0; index3 < startTime.Count; ++index3)
-                            fsSectionDataList.Add(startTime[index3]);
+                        List<FSSectionData> childSections = frameNoteData.mFashionShowSign.GetStartTime(_startTime + frameNoteData.mFashionShowSign.mOffsetTime);
+                        for (int sectionIndex = 0; sectionIndex < childSections.Count; ++sectionIndex)
+                            fsSectionDataList.Add(childSections[sectionIndex]);
                         // After a nested show, later sections move by the nested show's GetTime.
                         // For example, with one child show of 3, later notes shift by 3.
                         _startTime += frameNoteData.mFashionShowSign.GetTime();
@@ -176,19 +176,19 @@ public class FashionShowSign : MonoBehaviour
     /// </summary>
     public float GetTime()
     {
-        float num = 0.0f;
-        num += this.mTime;
-        for (int index1 = 0; index1 < this.mLineDataList.Count; ++index1)
+        float total = 0.0f;
+        total += this.mTime;
+        for (int lineIndex = 0; lineIndex < this.mLineDataList.Count; ++lineIndex)
         {
-            List<FrameNoteData> mFrameNoteDataList = this.mLineDataList[index1].mFrameNoteDataList;
-            for (int index2 = 0; index2 < mFrameNoteDataList.Count; ++index2)
+            List<FrameNoteData> notes = this.mLineDataList[lineIndex].mFrameNoteDataList;
+            for (int noteIndex = 0; noteIndex < notes.Count; ++noteIndex)
             {
-                FrameNoteData frameNoteData = mFrameNoteDataList[index2];
+                FrameNoteData frameNoteData = notes[noteIndex];
                 if (frameNoteData.mFashionShowSign.mType == FashionShowType.SHOW)
-                    num += frameNoteData.mFashionShowSign.GetTime();
+                    total += frameNoteData.mFashionShowSign.GetTime();
             }
         }
-        return num;
+        return total;
     }
 
     public void setFashionShowEvent(FashionShowEvent _value)
