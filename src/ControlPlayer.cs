@@ -48,18 +48,18 @@ public class ControlPlayer : DancePlayer
 		}
 		// The number of flags is always a multiple of 8, so an empty Flags array gives a BitArray
 		// of length 0, and every GetFlag call then returns false.
-		int num = ControlPlayer.UserInfo.Flags.Length * 8;
-		int num2 = 0;
-		this.m_Flags = new BitArray(num);
-		while (num2 < num)
+		int flagCount = ControlPlayer.UserInfo.Flags.Length * 8;
+		int flagIndex = 0;
+		this.m_Flags = new BitArray(flagCount);
+		while (flagIndex < flagCount)
 		{
-			int num3 = num2 / 8;
+			int byteIndex = flagIndex / 8;
 			// Flags are read most-significant bit first: flag 0 is bit 7 of byte 0, flag 9 is bit
 			// 6 of byte 1. With 2 bytes, flags 0..15 exist, and the mask for flag 9 is 1 << (7 -
 			// 1) = 0x40.
-			bool value = (ControlPlayer.UserInfo.Flags[num3] & 1 << 7 - num2 % 8) != 0;
-			this.m_Flags.Set(num2, value);
-			num2++;
+			bool isSet = (ControlPlayer.UserInfo.Flags[byteIndex] & 1 << 7 - flagIndex % 8) != 0;
+			this.m_Flags.Set(flagIndex, isSet);
+			flagIndex++;
 		}
 	}
 	/// <summary>
@@ -321,27 +321,27 @@ public class ControlPlayer : DancePlayer
 	/// </summary>
 	public void OnTriggerEnter(Collider other)
 	{
-		SceneObjectInteractive component = other.GetComponent<SceneObjectInteractive>();
-		if (null != component)
+		SceneObjectInteractive interactive = other.GetComponent<SceneObjectInteractive>();
+		if (null != interactive)
 		{
-			GroundRoom.GetInstance().SelfEnterInteractiveObject(component, false);
+			GroundRoom.GetInstance().SelfEnterInteractiveObject(interactive, false);
 			return;
 		}
-		GroundRoomEntry component2 = other.GetComponent<GroundRoomEntry>();
-		if (null != component2)
+		GroundRoomEntry entry = other.GetComponent<GroundRoomEntry>();
+		if (null != entry)
 		{
 			// A room entry with no type or no target is ignored, but it still stops the box check
 			// that follows.
-			if (component2.EntryType != EnumEntryType.EntryType_None && null != component2.EntryTarget)
+			if (entry.EntryType != EnumEntryType.EntryType_None && null != entry.EntryTarget)
 			{
-				GroundRoom.GetInstance().SelfEnterInteractiveObject(component2, true);
+				GroundRoom.GetInstance().SelfEnterInteractiveObject(entry, true);
 			}
 			return;
 		}
-		MonoToScriptParam2Event component3 = other.GetComponent<MonoToScriptParam2Event>();
-		if (null != component3 && component3.GetProgramParam1Int() == 1)
+		MonoToScriptParam2Event box = other.GetComponent<MonoToScriptParam2Event>();
+		if (null != box && box.GetProgramParam1Int() == 1)
 		{
-			GroundRoom.GetInstance().SelfEnterBoxObject(component3);
+			GroundRoom.GetInstance().SelfEnterBoxObject(box);
 		}
 	}
 	/// <summary>
@@ -350,25 +350,25 @@ public class ControlPlayer : DancePlayer
 	/// </summary>
 	public void OnTriggerExit(Collider other)
 	{
-		SceneObjectInteractive component = other.GetComponent<SceneObjectInteractive>();
-		if (null != component)
+		SceneObjectInteractive interactive = other.GetComponent<SceneObjectInteractive>();
+		if (null != interactive)
 		{
-			GroundRoom.GetInstance().SelfLeaveInteractiveObject(component);
+			GroundRoom.GetInstance().SelfLeaveInteractiveObject(interactive);
 			return;
 		}
-		GroundRoomEntry component2 = other.GetComponent<GroundRoomEntry>();
-		if (null != component2)
+		GroundRoomEntry entry = other.GetComponent<GroundRoomEntry>();
+		if (null != entry)
 		{
-			if (component2.EntryType != EnumEntryType.EntryType_None && null != component2.EntryTarget)
+			if (entry.EntryType != EnumEntryType.EntryType_None && null != entry.EntryTarget)
 			{
-				GroundRoom.GetInstance().SelfLeaveInteractiveObject(component2);
+				GroundRoom.GetInstance().SelfLeaveInteractiveObject(entry);
 			}
 			return;
 		}
-		MonoToScriptParam2Event component3 = other.GetComponent<MonoToScriptParam2Event>();
-		if (null != component3 && component3.GetProgramParam1Int() == 1)
+		MonoToScriptParam2Event box = other.GetComponent<MonoToScriptParam2Event>();
+		if (null != box && box.GetProgramParam1Int() == 1)
 		{
-			GroundRoom.GetInstance().SelfLeaveBoxObject(component3);
+			GroundRoom.GetInstance().SelfLeaveBoxObject(box);
 		}
 	}
 	public static void OnRecvUserInfo(SCUserInfoMsg msg)
@@ -409,55 +409,55 @@ public class ControlPlayer : DancePlayer
 		if (string.IsNullOrEmpty(conversion))
 		{
 			ConfigDB.SetConversion("check");
-			CSConversionTackingMsg tBase = new CSConversionTackingMsg();
-			GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(tBase);
+			CSConversionTackingMsg conversionMsg = new CSConversionTackingMsg();
+			GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(conversionMsg);
 		}
 	}
 	public void RecvStatureModify(Thrift.Protocol.TBase _msg)
 	{
-		SCStatureModifyMsg sCStatureModifyMsg = (SCStatureModifyMsg)_msg;
-		if (sCStatureModifyMsg == null)
+		SCStatureModifyMsg statureMsg = (SCStatureModifyMsg)_msg;
+		if (statureMsg == null)
 		{
 			return;
 		}
-		this.StatureStage = sCStatureModifyMsg.Stature;
+		this.StatureStage = statureMsg.Stature;
 	}
 	public static void ShowAddAttrTip(EAttrType eType, long v)
 	{
 	}
 	public static void RecvUpdateCharProperty(Thrift.Protocol.TBase _msg)
 	{
-		SCUpdateCharPropertyMsg sCUpdateCharPropertyMsg = (SCUpdateCharPropertyMsg)_msg;
-		if (sCUpdateCharPropertyMsg == null)
+		SCUpdateCharPropertyMsg propertyMsg = (SCUpdateCharPropertyMsg)_msg;
+		if (propertyMsg == null)
 		{
 			return;
 		}
 		ControlPlayer controlPlayer = PlayerControl.GetInstance().ControlPlayer;
-		if (sCUpdateCharPropertyMsg.__isset.friendType && null != controlPlayer)
+		if (propertyMsg.__isset.friendType && null != controlPlayer)
 		{
-			controlPlayer.FriendType = sCUpdateCharPropertyMsg.FriendType;
+			controlPlayer.FriendType = propertyMsg.FriendType;
 		}
-		if (sCUpdateCharPropertyMsg.__isset.nonPointIb)
+		if (propertyMsg.__isset.nonPointIb)
 		{
-			Bag.Instance.NoPointDiamond = sCUpdateCharPropertyMsg.NonPointIb;
+			Bag.Instance.NoPointDiamond = propertyMsg.NonPointIb;
 		}
-		if (sCUpdateCharPropertyMsg.__isset.gold)
+		if (propertyMsg.__isset.gold)
 		{
 			// A tip is shown only for a gain; a loss updates the value silently. The difference
 			// must be taken before Bag is overwritten, e.g. 150 new against 100 old shows a tip of
 			// 50.
-			if (sCUpdateCharPropertyMsg.Gold - Bag.Instance.Gold > 0)
+			if (propertyMsg.Gold - Bag.Instance.Gold > 0)
 			{
 				MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_MONEY_TIPS, 2f, new object[]
 				{
-					sCUpdateCharPropertyMsg.Gold - Bag.Instance.Gold
+					propertyMsg.Gold - Bag.Instance.Gold
 				});
 			}
-			Bag.Instance.Gold = sCUpdateCharPropertyMsg.Gold;
+			Bag.Instance.Gold = propertyMsg.Gold;
 		}
-		if (sCUpdateCharPropertyMsg.__isset.rechargeIb)
+		if (propertyMsg.__isset.rechargeIb)
 		{
-			if (sCUpdateCharPropertyMsg.RechargeIb - Bag.Instance.Diamond > 0)
+			if (propertyMsg.RechargeIb - Bag.Instance.Diamond > 0)
 			{
 				// The diamond gain tip is held back while the CatUI is showing, but the balance is
 				// still updated.
@@ -465,122 +465,122 @@ public class ControlPlayer : DancePlayer
 				{
 					MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_DIAMOND_TIPS, 2f, new object[]
 					{
-						sCUpdateCharPropertyMsg.RechargeIb - Bag.Instance.Diamond
+						propertyMsg.RechargeIb - Bag.Instance.Diamond
 					});
 				}
 			}
-			Bag.Instance.Diamond = sCUpdateCharPropertyMsg.RechargeIb;
+			Bag.Instance.Diamond = propertyMsg.RechargeIb;
 		}
-		if (sCUpdateCharPropertyMsg.__isset.freeIb)
+		if (propertyMsg.__isset.freeIb)
 		{
-			if (sCUpdateCharPropertyMsg.FreeIb - Bag.Instance.BindDiamond > 0)
+			if (propertyMsg.FreeIb - Bag.Instance.BindDiamond > 0)
 			{
 				MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_BINDDIAMOND_TIPS, 2f, new object[]
 				{
-					sCUpdateCharPropertyMsg.FreeIb - Bag.Instance.BindDiamond
+					propertyMsg.FreeIb - Bag.Instance.BindDiamond
 				});
 			}
-			Bag.Instance.BindDiamond = sCUpdateCharPropertyMsg.FreeIb;
+			Bag.Instance.BindDiamond = propertyMsg.FreeIb;
 		}
 		if (null != controlPlayer)
 		{
 			// Reading the property refreshes the cached card from the player before the update is
 			// applied, so the fields written below land on the current card.
 			BusinessCardInfo businessCardInfo = controlPlayer.selfBusinessCardInfo;
-			if (sCUpdateCharPropertyMsg.__isset.tagId)
+			if (propertyMsg.__isset.tagId)
 			{
-				controlPlayer.TagID = sCUpdateCharPropertyMsg.TagId;
-				businessCardInfo.TagId = sCUpdateCharPropertyMsg.TagId;
+				controlPlayer.TagID = propertyMsg.TagId;
+				businessCardInfo.TagId = propertyMsg.TagId;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.popularity)
+			if (propertyMsg.__isset.popularity)
 			{
-				if (sCUpdateCharPropertyMsg.Popularity - controlPlayer.Popularity > 0L)
+				if (propertyMsg.Popularity - controlPlayer.Popularity > 0L)
 				{
 					MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_POPULARITY_TIPS, 2f, new object[]
 					{
-						sCUpdateCharPropertyMsg.Popularity - controlPlayer.Popularity
+						propertyMsg.Popularity - controlPlayer.Popularity
 					});
 				}
-				controlPlayer.Popularity = sCUpdateCharPropertyMsg.Popularity;
+				controlPlayer.Popularity = propertyMsg.Popularity;
 				EventMgr.Instance.FireEvent(EEventType.Update_Popular, null);
 			}
-			if (sCUpdateCharPropertyMsg.__isset.exp)
+			if (propertyMsg.__isset.exp)
 			{
-				if (sCUpdateCharPropertyMsg.Exp - controlPlayer.Exp > 0L)
+				if (propertyMsg.Exp - controlPlayer.Exp > 0L)
 				{
 					MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_EXP_TIPS, 2f, new object[]
 					{
-						sCUpdateCharPropertyMsg.Exp - controlPlayer.Exp
+						propertyMsg.Exp - controlPlayer.Exp
 					});
 				}
-				controlPlayer.Exp = sCUpdateCharPropertyMsg.Exp;
-				businessCardInfo.Exp = sCUpdateCharPropertyMsg.Exp;
+				controlPlayer.Exp = propertyMsg.Exp;
+				businessCardInfo.Exp = propertyMsg.Exp;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.cup)
+			if (propertyMsg.__isset.cup)
 			{
-				controlPlayer.Cup = sCUpdateCharPropertyMsg.Cup;
+				controlPlayer.Cup = propertyMsg.Cup;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.praise)
+			if (propertyMsg.__isset.praise)
 			{
-				businessCardInfo.PraiseTotal = sCUpdateCharPropertyMsg.Praise;
+				businessCardInfo.PraiseTotal = propertyMsg.Praise;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.activeVal)
+			if (propertyMsg.__isset.activeVal)
 			{
-				controlPlayer.VipLivenessExp = sCUpdateCharPropertyMsg.ActiveVal;
+				controlPlayer.VipLivenessExp = propertyMsg.ActiveVal;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.bindEmail)
+			if (propertyMsg.__isset.bindEmail)
 			{
-				controlPlayer.ScoreBindMail = sCUpdateCharPropertyMsg.BindEmail;
+				controlPlayer.ScoreBindMail = propertyMsg.BindEmail;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.charm)
+			if (propertyMsg.__isset.charm)
 			{
 				// The charm gain is measured against the card, not the player. The card was just
 				// refreshed from controlPlayer.Charm, so both give the same value.
-				if (sCUpdateCharPropertyMsg.Charm - businessCardInfo.Charm > 0)
+				if (propertyMsg.Charm - businessCardInfo.Charm > 0)
 				{
 					MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_CHARM_TIPS, 2f, new object[]
 					{
-						sCUpdateCharPropertyMsg.Charm - businessCardInfo.Charm
+						propertyMsg.Charm - businessCardInfo.Charm
 					});
 				}
-				controlPlayer.Charm = sCUpdateCharPropertyMsg.Charm;
-				businessCardInfo.Charm = sCUpdateCharPropertyMsg.Charm;
+				controlPlayer.Charm = propertyMsg.Charm;
+				businessCardInfo.Charm = propertyMsg.Charm;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.largesse)
+			if (propertyMsg.__isset.largesse)
 			{
-				if (sCUpdateCharPropertyMsg.Largesse - controlPlayer.Largess > 0)
+				if (propertyMsg.Largesse - controlPlayer.Largess > 0)
 				{
 					MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.ADD_LARGESSE_TIPS, 2f, new object[]
 					{
-						sCUpdateCharPropertyMsg.Largesse - controlPlayer.Largess
+						propertyMsg.Largesse - controlPlayer.Largess
 					});
 				}
-				controlPlayer.Largess = sCUpdateCharPropertyMsg.Largesse;
-				businessCardInfo.Largesse = sCUpdateCharPropertyMsg.Largesse;
+				controlPlayer.Largess = propertyMsg.Largesse;
+				businessCardInfo.Largesse = propertyMsg.Largesse;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.totalRecharge)
+			if (propertyMsg.__isset.totalRecharge)
 			{
-				controlPlayer.TotalRecharge = sCUpdateCharPropertyMsg.TotalRecharge;
+				controlPlayer.TotalRecharge = propertyMsg.TotalRecharge;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.skinColor)
+			if (propertyMsg.__isset.skinColor)
 			{
-				controlPlayer.SkinColor = DancePlayer.GetSkinColorFromInt(sCUpdateCharPropertyMsg.SkinColor);
+				controlPlayer.SkinColor = DancePlayer.GetSkinColorFromInt(propertyMsg.SkinColor);
 			}
-			if (sCUpdateCharPropertyMsg.__isset.fashionVal)
+			if (propertyMsg.__isset.fashionVal)
 			{
-				businessCardInfo.Fashion = sCUpdateCharPropertyMsg.FashionVal;
+				businessCardInfo.Fashion = propertyMsg.FashionVal;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.dailyLeftImproviseCount)
+			if (propertyMsg.__isset.dailyLeftImproviseCount)
 			{
-				RandomTaskManager.getInstance().setDailyLeftImproviseCount(sCUpdateCharPropertyMsg.DailyLeftImproviseCount);
+				RandomTaskManager.getInstance().setDailyLeftImproviseCount(propertyMsg.DailyLeftImproviseCount);
 			}
-			if (sCUpdateCharPropertyMsg.__isset.improviseCoupon)
+			if (propertyMsg.__isset.improviseCoupon)
 			{
-				RandomTaskManager.getInstance().setImproviseCoupon(sCUpdateCharPropertyMsg.ImproviseCoupon);
+				RandomTaskManager.getInstance().setImproviseCoupon(propertyMsg.ImproviseCoupon);
 			}
-			if (sCUpdateCharPropertyMsg.__isset.starLightLvlPrizeCoupon)
+			if (propertyMsg.__isset.starLightLvlPrizeCoupon)
 			{
-				RandomTaskManager.getInstance().setStarLightLvlPrizeCoupon(sCUpdateCharPropertyMsg.StarLightLvlPrizeCoupon);
+				RandomTaskManager.getInstance().setStarLightLvlPrizeCoupon(propertyMsg.StarLightLvlPrizeCoupon);
 			}
 			EventMgr.Instance.FireEvent(EEventType.BusinessCardInfo_UpdateBusinessCardInfo, businessCardInfo);
 		}
@@ -588,37 +588,37 @@ public class ControlPlayer : DancePlayer
 		// are not merged.
 		if (ControlPlayer.UserInfo != null)
 		{
-			if (sCUpdateCharPropertyMsg.__isset.byteCounterList)
+			if (propertyMsg.__isset.byteCounterList)
 			{
-				ControlPlayer.UserInfo.ByteCounterList = sCUpdateCharPropertyMsg.ByteCounterList;
+				ControlPlayer.UserInfo.ByteCounterList = propertyMsg.ByteCounterList;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.shortCounterList)
+			if (propertyMsg.__isset.shortCounterList)
 			{
-				ControlPlayer.UserInfo.ShortCounterList = sCUpdateCharPropertyMsg.ShortCounterList;
+				ControlPlayer.UserInfo.ShortCounterList = propertyMsg.ShortCounterList;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.intCounterList)
+			if (propertyMsg.__isset.intCounterList)
 			{
-				ControlPlayer.UserInfo.IntCounterList = sCUpdateCharPropertyMsg.IntCounterList;
+				ControlPlayer.UserInfo.IntCounterList = propertyMsg.IntCounterList;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.intDayLoopCounterList)
+			if (propertyMsg.__isset.intDayLoopCounterList)
 			{
-				ControlPlayer.UserInfo.IntDayLoopCounterList = sCUpdateCharPropertyMsg.IntDayLoopCounterList;
+				ControlPlayer.UserInfo.IntDayLoopCounterList = propertyMsg.IntDayLoopCounterList;
 				EventMgr.Instance.FireEvent(EEventType.Refresh_VIPLIVENESSTASK, null);
 			}
-			if (sCUpdateCharPropertyMsg.__isset.shortDayLoopCounterList)
+			if (propertyMsg.__isset.shortDayLoopCounterList)
 			{
-				ControlPlayer.UserInfo.ShortDayLoopCounterList = sCUpdateCharPropertyMsg.ShortDayLoopCounterList;
+				ControlPlayer.UserInfo.ShortDayLoopCounterList = propertyMsg.ShortDayLoopCounterList;
 			}
-			if (sCUpdateCharPropertyMsg.__isset.byteDayLoopCounterList)
+			if (propertyMsg.__isset.byteDayLoopCounterList)
 			{
-				ControlPlayer.UserInfo.ByteDayLoopCounterList = sCUpdateCharPropertyMsg.ByteDayLoopCounterList;
+				ControlPlayer.UserInfo.ByteDayLoopCounterList = propertyMsg.ByteDayLoopCounterList;
 				EventMgr.Instance.FireEvent(EEventType.Refresh_VIPLIVENESSTASK, null);
 			}
-			if (sCUpdateCharPropertyMsg.__isset.flags)
+			if (propertyMsg.__isset.flags)
 			{
 				// After the flags change, m_Flags must be rebuilt or GetFlag keeps returning the
 				// old bits.
-				ControlPlayer.UserInfo.Flags = sCUpdateCharPropertyMsg.Flags;
+				ControlPlayer.UserInfo.Flags = propertyMsg.Flags;
 				if (null != controlPlayer)
 				{
 					controlPlayer.InitCounters();
@@ -626,26 +626,26 @@ public class ControlPlayer : DancePlayer
 				EventMgr.Instance.FireEvent(EEventType.UpdateChatProperty, null);
 			}
 		}
-		if (sCUpdateCharPropertyMsg.__isset.incTouchLoveTimes)
+		if (propertyMsg.__isset.incTouchLoveTimes)
 		{
-			TouchBodyMgr.GetInstance().touchCount = sCUpdateCharPropertyMsg.IncTouchLoveTimes;
+			TouchBodyMgr.GetInstance().touchCount = propertyMsg.IncTouchLoveTimes;
 		}
-		if (sCUpdateCharPropertyMsg.__isset.announceIb)
+		if (propertyMsg.__isset.announceIb)
 		{
-			AnnounceShopManager.getInstance().announceMoney = sCUpdateCharPropertyMsg.AnnounceIb;
-			AnnounceManager.getInstance().AnnounceMoney = sCUpdateCharPropertyMsg.AnnounceIb;
+			AnnounceShopManager.getInstance().announceMoney = propertyMsg.AnnounceIb;
+			AnnounceManager.getInstance().AnnounceMoney = propertyMsg.AnnounceIb;
 		}
 		// Fired for every property message, whether or not a currency field was set.
 		EventMgr.Instance.FireEvent(EEventType.UpdateMoney, null);
 	}
 	public void RecvPopularLev(Thrift.Protocol.TBase _msg)
 	{
-		SCPopularityLevelUpMsg sCPopularityLevelUpMsg = (SCPopularityLevelUpMsg)_msg;
-		if (sCPopularityLevelUpMsg == null)
+		SCPopularityLevelUpMsg levelUpMsg = (SCPopularityLevelUpMsg)_msg;
+		if (levelUpMsg == null)
 		{
 			return;
 		}
-		this.ChatPopularityLev = sCPopularityLevelUpMsg.CurrentLevel;
+		this.ChatPopularityLev = levelUpMsg.CurrentLevel;
 		PopularityLevel popularityLevel = DataLoader.GetInstance().GetPopularityLevel(this.ChatPopularityLev);
 		if (popularityLevel != null)
 		{
@@ -666,12 +666,12 @@ public class ControlPlayer : DancePlayer
 		// be shown. Otherwise, nothing is queued here.
 		if (!MusicDanceMain.GetInstance().isDancing && NoviceGuideMgr.instance.IsGuideCanShow())
 		{
-			LevUpWithUIMgr.Instance.AddItem(ELevKind.PopularLev, sCPopularityLevelUpMsg);
+			LevUpWithUIMgr.Instance.AddItem(ELevKind.PopularLev, levelUpMsg);
 			return;
 		}
 	}
 	public static void Recv_SetCookie(Thrift.Protocol.TBase _msg)
 	{
-		SCSetCookieMsg sCSetCookieMsg = (SCSetCookieMsg)_msg;
+		SCSetCookieMsg cookieMsg = (SCSetCookieMsg)_msg;
 	}
 }
