@@ -177,42 +177,42 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void SaveSuit()
     {
-        List<long> list;
-        List<IxbeLix.AvatarSuitItem> list2;
-        List<AvatarItem> list3;
+        List<long> instanceIds;
+        List<IxbeLix.AvatarSuitItem> suitItems;
+        List<AvatarItem> outfit;
         if ((this.m_PlayerWardrobeEquip == null) && (0 >= this.m_selectSuitId))
         {
             MessageBox.Instance.CreateMessageIdBoxOnlyOk(MESSAGE_ID.Suit_Save_No_Selected, null, null);
             return;
         }
-        list = new List<long>();
-        list2 = new List<IxbeLix.AvatarSuitItem>();
+        instanceIds = new List<long>();
+        suitItems = new List<IxbeLix.AvatarSuitItem>();
         // After a suit has been put on, save what the wardrobe shows as dressed. Otherwise save
         // the outfit captured when the panel opened.
-        list3 = !this.m_hasPutOn ? this.m_avtInitList : this.m_PlayerWardrobeEquip.WardrobeDressedAvtList;
+        outfit = !this.m_hasPutOn ? this.m_avtInitList : this.m_PlayerWardrobeEquip.WardrobeDressedAvtList;
         // Returns true when any item is missing from the wardrobe or has expired. The save is
         // refused so a suit never stores such items.
-        if (this.haveValidItem(list3))
+        if (this.haveValidItem(outfit))
         {
             MessageBox.Instance.CreateMessageIdBoxOnlyOk(MESSAGE_ID.Suit_ValidItem_Tips, null, null);
             return;
         }
-        for (int num = 0, count = list3.Count; num < count; num++)
+        for (int index = 0, count = outfit.Count; index < count; index++)
         {
-            AvatarItem item = list3[num];
+            AvatarItem item = outfit[index];
             if (item == null)
             {
                 continue;
             }
             // Instance ids and the per-item pairs are built in the same pass, so both lists keep
             // the same order and skip the same null entries.
-            list.Add(item.ID);
-            IxbeLix.AvatarSuitItem item2 = new IxbeLix.AvatarSuitItem();
-            item2.InstanceId = item.ID;
-            item2.ItemId = item.ItemTableID;
-            list2.Add(item2);
+            instanceIds.Add(item.ID);
+            IxbeLix.AvatarSuitItem suitItem = new IxbeLix.AvatarSuitItem();
+            suitItem.InstanceId = item.ID;
+            suitItem.ItemId = item.ItemTableID;
+            suitItems.Add(suitItem);
         }
-        SuitMgr.GetInstance().Send_CSSaveAvatarSuitMsg(this.m_selectSuitId, list, list2);
+        SuitMgr.GetInstance().Send_CSSaveAvatarSuitMsg(this.m_selectSuitId, instanceIds, suitItems);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -220,11 +220,11 @@ public class SuitPanel
     {
         // The event payload must be a boxed byte slot index. Any other boxed type throws on
         // unboxing.
-        byte num = (byte) obj;
-        this.m_suitIndexSaveList.Add(num);
-        this.SetSuitAvtItems(num, true);
+        byte suitIndex = (byte) obj;
+        this.m_suitIndexSaveList.Add(suitIndex);
+        this.SetSuitAvtItems(suitIndex, true);
         // Preview only: the saved outfit is shown without being committed to the wardrobe.
-        this.PreviewSuit(num, true);
+        this.PreviewSuit(suitIndex, true);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -263,27 +263,27 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnPutonSuccess(object obj)
     {
-        byte num = (byte) obj;
+        byte suitIndex = (byte) obj;
         // Clear the old slot's using tag before m_oldUsedSuitId is overwritten. Otherwise the old
         // tag would stay visible.
         this.SetSuitAvtItemUsingState(this.m_oldUsedSuitId, false);
-        this.m_oldUsedSuitId = num;
-        this.SetSuitAvtItemUsingState(num, true);
+        this.m_oldUsedSuitId = suitIndex;
+        this.SetSuitAvtItemUsingState(suitIndex, true);
         this.m_hasPutOn = true;
         // isPreview false commits the try-on list to SuitMgr and rewrites the wardrobe equipment.
-        this.PreviewSuit(num, false);
+        this.PreviewSuit(suitIndex, false);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void onDelSuitConfirm(object obj)
     {
-        string str;
+        string confirmText;
         if (!SuitMgr.GetInstance().hasSuitAvt((byte) this.m_selectSuitId))
         {
             return;
         }
-        str = StringFormat.Format(MESSAGE_ID.SUIT_DEL_CONFIMR, new object[] { this.m_selectSuitId });
-        MessageBox.Instance.CreateMsgBox(str, new MessageBox.MsgBoxCallback(this.DelItemMsgBoxCallback), null, MessageBox.MessageBoxType.None);
+        confirmText = StringFormat.Format(MESSAGE_ID.SUIT_DEL_CONFIMR, new object[] { this.m_selectSuitId });
+        MessageBox.Instance.CreateMsgBox(confirmText, new MessageBox.MsgBoxCallback(this.DelItemMsgBoxCallback), null, MessageBox.MessageBoxType.None);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,18 +298,18 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnDelSuitSuccess(object obj)
     {
-        byte num = (byte) obj;
+        byte suitIndex = (byte) obj;
         // Only the first matching entry is removed.
-        for (int num2 = 0, num3 = this.m_suitIndexSaveList.Count; num2 < num3; num2++)
+        for (int index = 0, count = this.m_suitIndexSaveList.Count; index < count; index++)
         {
-            if (this.m_suitIndexSaveList[num2] == num)
+            if (this.m_suitIndexSaveList[index] == suitIndex)
             {
-                this.m_suitIndexSaveList.RemoveAt(num2);
+                this.m_suitIndexSaveList.RemoveAt(index);
                 break;
             }
         }
-        this.SetSuitPreviewBtnVisible(num, false);
-        this.SetSuitAvtItems(num, true);
+        this.SetSuitPreviewBtnVisible(suitIndex, false);
+        this.SetSuitAvtItems(suitIndex, true);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -323,23 +323,23 @@ public class SuitPanel
             MessageBox.Instance.CreateTipBox(MESSAGE_ID.OPERATION_TOO_FREQUENCY);
             return;
         }
-        int num = MonoParam.GetProgramParam1Int(0);
+        int suitId = MonoParam.GetProgramParam1Int(0);
         // A positive message id means the slot is locked, so the click is ignored.
-        if (SuitMgr.GetInstance().GetUnlockMsgId((byte) num) > 0)
+        if (SuitMgr.GetInstance().GetUnlockMsgId((byte) suitId) > 0)
         {
             return;
         }
-        if (num == this.m_selectSuitId)
+        if (suitId == this.m_selectSuitId)
         {
             return;
         }
         // Hide the previous slot's preview button first. Hiding it for id 0 does nothing.
         this.SetSuitPreviewBtnVisible(this.m_selectSuitId, false);
-        if (SuitMgr.GetInstance().hasSuitAvt((byte) num))
+        if (SuitMgr.GetInstance().hasSuitAvt((byte) suitId))
         {
-            this.SetSuitPreviewBtnVisible(num, true);
+            this.SetSuitPreviewBtnVisible(suitId, true);
         }
-        this.m_selectSuitId = num;
+        this.m_selectSuitId = suitId;
         this.SetSuitSelectedState(this.m_selectSuitId);
     }
 
@@ -350,9 +350,9 @@ public class SuitPanel
         {
             return;
         }
-        for (int num = 0, num2 = this.m_suitList.Count; num < num2; num++)
+        for (int index = 0, count = this.m_suitList.Count; index < count; index++)
         {
-            SuitPanelListitem item = this.m_suitList[num];
+            SuitPanelListitem item = this.m_suitList[index];
             if ((item == null) || (item.suitID != suitId))
             {
                 continue;
@@ -369,18 +369,16 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickPreviewBtn(MonoToScriptBase MonoParam)
     {
-        int num;
-        bool flag;
-        num = MonoParam.GetProgramParam1Int(0);
+        int suitId;
+        suitId = MonoParam.GetProgramParam1Int(0);
         // OnSelectedSuit may refuse the change because of the cooldown or a lock. The preview
         // below then uses whatever m_selectSuitId still holds.
-        if (num != this.m_selectSuitId)
+        if (suitId != this.m_selectSuitId)
         {
             this.OnSelectedSuit(MonoParam);
         }
         this.SetSuitPreviewBtnVisible(this.m_selectSuitId, false);
-        flag = this.PreviewSuit((byte) this.m_selectSuitId, true);
-        if (flag)
+        if (this.PreviewSuit((byte) this.m_selectSuitId, true))
         {
             this.m_tryOnSuitId = this.m_selectSuitId;
         }
@@ -401,9 +399,9 @@ public class SuitPanel
         {
             return;
         }
-        for (int num = 0, num2 = this.m_suitList.Count; num < num2; num++)
+        for (int index = 0, count = this.m_suitList.Count; index < count; index++)
         {
-            SuitPanelListitem item = this.m_suitList[num];
+            SuitPanelListitem item = this.m_suitList[index];
             // Slots with no saved items never show a preview button.
             if ((item == null) || (item.suitID != suitId) || (item.GetSuitListCount() <= 0))
             {
@@ -417,11 +415,11 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool PreviewSuit(byte suitIndex, bool isPreview)
     {
-        SuitMgr suit = SuitMgr.GetInstance();
+        SuitMgr suitMgr = SuitMgr.GetInstance();
         IxbeLix.AvatarSuitInfo info = null;
-        if (suit.suitInfosDic.ContainsKey(suitIndex))
+        if (suitMgr.suitInfosDic.ContainsKey(suitIndex))
         {
-            info = suit.suitInfosDic[suitIndex];
+            info = suitMgr.suitInfosDic[suitIndex];
         }
         if ((info == null) || (info.SuitItems == null))
         {
@@ -429,31 +427,31 @@ public class SuitPanel
         }
         this.m_tryOnList = new List<AvatarItem>();
         this.m_tryOnEndTime = Time.time + TryOn_Duration;
-        for (int num = 0, num2 = info.SuitItems.Count; num < num2; num++)
+        for (int index = 0, count = info.SuitItems.Count; index < count; index++)
         {
-            IxbeLix.AvatarSuitItem item = info.SuitItems[num];
+            IxbeLix.AvatarSuitItem suitItem = info.SuitItems[index];
             // The item is looked up in the avatar bag first and then among equipped items.
-            AvatarItem item3 = Bag.Instance.GetAvatarItem(item.InstanceId);
-            if (item3 == null)
+            AvatarItem ownedItem = Bag.Instance.GetAvatarItem(suitItem.InstanceId);
+            if (ownedItem == null)
             {
-                item3 = Bag.Instance.GetEquipItem(item.InstanceId);
+                ownedItem = Bag.Instance.GetEquipItem(suitItem.InstanceId);
             }
-            if (item3 != null)
+            if (ownedItem != null)
             {
-                this.m_tryOnList.Add(item3);
+                this.m_tryOnList.Add(ownedItem);
                 continue;
             }
             // The owned item is gone, so the default avatar for the same part is used. If there is
             // none, that part is taken off the player.
-            BaseAvatar avatar = DataLoader.GetInstance().GetBaseAvatar(item.ItemId);
-            AvatarItem item4 = Bag.Instance.GetDefaultAvatarByType(avatar.ePart);
-            if (item4 == null)
+            BaseAvatar avatar = DataLoader.GetInstance().GetBaseAvatar(suitItem.ItemId);
+            AvatarItem defaultItem = Bag.Instance.GetDefaultAvatarByType(avatar.ePart);
+            if (defaultItem == null)
             {
                 this.m_playerControl.TakeOffAvatar(this.m_playerControl.ControlPlayer, avatar.ePart);
             }
             else
             {
-                this.m_tryOnList.Add(item4);
+                this.m_tryOnList.Add(defaultItem);
             }
         }
         this.PutOnAvtList(this.m_tryOnList);
@@ -475,9 +473,9 @@ public class SuitPanel
         // One slot per avatar part, indexed by ePart. Each part's value must stay below 52. When
         // two items share a part, the later item wins.
         AvatarEquip[] equipArray = AvatarEquip.CreateInstance(52);
-        for (int num = 0, num2 = avtList.Count; num < num2; num++)
+        for (int index = 0, count = avtList.Count; index < count; index++)
         {
-            AvatarItem item = avtList[num];
+            AvatarItem item = avtList[index];
             if (item == null)
             {
                 continue;
@@ -506,35 +504,35 @@ public class SuitPanel
             return;
         }
         this.m_avtInitList.Clear();
-        for (int num = 0, num2 = this.m_tryOnList.Count; num < num2; num++)
+        for (int index = 0, count = this.m_tryOnList.Count; index < count; index++)
         {
-            AvatarItem item = this.m_tryOnList[num];
+            AvatarItem item = this.m_tryOnList[index];
             if ((item == null) || (item.AvatarBase == null))
             {
                 continue;
             }
             // Parts that the dancer reports as taken off by the change are removed from the
             // wardrobe equipment before the new item is recorded.
-            List<int> list = this.m_dancePlayer.GetAvatarChangeTakeOff();
-            for (int num3 = 0; num3 < list.Count; num3++)
+            List<int> takenOffIds = this.m_dancePlayer.GetAvatarChangeTakeOff();
+            for (int takeOffIndex = 0; takeOffIndex < takenOffIds.Count; takeOffIndex++)
             {
-                BaseAvatar avatar = DataLoader.GetInstance().GetBaseAvatar(list[num3]);
+                BaseAvatar avatar = DataLoader.GetInstance().GetBaseAvatar(takenOffIds[takeOffIndex]);
                 if (avatar == null)
                 {
                     continue;
                 }
-                AvatarItem item4 = this.m_PlayerWardrobeEquip.GetWardrobePlayerEquipByPart(avatar.ePart);
-                if (item4 != null)
+                AvatarItem equipped = this.m_PlayerWardrobeEquip.GetWardrobePlayerEquipByPart(avatar.ePart);
+                if (equipped != null)
                 {
-                    this.m_PlayerWardrobeEquip.DelWardrobePlayerEquipByItem(item4);
+                    this.m_PlayerWardrobeEquip.DelWardrobePlayerEquipByItem(equipped);
                 }
             }
             this.m_PlayerWardrobeEquip.UpdateWardrobePlayerEquip(item);
-            AvatarItem item3 = new AvatarItem();
+            AvatarItem copy = new AvatarItem();
             // Deep copy, so later edits to wardrobe items do not change the outfit stored as the
             // fallback.
-            item.DepthCopy(ref item3);
-            this.m_avtInitList.Add(item3);
+            item.DepthCopy(ref copy);
+            this.m_avtInitList.Add(copy);
         }
     }
 
@@ -563,12 +561,12 @@ public class SuitPanel
         this.m_suitList = new List<SuitPanelListitem>();
         if (this.m_uiData.suitGrid != null)
         {
-            for (int num = 0; num < count; num++)
+            for (int index = 0; index < count; index++)
             {
                 SuitPanelListitem item = new SuitPanelListitem();
                 item.InitUI(this.m_uiData.suitItemCopy, this.m_uiData.suitGrid.gameObject, true);
                 // Slots are numbered from 1 to match the server's suit indices.
-                item.SetSuitIndex(num + 1);
+                item.SetSuitIndex(index + 1);
                 this.m_suitList.Add(item);
             }
         }
@@ -588,9 +586,9 @@ public class SuitPanel
         {
             // Items are appended, not replaced. This relies on the hide branch having cleared the
             // list.
-            for (int num = 0, num2 = this.m_PlayerWardrobeEquip.WardrobeDressedAvtList.Count; num < num2; num++)
+            for (int index = 0, count = this.m_PlayerWardrobeEquip.WardrobeDressedAvtList.Count; index < count; index++)
             {
-                this.m_avtInitList.Add(this.m_PlayerWardrobeEquip.WardrobeDressedAvtList[num]);
+                this.m_avtInitList.Add(this.m_PlayerWardrobeEquip.WardrobeDressedAvtList[index]);
             }
             this.UpdatePanel();
             // The panel first draws from cached suit data. The server reply raises
@@ -603,9 +601,9 @@ public class SuitPanel
         {
             this.m_uiData.suitTabCtrl.Reset(true);
         }
-        for (int num3 = 0, num4 = this.m_suitList.Count; num3 < num4; num3++)
+        for (int rowIndex = 0, rowCount = this.m_suitList.Count; rowIndex < rowCount; rowIndex++)
         {
-            this.m_suitList[num3].ClearData();
+            this.m_suitList[rowIndex].ClearData();
         }
         this.m_suitIndexSaveList.Clear();
         this.m_hasPutOn = false;
@@ -619,25 +617,25 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void UpdatePanel()
     {
-        Dictionary<byte, IxbeLix.AvatarSuitInfo> dictionary = SuitMgr.GetInstance().suitInfosDic;
-        foreach (byte num2 in dictionary.Keys)
+        Dictionary<byte, IxbeLix.AvatarSuitInfo> suitInfos = SuitMgr.GetInstance().suitInfosDic;
+        foreach (byte suitIndex in suitInfos.Keys)
         {
-            this.SetSuitAvtItems(num2, true);
+            this.SetSuitAvtItems(suitIndex, true);
         }
-        Dictionary<byte, int> dictionary2 = SuitMgr.GetInstance().unlockInfoDic;
-        if (dictionary2 == null)
+        Dictionary<byte, int> unlockInfos = SuitMgr.GetInstance().unlockInfoDic;
+        if (unlockInfos == null)
         {
             return;
         }
-        foreach (byte num3 in dictionary2.Keys)
+        foreach (byte suitIndex in unlockInfos.Keys)
         {
             // Unlock entries outside 1..slot count are skipped.
-            if ((num3 <= 0) || (num3 >= (this.m_suitList.Count + 1)))
+            if ((suitIndex <= 0) || (suitIndex >= (this.m_suitList.Count + 1)))
             {
                 continue;
             }
-            SuitPanelListitem item = this.m_suitList[num3 - 1];
-            item.SetUnlockMsg(dictionary2[num3]);
+            SuitPanelListitem item = this.m_suitList[suitIndex - 1];
+            item.SetUnlockMsg(unlockInfos[suitIndex]);
         }
         // The selection starts on the suit currently worn. m_oldUsedSuitId records it so the using
         // tag can move on put-on.
@@ -694,9 +692,9 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ClearSuitAvtItems()
     {
-        for (int num = 0, num2 = this.m_suitList.Count; num < num2; num++)
+        for (int index = 0, count = this.m_suitList.Count; index < count; index++)
         {
-            SuitPanelListitem item = this.m_suitList[num];
+            SuitPanelListitem item = this.m_suitList[index];
             item.ClearData();
         }
     }
@@ -704,9 +702,9 @@ public class SuitPanel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void DestroySuitList()
     {
-        for (int num = 0, num2 = this.m_suitList.Count; num < num2; num++)
+        for (int index = 0, count = this.m_suitList.Count; index < count; index++)
         {
-            this.m_suitList[num].Destroy();
+            this.m_suitList[index].Destroy();
         }
         this.m_suitList.Clear();
     }
@@ -716,9 +714,9 @@ public class SuitPanel
     {
         if (avtList != null)
         {
-            for (int num = 0, count = avtList.Count; num < count; num++)
+            for (int index = 0, count = avtList.Count; index < count; index++)
             {
-                AvatarItem item = avtList[num];
+                AvatarItem item = avtList[index];
                 if (item == null)
                 {
                     continue;
@@ -738,9 +736,9 @@ public class SuitPanel
     {
         if (avtList != null)
         {
-            for (int num = 0, count = avtList.Count; num < count; num++)
+            for (int index = 0, count = avtList.Count; index < count; index++)
             {
-                IxbeLix.AvatarSuitItem item = avtList[num];
+                IxbeLix.AvatarSuitItem item = avtList[index];
                 if (item == null)
                 {
                     continue;
