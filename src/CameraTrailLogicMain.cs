@@ -60,10 +60,10 @@ public class CameraTrailLogicMain
 
 	public void Start()
 	{
-		GameObject gameObject = GameObject.Find("/CommonScript/CameraGroup");
-		if (null != gameObject)
+		GameObject cameraGroup = GameObject.Find("/CommonScript/CameraGroup");
+		if (null != cameraGroup)
 		{
-			m_CameraGroupRoot = gameObject.transform;
+			m_CameraGroupRoot = cameraGroup.transform;
 		}
 	}
 
@@ -156,8 +156,8 @@ public class CameraTrailLogicMain
 		{
 			return null;
 		}
-		Transform transform = m_CameraGroupRoot.FindChild(szName);
-		return (transform != null) ? transform.gameObject : null;
+		Transform trailTransform = m_CameraGroupRoot.FindChild(szName);
+		return (trailTransform != null) ? trailTransform.gameObject : null;
 	}
 
 	public void PlayGroupCamera(List<CameraItem> _cameraGroup, GameObject _target)
@@ -245,22 +245,22 @@ public class CameraTrailLogicMain
 			return 0f;
 		}
 		string szName = cameraList.CameraGroup;
-		GameObject gameObject = null;
-		GameObject gameObject2 = FindCameraTrailObject(szName);
-		if (null != gameObject2 && gameObject2.transform.childCount > 0)
+		GameObject chosenTrail = null;
+		GameObject group = FindCameraTrailObject(szName);
+		if (null != group && group.transform.childCount > 0)
 		{
 			// Plays one random child of the group. This ignores the last-shot rule used by
 			// GetCameraGO.
-			int index = Random.Range(0, gameObject2.transform.childCount);
-			Transform child = gameObject2.transform.GetChild(index);
+			int index = Random.Range(0, group.transform.childCount);
+			Transform child = group.transform.GetChild(index);
 			if (null != child)
 			{
-				gameObject = child.gameObject;
+				chosenTrail = child.gameObject;
 			}
 		}
-		if (null != gameObject)
+		if (null != chosenTrail)
 		{
-			return PlayTrailCamera(iCameraId, gameObject, ResetPlayTimeMS, TargetPlayer, Vector3.zero, iCrossFadeTimeMS);
+			return PlayTrailCamera(iCameraId, chosenTrail, ResetPlayTimeMS, TargetPlayer, Vector3.zero, iCrossFadeTimeMS);
 		}
 		return 0f;
 	}
@@ -281,7 +281,7 @@ public class CameraTrailLogicMain
 		// -1 means "no configured shot", so the current follow target and bone are kept.
 		if (iCameraId != -1)
 		{
-			GameObject gameObject = TargetPlayer;
+			GameObject followTarget = TargetPlayer;
 			string szFollowBone = string.Empty;
 			bool bFollowRot = false;
 			if (cameraList != null)
@@ -290,10 +290,10 @@ public class CameraTrailLogicMain
 				szFollowBone = cameraList.TargetBones;
 				if (cameraList.Target != "Player")
 				{
-					gameObject = StageMgr.Instance.FindStageChildObject(cameraList.Target);
+					followTarget = StageMgr.Instance.FindStageChildObject(cameraList.Target);
 				}
 			}
-			m_FollowObject = ((!(null != gameObject)) ? null : gameObject.transform);
+			m_FollowObject = ((!(null != followTarget)) ? null : followTarget.transform);
 			m_szFollowBone = szFollowBone;
 			m_bFollowRot = bFollowRot;
 		}
@@ -308,40 +308,40 @@ public class CameraTrailLogicMain
 			m_CameraGroupRoot.localPosition = Vector3.zero;
 		}
 		Update();
-		float num2 = 0f;
+		float totalTimeMS = 0f;
 		int i = m_CurrentCameraIndex;
 		// Sums the durations of the consecutive children Trail0, Trail1, ... in ms. It stops at
 		// the first gap, or at a child with neither trail component.
 		while (true)
 		{
-			GameObject gameObject3 = NGUITools.FindChild(m_CurrentCameraTrail, "Trail" + i.ToString());
-			if (!(null != gameObject3))
+			GameObject trailObject = NGUITools.FindChild(m_CurrentCameraTrail, "Trail" + i.ToString());
+			if (!(null != trailObject))
 			{
 				break;
 			}
-			CameraPathTrail component = gameObject3.GetComponent<CameraPathTrail>();
-			CameraAutoTrail component2 = gameObject3.GetComponent<CameraAutoTrail>();
-			if (null != component)
+			CameraPathTrail pathTrail = trailObject.GetComponent<CameraPathTrail>();
+			CameraAutoTrail autoTrail = trailObject.GetComponent<CameraAutoTrail>();
+			if (null != pathTrail)
 			{
-				num2 += component.PathMoveTime * 1000f;
-				component.SetFollowObj(m_FollowObject, m_szFollowBone, m_bFollowRot);
+				totalTimeMS += pathTrail.PathMoveTime * 1000f;
+				pathTrail.SetFollowObj(m_FollowObject, m_szFollowBone, m_bFollowRot);
 			}
 			else
 			{
-				if (!(null != component2))
+				if (!(null != autoTrail))
 				{
 					break;
 				}
-				num2 += component2.PathMoveTime * 1000f;
+				totalTimeMS += autoTrail.PathMoveTime * 1000f;
 			}
 			i++;
 		}
 		// Scales all segments so the whole path lasts ResetPlayTimeMS. For example, segments
 		// totalling 4000 ms with a requested 2000 ms give a multiplier of 0.5. Zero or negative
 		// requests, or a path with no measurable length, keep normal speed.
-		if (ResetPlayTimeMS > 0 && num2 >= 0.0001f)
+		if (ResetPlayTimeMS > 0 && totalTimeMS >= 0.0001f)
 		{
-			m_fTimeMulti = ResetPlayTimeMS / num2;
+			m_fTimeMulti = ResetPlayTimeMS / totalTimeMS;
 		}
 		else
 		{
@@ -351,10 +351,10 @@ public class CameraTrailLogicMain
 		// target trails would drive the camera at once.
 		StopTargetTrail();
 		m_CurrentCameraTrail.SetActive(true);
-		GameObject gameObject2 = NGUITools.FindChild(m_CurrentCameraTrail, "PathTarget");
-		if (gameObject2 != null)
+		GameObject pathTarget = NGUITools.FindChild(m_CurrentCameraTrail, "PathTarget");
+		if (pathTarget != null)
 		{
-			m_CurrExecTargetPathTrail = gameObject2.GetComponent<CameraPathTrail>();
+			m_CurrExecTargetPathTrail = pathTarget.GetComponent<CameraPathTrail>();
 			if (m_CurrExecTargetPathTrail != null)
 			{
 				m_CurrExecTargetPathTrail.Play(m_fTimeMulti, null, m_OffsetPos, iCrossFadeTimeMS);
@@ -363,7 +363,7 @@ public class CameraTrailLogicMain
 		PlayNextTrailLine(iCrossFadeTimeMS);
 		// The returned duration includes the cross-fade but not the time multiplier. It is the
 		// unscaled sum plus the fade.
-		return num2 + iCrossFadeTimeMS;
+		return totalTimeMS + iCrossFadeTimeMS;
 	}
 
 	public void ChangeFollowPlayer(GameObject Target)
@@ -399,15 +399,15 @@ public class CameraTrailLogicMain
 			// at the first segment without a CameraPathTrail.
 			for (int i = m_CurrentCameraIndex; true; i++)
 			{
-				GameObject gameObject = NGUITools.FindChild(m_CurrentCameraTrail.gameObject, "Trail" + i.ToString());
-				if (!(null != gameObject))
+				GameObject trailObject = NGUITools.FindChild(m_CurrentCameraTrail.gameObject, "Trail" + i.ToString());
+				if (!(null != trailObject))
 				{
 					break;
 				}
-				CameraPathTrail component = gameObject.GetComponent<CameraPathTrail>();
-				if (null != component)
+				CameraPathTrail pathTrail = trailObject.GetComponent<CameraPathTrail>();
+				if (null != pathTrail)
 				{
-					component.SetFollowObj(m_FollowObject, m_szFollowBone, m_bFollowRot);
+					pathTrail.SetFollowObj(m_FollowObject, m_szFollowBone, m_bFollowRot);
 					continue;
 				}
 				break;
@@ -427,10 +427,10 @@ public class CameraTrailLogicMain
 			return;
 		}
 		m_CurrentCameraTrail.SetActive(true);
-		GameObject gameObject = NGUITools.FindChild(m_CurrentCameraTrail.gameObject, "Trail" + m_CurrentCameraIndex.ToString());
-		if (null != gameObject)
+		GameObject trailObject = NGUITools.FindChild(m_CurrentCameraTrail.gameObject, "Trail" + m_CurrentCameraIndex.ToString());
+		if (null != trailObject)
 		{
-			m_CurrExecCameraPathTrail = gameObject.GetComponent<CameraPathTrail>();
+			m_CurrExecCameraPathTrail = trailObject.GetComponent<CameraPathTrail>();
 			if (null != m_CurrExecCameraPathTrail)
 			{
 				m_CurrExecCameraPathTrail.SetFollowObj(m_FollowObject, m_szFollowBone, m_bFollowRot);
@@ -438,7 +438,7 @@ public class CameraTrailLogicMain
 			}
 			else
 			{
-				m_CurrExecCameraAutoTrail = gameObject.GetComponent<CameraAutoTrail>();
+				m_CurrExecCameraAutoTrail = trailObject.GetComponent<CameraAutoTrail>();
 				if (null != m_CurrExecCameraAutoTrail)
 				{
 					m_CurrExecCameraAutoTrail.Play(m_fTimeMulti, handlePlayTrailCallBack);
@@ -457,19 +457,19 @@ public class CameraTrailLogicMain
 
 	public void InitCameraListTable()
 	{
-		int num = 21;
+		int tableSize = 21;
 		// The table is 21x21 to cover direction and distance 0..20. Entries outside that range are
 		// dropped. Both the lower and the upper bound are checked.
-		m_CameraListTable = new List<CameraList>[num, num];
-		foreach (CameraList value in DataLoader.GetInstance().mCameraListMap.VCameraList.Values)
+		m_CameraListTable = new List<CameraList>[tableSize, tableSize];
+		foreach (CameraList cameraList in DataLoader.GetInstance().mCameraListMap.VCameraList.Values)
 		{
-			if (value.Direction >= 0 && value.Direction <= 20 && value.Distance >= 0 && value.Distance <= 20)
+			if (cameraList.Direction >= 0 && cameraList.Direction <= 20 && cameraList.Distance >= 0 && cameraList.Distance <= 20)
 			{
-				if (m_CameraListTable[value.Direction, value.Distance] == null)
+				if (m_CameraListTable[cameraList.Direction, cameraList.Distance] == null)
 				{
-					m_CameraListTable[value.Direction, value.Distance] = new List<CameraList>();
+					m_CameraListTable[cameraList.Direction, cameraList.Distance] = new List<CameraList>();
 				}
-				m_CameraListTable[value.Direction, value.Distance].Add(value);
+				m_CameraListTable[cameraList.Direction, cameraList.Distance].Add(cameraList);
 			}
 		}
 	}
@@ -484,53 +484,53 @@ public class CameraTrailLogicMain
 		if (pInfo != null && pInfo.AssetObjects != null)
 		{
 			int i = 0;
-			for (int num = pInfo.AssetObjects.Length; i < num; i++)
+			for (int count = pInfo.AssetObjects.Length; i < count; i++)
 			{
-				Object @object = pInfo.AssetObjects[i];
-				if (!(null == @object))
+				Object asset = pInfo.AssetObjects[i];
+				if (!(null == asset))
 				{
-					GameObject gameObject = @object as GameObject;
-					if (!(gameObject != null))
+					GameObject groupObject = asset as GameObject;
+					if (!(groupObject != null))
 					{
 						continue;
 					}
 					// The copy keeps the prefab's local position and scale. Assigning a parent
 					// afterwards would otherwise change them to preserve the world transform.
-					gameObject = (Object.Instantiate(@object) as GameObject);
-					Transform transform = gameObject.transform;
-					Vector3 localPosition = transform.localPosition;
-					Vector3 localScale = transform.localScale;
-					transform.parent = m_CameraGroupRoot;
-					transform.localPosition = localPosition;
-					transform.localScale = localScale;
-					gameObject.SetActive(true);
+					groupObject = (Object.Instantiate(asset) as GameObject);
+					Transform groupTransform = groupObject.transform;
+					Vector3 localPosition = groupTransform.localPosition;
+					Vector3 localScale = groupTransform.localScale;
+					groupTransform.parent = m_CameraGroupRoot;
+					groupTransform.localPosition = localPosition;
+					groupTransform.localScale = localScale;
+					groupObject.SetActive(true);
 					// Renamed so FindChild lookups by group name match the prefab name, without
 					// the "(Clone)" suffix.
-					gameObject.name = @object.name;
-					int childCount = transform.childCount;
-					bool flag = false;
+					groupObject.name = asset.name;
+					int childCount = groupTransform.childCount;
+					bool hasTrails = false;
 					for (int j = 0; j < childCount; j++)
 					{
-						Transform child = transform.GetChild(j);
+						Transform child = groupTransform.GetChild(j);
 						if (null != child.GetComponent<CameraPathTrail>() || null != child.GetComponent<CameraAutoTrail>())
 						{
-							flag = true;
+							hasTrails = true;
 							break;
 						}
 					}
 					// A group whose direct children are trails is hidden as a whole. A group of
 					// groups stays active, with each sub-group hidden, so PlayTrailCamera can
 					// activate one path at a time.
-					if (flag)
+					if (hasTrails)
 					{
-						gameObject.SetActive(false);
+						groupObject.SetActive(false);
 					}
 					else
 					{
 						for (int k = 0; k < childCount; k++)
 						{
-							Transform child2 = transform.GetChild(k);
-							child2.gameObject.SetActive(false);
+							Transform subGroup = groupTransform.GetChild(k);
+							subGroup.gameObject.SetActive(false);
 						}
 					}
 				}
@@ -576,17 +576,17 @@ public class CameraTrailLogicMain
 	{
 		if (cameraListMap != null && cameraListMap.VCameraList != null)
 		{
-			int num = 21;
-			m_CameraListTable = new List<CameraList>[num, num];
-			foreach (CameraList value in cameraListMap.VCameraList.Values)
+			int tableSize = 21;
+			m_CameraListTable = new List<CameraList>[tableSize, tableSize];
+			foreach (CameraList cameraList in cameraListMap.VCameraList.Values)
 			{
-				if (value.Direction >= 0 && value.Direction <= 20 && value.Distance >= 0 && value.Distance <= 20)
+				if (cameraList.Direction >= 0 && cameraList.Direction <= 20 && cameraList.Distance >= 0 && cameraList.Distance <= 20)
 				{
-					if (m_CameraListTable[value.Direction, value.Distance] == null)
+					if (m_CameraListTable[cameraList.Direction, cameraList.Distance] == null)
 					{
-						m_CameraListTable[value.Direction, value.Distance] = new List<CameraList>();
+						m_CameraListTable[cameraList.Direction, cameraList.Distance] = new List<CameraList>();
 					}
-					m_CameraListTable[value.Direction, value.Distance].Add(value);
+					m_CameraListTable[cameraList.Direction, cameraList.Distance].Add(cameraList);
 				}
 			}
 		}
