@@ -26,28 +26,28 @@ public class FashionShowPackScript : MonoBehaviour
     private void Start()
     {
         AnnounceManager.getInstance().setStaticData(this);
-        string str;
+        string childName;
         // Looks for StartPoint1..StartPoint4 and EndPoint1..EndPoint4; a missing child is skipped,
         // so list index i no longer lines up with the number in the child's name once a gap
         // exists.
         for (int i = 1; i < 5; i++)
         {
-            str = "StartPoint" + i;
-            GameObject obj2 = NGUITools.FindChild(base.gameObject, str);
-            if (obj2 != null)
+            childName = "StartPoint" + i;
+            GameObject startPoint = NGUITools.FindChild(base.gameObject, childName);
+            if (startPoint != null)
             {
                 // The config and the start point are added together, so mStartConfigList and
                 // mBornPointList stay the same length, though the config itself may be null if the
                 // component is absent.
-                FashionShowStartConfig component = obj2.GetComponent<FashionShowStartConfig>();
-                this.mStartConfigList.Add(component);
-                this.mBornPointList.Add(obj2);
+                FashionShowStartConfig startConfig = startPoint.GetComponent<FashionShowStartConfig>();
+                this.mStartConfigList.Add(startConfig);
+                this.mBornPointList.Add(startPoint);
             }
-            str = "EndPoint" + i;
-            GameObject item = NGUITools.FindChild(base.gameObject, str);
-            if (item != null)
+            childName = "EndPoint" + i;
+            GameObject endPoint = NGUITools.FindChild(base.gameObject, childName);
+            if (endPoint != null)
             {
-                this.mEndPointList.Add(item);
+                this.mEndPointList.Add(endPoint);
             }
         }
         this.mGlobalCameraPoint = NGUITools.FindChild(base.gameObject, "GlobalCameraPoint");
@@ -60,12 +60,12 @@ public class FashionShowPackScript : MonoBehaviour
             this.mShowScriptList.Clear();
             for (int j = 0; j < scriptArray.Length; j++)
             {
-                ShowScript script2 = scriptArray[j];
-                if ((script2 != null) && script2.gameObject.active)
+                ShowScript script = scriptArray[j];
+                if ((script != null) && script.gameObject.active)
                 {
-                    script2.SetMoveSpeed(this.mMoveSpeed);
-                    script2.SetIsAutoMixRotation(this.mUseAutoMixRotationKey);
-                    this.mShowScriptList.Add(script2);
+                    script.SetMoveSpeed(this.mMoveSpeed);
+                    script.SetIsAutoMixRotation(this.mUseAutoMixRotationKey);
+                    this.mShowScriptList.Add(script);
                 }
             }
         }
@@ -85,15 +85,15 @@ public class FashionShowPackScript : MonoBehaviour
     {
         // Hand-up only ends once every route that has a dancer bound reports isHandUp; routes with
         // no dancer do not hold it back. With an empty list this is true every frame.
-        bool flag2 = true;
+        bool allHandUp = true;
         for (int k = 0; k < this.mShowScriptList.Count; k++)
         {
             if ((this.mShowScriptList[k].DancePlayer != null) && !this.mShowScriptList[k].isHandUp())
             {
-                flag2 = false;
+                allHandUp = false;
             }
         }
-        if (flag2)
+        if (allHandUp)
         {
             for (int m = 0; m < this.mShowScriptList.Count; m++)
             {
@@ -104,15 +104,15 @@ public class FashionShowPackScript : MonoBehaviour
         // initialised; mInitialDataKey stops it repeating.
         if (!this.mInitialDataKey)
         {
-            bool flag = true;
+            bool allInitialised = true;
             for (int i = 0; i < this.mShowScriptList.Count; i++)
             {
                 if (!this.mShowScriptList[i].isInitialData())
                 {
-                    flag = false;
+                    allInitialised = false;
                 }
             }
-            if (flag)
+            if (allInitialised)
             {
                 this.mInitialDataKey = true;
                 for (int j = 0; j < this.mShowScriptList.Count; j++)
@@ -224,7 +224,7 @@ public class FashionShowPackScript : MonoBehaviour
 
     public ShowScript GetFreePath(bool _isMainPathKey)
     {
-        ShowScript item = null;
+        ShowScript path = null;
         if (_isMainPathKey)
         {
             // The main route is the one at index mTestMainLine, and it is handed out even if a
@@ -232,9 +232,9 @@ public class FashionShowPackScript : MonoBehaviour
             // dancer. Returns null when the index is out of range.
             if ((mTestMainLine >= 0) && (mTestMainLine < mShowScriptList.Count))
             {
-                item = mShowScriptList[mTestMainLine];
-                item.SetMainLine(true);
-                if (item.DancePlayer != null)
+                path = mShowScriptList[mTestMainLine];
+                path.SetMainLine(true);
+                if (path.DancePlayer != null)
                 {
                     Debug.Log("主路径被占用");
                 }
@@ -247,36 +247,36 @@ public class FashionShowPackScript : MonoBehaviour
                 // Side routes skip the main-route index and take the first route with no dancer.
                 if ((i != mTestMainLine) && (mShowScriptList[i].DancePlayer == null))
                 {
-                    item = mShowScriptList[i];
-                    item.SetMainLine(false);
+                    path = mShowScriptList[i];
+                    path.SetMainLine(false);
                     break;
                 }
             }
         }
-        return item;
+        return path;
     }
 
     public int getPathCameraIdByIndex(int _index)
     {
-        int num = 0;
+        int cameraId = 0;
         // Returns camera id 0 for an out-of-range index or a missing config. A negative index is
         // not guarded and throws.
         if ((_index < this.mStartConfigList.Count) && (this.mStartConfigList[_index] != null))
         {
-            num = this.mStartConfigList[_index].mCameraId;
+            cameraId = this.mStartConfigList[_index].mCameraId;
         }
-        return num;
+        return cameraId;
     }
 
     public GameObject getEndPointByIndex(int _index)
     {
-        GameObject obj2 = null;
+        GameObject endPoint = null;
         // Returns null for an out-of-range index; a negative index throws.
         if ((_index < this.mEndPointList.Count) && (this.mEndPointList[_index] != null))
         {
-            obj2 = this.mEndPointList[_index];
+            endPoint = this.mEndPointList[_index];
         }
-        return obj2;
+        return endPoint;
     }
 
     public void StartFashionShow()
@@ -356,8 +356,8 @@ public class FashionShowPackScript : MonoBehaviour
         if (this.mGlobalCameraPoint != null)
         {
             // The event payload must be a boxed int; any other type throws on the cast.
-            int num = (int)objparam;
-            AnnounceManager.getInstance().ObtainGlobalCamera(num, this.mGlobalCameraPoint);
+            int cameraId = (int)objparam;
+            AnnounceManager.getInstance().ObtainGlobalCamera(cameraId, this.mGlobalCameraPoint);
         }
     }
 
@@ -373,13 +373,13 @@ public class FashionShowPackScript : MonoBehaviour
     {
         // The payload must be a FashionShowEventDataClass; another type throws. Only GotoKeyFrame
         // changes state; the other event types only log or do nothing.
-        FashionShowEventDataClass class2 = (FashionShowEventDataClass)obj;
-        int mId = class2.mId;
-        switch (class2.mType)
+        FashionShowEventDataClass eventData = (FashionShowEventDataClass)obj;
+        int eventId = eventData.mId;
+        switch (eventData.mType)
         {
             case EFashionShowEventType.PlayStory:
             {
-                ClientLog.Instance.LogEx("OnFashionShowEventHandler:" + class2.mId + "_--------------------------------------------------");
+                ClientLog.Instance.LogEx("OnFashionShowEventHandler:" + eventData.mId + "_--------------------------------------------------");
                 break;
             }
             case EFashionShowEventType.CreateItem:
@@ -389,7 +389,7 @@ public class FashionShowPackScript : MonoBehaviour
             }
             case EFashionShowEventType.GotoKeyFrame:
             {
-                this.GotoFashionShow(mId);
+                this.GotoFashionShow(eventId);
                 break;
             }
             default:
@@ -528,14 +528,14 @@ public class FashionShowPackScript : MonoBehaviour
     {
         for (int i = 0; i < this.mShowScriptList.Count; i++)
         {
-            List<int> list = this.mShowScriptList[i].GetAllActionId();
-            for (int j = 0; j < list.Count; j++)
+            List<int> actionIds = this.mShowScriptList[i].GetAllActionId();
+            for (int j = 0; j < actionIds.Count; j++)
             {
                 // Merges action ids into the caller's list without adding duplicates; existing
                 // entries are kept.
-                if (!_actionIdList.Contains(list[j]))
+                if (!_actionIdList.Contains(actionIds[j]))
                 {
-                    _actionIdList.Add(list[j]);
+                    _actionIdList.Add(actionIds[j]);
                 }
             }
         }
@@ -547,45 +547,44 @@ public class FashionShowPackScript : MonoBehaviour
         // Checks FashionShow 1..4; a missing child adds null and throws in the loop below.
         for (int i = 1; i < 5; i++)
         {
-            GameObject item = NGUITools.FindChild(base.gameObject, "FashionShow " + i);
-            fashionShowObjList.Add(item);
+            GameObject fashionShowObj = NGUITools.FindChild(base.gameObject, "FashionShow " + i);
+            fashionShowObjList.Add(fashionShowObj);
         }
-        int[] numArray = new int[4];
+        int[] handUpCounts = new int[4];
         for (int j = 0; j < fashionShowObjList.Count; j++)
         {
-            int num3 = 0;
-            FashionShowSign[] componentsInChildren = fashionShowObjList[j].GetComponentsInChildren<FashionShowSign>();
-            for (int k = 0; k < componentsInChildren.Length; k++)
+            int handUpCount = 0;
+            FashionShowSign[] signs = fashionShowObjList[j].GetComponentsInChildren<FashionShowSign>();
+            for (int k = 0; k < signs.Length; k++)
             {
-                FashionShowSign sign = componentsInChildren[k];
+                FashionShowSign sign = signs[k];
                 if (sign != null)
                 {
-                    FashionShowType mType = sign.mType;
-                    if (mType == FashionShowType.HANDUP)
+                    if (sign.mType == FashionShowType.HANDUP)
                     {
-                        num3++;
+                        handUpCount++;
                     }
                 }
             }
-            numArray[j] = num3;
+            handUpCounts[j] = handUpCount;
         }
         // Every route must hold the same number of HANDUP signs as route 1, because hand-up waits
         // for all bound routes. Only the first mismatch is logged.
-        bool flag = true;
-        int num4 = numArray[0];
-        for (int m = 1; m < numArray.Length; m++)
+        bool allMatch = true;
+        int firstCount = handUpCounts[0];
+        for (int m = 1; m < handUpCounts.Length; m++)
         {
-            if (num4 != numArray[m])
+            if (firstCount != handUpCounts[m])
             {
-                flag = false;
+                allMatch = false;
                 Debug.Log("第" + (m + 1) + "条线路跟上条线路HANDUP不一致");
-                Debug.Log("上个为" + num4 + " 当前为" + numArray[m]);
+                Debug.Log("上个为" + firstCount + " 当前为" + handUpCounts[m]);
                 break;
             }
         }
-        if (flag)
+        if (allMatch)
         {
-            Debug.Log("HandUpNum一致，都为" + num4);
+            Debug.Log("HandUpNum一致，都为" + firstCount);
         }
     }
 }
