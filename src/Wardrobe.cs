@@ -418,15 +418,15 @@ public class Wardrobe
             return;
         }
 
-        string str = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.UNLOCK_BAG);
+        string message = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.UNLOCK_BAG);
         
         if (Bag.Instance.Diamond + Bag.Instance.BindDiamond >= Bag.Instance.UnlockCost)
         {
-            str = StringFormat.Format(str, Bag.Instance.UnlockCost);
+            message = StringFormat.Format(message, Bag.Instance.UnlockCost);
         }
 
         MessageBox.Instance.CreateMsgBox(
-            str,
+            message,
             new MessageBox.MsgBoxCallback(UnlockMessageCallback), null);
     }
 
@@ -1483,7 +1483,7 @@ public class Wardrobe
                 break;
             case EBagItemType.EBagItemType_BaseItem:
                 #region 道具
-                PropsItem item2 = (PropsItem)item.BagItem;
+                PropsItem props = (PropsItem)item.BagItem;
 
                 // 因为要点击之后才显示时间进度条，所以先保存点击选择的物品
                 mCurrSelectItem = item;
@@ -1744,16 +1744,16 @@ public class Wardrobe
         }
         else if (mCurrSelectItem.BagItem.Type == EBagItemType.EBagItemType_BaseItem)
         {
-            PropsItem item1 = mCurrSelectItem.BagItem as PropsItem;
-            if (item1 != null)
+            PropsItem props = mCurrSelectItem.BagItem as PropsItem;
+            if (props != null)
             {
                 #region Safe.
-                if (null == item1.ItemBase)
+                if (null == props.ItemBase)
                 {
                     return false;
                 }
                 #endregion
-                if (!PropsItem.IsAtrr(item1.ItemBase, PropsItem.EItemAttr.NotDel))
+                if (!PropsItem.IsAtrr(props.ItemBase, PropsItem.EItemAttr.NotDel))
                 {
                     return false;
                 }
@@ -1789,8 +1789,8 @@ public class Wardrobe
             return;
         }
 
-        string str = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.DELETE_ITEM);
-        MessageBox.Instance.CreateMsgBox(str, new MessageBox.MsgBoxCallback(DelItemMsgBoxCallback), null);
+        string message = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.DELETE_ITEM);
+        MessageBox.Instance.CreateMsgBox(message, new MessageBox.MsgBoxCallback(DelItemMsgBoxCallback), null);
     }
 
     void DelItemMsgBoxCallback(bool bOK, object obj)
@@ -1840,21 +1840,21 @@ public class Wardrobe
         {
             return;
         }
-        foreach (List<WardrobeItemData> array in m_dicItems.Values)
+        foreach (List<WardrobeItemData> cachedList in m_dicItems.Values)
         {
-            if (null == array || array.Count < 1)
+            if (null == cachedList || cachedList.Count < 1)
             {
                 continue;
             }
-            int iMax = array.Count;
+            int iMax = cachedList.Count;
             // Removes only the first match in each cached list. The break keeps the loop from
             // reading past the shortened list.
             for (int index = 0; index < iMax; index++)
             {
-                WardrobeItemData item = array[index];
+                WardrobeItemData item = cachedList[index];
                 if (null != item && item.ID == msg.InstanceId)
                 {
-                    array.RemoveAt(index);
+                    cachedList.RemoveAt(index);
                     break;
                 }
             }
@@ -2308,20 +2308,20 @@ public class Wardrobe
         #region Bypass.
         if (SelectItem.BagItem.Type == EBagItemType.EBagItemType_BaseAvatar)
         {
-            AvatarItem temp = (AvatarItem)SelectItem.BagItem;
-            if (null != temp && null != temp.AvatarBase)
+            AvatarItem avatar = (AvatarItem)SelectItem.BagItem;
+            if (null != avatar && null != avatar.AvatarBase)
             {
-                bCheck = temp.AvatarBase.CanGift;
+                bCheck = avatar.AvatarBase.CanGift;
             }
             // An item that fails IsCanGive is never giftable, whatever its table flag says.
             bCheck = SelectItem.BagItem.IsCanGive() ? bCheck : false;
         }
         else if (SelectItem.BagItem.Type == EBagItemType.EBagItemType_BaseItem)
         {
-            PropsItem temp = (PropsItem)SelectItem.BagItem;
-            if (null != temp && null != temp.ItemBase)
+            PropsItem props = (PropsItem)SelectItem.BagItem;
+            if (null != props && null != props.ItemBase)
             {
-                bCheck = temp.ItemBase.CanGift;
+                bCheck = props.ItemBase.CanGift;
             }
             bCheck = SelectItem.BagItem.IsCanGive() ? bCheck : false;
         }
