@@ -45,28 +45,28 @@ public partial class DancePlayer : MonoBehaviour
             return 0;
         }
         List<int> specAnimAttachList = PlayerControl.GetInstance().GetSpecAnimAttachList();
-        DataLoader instance = DataLoader.GetInstance();
+        DataLoader dataLoader = DataLoader.GetInstance();
         BaseAvatar baseAvatar = null;
-        int num = 0;
-        EAnimPlayType_Internal eAnimPlayType_Internal = AnimPlayTypeToInternal(ePlayType);
+        int animId = 0;
+        EAnimPlayType_Internal internalPlayType = AnimPlayTypeToInternal(ePlayType);
         // List order is priority: the first entry that yields an avatar wins, so reordering the
         // list changes which attachment drives the animation.
         for (int i = 0; i < specAnimAttachList.Count; i++)
         {
-            int num2 = specAnimAttachList[i];
+            int slot = specAnimAttachList[i];
             // Entries outside the aspects array are skipped rather than indexed, so a stale list
             // cannot throw.
-            if (num2 < 0 || num2 >= m_PlayerAspects.Length)
+            if (slot < 0 || slot >= m_PlayerAspects.Length)
             {
                 continue;
             }
             // Slot 38 with a ride-to-other target takes that target's avatar instead of this
             // player's own slot, and blending is turned off the same way as for an own mount.
-            if (num2 == 38 && m_RideToOther != null && m_RideToOther.RideAvatarId != 0)
+            if (slot == 38 && m_RideToOther != null && m_RideToOther.RideAvatarId != 0)
             {
                 // If this lookup fails, the loop goes on to check slot 38 of this player's own
                 // aspects below.
-                baseAvatar = instance.GetBaseAvatar(m_RideToOther.RideAvatarId);
+                baseAvatar = dataLoader.GetBaseAvatar(m_RideToOther.RideAvatarId);
                 if (baseAvatar != null)
                 {
                     DoAnimCrossFade = false;
@@ -74,15 +74,15 @@ public partial class DancePlayer : MonoBehaviour
                 }
             }
             // Slot 35 is ignored entirely in the ride-wing mode that shows wings without flying.
-            if (num2 == 35 && m_RideWingType == EShowRideWingType.No_Ride_Show_Wing_No_Fly)
+            if (slot == 35 && m_RideWingType == EShowRideWingType.No_Ride_Show_Wing_No_Fly)
             {
                 continue;
             }
-            if (m_PlayerAspects[num2].iAvatarId == 0)
+            if (m_PlayerAspects[slot].iAvatarId == 0)
             {
                 continue;
             }
-            baseAvatar = instance.GetBaseAvatar(m_PlayerAspects[num2].iAvatarId);
+            baseAvatar = dataLoader.GetBaseAvatar(m_PlayerAspects[slot].iAvatarId);
             if (baseAvatar != null)
             {
                 // A mount always wins and disables cross-fade, since its animations replace the
@@ -111,104 +111,104 @@ public partial class DancePlayer : MonoBehaviour
             if (iAnimType == 1)
             {
                 DoAnimCrossFade = false;
-                num = 391;
+                animId = 391;
             }
             else if (iAnimType == 2)
             {
-                num = 13;
+                animId = 13;
             }
             else
             {
-                num = 10;
+                animId = 10;
             }
         }
         else
         {
             // Anim type 2 selects the Show variant and any other value the Idle one; Exhibit and
-            // Change_Clothes cases ignore the type. An internal type not listed leaves num at 0.
-            switch (eAnimPlayType_Internal)
+            // Change_Clothes cases ignore the type. An internal type not listed leaves animId at 0.
+            switch (internalPlayType)
             {
                 case EAnimPlayType_Internal.Scene_Enter_Single:
-                    num = (iAnimType == 2) ? baseAvatar.Scene_EnterSingleShow : baseAvatar.Scene_EnterSingleIdle;
+                    animId = (iAnimType == 2) ? baseAvatar.Scene_EnterSingleShow : baseAvatar.Scene_EnterSingleIdle;
                     break;
                 case EAnimPlayType_Internal.Scene_Move_Single:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_MoveSingle : baseAvatar.Scene_MoveSingleShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_MoveSingle : baseAvatar.Scene_MoveSingleShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Move_Double_Self:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_MoveDoubleSelf : baseAvatar.Scene_MoveDoubleSelfShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_MoveDoubleSelf : baseAvatar.Scene_MoveDoubleSelfShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Move_Double_Other:
-                    num = ((iAnimType == 2) ? baseAvatar.Scene_MoveDoubleOtherShow : baseAvatar.Scene_MoveDoubleOther);
+                    animId = ((iAnimType == 2) ? baseAvatar.Scene_MoveDoubleOtherShow : baseAvatar.Scene_MoveDoubleOther);
                     break;
                 case EAnimPlayType_Internal.UI_Single:
-                    num = ((iAnimType != 2) ? baseAvatar.UI_StandSingleIdle : baseAvatar.UI_StandSingleShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.UI_StandSingleIdle : baseAvatar.UI_StandSingleShow);
                     break;
                 case EAnimPlayType_Internal.UI_Double_Self:
-                    num = ((iAnimType != 2) ? baseAvatar.UI_StandDouobleSelfIdle : baseAvatar.UI_StandDouobleSelfShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.UI_StandDouobleSelfIdle : baseAvatar.UI_StandDouobleSelfShow);
                     break;
                 case EAnimPlayType_Internal.UI_Double_Other:
-                    num = ((iAnimType == 2) ? baseAvatar.UI_StandDouobleOtherShow : baseAvatar.UI_StandDouobleOtherIdle);
+                    animId = ((iAnimType == 2) ? baseAvatar.UI_StandDouobleOtherShow : baseAvatar.UI_StandDouobleOtherIdle);
                     break;
                 case EAnimPlayType_Internal.UI_Exhibit_Single:
-                    num = baseAvatar.UI_ExhibitSingleIdle;
+                    animId = baseAvatar.UI_ExhibitSingleIdle;
                     break;
                 case EAnimPlayType_Internal.UI_Exhibit_Double_Self:
-                    num = baseAvatar.UI_ExhibitDoubleSelfIdle;
+                    animId = baseAvatar.UI_ExhibitDoubleSelfIdle;
                     break;
                 case EAnimPlayType_Internal.UI_Exhibit_Double_Other:
-                    num = baseAvatar.UI_ExhibitDoubleOtherIdle;
+                    animId = baseAvatar.UI_ExhibitDoubleOtherIdle;
                     break;
                 case EAnimPlayType_Internal.Change_Clothes_Single:
-                    num = baseAvatar.UI_ChangeClothesSingleShow;
+                    animId = baseAvatar.UI_ChangeClothesSingleShow;
                     break;
                 case EAnimPlayType_Internal.Change_Clothes_Double_Self:
-                    num = baseAvatar.UI_ChangeClothesDoubleSelfShow;
+                    animId = baseAvatar.UI_ChangeClothesDoubleSelfShow;
                     break;
                 case EAnimPlayType_Internal.Change_Clothes_Double_Other:
-                    num = baseAvatar.UI_ChangeClothesDoubleOtherShow;
+                    animId = baseAvatar.UI_ChangeClothesDoubleOtherShow;
                     break;
                 case EAnimPlayType_Internal.Scene_Enter_Double_Self:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_EnterDoubleSelfIdle : baseAvatar.Scene_EnterDoubleSelfShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_EnterDoubleSelfIdle : baseAvatar.Scene_EnterDoubleSelfShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Enter_Double_Other:
-                    num = ((iAnimType == 2) ? baseAvatar.Scene_EnterDoubleOtherShow : baseAvatar.Scene_EnterDoubleOtherIdle);
+                    animId = ((iAnimType == 2) ? baseAvatar.Scene_EnterDoubleOtherShow : baseAvatar.Scene_EnterDoubleOtherIdle);
                     break;
                 case EAnimPlayType_Internal.Scene_Win_Single:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_WinSingleIdle : baseAvatar.Scene_WinSingleShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_WinSingleIdle : baseAvatar.Scene_WinSingleShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Win_Double_Self:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_WinDoubleSelfIdle : baseAvatar.Scene_WinDoubleSelfShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_WinDoubleSelfIdle : baseAvatar.Scene_WinDoubleSelfShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Win_Double_Other:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_WinDoubleOtherIdle : baseAvatar.Scene_WinDoubleOtherShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_WinDoubleOtherIdle : baseAvatar.Scene_WinDoubleOtherShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Stand_Single:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_StandSingleIdle : baseAvatar.Scene_StandSingleShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_StandSingleIdle : baseAvatar.Scene_StandSingleShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Stand_Double_Self:
-                    num = ((iAnimType != 2) ? baseAvatar.Scene_StandDoubleSelfIdle : baseAvatar.Scene_StandDoubleSelfShow);
+                    animId = ((iAnimType != 2) ? baseAvatar.Scene_StandDoubleSelfIdle : baseAvatar.Scene_StandDoubleSelfShow);
                     break;
                 case EAnimPlayType_Internal.Scene_Stand_Double_Other:
-                    num = ((iAnimType == 2) ? baseAvatar.Scene_StandDoubleOtherShow : baseAvatar.Scene_StandDoubleOtherIdle);
+                    animId = ((iAnimType == 2) ? baseAvatar.Scene_StandDoubleOtherShow : baseAvatar.Scene_StandDoubleOtherIdle);
                     break;
             }
             // A wing whose table entry is 0 or negative falls back to a fixed wing animation.
             // Mounts get no fallback, so they can return 0 here.
-            if (num <= 0 && baseAvatar.ePart == EAvatarParts.Wing)
+            if (animId <= 0 && baseAvatar.ePart == EAvatarParts.Wing)
             {
                 if (iAnimType == 1)
                 {
-                    num = 2101;
+                    animId = 2101;
                 } else if (GroundRoom.GetInstance().IsInGroundRoom() && !IsPlayerInUI())
                 {
-                    num = 2103;
+                    animId = 2103;
                 } else
                 {
-                    num = 106;
+                    animId = 106;
                 }
             }
         }
-        return num;
+        return animId;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -407,33 +407,33 @@ public partial class DancePlayer : MonoBehaviour
     {
         if (animId > 0)
         {
-            List<AnimPlayInfo> list = new List<AnimPlayInfo>();
+            List<AnimPlayInfo> animList = new List<AnimPlayInfo>();
             AnimPlayInfo animPlayInfo = new AnimPlayInfo(animId);
             animPlayInfo.FinishCall = FinishCall;
-            list.Add(animPlayInfo);
+            animList.Add(animPlayInfo);
             int idleAnimation = GetIdleAnimation();
             if (idleAnimation > 0)
             {
-                list.Add(new AnimPlayInfo(idleAnimation));
+                animList.Add(new AnimPlayInfo(idleAnimation));
             }
-            PlayAnimation(list);
+            PlayAnimation(animList);
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void PlayChangeAvatarAnim(EAvatarParts ePart)
     {
-        int num = 0;
+        int animId = 0;
         if (IsSelfOnRide())
         {
             return;
         }
-        num = DataLoader.GetInstance().GetChangeAvatarAction(ePart);
-        if (num > 0)
+        animId = DataLoader.GetInstance().GetChangeAvatarAction(ePart);
+        if (animId > 0)
         {
             // The finish callback returns to idle, because the change animation does not chain
             // into anything by itself.
-            PlayAnimation(num, GetCrossFadeTime(-1f, EAnimLayer.ANIM_LAYER_BODY), ChangeAvatarAnimFinishCallBack);
+            PlayAnimation(animId, GetCrossFadeTime(-1f, EAnimLayer.ANIM_LAYER_BODY), ChangeAvatarAnimFinishCallBack);
         }
     }
 
@@ -467,51 +467,51 @@ public partial class DancePlayer : MonoBehaviour
         LoadPlayerAnim(10);
         LoadPlayerAnim(106);
         LoadPlayerAnim(13);
-        DataLoader instance = DataLoader.GetInstance();
+        DataLoader dataLoader = DataLoader.GetInstance();
         ANIM_TAB_TYPE animTabType = GetAnimTabType();
-        string animName = instance.GetAnimName(animTabType, 10);
+        string animName = dataLoader.GetAnimName(animTabType, 10);
         // Empty names are not recorded and duplicates are skipped, so calling this again does not
         // grow listBaseAnim.
         if (!string.IsNullOrEmpty(animName) && !listBaseAnim.Contains(animName))
         {
             listBaseAnim.Add(animName);
         }
-        animName = instance.GetAnimName(animTabType, 106);
+        animName = dataLoader.GetAnimName(animTabType, 106);
         if (!string.IsNullOrEmpty(animName) && !listBaseAnim.Contains(animName))
         {
             listBaseAnim.Add(animName);
         }
-        animName = instance.GetAnimName(animTabType, 13);
+        animName = dataLoader.GetAnimName(animTabType, 13);
         if (!string.IsNullOrEmpty(animName) && !listBaseAnim.Contains(animName))
         {
             listBaseAnim.Add(animName);
         }
         ExpressionAnimCfg expressionAnimCfg = DataLoader.GetInstance().GetNewBaseCfg().ExpressionAnimCfg;
         // Shared by eye and mouth: an id listed in both is loaded only once, on the eye layer.
-        List<int> list = new List<int>();
+        List<int> loadedIds = new List<int>();
         if (expressionAnimCfg.EyeAnimCfg != null && expressionAnimCfg.EyeAnimCfg.EyeAnimIDs != null && expressionAnimCfg.EyeAnimCfg.EyeAnimIDs.Count > 0)
         {
             int i = 0;
             for (int count = expressionAnimCfg.EyeAnimCfg.EyeAnimIDs.Count; i < count; i++)
             {
-                int num = expressionAnimCfg.EyeAnimCfg.EyeAnimIDs[i];
-                if (!list.Contains(num))
+                int eyeAnimId = expressionAnimCfg.EyeAnimCfg.EyeAnimIDs[i];
+                if (!loadedIds.Contains(eyeAnimId))
                 {
-                    list.Add(num);
-                    LoadPlayerAnim(num, EAnimLayer.ANIM_LAYER_EYE);
+                    loadedIds.Add(eyeAnimId);
+                    LoadPlayerAnim(eyeAnimId, EAnimLayer.ANIM_LAYER_EYE);
                 }
             }
         }
         if (expressionAnimCfg.MouthAnimCfg != null && expressionAnimCfg.MouthAnimCfg.MouthAnimIDs != null && expressionAnimCfg.MouthAnimCfg.MouthAnimIDs.Count > 0)
         {
             int j = 0;
-            for (int count2 = expressionAnimCfg.MouthAnimCfg.MouthAnimIDs.Count; j < count2; j++)
+            for (int mouthCount = expressionAnimCfg.MouthAnimCfg.MouthAnimIDs.Count; j < mouthCount; j++)
             {
-                int num2 = expressionAnimCfg.MouthAnimCfg.MouthAnimIDs[j];
-                if (!list.Contains(num2))
+                int mouthAnimId = expressionAnimCfg.MouthAnimCfg.MouthAnimIDs[j];
+                if (!loadedIds.Contains(mouthAnimId))
                 {
-                    list.Add(num2);
-                    LoadPlayerAnim(num2, EAnimLayer.ANIM_LAYER_MOUTH);
+                    loadedIds.Add(mouthAnimId);
+                    LoadPlayerAnim(mouthAnimId, EAnimLayer.ANIM_LAYER_MOUTH);
                 }
             }
         }
@@ -530,16 +530,16 @@ public partial class DancePlayer : MonoBehaviour
         DeletePlayerAnim(13);
         ExpressionAnimCfg expressionAnimCfg = DataLoader.GetInstance().GetNewBaseCfg().ExpressionAnimCfg;
         // Same shared dedupe as in setup, so each id is deleted once even if it is in both lists.
-        List<int> list = new List<int>();
+        List<int> deletedIds = new List<int>();
         if (expressionAnimCfg.EyeAnimCfg != null && expressionAnimCfg.EyeAnimCfg.EyeAnimIDs != null && expressionAnimCfg.EyeAnimCfg.EyeAnimIDs.Count > 0)
         {
             for (int i = 0; i < expressionAnimCfg.EyeAnimCfg.EyeAnimIDs.Count; i++)
             {
-                int num = expressionAnimCfg.EyeAnimCfg.EyeAnimIDs[i];
-                if (!list.Contains(num))
+                int eyeAnimId = expressionAnimCfg.EyeAnimCfg.EyeAnimIDs[i];
+                if (!deletedIds.Contains(eyeAnimId))
                 {
-                    list.Add(num);
-                    DeletePlayerAnim(num);
+                    deletedIds.Add(eyeAnimId);
+                    DeletePlayerAnim(eyeAnimId);
                 }
             }
         }
@@ -547,11 +547,11 @@ public partial class DancePlayer : MonoBehaviour
         {
             for (int j = 0; j < expressionAnimCfg.MouthAnimCfg.MouthAnimIDs.Count; j++)
             {
-                int num2 = expressionAnimCfg.MouthAnimCfg.MouthAnimIDs[j];
-                if (!list.Contains(num2))
+                int mouthAnimId = expressionAnimCfg.MouthAnimCfg.MouthAnimIDs[j];
+                if (!deletedIds.Contains(mouthAnimId))
                 {
-                    list.Add(num2);
-                    DeletePlayerAnim(num2);
+                    deletedIds.Add(mouthAnimId);
+                    DeletePlayerAnim(mouthAnimId);
                 }
             }
         }
@@ -565,8 +565,8 @@ public partial class DancePlayer : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetupMatchRoomAni()
     {
-        int num = 303;
-        LoadPlayerAnim(num);
+        int idleAnimId = 303;
+        LoadPlayerAnim(idleAnimId);
         List<int> roomRandomIdleList = DataLoader.GetInstance().GetRoomRandomIdleList();
         // With no random list, only the fixed idle is loaded.
         if (roomRandomIdleList == null)
@@ -575,7 +575,7 @@ public partial class DancePlayer : MonoBehaviour
         }
         for (int i = 0; i < roomRandomIdleList.Count; i++)
         {
-            if (roomRandomIdleList[i] != num)
+            if (roomRandomIdleList[i] != idleAnimId)
             {
                 LoadPlayerAnim(roomRandomIdleList[i]);
             }
