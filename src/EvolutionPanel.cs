@@ -188,8 +188,8 @@ public class EvolutionPanel
 		// gets its preview effect rebuilt once after the appearance reloads.
 		for (int i = 0; i < 52; i++)
 		{
-			AvatarItem wardrobePlayerEquipByPart = this.m_avtTryOn.GetWardrobePlayerEquipByPart((EAvatarParts)i);
-			if (wardrobePlayerEquipByPart != null)
+			AvatarItem equippedItem = this.m_avtTryOn.GetWardrobePlayerEquipByPart((EAvatarParts)i);
+			if (equippedItem != null)
 			{
 				for (int j = 0; j < this.m_avtItemList.Count; j++)
 				{
@@ -198,10 +198,10 @@ public class EvolutionPanel
 					{
 						// m_loadAssetsIdList makes sure each item is reloaded only once per load.
 						// It is cleared whenever a new try-on or an evolve action starts.
-						if (evolutionAvtItem.avtItem != null && evolutionAvtItem.avtItem.ID == wardrobePlayerEquipByPart.ID && !this.m_loadAssetsIdList.Contains(wardrobePlayerEquipByPart.ID))
+						if (evolutionAvtItem.avtItem != null && evolutionAvtItem.avtItem.ID == equippedItem.ID && !this.m_loadAssetsIdList.Contains(equippedItem.ID))
 						{
-							this.m_loadAssetsIdList.Add(wardrobePlayerEquipByPart.ID);
-							EvoEditData evoEditData = this.GetEvoEditData(wardrobePlayerEquipByPart.ID);
+							this.m_loadAssetsIdList.Add(equippedItem.ID);
+							EvoEditData evoEditData = this.GetEvoEditData(equippedItem.ID);
 							if (this.m_dancePlayer != null)
 							{
 								if (evolutionAvtItem.avtItem.AvatarBase != null && evoEditData != null)
@@ -222,8 +222,8 @@ public class EvolutionPanel
 
 	private void OnUpdateAvtList(object obj)
 	{
-		List<AvatarItem> list = obj as List<AvatarItem>;
-		if (list == null || list.Count <= 0)
+		List<AvatarItem> avatarItems = obj as List<AvatarItem>;
+		if (avatarItems == null || avatarItems.Count <= 0)
 		{
 			this.m_uiData.noItemTips_Evo_Active = true;
 			this.m_uiData.evoAvtListPanelGO_Active = false;
@@ -242,7 +242,7 @@ public class EvolutionPanel
 			this.m_uiData.noItemTips_Evo_Active = false;
 			// The list that arrives is kept as given. Edit data is only created for IDs not yet
 			// seen, so changes made since the panel opened carry over.
-			this.m_evoAvtDataList = list;
+			this.m_evoAvtDataList = avatarItems;
 			for (int i = 0; i < this.m_evoAvtDataList.Count; i++)
 			{
 				AvatarItem avatarItem = this.m_evoAvtDataList[i];
@@ -277,31 +277,31 @@ public class EvolutionPanel
 
 	private void OnclickChannelTab(MonoToScriptBase MonoParam)
 	{
-		int uIParam1Int = MonoParam.GetUIParam1Int(0);
+		int channelParam = MonoParam.GetUIParam1Int(0);
 		// The tab's UI parameter is 1 for Avatar and 2 for Deco, matching the enum values.
-		EvolutionPanel.EvolutionChannelType evolutionChannelType = (EvolutionPanel.EvolutionChannelType)uIParam1Int;
-		if (evolutionChannelType == this.m_curChannel)
+		EvolutionPanel.EvolutionChannelType channel = (EvolutionPanel.EvolutionChannelType)channelParam;
+		if (channel == this.m_curChannel)
 		{
 			return;
 		}
-		this.m_curChannel = evolutionChannelType;
+		this.m_curChannel = channel;
 		this.ClearEffectItemList();
 		if (this.m_avtItemList != null)
 		{
-			foreach (EvolutionAvtItem current in this.m_avtItemList)
+			foreach (EvolutionAvtItem item in this.m_avtItemList)
 			{
-				current.ClearData();
+				item.ClearData();
 			}
 		}
 		this.m_uiData.evoMaxLvTips_Active = false;
 		this.m_selectedEvolveItem = null;
 		this.m_curFirstVisibleIndex = 0;
 		this.m_lastSelectedId = 0L;
-		if (uIParam1Int == 1)
+		if (channelParam == 1)
 		{
 			EvolutionMgr.GetInstance().UpdateEvolutionPanel(EvolutionMgr.SubTabType.Avatar);
 		}
-		else if (uIParam1Int == 2)
+		else if (channelParam == 2)
 		{
 			EvolutionMgr.GetInstance().UpdateEvolutionPanel(EvolutionMgr.SubTabType.Deco);
 		}
@@ -309,18 +309,18 @@ public class EvolutionPanel
 
 	private void OnSelectedEvolveItem(MonoToScriptBase MonoParam)
 	{
-		long programParam1Long = MonoParam.GetProgramParam1Long(0L);
+		long itemId = MonoParam.GetProgramParam1Long(0L);
 		EvolutionAvtItem evolutionAvtItem = null;
 		for (int i = 0; i < this.m_avtItemList.Count; i++)
 		{
-			EvolutionAvtItem evolutionAvtItem2 = this.m_avtItemList[i];
-			if (evolutionAvtItem2 != null)
+			EvolutionAvtItem item = this.m_avtItemList[i];
+			if (item != null)
 			{
-				if (evolutionAvtItem2.avtItem != null)
+				if (item.avtItem != null)
 				{
-					if (evolutionAvtItem2.avtItem.ID == programParam1Long)
+					if (item.avtItem.ID == itemId)
 					{
-						evolutionAvtItem = evolutionAvtItem2;
+						evolutionAvtItem = item;
 						break;
 					}
 				}
@@ -330,7 +330,7 @@ public class EvolutionPanel
 		{
 			// Clicking the item that is already selected does nothing, which avoids a second
 			// try-on and effect reload.
-			if (programParam1Long != this.m_lastSelectedId)
+			if (itemId != this.m_lastSelectedId)
 			{
 				this.m_selectedEvolveItem = evolutionAvtItem;
 				IxbeLix.AvatarDiyEquipSpecialEffects evoDiyData = evolutionAvtItem.avtItem.evoDiyData;
@@ -383,7 +383,7 @@ public class EvolutionPanel
 		NewEvolve evoLvConf = EvolutionMgr.GetInstance().GetAvtEvoLvConf(this.m_selectedEvolveItem.avtItem.AvatarBase, this.m_selectedEvolveItem.avtItem.evoDiyData.EffectId, evoDiyData.EvoLv);
 		// The next level's config is looked up even when the item is at the maximum level. It is
 		// only used below the maximum.
-		NewEvolve evoLvConf2 = EvolutionMgr.GetInstance().GetAvtEvoLvConf(this.m_selectedEvolveItem.avtItem.AvatarBase, this.m_selectedEvolveItem.avtItem.evoDiyData.EffectId, evoDiyData.EvoLv + 1);
+		NewEvolve nextEvoLvConf = EvolutionMgr.GetInstance().GetAvtEvoLvConf(this.m_selectedEvolveItem.avtItem.AvatarBase, this.m_selectedEvolveItem.avtItem.evoDiyData.EffectId, evoDiyData.EvoLv + 1);
 		if (evoLvConf != null)
 		{
 			if (this.m_nowEvoIcon != null)
@@ -400,28 +400,28 @@ public class EvolutionPanel
 			this.m_uiData.evoUpgradeListGO_Active = false;
 			this.m_uiData.evoArrowGO_Active = false;
 			this.m_uiData.evoMaxLvTips_Active = true;
-			string text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtString(MESSAGE_ID.Synth_Evo_Max_Lv_Tips);
-			text = StringFormat.Format(text, new object[]
+			string tips = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxtString(MESSAGE_ID.Synth_Evo_Max_Lv_Tips);
+			tips = StringFormat.Format(tips, new object[]
 			{
 				this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv
 			});
-			this.m_uiData.evoMaxLvTips_Text = text;
+			this.m_uiData.evoMaxLvTips_Text = tips;
 			return;
 		}
 		this.m_uiData.evoGoBtn_Active = true;
 		this.m_uiData.evoUpgradeListGO_Active = true;
 		this.m_uiData.evoArrowGO_Active = true;
 		this.m_uiData.evoMaxLvTips_Active = false;
-		if (evoLvConf2 == null)
+		if (nextEvoLvConf == null)
 		{
 			return;
 		}
 		if (this.m_nextEvoIcon != null)
 		{
-			this.m_nextEvoIcon.SetIcon(evoLvConf2.EffectsIcon);
+			this.m_nextEvoIcon.SetIcon(nextEvoLvConf.EffectsIcon);
 		}
-		this.m_uiData.nextEvoName_Text = evoLvConf2.EffectsName;
-		this.m_uiData.nextEvoLv_Text = evoLvConf2.Level.ToString();
+		this.m_uiData.nextEvoName_Text = nextEvoLvConf.EffectsName;
+		this.m_uiData.nextEvoLv_Text = nextEvoLvConf.Level.ToString();
 		EvoEditData evoEditData = this.GetEvoEditData(this.m_selectedEvolveItem.avtItem.ID);
 		if (evoEditData == null)
 		{
@@ -429,8 +429,8 @@ public class EvolutionPanel
 		}
 		// The edit data is set to the next level, so the detail panel and the evolve request aim
 		// one level past the current one.
-		evoEditData.evoDIYData.EffectId = evoLvConf2.ID;
-		evoEditData.evoDIYData.EvoLv = (byte)evoLvConf2.Level;
+		evoEditData.evoDIYData.EffectId = nextEvoLvConf.ID;
+		evoEditData.evoDIYData.EvoLv = (byte)nextEvoLvConf.Level;
 	}
 
 	private int SetPreviewLvBtnGroup(int nowEvoLv)
@@ -454,14 +454,14 @@ public class EvolutionPanel
 		// tag moves to the button of the current level.
 		for (int i = 0; i < this.m_lvBtnsList.Count; i++)
 		{
-			GameObject gameObject = this.m_lvBtnsList[i];
-			if (gameObject != null && i <= evoRealMaxLv)
+			GameObject lvBtn = this.m_lvBtnsList[i];
+			if (lvBtn != null && i <= evoRealMaxLv)
 			{
-				gameObject.SetActive(true);
+				lvBtn.SetActive(true);
 			}
 			if (i == nowEvoLv)
 			{
-				Vector3 localPosition = gameObject.transform.localPosition;
+				Vector3 localPosition = lvBtn.transform.localPosition;
 				if (this.m_uiData.nowEvoTag != null)
 				{
 					this.m_uiData.nowEvoTag.transform.localPosition = localPosition;
@@ -527,20 +527,20 @@ public class EvolutionPanel
 		evoEditData.evoDIYData.EvoLv = 1;
 		if (this.m_uiData.evoEffectListTabCtrl != null && this.m_uiData.evoEffectListGrid != null && this.m_uiData.evoEffectListGrid.TransList.Count > 0)
 		{
-			GameObject gameObject = null;
+			GameObject effectItemObject = null;
 			// With no effect previewed yet, the first effect in the list is used. Otherwise the
 			// effect item in the same group, leg, suit and special type is chosen again.
 			if (evoEditData.previewEffectId <= 0)
 			{
-				gameObject = this.m_uiData.evoEffectListGrid.TransList[0].gameObject;
-				if (gameObject != null)
+				effectItemObject = this.m_uiData.evoEffectListGrid.TransList[0].gameObject;
+				if (effectItemObject != null)
 				{
-					MonoToScriptNoParamEvent component = gameObject.GetComponent<MonoToScriptNoParamEvent>();
-					if (component != null)
+					MonoToScriptNoParamEvent clickEvent = effectItemObject.GetComponent<MonoToScriptNoParamEvent>();
+					if (clickEvent != null)
 					{
-						int programParam1Int = component.GetProgramParam1Int(0);
-						evoEditData.evoDIYData.EffectId = programParam1Int;
-						evoEditData.previewEffectId = programParam1Int;
+						int effectId = clickEvent.GetProgramParam1Int(0);
+						evoEditData.evoDIYData.EffectId = effectId;
+						evoEditData.previewEffectId = effectId;
 					}
 				}
 			}
@@ -561,21 +561,21 @@ public class EvolutionPanel
 						{
 							if (evoConf.GroupID == evolutionEffectItem.evoConf.GroupID && evoConf.LegType == evolutionEffectItem.evoConf.LegType && evoConf.SuitType == evolutionEffectItem.evoConf.SuitType && evoConf.SpecilType == evolutionEffectItem.evoConf.SpecilType)
 							{
-								gameObject = evolutionEffectItem.itemGO;
+								effectItemObject = evolutionEffectItem.itemGO;
 								break;
 							}
 						}
 					}
 				}
 			}
-			// gameObject stays null when no effect item matches the previous choice.
-			this.m_uiData.evoEffectListTabCtrl.PerformClickByObject(gameObject, false, false);
+			// effectItemObject stays null when no effect item matches the previous choice.
+			this.m_uiData.evoEffectListTabCtrl.PerformClickByObject(effectItemObject, false, false);
 		}
 	}
 
 	private void OnSelectedEffectItem(MonoToScriptBase MonoParam)
 	{
-		int programParam1Int = MonoParam.GetProgramParam1Int(0);
+		int effectId = MonoParam.GetProgramParam1Int(0);
 		if (this.m_selectedEvolveItem == null)
 		{
 			return;
@@ -596,19 +596,19 @@ public class EvolutionPanel
 				PlayerControl.GetInstance().ClearAvtPartEvoEffect(this.m_dancePlayer, this.m_selectedEvolveItem.avtItem.AvatarBase, evoEditData.previewEffectId);
 			}
 		}
-		evoEditData.evoDIYData.EffectId = programParam1Int;
+		evoEditData.evoDIYData.EffectId = effectId;
 		evoEditData.evoDIYData.EvoLv = 1;
-		evoEditData.previewEffectId = programParam1Int;
-		int num = 0;
+		evoEditData.previewEffectId = effectId;
+		int realMaxLv = 0;
 		if (this.m_selectedEvolveItem.avtItem.evoDiyData != null)
 		{
-			num = this.SetPreviewLvBtnGroup(this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
+			realMaxLv = this.SetPreviewLvBtnGroup(this.m_selectedEvolveItem.avtItem.evoDiyData.EvoLv);
 		}
 		// The preview level is clamped to the new effect's real max level, so a lower-capped
 		// effect does not keep a level it cannot show.
-		if (evoEditData.previewLv > num)
+		if (evoEditData.previewLv > realMaxLv)
 		{
-			evoEditData.previewLv = (byte)num;
+			evoEditData.previewLv = (byte)realMaxLv;
 		}
 		this.SetPreviewLvBtnSelected(evoEditData.previewLv, true);
 	}
@@ -623,7 +623,7 @@ public class EvolutionPanel
 
 	private void OnClickLvPreviewBtn(MonoToScriptBase MonoParam)
 	{
-		int uIParam1Int = MonoParam.GetUIParam1Int(0);
+		int previewLv = MonoParam.GetUIParam1Int(0);
 		if (this.m_selectedEvolveItem == null)
 		{
 			return;
@@ -644,7 +644,7 @@ public class EvolutionPanel
 				PlayerControl.GetInstance().ClearAvtPartEvoEffect(this.m_dancePlayer, this.m_selectedEvolveItem.avtItem.AvatarBase, evoEditData.previewEffectId);
 			}
 		}
-		evoEditData.previewLv = (byte)uIParam1Int;
+		evoEditData.previewLv = (byte)previewLv;
 		this.SetPreviewEvoEffect(this.m_selectedEvolveItem);
 	}
 
@@ -703,24 +703,24 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		DataLoader instance = DataLoader.GetInstance();
+		DataLoader dataLoader = DataLoader.GetInstance();
 		// The stored effect ID becomes the config for this exact level, so the next clear removes
 		// the effect that was actually attached.
 		evoEditData.previewEffectId = avtEvoLvConf.ID;
 		for (int i = 0; i < avtEvoLvConf.EffectAvatar.Count; i++)
 		{
-			BaseAvatar baseAvatar2 = instance.GetBaseAvatar(avtEvoLvConf.EffectAvatar[i]);
-			if (baseAvatar2 == null)
+			BaseAvatar effectAvatar = dataLoader.GetBaseAvatar(avtEvoLvConf.EffectAvatar[i]);
+			if (effectAvatar == null)
 			{
 				continue;
 			}
-			if (baseAvatar2.EffectGroup != null)
+			if (effectAvatar.EffectGroup != null)
 			{
-				if (baseAvatar2.EffectGroup.Count > 0)
+				if (effectAvatar.EffectGroup.Count > 0)
 				{
-					for (int j = 0; j < baseAvatar2.EffectGroup.Count; j++)
+					for (int j = 0; j < effectAvatar.EffectGroup.Count; j++)
 					{
-						SAvatarEffect sAvatarEffect = baseAvatar2.EffectGroup[j];
+						SAvatarEffect sAvatarEffect = effectAvatar.EffectGroup[j];
 						if (sAvatarEffect.EffectID != 0)
 						{
 							EffectList effectList = DataLoader.GetInstance().GetEffectList(sAvatarEffect.EffectID);
@@ -809,24 +809,24 @@ public class EvolutionPanel
 
 	private void OnClickHValueBtn(MonoToScriptBase MonoParam)
 	{
-		int uIParam1Int = MonoParam.GetUIParam1Int(0);
+		int steps = MonoParam.GetUIParam1Int(0);
 		// Each step button moves its slider by a tenth. A negative UI parameter moves it down.
-		float num = uIParam1Int * 0.1f;
-		this.m_uiData.evoHueSlider_sliderValue = this.m_uiData.evoHueSlider_sliderValue + num;
+		float delta = steps * 0.1f;
+		this.m_uiData.evoHueSlider_sliderValue = this.m_uiData.evoHueSlider_sliderValue + delta;
 	}
 
 	private void OnClickSValueBtn(MonoToScriptBase MonoParam)
 	{
-		int uIParam1Int = MonoParam.GetUIParam1Int(0);
-		float num = uIParam1Int * 0.1f;
-		this.m_uiData.evoSaturationSlider_sliderValue = this.m_uiData.evoSaturationSlider_sliderValue + num;
+		int steps = MonoParam.GetUIParam1Int(0);
+		float delta = steps * 0.1f;
+		this.m_uiData.evoSaturationSlider_sliderValue = this.m_uiData.evoSaturationSlider_sliderValue + delta;
 	}
 
 	private void OnClickBValueBtn(MonoToScriptBase MonoParam)
 	{
-		int uIParam1Int = MonoParam.GetUIParam1Int(0);
-		float num = uIParam1Int * 0.1f;
-		this.m_uiData.evoBrightnessSlider_sliderValue = this.m_uiData.evoBrightnessSlider_sliderValue + num;
+		int steps = MonoParam.GetUIParam1Int(0);
+		float delta = steps * 0.1f;
+		this.m_uiData.evoBrightnessSlider_sliderValue = this.m_uiData.evoBrightnessSlider_sliderValue + delta;
 	}
 
 	private void ShowDetailPanel(MonoToScriptBase MonoParam)
@@ -978,26 +978,26 @@ public class EvolutionPanel
 		int evoAvtDataCount = this.GetEvoAvtDataCount();
 		// Scroll range in pixels: with 20 items, 8 visible slots and a cell width of 100, the
 		// panel may travel 1200 to the left of its start.
-		float num = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0f : ((evoAvtDataCount - this.m_maxVisibleItemCount) * this.m_uiData.evoAvtListGrid.cellWidth);
-		x = Mathf.Clamp(x, -(this.m_dragPanelInitX + num), this.m_dragPanelInitX);
-		float num2 = Mathf.Abs(x - this.m_dragPanelInitX);
+		float maxScroll = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0f : ((evoAvtDataCount - this.m_maxVisibleItemCount) * this.m_uiData.evoAvtListGrid.cellWidth);
+		x = Mathf.Clamp(x, -(this.m_dragPanelInitX + maxScroll), this.m_dragPanelInitX);
+		float scrolledDistance = Mathf.Abs(x - this.m_dragPanelInitX);
 		// Index of the first visible data item, from how many whole cells the panel has moved. A
 		// 250-pixel drag with 100-pixel cells gives 2.
-		int num3 = (int)(num2 / this.m_uiData.evoAvtListGrid.cellWidth);
+		int firstIndex = (int)(scrolledDistance / this.m_uiData.evoAvtListGrid.cellWidth);
 		// The signed change since the last move. It is worked out before the index is clamped, so
 		// the slot rotation below follows the raw shift.
-		int num4 = num3 - this.m_curFirstVisibleIndex;
-		this.m_curFirstVisibleIndex = num3;
-		int num5 = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0 : (evoAvtDataCount - this.m_maxVisibleItemCount);
-		if (this.m_curFirstVisibleIndex > num5)
+		int indexShift = firstIndex - this.m_curFirstVisibleIndex;
+		this.m_curFirstVisibleIndex = firstIndex;
+		int maxFirstIndex = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0 : (evoAvtDataCount - this.m_maxVisibleItemCount);
+		if (this.m_curFirstVisibleIndex > maxFirstIndex)
 		{
-			this.m_curFirstVisibleIndex = num5;
+			this.m_curFirstVisibleIndex = maxFirstIndex;
 		}
 		if (this.m_curFirstVisibleIndex < 0)
 		{
 			this.m_curFirstVisibleIndex = 0;
 		}
-		if (num4 == 0)
+		if (indexShift == 0)
 		{
 			return;
 		}
@@ -1005,17 +1005,17 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		bool flag = num4 > 0;
-		int num6 = Mathf.Abs(num4);
+		bool forward = indexShift > 0;
+		int shiftCount = Mathf.Abs(indexShift);
 		// A shift of a full page or more skips the rotation, since every slot is rebound by
 		// RepositionAvtList anyway.
-		if (num6 < this.m_maxVisibleItemCount)
+		if (shiftCount < this.m_maxVisibleItemCount)
 		{
-			if (flag)
+			if (forward)
 			{
 				// Scrolled forward: the slots that left at the front are moved to the back, so the
 				// list order keeps matching the on-screen order.
-				for (int i = 0; i < num6; i++)
+				for (int i = 0; i < shiftCount; i++)
 				{
 					EvolutionAvtItem item = this.m_avtItemList[0];
 					this.m_avtItemList.RemoveAt(0);
@@ -1025,7 +1025,7 @@ public class EvolutionPanel
 			else
 			{
 				// Scrolled back: the slots that left at the back are moved to the front.
-				for (int j = 0; j < num6; j++)
+				for (int j = 0; j < shiftCount; j++)
 				{
 					EvolutionAvtItem evolutionAvtItem = this.m_avtItemList[this.m_avtItemList.Count - 1];
 					this.m_avtItemList.RemoveAt(this.m_avtItemList.Count - 1);
@@ -1047,17 +1047,17 @@ public class EvolutionPanel
 			EvolutionAvtItem evolutionAvtItem = this.m_avtItemList[i];
 			if (evolutionAvtItem != null)
 			{
-				int num = this.m_curFirstVisibleIndex + i;
+				int dataIndex = this.m_curFirstVisibleIndex + i;
 				string objName = StringFormat.Format("{0:0000}", new object[]
 				{
-					num + 1
+					dataIndex + 1
 				});
 				evolutionAvtItem.SetItemObjName(objName);
-				bool flag = num < this.GetEvoAvtDataCount();
-				evolutionAvtItem.SetVisible(flag);
-				if (flag)
+				bool hasData = dataIndex < this.GetEvoAvtDataCount();
+				evolutionAvtItem.SetVisible(hasData);
+				if (hasData)
 				{
-					AvatarItem avatarItem = this.m_evoAvtDataList[num];
+					AvatarItem avatarItem = this.m_evoAvtDataList[dataIndex];
 					// A null data entry stops the whole rebind, so the slots after it and the grid
 					// reposition are skipped.
 					if (avatarItem == null)
@@ -1065,8 +1065,7 @@ public class EvolutionPanel
 						return;
 					}
 					evolutionAvtItem.Update(avatarItem);
-					bool selected = avatarItem.ID == this.m_lastSelectedId;
-					evolutionAvtItem.Selected = selected;
+					evolutionAvtItem.Selected = avatarItem.ID == this.m_lastSelectedId;
 				}
 			}
 		}
@@ -1137,13 +1136,13 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		float slider2HueValue = this.GetSlider2HueValue(val);
-		evoEditData.evoDIYData.Hue = slider2HueValue;
+		float hue = this.GetSlider2HueValue(val);
+		evoEditData.evoDIYData.Hue = hue;
 		if (this.m_dancePlayer != null)
 		{
 			// 1000 is passed for saturation and brightness, so only the hue is applied here. The
 			// other two sliders use the same value for their own untouched channels.
-			this.m_dancePlayer.SetEvoEffectColor(this.m_selectedEvolveItem.avtItem.ItemTableID, slider2HueValue, 1000f, 1000f);
+			this.m_dancePlayer.SetEvoEffectColor(this.m_selectedEvolveItem.avtItem.ItemTableID, hue, 1000f, 1000f);
 		}
 	}
 
@@ -1163,11 +1162,11 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		float slider2BrightnessValue = this.GetSlider2BrightnessValue(val);
-		evoEditData.evoDIYData.Saturation = slider2BrightnessValue;
+		float saturation = this.GetSlider2BrightnessValue(val);
+		evoEditData.evoDIYData.Saturation = saturation;
 		if (this.m_dancePlayer != null)
 		{
-			this.m_dancePlayer.SetEvoEffectColor(this.m_selectedEvolveItem.avtItem.ItemTableID, 1000f, slider2BrightnessValue, 1000f);
+			this.m_dancePlayer.SetEvoEffectColor(this.m_selectedEvolveItem.avtItem.ItemTableID, 1000f, saturation, 1000f);
 		}
 	}
 
@@ -1187,11 +1186,11 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		float slider2BrightnessValue = this.GetSlider2BrightnessValue(val);
-		evoEditData.evoDIYData.Brightness = slider2BrightnessValue;
+		float brightness = this.GetSlider2BrightnessValue(val);
+		evoEditData.evoDIYData.Brightness = brightness;
 		if (this.m_dancePlayer != null)
 		{
-			this.m_dancePlayer.SetEvoEffectColor(this.m_selectedEvolveItem.avtItem.ItemTableID, 1000f, 1000f, slider2BrightnessValue);
+			this.m_dancePlayer.SetEvoEffectColor(this.m_selectedEvolveItem.avtItem.ItemTableID, 1000f, 1000f, brightness);
 		}
 	}
 
@@ -1241,10 +1240,10 @@ public class EvolutionPanel
 	{
 		if (evoLv >= 0 && evoLv < this.m_lvBtnsList.Count)
 		{
-			GameObject gameObject = this.m_lvBtnsList[evoLv];
-			if (gameObject != null)
+			GameObject lvBtn = this.m_lvBtnsList[evoLv];
+			if (lvBtn != null)
 			{
-				Vector3 localPosition = gameObject.transform.localPosition;
+				Vector3 localPosition = lvBtn.transform.localPosition;
 				if (this.m_uiData.nowEvoTag != null)
 				{
 					this.m_uiData.nowEvoTag.transform.localPosition = localPosition;
@@ -1333,10 +1332,10 @@ public class EvolutionPanel
 	{
 		for (int i = 0; i < this.m_lvBtnsList.Count; i++)
 		{
-			GameObject gameObject = this.m_lvBtnsList[i];
-			if (gameObject != null)
+			GameObject lvBtn = this.m_lvBtnsList[i];
+			if (lvBtn != null)
 			{
-				gameObject.SetActive(false);
+				lvBtn.SetActive(false);
 			}
 		}
 	}
@@ -1398,9 +1397,9 @@ public class EvolutionPanel
 		}
 		if (this.m_avtItemList != null)
 		{
-			foreach (EvolutionAvtItem current in this.m_avtItemList)
+			foreach (EvolutionAvtItem item in this.m_avtItemList)
 			{
-				current.Destroy();
+				item.Destroy();
 			}
 			this.m_avtItemList.Clear();
 		}
@@ -1411,9 +1410,9 @@ public class EvolutionPanel
 	{
 		if (this.m_effectItemList != null)
 		{
-			foreach (EvolutionEffectItem current in this.m_effectItemList)
+			foreach (EvolutionEffectItem effectItem in this.m_effectItemList)
 			{
-				current.Destroy();
+				effectItem.Destroy();
 			}
 			this.m_effectItemList.Clear();
 		}
@@ -1425,15 +1424,15 @@ public class EvolutionPanel
 		{
 			return;
 		}
-		PlayerControl instance = PlayerControl.GetInstance();
+		PlayerControl playerControl = PlayerControl.GetInstance();
 		for (int i = 0; i < 52; i++)
 		{
-			AvatarItem wardrobePlayerEquipByPart = this.m_avtTryOn.GetWardrobePlayerEquipByPart((EAvatarParts)i);
-			if (wardrobePlayerEquipByPart != null)
+			AvatarItem equippedItem = this.m_avtTryOn.GetWardrobePlayerEquipByPart((EAvatarParts)i);
+			if (equippedItem != null)
 			{
-				if (wardrobePlayerEquipByPart.evoDiyData != null)
+				if (equippedItem.evoDiyData != null)
 				{
-					instance.ClearAvtPartEvoEffect(this.m_dancePlayer, wardrobePlayerEquipByPart.AvatarBase, wardrobePlayerEquipByPart.evoDiyData.EffectId);
+					playerControl.ClearAvtPartEvoEffect(this.m_dancePlayer, equippedItem.AvatarBase, equippedItem.evoDiyData.EffectId);
 				}
 			}
 		}
