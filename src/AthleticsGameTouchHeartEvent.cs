@@ -15,24 +15,24 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
 		}
 		set
 		{
-			byte b = value;
+			byte index = value;
 			if (DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
 			{
 				// MoveMax is cast to byte, so values above 255 wrap before the comparison.
-				byte b2 = (byte)DynamicUI.GetInstance().AthleticsGameTouchHeart.MoveMax;
-				if (b > b2)
+				byte moveMax = (byte)DynamicUI.GetInstance().AthleticsGameTouchHeart.MoveMax;
+				if (index > moveMax)
 				{
-					if (b2 > 1)
+					if (moveMax > 1)
 					{
-						b = (byte)(b2 - 1);
+						index = (byte)(moveMax - 1);
 					}
 					else
 					{
-						b = 0;
+						index = 0;
 					}
 				}
 			}
-			this.m_bIndex = b;
+			this.m_bIndex = index;
 		}
 	}
 
@@ -87,20 +87,19 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
             GUIAthleticsGameTouchHeart athleticsGameTouchHeart = DynamicUI.GetInstance().AthleticsGameTouchHeart;
             if (!(athleticsGameTouchHeart.State != GUIAthleticsGameTouchHeart.ETouchHeartState.TouchHeart))
             {
-                float num = 0f;
+                float progress = 0f;
                 ETouchHeartType eTouchHeartType = this.m_eType;
                 switch (eTouchHeartType)
                 {
                     case ETouchHeartType.Vertical_Slider:
                         {
-                            bool bTouch = this.m_bTouch;
-                            if (bTouch)
+                            if (this.m_bTouch)
                             {
                                 // The slider adds the distance moved since the last frame, then
                                 // moves m_vLastTouchPos to the current position, so holding still
                                 // adds nothing.
-                                float num2 = Mathf.Abs(this.m_vLastTouchPos.y - Input.mousePosition.y);
-                                this.m_fSliderY += num2;
+                                float distance = Mathf.Abs(this.m_vLastTouchPos.y - Input.mousePosition.y);
+                                this.m_fSliderY += distance;
                                 this.m_vLastTouchPos = Input.mousePosition;
                                 if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                                 {
@@ -109,7 +108,7 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                                     this.Index = (byte)(this.m_fSliderY / athleticsGameTouchHeart.PerMoveNeedValue);
                                 }
                             }
-                            num = this.m_fSliderY;
+                            progress = this.m_fSliderY;
                             break;
                         }
                     case ETouchHeartType.Click:
@@ -118,34 +117,33 @@ public class AthleticsGameTouchHeartEvent : MonoBehaviour
                         {
                             // Shake sums the change in absolute x and y acceleration since the
                             // last frame, scaled by 10: a change of 0.2 in y and 0.1 in x adds 3.
-                            float num3 = Mathf.Abs(Input.acceleration.y);
-                            float num4 = Mathf.Abs(this.m_fLastAccelerationY - num3);
-                            float num5 = Mathf.Abs(Input.acceleration.x);
-                            float num2 = Mathf.Abs(this.m_fLastAccelerationX - num5);
-                            this.m_fShake += (num4 + num2) * 10f;
+                            float accelerationY = Mathf.Abs(Input.acceleration.y);
+                            float changeY = Mathf.Abs(this.m_fLastAccelerationY - accelerationY);
+                            float accelerationX = Mathf.Abs(Input.acceleration.x);
+                            float changeX = Mathf.Abs(this.m_fLastAccelerationX - accelerationX);
+                            this.m_fShake += (changeY + changeX) * 10f;
                             if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                             {
                                 this.Index = (byte)(this.m_fShake / athleticsGameTouchHeart.PerMoveNeedValue);
                             }
-                            this.m_fLastAccelerationY = num3;
-                            this.m_fLastAccelerationX = num5;
-                            num = this.m_fShake;
+                            this.m_fLastAccelerationY = accelerationY;
+                            this.m_fLastAccelerationX = accelerationX;
+                            progress = this.m_fShake;
                             break;
                         }
                     case ETouchHeartType.Horizontal_Slider:
                         {
-                            bool bTouch = this.m_bTouch;
-                            if (bTouch)
+                            if (this.m_bTouch)
                             {
-                                float num2 = Mathf.Abs(this.m_vLastTouchPos.x - Input.mousePosition.x);
-                                this.m_fSliderX += num2;
+                                float distance = Mathf.Abs(this.m_vLastTouchPos.x - Input.mousePosition.x);
+                                this.m_fSliderX += distance;
                                 this.m_vLastTouchPos = Input.mousePosition;
                                 if (athleticsGameTouchHeart.PerMoveNeedValue != 0)
                                 {
                                     this.Index = (byte)(this.m_fSliderX / athleticsGameTouchHeart.PerMoveNeedValue);
                                 }
                             }
-                            num = this.m_fSliderX;
+                            progress = this.m_fSliderX;
                             break;
                         }
                     default:
