@@ -149,15 +149,15 @@ public class DynModeIntegrator
 	private int CalculateScore(EInputResult eInputRlt)
 	{
 		int nScorePerBaseScore = 0;
-		int num = 0;
-		int num2 = 0;
-		int num3 = 0;
+		int comboRankBonus = 0;
+		int perfectComboBonus = 0;
+		int score = 0;
 		ScoreOption scoreOption = global::DataLoader.GetInstance().GetScoreOption();
 		// A null score option scores zero before the grade lookup reads it. A Miss matches no
 		// case and keeps a grade factor of zero.
 		if (scoreOption == null)
 		{
-			return num3;
+			return score;
 		}
 		switch (eInputRlt)
 		{
@@ -173,34 +173,34 @@ public class DynModeIntegrator
 		}
 		if (this.nComboCount >= scoreOption.TRAComboRankInfo1.RankMin && this.nComboCount <= scoreOption.TRAComboRankInfo1.RankMax)
 		{
-			num = scoreOption.TRAComboRankInfo1.Rank;
+			comboRankBonus = scoreOption.TRAComboRankInfo1.Rank;
 		}
 		else if (this.nComboCount >= scoreOption.TRAComboRankInfo2.RankMin && this.nComboCount <= scoreOption.TRAComboRankInfo2.RankMax)
 		{
-			num = scoreOption.TRAComboRankInfo2.Rank;
+			comboRankBonus = scoreOption.TRAComboRankInfo2.Rank;
 		}
 		else if (this.nComboCount >= scoreOption.TRAComboRankInfo3.RankMin && this.nComboCount <= scoreOption.TRAComboRankInfo3.RankMax)
 		{
-			num = scoreOption.TRAComboRankInfo3.Rank;
+			comboRankBonus = scoreOption.TRAComboRankInfo3.Rank;
 		}
 		else if (this.nComboCount >= scoreOption.TRAComboRankInfo4.RankMin && this.nComboCount <= scoreOption.TRAComboRankInfo4.RankMax)
 		{
-			num = scoreOption.TRAComboRankInfo4.Rank;
+			comboRankBonus = scoreOption.TRAComboRankInfo4.Rank;
 		}
 		else
 		{
-			num = 0;
+			comboRankBonus = 0;
 		}
 		// Perfect-combo bonus steps up once every NTRAPerfectComboParam3 perfect notes, by integer
 		// division. With Param1=10, Param2=0, Param3=5 and Param4=0, a perfect combo of 12 gives
 		// 10*(12/5)=20. A zero divisor turns the bonus off.
 		if (scoreOption.NTRAPerfectComboParam3 != 0)
 		{
-			num2 = scoreOption.NTRAPerfectComboParam1 * ((this.nPerfectCombo + scoreOption.NTRAPerfectComboParam2) / scoreOption.NTRAPerfectComboParam3) + scoreOption.NTRAPerfectComboParam4;
+			perfectComboBonus = scoreOption.NTRAPerfectComboParam1 * ((this.nPerfectCombo + scoreOption.NTRAPerfectComboParam2) / scoreOption.NTRAPerfectComboParam3) + scoreOption.NTRAPerfectComboParam4;
 		}
 		else
 		{
-			num2 = 0;
+			perfectComboBonus = 0;
 		}
 		if (TraditionMode.Instance.QueNoteBackup != null)
 		{
@@ -208,19 +208,19 @@ public class DynModeIntegrator
 			{
 				while (enumerator.MoveNext())
 				{
-					TraditionMode.KeyNoteInfo current = enumerator.Current;
-					int num4 = TraditionMode.Instance.GetBtnBaseScore(current.eKeyValue);
+					TraditionMode.KeyNoteInfo note = enumerator.Current;
+					int baseScore = TraditionMode.Instance.GetBtnBaseScore(note.eKeyValue);
 					if (scoreOption.NTRAParam2 != 0)
 					{
 						// The key's base score is multiplied before dividing by NTRAParam2, so the
 						// rounding happens once per key. Keys add up across the whole backup
 						// queue, not just the latest key.
-						num3 += num4 * (scoreOption.NTRAParam1 + nScorePerBaseScore + num + num2) / scoreOption.NTRAParam2;
+						score += baseScore * (scoreOption.NTRAParam1 + nScorePerBaseScore + comboRankBonus + perfectComboBonus) / scoreOption.NTRAParam2;
 					}
 				}
 			}
 		}
-		return num3;
+		return score;
 	}
 
 	private void SetInputType(EActiveInputType eInputType, int nNoteLen)
@@ -359,17 +359,17 @@ public class DynModeIntegrator
 	private int GetFinalScore(ScoreOption ScoreData)
 	{
 		int baseScore = this.GetBaseScore(ScoreData);
-		int num = 0;
-		int factor = this.GetFactor1(ScoreData, ref baseScore);
-		int factor2 = this.GetFactor2(ScoreData);
-		int factor3 = this.GetFactor3(ScoreData);
+		int scorePerNote = 0;
+		int gradeFactor = this.GetFactor1(ScoreData, ref baseScore);
+		int comboRankFactor = this.GetFactor2(ScoreData);
+		int perfectComboFactor = this.GetFactor3(ScoreData);
 		if (ScoreData.NDYNParam2 != 0)
 		{
 			// Integer division per single note, after which the result is multiplied by the note's
 			// combo. With base 100, Param1+factors=150 and Param2=100, that is 150 per note, or
 			// 450 for a combo of 3.
-			num = baseScore * (ScoreData.NDYNParam1 + factor + factor2 + factor3) / ScoreData.NDYNParam2;
+			scorePerNote = baseScore * (ScoreData.NDYNParam1 + gradeFactor + comboRankFactor + perfectComboFactor) / ScoreData.NDYNParam2;
 		}
-		return num * this.nLastNoteCombo;
+		return scorePerNote * this.nLastNoteCombo;
 	}
 }
