@@ -107,19 +107,19 @@ public class NoviceGuideMgr
 		// or through the guide screen, wins.
 		if (this.m_CurGuideStep == null && this.m_CurGuideData.GuideTypeID1 != 0)
 		{
-			NoviceGuide noviceGuide = DataLoader.GetInstance().GetNoviceGuideByID(this.m_CurGuideData.GuideTypeID1);
-			if (noviceGuide != null && (noviceGuide.RootUIID == iUIId || (UIId == GUIDefines.UI_ASSET_ID.NoviceGuideMain && iRootUIId == noviceGuide.RootUIID)))
+			NoviceGuide firstEntryStep = DataLoader.GetInstance().GetNoviceGuideByID(this.m_CurGuideData.GuideTypeID1);
+			if (firstEntryStep != null && (firstEntryStep.RootUIID == iUIId || (UIId == GUIDefines.UI_ASSET_ID.NoviceGuideMain && iRootUIId == firstEntryStep.RootUIID)))
 			{
-				this.m_CurGuideStep = noviceGuide;
+				this.m_CurGuideStep = firstEntryStep;
 				this.ClearGuideStep();
 			}
 		}
 		if (this.m_CurGuideStep == null && this.m_CurGuideData.GuideTypeID2 != 0)
 		{
-			NoviceGuide noviceGuideByID = DataLoader.GetInstance().GetNoviceGuideByID(this.m_CurGuideData.GuideTypeID2);
-			if (noviceGuideByID != null && (noviceGuideByID.RootUIID == iUIId || (UIId == GUIDefines.UI_ASSET_ID.NoviceGuideMain && iRootUIId == noviceGuideByID.RootUIID)))
+			NoviceGuide secondEntryStep = DataLoader.GetInstance().GetNoviceGuideByID(this.m_CurGuideData.GuideTypeID2);
+			if (secondEntryStep != null && (secondEntryStep.RootUIID == iUIId || (UIId == GUIDefines.UI_ASSET_ID.NoviceGuideMain && iRootUIId == secondEntryStep.RootUIID)))
 			{
-				this.m_CurGuideStep = noviceGuideByID;
+				this.m_CurGuideStep = secondEntryStep;
 				this.ClearGuideStep();
 			}
 		}
@@ -129,8 +129,8 @@ public class NoviceGuideMgr
 			// then stands in for the step's UI.
 			if (UIId == GUIDefines.UI_ASSET_ID.NoviceGuideMain)
 			{
-				GUIBase uIBase = DynamicUI.GetInstance().GetUIBase((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId);
-				if (uIBase == null || !uIBase.IsCreate())
+				GUIBase stepUI = DynamicUI.GetInstance().GetUIBase((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId);
+				if (stepUI == null || !stepUI.IsCreate())
 				{
 					return;
 				}
@@ -195,19 +195,19 @@ public class NoviceGuideMgr
 		}
 		else if (this.m_CurGuideInfo.PlayingState == NoviceGuidePlayInfo.ENovicePlayState.Pre_Story)
 		{
-			bool flag2 = false;
+			bool preStoryDone = false;
 			if (iStoryId != 0 && this.m_CurGuideStep.PreStoryStep != 0)
 			{
 				if (StoryManager.GetInstance().IsPlayingPause())
 				{
-					flag2 = true;
+					preStoryDone = true;
 				}
 			}
 			else
 			{
-				flag2 = true;
+				preStoryDone = true;
 			}
-			if (flag2)
+			if (preStoryDone)
 			{
 				this.m_CurGuideInfo.PlayingState = NoviceGuidePlayInfo.ENovicePlayState.Cur_Guide_Story;
 				if (iStoryId != 0 && this.m_CurGuideStep.CurStoryStep != 0)
@@ -218,21 +218,21 @@ public class NoviceGuideMgr
 		}
 		else if (this.m_CurGuideInfo.PlayingState == NoviceGuidePlayInfo.ENovicePlayState.Cur_Guide_Story)
 		{
-			bool flag3 = false;
+			bool curStoryDone = false;
 			if (iStoryId != 0 && this.m_CurGuideStep.CurStoryStep != 0)
 			{
 				if (StoryManager.GetInstance().IsPlayingPause())
 				{
-					flag3 = true;
+					curStoryDone = true;
 				}
 			}
 			else
 			{
-				flag3 = true;
+				curStoryDone = true;
 			}
 			// Advancing also requires the screen to confirm the guide object was shown. Otherwise
 			// this state is retried next frame.
-			if (flag3 && pUI.ShowGuideObject(this.m_CurGuideStep, this.m_CurGuideInfo))
+			if (curStoryDone && pUI.ShowGuideObject(this.m_CurGuideStep, this.m_CurGuideInfo))
 			{
 				this.m_CurGuideInfo.PlayingState = NoviceGuidePlayInfo.ENovicePlayState.Pos_Story;
 				if (iStoryId != 0 && this.m_CurGuideStep.PostStoryStep != 0)
@@ -243,16 +243,16 @@ public class NoviceGuideMgr
 		}
 		else if (this.m_CurGuideInfo.PlayingState == NoviceGuidePlayInfo.ENovicePlayState.Pos_Story)
 		{
-			bool flag = false;
+			bool postStoryDone = false;
 			if (iStoryId == 0 || this.m_CurGuideStep.PostStoryStep == 0)
 			{
-				flag = true;
+				postStoryDone = true;
 			}
 			else if (StoryManager.GetInstance().IsPlayingPause())
 			{
-				flag = true;
+				postStoryDone = true;
 			}
-			if (flag)
+			if (postStoryDone)
 			{
 				this.m_CurGuideInfo.PlayingState = NoviceGuidePlayInfo.ENovicePlayState.Finished;
 			}
@@ -357,25 +357,25 @@ public class NoviceGuideMgr
 			this.m_CurGuideInfo = new NoviceGuidePlayInfo(this.m_CurGuideStep.GuideParts[this.m_iCurStepPart]);
 			return true;
 		}
-		NoviceGuide noviceGuideByID = DataLoader.GetInstance().GetNoviceGuideByID(this.m_CurGuideStep.NextID);
-		if (noviceGuideByID == null)
+		NoviceGuide nextStep = DataLoader.GetInstance().GetNoviceGuideByID(this.m_CurGuideStep.NextID);
+		if (nextStep == null)
 		{
 			ZenvalorLog.instance.Send_Tutorial(1, this.m_CurGuideData.GuideID);
 			this.ExitAndStartNewGuide((this.m_CurGuideData.GuideID != this.m_HoldGuideDataId) ? this.m_HoldGuideDataId : 0);
 			return true;
 		}
 		this.ClearGuideStep();
-		this.m_CurGuideStep = noviceGuideByID;
+		this.m_CurGuideStep = nextStep;
 		// m_iCurStepPart was reset to 0 by ClearGuideStep, so this returns early only when the new
 		// step has no parts.
 		if (this.m_CurGuideStep.GuideParts == null || this.m_iCurStepPart >= this.m_CurGuideStep.GuideParts.Count)
 		{
 			return true;
 		}
-		GUIBase uIBase = DynamicUI.GetInstance().GetUIBase((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId);
+		GUIBase stepUI = DynamicUI.GetInstance().GetUIBase((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId);
 		// The first part is created only if the step's UI already exists. Otherwise OnUIInited
 		// creates it when that UI appears.
-		if (uIBase != null && uIBase.IsCreate())
+		if (stepUI != null && stepUI.IsCreate())
 		{
 			this.m_CurGuideInfo = new NoviceGuidePlayInfo(this.m_CurGuideStep.GuideParts[this.m_iCurStepPart]);
 		}
@@ -408,7 +408,7 @@ public class NoviceGuideMgr
 		{
 			dynamicUI.DestroyUI(GUIDefines.UI_ASSET_ID.TutorialTradition);
 		}
-		bool flag = true;
+		bool exitStory = true;
 		if (iStartNewGuideId != 0)
 		{
 			this.StartNewGuide(iStartNewGuideId);
@@ -420,11 +420,11 @@ public class NoviceGuideMgr
 				{
 					// A new guide with a story keeps the story manager running instead of closing
 					// it.
-					flag = false;
+					exitStory = false;
 				}
 			}
 		}
-		if (flag)
+		if (exitStory)
 		{
 			StoryManager.GetInstance().ExitStory(false);
 		}
@@ -473,16 +473,16 @@ public class NoviceGuideMgr
 		{
 			return;
 		}
-		IxbeLix.SCCurrentNoviceGuide sCCurrentNoviceGuide = (IxbeLix.SCCurrentNoviceGuide)_msg;
-		if (this.m_CurGuideData != null && sCCurrentNoviceGuide.NoviceGuideId == this.m_CurGuideData.GuideID && this.m_CurGuideStep != null && DynamicUI.GetInstance().IsUIShow((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId))
+		IxbeLix.SCCurrentNoviceGuide currentGuideMsg = (IxbeLix.SCCurrentNoviceGuide)_msg;
+		if (this.m_CurGuideData != null && currentGuideMsg.NoviceGuideId == this.m_CurGuideData.GuideID && this.m_CurGuideStep != null && DynamicUI.GetInstance().IsUIShow((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId))
 		{
 			return;
 		}
-		if (this.m_CurGuideData != null && sCCurrentNoviceGuide.NoviceGuideId != this.m_CurGuideData.GuideID && this.m_CurGuideStep != null && DynamicUI.GetInstance().IsUIShow((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId))
+		if (this.m_CurGuideData != null && currentGuideMsg.NoviceGuideId != this.m_CurGuideData.GuideID && this.m_CurGuideStep != null && DynamicUI.GetInstance().IsUIShow((GUIDefines.UI_ASSET_ID)this.m_CurGuideStep.UiId))
 		{
-			this.m_HoldGuideDataId = sCCurrentNoviceGuide.NoviceGuideId;
+			this.m_HoldGuideDataId = currentGuideMsg.NoviceGuideId;
 			return;
 		}
-		this.ExitAndStartNewGuide(sCCurrentNoviceGuide.NoviceGuideId);
+		this.ExitAndStartNewGuide(currentGuideMsg.NoviceGuideId);
 	}
 }
