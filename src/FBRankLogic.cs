@@ -151,27 +151,27 @@ public class FBRankLogic
             }
             // Falls back to fixed heights when a grid is missing. The bottom tab block is taken as
             // three cells tall, for example 3 × 70 = 210.
-            float num = (this.m_UIData.m_rankBottomGrid != null) ? (this.m_UIData.m_rankBottomGrid.cellHeight * 3f) : 210f;
-            float num2 = (this.m_UIData.m_rankTabGrid != null) ? this.m_UIData.m_rankTabGrid.cellHeight : 80f;
+            float bottomTabHeight = (this.m_UIData.m_rankBottomGrid != null) ? (this.m_UIData.m_rankBottomGrid.cellHeight * 3f) : 210f;
+            float tabHeight = (this.m_UIData.m_rankTabGrid != null) ? this.m_UIData.m_rankTabGrid.cellHeight : 80f;
             // The bottom tab sits one tab height lower for each index step. With Index 2 and an 80
             // cell height it moves to y = -160.
-            this.m_UIData.m_rankBottomTab.transform.localPosition = new Vector3(0f, -num2 * Index, 0f);
+            this.m_UIData.m_rankBottomTab.transform.localPosition = new Vector3(0f, -tabHeight * Index, 0f);
             switch (Index)
             {
                 // Tabs below the chosen one are pushed down past the bottom block. With Index 1,
                 // 210 and 80, popularity goes to -290 and charm to -370. With Index 3 neither is
                 // pushed down.
                 case 1:
-                    this.m_UIData.m_popRankBtnGo.transform.localPosition = new Vector3(0f, -(num + num2), 0f);
-                    this.m_UIData.m_charmRankBtnGo.transform.localPosition = new Vector3(0f, -(num + num2 * 2f), 0f);
+                    this.m_UIData.m_popRankBtnGo.transform.localPosition = new Vector3(0f, -(bottomTabHeight + tabHeight), 0f);
+                    this.m_UIData.m_charmRankBtnGo.transform.localPosition = new Vector3(0f, -(bottomTabHeight + tabHeight * 2f), 0f);
                     return;
                 case 2:
-                    this.m_UIData.m_popRankBtnGo.transform.localPosition = new Vector3(0f, -num2, 0f);
-                    this.m_UIData.m_charmRankBtnGo.transform.localPosition = new Vector3(0f, -(num + num2 * 2f), 0f);
+                    this.m_UIData.m_popRankBtnGo.transform.localPosition = new Vector3(0f, -tabHeight, 0f);
+                    this.m_UIData.m_charmRankBtnGo.transform.localPosition = new Vector3(0f, -(bottomTabHeight + tabHeight * 2f), 0f);
                     return;
                 case 3:
-                    this.m_UIData.m_popRankBtnGo.transform.localPosition = new Vector3(0f, -num2, 0f);
-                    this.m_UIData.m_charmRankBtnGo.transform.localPosition = new Vector3(0f, -num2 * 2f, 0f);
+                    this.m_UIData.m_popRankBtnGo.transform.localPosition = new Vector3(0f, -tabHeight, 0f);
+                    this.m_UIData.m_charmRankBtnGo.transform.localPosition = new Vector3(0f, -tabHeight * 2f, 0f);
                     return;
                 // Any other index moves only the bottom tab and leaves the two buttons where they
                 // were.
@@ -219,15 +219,15 @@ public class FBRankLogic
         }
         if(null != this.m_UIData.m_rankGrid && null != this.m_UIData.ItemPageObj)
         {
-            GameObject gameObject = NGUITools.AddCloneChild(this.m_UIData.m_rankGrid.gameObject, this.m_UIData.ItemPageObj.gameObject, false);
-            if (null == gameObject)
+            GameObject pageObject = NGUITools.AddCloneChild(this.m_UIData.m_rankGrid.gameObject, this.m_UIData.ItemPageObj.gameObject, false);
+            if (null == pageObject)
             {
                 return null;
             }
-            FBRankPage_UIData fBRankPage_UIData = new FBRankPage_UIData();
-            gameObject.SetActive(true);
-            fBRankPage_UIData.Init(gameObject);
-            return fBRankPage_UIData;
+            FBRankPage_UIData page = new FBRankPage_UIData();
+            pageObject.SetActive(true);
+            page.Init(pageObject);
+            return page;
         }
         return null;
 	}
@@ -245,22 +245,22 @@ public class FBRankLogic
         }
         // The page must be one made by CreateFBRankPageCopy; any other page type makes this cast
         // throw.
-        FBRankPage_UIData fBRankPage_UIData = (FBRankPage_UIData)pParentPage;
-        if (null == fBRankPage_UIData
-            || null == fBRankPage_UIData.ItemPageObj)
+        FBRankPage_UIData page = (FBRankPage_UIData)pParentPage;
+        if (null == page
+            || null == page.ItemPageObj)
         {
             return null;
         }
-        GameObject gameObject = NGUITools.AddCloneChild(fBRankPage_UIData.ItemPageGridObj.gameObject, this.m_UIData.m_rankItemCopyGo, false);
-        if (null == gameObject)
+        GameObject itemObject = NGUITools.AddCloneChild(page.ItemPageGridObj.gameObject, this.m_UIData.m_rankItemCopyGo, false);
+        if (null == itemObject)
         {
             return null;
         }
-        gameObject.SetActive(true);
-        gameObject.name = szName;
-        RankItem_UIData rankItem_UIData = new RankItem_UIData();
-        rankItem_UIData.Init(gameObject);
-        return rankItem_UIData;
+        itemObject.SetActive(true);
+        itemObject.name = szName;
+        RankItem_UIData item = new RankItem_UIData();
+        item.Init(itemObject);
+        return item;
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,21 +299,21 @@ public class FBRankLogic
 		{
 			return false;
 		}
-		CSSearchRankPlayerMsg cSSearchRankPlayerMsg = new CSSearchRankPlayerMsg();
-		cSSearchRankPlayerMsg.Name = this.m_UIData.m_RankSearchNameInput_Text;
+		CSSearchRankPlayerMsg searchMsg = new CSSearchRankPlayerMsg();
+		searchMsg.Name = this.m_UIData.m_RankSearchNameInput_Text;
 		// NameType tells the server which name to match: 1 when FB head icons are shown, otherwise
 		// 0.
 		if (FBMgr.GetInstance().IsShowFBHeadIcon)
 		{
-			cSSearchRankPlayerMsg.NameType = 1;
+			searchMsg.NameType = 1;
 		}
 		else
 		{
-			cSSearchRankPlayerMsg.NameType = 0;
+			searchMsg.NameType = 0;
 		}
-		cSSearchRankPlayerMsg.RankType = (byte)this.m_nowRankType;
-		cSSearchRankPlayerMsg.SocialType = (byte)FBMgr.GetInstance().socialType;
-		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(cSSearchRankPlayerMsg);
+		searchMsg.RankType = (byte)this.m_nowRankType;
+		searchMsg.SocialType = (byte)FBMgr.GetInstance().socialType;
+		GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(searchMsg);
 		// The panel switches to search mode before the reply comes back. RecvSearchByName drops
 		// any reply that arrives once search mode has been left.
 		this.ChangeSearchState(true);
@@ -330,10 +330,10 @@ public class FBRankLogic
 		// A reply with a missing list still clears the display, because the result list starts out
 		// empty.
 		this.resultList = new List<IxbeLix.RankInfo>();
-		SCSearchFriendRankInfoMsg sCSearchFriendRankInfoMsg = (SCSearchFriendRankInfoMsg)msg;
-		if (sCSearchFriendRankInfoMsg != null && sCSearchFriendRankInfoMsg.UpdateRankInfoList != null && sCSearchFriendRankInfoMsg.UpdateRankInfoList.UpdateFBRankInfoList != null)
+		SCSearchFriendRankInfoMsg reply = (SCSearchFriendRankInfoMsg)msg;
+		if (reply != null && reply.UpdateRankInfoList != null && reply.UpdateRankInfoList.UpdateFBRankInfoList != null)
 		{
-			this.resultList = sCSearchFriendRankInfoMsg.UpdateRankInfoList.UpdateFBRankInfoList;
+			this.resultList = reply.UpdateRankInfoList.UpdateFBRankInfoList;
 		}
 		this.SetLocalData();
 	}
@@ -359,29 +359,29 @@ public class FBRankLogic
         // Rows are only ever added, never removed: the page grows to the largest result count seen
         // so far. With 5 rows already built and 8 results, 3 more are created; with 3 results,
         // none are created and the extra rows stay.
-        int num = count - this.oldSearchItemCount;
-        if (num > 0)
+        int addCount = count - this.oldSearchItemCount;
+        if (addCount > 0)
         {
             this.oldSearchItemCount = count;
         }
         else
         {
-            num = 0;
+            addCount = 0;
         }
         if (this.pPage == null)
 		{
 			this.pPage = this._CreateFBRankPageCopy();
 		}
-		for (int i = 0; i < num; i++)
+		for (int i = 0; i < addCount; i++)
 		{
 			// Names run on from zero for each batch, so a second batch starts again at
 			// "ListItem00" and can repeat names already in use.
-			CommonListItemCopy commonListItemCopy = this._CreateFBRankItemCopy(this.pPage, "ListItem" + i.ToString("D2"));
-            if (null == commonListItemCopy)
+			CommonListItemCopy itemCopy = this._CreateFBRankItemCopy(this.pPage, "ListItem" + i.ToString("D2"));
+            if (null == itemCopy)
             {
                 continue;
             }
-            this.pPage.AddItemCopy(commonListItemCopy);
+            this.pPage.AddItemCopy(itemCopy);
 		}
 		this.pPage.OnRepositionChild();
 		this.pPage.ClearToInit(true);
@@ -396,15 +396,15 @@ public class FBRankLogic
         }
         if (null != this.m_UIData.m_searchGrid && null != this.m_UIData.ItemPageObj)
         {
-            GameObject gameObject = NGUITools.AddCloneChild(this.m_UIData.m_searchGrid.gameObject, this.m_UIData.ItemPageObj.gameObject, false);
-            if (null == gameObject)
+            GameObject pageObject = NGUITools.AddCloneChild(this.m_UIData.m_searchGrid.gameObject, this.m_UIData.ItemPageObj.gameObject, false);
+            if (null == pageObject)
             {
                 return null;
             }
-            FBRankPage_UIData fBRankPage_UIData = new FBRankPage_UIData();
-            gameObject.SetActive(true);
-            fBRankPage_UIData.Init(gameObject);
-            return fBRankPage_UIData;
+            FBRankPage_UIData page = new FBRankPage_UIData();
+            pageObject.SetActive(true);
+            page.Init(pageObject);
+            return page;
         }
         return null;
 	}
@@ -420,9 +420,9 @@ public class FBRankLogic
         {
             return null;
         }
-        FBRankPage_UIData fBRankPage_UIData = (FBRankPage_UIData)pParentPage;
-        if (null == fBRankPage_UIData
-            || null == fBRankPage_UIData.ItemPageObj)
+        FBRankPage_UIData page = (FBRankPage_UIData)pParentPage;
+        if (null == page
+            || null == page.ItemPageObj)
         {
             return null;
         }
@@ -433,19 +433,19 @@ public class FBRankLogic
             // scroll the search panel rather than the rank list.
             this.m_UIData.m_rankItemCopyMono.GetComponent<UIDragPanelContents>().draggablePanel = this.m_UIData.m_searchDragPanel.GetComponent<UIDraggablePanel>();
         }
-        GameObject gameObject = NGUITools.AddCloneChild(fBRankPage_UIData.ItemPageGridObj.gameObject, this.m_UIData.m_rankItemCopyGo, false);
-        if (null == gameObject)
+        GameObject itemObject = NGUITools.AddCloneChild(page.ItemPageGridObj.gameObject, this.m_UIData.m_rankItemCopyGo, false);
+        if (null == itemObject)
         {
             return null;
         }
-        gameObject.SetActive(true);
-        gameObject.name = szName;
-        RankItem_UIData rankItem_UIData = new RankItem_UIData();
-        rankItem_UIData.Init(gameObject);
+        itemObject.SetActive(true);
+        itemObject.name = szName;
+        RankItem_UIData item = new RankItem_UIData();
+        item.Init(itemObject);
         // The template's drag target is pointed back at the rank panel after cloning, so the
         // template only borrows the search panel for the clone made in between; clones keep
         // whichever panel was set when they were copied.
         this.m_UIData.m_rankItemCopyMono.GetComponent<UIDragPanelContents>().draggablePanel = this.m_UIData.m_rankUIPanel.GetComponent<UIDraggablePanel>();
-        return rankItem_UIData;
+        return item;
 	}
 }
