@@ -65,8 +65,7 @@ public class ShareManager
             // Derived by inserting "Thumb" before the extension. For example,
             // "a/screen_shot_for_share5.png" becomes "a/screen_shot_for_share5Thumb.png". Before any
             // capture both names are empty.
-            string text = this.m_lastSavepngName.Replace(".png", "Thumb.png");
-            return text;
+            return this.m_lastSavepngName.Replace(".png", "Thumb.png");
         }
     }
 
@@ -195,13 +194,13 @@ public class ShareManager
         // ReadPixels reads from the currently active render target, so this has to run while the
         // frame to share is being rendered. Update drives it from the capture flag for that
         // reason.
-        Texture2D texture2D = new Texture2D(width, height, TextureFormat.RGB24, false);
-        texture2D.ReadPixels(new Rect(0f, 0f, width, height), 0, 0);
-        texture2D.Apply();
-        byte[] array = texture2D.EncodeToPNG();
-        if (array != null)
+        Texture2D screenTexture = new Texture2D(width, height, TextureFormat.RGB24, false);
+        screenTexture.ReadPixels(new Rect(0f, 0f, width, height), 0, 0);
+        screenTexture.Apply();
+        byte[] pngBytes = screenTexture.EncodeToPNG();
+        if (pngBytes != null)
         {
-            ClientLog.Instance.LogEx("capturePng buff size_" + array.Length);
+            ClientLog.Instance.LogEx("capturePng buff size_" + pngBytes.Length);
         }
         // The full-size texture is kept rather than destroyed, because SavePng later hands it to
         // the share UI as the main texture.
@@ -209,39 +208,39 @@ public class ShareManager
         {
             UnityEngine.Object.Destroy(this.m_tex);
         }
-        this.m_tex = texture2D;
-        FileIO.Instance.WriteToFile(savePath, array);
+        this.m_tex = screenTexture;
+        FileIO.Instance.WriteToFile(savePath, pngBytes);
         // Thumbnail is always 100 pixels wide and keeps the screen's aspect ratio. For example, a
         // 1920x1080 capture gives a height of 1080/1920*100 = 56.
-        int num2 = (int)(height / (float)width * 100f);
+        int thumbHeight = (int)(height / (float)width * 100f);
         // Sampling step in source pixels per thumbnail pixel, truncated to an int. For example,
         // 1920/100 = 19. A screen narrower than 100 pixels gives 0, so every thumbnail pixel
         // samples the source origin.
-        int num3 = (int)(width / 100f);
-        Texture2D texture2D2 = new Texture2D(100, num2, TextureFormat.RGB24, false);
-        for (int i = 0; i < texture2D2.width; i++)
+        int step = (int)(width / 100f);
+        Texture2D thumbTexture = new Texture2D(100, thumbHeight, TextureFormat.RGB24, false);
+        for (int i = 0; i < thumbTexture.width; i++)
         {
-            for (int j = 0; j < texture2D2.height; j++)
+            for (int j = 0; j < thumbTexture.height; j++)
             {
                 // The same step is used on both axes, so the vertical sampling only follows the
                 // aspect ratio approximately. The bounds check stops out-of-range source reads,
                 // and any thumbnail pixel that fails it keeps the new texture's initial contents.
-                if (i * num3 < texture2D.width && j * num3 < texture2D.height)
+                if (i * step < screenTexture.width && j * step < screenTexture.height)
                 {
-                    texture2D2.SetPixel(i, j, texture2D.GetPixel(num3 * i, num3 * j));
+                    thumbTexture.SetPixel(i, j, screenTexture.GetPixel(step * i, step * j));
                 }
             }
         }
-        texture2D2.Apply();
-        byte[] array2 = texture2D2.EncodeToPNG();
-        UnityEngine.Object.Destroy(texture2D2);
-        if (array2 != null)
+        thumbTexture.Apply();
+        byte[] thumbPngBytes = thumbTexture.EncodeToPNG();
+        UnityEngine.Object.Destroy(thumbTexture);
+        if (thumbPngBytes != null)
         {
-            ClientLog.Instance.LogEx("capturePngThumb buff size_" + array2.Length);
+            ClientLog.Instance.LogEx("capturePngThumb buff size_" + thumbPngBytes.Length);
         }
         // The thumbnail path is derived from m_lastSavepngName, so StartScreen must set that name
         // before calling this method.
-        FileIO.Instance.WriteToFile(this.m_lastSavepngThumbName, array2);
+        FileIO.Instance.WriteToFile(this.m_lastSavepngThumbName, thumbPngBytes);
     }
 
 
@@ -251,12 +250,12 @@ public class ShareManager
         // The server time is used as the file index, so each capture gets a new file name. Two
         // captures within the same server time value would overwrite each other.
         this.m_ScreenPngIndex = GlobalValue.ServerSysTime;
-        string text = this.ProjectSavePngPath();
-        this.m_lastSavepngName = text;
+        string savePath = this.ProjectSavePngPath();
+        this.m_lastSavepngName = savePath;
         this.CaptureScreenShot(Screen.width, Screen.height, this.m_lastSavepngName);
         shareInfo = new ShareInfo();
-        ClientLog.Instance.Log("share png savePath is++" + text);
-        shareInfo.image = text;
+        ClientLog.Instance.Log("share png savePath is++" + savePath);
+        shareInfo.image = savePath;
         shareInfo.u3dshareThumb = this.m_lastSavepngThumbName;
         shareInfo.shareType = "TYPE_IMAGE";
         this.m_currentInfo = shareInfo;
@@ -296,7 +295,7 @@ public class ShareManager
         }
         if (this.m_currentInfo != null)
         {
-            bool flag = false;
+            bool hasPlatform = false;
             this.m_currentInfo.shareChannel = channelID;
             // Only the WeChat channels get a destination label. Any other channel keeps the label
             // from an earlier share, and that label is later reported by ShareCallBack.
@@ -315,15 +314,15 @@ public class ShareManager
             {
                 case 101:
                 case 102:
-                    flag = ChannelSdkController.zenvalor_ntHasPlatform("Weixin");
+                    hasPlatform = ChannelSdkController.zenvalor_ntHasPlatform("Weixin");
                     break;
                 case 105:
-                    flag = ChannelSdkController.zenvalor_ntHasPlatform("QQ");
+                    hasPlatform = ChannelSdkController.zenvalor_ntHasPlatform("QQ");
                     break;
             }
             // Channels other than 101, 102 and 105 leave the flag false, so they always show the
             // missing-WeChat message.
-            if (flag)
+            if (hasPlatform)
             {
                 ClientLog.Instance.Log("___have this platform");
             }
@@ -354,10 +353,10 @@ public class ShareManager
         }
         if (isShareSuccess)
         {
-            CSClickShareButtonMsg cSClickShareButtonMsg = new CSClickShareButtonMsg();
-            cSClickShareButtonMsg.ShareType = this.m_shareType;
-            cSClickShareButtonMsg.ShareWhere = this.m_shareWhrer;
-            GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(cSClickShareButtonMsg);
+            CSClickShareButtonMsg clickMsg = new CSClickShareButtonMsg();
+            clickMsg.ShareType = this.m_shareType;
+            clickMsg.ShareWhere = this.m_shareWhrer;
+            GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(clickMsg);
         }
     }
 
@@ -682,13 +681,13 @@ public class ShareManager
     {
         // A direct cast throws on the wrong message type rather than producing null. This null
         // check only catches a null message.
-        SCRalvilorTriggerShare sCRalvilorTriggerShare = (SCRalvilorTriggerShare)msg;
-        if (sCRalvilorTriggerShare == null)
+        SCRalvilorTriggerShare triggerMsg = (SCRalvilorTriggerShare)msg;
+        if (triggerMsg == null)
         {
             return;
         }
-        this.m_ralvilorShareTriggerID = sCRalvilorTriggerShare.ShareId;
-        this.m_ralvilorShareImgID = sCRalvilorTriggerShare.ImageId;
+        this.m_ralvilorShareTriggerID = triggerMsg.ShareId;
+        this.m_ralvilorShareImgID = triggerMsg.ImageId;
         EventMgr.Instance.FireEvent(EEventType.PublicUI_ShareUIInit, (SCRalvilorTriggerShare)msg);
     }
 
@@ -698,9 +697,9 @@ public class ShareManager
         // click report.
         if (this.m_ralvilorShareTriggerID > 0)
         {
-            CSRalvilorShareSucc cSRalvilorShareSucc = new CSRalvilorShareSucc();
-            cSRalvilorShareSucc.ShareId = this.m_ralvilorShareTriggerID;
-            GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(cSRalvilorShareSucc);
+            CSRalvilorShareSucc succMsg = new CSRalvilorShareSucc();
+            succMsg.ShareId = this.m_ralvilorShareTriggerID;
+            GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(succMsg);
         }
         else if (m_ralvilorDailyShareType != RalvilorDailyShareType.None)
         {
@@ -718,9 +717,9 @@ public class ShareManager
         }
         else
         {
-            CSClickShareButtonMsg cSClickShareButtonMsg = new CSClickShareButtonMsg();
-            cSClickShareButtonMsg.ShareType = this.m_shareType;
-            GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(cSClickShareButtonMsg);
+            CSClickShareButtonMsg clickMsg = new CSClickShareButtonMsg();
+            clickMsg.ShareType = this.m_shareType;
+            GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(clickMsg);
             this.fbCurrentShareInfo = null;
         }
         // The trigger ID is cleared on every path, so a triggered share is reported at most once.
