@@ -359,24 +359,24 @@ public class GUISelectTarget : GUIBase
         {
             return;
         }
-        List<ChatContactInfo> lstTemp = ChatContactInfoMgr.Instance.GetContactInfoList(eType);
-        if (lstTemp == null) return;
+        List<ChatContactInfo> contacts = ChatContactInfoMgr.Instance.GetContactInfoList(eType);
+        if (contacts == null) return;
         // The sort happens in place on the list the contact manager returns.
-        lstTemp.Sort(SortListByOnlineState);
-        InitTargetItem(lstTemp);
+        contacts.Sort(SortListByOnlineState);
+        InitTargetItem(contacts);
     }
 
     // 挂靠工会
     OptListCtrl noticeList = null;
     private void AppendGuildData()
     {
-        List<ChatContactInfo> lstTemp = ChatContactInfoMgr.Instance.GetContactInfoList(ERelationType.Company);
-        List<ChatContactInfo> lstFile = FilterPlayer(lstTemp);
-        if (null == noticeList || null == lstFile)
+        List<ChatContactInfo> guildMembers = ChatContactInfoMgr.Instance.GetContactInfoList(ERelationType.Company);
+        List<ChatContactInfo> filtered = FilterPlayer(guildMembers);
+        if (null == noticeList || null == filtered)
         {
             return;
         }
-        noticeList.UpdateItemList(lstFile.ConvertAll<OptListCtrl.OptListItem>(a => a), false);
+        noticeList.UpdateItemList(filtered.ConvertAll<OptListCtrl.OptListItem>(a => a), false);
     }
 
     /// <summary>
@@ -444,11 +444,11 @@ public class GUISelectTarget : GUIBase
 
     private void InitTargetItem(List<ChatContactInfo> lstTemp)
     {
-        List<ChatContactInfo> lstFile = FilterPlayer(lstTemp);
+        List<ChatContactInfo> filtered = FilterPlayer(lstTemp);
         ClearGrid();
-        for (int i = 0; i < lstFile.Count; i++)
+        for (int i = 0; i < filtered.Count; i++)
         {
-            ChatContactInfo ci = lstFile[i];
+            ChatContactInfo ci = filtered[i];
             if (ci == null)
                 continue;
 
@@ -463,7 +463,7 @@ public class GUISelectTarget : GUIBase
 
         }
         // The filtered list, not the full one, is what gets shown.
-        RefreshDynamic(lstFile);
+        RefreshDynamic(filtered);
     }
 
 
