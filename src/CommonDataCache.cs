@@ -192,7 +192,7 @@ public partial class CommonDataCache
 					if(!m_dicAllCellData.ContainsKey(kk))
 						continue;
 					var tData = m_dicAllCellData[kk] as WeddingRoomInfo;
-					var str = Convert.ToString(tData.MemberSexInfo,2).PadLeft(16, '0');
+					var sexBits = Convert.ToString(tData.MemberSexInfo,2).PadLeft(16, '0');
 					var sb = new StringBuilder();
 					for(int i = 0;i < 8;i++)
 					{
@@ -201,10 +201,10 @@ public partial class CommonDataCache
 						sb.Append("位");
 						// Leading zeros omitted by Convert.ToString are restored above. Slots
 						// beyond the binary string's length are shown as empty.
-						if((i*2 + 2) <= str.Length)
+						if((i*2 + 2) <= sexBits.Length)
 						{
-							bool isExist = str.Substring(i*2,1) == "1";
-							bool isMan = str.Substring(i * 2 + 1,1) == "0";
+							bool isExist = sexBits.Substring(i*2,1) == "1";
+							bool isMan = sexBits.Substring(i * 2 + 1,1) == "0";
 							
 							if(isExist)
 							{
@@ -824,10 +824,10 @@ public partial class CommonDataCache
 		}
 		// Messages are compared by their encoded bytes, so any field that differs, such as the
 		// category or start offsets, makes them distinct.
-		var array1 = GetBytes(msg1);
-		var array2 = GetBytes(msg2);
+		var bytes1 = GetBytes(msg1);
+		var bytes2 = GetBytes(msg2);
 		
-		return CompareBytesArray(array1,array2);
+		return CompareBytesArray(bytes1,bytes2);
 	}
 	
 	private bool CompareBytesArray(byte[] array1,byte[] array2)
@@ -837,12 +837,12 @@ public partial class CommonDataCache
 		if(array2 == null)
 			return true;
 		
-		var iLength = array1.Length;
-		var iTotal = array2.Length;
-		if(iLength != iTotal)
+		var iLength1 = array1.Length;
+		var iLength2 = array2.Length;
+		if(iLength1 != iLength2)
 			return false;
 		
-		for(int ii = 0;ii < iLength; ii++)
+		for(int ii = 0;ii < iLength1; ii++)
 		{
 			if(array1[ii] != array2[ii])
 			{
