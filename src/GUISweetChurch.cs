@@ -264,13 +264,13 @@ public class GUISweetChurch : GUIBase
     [MonoToScriptFunAttribute("GUISweetChurch.OnWish")]
     void OnWish(MonoToScriptBase MonoParam)
 	{
-		string param1 = WeddingProcessLogic.Instance.getBlessCostCfg().ToString();
-		string param2 = WeddingProcessLogic.Instance.getBlessValueCfg().ToString();
-		string param3 = WeddingProcessLogic.Instance.getBlessItemCountCfg().ToString();
+		string blessCost = WeddingProcessLogic.Instance.getBlessCostCfg().ToString();
+		string blessValue = WeddingProcessLogic.Instance.getBlessValueCfg().ToString();
+		string blessItemCount = WeddingProcessLogic.Instance.getBlessItemCountCfg().ToString();
 
 		MessageBox.Instance.CreateMessageIdBox(MESSAGE_ID.WEDDING_BLESS_COSTTIP,
 			MessageCallback, null,
-			param1 , param2, param3);
+			blessCost , blessValue, blessItemCount);
 	}
     [MessageHandle(GUISweetChurchMsgID.ON_TOPMOST_BTN_CLICK)]
     [MonoToScriptFunAttribute("GUISweetChurch.OnTopmost")]
@@ -803,16 +803,16 @@ public class GUISweetChurch : GUIBase
 		if (null == m_UIData.pageGrid)
 			return null;
 
-		GameObject tmp = NGUITools.AddCloneChild(m_UIData.ChurchListGrid.gameObject, m_UIData.pageGrid.gameObject);
-		if (null == tmp)
+		GameObject pageObject = NGUITools.AddCloneChild(m_UIData.ChurchListGrid.gameObject, m_UIData.pageGrid.gameObject);
+		if (null == pageObject)
 			return null;
 		SweetPageCopy copyObj = new SweetPageCopy();
 		// count only makes page object names unique, for example page_0 and page_1. It grows for
 		// the lifetime of this screen object.
-		tmp.name = "page_" + count++;
-		tmp.SetActive(true);
+		pageObject.name = "page_" + count++;
+		pageObject.SetActive(true);
 
-		copyObj.Init(tmp);
+		copyObj.Init(pageObject);
 
 		return copyObj;
 	}
@@ -826,14 +826,14 @@ public class GUISweetChurch : GUIBase
 		SweetPageCopy parent = (SweetPageCopy)pParentPage;
 		if (null == parent.pageGrid)
 			return null;
-		GameObject tmp = NGUITools.AddCloneChild(parent.pageGrid.gameObject, m_UIData.ChurchItemTemplate);
-		if (null == tmp)
+		GameObject itemObject = NGUITools.AddCloneChild(parent.pageGrid.gameObject, m_UIData.ChurchItemTemplate);
+		if (null == itemObject)
 			return null;
 
-		tmp.SetActive(true);
-		tmp.name = szName;
+		itemObject.SetActive(true);
+		itemObject.name = szName;
 		ChurchItem item = new ChurchItem();
-		item.Init(tmp);
+		item.Init(itemObject);
 
 		return item;
 	}
@@ -928,14 +928,14 @@ public class GUISweetChurch : GUIBase
 		if (null == m_UIData.weddingGrid)
 			return null;
 
-		GameObject tmp = NGUITools.AddCloneChild(m_UIData.WeddingInfoGrid.gameObject, m_UIData.weddingGrid.gameObject);
-		if (null == tmp)
+		GameObject pageObject = NGUITools.AddCloneChild(m_UIData.WeddingInfoGrid.gameObject, m_UIData.weddingGrid.gameObject);
+		if (null == pageObject)
 			return null;
 		WeddingPageCopy copyObj = new WeddingPageCopy();
 
-		tmp.SetActive(true);
+		pageObject.SetActive(true);
 
-		copyObj.Init(tmp);
+		copyObj.Init(pageObject);
 
 		return copyObj;
 	}
@@ -953,15 +953,15 @@ public class GUISweetChurch : GUIBase
 		WeddingPageCopy parent = (WeddingPageCopy)pParentPage;
 		if (null == parent.weddingGrid)
 			return null;
-		GameObject tmp = NGUITools.AddCloneChild(parent.weddingGrid.gameObject, m_UIData.WeddingInfoItemTemplate);
-		if (null == tmp)
+		GameObject itemObject = NGUITools.AddCloneChild(parent.weddingGrid.gameObject, m_UIData.WeddingInfoItemTemplate);
+		if (null == itemObject)
 			return null;
 
-		tmp.SetActive(true);
-		tmp.name = szName;
+		itemObject.SetActive(true);
+		itemObject.name = szName;
 
 		WeddingInfoItem item = new WeddingInfoItem();
-		item.Init(tmp);
+		item.Init(itemObject);
 
 		return item;
 	}
