@@ -10,20 +10,20 @@ public partial class MusicDanceMain
     /// </summary>
     public DancePlayerData GetDancePlayerDataByName(string szName)
     {
-        MatchRoom instance = MatchRoom.Instance;
-        if (null == instance || string.IsNullOrEmpty(szName))
+        MatchRoom room = MatchRoom.Instance;
+        if (null == room || string.IsNullOrEmpty(szName))
         {
             return null;
         }
-        int roomPlayerCount = instance.GetRoomPlayerCount();
+        int roomPlayerCount = room.GetRoomPlayerCount();
         for (int i = 0; i < roomPlayerCount; i++)
         {
-            DancePlayer roomPlayerByIndex = instance.GetRoomPlayerByIndex(i);
-            if (!(roomPlayerByIndex == null))
+            DancePlayer dancer = room.GetRoomPlayerByIndex(i);
+            if (!(dancer == null))
             {
-                if (!(roomPlayerByIndex.GetDancePlayerDataBase().MarkInfo.Name != szName))
+                if (!(dancer.GetDancePlayerDataBase().MarkInfo.Name != szName))
                 {
-                    return roomPlayerByIndex.GetDancePlayerDataBase();
+                    return dancer.GetDancePlayerDataBase();
                 }
             }
         }
@@ -36,22 +36,22 @@ public partial class MusicDanceMain
     /// </summary>
     public DancePlayerData GetDancePlayerDataByIndex(int iIndex)
     {
-        MatchRoom instance = MatchRoom.Instance;
-        if (null == instance)
+        MatchRoom room = MatchRoom.Instance;
+        if (null == room)
         {
             return null;
         }
-        int roomPlayerCount = instance.GetRoomPlayerCount();
+        int roomPlayerCount = room.GetRoomPlayerCount();
         if (iIndex < 0 || iIndex >= roomPlayerCount)
         {
             return null;
         }
-        DancePlayer roomPlayerByIndex = instance.GetRoomPlayerByIndex(iIndex);
-        if (roomPlayerByIndex == null)
+        DancePlayer dancer = room.GetRoomPlayerByIndex(iIndex);
+        if (dancer == null)
         {
             return null;
         }
-        return roomPlayerByIndex.GetDancePlayerDataBase();
+        return dancer.GetDancePlayerDataBase();
     }
 
     /// <summary>
@@ -74,56 +74,56 @@ public partial class MusicDanceMain
     /// </summary>
     private void PlayResultEffect(long lCharId, EInputResult eKeyRlt, bool bCombo, short iPerfectCombo)
     {
-        DancePlayer playerByCharId = m_PlayerControl.GetPlayerByCharId(lCharId, false);
-        if (null != playerByCharId)
+        DancePlayer dancer = m_PlayerControl.GetPlayerByCharId(lCharId, false);
+        if (null != dancer)
         {
             if (IsDynamicStyleMode(DanceMode, true))
             {
                 if (lCharId != Player.ControlPlayer.CharId && 0 < iPerfectCombo)
                 {
-                    var instance = DataLoader.GetInstance();
+                    var dataLoader = DataLoader.GetInstance();
                     // Dynamic rounds fire on every multiple of the configured count, so a count of
                     // 10 fires at 10, 20, 30 and so on. Traditional rounds below fire on every hit
                     // once the streak reaches the count. A zero unique id turns the effect off.
-                    if (iPerfectCombo % instance.GetDynamicPlayerEffectPerfectComboCount() == 0 &&
+                    if (iPerfectCombo % dataLoader.GetDynamicPlayerEffectPerfectComboCount() == 0 &&
                         DynamicLogicMain.Instance.PerfectComboPlayerEffectUniqueId != 0)
                     {
-                        GameObject gameObject =
+                        GameObject effectObject =
                             EffectTools.Instance.CreateEffectObject(
                                 DynamicLogicMain.Instance.PerfectComboPlayerEffectUniqueId, true);
-                        if (gameObject != null)
+                        if (effectObject != null)
                         {
                             // The effect is attached to the foot point at zero offset and unit
                             // scale so it follows the dancer, and it is destroyed after one
                             // second.
-                            gameObject.transform.parent = playerByCharId.FootTransHeight;
-                            gameObject.transform.localPosition = Vector3.zero;
-                            gameObject.transform.localScale = Vector3.one;
-                            UnityEngine.Object.Destroy(gameObject, 1f);
+                            effectObject.transform.parent = dancer.FootTransHeight;
+                            effectObject.transform.localPosition = Vector3.zero;
+                            effectObject.transform.localScale = Vector3.one;
+                            UnityEngine.Object.Destroy(effectObject, 1f);
                         }
                     }
                 }
                 if (eKeyRlt == EInputResult.EInputResult_Miss)
                 {
-                    PlayMissEff(playerByCharId);
+                    PlayMissEff(dancer);
                 }
             }
             else if (IsTraditionalStyleMode(DanceMode, true))
             {
-                playerByCharId.SetHeadInputResult(eKeyRlt, bCombo);
+                dancer.SetHeadInputResult(eKeyRlt, bCombo);
                 if (lCharId != Player.ControlPlayer.CharId &&
                     iPerfectCombo >= DataLoader.GetInstance().GetTraditionPlayerEffectPerfectComboCount() &&
                     TraditionMode.Instance.PerfectComboPlayerEffectUniqueId != 0)
                 {
-                    GameObject gameObject2 =
+                    GameObject effectObject =
                         EffectTools.Instance.CreateEffectObject(
                             TraditionMode.Instance.PerfectComboPlayerEffectUniqueId, true);
-                    if (gameObject2 != null)
+                    if (effectObject != null)
                     {
-                        gameObject2.transform.parent = playerByCharId.FootTransHeight;
-                        gameObject2.transform.localPosition = Vector3.zero;
-                        gameObject2.transform.localScale = Vector3.one;
-                        UnityEngine.Object.Destroy(gameObject2, 1f);
+                        effectObject.transform.parent = dancer.FootTransHeight;
+                        effectObject.transform.localPosition = Vector3.zero;
+                        effectObject.transform.localScale = Vector3.one;
+                        UnityEngine.Object.Destroy(effectObject, 1f);
                     }
                 }
             }
@@ -165,42 +165,42 @@ public partial class MusicDanceMain
     /// </summary>
     public void ChangePlayerPos(EDanceMode eDanceMode, EPointType eType, float fTweenPos, float fTweenRot, DancePlayer MiddlePlayer, bool bFaceToFace, bool isShowTime = false)
     {
-        List<DancePlayer> list = new List<DancePlayer>();
-        DancePlayer roomPlayerByIndex = null;
+        List<DancePlayer> dancers = new List<DancePlayer>();
+        DancePlayer dancer = null;
         if (IsDynamicStyleMode(eDanceMode, false) || IsTraditionalStyleMode(eDanceMode, false))
         {
-            MatchRoom instance = MatchRoom.Instance;
+            MatchRoom room = MatchRoom.Instance;
             int roomPlayerCount = MatchRoom.Instance.GetRoomPlayerCount();
             for (int j = 0; j < roomPlayerCount; j++)
             {
-                roomPlayerByIndex = instance.GetRoomPlayerByIndex(j);
-                list.Add(roomPlayerByIndex);
+                dancer = room.GetRoomPlayerByIndex(j);
+                dancers.Add(dancer);
             }
             // Only reorders when the middle dancer is actually in the room and there is more than
             // one dancer. Showtime puts that dancer at slot 0, other rounds at slot 1; removing
             // and breaking at once keeps the foreach from touching a changed list.
-            if (null != MiddlePlayer && list.Count > 1 && list.Contains(MiddlePlayer))
+            if (null != MiddlePlayer && dancers.Count > 1 && dancers.Contains(MiddlePlayer))
             {
                 if (isShowTime)
                 {
-                    foreach (DancePlayer current in list)
+                    foreach (DancePlayer middleDancer in dancers)
                     {
-                        if (current != null && current.CharId == MiddlePlayer.CharId)
+                        if (middleDancer != null && middleDancer.CharId == MiddlePlayer.CharId)
                         {
-                            list.Remove(current);
-                            list.Insert(0, current);
+                            dancers.Remove(middleDancer);
+                            dancers.Insert(0, middleDancer);
                             break;
                         }
                     }
                 }
                 else
                 {
-                    foreach (DancePlayer current2 in list)
+                    foreach (DancePlayer middleDancer in dancers)
                     {
-                        if (current2 != null && current2.CharId == MiddlePlayer.CharId)
+                        if (middleDancer != null && middleDancer.CharId == MiddlePlayer.CharId)
                         {
-                            list.Remove(current2);
-                            list.Insert(1, current2);
+                            dancers.Remove(middleDancer);
+                            dancers.Insert(1, middleDancer);
                             break;
                         }
                     }
@@ -214,15 +214,15 @@ public partial class MusicDanceMain
             // Photo rounds move the locally controlled dancer to slot 0 so the local player takes
             // the first photo point. The loop breaks right after RemoveAt and Insert because the
             // indices shift.
-            if (list.Count > 1)
+            if (dancers.Count > 1)
             {
-                for (int m = 0; m < list.Count; m++)
+                for (int m = 0; m < dancers.Count; m++)
                 {
-                    DancePlayer dancePlayer = list[m];
-                    if (dancePlayer != null && dancePlayer.IsControlPlayer())
+                    DancePlayer localDancer = dancers[m];
+                    if (localDancer != null && localDancer.IsControlPlayer())
                     {
-                        list.RemoveAt(m);
-                        list.Insert(0, dancePlayer);
+                        dancers.RemoveAt(m);
+                        dancers.Insert(0, localDancer);
                         break;
                     }
                 }
@@ -234,13 +234,13 @@ public partial class MusicDanceMain
             bFaceToFace = false;
             if (eType == EPointType.EPointType_Dance || eType == EPointType.EPointType_Start)
             {
-                int roomPlayerCount2 = MatchRoom.Instance.GetRoomPlayerCount();
-                for (int n = 0; n < roomPlayerCount2; n++)
+                int roomPlayerCount = MatchRoom.Instance.GetRoomPlayerCount();
+                for (int n = 0; n < roomPlayerCount; n++)
                 {
-                    roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerByIndex(n);
-                    if (roomPlayerByIndex != null)
+                    dancer = MatchRoom.Instance.GetRoomPlayerByIndex(n);
+                    if (dancer != null)
                     {
-                        list.Add(roomPlayerByIndex);
+                        dancers.Add(dancer);
                     }
                 }
             }
@@ -251,26 +251,26 @@ public partial class MusicDanceMain
                 // for example three pairs ranked 0, 1, 2 give four dancers.
                 if (eType == EPointType.EPointType_End1)
                 {
-                    for (int num = 0; num < m_LoverMarkInfos.Count; num++)
+                    for (int i = 0; i < m_LoverMarkInfos.Count; i++)
                     {
-                        if (m_LoverMarkInfos[num].m_rank == 0)
+                        if (m_LoverMarkInfos[i].m_rank == 0)
                         {
                             // GetRoomPlayerFromId results are added even when null, which keeps
                             // each pair in two adjacent slots.
-                            roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[num].m_charID_1);
-                            list.Add(roomPlayerByIndex);
-                            roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[num].m_charID_2);
-                            list.Add(roomPlayerByIndex);
+                            dancer = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[i].m_charID_1);
+                            dancers.Add(dancer);
+                            dancer = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[i].m_charID_2);
+                            dancers.Add(dancer);
                         }
                     }
                     for (int k = 0; k < m_LoverMarkInfos.Count; k++)
                     {
                         if (m_LoverMarkInfos[k].m_rank == 1)
                         {
-                            roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[k].m_charID_1);
-                            list.Add(roomPlayerByIndex);
-                            roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[k].m_charID_2);
-                            list.Add(roomPlayerByIndex);
+                            dancer = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[k].m_charID_1);
+                            dancers.Add(dancer);
+                            dancer = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[k].m_charID_2);
+                            dancers.Add(dancer);
                         }
                     }
                 }
@@ -278,10 +278,10 @@ public partial class MusicDanceMain
                 {
                     for (int l = 0; l < m_LoverMarkInfos.Count; l++)
                     {
-                        roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[l].m_charID_1);
-                        list.Add(roomPlayerByIndex);
-                        roomPlayerByIndex = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[l].m_charID_2);
-                        list.Add(roomPlayerByIndex);
+                        dancer = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[l].m_charID_1);
+                        dancers.Add(dancer);
+                        dancer = MatchRoom.Instance.GetRoomPlayerFromId(m_LoverMarkInfos[l].m_charID_2);
+                        dancers.Add(dancer);
                     }
                 }
             }
@@ -300,9 +300,9 @@ public partial class MusicDanceMain
         {
             // Non-lovers lists are handed to MatchRoom to reorder before placement, which runs
             // after the middle and photo reordering above.
-            MatchRoom.Instance.RepositionPlayerList(list);
+            MatchRoom.Instance.RepositionPlayerList(dancers);
         }
-        StageMgr.Instance.SetStartPos(sType, eDanceMode, bFaceToFace, eType, list, fTweenPos, fTweenRot, null);
+        StageMgr.Instance.SetStartPos(sType, eDanceMode, bFaceToFace, eType, dancers, fTweenPos, fTweenRot, null);
     }
 
     /// <summary>
@@ -312,27 +312,27 @@ public partial class MusicDanceMain
     /// </summary>
     public void ChangePlayerPos_Boss(EPointType eType, bool bLeaderMiddle = false)
     {
-        MatchRoom instance = MatchRoom.Instance;
-        int roomPlayerCount = instance.GetRoomPlayerCount();
-        DancePlayer dancePlayer = null;
-        List<DancePlayer> list = new List<DancePlayer>();
+        MatchRoom room = MatchRoom.Instance;
+        int roomPlayerCount = room.GetRoomPlayerCount();
+        DancePlayer leader = null;
+        List<DancePlayer> dancers = new List<DancePlayer>();
         for (int i = 0; i < roomPlayerCount; i++)
         {
-            DancePlayer roomPlayerByIndex = instance.GetRoomPlayerByIndex(i);
-            list.Add(roomPlayerByIndex);
-            if (bLeaderMiddle && roomPlayerByIndex != null && instance.IsLeader(roomPlayerByIndex.CharId))
+            DancePlayer dancer = room.GetRoomPlayerByIndex(i);
+            dancers.Add(dancer);
+            if (bLeaderMiddle && dancer != null && room.IsLeader(dancer.CharId))
             {
-                dancePlayer = roomPlayerByIndex;
+                leader = dancer;
             }
         }
-        if (bLeaderMiddle && null != dancePlayer)
+        if (bLeaderMiddle && null != leader)
         {
-            list.Remove(dancePlayer);
-            list.Insert(0, dancePlayer);
+            dancers.Remove(leader);
+            dancers.Insert(0, leader);
         }
         if (!IsLoversMode())
         {
-            StageMgr.Instance.SetStartPos(EStageType.Dance_Boss, DanceMode, false, eType, list, 0f, 0f, instance.GetBossNPC());
+            StageMgr.Instance.SetStartPos(EStageType.Dance_Boss, DanceMode, false, eType, dancers, 0f, 0f, room.GetBossNPC());
         }
         else
         {
@@ -346,17 +346,17 @@ public partial class MusicDanceMain
     /// </summary>
     public void PlayComboEffect(ECOMBO_STEP eStep)
     {
-        int num = 0;
+        int effectId = 0;
         switch (eStep)
         {
             case ECOMBO_STEP.Combo1:
-                num = m_iCombo1EffId;
+                effectId = m_iCombo1EffId;
                 break;
             case ECOMBO_STEP.Combo2:
-                num = m_iCombo2EffId;
+                effectId = m_iCombo2EffId;
                 break;
         }
-        if (num != 0)
+        if (effectId != 0)
         {
             ClearComboEffect();
             if (m_PlayerControl != null)
@@ -364,7 +364,7 @@ public partial class MusicDanceMain
                 if (!(null == m_PlayerControl.ControlPlayer))
                 {
                     EffLoadParam effParam = new EffLoadParam(1000.0f, false, m_PlayerControl.ControlPlayer.FootTransHeight, UnityEngine.Vector3.one, UnityEngine.Vector3.zero, false, null);
-                    m_iCurrComboUniqueId = EffectTools.Instance.AutoPlayAndDel((EFFECT_ID)num, effParam);
+                    m_iCurrComboUniqueId = EffectTools.Instance.AutoPlayAndDel((EFFECT_ID)effectId, effParam);
                 }
             }
         }
@@ -428,26 +428,26 @@ public partial class MusicDanceMain
                     // The list is cleared only when a pair gets lit, so if no rank 0 pair exists,
                     // earlier ids stay in it.
                     this.m_iShowTimeEffUniqueIdLst.Clear();
-                    DancePlayer roomPlayerFromId = MatchRoom.Instance.GetRoomPlayerFromId(loverDanceMarkInfo.m_charID_1);
-                    if (null != roomPlayerFromId)
+                    DancePlayer partner = MatchRoom.Instance.GetRoomPlayerFromId(loverDanceMarkInfo.m_charID_1);
+                    if (null != partner)
                     {
-                        EffLoadParam effParam1 = new EffLoadParam(1000f, false, roomPlayerFromId.transform, Vector3.one, Vector3.zero);
-                        int num = EffectTools.Instance.AutoPlayAndDel(this.m_LvLightEffect_Particle, effParam1);
-                        this.m_iShowTimeEffUniqueIdLst.Add(num);
+                        EffLoadParam effParam1 = new EffLoadParam(1000f, false, partner.transform, Vector3.one, Vector3.zero);
+                        int firstGlowId = EffectTools.Instance.AutoPlayAndDel(this.m_LvLightEffect_Particle, effParam1);
+                        this.m_iShowTimeEffUniqueIdLst.Add(firstGlowId);
                     }
-                    roomPlayerFromId = MatchRoom.Instance.GetRoomPlayerFromId(loverDanceMarkInfo.m_charID_2);
-                    if (null != roomPlayerFromId)
+                    partner = MatchRoom.Instance.GetRoomPlayerFromId(loverDanceMarkInfo.m_charID_2);
+                    if (null != partner)
                     {
-                        EffLoadParam effParam2 = new EffLoadParam(1000f, false, roomPlayerFromId.transform, Vector3.one, Vector3.zero);
-                        int item = EffectTools.Instance.AutoPlayAndDel(this.m_LvLightEffect_Particle, effParam2);
-                        this.m_iShowTimeEffUniqueIdLst.Add(item);
+                        EffLoadParam effParam2 = new EffLoadParam(1000f, false, partner.transform, Vector3.one, Vector3.zero);
+                        int secondGlowId = EffectTools.Instance.AutoPlayAndDel(this.m_LvLightEffect_Particle, effParam2);
+                        this.m_iShowTimeEffUniqueIdLst.Add(secondGlowId);
                     }
-                    GameObject gameObject = LoverModeSpecialEffect.GetInstance().FootCenterObj(loverDanceMarkInfo.m_teamID);
-                    if (gameObject != null)
+                    GameObject footCenter = LoverModeSpecialEffect.GetInstance().FootCenterObj(loverDanceMarkInfo.m_teamID);
+                    if (footCenter != null)
                     {
-                        EffLoadParam effParam = new EffLoadParam(1000f, false, gameObject.transform, Vector3.one, Vector3.zero);
-                        int item2 = EffectTools.Instance.AutoPlayAndDel(this.m_LvLightEffect_ShowTime, effParam);
-                        this.m_iShowTimeEffUniqueIdLst.Add(item2);
+                        EffLoadParam effParam = new EffLoadParam(1000f, false, footCenter.transform, Vector3.one, Vector3.zero);
+                        int showTimeId = EffectTools.Instance.AutoPlayAndDel(this.m_LvLightEffect_ShowTime, effParam);
+                        this.m_iShowTimeEffUniqueIdLst.Add(showTimeId);
                     }
                     break;
                 }
@@ -465,8 +465,8 @@ public partial class MusicDanceMain
             for (int j = 0; j < this.m_iShowTimeEffLst.Count; j++)
             {
                 EffLoadParam effParam3 = new EffLoadParam(1000f, false, parent, Vector3.one, Vector3.zero);
-                int num2 = EffectTools.Instance.AutoPlayAndDel((EFFECT_ID)this.m_iShowTimeEffLst[j], effParam3);
-                this.m_iShowTimeEffUniqueIdLst.Add(num2);
+                int effectUniqueId = EffectTools.Instance.AutoPlayAndDel((EFFECT_ID)this.m_iShowTimeEffLst[j], effParam3);
+                this.m_iShowTimeEffUniqueIdLst.Add(effectUniqueId);
             }
         }
     }
