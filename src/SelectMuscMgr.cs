@@ -127,10 +127,10 @@ public class SelectMuscMgr
         // DestoryData writes to.
         long lCharId = ControlPlayer.UserInfo == null ? 0 : ControlPlayer.UserInfo.CharId;
         string strFav = ConfigDB.GetFavoriteMusic(lCharId);
-        char[] ch = {','};
+        char[] separators = {','};
         if (!string.IsNullOrEmpty(strFav))
         {
-            string[] arrayFav = strFav.Split(ch, StringSplitOptions.RemoveEmptyEntries);
+            string[] arrayFav = strFav.Split(separators, StringSplitOptions.RemoveEmptyEntries);
             foreach (string strFavItem in arrayFav)
             {
                 if (string.IsNullOrEmpty(strFavItem))
@@ -236,48 +236,48 @@ public class SelectMuscMgr
         // InitData runs again. After that, IsHaveThisType is false for every category.
         if (m_DicMusicData != null)
         {
-            foreach (var value in m_DicMusicData)
-                value.Value.Clear();
+            foreach (var pair in m_DicMusicData)
+                pair.Value.Clear();
 
             m_DicMusicData.Clear();
         }
 
         if (m_dicTradMusicExtraData != null)
         {
-            foreach (var value in m_dicTradMusicExtraData)
-                value.Value.ClearTemporaryData();
+            foreach (var pair in m_dicTradMusicExtraData)
+                pair.Value.ClearTemporaryData();
 
             m_dicTradMusicExtraData.Clear();
         }
 
         if (m_dicDynaMusicExtraData != null)
         {
-            foreach (var value in m_dicDynaMusicExtraData)
-                value.Value.ClearTemporaryData();
+            foreach (var pair in m_dicDynaMusicExtraData)
+                pair.Value.ClearTemporaryData();
 
             m_dicDynaMusicExtraData.Clear();
         }
 
         if (m_dicBattleMusicExtraData != null)
         {
-            foreach (var value in m_dicBattleMusicExtraData)
-                value.Value.ClearTemporaryData();
+            foreach (var pair in m_dicBattleMusicExtraData)
+                pair.Value.ClearTemporaryData();
 
             m_dicBattleMusicExtraData.Clear();
         }
 
         if (m_dicTradLoversMusicExtraData != null)
         {
-            foreach (var value in m_dicTradLoversMusicExtraData)
-                value.Value.ClearTemporaryData();
+            foreach (var pair in m_dicTradLoversMusicExtraData)
+                pair.Value.ClearTemporaryData();
 
             m_dicTradLoversMusicExtraData.Clear();
         }
 
         if (m_dicDynaLoversMusicExtraData != null)
         {
-            foreach (var value in m_dicDynaLoversMusicExtraData)
-                value.Value.ClearTemporaryData();
+            foreach (var pair in m_dicDynaLoversMusicExtraData)
+                pair.Value.ClearTemporaryData();
 
             m_dicDynaLoversMusicExtraData.Clear();
         }
@@ -319,12 +319,12 @@ public class SelectMuscMgr
         if (m_DicMusicData == null || !m_DicMusicData.ContainsKey(EMusicType.All))
             return false;
 
-        List<MusicListTabLine> _lstAll = m_DicMusicData[EMusicType.All];
-        if (null == _lstAll)
+        List<MusicListTabLine> allMusic = m_DicMusicData[EMusicType.All];
+        if (null == allMusic)
             return false;
 
         bool bRet = false;
-        foreach (MusicListTabLine item in _lstAll)
+        foreach (MusicListTabLine item in allMusic)
         {
             if (null == item)
                 continue;
@@ -470,7 +470,7 @@ public class SelectMuscMgr
     {
         if (MusicMode != _Mode)
         {
-            EMusicType bkList = this.MusicFilterType;
+            EMusicType savedFilter = this.MusicFilterType;
             MusicMode = _Mode;
             InitData(EMusicType.All);
             EventMgr.Instance.FireEvent(EEventType.SelectMusic_SelectMode, MusicMode);
@@ -486,7 +486,7 @@ public class SelectMuscMgr
             if (!bNeedInitListPos)
                 SelectDifficulty(MusicDifficulty);
 
-            SetMusicFilter(bkList);
+            SetMusicFilter(savedFilter);
         }
     }
 
@@ -988,9 +988,9 @@ public class SelectMuscMgr
     private bool IsDownload(string strMusic)
     {
         bool bRet = false;
-        foreach (string _str in m_lstDownloadingMusic)
+        foreach (string downloadingName in m_lstDownloadingMusic)
         {
-            if (strMusic == _str)
+            if (strMusic == downloadingName)
             {
                 bRet = true;
                 break;
@@ -1313,9 +1313,9 @@ public class SelectMuscMgr
             return;
         }
 
-        foreach(var value in msg.MusicIdList)
+        foreach(var musicId in msg.MusicIdList)
         {
-            MusicListTabLine data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(value);
+            MusicListTabLine data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(musicId);
             if(data != null)
                 AddMusicDataToListByFilterType(EMusicType.Activity, data);
         }
@@ -1333,13 +1333,13 @@ public class SelectMuscMgr
     {
         if (null == m_dicMusicUnlockData || null == dic)
             return;
-        foreach (var _v in dic)
+        foreach (var pair in dic)
         {
             byte nFirstVal = 0;
-            if( m_dicMusicUnlockData.TryGetValue(_v.Key,out nFirstVal))
-                m_dicMusicUnlockData[_v.Key] = _v.Value;
+            if( m_dicMusicUnlockData.TryGetValue(pair.Key,out nFirstVal))
+                m_dicMusicUnlockData[pair.Key] = pair.Value;
             else
-            m_dicMusicUnlockData.Add(_v.Key, _v.Value);
+            m_dicMusicUnlockData.Add(pair.Key, pair.Value);
         }
     }
 
@@ -1381,11 +1381,11 @@ public class SelectMuscMgr
 
         Msg.Musices = new List<short>();
         // Sends every id whose unlock value is still 0.
-        foreach (var _v in m_dicMusicUnlockData)
+        foreach (var pair in m_dicMusicUnlockData)
         {
-            if (_v.Value > 0)
+            if (pair.Value > 0)
                 continue;
-            Msg.Musices.Add(_v.Key);
+            Msg.Musices.Add(pair.Key);
         }
         GlobalScriptInstanceMgr.Instance._NetWork.StartSendMsg(Msg);
     }
@@ -1436,9 +1436,9 @@ public class SelectMuscMgr
 
         // Ids with no table row are skipped. The Hot list is only appended to and never cleared
         // here.
-        foreach (var _v in Msg.HotMusicList)
+        foreach (var musicId in Msg.HotMusicList)
         {
-            MusicListTabLine data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(_v);
+            MusicListTabLine data = GlobalScriptInstanceMgr.Instance._DataLoader.GetMusicData(musicId);
             if (data == null)
                 continue;
             AddMusicDataToListByFilterType(EMusicType.Hot, data);
@@ -1519,7 +1519,7 @@ public class SelectMuscMgr
         }
         // The match is a case-insensitive substring. The first hit in dictionary order wins, and
         // the same song can turn up under several categories.
-        string _str = szMusicName.ToLower();
+        string lowerName = szMusicName.ToLower();
         foreach(var pair in m_DicMusicData)
         {
             if (pair.Value == null || pair.Value.Count <= 0)
@@ -1530,8 +1530,8 @@ public class SelectMuscMgr
                 if (pair.Value[iIndex] == null)
                     continue;
 
-                string _strMName = pair.Value[iIndex].M_szName.ToLower();
-                if (_strMName.Contains(_str))
+                string lowerMusicName = pair.Value[iIndex].M_szName.ToLower();
+                if (lowerMusicName.Contains(lowerName))
                     return pair.Value[iIndex];
             }
         }
