@@ -23,7 +23,7 @@ public class MathUtility
 		double lngDiff = 0.01745329238474369 * lng1 - 0.01745329238474369 * lng2;
 		// Trig runs in float precision via Mathf, so very short distances lose accuracy.
 		double distance = 2.0 * (double)Mathf.Asin(Mathf.Sqrt(Mathf.Pow(Mathf.Sin((float)latDiff / 2f), 2f) + Mathf.Cos((float)lat1) * Mathf.Cos((float)radLat2) * Mathf.Pow(Mathf.Sin((float)lngDiff / 2f), 2f)));
-		distance *= 6378.137;
+		distance *= EARTH_RADIUS;
 		// Rounds the kilometer value to 4 decimals (0.1 m) before scaling to meters, e.g. 1.23456
 		// km gives 1234.6 m.
 		distance = (double)(Mathf.Round((float)distance * 10000f) / 10000f * 1000f);
@@ -356,15 +356,14 @@ public class MathUtility
 	/// </summary>
 	public static string Countdown(int value, bool showHour = false, bool showDay = false)
 	{
-		int secondsPerHour = 3600;
-		int days = value / 86400;
-		int hours = value / secondsPerHour;
+		int days = value / ONE_DAY;
+		int hours = value / ONE_HOUR;
 		if (showDay)
 		{
-			hours = value / secondsPerHour % 24;
+			hours = value / ONE_HOUR % 24;
 		}
-		int minutes = value / 60 % 60;
-		int seconds = value % 60;
+		int minutes = value / ONE_MIN % 60;
+		int seconds = value % ONE_MIN;
 		if (showDay)
 		{
 			return StringFormat.Format("{0:D2}:{1:D2}:{2:D2}:{3:D2}", new object[]
