@@ -40,8 +40,8 @@ public class MonoTweenValue : UITweener
         {
             // Only a shortfall larger than fMinDelta counts; overshoot past the target is treated
             // as finished.
-            float num = this.to - this.m_Sprite.fillAmount;
-            if (num > fMinDelta)
+            float shortfall = this.to - this.m_Sprite.fillAmount;
+            if (shortfall > fMinDelta)
             {
                 // A short bar still counts as finished while the tween is enabled and playing
                 // toward that end, since it will get there.
@@ -53,8 +53,8 @@ public class MonoTweenValue : UITweener
         }
         else
         {
-            float num2 = Mathf.Abs(this.m_Sprite.fillAmount - this.from);
-            if (num2 > fMinDelta)
+            float distanceFromStart = Mathf.Abs(this.m_Sprite.fillAmount - this.from);
+            if (distanceFromStart > fMinDelta)
             {
                 if (!base.enabled || this.direction != AnimationOrTween.Direction.Reverse)
                 {
@@ -70,44 +70,44 @@ public class MonoTweenValue : UITweener
     /// </summary>
     public static MonoTweenValue Begin(GameObject go, ref float nSrc, float duration, float nTarget, bool bReset = false)
     {
-        MonoTweenValue monoTweenValue = UITweener.Begin<MonoTweenValue>(go, duration, bReset);
-        monoTweenValue.from = nSrc;
-        monoTweenValue.to = nTarget;
-        monoTweenValue.Value = nSrc;
-        if (null != monoTweenValue.m_Sprite)
+        MonoTweenValue tween = UITweener.Begin<MonoTweenValue>(go, duration, bReset);
+        tween.from = nSrc;
+        tween.to = nTarget;
+        tween.Value = nSrc;
+        if (null != tween.m_Sprite)
         {
-            monoTweenValue.m_Sprite.fillAmount = nSrc;
+            tween.m_Sprite.fillAmount = nSrc;
         }
         // A zero or negative duration applies the target at once and disables the tween, so no
         // frame-by-frame update follows.
         if (duration <= 0f)
         {
-            monoTweenValue.Sample(1f, true);
-            monoTweenValue.enabled = false;
+            tween.Sample(1f, true);
+            tween.enabled = false;
         }
-        return monoTweenValue;
+        return tween;
     }
 
     public static MonoTweenValue Begin(GameObject go, ref float nSrc, float duration, float nTarget, UITweener.OnFinished Finished, object param, bool bReset = false)
     {
-        MonoTweenValue monoTweenValue = UITweener.Begin<MonoTweenValue>(go, duration, bReset);
-        monoTweenValue.from = nSrc;
-        monoTweenValue.to = nTarget;
-        monoTweenValue.Value = nSrc;
+        MonoTweenValue tween = UITweener.Begin<MonoTweenValue>(go, duration, bReset);
+        tween.from = nSrc;
+        tween.to = nTarget;
+        tween.Value = nSrc;
         // The callback and its parameter are stored before the immediate finish below, so they are
         // set when a zero duration ends the tween at once.
-        monoTweenValue.onFinished = Finished;
-        monoTweenValue.mUserParam = param;
-        if (null != monoTweenValue.m_Sprite)
+        tween.onFinished = Finished;
+        tween.mUserParam = param;
+        if (null != tween.m_Sprite)
         {
-            monoTweenValue.m_Sprite.fillAmount = nSrc;
+            tween.m_Sprite.fillAmount = nSrc;
         }
         if (duration <= 0f)
         {
-            monoTweenValue.Sample(1f, true);
-            monoTweenValue.enabled = false;
+            tween.Sample(1f, true);
+            tween.enabled = false;
         }
-        return monoTweenValue;
+        return tween;
     }
 
     protected override void ResetParam()
