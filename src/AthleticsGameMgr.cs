@@ -67,8 +67,8 @@ public class AthleticsGameMgr
             {
                 // The game type comes from the current LoversGame data, not from this.Type, so
                 // Update follows whatever game the music side reports.
-                EAthleticsGameType eathleticsGameType = (EAthleticsGameType)athleticsGame.GameType;
-                if (eathleticsGameType == EAthleticsGameType.Privity)
+                EAthleticsGameType gameType = (EAthleticsGameType)athleticsGame.GameType;
+                if (gameType == EAthleticsGameType.Privity)
                 {
                     if (DynamicUI.GetInstance().AthleticsGamePrivityUI != null)
                     {
@@ -79,7 +79,7 @@ public class AthleticsGameMgr
                 {
                     // Any type other than Privity and TouchHeart is ignored, and a missing screen
                     // skips the tick without error.
-                    if (eathleticsGameType == EAthleticsGameType.TouchHeart && DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
+                    if (gameType == EAthleticsGameType.TouchHeart && DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
                     {
                         DynamicUI.GetInstance().AthleticsGameTouchHeart.UpdateGame(fCurrTime);
                     }
@@ -93,11 +93,10 @@ public class AthleticsGameMgr
         IxbeLix.LoversGame athleticsGame = MusicDanceMain.GetInstance().GetAthleticsGame();
         if (!(athleticsGame == null))
         {
-            EAthleticsGameType eathleticsGameType = (EAthleticsGameType)athleticsGame.GameType;
-            EAthleticsGameType eathleticsGameType2 = eathleticsGameType;
-            if (eathleticsGameType2 != EAthleticsGameType.Privity)
+            EAthleticsGameType gameType = (EAthleticsGameType)athleticsGame.GameType;
+            if (gameType != EAthleticsGameType.Privity)
             {
-                if (eathleticsGameType2 == EAthleticsGameType.TouchHeart)
+                if (gameType == EAthleticsGameType.TouchHeart)
                 {
                     if (DynamicUI.GetInstance().AthleticsGameTouchHeart != null)
                     {
@@ -122,22 +121,22 @@ public class AthleticsGameMgr
     /// </summary>
     public GUIDefines.UI_ASSET_ID GetUIAssetId(EAthleticsGameType eType)
     {
-        GUIDefines.UI_ASSET_ID max = GUIDefines.UI_ASSET_ID.Max;
+        GUIDefines.UI_ASSET_ID assetId = GUIDefines.UI_ASSET_ID.Max;
         if (eType == EAthleticsGameType.Privity)
         {
             if (GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg() != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.PrivityTest != null)
             {
-                max = (GUIDefines.UI_ASSET_ID)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.PrivityTest.PrivityTestUI;
+                assetId = (GUIDefines.UI_ASSET_ID)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.PrivityTest.PrivityTestUI;
             }
         }
         else
         {
             if (eType == EAthleticsGameType.TouchHeart && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg() != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner != null && GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.HeartBeat != null)
             {
-                max = (GUIDefines.UI_ASSET_ID)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.HeartBeat.HeartBeatUI;
+                assetId = (GUIDefines.UI_ASSET_ID)GlobalScriptInstanceMgr.Instance._DataLoader.GetBaseCfg().DancePartner.HeartBeat.HeartBeatUI;
             }
         }
-        return max;
+        return assetId;
     }
 
 
@@ -147,19 +146,19 @@ public class AthleticsGameMgr
 	/// </summary>
 	public float GetAthleticsGameTime(EAthleticsGameType eType)
 	{
-		float num = 0f;
+		float totalTime = 0f;
 		if (eType == EAthleticsGameType.Privity)
 		{
-			num = CommonHeader.PRIVITY_GAME_BEGINTIME1 + CommonHeader.PRIVITY_GAME_BEGINTIME2 + CommonHeader.PRIVITY_GAME_MIDDLETIME1 + CommonHeader.PRIVITY_GAME_MIDDLETIME2 + CommonHeader.PRIVITY_GAME_RESULTTIME1 + CommonHeader.PRIVITY_GAME_RESULTTIME2;
+			totalTime = CommonHeader.PRIVITY_GAME_BEGINTIME1 + CommonHeader.PRIVITY_GAME_BEGINTIME2 + CommonHeader.PRIVITY_GAME_MIDDLETIME1 + CommonHeader.PRIVITY_GAME_MIDDLETIME2 + CommonHeader.PRIVITY_GAME_RESULTTIME1 + CommonHeader.PRIVITY_GAME_RESULTTIME2;
 		}
 		else
 		{
 			if (eType == EAthleticsGameType.TouchHeart)
 			{
-				num = CommonHeader.TOUCHHEART_GAME_BEGINTIME + CommonHeader.TOUCHHEART_GAME_MIDDLETIME + CommonHeader.TOUCHHEART_GAME_WAITTIME + CommonHeader.TOUCHHEART_GAME_RESULTTIME;
+				totalTime = CommonHeader.TOUCHHEART_GAME_BEGINTIME + CommonHeader.TOUCHHEART_GAME_MIDDLETIME + CommonHeader.TOUCHHEART_GAME_WAITTIME + CommonHeader.TOUCHHEART_GAME_RESULTTIME;
 			}
 		}
-		return num;
+		return totalTime;
 	}
 
     public void ActiveUI(float fCurrTime, EAthleticsGameType eType, bool bStart)
@@ -190,34 +189,33 @@ public class AthleticsGameMgr
 	/// </summary>
 	public string GetResultSprName(EInputResult eInputResult)
 	{
-		string empty = string.Empty;
-		EInputResult eInputResult2 = eInputResult;
-		if (eInputResult2 != EInputResult.EInputResult_Miss)
+		string spriteName = string.Empty;
+		if (eInputResult != EInputResult.EInputResult_Miss)
 		{
-			if (eInputResult2 != EInputResult.EInputResult_Good)
+			if (eInputResult != EInputResult.EInputResult_Good)
 			{
-				if (eInputResult2 != EInputResult.EInputResult_Great)
+				if (eInputResult != EInputResult.EInputResult_Great)
 				{
-					if (eInputResult2 == EInputResult.EInputResult_Perfect)
+					if (eInputResult == EInputResult.EInputResult_Perfect)
 					{
-						empty = "Perfect";
+						spriteName = "Perfect";
 					}
 				}
 				else
 				{
-					empty = "Great";
+					spriteName = "Great";
 				}
 			}
 			else
 			{
-				empty = "Good";
+				spriteName = "Good";
 			}
 		}
 		else
 		{
-			empty = "Miss";
+			spriteName = "Miss";
 		}
-		return empty;
+		return spriteName;
 	}
 
 	private static readonly AthleticsGameMgr g_Instance = new AthleticsGameMgr();
