@@ -24,45 +24,45 @@ public class GUIWidgetTemplateMain : GUIBase
    {
       // Each template is looked up by child name and hidden, so only its clones are ever shown; a
       // missing child leaves that field null, and the matching Create method then returns null.
-      GameObject gameObject = m_UIObject;
-      this.cboTexTemplate = NGUITools.FindChildComponent<UITextureWidget>(gameObject, "Tex");
+      GameObject templateRoot = m_UIObject;
+      this.cboTexTemplate = NGUITools.FindChildComponent<UITextureWidget>(templateRoot, "Tex");
       if (null != this.cboTexTemplate)
       {
          this.cboTexTemplate.gameObject.SetActive(false);
       }
-      this.cboAnimTexTemplate = NGUITools.FindChildComponent<UIAnimTextureWidget>(gameObject, "AnimTex");
+      this.cboAnimTexTemplate = NGUITools.FindChildComponent<UIAnimTextureWidget>(templateRoot, "AnimTex");
       if (null != this.cboAnimTexTemplate)
       {
          this.cboAnimTexTemplate.gameObject.SetActive(false);
       }
-      this.cboSpriteTemplate = NGUITools.FindChildComponent<UISpriteWidget>(gameObject, "Sprite");
+      this.cboSpriteTemplate = NGUITools.FindChildComponent<UISpriteWidget>(templateRoot, "Sprite");
       if (null != this.cboSpriteTemplate)
       {
          this.cboSpriteTemplate.gameObject.SetActive(false);
       }
-      this.cboAnimSpriteTemplate = NGUITools.FindChildComponent<UIAnimSpriteWidget>(gameObject, "AnimSprite");
+      this.cboAnimSpriteTemplate = NGUITools.FindChildComponent<UIAnimSpriteWidget>(templateRoot, "AnimSprite");
       if (null != this.cboAnimSpriteTemplate)
       {
          this.cboAnimSpriteTemplate.gameObject.SetActive(false);
       }
-      this.cboLinkTemplate = NGUITools.FindChildComponent<UILinkWidget>(gameObject, "Link");
+      this.cboLinkTemplate = NGUITools.FindChildComponent<UILinkWidget>(templateRoot, "Link");
       if (null != this.cboLinkTemplate)
       {
          this.cboLinkTemplate.gameObject.SetActive(false);
       }
-      this.cboSpeakerTemplate = NGUITools.FindChildComponent<UISpeakerWidget>(gameObject, "Speaker");
+      this.cboSpeakerTemplate = NGUITools.FindChildComponent<UISpeakerWidget>(templateRoot, "Speaker");
       if (null != this.cboSpeakerTemplate)
       {
          this.cboSpeakerTemplate.gameObject.SetActive(false);
       }
-      this.cboUrlTemplate = NGUITools.FindChildComponent<UIUrlWidget>(gameObject, "Url");
+      this.cboUrlTemplate = NGUITools.FindChildComponent<UIUrlWidget>(templateRoot, "Url");
       if (null != this.cboUrlTemplate)
       {
          this.cboUrlTemplate.gameObject.SetActive(false);
       }
       // The whole template root is hidden after its children, so the originals stay hidden even if
       // a child was missed above.
-      gameObject.SetActive(false);
+      templateRoot.SetActive(false);
       // The manager is told only after every template field is set, so anything it triggers can
       // already create widgets.
       WidgetTemplateMgr.Instance.OnWidgetTemplateUIInit();
@@ -87,14 +87,14 @@ public class GUIWidgetTemplateMain : GUIBase
    {
       if (DataLoader.GetInstance().mWorldTransformIconArray.VWorldTransformIcon != null)
       {
-         foreach (WorldTransformIcon current in DataLoader.GetInstance().mWorldTransformIconArray.VWorldTransformIcon.Values)
+         foreach (WorldTransformIcon icon in DataLoader.GetInstance().mWorldTransformIconArray.VWorldTransformIcon.Values)
          {
-            if (!(current == null))
+            if (!(icon == null))
             {
-               string world = current.World;
+               string world = icon.World;
                // For an icon whose Type is not 0, GetTagStr returns just "<", so such entries
                // replace their key with that single character.
-               string tagStr = this.GetTagStr(current);
+               string tagStr = this.GetTagStr(icon);
                if (!this.TagDic.ContainsKey(world))
                {
                   this.TagDic.Add(world, tagStr);
@@ -113,12 +113,12 @@ public class GUIWidgetTemplateMain : GUIBase
    {
       if (this.TagDic != null && !string.IsNullOrEmpty(text))
       {
-         foreach (KeyValuePair<string, string> current in this.TagDic)
+         foreach (KeyValuePair<string, string> entry in this.TagDic)
          {
             // A null key would make string.Replace throw, so it is mapped to empty here. An empty
             // key still makes Replace throw.
-            string oldValue = (current.Key != null) ? current.Key : string.Empty;
-            string newValue = (current.Value != null) ? current.Value : string.Empty;
+            string oldValue = (entry.Key != null) ? entry.Key : string.Empty;
+            string newValue = (entry.Value != null) ? entry.Value : string.Empty;
             text = text.Replace(oldValue, newValue);
          }
       }
@@ -131,17 +131,17 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    private string GetTagStr(WorldTransformIcon mWorldTransformIcon)
    {
-      string text = "<";
+      string markup = "<";
       int type = mWorldTransformIcon.Type;
       if (type == 0)
       {
-         text += "Sp:";
-         text = text + mWorldTransformIcon.ShowWidth + ":";
-         text = text + mWorldTransformIcon.ShowHeight + ":";
-         text = text + mWorldTransformIcon.IconAtlas + ":";
-         text = text + mWorldTransformIcon.IconSpriteName + ":><->";
+         markup += "Sp:";
+         markup = markup + mWorldTransformIcon.ShowWidth + ":";
+         markup = markup + mWorldTransformIcon.ShowHeight + ":";
+         markup = markup + mWorldTransformIcon.IconAtlas + ":";
+         markup = markup + mWorldTransformIcon.IconSpriteName + ":><->";
       }
-      return text;
+      return markup;
    }
 
    /// <summary>
@@ -150,30 +150,29 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UITextureWidget CreateNewTexWidget(UITextureWidget.TexParam param)
    {
-      bool flag = null == this.cboTexTemplate || param == null;
       UITextureWidget result;
-      if (flag)
+      if (null == this.cboTexTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboTexTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboTexTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UITextureWidget component = gameObject.GetComponent<UITextureWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UITextureWidget widget = clone.GetComponent<UITextureWidget>();
+            if (null != widget)
             {
                // The parameters are set right after activation, before the widget's Start runs, so
                // Start can read them.
-               component.texParam = param;
+               widget.texParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
@@ -184,28 +183,27 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UIAnimTextureWidget CreateNewAnimTexWidget(UIAnimTextureWidget.AnimTexParam param)
    {
-      bool flag = null == this.cboAnimTexTemplate || param == null;
       UIAnimTextureWidget result;
-      if (flag)
+      if (null == this.cboAnimTexTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboAnimTexTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboAnimTexTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UIAnimTextureWidget component = gameObject.GetComponent<UIAnimTextureWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UIAnimTextureWidget widget = clone.GetComponent<UIAnimTextureWidget>();
+            if (null != widget)
             {
-               component.texParam = param;
+               widget.texParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
@@ -216,28 +214,27 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UISpriteWidget CreateNewSpriteWidget(UISpriteWidget.SpriteParam param)
    {
-      bool flag = null == this.cboSpriteTemplate || param == null;
       UISpriteWidget result;
-      if (flag)
+      if (null == this.cboSpriteTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboSpriteTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboSpriteTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UISpriteWidget component = gameObject.GetComponent<UISpriteWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UISpriteWidget widget = clone.GetComponent<UISpriteWidget>();
+            if (null != widget)
             {
-               component.spriteParam = param;
+               widget.spriteParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
@@ -249,28 +246,27 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UIAnimSpriteWidget CreateNewAnimSpriteWidget(UIAnimSpriteWidget.AnimSpriteParam param)
    {
-      bool flag = null == this.cboAnimSpriteTemplate || param == null;
       UIAnimSpriteWidget result;
-      if (flag)
+      if (null == this.cboAnimSpriteTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboAnimSpriteTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboAnimSpriteTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UIAnimSpriteWidget component = gameObject.GetComponent<UIAnimSpriteWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UIAnimSpriteWidget widget = clone.GetComponent<UIAnimSpriteWidget>();
+            if (null != widget)
             {
-               component.animSpriteParam = param;
+               widget.animSpriteParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
@@ -281,28 +277,27 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UILinkWidget CreateNewLinkWidget(UILinkWidget.LinkParam param)
    {
-      bool flag = null == this.cboLinkTemplate || param == null;
       UILinkWidget result;
-      if (flag)
+      if (null == this.cboLinkTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboLinkTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboLinkTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UILinkWidget component = gameObject.GetComponent<UILinkWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UILinkWidget widget = clone.GetComponent<UILinkWidget>();
+            if (null != widget)
             {
-               component.linkParam = param;
+               widget.linkParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
@@ -313,28 +308,27 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UISpeakerWidget CreateNewSpeakerWidget(SpeakerParam param)
    {
-      bool flag = null == this.cboSpeakerTemplate || param == null;
       UISpeakerWidget result;
-      if (flag)
+      if (null == this.cboSpeakerTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboSpeakerTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboSpeakerTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UISpeakerWidget component = gameObject.GetComponent<UISpeakerWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UISpeakerWidget widget = clone.GetComponent<UISpeakerWidget>();
+            if (null != widget)
             {
-               component.speakerParam = param;
+               widget.speakerParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
@@ -345,28 +339,27 @@ public class GUIWidgetTemplateMain : GUIBase
    /// </summary>
    public UIUrlWidget CreateNewUrlWidget(UIUrlWidget.UrlParam param)
    {
-      bool flag = null == this.cboUrlTemplate || param == null;
       UIUrlWidget result;
-      if (flag)
+      if (null == this.cboUrlTemplate || param == null)
       {
          result = null;
       }
       else
       {
-         GameObject gameObject = NGUITools.AddCloneChild(param.objParent, this.cboUrlTemplate.gameObject, false);
-         if (null == gameObject)
+         GameObject clone = NGUITools.AddCloneChild(param.objParent, this.cboUrlTemplate.gameObject, false);
+         if (null == clone)
          {
             result = null;
          }
          else
          {
-            gameObject.SetActive(true);
-            UIUrlWidget component = gameObject.GetComponent<UIUrlWidget>();
-            if (null != component)
+            clone.SetActive(true);
+            UIUrlWidget widget = clone.GetComponent<UIUrlWidget>();
+            if (null != widget)
             {
-               component.urlParam = param;
+               widget.urlParam = param;
             }
-            result = component;
+            result = widget;
          }
       }
       return result;
