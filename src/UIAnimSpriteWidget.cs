@@ -39,9 +39,8 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
       /// </summary>
       public bool Equals(UIAnimSpriteWidget.AnimSpriteParam p)
       {
-         bool flag = p == null;
          bool result;
-         if (flag)
+         if (p == null)
          {
             result = false;
          }
@@ -77,10 +76,10 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
       /// </summary>
       public override int GetHashCode()
       {
-         string text = string.Empty;
-         text += this.nWidgetIndex.GetHashCode();
-         text += ((null == this.objParent) ? 0 : this.objParent.GetHashCode());
-         return text.GetHashCode();
+         string hashText = string.Empty;
+         hashText += this.nWidgetIndex.GetHashCode();
+         hashText += ((null == this.objParent) ? 0 : this.objParent.GetHashCode());
+         return hashText.GetHashCode();
       }
 
       /// <summary>
@@ -113,9 +112,9 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
 
       public static string MakeAnimSpriteXml(int width, int height, string szIconPkg, string szPrefix, int frameRate, bool loop, string szUsrData)
       {
-         string arg = UIAnimSpriteWidget.AnimSpriteParam.MakeAnimSpriteData(width, height, szIconPkg, szPrefix, frameRate, loop, szUsrData);
+         string data = UIAnimSpriteWidget.AnimSpriteParam.MakeAnimSpriteData(width, height, szIconPkg, szPrefix, frameRate, loop, szUsrData);
          // Wraps the data in the same "<...><->" form that GetTagStr uses for sprite tags.
-         return "<" + arg + "><->";
+         return "<" + data + "><->";
       }
 
       /// <summary>
@@ -125,34 +124,33 @@ public class UIAnimSpriteWidget : UILabelMessage, ILabelExtWidget
       /// </summary>
       public static UIAnimSpriteWidget.AnimSpriteParam ParseAnimSpriteData(string szAnimSpriteData)
       {
-         bool flag = !szAnimSpriteData.StartsWith(UIAnimSpriteWidget.AnimSpriteParam.splitFlag);
          UIAnimSpriteWidget.AnimSpriteParam result;
-         if (flag)
+         if (!szAnimSpriteData.StartsWith(UIAnimSpriteWidget.AnimSpriteParam.splitFlag))
          {
             result = null;
          }
          else
          {
-            string[] array = szAnimSpriteData.Split(new char[]
+            string[] fields = szAnimSpriteData.Split(new char[]
             {
                ':'
             });
-            if (array.Length < 8)
+            if (fields.Length < 8)
             {
                result = null;
             }
             else
             {
-               UIAnimSpriteWidget.AnimSpriteParam animSpriteParam = new UIAnimSpriteWidget.AnimSpriteParam();
+               UIAnimSpriteWidget.AnimSpriteParam parsed = new UIAnimSpriteWidget.AnimSpriteParam();
                // Only x and y are filled in, so vSize.z stays 0.
-               float.TryParse(array[1], out animSpriteParam.vSize.x);
-               float.TryParse(array[2], out animSpriteParam.vSize.y);
-               animSpriteParam.szRes = array[3];
-               animSpriteParam.szPrefix = array[4];
-               int.TryParse(array[5], out animSpriteParam.nFrameRate);
-               bool.TryParse(array[6], out animSpriteParam.bLoop);
-               animSpriteParam.szUserData = array[7];
-               result = animSpriteParam;
+               float.TryParse(fields[1], out parsed.vSize.x);
+               float.TryParse(fields[2], out parsed.vSize.y);
+               parsed.szRes = fields[3];
+               parsed.szPrefix = fields[4];
+               int.TryParse(fields[5], out parsed.nFrameRate);
+               bool.TryParse(fields[6], out parsed.bLoop);
+               parsed.szUserData = fields[7];
+               result = parsed;
             }
          }
          return result;
