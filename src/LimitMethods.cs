@@ -66,26 +66,26 @@ public static class LimitMethods
 			return true;
 		}
 		// This starts false, so an empty VLimitData list fails in both modes rather than passing.
-		bool flag = false;
+		bool passed = false;
 		if (Target == null)
 		{
-			return flag;
+			return passed;
 		}
 		// The group table cannot be read until the data loader exists, so the limit fails rather
 		// than passing.
 		if (null == GlobalScriptInstanceMgr.Instance._DataLoader)
 		{
-			return flag;
+			return passed;
 		}
 		LimitDataGroup limitDataGroup = DataLoader.GetInstance().GetLimitDataGroup(iLimitGroupId);
 		if (limitDataGroup == null || limitDataGroup.VLimitData == null)
 		{
-			return flag;
+			return passed;
 		}
 		for (int i = 0; i < limitDataGroup.VLimitData.Count; i++)
 		{
 			LimitData limitData = limitDataGroup.VLimitData[i];
-			// Null entries, LimitId 0 and out-of-range ids are skipped without touching flag. A
+			// Null entries, LimitId 0 and out-of-range ids are skipped without touching passed. A
 			// group made only of such entries therefore returns false, and in all-mode a skipped
 			// entry never causes a failure.
 			if (limitData != null && 0 < limitData.LimitId && limitData.LimitId < LimitMethods.LimitExec.Length)
@@ -95,8 +95,8 @@ public static class LimitMethods
 				{
 					// Any-mode. The first passing entry ends the loop with true. If none passes,
 					// the last handler's false is returned.
-					flag = LimitMethods.LimitExec[limitData.LimitId](Target, limitData);
-					if (flag)
+					passed = LimitMethods.LimitExec[limitData.LimitId](Target, limitData);
+					if (passed)
 					{
 						break;
 					}
@@ -104,24 +104,24 @@ public static class LimitMethods
 				else
 				{	// 全部满足才返回成功
 					// Any Logic other than 0 or 1 logs a warning and stops at the first valid
-					// entry. Since flag is only assigned inside the 0 and 1 branches, the result
+					// entry. Since passed is only assigned inside the 0 and 1 branches, the result
 					// is false.
 					if (limitDataGroup.Logic != 1)
 					{	// 未知运算出结果
 						ClientLog.Instance.LogWarningEx("The limitdataGroup's logic is error!");
                         break;
 					}
-					flag = LimitMethods.LimitExec[limitData.LimitId](Target, limitData);
-					if (!flag)
+					passed = LimitMethods.LimitExec[limitData.LimitId](Target, limitData);
+					if (!passed)
 					{
 						// All-mode fails on the first failing entry. Reaching the end means every
-						// valid entry passed, so flag holds the last true.
-						return flag;
+						// valid entry passed, so passed holds the last true.
+						return passed;
 					}
 				}
 			}
 		}
-		return flag;
+		return passed;
 	}
     /// <summary>
     /// 无限制
@@ -145,15 +145,15 @@ public static class LimitMethods
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private static bool HANDLE_LIMIT_EXEC_PLAYER_LEVEL(HandleTarget Target, LimitData Limit)
 	{
-		bool flag = false;
+		bool result = false;
 		if (Target == null || Limit == null || Limit.VParam == null || Limit.VParam.Count == 0)
 		{
-			return flag;
+			return result;
 		}
 		List<DancePlayer> target = Target.GetTarget(Limit.Target);
 		if (target == null)
 		{
-			return flag;
+			return result;
 		}
 		// Null dancers in the list are skipped. An empty target list passes, because no dancer can
 		// fail the check.
@@ -161,12 +161,12 @@ public static class LimitMethods
 		{	// 所有选中目标的等级都需满足条件
 			while (enumerator.MoveNext())
 			{
-				DancePlayer current = enumerator.Current;
-				if (!(null == current))
+				DancePlayer dancer = enumerator.Current;
+				if (!(null == dancer))
 				{
 					// Level is cast to int so it goes through the int overload of the comparison
 					// against the first parameter.
-					if (!HandleTarget.LimitOperatorValue(Limit.Operator, current.Level, Limit.VParam[0].NParam))
+					if (!HandleTarget.LimitOperatorValue(Limit.Operator, dancer.Level, Limit.VParam[0].NParam))
 					{
 						return false;
 					}
@@ -195,11 +195,11 @@ public static class LimitMethods
 		{
 			while (enumerator.MoveNext())
 			{
-				DancePlayer current = enumerator.Current;
-				if (null != current)
+				DancePlayer dancer = enumerator.Current;
+				if (null != dancer)
 				{
 					// The threshold is widened to long to be compared with Popularity.
-					if (!HandleTarget.LimitOperatorValue(Limit.Operator, current.Popularity, Limit.VParam[0].NParam))
+					if (!HandleTarget.LimitOperatorValue(Limit.Operator, dancer.Popularity, Limit.VParam[0].NParam))
 					{
 						return false;
 					}
@@ -229,9 +229,9 @@ public static class LimitMethods
 		{
 			while (enumerator.MoveNext())
 			{
-				DancePlayer current = enumerator.Current;
+				DancePlayer dancer = enumerator.Current;
 				// Same all-dancers rule as level: one failing non-null dancer fails the limit.
-				if (!(null == current) && !HandleTarget.LimitOperatorValue(Limit.Operator, current.Score, Limit.VParam[0].NParam))
+				if (!(null == dancer) && !HandleTarget.LimitOperatorValue(Limit.Operator, dancer.Score, Limit.VParam[0].NParam))
 				{
 					return false;
 				}
@@ -435,20 +435,20 @@ public static class LimitMethods
 		{
 			return result;
 		}
-		bool flag = PlayerControl.GetInstance().ControlPlayer.GetFlag(Limit.VParam[0].NParam);
+		bool isSet = PlayerControl.GetInstance().ControlPlayer.GetFlag(Limit.VParam[0].NParam);
 		// A second parameter of exactly 1 expects the flag to be set, and any other value expects
 		// it to be clear. For example, a parameter of 2 with Equal passes only when the flag is
 		// off.
-		bool flag2 = 1 == Limit.VParam[1].NParam;
+		bool expectSet = 1 == Limit.VParam[1].NParam;
 		// Only Equal and NotEqual are meaningful for a flag. Any other operator leaves result
 		// false.
 		switch (Limit.Operator)
 		{
 		case ELimitOperator.ELO_Equal:
-			result = (flag == flag2);
+			result = (isSet == expectSet);
 			break;
 		case ELimitOperator.ELO_NotEuqal:
-			result = (flag != flag2);
+			result = (isSet != expectSet);
 			break;
 		}
 		return result;
@@ -466,8 +466,8 @@ public static class LimitMethods
 		}
 		// VParam[0] selects the counter. The byte value is widened to int and compared to
 		// VParam[1].
-		byte b = ControlPlayer.Get8BitCounter(Limit.VParam[0].NParam);
-		return HandleTarget.LimitOperatorValue(Limit.Operator, b, Limit.VParam[1].NParam);
+		byte counter = ControlPlayer.Get8BitCounter(Limit.VParam[0].NParam);
+		return HandleTarget.LimitOperatorValue(Limit.Operator, counter, Limit.VParam[1].NParam);
 	}
     /// <summary>
     /// 16 bit 计数
