@@ -66,8 +66,8 @@ public class GUIPublic : GUIBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnClickProgressBarPanelMask(MonoToScriptBase MonoParam)
     {
-        int uIParam1Int = MonoParam.GetUIParam1Int(0);
-        float uIParam2Float = MonoParam.GetUIParam2Float(0f);
+        int tipMessageId = MonoParam.GetUIParam1Int(0);
+        float cooldownSeconds = MonoParam.GetUIParam2Float(0f);
         // A tip is shown only once the current real time has passed the stored deadline. Each
         // shown tip pushes the deadline forward by the seconds in the second UI param, so clicks
         // in between are ignored. For example, a click at 10.0 s with a param of 3 shows the tip,
@@ -76,8 +76,8 @@ public class GUIPublic : GUIBase
         {
             // Real time is used, so the cooldown still runs out while the game is paused or
             // time-scaled.
-            this.m_clickProgressBarInterval = Time.realtimeSinceStartup + uIParam2Float;
-            MessageBox.Instance.CreateTipIdBox((MESSAGE_ID) uIParam1Int, 2f);
+            this.m_clickProgressBarInterval = Time.realtimeSinceStartup + cooldownSeconds;
+            MessageBox.Instance.CreateTipIdBox((MESSAGE_ID) tipMessageId, 2f);
         }
     }
 
@@ -114,15 +114,15 @@ public class GUIPublic : GUIBase
         this.m_CoursePublic.Init(this.m_strUIRoot + "/CourseInfo");
         // The course info and its button both start hidden.
         this.m_CoursePublic.Visble(false, false);
-        GameObject gameObject = GameObject.Find(this.m_strUIRoot + "/LevUp/Title");
-        if (null != gameObject)
+        GameObject foundObject = GameObject.Find(this.m_strUIRoot + "/LevUp/Title");
+        if (null != foundObject)
         {
-            this.m_LevTitleLabel = gameObject.GetComponent<UILabel>();
+            this.m_LevTitleLabel = foundObject.GetComponent<UILabel>();
         }
-        gameObject = GameObject.Find(this.m_strUIRoot + "/LevUp/LevUp");
-        if (null != gameObject)
+        foundObject = GameObject.Find(this.m_strUIRoot + "/LevUp/LevUp");
+        if (null != foundObject)
         {
-            this.m_LevUpLabel = gameObject.GetComponent<UILabel>();
+            this.m_LevUpLabel = foundObject.GetComponent<UILabel>();
             if (this.m_LevUpLabel != null)
             {
                 this.m_LevUpLabel.text = string.Empty;
@@ -154,15 +154,15 @@ public class GUIPublic : GUIBase
         this.m_txtMoneytTextForRed = NGUITools.FindChildComponent<UILabel>(this.m_UIObject, "RedPacketEffect/Main/MainPanel/Money/Money");
         this.m_MainRedPacketTexture = NGUITools.FindChildComponent<UITexture>(this.m_UIObject, "RedPacketEffect/Main/BGP/Texture");
         this.m_mainReddisPlay.Init(this.m_MainRedPacketTexture);
-        gameObject = GameObject.Find(this.m_strUIRoot + "/RedPacketEffect/EffectParent");
-        if (null != gameObject)
+        foundObject = GameObject.Find(this.m_strUIRoot + "/RedPacketEffect/EffectParent");
+        if (null != foundObject)
         {
-            this.m_objPresentEffectParentForRed = gameObject.transform;
+            this.m_objPresentEffectParentForRed = foundObject.transform;
         }
-        gameObject = GameObject.Find(this.m_strUIRoot + "/PresentEffect/Main/EffectParent");
-        if (null != gameObject)
+        foundObject = GameObject.Find(this.m_strUIRoot + "/PresentEffect/Main/EffectParent");
+        if (null != foundObject)
         {
-            this.m_objPresentEffectParent = gameObject.transform;
+            this.m_objPresentEffectParent = foundObject.transform;
         }
         this.m_redPacketEffect = GameObject.Find(this.m_strUIRoot + "/RedPacketEffect");
         if (this.m_redPacketEffect != null)
@@ -511,22 +511,22 @@ public class GUIPublic : GUIBase
         {
             return;
         }
-        Transform transform = null;
+        Transform spriteTrans = null;
         if (null != this.m_sprPresentTextBack)
         {
-            transform = this.m_sprPresentTextBack.gameObject.transform;
-            Vector3 localScale = transform.localScale;
+            spriteTrans = this.m_sprPresentTextBack.gameObject.transform;
+            Vector3 localScale = spriteTrans.localScale;
             // The backing width is the text width plus the padding. For example, text 120 wide
             // with padding 20 gives a width of 140.
             localScale.x = realTextSize.x + this.m_PresentTextParams.GetFloatParams(0);
-            transform.localScale = localScale;
+            spriteTrans.localScale = localScale;
         }
         if (null != this.m_sprPresentTextDecal)
         {
-            transform = this.m_sprPresentTextDecal.gameObject.transform;
-            Vector3 vector2 = transform.localScale;
-            vector2.x = realTextSize.x + this.m_PresentTextParams.GetFloatParams(1);
-            transform.localScale = vector2;
+            spriteTrans = this.m_sprPresentTextDecal.gameObject.transform;
+            Vector3 decalScale = spriteTrans.localScale;
+            decalScale.x = realTextSize.x + this.m_PresentTextParams.GetFloatParams(1);
+            spriteTrans.localScale = decalScale;
         }
     }
 
@@ -559,27 +559,27 @@ public class GUIPublic : GUIBase
         Vector3 realTextSize = this.m_txtPresentMsgText.realTextSize;
         if ((null != this.m_PresentMsgParams) && (2 <= this.m_PresentMsgParams.GetFloatParamsLength()))
         {
-            Transform transform = null;
+            Transform spriteTrans = null;
             if (null != this.m_sprPresentMsgBack)
             {
-                transform = this.m_sprPresentMsgBack.gameObject.transform;
-                Vector3 localScale = transform.localScale;
+                spriteTrans = this.m_sprPresentMsgBack.gameObject.transform;
+                Vector3 localScale = spriteTrans.localScale;
                 localScale.x = realTextSize.x + this.m_PresentMsgParams.GetFloatParams(0);
-                transform.localScale = localScale;
+                spriteTrans.localScale = localScale;
             }
             if (null != this.m_sprPresentMsgDecal)
             {
-                transform = this.m_sprPresentMsgDecal.gameObject.transform;
-                Vector3 vector2 = transform.localScale;
-                vector2.x = realTextSize.x + this.m_PresentMsgParams.GetFloatParams(1);
-                transform.localScale = vector2;
+                spriteTrans = this.m_sprPresentMsgDecal.gameObject.transform;
+                Vector3 decalScale = spriteTrans.localScale;
+                decalScale.x = realTextSize.x + this.m_PresentMsgParams.GetFloatParams(1);
+                spriteTrans.localScale = decalScale;
             }
         }
-        GameObject gameObject = this.m_txtPresentMsgText.transform.parent.gameObject;
-        if (gameObject != null)
+        GameObject messageGroup = this.m_txtPresentMsgText.transform.parent.gameObject;
+        if (messageGroup != null)
         {
             // An empty message hides the whole message group instead of showing an empty frame.
-            gameObject.SetActive(!string.IsNullOrEmpty(text));
+            messageGroup.SetActive(!string.IsNullOrEmpty(text));
         }
     }
 
@@ -598,13 +598,13 @@ public class GUIPublic : GUIBase
         VipHeadIcon vipHead = this.m_UIData.vipHead;
         if ((vipHead != null) && (baseInfo.BaseFashionIds != null))
         {
-            int num = 0;
+            int vipHeadId = 0;
             // Fashion slot 2 is read, and a missing or zero value leaves the current VIP head
             // unchanged.
-            baseInfo.BaseFashionIds.TryGetValue(2, out num);
-            if (num != 0)
+            baseInfo.BaseFashionIds.TryGetValue(2, out vipHeadId);
+            if (vipHeadId != 0)
             {
-                vipHead.Reset(num);
+                vipHead.Reset(vipHeadId);
             }
         }
         if (null != this.m_UIData.photoTexture)
@@ -785,9 +785,9 @@ public class GUIPublic : GUIBase
         // The queue is first-in first-out, and at most one prompt is taken per Update call.
         if ((this.m_listRalvilorShare != null) && (this.m_listRalvilorShare.Count > 0))
         {
-            object obj2 = this.m_listRalvilorShare[0];
+            object nextShare = this.m_listRalvilorShare[0];
             this.m_listRalvilorShare.RemoveAt(0);
-            this.OpenRalvilorSharePanel(obj2);
+            this.OpenRalvilorSharePanel(nextShare);
         }
     }
 
@@ -886,9 +886,9 @@ public class GUIPublic : GUIBase
         // The parameter must be a boxed int, otherwise the cast throws. A value of 0 opens the
         // dialog in its reconnecting state. A value of 1 switches it to the success state. Any
         // other value closes it, and 2 also runs the cleanup below.
-        int num = (int) objParam;
+        int reconnectState = (int) objParam;
         // Reconnecting state: the loading view is shown and the OK view is hidden.
-        if (num == 0)
+        if (reconnectState == 0)
         {
             // While the root UI is in state three, a disconnect shows no dialog.
             if ((UIRootState) DynamicUI.GetInstance().GetRootUIState() != UIRootState.RootUIState_Three)
@@ -900,7 +900,7 @@ public class GUIPublic : GUIBase
         }
         else if (this.m_UIData.DisconnectDialog_Active)
         {
-            if (num == 1)
+            if (reconnectState == 1)
             {
                 this.m_UIData.ReconnectLoading_Active = false;
                 this.m_UIData.ReconnectOK_Active = true;
@@ -910,7 +910,7 @@ public class GUIPublic : GUIBase
                 this.m_UIData.DisconnectDialog_Active = false;
             }
         }
-        if (num != 2)
+        if (reconnectState != 2)
         {
             return;
         }
@@ -941,13 +941,13 @@ public class GUIPublic : GUIBase
     {
         // The parameter must be a boxed bool. An enabled collider blocks input beneath the block
         // object.
-        bool flag = (bool) objParam;
+        bool blockInput = (bool) objParam;
         if (null != this.m_UIData.BeforeGuideOpenBlock)
         {
-            BoxCollider component = this.m_UIData.BeforeGuideOpenBlock.GetComponent<BoxCollider>();
-            if (component != null)
+            BoxCollider blockCollider = this.m_UIData.BeforeGuideOpenBlock.GetComponent<BoxCollider>();
+            if (blockCollider != null)
             {
-                component.enabled = flag;
+                blockCollider.enabled = blockInput;
             }
         }
     }
