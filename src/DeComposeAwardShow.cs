@@ -30,7 +30,7 @@ public class DeComposeAwardShow
         // Every slot from index 0 is passed first, so children left over from an earlier call
         // don't stay visible; the reuse loop below reactivates only the slots it fills.
         SocialTaskPanel.HideTargetGridExcessGameobject(0, mChildGrid.gameObject);
-        int num = 0;
+        int slotIndex = 0;
 
         //数值奖励
         List<IxbeLix.NumberPrize> pInfos = pTargetInfo.NumberPrizes;
@@ -44,17 +44,17 @@ public class DeComposeAwardShow
                     continue;
                 }
 
-                GameObject obj = SocialTaskPanel.GetOneGameobjectFromGrid(num, mChildGrid.gameObject, mChildAwardObject);
-                // num advances even when no object comes back, so a slot index always matches the
+                GameObject child = SocialTaskPanel.GetOneGameobjectFromGrid(slotIndex, mChildGrid.gameObject, mChildAwardObject);
+                // slotIndex advances even when no object comes back, so a slot index always matches the
                 // prize's position in the combined order and a missing slot is skipped, not filled
                 // by the next prize.
-                num++;
-                if (null == obj)
+                slotIndex++;
+                if (null == child)
                 {
                     continue;
                 }
-                obj.SetActive(true);
-                UIItemContent itemContent = obj.GetComponent<UIItemContent>();
+                child.SetActive(true);
+                UIItemContent itemContent = child.GetComponent<UIItemContent>();
                 if (null != itemContent)
                 {
                     UpdateNumberPrize(itemContent, pNum);
@@ -74,23 +74,23 @@ public class DeComposeAwardShow
                     continue;
                 }
 
-                GameObject obj = SocialTaskPanel.GetOneGameobjectFromGrid(num, mChildGrid.gameObject, mChildAwardObject);
-                num++;
-                if (null == obj)
+                GameObject child = SocialTaskPanel.GetOneGameobjectFromGrid(slotIndex, mChildGrid.gameObject, mChildAwardObject);
+                slotIndex++;
+                if (null == child)
                 {
                     continue;
                 }
-                obj.SetActive(true);
-                UIItemContent itemContent = obj.GetComponent<UIItemContent>();
+                child.SetActive(true);
+                UIItemContent itemContent = child.GetComponent<UIItemContent>();
                 if (null != itemContent)
                 {
                     UpdateItemPrize(itemContent, pItemPrzi);
                 }
             }
         }
-        // num counts the slots used by both loops; with 2 number prizes and 3 item prizes, slots 0
+        // slotIndex counts the slots used by both loops; with 2 number prizes and 3 item prizes, slots 0
         // to 4 are filled and hiding starts at 5.
-        SocialTaskPanel.HideTargetGridExcessGameobject(num, mChildGrid.gameObject);
+        SocialTaskPanel.HideTargetGridExcessGameobject(slotIndex, mChildGrid.gameObject);
         mChildGrid.Reposition();
     }
 
@@ -121,25 +121,25 @@ public class DeComposeAwardShow
 				
 				// Each call adds new children, so calling this again without clearing appends to
 				// the entries already in the grid.
-				GameObject obj = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
-				if (null == obj)
+				GameObject child = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
+				if (null == child)
 				{
 					continue;
 				}
-				obj.SetActive(true);
-				UIItemContent itemContent = obj.GetComponent<UIItemContent>();
+				child.SetActive(true);
+				UIItemContent itemContent = child.GetComponent<UIItemContent>();
 				if (null != itemContent)
 				{
 					UpdateNumberPrize(itemContent, pNum);
 				}
 				m_UIContent.Add(itemContent);
 				
-				MonoToScriptNoParamEvent component = obj.GetComponent<MonoToScriptNoParamEvent>();
-				if (null != component)
+				MonoToScriptNoParamEvent paramEvent = child.GetComponent<MonoToScriptNoParamEvent>();
+				if (null != paramEvent)
 				{
 					// Number prizes are stored as the second parameter and item prizes as the
 					// first, so a click handler can tell the two kinds apart by which one is set.
-					component.SetProgramParam2(pNum);
+					paramEvent.SetProgramParam2(pNum);
 				}
 			}
 		}
@@ -155,23 +155,23 @@ public class DeComposeAwardShow
 					continue;
 				}
 				
-				GameObject obj = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
-				if (null == obj)
+				GameObject child = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
+				if (null == child)
 				{
 					continue;
 				}
-				obj.SetActive(true);
-				UIItemContent itemContent = obj.GetComponent<UIItemContent>();
+				child.SetActive(true);
+				UIItemContent itemContent = child.GetComponent<UIItemContent>();
 				if (null != itemContent)
 				{
 					UpdateItemPrize(itemContent, pItemPrzi);
 					m_UIContent.Add(itemContent);
 				}
 				
-				MonoToScriptNoParamEvent component = obj.GetComponent<MonoToScriptNoParamEvent>();
-				if (null != component)
+				MonoToScriptNoParamEvent paramEvent = child.GetComponent<MonoToScriptNoParamEvent>();
+				if (null != paramEvent)
 				{
-					component.SetProgramParam1(pItemPrzi);
+					paramEvent.SetProgramParam1(pItemPrzi);
 				}
 			}
 		}
@@ -205,15 +205,15 @@ public class DeComposeAwardShow
 					continue;
 				}
 
-				GameObject obj = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
-				if (null == obj)
+				GameObject child = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
+				if (null == child)
 				{
 					continue;
 				}
-				obj.SetActive(true);
+				child.SetActive(true);
                // The wrapper is kept in m_ResCopy so ClearRes can call Delete on it later.
                DecomposeBackResCopy BackResCopy = new DecomposeBackResCopy();
-			   BackResCopy.Init(obj);
+			   BackResCopy.Init(child);
 			   UpdateNumberPrize(BackResCopy, pNum);
 			   m_ResCopy.Add(BackResCopy);
 			}
@@ -230,14 +230,14 @@ public class DeComposeAwardShow
 					continue;
 				}
 				
-				GameObject obj = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
-				if (null == obj)
+				GameObject child = NGUITools.AddChild(mChildGrid.gameObject, mChildAwardObject);
+				if (null == child)
 				{
 					continue;
 				}
-				obj.SetActive(true);
+				child.SetActive(true);
 				DecomposeBackResCopy BackResCopy = new DecomposeBackResCopy();
-				BackResCopy.Init(obj);
+				BackResCopy.Init(child);
 				UpdateItemPrize(BackResCopy, pItemPrzi);
 				m_ResCopy.Add(BackResCopy);
 			}
