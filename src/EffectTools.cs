@@ -92,11 +92,11 @@ public partial class EffectTools
         effectBaseInfo.szAsset = pInfo.szName;
         effectBaseInfo.ClearExitDance = paramData.bParam;
         effectBaseInfo.iEffectId = paramData.iParam;
-        GameObject gameObject = pInfo.ResObject;
+        GameObject loadedObject = pInfo.ResObject;
         GameObject child = null;
-        if (null != gameObject)
+        if (null != loadedObject)
         {
-            child = this.GetChildObject(gameObject.transform, paramData.szParam);
+            child = this.GetChildObject(loadedObject.transform, paramData.szParam);
         }
         // Falls back to the whole loaded object when the named child is absent.
         if (null != child)
@@ -105,7 +105,7 @@ public partial class EffectTools
         }
         else
         {
-            effectBaseInfo.EffectObj = gameObject;
+            effectBaseInfo.EffectObj = loadedObject;
         }
         this.EffectList.Add(paramData.iParam2, effectBaseInfo);
         EventMgr.Instance.FireEvent(EEventType.EffectLoadSucess, paramData.iParam2);
@@ -183,10 +183,10 @@ public partial class EffectTools
             Transform child = trans.GetChild(i);
             if (null != child)
             {
-                UIAutoAlign component = child.GetComponent<UIAutoAlign>();
-                if (null != component)
+                UIAutoAlign autoAlign = child.GetComponent<UIAutoAlign>();
+                if (null != autoAlign)
                 {
-                    component.UpdateAlignValue();
+                    autoAlign.UpdateAlignValue();
                 }
                 this.InitChildEffectAutoAligh(child);
             }
@@ -288,21 +288,21 @@ public partial class EffectTools
     {
         // Ids are gathered first because Delete removes from EffectList, which cannot change
         // during the foreach.
-        List<int> list = new List<int>();
-        foreach (KeyValuePair<int, EffectTools.EffectBaseInfo> current in this.EffectList)
+        List<int> idsToDelete = new List<int>();
+        foreach (KeyValuePair<int, EffectTools.EffectBaseInfo> entry in this.EffectList)
         {
-            if (current.Value == null)
+            if (entry.Value == null)
             {
                 continue;
             }
-            if (bForceClearAll || current.Value.ClearExitDance)
+            if (bForceClearAll || entry.Value.ClearExitDance)
             {
-                list.Add(current.Key);
+                idsToDelete.Add(entry.Key);
             }
         }
-        for (int i = 0; i < list.Count; i++)
+        for (int i = 0; i < idsToDelete.Count; i++)
         {
-            this.Delete(list[i]);
+            this.Delete(idsToDelete[i]);
         }
         for (int j = 0; j < this.LoadingEffectList.Count; j++)
         {
@@ -311,7 +311,7 @@ public partial class EffectTools
                 this.LoadingEffectList[j].AlreadyDeleted = true;
             }
         }
-        list.Clear();
+        idsToDelete.Clear();
         this.DelEffLst.Clear();
     }
 
@@ -321,19 +321,19 @@ public partial class EffectTools
     /// </summary>
     public GameObject CreateEffectObject(int iUniqueId, bool b2dLayer = true)
     {
-        GameObject gameObject;
+        GameObject effectObject;
         if (this.EffectList.ContainsKey(iUniqueId))
         {
             EffectTools.EffectBaseInfo effectBaseInfo = this.EffectList[iUniqueId];
-            gameObject = effectBaseInfo.EffectObj;
-            if (null != gameObject)
+            effectObject = effectBaseInfo.EffectObj;
+            if (null != effectObject)
             {
-                gameObject = (UnityEngine.Object.Instantiate(gameObject) as GameObject);
-                if (b2dLayer && null != gameObject)
+                effectObject = (UnityEngine.Object.Instantiate(effectObject) as GameObject);
+                if (b2dLayer && null != effectObject)
                 {
-                    this.SetLayerRecurrence(gameObject, "UI2DLayer");
+                    this.SetLayerRecurrence(effectObject, "UI2DLayer");
                 }
-                return gameObject;
+                return effectObject;
             }
         }
         return null;
@@ -341,10 +341,10 @@ public partial class EffectTools
 
     public GameObject GetChildObject(Transform Parent, string szName)
     {
-        Transform transform = Parent.FindChild(szName);
-        if (null != transform)
+        Transform child = Parent.FindChild(szName);
+        if (null != child)
         {
-            return transform.gameObject;
+            return child.gameObject;
         }
         return null;
     }
@@ -360,11 +360,11 @@ public partial class EffectTools
     /// </summary>
     public int LoadAsset(string szAssetName, EFFECT_ID EffectId, string szParticleName, bool bClearExitDance, string strPreAsset)
     {
-        int num = MakeEffectUniqueId();
-        ParamData paramData = new ParamData((int)EffectId, num, szParticleName, bClearExitDance);
+        int uniqueId = MakeEffectUniqueId();
+        ParamData paramData = new ParamData((int)EffectId, uniqueId, szParticleName, bClearExitDance);
         paramData.szPreAsset = strPreAsset;
         ParticleAssetMgr.LoadAsset(szAssetName, paramData);
-        return num;
+        return uniqueId;
     }
 
     public int AutoPlayAndDel(EFFECT_ID EffectId, EffLoadParam loadParam)
@@ -399,25 +399,25 @@ public partial class EffectTools
                 }
             }
         }
-        int num = MakeEffectUniqueId();
+        int uniqueId = MakeEffectUniqueId();
         ParamData paramData = new ParamData
         {
             iParam = iEffectId,
-            iParam2 = num,
+            iParam2 = uniqueId,
             bParam = true,
             szParam = effectList.M_szName,
             LoadParam = loadParam
         };
         if (loadParam != null)
         {
-            loadParam.iUniqueId = num;
+            loadParam.iUniqueId = uniqueId;
             if (!this.LoadingEffectList.Contains(loadParam))
             {
                 this.LoadingEffectList.Add(loadParam);
             }
         }
         ParticleAssetMgr.LoadAsset(effectList.M_szPKGName, paramData);
-        return num;
+        return uniqueId;
     }
 
     /// <summary>
@@ -430,25 +430,25 @@ public partial class EffectTools
         {
             return 0;
         }
-        int num = MakeEffectUniqueId();
+        int uniqueId = MakeEffectUniqueId();
         ParamData paramData = new ParamData
         {
             iParam = 0,
-            iParam2 = num,
+            iParam2 = uniqueId,
             bParam = true,
             szParam = EffectName,
             LoadParam = loadParam
         };
         if (loadParam != null)
         {
-            loadParam.iUniqueId = num;
+            loadParam.iUniqueId = uniqueId;
             if (!this.LoadingEffectList.Contains(loadParam))
             {
                 this.LoadingEffectList.Add(loadParam);
             }
         }
         ParticleAssetMgr.LoadAsset(EffectName, paramData);
-        return num;
+        return uniqueId;
     }
 
     public void OnUpdate(float delta)
