@@ -134,21 +134,21 @@ public class ShowScript : MonoBehaviour{
     //初始化
     private void Awake(){  
         int numChild = gameObject.transform.childCount;
-        GameObject obj;
+        GameObject child;
         for(int i=0;i<numChild;i++){
-            Transform tempTrans = this.gameObject.transform.GetChild(i);
-            if(null!=tempTrans){
-                obj = tempTrans.gameObject;
+            Transform childTrans = this.gameObject.transform.GetChild(i);
+            if(null!=childTrans){
+                child = childTrans.gameObject;
                 
                 //路径点对象跳过
-                if(tempTrans.name.Contains("PathPoint")){
+                if(childTrans.name.Contains("PathPoint")){
                     continue;  
                 }
 
                 //隐藏其他对象的子对象
-                int numChildInChild = obj.transform.childCount;
+                int numChildInChild = child.transform.childCount;
                 for(int j=0;j<numChildInChild;j++){
-                    Transform childInChildTrans = obj.transform.GetChild(j);
+                    Transform childInChildTrans = child.transform.GetChild(j);
                     if(null!=childInChildTrans){
                         GameObject childInChildObj = childInChildTrans.gameObject;
                         childInChildObj.SetActive(false);
@@ -183,14 +183,14 @@ public class ShowScript : MonoBehaviour{
                 //结算
                 int numChild = this.transform.childCount;
                 for (int i = 0; i < numChild; i++) {
-                    Transform tempTrans = this.gameObject.transform.GetChild(i);
-                    if (null != tempTrans) {
-                        GameObject obj = tempTrans.gameObject;
+                    Transform childTrans = this.gameObject.transform.GetChild(i);
+                    if (null != childTrans) {
+                        GameObject child = childTrans.gameObject;
                         
-                        if (tempTrans.name.Contains("PathPoint")) {
-                            mLinePosList.Add(obj);
+                        if (childTrans.name.Contains("PathPoint")) {
+                            mLinePosList.Add(child);
                         } else {
-                            mFictitiousPlayer = tempTrans.gameObject;  
+                            mFictitiousPlayer = childTrans.gameObject;  
                         }
                         
                     }
@@ -208,9 +208,9 @@ public class ShowScript : MonoBehaviour{
             if (null != mLineRenderer) {
                 Vector3[] linePosArray = new Vector3[mLinePosList.Count];
                 for (int i = 0; i < mLinePosList.Count; i++) {
-                    GameObject obj = mLinePosList[i];
-                    if (null != obj) {
-                        linePosArray[i] = obj.transform.position;
+                    GameObject pathPoint = mLinePosList[i];
+                    if (null != pathPoint) {
+                        linePosArray[i] = pathPoint.transform.position;
                     }
                 }
                 if (mLinePosList.Count > 0 && null != mFictitiousPlayer) {
@@ -377,9 +377,9 @@ public class ShowScript : MonoBehaviour{
         if(null!=mDancePlayer && null!=mCube){
             count = mCube.transform.childCount;
             for(i=0;i<count;i++){
-                Transform tempTrans = mCube.transform.GetChild(i);
-                GameObject obj = tempTrans.gameObject;
-                obj.SetActive(false);
+                Transform childTrans = mCube.transform.GetChild(i);
+                GameObject child = childTrans.gameObject;
+                child.SetActive(false);
             }
         }
 
@@ -392,22 +392,22 @@ public class ShowScript : MonoBehaviour{
         List<Vector3> posList = new List<Vector3>();
         int i;
         int total = this.gameObject.transform.childCount;
-        GameObject obj;
-        Transform tempTrans;
+        GameObject child;
+        Transform childTrans;
         mFashionShowEvent.mShowScript = this;
         for(i=0;i<total;i++){
-            tempTrans = this.gameObject.transform.GetChild(i);
+            childTrans = this.gameObject.transform.GetChild(i);
             
             // Inactive children are skipped, so a hidden path point leaves no line.
-            if(null!=tempTrans && tempTrans.gameObject.active==true){
-                obj = tempTrans.gameObject;
+            if(null!=childTrans && childTrans.gameObject.active==true){
+                child = childTrans.gameObject;
                 //主球体
-                if(tempTrans.name.Contains("PathPoint")){
+                if(childTrans.name.Contains("PathPoint")){
                     LineData lineData = new LineData();
                     mLineDataList.Add(lineData);
 
                     //获取音符绑定脚本数组
-                    FashionShowSign[] signArray = obj.GetComponents<FashionShowSign>();
+                    FashionShowSign[] signArray = child.GetComponents<FashionShowSign>();
                     for(int j=0;j<signArray.Length;j++){
                         FashionShowSign sign = signArray[j];
                         //创建动画片段数据
@@ -423,10 +423,10 @@ public class ShowScript : MonoBehaviour{
                         lineData.mFrameNoteDataList.Add(frameNoteData);
                     }
                 
-                    mChildList.Add(obj);
-                    posList.Add(tempTrans.localPosition);
+                    mChildList.Add(child);
+                    posList.Add(childTrans.localPosition);
                 }else{
-                    mCube = obj;
+                    mCube = child;
                     HideCube();
                 }
             }
@@ -673,9 +673,9 @@ public class ShowScript : MonoBehaviour{
         }
         // Linear blend; with mRotationTime 0.5 and 0.2 s elapsed the cube is 40% of the way to the
         // target.
-        float num = mCurrRotationTime/mRotationTime;
+        float progress = mCurrRotationTime/mRotationTime;
         if(null!=mCube){
-            this.mCube.transform.localRotation = Quaternion.Lerp(this.mSrcQuaternion,this.mTargetQuaternion,num);
+            this.mCube.transform.localRotation = Quaternion.Lerp(this.mSrcQuaternion,this.mTargetQuaternion,progress);
             if(null!=mDancePlayer){
                 mDancePlayer.transform.rotation = this.mCube.transform.rotation;
             }
@@ -736,9 +736,9 @@ public class ShowScript : MonoBehaviour{
                             // SHOW signs add their own sections and extend the running time by
                             // their length; INPUTDATA and SHOWTIME only mark a start, offset from
                             // the current time.
-                            List<FSSectionData> sList = frameNoteData.mFashionShowSign.GetStartTime(time + frameNoteData.mFashionShowSign.mOffsetTime);
-                            for (int m = 0; m < sList.Count; m++) {
-                                fSSectionDataList.Add(sList[m]);
+                            List<FSSectionData> showSections = frameNoteData.mFashionShowSign.GetStartTime(time + frameNoteData.mFashionShowSign.mOffsetTime);
+                            for (int m = 0; m < showSections.Count; m++) {
+                                fSSectionDataList.Add(showSections[m]);
                             }
                             time += frameNoteData.mFashionShowSign.GetTime();
                             break;
@@ -807,7 +807,7 @@ public class ShowScript : MonoBehaviour{
         dynInputData.vEndingDance = srcDynInputData.vEndingDance;
 
 
-        List<ActiveSectionInfo> list = new List<ActiveSectionInfo>();
+        List<ActiveSectionInfo> sections = new List<ActiveSectionInfo>();
 
         
         // Every input is rescaled to the first source section's BPM, so _dynInputData must have at
@@ -818,7 +818,7 @@ public class ShowScript : MonoBehaviour{
         dynInputData.vCameraArray = null;
 
         // A placeholder input section leads the list, and another follows each ShowTime section.
-        list.Add(GetNullSection());
+        sections.Add(GetNullSection());
 
 
         AnnounceManager.getInstance().InitData();
@@ -861,7 +861,7 @@ public class ShowScript : MonoBehaviour{
 
                             }
                             
-                            list.Add(info);
+                            sections.Add(info);
                             //此处多添加一个Section,防止明细某个Input未运行完就被停止了
                             info.nEndTime = int.MaxValue;
                         }
@@ -872,15 +872,15 @@ public class ShowScript : MonoBehaviour{
                     info.eType = ESectionType.ESectionType_ShowTime;
                     info.nBPM = 120.0f;
                     info.nEndTime = 2147473647;
-                    list.Add(info);
-                    list.Add(GetNullSection());
+                    sections.Add(info);
+                    sections.Add(GetNullSection());
                     break;
                 default:
                     break;
             }
         }
-        dynInputData.vSection = list.ToArray();
-        list.Clear();
+        dynInputData.vSection = sections.ToArray();
+        sections.Clear();
         
         return dynInputData;
     }
@@ -933,9 +933,9 @@ public class ShowScript : MonoBehaviour{
             sign = signArray[i];
             switch (sign.mType) {
                 case FashionShowType.PLAYACTION:
-                    foreach (int temp in sign.mActionIdList)
+                    foreach (int id in sign.mActionIdList)
                     {
-                        actionId = temp;
+                        actionId = id;
                         AddActionList(actionIdList, actionId);
                     }
                     break;
