@@ -88,16 +88,16 @@ public class SceneObjectInteractive : MonoBehaviour
         // changes the ids.
         if (!Application.isPlaying && Application.isEditor)
         {
-            Transform transform = GlobalFunction.FindParentContainsName(base.transform, "StagePKG");
-            if ((bool)transform && !(transform == null))
+            Transform stageRoot = GlobalFunction.FindParentContainsName(base.transform, "StagePKG");
+            if ((bool)stageRoot && !(stageRoot == null))
             {
-                SceneObjectInteractive[] componentsInChildren = transform.GetComponentsInChildren<SceneObjectInteractive>();
-                if (componentsInChildren != null && componentsInChildren.Length > 0)
+                SceneObjectInteractive[] interactives = stageRoot.GetComponentsInChildren<SceneObjectInteractive>();
+                if (interactives != null && interactives.Length > 0)
                 {
                     int i = 0;
-                    for (int num = componentsInChildren.Length; i < num; i++)
+                    for (int count = interactives.Length; i < count; i++)
                     {
-                        componentsInChildren[i].UniqueId = i + 1;
+                        interactives[i].UniqueId = i + 1;
                     }
                 }
             }
@@ -112,11 +112,11 @@ public class SceneObjectInteractive : MonoBehaviour
     {
         if (MountPoints != null)
         {
-            int num = MountPoints.Count;
-            for (int i = 0; i < num; i++)
+            int count = MountPoints.Count;
+            for (int i = 0; i < count; i++)
             {
-                GameObject gameObject = MountPoints[i];
-                if (!(null != gameObject))
+                GameObject mountPoint = MountPoints[i];
+                if (!(null != mountPoint))
                 {
                     continue;
                 }
@@ -125,22 +125,22 @@ public class SceneObjectInteractive : MonoBehaviour
                 // already there.
                 if (interactiveType == EInteractiveType.OnRichDanceShow || interactiveType == EInteractiveType.OnPopularityDanceShow || interactiveType == EInteractiveType.OnCupDanceShow || interactiveType == EInteractiveType.OnLevelDanceShow)
                 {
-                    return gameObject.transform;
+                    return mountPoint.transform;
                 }
-                int num2 = 0;
-                for (int j = 0; j < gameObject.transform.childCount; j++)
+                int playerCount = 0;
+                for (int j = 0; j < mountPoint.transform.childCount; j++)
                 {
-                    Transform child = gameObject.transform.GetChild(j);
+                    Transform child = mountPoint.transform.GetChild(j);
                     if (child != null && child.name.Contains("CreatePlayer_"))
                     {
-                        num2++;
+                        playerCount++;
                     }
                 }
                 // Capacity is 1 when Double_2_SittingId is 0 and 2 otherwise; a point already
                 // holding two "CreatePlayer_" children is skipped.
-                if ((Double_2_SittingId == 0 && num2 < 1) || (Double_2_SittingId != 0 && num2 < 2))
+                if ((Double_2_SittingId == 0 && playerCount < 1) || (Double_2_SittingId != 0 && playerCount < 2))
                 {
-                    return gameObject.transform;
+                    return mountPoint.transform;
                 }
             }
             return null;
@@ -195,15 +195,15 @@ public class SceneObjectInteractive : MonoBehaviour
         int count = MountPoints.Count;
         for (int i = 0; i < count; i++)
         {
-            GameObject gameObject = MountPoints[i];
-            if (null == gameObject)
+            GameObject mountPoint = MountPoints[i];
+            if (null == mountPoint)
             {
                 continue;
             }
             result = 0;
-            for (int j = 0; j < gameObject.transform.childCount; j++)
+            for (int j = 0; j < mountPoint.transform.childCount; j++)
             {
-                Transform child = gameObject.transform.GetChild(j);
+                Transform child = mountPoint.transform.GetChild(j);
                 if (child != null && child.name.Contains("CreatePlayer_"))
                 {
                     result++;
@@ -232,10 +232,10 @@ public class SceneObjectInteractive : MonoBehaviour
         {
             return null;
         }
-        GameObject gameObject = MountPoints[0];
-        if (null != gameObject && index >= 0 && index < gameObject.transform.childCount)
+        GameObject firstMountPoint = MountPoints[0];
+        if (null != firstMountPoint && index >= 0 && index < firstMountPoint.transform.childCount)
         {
-            return gameObject.transform.GetChild(index);
+            return firstMountPoint.transform.GetChild(index);
         }
         return null;
     }
