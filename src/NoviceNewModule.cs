@@ -21,13 +21,13 @@ public class NoviceNewModule : MonoBehaviour
 	}
 
 	/// <summary>
-	/// An unparsable payload leaves num at 0, so the button counts as locked.
+	/// An unparsable payload leaves level at 0, so the button counts as locked.
 	/// </summary>
 	private void levelChange(object pLvObj)
 	{
-		int num = 0;
-		int.TryParse(pLvObj.ToString(), out num);
-		this.isOpen(num);
+		int level = 0;
+		int.TryParse(pLvObj.ToString(), out level);
+		this.isOpen(level);
 	}
 
 	/// <summary>
@@ -39,29 +39,29 @@ public class NoviceNewModule : MonoBehaviour
 		{
 			return;
 		}
-		int num = PlayerControl.GetInstance().ControlPlayer.Level;
+		int level = PlayerControl.GetInstance().ControlPlayer.Level;
 		if (pLv != -1)
 		{
-			num = pLv;
+			level = pLv;
 		}
 		if (this.LvData == null)
 		{
 			return;
 		}
 		// The button is locked while the level is below NLevel. At NLevel and above it is open.
-		bool flag = num < this.LvData.NLevel;
-		UIButtonMessage component = base.gameObject.GetComponent<UIButtonMessage>();
-		if (component == null)
+		bool isLocked = level < this.LvData.NLevel;
+		UIButtonMessage buttonMessage = base.gameObject.GetComponent<UIButtonMessage>();
+		if (buttonMessage == null)
 		{
 			return;
 		}
-		component.notOpen = flag;
-		UIButtonSound component2 = base.gameObject.GetComponent<UIButtonSound>();
-		if (component2 == null)
+		buttonMessage.notOpen = isLocked;
+		UIButtonSound buttonSound = base.gameObject.GetComponent<UIButtonSound>();
+		if (buttonSound == null)
 		{
 			return;
 		}
-		component2.SetOpen(component.disable, flag);
+		buttonSound.SetOpen(buttonMessage.disable, isLocked);
 	}
 
 	private void OnDestroy()
