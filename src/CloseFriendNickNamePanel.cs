@@ -127,13 +127,13 @@ public class CloseFriendNickNamePanel
 			this.AddEvent();
 			this.m_panelGO = panelGO;
 			this.m_uiData.Init(this.m_panelGO);
-			int num = 0;
+			int currencyType = 0;
 			NewBaseCfg newBaseCfg = DataLoader.GetInstance().GetNewBaseCfg();
 			if (newBaseCfg != null && newBaseCfg.BestFriendCfg != null)
 			{
-				num = newBaseCfg.BestFriendCfg.BestFriendNameCurrencyType;
+				currencyType = newBaseCfg.BestFriendCfg.BestFriendNameCurrencyType;
 			}
-			this.m_uiData.cf_nicknameCostIcon_spriteName = GlobalFunction.GetMoneyIcon(num);
+			this.m_uiData.cf_nicknameCostIcon_spriteName = GlobalFunction.GetMoneyIcon(currencyType);
 			this.m_uiData.closeFriendNickNameItemGO_Active = false;
 			this.m_uiData.nickNameCost_cf_Text = string.Empty;
 			if (this.m_uiData.nickNameInput_cf != null)
@@ -169,36 +169,36 @@ public class CloseFriendNickNamePanel
 		{
 			return;
 		}
-		int num = 0;
-		int num2 = 0;
+		int cost = 0;
+		int currencyType = 0;
 		NewBaseCfg newBaseCfg = DataLoader.GetInstance().GetNewBaseCfg();
 		if (newBaseCfg != null && newBaseCfg.BestFriendCfg != null)
 		{
-			num = newBaseCfg.BestFriendCfg.BestFriendNameCost;
-			num2 = newBaseCfg.BestFriendCfg.BestFriendNameCurrencyType;
+			cost = newBaseCfg.BestFriendCfg.BestFriendNameCost;
+			currencyType = newBaseCfg.BestFriendCfg.BestFriendNameCurrencyType;
 		}
 		// Currency type 0 selects the message variants without a currency, including when the
 		// config is missing and both values stay 0.
-		bool flag = (num2 != 0);
+		bool hasCurrency = (currencyType != 0);
 		if (this.curFriendInfo != null)
 		{
-			MESSAGE_ID message_ID;
+			MESSAGE_ID confirmId;
 			// IsFirstTimeChangeNick picks the "use" wording for a first naming and the "change"
 			// wording otherwise.
 			if (!this.curFriendInfo.IsFirstTimeChangeNick)
 			{
-				message_ID = (flag ? MESSAGE_ID.FRIEND_NICK_NAME_CHANGE_CONFIRM : MESSAGE_ID.FRIEND_NICK_NAME_CHANGE_CONFIRM_NO_CURRENCY);
+				confirmId = (hasCurrency ? MESSAGE_ID.FRIEND_NICK_NAME_CHANGE_CONFIRM : MESSAGE_ID.FRIEND_NICK_NAME_CHANGE_CONFIRM_NO_CURRENCY);
 			}
 			else
 			{
-				message_ID = (flag ? MESSAGE_ID.FRIEND_NICK_NAME_USE_CONFIRM : MESSAGE_ID.FRIEND_NICK_NAME_USE_CONFIRM_NO_CURRENCY);
+				confirmId = (hasCurrency ? MESSAGE_ID.FRIEND_NICK_NAME_USE_CONFIRM : MESSAGE_ID.FRIEND_NICK_NAME_USE_CONFIRM_NO_CURRENCY);
 			}
-			MESSAGE_ID messageId = message_ID;
+			MESSAGE_ID messageId = confirmId;
 			// The typed text is the callback parameter, so the confirmed name is the one shown at
 			// submit time even if the input changes while the box is open.
 			MessageBox.Instance.CreateMessageIdBox(messageId, new MessageBox.MsgBoxCallback(this.OnChangeNickNameConfirm), text, new object[]
 			{
-				num
+				cost
 			});
 		}
 	}
@@ -235,8 +235,8 @@ public class CloseFriendNickNamePanel
 			uiData.nickNameCost_cf_Text = bestFriendNameCost.ToString();
 		}
 		this.m_uiData.nowLevel_cf_Text = this.closeLevel.ToString();
-		bool flag = !string.IsNullOrEmpty(this.curFriendInfo.RelationshipSelf);
-		if (flag)
+		bool hasCustomNickName = !string.IsNullOrEmpty(this.curFriendInfo.RelationshipSelf);
+		if (hasCustomNickName)
 		{
 			this.m_uiData.nickNameInput_cf_Text = this.curFriendInfo.RelationshipSelf;
 		}
@@ -254,9 +254,9 @@ public class CloseFriendNickNamePanel
 		Dictionary<int, BestFriend> vBestFriend = DataLoader.GetInstance().mCloseFriendLevelMap.VBestFriend;
 		if (vBestFriend != null)
 		{
-			foreach (int num in vBestFriend.Keys)
+			foreach (int level in vBestFriend.Keys)
 			{
-				BestFriend bestFriend = vBestFriend[num];
+				BestFriend bestFriend = vBestFriend[level];
 				if (bestFriend == null)
 				{
 					continue;
@@ -265,7 +265,7 @@ public class CloseFriendNickNamePanel
 				nickNameInfo.curLevel = this.closeLevel;
 				nickNameInfo.curUseLevel = this.curFriendInfo.UseLvlRelationShipSelf;
 				nickNameInfo.curDataLevel = bestFriend.Level;
-				nickNameInfo.isCustomNickName = flag;
+				nickNameInfo.isCustomNickName = hasCustomNickName;
 				// Sex 0 selects the NamePlayerA wording; every other value selects NamePlayerB.
 				nickNameInfo.nickName = ((this.curFriendInfo.PlayerBaseInfo.Sex == 0) ? bestFriend.NamePlayerA : bestFriend.NamePlayerB);
 				NickNameItem nickNameItem = new NickNameItem();
@@ -283,10 +283,10 @@ public class CloseFriendNickNamePanel
 	{
 		if (this.m_itemList != null)
 		{
-			int num2 = this.m_itemList.Count;
-			for (int num = 0; num < num2; num++)
+			int count = this.m_itemList.Count;
+			for (int i = 0; i < count; i++)
 			{
-				this.m_itemList[num].Destroy();
+				this.m_itemList[i].Destroy();
 			}
 			this.m_itemList.Clear();
 		}
