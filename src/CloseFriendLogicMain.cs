@@ -245,8 +245,8 @@ public class CloseFriendLogicMain
 			else
 			{
 				m_curCFriendIdDic = new Dictionary<long, PlayerBaseInfo>();
-				List<PlayerBaseInfo> closeFriendBaseInfos2 = sCCloseFriendInfos.CloseFriendBaseInfos;
-				m_curCFriendIdDic = FormOneListGetADicTionary(closeFriendBaseInfos2);
+				List<PlayerBaseInfo> closeFriendBaseInfos = sCCloseFriendInfos.CloseFriendBaseInfos;
+				m_curCFriendIdDic = FormOneListGetADicTionary(closeFriendBaseInfos);
 			}
 			if (ChatContactInfoMgr.Instance != null)
 			{
@@ -334,7 +334,7 @@ public class CloseFriendLogicMain
 	{
 		VIPPrivilege vIPPrivilege = null;
 		CSAddCloseFriendMsg cSAddCloseFriendMsg = null;
-		int num = 0;
+		int vipLevel = 0;
 		// A request is sent only for a positive id that is not already a close friend and is not
 		// the local player, and only while the count is under the VIP-based limit.
 		if (!(friendCharId <= 0 || HaveThisCloseFriend(friendCharId)))
@@ -346,17 +346,17 @@ public class CloseFriendLogicMain
 				{
 					// The config maximum is only a fallback; the control player's own limit
 					// replaces it whenever a control player exists.
-					int num2 = bestFriendCfg.BestFriendMax;
+					int maxCount = bestFriendCfg.BestFriendMax;
 					if (PlayerControl.GetInstance().ControlPlayer != null)
 					{
-						num2 = PlayerControl.GetInstance().ControlPlayer.GetMaxCloseFriendCount();
+						maxCount = PlayerControl.GetInstance().ControlPlayer.GetMaxCloseFriendCount();
 					}
-					if (MyCloseFreiendCount >= num2)
+					if (MyCloseFreiendCount >= maxCount)
 					{
-						num = PlayerControl.GetInstance().ControlPlayer.VipLvl;
+						vipLevel = PlayerControl.GetInstance().ControlPlayer.VipLvl;
 						// At the top VIP level no upgrade can raise the limit, so only the plain
 						// limit tip is shown.
-						if (num >= FriendLogicMain.Instance.MaxVIPLv)
+						if (vipLevel >= FriendLogicMain.Instance.MaxVIPLv)
 						{
 							MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.Friend_Max_CloseFriend, 2f);
 						}
@@ -365,8 +365,8 @@ public class CloseFriendLogicMain
 							vIPPrivilege = GetNextCanAddCloseFriendVip(MyCloseFreiendCount);
 							if (vIPPrivilege != null)
 							{
-								string text = StringFormat.Format(MESSAGE_ID.VIP_CloseFriend_Tip, vIPPrivilege.Level.ToString(), vIPPrivilege.TotalCloseFriend);
-								MessageBox.Instance.CreateTipBox(text, null);
+								string tipText = StringFormat.Format(MESSAGE_ID.VIP_CloseFriend_Tip, vIPPrivilege.Level.ToString(), vIPPrivilege.TotalCloseFriend);
+								MessageBox.Instance.CreateTipBox(tipText, null);
 							}
 							else
 							{
@@ -393,8 +393,8 @@ public class CloseFriendLogicMain
 	/// </summary>
 	private VIPPrivilege GetNextCanAddCloseFriendVip(int nowCloseFriendCount)
 	{
-		int num = RechargeSystem.Instance.getVipMaxLv();
-		for (int i = 0; i < num; i++)
+		int maxVipLevel = RechargeSystem.Instance.getVipMaxLv();
+		for (int i = 0; i < maxVipLevel; i++)
 		{
 			VIPPrivilege vIPRight = DataLoader.GetInstance().GetVIPRight(i + 1);
 			if (vIPRight != null && vIPRight.TotalCloseFriend > nowCloseFriendCount)
@@ -478,10 +478,10 @@ public class CloseFriendLogicMain
 			MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.CLOSE_FRIEND_ADD_REFUSE, 2f, sCAddCloseFriendResultMsg.Name);
 			return;
 		}
-		long num = sCAddCloseFriendResultMsg.Info.PlayerBaseInfo.CharId;
+		long friendCharId = sCAddCloseFriendResultMsg.Info.PlayerBaseInfo.CharId;
 		// An accepted close friend is taken off the ordinary friend list, since the two relations
 		// are kept apart.
-		FriendLogicMain.Instance.DeleteFriendByCharId(num);
+		FriendLogicMain.Instance.DeleteFriendByCharId(friendCharId);
 		EventMgr.Instance.FireEvent(EEventType.AddOneCloseFriend, sCAddCloseFriendResultMsg.Info.PlayerBaseInfo);
 		if (m_myCFriendBaseInfoDic == null)
 		{
@@ -489,15 +489,15 @@ public class CloseFriendLogicMain
 		}
 		// Remove before Add replaces an existing entry; a plain Add would throw on a duplicate
 		// key.
-		if (m_myCFriendBaseInfoDic.ContainsKey(num))
+		if (m_myCFriendBaseInfoDic.ContainsKey(friendCharId))
 		{
-			m_myCFriendBaseInfoDic.Remove(num);
+			m_myCFriendBaseInfoDic.Remove(friendCharId);
 		}
-		m_myCFriendBaseInfoDic.Add(num, sCAddCloseFriendResultMsg.Info.PlayerBaseInfo);
-		m_cFriendInfoCacheDic[num] = sCAddCloseFriendResultMsg.Info;
+		m_myCFriendBaseInfoDic.Add(friendCharId, sCAddCloseFriendResultMsg.Info.PlayerBaseInfo);
+		m_cFriendInfoCacheDic[friendCharId] = sCAddCloseFriendResultMsg.Info;
 		if (sCAddCloseFriendResultMsg.Info != null)
 		{
-			NoticeSystem.Instance.DeleteDynamic(num, NotificationType.ADD_CLOSE_FRIEND);
+			NoticeSystem.Instance.DeleteDynamic(friendCharId, NotificationType.ADD_CLOSE_FRIEND);
 		}
 		if (FriendLogicMain.Instance.CurrentFriendType == ERelationType.CloseFriend && m_panelUI != null)
 		{
@@ -588,9 +588,9 @@ public class CloseFriendLogicMain
 		{
 			return null;
 		}
-		foreach (long current in m_myCFriendBaseInfoDic.Keys)
+		foreach (long charId in m_myCFriendBaseInfoDic.Keys)
 		{
-			return m_myCFriendBaseInfoDic[current];
+			return m_myCFriendBaseInfoDic[charId];
 		}
 		return null;
 	}
