@@ -118,18 +118,18 @@ public class AthleticsPublicManager
         EventMgr.Instance.RegisterEvent(EEventType.FashionShowFlashLight, new HandleEvent(this.OnFlashLightHandler));
         MonoToScript.GetInstance().RegisterFunction("AthleticsPublicManager::onBeatHandler", new MonoToScript.MonoCallFunction(this.onBeatHandler));
         MainLoopScript.AddUpdateHandler(EUpdatePriority.Realtime, new MainLoopScript.UpdateHandler(this.UpdateFlashLightTime));
-        UIAnimation[] componentsInChildren = null;
+        UIAnimation[] lightAnimations = null;
         if (null != this.mPanel.mUIData.mWeekFlashWhiteLight)
         {
-            componentsInChildren = this.mPanel.mUIData.mWeekFlashWhiteLight.GetComponentsInChildren<UIAnimation>();
+            lightAnimations = this.mPanel.mUIData.mWeekFlashWhiteLight.GetComponentsInChildren<UIAnimation>();
         }
-        if (componentsInChildren != null && null != this.mPanel.mUIData.mWeekLight01)
+        if (lightAnimations != null && null != this.mPanel.mUIData.mWeekLight01)
         {
-            for (int num = 0; num < componentsInChildren.Length; num++)
+            for (int i = 0; i < lightAnimations.Length; i++)
             {
                 AthleticsPublicManager.WeekFlashLightClass weekFlashLightClass = new AthleticsPublicManager.WeekFlashLightClass();
-                weekFlashLightClass.mUIAnimation = componentsInChildren[num];
-                weekFlashLightClass.mGameObject = componentsInChildren[num].gameObject;
+                weekFlashLightClass.mUIAnimation = lightAnimations[i];
+                weekFlashLightClass.mGameObject = lightAnimations[i].gameObject;
                 weekFlashLightClass.mGameObject.SetActive(false);
                 this.mFreeWeekFlashLightList.Add(weekFlashLightClass);
             }
@@ -295,35 +295,35 @@ public class AthleticsPublicManager
                 // This is a triangle wave with a period of two beats. The bar rises from 0 to 1
                 // over one beat and falls back over the next. For example, with BeatTime 0.5 and
                 // mCurrTime 0.75, 1.5 folds to 0.5.
-                float a = this.mCurrTime / MusicDanceMain.GetInstance().BeatTime % 2f;
-                if (a > 1f)
+                float barValue = this.mCurrTime / MusicDanceMain.GetInstance().BeatTime % 2f;
+                if (barValue > 1f)
                 {
-                    a = 2f - a;
+                    barValue = 2f - barValue;
                 }
-                this.mPanel.mUIData.mProgressBar_sliderValue = a;
-                float b = a;
-                // num keeps the previous frame's reward, so the crossing test below can see which
-                // way the bar moved.
-                float num = this.mRewardScaleValue;
-                // This folds the bar value again so the reward peaks at the middle of the bar (b =
-                // 0.5) and is lowest at both ends.
-                if (b > 0.5f)
+                this.mPanel.mUIData.mProgressBar_sliderValue = barValue;
+                float foldedValue = barValue;
+                // previousReward keeps the previous frame's reward, so the crossing test below can
+                // see which way the bar moved.
+                float previousReward = this.mRewardScaleValue;
+                // This folds the bar value again so the reward peaks at the middle of the bar
+                // (foldedValue = 0.5) and is lowest at both ends.
+                if (foldedValue > 0.5f)
                 {
-                    b = 1f - b;
+                    foldedValue = 1f - foldedValue;
                 }
-                // For example, with min 0.1, actual max 0.5 and b 0.25, the result is floor((0.1 +
-                // 0.5 × 0.4) × 100) = 30.
-                this.mRewardScaleValue = Mathf.Floor((this.mConfigSpeicalMin + b * 2f * (this.mConfigSpecialActualMax - this.mConfigSpeicalMin)) * 100f);
-                float num2 = Mathf.Max(0f, this.mPrintScreenSignCountDown);
-                this.mPanel.mUIData.mPrintScreenSignTimeLabel_Text = Mathf.Ceil(num2).ToString();
+                // For example, with min 0.1, actual max 0.5 and foldedValue 0.25, the result is
+                // floor((0.1 + 0.5 × 0.4) × 100) = 30.
+                this.mRewardScaleValue = Mathf.Floor((this.mConfigSpeicalMin + foldedValue * 2f * (this.mConfigSpecialActualMax - this.mConfigSpeicalMin)) * 100f);
+                float secondsLeft = Mathf.Max(0f, this.mPrintScreenSignCountDown);
+                this.mPanel.mUIData.mPrintScreenSignTimeLabel_Text = Mathf.Ceil(secondsLeft).ToString();
                 // When the countdown ends, the photo does not fire right away. The bar keeps
                 // swinging until it passes the random target.
                 if (this.mPrintScreenSignCountDown <= 0f)
                 {
                     // This is true when the target lies between last frame's reward and this
                     // frame's reward, in either direction, so a fast swing cannot skip over it.
-                    if ((this.mRewardScaleValue <= this.mRandRewardValue && this.mRandRewardValue <= num) ||
-                        (num <= this.mRandRewardValue && this.mRandRewardValue <= this.mRewardScaleValue))
+                    if ((this.mRewardScaleValue <= this.mRandRewardValue && this.mRandRewardValue <= previousReward) ||
+                        (previousReward <= this.mRandRewardValue && this.mRandRewardValue <= this.mRewardScaleValue))
                     {
                         this.ChangeState3();
                     }
@@ -496,9 +496,9 @@ public class AthleticsPublicManager
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void UpdateWeekFlashLightTime(float _delta)
     {
-        for (int num = 0; num < this.mUseWeekFlashLightList.Count; num++)
+        for (int i = 0; i < this.mUseWeekFlashLightList.Count; i++)
         {
-            AthleticsPublicManager.WeekFlashLightClass weekFlashLightClass = this.mUseWeekFlashLightList[num];
+            AthleticsPublicManager.WeekFlashLightClass weekFlashLightClass = this.mUseWeekFlashLightList[i];
             weekFlashLightClass.mTotalTime -= _delta;
             // With no UIAnimation, Play leaves mTotalTime at 0. Any positive delta then makes it
             // negative, so the light is freed on the next tick.
@@ -507,7 +507,7 @@ public class AthleticsPublicManager
                 // FreeWeekFlashLight removes the light from this list. The index steps back so the
                 // next element is not skipped.
                 this.FreeWeekFlashLight(weekFlashLightClass);
-                num--;
+                i--;
             }
         }
         if (this.mUseWeekFlashLightList.Count == 0)
@@ -547,8 +547,8 @@ public class AthleticsPublicManager
             // Add one because the int Random.Range excludes its upper bound. This way the End
             // message ID can also be picked.
             int photoMsgIDEnd = photoCfg.AnnouncementPhotoMsgIDCfg.AnnouncementPhotoMsgIDEnd + 1;
-            int num = UnityEngine.Random.Range(photoMsgIDStart, photoMsgIDEnd);
-            this.mPanel.mUIData.mPrintScreenInfoLabel_Text = DataLoader.GetInstance().GetMessageTxt(num);
+            int msgId = UnityEngine.Random.Range(photoMsgIDStart, photoMsgIDEnd);
+            this.mPanel.mUIData.mPrintScreenInfoLabel_Text = DataLoader.GetInstance().GetMessageTxt(msgId);
         }
     }
 
@@ -623,12 +623,12 @@ public class AthleticsPublicManager
         }
         // The int Random.RandomRange excludes the upper bound, so the index is always valid. The
         // FloorToInt call does not change the value.
-        int num2 = Mathf.FloorToInt(UnityEngine.Random.RandomRange(0, this.mFreeWeekFlashLightList.Count));
-        weekFlashLightClass = this.mFreeWeekFlashLightList[num2];
+        int index = Mathf.FloorToInt(UnityEngine.Random.RandomRange(0, this.mFreeWeekFlashLightList.Count));
+        weekFlashLightClass = this.mFreeWeekFlashLightList[index];
         // Moving the light from the free list to the use list means the same light never plays
         // twice at once. If the free list is empty, the flash is skipped.
         this.mUseWeekFlashLightList.Add(weekFlashLightClass);
-        this.mFreeWeekFlashLightList.RemoveAt(num2);
+        this.mFreeWeekFlashLightList.RemoveAt(index);
         return weekFlashLightClass;
     }
 
