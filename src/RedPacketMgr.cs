@@ -177,17 +177,17 @@ public class RedPacketMgr
             }
             if (label != null)
             {
-                string text;
+                string countText;
                 if (hongbaoConfig != null)
                 {
-                    int num = hongbaoConfig.HongBaoItemNum;
-                    text = num.ToString();
+                    int itemCount = hongbaoConfig.HongBaoItemNum;
+                    countText = itemCount.ToString();
                 }
                 else
                 {
-                    text = string.Empty;
+                    countText = string.Empty;
                 }
-                label.text = text;
+                label.text = countText;
                 if (label.gameObject != null)
                 {
                     label.gameObject.SetActive(true);
@@ -225,7 +225,7 @@ public class RedPacketMgr
     /// </summary>
     private bool GetIsAddRechValue(GameProductData productData)
     {
-        bool flag = false;
+        bool showsPatch = false;
         if (productData != null)
         {
             // Any other selection hides the patch even if a config exists.
@@ -234,19 +234,19 @@ public class RedPacketMgr
                 HongbaoConfig hongbaoConfig = DataLoader.GetInstance().GetHongbaoConfig(productData.id);
                 if (hongbaoConfig != null && this.GetBackItemID(hongbaoConfig) != 0)
                 {
-                    flag = true;
+                    showsPatch = true;
                 }
                 else
                 {
-                    flag = false;
+                    showsPatch = false;
                 }
             }
             else
             {
-                flag = false;
+                showsPatch = false;
             }
         }
-        return flag;
+        return showsPatch;
     }
 
     private int GetBackItemID(HongbaoConfig temRedPacket)
@@ -271,18 +271,18 @@ public class RedPacketMgr
 
     public void setWeddingName(string pMale, string pFemale)
     {
-        string text = DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.REDPACKET_WEDDINGTITLEGUEST);
+        string titleFormat = DataLoader.GetInstance().GetMessageTxt(MESSAGE_ID.REDPACKET_WEDDINGTITLEGUEST);
         // In a wedding room the room's couple names override the arguments passed in.
         if (MatchRoom.Instance.IsWeddingRoom())
         {
-            this.WeddingName = StringFormat.Format(text, new object[]
+            this.WeddingName = StringFormat.Format(titleFormat, new object[]
             {
                 WeddingData.GetInstance.ManName,
                 WeddingData.GetInstance.WomanName
             });
             return;
         }
-        this.WeddingName = StringFormat.Format(text, new object[]
+        this.WeddingName = StringFormat.Format(titleFormat, new object[]
         {
             pMale,
             pFemale
@@ -401,14 +401,14 @@ public class RedPacketMgr
         {
             return null;
         }
-        int num = 0;
+        int minIb = 0;
         if (type == IxbeLix.LuckyMoneyType.ALL_SERVER)
         {
-            num = hongBaoCfg.SeverHongBaoMinIB;
+            minIb = hongBaoCfg.SeverHongBaoMinIB;
         }
         else if (type == IxbeLix.LuckyMoneyType.GUILD)
         {
-            num = hongBaoCfg.GuideHongBaoMinIB;
+            minIb = hongBaoCfg.GuideHongBaoMinIB;
         }
         if (this.m_ProductList != null && this.m_ProductList.Count > 0)
         {
@@ -419,7 +419,7 @@ public class RedPacketMgr
                 {
                     continue;
                 }
-                if (gameProductData.ib >= num)
+                if (gameProductData.ib >= minIb)
                 {
                     return gameProductData;
                 }
@@ -674,29 +674,29 @@ public class RedPacketMgr
 
     public string GetTitleText(IxbeLix.LuckyMoneyType kind)
     {
-        MESSAGE_ID mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_ALL;
+        MESSAGE_ID titleId = MESSAGE_ID.REDPACKET_TITLE_ALL;
         switch (kind)
         {
             case IxbeLix.LuckyMoneyType.GUILD:
-                mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_GUILD;
+                titleId = MESSAGE_ID.REDPACKET_TITLE_GUILD;
                 break;
             case IxbeLix.LuckyMoneyType.PERSONAL:
-                mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_PERSON;
+                titleId = MESSAGE_ID.REDPACKET_TITLE_PERSON;
                 break;
             case IxbeLix.LuckyMoneyType.WEDDING_ROOM:
-                mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_WEDDING;
+                titleId = MESSAGE_ID.REDPACKET_TITLE_WEDDING;
                 break;
             case IxbeLix.LuckyMoneyType.ROOM:
-                mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_ROOM;
+                titleId = MESSAGE_ID.REDPACKET_TITLE_ROOM;
                 break;
             case IxbeLix.LuckyMoneyType.ALL_SERVER:
-                mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_ALL;
+                titleId = MESSAGE_ID.REDPACKET_TITLE_ALL;
                 break;
             case IxbeLix.LuckyMoneyType.GROUND:
-                mESSAGE_ID = MESSAGE_ID.REDPACKET_TITLE_GROUND;
+                titleId = MESSAGE_ID.REDPACKET_TITLE_GROUND;
                 break;
         }
-        return DataLoader.GetInstance().GetMessageTxt(mESSAGE_ID);
+        return DataLoader.GetInstance().GetMessageTxt(titleId);
     }
 
     private void ReceiveRedPacket(TBase param)
@@ -743,15 +743,15 @@ public class RedPacketMgr
             {
                 luckyMoney.LuckyMoneyGiverPlayerBaseInfo.Name
             });
-            ECHAT_CHANNEL eCHAT_CHANNEL = PlayerChat.Instance.ChatChannel;
+            ECHAT_CHANNEL channel = PlayerChat.Instance.ChatChannel;
             // Skips the current channel if it is system, room or guild. Room gets its own line
             // below, system gets AddSystemMsg, and guild gets no notice at all.
-            if (eCHAT_CHANNEL != ECHAT_CHANNEL.CHAT_CHANNEL_SYSTEM && eCHAT_CHANNEL != ECHAT_CHANNEL.CHAT_CHANNEL_ROOM && eCHAT_CHANNEL != ECHAT_CHANNEL.CHAT_CHANNEL_GUILD)
+            if (channel != ECHAT_CHANNEL.CHAT_CHANNEL_SYSTEM && channel != ECHAT_CHANNEL.CHAT_CHANNEL_ROOM && channel != ECHAT_CHANNEL.CHAT_CHANNEL_GUILD)
             {
-                PlayerChat.Instance.AddNoticeToChatMsg(eCHAT_CHANNEL, msg);
+                PlayerChat.Instance.AddNoticeToChatMsg(channel, msg);
             }
             // Avoids posting the notice twice when the current channel is already world.
-            if (eCHAT_CHANNEL != ECHAT_CHANNEL.CHAT_CHANNEL_WORLD)
+            if (channel != ECHAT_CHANNEL.CHAT_CHANNEL_WORLD)
             {
                 PlayerChat.Instance.AddNoticeToChatMsg(ECHAT_CHANNEL.CHAT_CHANNEL_WORLD, msg);
             }
@@ -809,8 +809,8 @@ public class RedPacketMgr
         {
             return;
         }
-        string text = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.WEDDING_THANKSTEXT);
-        msg = StringFormat.Format(text, new object[]
+        string thanksFormat = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.WEDDING_THANKSTEXT);
+        msg = StringFormat.Format(thanksFormat, new object[]
         {
             msg
         });
@@ -846,8 +846,8 @@ public class RedPacketMgr
     public void Recevie_ScLuckySendRedPacketResult(TBase msg)
     {
         IxbeLix.SCSendLuckyMoneyResult sCSendLuckyMoneyResult = (IxbeLix.SCSendLuckyMoneyResult)msg;
-        bool result = sCSendLuckyMoneyResult.Result;
-        if (result)
+        bool succeeded = sCSendLuckyMoneyResult.Result;
+        if (succeeded)
         {
             EventMgr.Instance.FireEvent(EEventType.RedPacket_Close, null);
             MessageBox.Instance.CreateTipIdBox(MESSAGE_ID.RedPacket_ServerSucceed, 2f);
