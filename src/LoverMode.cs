@@ -616,17 +616,17 @@ public class LoverMode
             if (m_BGMusicList != null && m_BGMusicList.Count > 0)
             {
                 //取一个随机数播放背景音乐
-                int m_MixSoundIndex = Random.Range(0, m_BGMusicList.Count);
+                int musicIndex = Random.Range(0, m_BGMusicList.Count);
                 // Rolls again until it lands on a non-zero entry, so zero ids in the config list
                 // are never played.
-                while (m_MixSoundIndex >= m_BGMusicList.Count || m_BGMusicList[m_MixSoundIndex] == 0)
+                while (musicIndex >= m_BGMusicList.Count || m_BGMusicList[musicIndex] == 0)
                 {
-                    m_MixSoundIndex = Random.Range(0, m_BGMusicList.Count);
+                    musicIndex = Random.Range(0, m_BGMusicList.Count);
                 }
-                if (m_MixSoundIndex < m_BGMusicList.Count)
+                if (musicIndex < m_BGMusicList.Count)
                 {
-                    SoundTools.PlaySound(m_BGMusicList[m_MixSoundIndex], 1.0f, false, null);
-                    m_CurBGMusicID = m_BGMusicList[m_MixSoundIndex];
+                    SoundTools.PlaySound(m_BGMusicList[musicIndex], 1.0f, false, null);
+                    m_CurBGMusicID = m_BGMusicList[musicIndex];
                 }
             }
 
@@ -1306,8 +1306,8 @@ public class LoverMode
         // cannot continue from here.
         IxbeLix.SCLoversDanceSingle msg = (IxbeLix.SCLoversDanceSingle)baseMsg;
 
-        string str = StringFormat.Format(MESSAGE_ID.LOVERMODE_BREAK_CHOOSE, msg.ExitPlayerName);
-        MessageBox.Instance.CreateMsgBoxOnlyBtn(str, BreakChooseCallback);
+        string messageText = StringFormat.Format(MESSAGE_ID.LOVERMODE_BREAK_CHOOSE, msg.ExitPlayerName);
+        MessageBox.Instance.CreateMsgBoxOnlyBtn(messageText, BreakChooseCallback);
 
     }
 
@@ -1849,19 +1849,19 @@ public class LoverMode
 
         for (int i = 0; i < m_LoverModeDoubleAniCache.Count; ++i)
         {
-            LoverModeDoubleAniCache obj = m_LoverModeDoubleAniCache[i];
-            if (obj.m_teamID == teamID)
+            LoverModeDoubleAniCache aniCache = m_LoverModeDoubleAniCache[i];
+            if (aniCache.m_teamID == teamID)
             {
-                obj.Stop();
-                obj.Start();
+                aniCache.Stop();
+                aniCache.Start();
 
-                if (m_LoverDoubleAniGroupIndex != null && obj.m_curAniGroupIndex < m_LoverDoubleAniGroupIndex.Count)
+                if (m_LoverDoubleAniGroupIndex != null && aniCache.m_curAniGroupIndex < m_LoverDoubleAniGroupIndex.Count)
                 {
-                    m_LoverDoubleAniGroup = DataLoader.GetInstance().GetLoverModeDance(m_LoverDoubleAniGroupIndex[obj.m_curAniGroupIndex]);
+                    m_LoverDoubleAniGroup = DataLoader.GetInstance().GetLoverModeDance(m_LoverDoubleAniGroupIndex[aniCache.m_curAniGroupIndex]);
 
-                    obj.m_curAniGroupIndex++;
-                    if (obj.m_curAniGroupIndex >= m_LoverDoubleAniGroupIndex.Count)
-                        obj.m_curAniGroupIndex = 0;
+                    aniCache.m_curAniGroupIndex++;
+                    if (aniCache.m_curAniGroupIndex >= m_LoverDoubleAniGroupIndex.Count)
+                        aniCache.m_curAniGroupIndex = 0;
                 }
             }
         }
@@ -1874,18 +1874,18 @@ public class LoverMode
 
         for (int i = 0; i < m_LoverModeDoubleAniCache.Count; ++i)
         {
-            LoverModeDoubleAniCache obj = m_LoverModeDoubleAniCache[i];
-            if (obj.m_teamID == teamID)
+            LoverModeDoubleAniCache aniCache = m_LoverModeDoubleAniCache[i];
+            if (aniCache.m_teamID == teamID)
             {
-                obj.Stop();
+                aniCache.Stop();
 
-                DancePlayer player1 = MatchRoom.Instance.GetRoomPlayerFromId(obj.m_charID_1);
+                DancePlayer player1 = MatchRoom.Instance.GetRoomPlayerFromId(aniCache.m_charID_1);
                 if (null != player1)
                 {
                     player1.StopLoverDanceAni();
                 }
 
-                DancePlayer player2 = MatchRoom.Instance.GetRoomPlayerFromId(obj.m_charID_2);
+                DancePlayer player2 = MatchRoom.Instance.GetRoomPlayerFromId(aniCache.m_charID_2);
                 if (null != player2)
                 {
                     player2.StopLoverDanceAni();
@@ -1908,25 +1908,25 @@ public class LoverMode
 
         for (int i = 0; i < m_LoverModeDoubleAniCache.Count; ++i)
         {
-            LoverModeDoubleAniCache obj = m_LoverModeDoubleAniCache[i];
-            if (obj.m_Start && curTime > obj.m_curAniTime)
+            LoverModeDoubleAniCache aniCache = m_LoverModeDoubleAniCache[i];
+            if (aniCache.m_Start && curTime > aniCache.m_curAniTime)
             {
                 int aniID = 0;
-                if (m_LoverDoubleAniGroup != null && m_LoverDoubleAniGroup.Count > obj.m_curAniIndex)
+                if (m_LoverDoubleAniGroup != null && m_LoverDoubleAniGroup.Count > aniCache.m_curAniIndex)
                 {
-                    aniID = m_LoverDoubleAniGroup[obj.m_curAniIndex];
+                    aniID = m_LoverDoubleAniGroup[aniCache.m_curAniIndex];
                 }
 
-                obj.m_curAniIndex++;
-                if (obj.m_curAniIndex >= m_LoverDoubleAniGroup.Count)
+                aniCache.m_curAniIndex++;
+                if (aniCache.m_curAniIndex >= m_LoverDoubleAniGroup.Count)
                 {
-                    obj.m_curAniIndex = 0;
+                    aniCache.m_curAniIndex = 0;
                 }
 
                 if (aniID == 0)
                     continue;
 
-                DancePlayer one = MatchRoom.Instance.GetRoomPlayerFromId(obj.m_charID_1);
+                DancePlayer one = MatchRoom.Instance.GetRoomPlayerFromId(aniCache.m_charID_1);
                 float oneTime = 0.0f;
                 if (null != one)
                 {
@@ -1934,7 +1934,7 @@ public class LoverMode
                     oneTime = one.GetAnimationPlayTime(aniName);
                 }
 
-                DancePlayer two = MatchRoom.Instance.GetRoomPlayerFromId(obj.m_charID_2);
+                DancePlayer two = MatchRoom.Instance.GetRoomPlayerFromId(aniCache.m_charID_2);
                 float twoTime = 0.0f;
                 if (null != two)
                 {
@@ -1946,11 +1946,11 @@ public class LoverMode
                 // stands idle. For example, with 2.4 s and 2.0 s, the next one is due at curTime +
                 // 2.0. Missing players count as 0, so the next step comes on the following frame.
                 if (oneTime > twoTime)
-                    obj.m_curAniTime = curTime + twoTime;
+                    aniCache.m_curAniTime = curTime + twoTime;
                 else
-                    obj.m_curAniTime = curTime + oneTime;
+                    aniCache.m_curAniTime = curTime + oneTime;
 
-                PlayLoverDoubleAnimation(obj.m_teamID, aniID);
+                PlayLoverDoubleAnimation(aniCache.m_teamID, aniID);
             }
         }
     }
@@ -1965,11 +1965,11 @@ public class LoverMode
 
         for (int i = 0; i < m_LoverModeDoubleAniCache.Count; ++i)
         {
-            LoverModeDoubleAniCache obj = m_LoverModeDoubleAniCache[i];
-            if (teamID == obj.m_teamID)
+            LoverModeDoubleAniCache aniCache = m_LoverModeDoubleAniCache[i];
+            if (teamID == aniCache.m_teamID)
             {
-                DancePlayer player_1 = MatchRoom.Instance.GetRoomPlayerFromId(obj.m_charID_1);
-                DancePlayer player_2 = MatchRoom.Instance.GetRoomPlayerFromId(obj.m_charID_2);
+                DancePlayer player_1 = MatchRoom.Instance.GetRoomPlayerFromId(aniCache.m_charID_1);
+                DancePlayer player_2 = MatchRoom.Instance.GetRoomPlayerFromId(aniCache.m_charID_2);
                 if (player_1 != null)
                 {
                     player_1.PlayLoverDoubleAni(aniID, GetLoverAniType(player_1));
@@ -2437,7 +2437,7 @@ public class LoverMode
     //在本地完成跪队玩家的Tips提示
     public void ShowLoverModeTipsOnAgreeState()
     {
-        string str = string.Empty;
+        string tipText = string.Empty;
 
         NewBaseCfg baseCfg = DataLoader.GetInstance().GetNewBaseCfg();
         if (baseCfg == null || baseCfg.LoverModeCfg == null || baseCfg.LoverModeCfg.LoverChooseCfg == null)
@@ -2449,17 +2449,17 @@ public class LoverMode
                 break;
             case EMyStateOnSendFlower.STATE_SINGLE:
                 {
-                    str = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOVER_TIPS_AGREESTATE_SINGLE);
+                    tipText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOVER_TIPS_AGREESTATE_SINGLE);
                 }
                 break;
             case EMyStateOnSendFlower.STATE_STAND:
                 {
-                    str = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOVER_TIPS_AGREESTATE_STAND);
+                    tipText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOVER_TIPS_AGREESTATE_STAND);
                 }
                 break;
             case EMyStateOnSendFlower.STATE_KNEEL:
                 {
-                    str = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOVER_TIPS_AGREESTATE_KNEEL);
+                    tipText = GlobalScriptInstanceMgr.Instance._DataLoader.GetMessageTxt(MESSAGE_ID.LOVER_TIPS_AGREESTATE_KNEEL);
 
                     if (m_loverMatchCache != null)
                     {
@@ -2478,7 +2478,7 @@ public class LoverMode
                                     DancePlayer standPlayer = MatchRoom.Instance.GetRoomPlayerByCharId(pointData.StandCharID);
                                     if (standPlayer != null)
                                     {
-                                        str = StringFormat.Format(str, standPlayer.PlayerName);
+                                        tipText = StringFormat.Format(tipText, standPlayer.PlayerName);
                                     }
                                 }
                             }
@@ -2492,7 +2492,7 @@ public class LoverMode
         }
 
         //显示Tips
-        ShowLoverModeTips(str, ELoverModeTipsType.TYPE_AGREE_STATE);
+        ShowLoverModeTips(tipText, ELoverModeTipsType.TYPE_AGREE_STATE);
     }
 
     /// <summary>
