@@ -27,7 +27,7 @@ public class CameraAutoTrail : MonoBehaviour
 
 	private float targetOffsetY;
 
-	private float distanceDamping;
+	private float distanceDamping = 15f;
 
 	private float targetInitDistance;
 
