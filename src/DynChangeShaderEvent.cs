@@ -34,9 +34,11 @@ public class DynChangeShaderEvent : MonoBehaviour
 			return;
 		}
 
+		// A fade in or out needs the alpha shader; OnTweenColorFinish sets the opaque one when the
+		// tween ends fully opaque.
 		if (fToAlpha < 1.0f)
 		{
-			Mat.shader = OpaqueShader;
+			Mat.shader = AlphaShader;
 		}
 		else
 		{
