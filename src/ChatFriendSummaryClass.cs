@@ -1394,10 +1394,10 @@ public class ChatFriendSummaryClass
 		}
 		// contactInfo must be set before Online and SetSexBack, because both read it.
 		contactInfo = info;
-		// Goes through the Online setter rather than the field so the frame and mask are refreshed
-		// right away.
-		Online = info.online;
+		// The gender frame goes first; the Online setter then redraws the frame and mask, so a
+		// selected entry keeps its selected frame.
 		SetSexBack();
+		Online = info.online;
 		// All three buttons get the same id and name, so any of them can open the same friend. The
 		// null checks never fail because the getters fall back to defaults.
 		if (null != FriendPhotoClickBtn)
