@@ -1554,6 +1554,8 @@ public class GuildListItemCopy : CommonListItemCopy
 
         GuildItemPop_Text = tGuildBaseInfo.PopularityCount.ToString();
 
+        GuildItemHonor_Text = tGuildBaseInfo.HonorLevel.ToString();
+
 		// The applied tag is shown only to players who are not in a guild, and only when ApplyFlag
 		// is non-zero.
 		GuildItemApplyTag_Active = (false == GuildLogicMain.Instance.isInGuild) && (0 != tGuildBaseInfo.ApplyFlag);

@@ -377,16 +377,17 @@ namespace Game.Tests
 		// The search and members: out of a guild, the guild screen's search input and button send the typed name
 		// (CS_SEARCH_GUILD_LIST); the server's three guilds fill the list's first page, each row with its name, level and
 		// members, the selected row's apply button shown. The full guild's apply only tips; another's goes out
-		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. Back in the player's guild, the member button
-		// asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks; the sort list's choice (VIP
-		// level, then the default order) names itself on the sort button (messages 2219, 2216). A member's row chosen asks
-		// for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer the detail's worship,
-		// appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY, CS_REQ_CANCLE_GUILD_DEPUTY).
-		// The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's member quit takes the row
-		// off. The apply tab lists the server's two applicants: one agreed (CS_ALLOW_JOIN_GUILD), the other refused
-		// (CS_GUILD_REUSE_APPLY). Nadia's row chosen, the transfer's yes sends CS_TRANSFER_DEGREE and the server's
-		// transfer names her the new leader (the guild info the client asks for with it still names the player: the
-		// stand-in's answer is fixed).
+		// (CS_ADD_APPLY_LIST) and the server's answer marks the row applied. The honor sort (the sort grid's third button)
+		// asks for its list (CS_QUERY_GUILD_LIST, type 7), whose rows show each guild's honor. Back in the player's guild,
+		// the member button asks for the members (CS_QUERY_GUILD_MEM_LIST) and their rows show names and ranks; the sort
+		// list's choice (VIP level, then the default order) names itself on the sort button (messages 2219, 2216). A
+		// member's row chosen asks for his look (CS_SHOW_PLAYER_APPEARANCE_INFO, guild kind 3); with the server's answer
+		// the detail's worship, appoint and dismiss buttons name him (CS_GUILD_WORSHIP, CS_REQ_APPOINT_GUILD_DEPUTY,
+		// CS_REQ_CANCLE_GUILD_DEPUTY). The leader's kick on his row, confirmed, sends CS_GUILD_KICK_PLAYER and the server's
+		// member quit takes the row off. The apply tab lists the server's two applicants: one agreed (CS_ALLOW_JOIN_GUILD),
+		// the other refused (CS_GUILD_REUSE_APPLY). Nadia's row chosen, the transfer's yes sends CS_TRANSFER_DEGREE and the
+		// server's transfer names her the new leader (the guild info the client asks for with it still names the player:
+		// the stand-in's answer is fixed).
 		[Fact]
 		public void Guild_SearchByName_ApplyAndShowMembers()
 		{
@@ -430,6 +431,19 @@ namespace Game.Tests
 			Assert.Equal(1, Session.ServerLogCount("recv CS_ADD_APPLY_LIST "));
 			Assert.True(FrameLoop.Run(() => rows[0].Find("CancelBtn").gameObject.activeSelf && !rows[0].Find("ApplyBtn").gameObject.activeSelf, 5f));
 			Assert.True(Session.TipShown("Application sent."));
+			Session.Click(Session.Find(screen, "MainUI/GroupInfoPanel/Main/SelectionArea/BtnPanel/Grid/Button03").gameObject);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_LIST { 1:7 "));
+			Assert.True(FrameLoop.Run(() =>
+			{
+				rows.Clear();
+				foreach (Transform page in pages)
+				{
+					rows.AddRange(Filled(page.Find("Grid"), "Name"));
+				}
+				return rows.Count == 2 && rows[0].Find("Name").GetComponent<UILabel>().text == "Star Steps";
+			}, 5f));
+			Assert.Equal(new[] { "9", "4" }, rows.ConvertAll(r => r.Find("Honor/Label").GetComponent<UILabel>().text));
+			Assert.True(rows[0].Find("Honor").gameObject.activeSelf);
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 
