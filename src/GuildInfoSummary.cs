@@ -220,6 +220,8 @@ public class GuildInfoSummary : MonoBehaviour
         SetVipEx(guildInfo.VipExpCount);
         SetMemberLevel(guildInfo.AverageLevel);
         SetPop(guildInfo.PopularityCount);
+        if (lblHonor != null)
+            lblHonor.text = guildInfo.HonorLevel.ToString();
 
         // Only the statistic matching the current sort order is made visible.
         UpdateShowState();
