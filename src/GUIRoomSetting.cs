@@ -108,9 +108,8 @@ public class GUIRoomSetting : GUIBase {
     }
     void OK(object obj)
     {
-        // The stage choice is not passed here; the room's current music, level and mode are resent
-        // as they stand.
-        MatchRoom.Instance.SendMusicID(MatchRoom.Instance.MusicID, MatchRoom.Instance.MusicLev, MatchRoom.Instance.DanceMode, 0);
+        // The chosen stage is sent with the room's current music, level and mode.
+        MatchRoom.Instance.SendMusicID(MatchRoom.Instance.MusicID, MatchRoom.Instance.MusicLev, MatchRoom.Instance.DanceMode, (int)m_nSelectStage);
         DynamicUI.GetInstance().DestroyUI(GUIDefines.UI_ASSET_ID.RoomStageSelect);
     }
     void RandPwd(object  obj)
