@@ -281,10 +281,11 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
                     // CharId 0 is not queried for a worship record.
                     if (info.PlayerBaseInfo.CharId != 0 && RankingsLogic.Instance.IsWorshipedToday(info.PlayerBaseInfo.CharId))
                     {
-                        m_uiData.WorshipTabContent1.OnNormalState();
+                        m_uiData.WorshipTabContent1.OnDisableState(true);
                     }
                     else
                     {
+                        m_uiData.WorshipTabContent1.OnDisableState(false);
                         m_uiData.WorshipTabContent1.OnNormalState();
                     }
                 }
@@ -300,10 +301,11 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
                 {
                     if (info.PlayerBaseInfo.CharId != 0 && RankingsLogic.Instance.IsWorshipedToday(info.PlayerBaseInfo.CharId))
                     {
-                        m_uiData.WorshipTabContent2.OnNormalState();
+                        m_uiData.WorshipTabContent2.OnDisableState(true);
                     }
                     else
                     {
+                        m_uiData.WorshipTabContent2.OnDisableState(false);
                         m_uiData.WorshipTabContent2.OnNormalState();
                     }
                 }
