@@ -5,14 +5,13 @@ using System.Runtime.CompilerServices;
 public class RewardItem_UIData
 {
 	/// <summary>
-	/// The three name fields are never assigned in this class, so matching in Init compares against
-	/// their current values.
+	/// Init matches each export entry's VariableName against these name fields.
 	/// </summary>
-	private	string                 rewardItemAnim_Name;
+	private	string                 rewardItemAnim_Name = "rewardItemAnim";
 	private	UIAnimation            _rewardItemAnim;
 	private	string                 rewardItemContent_Name = "rewardItemContent";
 	private	UIItemContent          _rewardItemContent;
-	private	string                 rewardItemGO_Name;
+	private	string                 rewardItemGO_Name = "rewardItemGO";
 	private	GameObject             _rewardItemGO;
 
 	public UIAnimation rewardItemAnim

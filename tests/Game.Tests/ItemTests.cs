@@ -535,6 +535,9 @@ namespace Game.Tests
 			Assert.True(FrameLoop.Run(() => Session.Find(rewards = DynamicUI.GetInstance().GetUIBase(GUIDefines.UI_ASSET_ID.ItemReward), "Main/List/Grid") != null
 				&& Session.Find(rewards, "Main/List/Grid").childCount == 3 && Session.Find(rewards, "Main/GetRewards").gameObject.activeSelf, 10f));
 			Transform list = Session.Find(rewards, "Main/List/Grid");
+			// The rows grow in in turn (their UIAnimation), each half a second after the one before.
+			Assert.True(FrameLoop.Run(() => list.GetChild(0).localScale.x == 1f, 5f));
+			Assert.Equal(0f, list.GetChild(2).localScale.x);
 			Assert.Equal(new[] { "Gold x100", "Star shard x2", "Rose x1" }, Enumerable.Range(0, 3).Select(i => Label(list.GetChild(i), "Name") + " " + Label(list.GetChild(i), "Count")));
 			// Each prize shows its picture once loaded.
 			string[] icons = { "gold_iconpkg", "starshard_iconpkg", "rose_iconpkg" };
