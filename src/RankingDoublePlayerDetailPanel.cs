@@ -281,11 +281,10 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
                     // CharId 0 is not queried for a worship record.
                     if (info.PlayerBaseInfo.CharId != 0 && RankingsLogic.Instance.IsWorshipedToday(info.PlayerBaseInfo.CharId))
                     {
-                        m_uiData.WorshipTabContent1.OnDisableState(true);
+                        m_uiData.WorshipTabContent1.OnSelectedState();
                     }
                     else
                     {
-                        m_uiData.WorshipTabContent1.OnDisableState(false);
                         m_uiData.WorshipTabContent1.OnNormalState();
                     }
                 }
@@ -301,11 +300,10 @@ public class RankingDoublePlayerDetailPanel : MonoBehaviour
                 {
                     if (info.PlayerBaseInfo.CharId != 0 && RankingsLogic.Instance.IsWorshipedToday(info.PlayerBaseInfo.CharId))
                     {
-                        m_uiData.WorshipTabContent2.OnDisableState(true);
+                        m_uiData.WorshipTabContent2.OnSelectedState();
                     }
                     else
                     {
-                        m_uiData.WorshipTabContent2.OnDisableState(false);
                         m_uiData.WorshipTabContent2.OnNormalState();
                     }
                 }
