@@ -29,7 +29,7 @@ public class presItem_UIData : CommonListItemCopy
     }
 
 
-    FBHeadIconPanel mFBIcon = null;
+    FBHeadIconPanel mFBIcon = new FBHeadIconPanel();
     BaseIconDisplay mIcon = null;
 
     [MethodImplAttribute(MethodImplOptions.NoInlining)]
