@@ -212,11 +212,11 @@ public class GUISynth : GUIBase
             if (m_EvolutionPanelAnim != null)
             {
                 m_EvolutionPanelAnim.gameObject.SetActive(true);
-            }
 
-            m_EvolutionPanelAnim.Play(true, false,
-                m_ColorDIYBtnAnim != null ? (m_ColorDIYBtnAnim.Delay + m_ColorDIYBtnAnim.Duration) : 0.0f
-                );
+                m_EvolutionPanelAnim.Play(true, false,
+                    m_ColorDIYBtnAnim != null ? (m_ColorDIYBtnAnim.Delay + m_ColorDIYBtnAnim.Duration) : 0.0f
+                    );
+            }
         }
         else if (actionType == 3)
         {
