@@ -199,8 +199,8 @@ public class SynthPanel
             return;
         }
 
-        // In the activity tab, an item outside its time window is not marked Selected. It is still
-        // stored as selectedGroupItem below, so the detail button works on it.
+        // In the activity tab, an item outside its time window is neither marked Selected nor
+        // stored as selectedGroupItem, so the earlier selection stays.
         if (this.ValidActivityItemTime(_groupItem))
         {
             if (null == SynthMgr.GetInstance().selectedGroupItem)
@@ -220,9 +220,9 @@ public class SynthPanel
                 SynthMgr.GetInstance().selectedGroupItem.Selected = false;
                 _groupItem.Selected = true;
             }
-        }
 
-        SynthMgr.GetInstance().selectedGroupItem = _groupItem;
+            SynthMgr.GetInstance().selectedGroupItem = _groupItem;
+        }
     }
 
     private bool ValidActivityItemTime(SynthGroupItem item)

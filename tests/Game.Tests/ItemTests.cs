@@ -349,8 +349,8 @@ namespace Game.Tests
 		// daily compose info; the composeconf serials are listed by order with the server's condition text, their items
 		// with today's count against the daily limit. An item at its daily limit is refused with a tip; another's detail
 		// lists its materials (bag count / need), its start asks first and sends the item, and the server's success
-		// closes the detail and counts one more today. The activity tab lists the server's open activity serial, the Other
-		// tab composeconf's other serial, the VIP tab, with no serials, its empty tip.
+		// closes the detail and counts one more today. The activity tab lists the server's activity serials (an item of the
+		// closed one is not chosen), the Other tab composeconf's other serial, the VIP tab, with no serials, its empty tip.
 		[Fact]
 		public void Synth_ComposesAnItemWithinItsDailyLimit()
 		{
@@ -402,18 +402,25 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_REQ_COMPOSE_ITEM { 1:60001 2:4 }"));
 			Assert.True(FrameLoop.Run(() => Label(rose, "DayLimit/Count") == "2/3", 10f));
 			Assert.False(Session.Find(synth, "Synth/Detail").gameObject.activeSelf);
-			// Once the server's activity info is in, the activity tab lists its open serial (name, condition, time, text and
-			// its flower) and no tip; the Other tab its serial, the VIP tab none and its empty tip; the daily tab its two
+			// Once the server's activity info is in, the activity tab lists its serials (the festival's name, condition, time,
+			// text and its flower) and no tip; the Other tab its serial, the VIP tab none and its empty tip; the daily tab its two
 			// serials and no tip.
 			UILabel emptyTip = Session.Find(synth, "Synth/Main/List/Empty").GetComponent<UILabel>();
 			Transform active = Session.Find(synth, "Synth/Main/List/Active");
 			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Activity").gameObject);
 			Assert.True(Session.ServerLogged("send SC_ACTIVITY_COMPOSE_INFO"));
-			Assert.True(FrameLoop.Run(() => active.childCount == 1, 10f));
-			Assert.Equal(new object[] { "", 0, 1 }, new object[] { emptyTip.text, groups.childCount, active.childCount });
+			Assert.True(FrameLoop.Run(() => active.childCount == 3, 10f));
+			Assert.Equal(new object[] { "", 0, 3 }, new object[] { emptyTip.text, groups.childCount, active.childCount });
 			Transform festival = active.GetChild(0);
 			Assert.Equal(new[] { "Winter festival", "Three a day, five on weekends", "2026-12-1 ~ 2027-1-10", "Flowers for the winter dance.", "Flower" },
 				new[] { Label(festival, "Name"), Label(festival, "Limit"), Label(festival, "Time"), Label(festival, "Desc"), Label(festival.Find("Grid").GetChild(0), "Item/Name") });
+			// An item of the closed Autumn fair, pressed between two of the Spring fair, leaves one of them chosen.
+			Transform spring = active.GetChild(1).Find("Grid"), closed = active.GetChild(2).Find("Grid").GetChild(0);
+			Assert.Equal(new[] { "Spring fair", "Autumn fair" }, new[] { Label(active.GetChild(1), "Name"), Label(active.GetChild(2), "Name") });
+			Session.Press(spring.GetChild(0).gameObject);
+			Session.Press(closed.gameObject);
+			Session.Press(spring.GetChild(1).gameObject);
+			Assert.Equal(new[] { false, true, false }, new[] { spring.GetChild(0), spring.GetChild(1), closed }.Select(c => c.Find("SynthBtn").gameObject.activeSelf));
 			Session.Press(Session.Find(synth, "Synth/Main/Tabs/Other").gameObject);
 			Assert.Equal(new object[] { "", 1, 0 }, new object[] { emptyTip.text, groups.childCount, active.childCount });
 			Assert.Equal(new[] { "Rare crafts", "Crystal heart" }, new[] { Label(groups.GetChild(0), "Name"), Label(groups.GetChild(0).Find("Grid").GetChild(0), "Item/Name") });
