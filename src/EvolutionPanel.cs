@@ -979,7 +979,7 @@ public class EvolutionPanel
 		// Scroll range in pixels: with 20 items, 8 visible slots and a cell width of 100, the
 		// panel may travel 1200 to the left of its start.
 		float maxScroll = (evoAvtDataCount <= this.m_maxVisibleItemCount) ? 0f : ((evoAvtDataCount - this.m_maxVisibleItemCount) * this.m_uiData.evoAvtListGrid.cellWidth);
-		x = Mathf.Clamp(x, -(this.m_dragPanelInitX + maxScroll), this.m_dragPanelInitX);
+		x = Mathf.Clamp(x, this.m_dragPanelInitX - maxScroll, this.m_dragPanelInitX);
 		float scrolledDistance = Mathf.Abs(x - this.m_dragPanelInitX);
 		// Index of the first visible data item, from how many whole cells the panel has moved. A
 		// 250-pixel drag with 100-pixel cells gives 2.
