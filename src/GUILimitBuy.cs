@@ -230,6 +230,8 @@ public class GUILimitBuy : GUIBase
         MonoToScript.GetInstance().UnregisterFunction("GUILimitMain::OnSelectItem");
         MonoToScript.GetInstance().UnregisterFunction("GUILimitMain::ShowDetailPanel");
         MonoToScript.GetInstance().UnregisterFunction("GUILimitMain::HideDetailPanel");
+        MonoToScript.GetInstance().UnregisterFunction("GUILimitBuy.OnRoomLeftBtn");
+        MonoToScript.GetInstance().UnregisterFunction("GUILimitBuy.OnRoomRightBtn");
 
         CommonDataCache.GetMallInstance().SetISLimitState(false);
 

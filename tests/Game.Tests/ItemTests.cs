@@ -292,6 +292,10 @@ namespace Game.Tests
 			Assert.Contains(adds.Single(e => e.mMallItem.ItemId == 5101), shown.GetComponentsInChildren<ShopMainUIEvent>(true));
 			Session.Press(Session.Find(sale, "Main/Close").gameObject);
 			Assert.True(FrameLoop.Run(() => !sale.IsCreate(), 10f));
+			// Closed, the sale leaves none of its script functions registered (the page arrows' neither).
+			System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(MonoToScript).GetField("m_dicFunctions",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(MonoToScript.GetInstance());
+			Assert.Empty(handlers.Keys.Cast<string>().Where(name => name.StartsWith("GUILimit")));
 		}
 
 		// The lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen, which asks for
