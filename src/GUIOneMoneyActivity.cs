@@ -303,6 +303,7 @@ public class GUIOneMoneyActivity:GUIBase
 		EventMgr.Instance.UnRegisterEvent(EEventType.OneMoneyUpdateResultInfo, OnUpdateBuyResult);
 		EventMgr.Instance.UnRegisterEvent(EEventType.UpdateSystemSwitch , CheckSystemSwitch);
 		EventMgr.Instance.UnRegisterEvent(EEventType.UpdateActivityBtn, CheckActivityBtn);
+		EventMgr.Instance.UnRegisterEvent(EEventType.OneMoneyActivityEnd, OneActivityEnd);
 		
 		clearHelpList();		
 		clearResultList();
@@ -410,7 +411,7 @@ public class GUIOneMoneyActivity:GUIBase
 			m_UIData.dragPanelRank.RestrictWithoutBoundsV(false);
 		}
 		
-		clearHelpList();
+		clearLuckList();
 		//排行项滚动
 		if(null == m_UIData.OneMoneyRankGrid || null == m_UIData.OneMoneyRankItemTemplate)
 		{

@@ -785,7 +785,8 @@ namespace Game.Tests
 		// its prize's cell (Golden Jacket and its picture) and progress bar (60 of 200), the buy panel the prize's cell,
 		// a rank row its winner's title (Mika, VIP2) and head picture. The top shows the period's open date and the
 		// countdown to its draw; the buy panel the player's spent diamonds, the pool and the diamonds held, and a typed
-		// count is used (within the player's allowance).
+		// count is used (within the player's allowance). A second rank answer replaces the lucky rows, and the server's
+		// end of the raffle shows nothing once the raffle is closed.
 		[Fact]
 		public void OneMoneyRaffle_ListsTheItemsAndBuysSharesUpToTheLimit()
 		{
@@ -854,6 +855,7 @@ namespace Game.Tests
 			Session.Press(help.Find("CloseBtn").gameObject);
 			Assert.False(help.gameObject.activeSelf);
 			Assert.Empty(Session.Shown(screen, "Main/TipPanel/Grid"));
+			int ranks = Session.ServerLogCount("recv CS_DEPOSER_LUCK_RANK");
 			Session.Press(Session.Find(screen, "Main/RankBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DEPOSER_LUCK_RANK"));
 			List<Transform> lucky = null;
@@ -862,6 +864,10 @@ namespace Game.Tests
 			Assert.Equal("Mika", lucky[0].Find("Player/Name").GetComponent<UILabel>().text);
 			Assert.Equal("VIP2", lucky[0].Find("Player/VipLevel").GetComponent<UISprite>().spriteName);
 			Assert.True(FrameLoop.Run(() => Session.ShowsPicture(lucky[0].Find("Photo"), "playericon201_iconpkg"), 5f));
+			// Asked again while shown, the lucky rows take the place of the old ones.
+			Session.Press(Session.Find(screen, "Main/RankBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("recv CS_DEPOSER_LUCK_RANK") == ranks + 2, 5f));
+			Assert.False(FrameLoop.Run(() => Session.Shown(screen, "Main/RankPanel/Grid").Count != 2, 2f));
 			// The detail's bettors (8, 7 a page): a drag of one page on a bettor's row shows the second page.
 			Session.Click(grid.GetChild(0).Find("DetailBtn").gameObject);
 			UILabel page = Session.Find(screen, "Main/Detail/Page").GetComponent<UILabel>();
@@ -874,6 +880,10 @@ namespace Game.Tests
 			Assert.Equal("Hana", pages.centeredObject.transform.Find("Grid/ListItem00/Name").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+			// The server's end of the raffle (the handler ClientNetwork registers for SC_DEPOSER_ACTIVITY_END) does not
+			// reach the closed screen: no end notice shows.
+			OneMoneyMgr.GetInstance().Reve_SCActivityEnd(new IxbeLix.SCDeposerActivityEndMsg());
+			Assert.False(Session.TipShown("This activity has ended."));
 		}
 
 		// The fruit slot machine as a fruit token from the bag opens it (the token's cell in the wardrobe, chosen, and its
