@@ -135,16 +135,16 @@ public class GUIObserverList : GUIBase
         /// </summary>
         public void Destory()
         {
-            if (null != m_Obj)
-            {
-                GameObject.DestroyImmediate(m_Obj);
-            }
-
             if (null != m_Tex)
             {
                 // Released only when a texture was found, matching the only case in which SetInfo
                 // creates a widget.
                 UserHeadIconWidget.ReleaseUserHeadIconWidget(m_headIconWidget);
+            }
+
+            if (null != m_Obj)
+            {
+                GameObject.DestroyImmediate(m_Obj);
             }
         }
     }
