@@ -945,6 +945,7 @@ public class FashionCenterMgr
         {
             oldBg.atlas = defaultHornBgAtlas;
             oldBg.spriteName = defaultHornBgAtlasSpriteName;
+            DestroyHornBg(oldBg);
             return;
         }
         FashionCenter theData = DataLoader.GetInstance().GetFashionCenter(inID);
@@ -984,10 +985,7 @@ public class FashionCenterMgr
         {
             // Recorded only when the load request is accepted; the sprite itself changes later in
             // the callback.
-            if (!chatBgDic.ContainsKey(oldBg.gameObject))
-            {
-                chatBgDic.Add(oldBg.gameObject, theData.SampleResource);
-            }
+            chatBgDic[oldBg.gameObject] = theData.SampleResource;
         }
     }
     public void DestroyHornBg(UISprite hornParent)
