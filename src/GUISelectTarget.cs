@@ -482,8 +482,10 @@ public class GUISelectTarget : GUIBase
                 ScreenOutSexTypePersion(Wardrobe.Instance.GetWardrobeSelectSexType(), ref result, lstTemp); 
                 break;
             case ESelectTargetType.GuildLeaderTrans:
+                result = lstTemp;
                 break;
             case ESelectTargetType.Wedding_Invite:
+                result = lstTemp;
                 break;
             case ESelectTargetType.AllSendGift:
                 ScreenOutSexTypePersion(ShoppingCart.Instance.GetShoppingSexType, ref result, lstTemp); 
