@@ -1408,9 +1408,6 @@ public class SelectMusicCopy
             flag = true;
         }
         SetActive(bActive: true);
-        // The loading indicator stays visible until CoverLoadedCallback hides it. If the cover
-        // below is unchanged and no load starts, nothing in this method hides it again.
-        VisLoadingGroup(bVis: true);
         // This call resets the progress to 1 or 0 as a side effect. The line after it must follow,
         // so the real progress overwrites that reset value.
         VisDownLoadGroup(downloadProgress >= 0f);
@@ -1438,6 +1435,8 @@ public class SelectMusicCopy
             // The name is recorded before LoadCover is called. Destroy and ClearToInit then
             // release this cover even if the callback has not fired yet.
             m_LoadCoverName = m_MusicData.M_szCover;
+            // The loading indicator shows only while a load runs; CoverLoadedCallback hides it.
+            VisLoadingGroup(bVis: true);
             MusicCoverLoader.Instance.LoadCover(m_LoadCoverName, MusicCopyCover, CoverLoadedCallback, null);
         }
         // All three event components carry the same row as their parameter, so a click, favourite
