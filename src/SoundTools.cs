@@ -454,6 +454,7 @@ public static partial class SoundTools
             m_MusicPlay.SoundObj = m_MusicCache.SoundObj;
             m_MusicPlay.szName = m_MusicCache.szName;
             m_MusicPlay.SoundPlayer.clip = m_MusicCache.SoundObj;  //播长
+            m_MusicPlay.SoundPlayer.loop = bLoop;
             m_MusicPlay.SoundPlayer.Play();
 			// time is set after Play(), matching the order used in the load callbacks.
 			m_MusicPlay.SoundPlayer.time = fTime;
@@ -729,11 +730,16 @@ public static partial class SoundTools
         AudioClip pClip = pInfo.ResAudioClip;
         if (null != pPlayer && null != pPlayer.SoundPlayer && null != pClip)
         {
-			pPlayer.SoundPlayer.Stop();
-
             pPlayer.szName = paramData.szAssetName;
             pPlayer.SoundObj = pClip;
             pPlayer.fFrequency = pClip.frequency;
+            // A preload not to be played now only keeps its clip for PlayMusic: the AudioSource it
+            // shares with the music player goes on with the music that plays.
+            if (paramData.iParam2 == 3 && paramData.iParam3 != 1)
+            {
+                return;
+            }
+			pPlayer.SoundPlayer.Stop();
             pPlayer.SoundPlayer.clip = pClip;
             if (paramData.szParam == "Loop")
             {
