@@ -35,9 +35,12 @@ public class UITabCrtl : MonoBehaviour
 
 	private void Start()
 	{
-		// This clears only the stored selection. Any tab already put in its selected state keeps
-		// that state.
-		this.m_currSelected = null;
+		// This clears only a stored selection whose tab no longer shows selected. A tab that another
+		// script selected before this Start stays the stored selection.
+		if (null != this.m_currSelected && this.m_currSelected.NowState != UIStateContents.State.Selected)
+		{
+			this.m_currSelected = null;
+		}
 	}
 
 	public void RefreshChild()
