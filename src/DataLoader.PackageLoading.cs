@@ -537,11 +537,11 @@ public partial class DataLoader
             
         ClientLog.Instance.LogError( "Load xml error: marrythanking_txtpkg.bytes!" );
 
-        stream = LoadXmlFile(szDir + "marrythanking_txtpkg.bytes");
+        stream = LoadXmlFile(szDir + "marryfirework_txtpkg.bytes");
         bRet = ParseMarryFireWorkData(stream);
         if (!bRet)
 
-            ClientLog.Instance.LogError("Load xml error: marrythanking_txtpkg.bytes!");
+            ClientLog.Instance.LogError("Load xml error: marryfirework_txtpkg.bytes!");
 
         //marriedstage_txtpkg.bytes
 		stream = LoadXmlFile( szDir + "marriedstage_txtpkg.bytes");   
@@ -563,11 +563,11 @@ public partial class DataLoader
             ClientLog.Instance.LogError("Load xml error: VIPPrivilege_TxtPKG.bytes!");
         }
 
-        // TourRaid_TxtPKG fills m_TourChapterMap.
-        stream = LoadXmlFile(szDir + "TourRaid_TxtPKG.bytes");
+        // TourChapter_TxtPKG fills m_TourChapterMap.
+        stream = LoadXmlFile(szDir + "TourChapter_TxtPKG.bytes");
         bRet = ParseThriftTourChpaterMap(stream);
         if (!bRet)
-            ClientLog.Instance.LogError("Load xml error: TourRaid_TxtPKG.bytes!");
+            ClientLog.Instance.LogError("Load xml error: TourChapter_TxtPKG.bytes!");
 
         //度假村资源配置
         stream = LoadXmlFile(szDir + "GroundRoomCoordinate_TxtPKG.bytes");  //度假村坐标
