@@ -125,8 +125,9 @@ public partial class DynamicLogicMain
                 _TempNoteData.TSScale[i] = _TempNoteData.PointScaleObj[i].GetComponent<TweenScale>();
                 if (null != _TempNoteData.TSScale[i])
                 {
-                    // This multiplies the tween's shared start scale in place, so the 1.1 factor
-                    // compounds each time the same component is reused from the pool.
+                    // This multiplies the tween's start scale in place. A pooled object's tween gets
+                    // its first start scale back when it is recycled (PoolComponentList.ResetParam),
+                    // so each use starts 1.1 times larger.
                     _TempNoteData.TSScale[i].from *= 1.1f;
                     _TempNoteData.PointScaleObj[i].transform.localScale = _TempNoteData.TSScale[i].from;
                 }
