@@ -295,7 +295,7 @@ namespace Game.Tests
 			// Closed, the sale leaves none of its script functions registered (the page arrows' neither).
 			System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(MonoToScript).GetField("m_dicFunctions",
 				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(MonoToScript.GetInstance());
-			Assert.Empty(handlers.Keys.Cast<string>().Where(name => name.StartsWith("GUILimit")));
+			Assert.DoesNotContain(handlers.Keys.Cast<string>(), name => name.StartsWith("GUILimit"));
 		}
 
 		// The lobby's exchange button (GUIGameMain.OnClickAwardExchange) opens the exchange screen, which asks for
