@@ -12,8 +12,8 @@ public class BonusAwardItem_UIData
     public BaseIconDisplay IconDisplay;
 
 	/// <summary>
-	/// awardName_Name uses the same name, so matching order in Init decides which field gets a
-	/// "Label" export.
+	/// The count and name labels are exported under different names, so Init binds each to its
+	/// own field.
 	/// </summary>
 	private string awardCount_Name = "Label";
 	public UILabel awardCount;
@@ -21,7 +21,7 @@ public class BonusAwardItem_UIData
 	public UIFilledTexture awardIcon;
 	private string awardItemCopy_Name = "Root";
 	public GameObject awardItemCopy;
-	private string awardName_Name = "Label";
+	private string awardName_Name = "awardName";
 	public UILabel awardName;
 	private string bonusTag_Name = "Sprite";
 	public GameObject bonusTag;
