@@ -537,9 +537,10 @@ public class FashionCenterMgr
         if (ui != null)
             DynamicUI.GetInstance().FashionCenterUI.OnDelItemSuccess(cs.FashionId);
 
-        // The item stays in its style list, so lists and the ID table can differ after a delete.
+        // The item leaves its style list too, as the open tab does, so lists and the ID table agree.
         if (FashionItemDataDic.ContainsKey(cs.FashionId))
         {
+            GetFashionCenterList(FashionItemDataDic[cs.FashionId].getStyle()).Remove(FashionItemDataDic[cs.FashionId]);
             FashionItemDataDic.Remove(cs.FashionId);
         }
     }
@@ -658,11 +659,11 @@ public class FashionCenterMgr
                     UILabel tempLabel = labelGo.GetComponent<UILabel>();
                     if (null != tempLabel)
                     {
-                        // gradientBottom and font are not copied, so a cached entry always has the
-                        // struct defaults for them.
+                        // font is not copied, so a cached entry always has the struct default for it.
                         NameColorData ncd = new NameColorData();
                         ncd.applyGradient = tempLabel.applyGradient;
                         ncd.gradientTop = tempLabel.gradientTop;
+                        ncd.gradientBottom = tempLabel.gradientBottom;
                         ncd.color = tempLabel.color;
                         ncd.effectStyle = tempLabel.effectStyle;
                         ncd.effectDistance = tempLabel.effectDistance;

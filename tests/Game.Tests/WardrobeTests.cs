@@ -509,8 +509,9 @@ namespace Game.Tests
 		// The lobby's fashion button (GUIGameMain.OnClickFashion) opens the fashion center; its card-frame tab asks
 		// for the style's bag and lists the style's three frames with the time left from the server's clock (the owned
 		// one 2 days 2 hours: "2 days left", the expired one, the locked one with no end time). Applying the locked one is
-		// refused with a box and nothing is sent; the owned one is deleted and leaves the list; the expired one's rebuy
-		// opens the renew panel at the week's price, whose renew and OK send the renewal, and the tab shows the new time.
+		// refused with a box and nothing is sent; the owned one is deleted (the chat tab chosen before the reply) and leaves
+		// the card frames; the expired one's rebuy opens the renew panel at the week's price, whose renew and OK send the
+		// renewal, and the tab shows the new time.
 		[Fact]
 		public void FashionCenter_ShowsTimeLeftDeletesAndRenews()
 		{
@@ -541,7 +542,9 @@ namespace Game.Tests
 
 			Session.Click(grid.GetChild(0).gameObject);
 			Session.Click(Session.Find(screen, "Main/DelBtn").gameObject);
+			Session.Click(Session.Find(screen, "Main/Tabs1/Chat").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_DEL_FASHION_INFO { 1:301 }"));
+			Session.Press(Session.Find(screen, "Main/Tabs/CardFrame").gameObject);
 			Assert.True(FrameLoop.Run(() => grid.childCount == 2, 10f));
 			Assert.Equal(new[] { "Silver Frame Expired", "Pink Frame Permanent" }, Frames(grid));
 
