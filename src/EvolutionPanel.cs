@@ -1377,11 +1377,12 @@ public class EvolutionPanel
 					}
 					else if (this.m_uiData.evoAvtListTabCtrl != null)
 					{
-						// The slot object is kept and the selection cleared before the click.
-						// Otherwise the re-click would match m_lastSelectedId's slot but take the
-						// fast path inside OnSelectedEvolveItem only if the IDs differ.
+						// The slot object is kept and the selection and m_lastSelectedId cleared
+						// before the click. Otherwise OnSelectedEvolveItem would take the re-click
+						// for the item already selected and ignore it.
 						GameObject itemObject = this.m_selectedEvolveItem.itemGO;
 						this.m_selectedEvolveItem = null;
+						this.m_lastSelectedId = 0L;
 						this.m_uiData.evoAvtListTabCtrl.PerformClickByObject(itemObject, true, false);
 					}
 				}

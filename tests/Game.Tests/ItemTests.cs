@@ -442,11 +442,11 @@ namespace Game.Tests
 		}
 
 		// The synth screen's evolution button opens the evolution panel; its deco tab lists the bag's evolvable
-		// avatars (baseavatar's evolve level), the first one chosen with the level-1 newevolve effects its part can take.
-		// The evolve button shows the detail and asks the server what the chosen effect costs, which the detail lists;
-		// its start asks first and sends the avatar and effect, and the server's success closes the detail and shows the
-		// effect's level now and its next level's config; a reset lists what the server returns and takes the avatar
-		// back to level 0.
+		// avatars (baseavatar's evolve level), the first one chosen with the level-1 newevolve effects its part can take,
+		// and chosen still after the screen's reset button takes the model back. The evolve button shows the detail and
+		// asks the server what the chosen effect costs, which the detail lists; its start asks first and sends the avatar
+		// and effect, and the server's success closes the detail and shows the effect's level now and its next level's
+		// config; a reset lists what the server returns and takes the avatar back to level 0.
 		[Fact]
 		public void Evolution_EvolvesAnAvatarAtTheServersCost()
 		{
@@ -463,6 +463,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Star Hat", "Moon Wings" }, Enumerable.Range(0, 2).Select(i => Label(avatars.GetChild(i), "Name")));
 			Assert.False(avatars.GetChild(2).gameObject.activeSelf);
 			Assert.Equal(new[] { "Starlight aura", "Moonglow aura" }, Enumerable.Range(0, 2).Select(i => Label(effects.GetChild(i), "Name")));
+			Session.Press(Session.Find(synth, "Main/ResetBtn").gameObject);
 
 			Session.Click(Session.Find(synth, "Evolution/Main/Go").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_EVOLVE_COST_PRE_VIEW { 1:805 2:101 }"));
