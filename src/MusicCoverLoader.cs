@@ -87,7 +87,7 @@ public class MusicCoverLoader {
         }
 
         // Only the first request for a name reaches this point, so each cover is downloaded or
-        // loaded from its bundle just once.
+        // loaded from its bundle just once, unless its download failed.
         if (!AssetDownloader.GetInstance()
                 .IsFileExistLocal(strName, EAssetType.ASSET_MUSICINFO))
             AssetDownloader.GetInstance()
@@ -147,10 +147,12 @@ public class MusicCoverLoader {
     }
 
     [MethodImplAttribute(MethodImplOptions.NoInlining)]private void DownloadMusicInfoCallback(bool bDownloadError, ParamData Param) {
-        // On a download error the item keeps its waiting params and its count, so those widgets
-        // are never filled.
-        if (bDownloadError)
+        // On a download error the item leaves the list with its waiting params and its count, so
+        // the next request for the name downloads it again.
+        if (bDownloadError) {
+            this.m_lstItem.Remove(this.GetCoverItem(((LoadCoverParam)Param).Name));
             return;
+        }
         this.LoadAsset(Param.szAssetName, Param);
     }
 
