@@ -455,6 +455,11 @@ public static partial class SoundTools
             m_MusicPlay.szName = m_MusicCache.szName;
             m_MusicPlay.SoundPlayer.clip = m_MusicCache.SoundObj;  //播长
             m_MusicPlay.SoundPlayer.loop = bLoop;
+            // On phones the loop runs by the deadline, set as in PlayMusicCallBack2.
+            if (Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.Android)
+            {
+                m_fLoopMusicEndTime = bLoop ? Time.realtimeSinceStartup + m_MusicCache.SoundObj.length : 0;
+            }
             m_MusicPlay.SoundPlayer.Play();
 			// time is set after Play(), matching the order used in the load callbacks.
 			m_MusicPlay.SoundPlayer.time = fTime;
@@ -801,6 +806,12 @@ public static partial class SoundTools
                 pPlayer.szName = paramData.szAssetName;
                 pPlayer.SoundObj = pClip;
                 pPlayer.fFrequency = pClip.frequency;
+                // As in PlayMusicCallBack, a preload not to be played now only keeps its clip: the
+                // shared AudioSource and the loop deadline stay with the music that plays.
+                if (paramData.iParam2 == 3 && paramData.iParam3 != 1)
+                {
+                    return;
+                }
                 pPlayer.SoundPlayer.clip = pClip;
                 if (paramData.szParam == "Loop")
                 {
