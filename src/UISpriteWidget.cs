@@ -132,9 +132,11 @@ public class UISpriteWidget : UILabelMessage, ILabelExtWidget
                 if(param.szName.ToLower().StartsWith("vip"))
                     param.vPos = param.vPos + new Vector3(0.0f, 2.0f, 0.0f);
 
-                // When a resource package is named, the shared chat atlas is not applied.
+                // When a resource package is named, its atlas is loaded and applied instead of the
+                // shared chat atlas.
                 if(!string.IsNullOrEmpty(param.szRes))
                 {
+                   UIAssetManager.GetInstance().LoadExtUIAsset(param.szRes, LoadAssetCallBack, null, new ParamData());
                    break;
                 }
 
@@ -214,6 +216,8 @@ public class UISpriteWidget : UILabelMessage, ILabelExtWidget
     {
         if(null != this.param && !string.IsNullOrEmpty(this.param.szRes))
         {
+            // This releases the package the spriteParam setter loaded.
+            UIAssetManager.GetInstance().DeleteAsset(this.param.szRes, true);
         }
     }
 }
