@@ -303,16 +303,16 @@ public class VMIPMgr
 			if(iCurTime >= iTime)
 				continue;
 			
-			if (m_dicLivenessTimeTask.ContainsKey(task.CountID))
+			if (m_dicLivenessTimeTask.ContainsKey(task.ID))
 			{
-				m_dicLivenessTimeTask[task.CountID].iTime		= iCurTime;
+				m_dicLivenessTimeTask[task.ID].iTime		= iCurTime;
 			}
 			else
 			{
 				VipLivenessTaskTickInfo tickInfo	= new VipLivenessTaskTickInfo();
 				tickInfo.iTime						= iCurTime;
 				tickInfo.bRefresh					= false;
-				m_dicLivenessTimeTask.Add(task.CountID, tickInfo);
+				m_dicLivenessTimeTask.Add(task.ID, tickInfo);
 			}
 		}
 	}
@@ -334,11 +334,11 @@ public class VMIPMgr
 		
 		float fCurT					= Time.realtimeSinceStartup;
 		// Progress is the stored day counter plus seconds since login, e.g. counter 600, login at
-		// 100 s, now 400 s gives 900.
+		// 100 s, now 400 s gives 900; a task with a tick entry counts from the counter kept there.
 		int iCurTime				= ControlPlayer.GetDayLoop32Counter(task.CountID) + (int)(fCurT - ControlPlayer.LoginTime);
 		
-		if (m_dicLivenessTimeTask.ContainsKey(task.CountID))
-			iCurTime				+= m_dicLivenessTimeTask[task.CountID].iTime;
+		if (m_dicLivenessTimeTask.ContainsKey(iId))
+			iCurTime				= m_dicLivenessTimeTask[iId].iTime + (int)(fCurT - ControlPlayer.LoginTime);
 		
 		// A reward counter of 1 means the reward was already taken, so the task no longer reports
 		// complete.
