@@ -152,6 +152,9 @@ public class WishingSystem
             return;
         achieveWishId = wishId;
         OpenWishingUI(charId);
+        // An open list already cached sends no query, so the pending id is resolved from it here.
+        if (isQueryUnRealized)
+            OnShowAchieveWishingUI(wishId);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -170,7 +170,8 @@ namespace Game.Tests
 		// The rule: fulfilling another player's wish opens its screen with a row for each of its three items (Count ×
 		// Price) and the wish's total per currency (Σ Price × Count: currency 1, diamonds, 12×3 + 7×2; currency 2, tickets,
 		// 60×2; SimpleMallItem's currency is a Thrift byte) and, once the player's appearance arrives (as the player's
-		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; its ensure button asks in a box (message
+		// card asks for it, CS_SHOW_PLAYER_APPEARANCE_INFO), the player's name; closed and asked again while the open list
+		// from that query is kept, it opens again from that list; its ensure button asks in a box (message
 		// 216), whose OK fulfils it (CS_OVER_WISH), closes the screen and moves the wish to the realized list.
 		[Fact]
 		public void Wishes_FulfilAnothersWish_ShowsTheTotalPerCurrency()
@@ -189,6 +190,10 @@ namespace Game.Tests
 			Assert.Equal("50", Session.Find(screen, "Main/Bottom/MoneyArea/GoldCoin/Label").GetComponent<UILabel>().text);
 			Assert.Equal("120", Session.Find(screen, "Main/Bottom/MoneyArea/Ticket/Label").GetComponent<UILabel>().text);
 			Assert.Equal("0", Session.Find(screen, "Main/Bottom/MoneyArea/Charm/Label").GetComponent<UILabel>().text);
+			wishes.CloseAchieveWishingUI();
+			Assert.True(FrameLoop.Run(() => !screen.IsActive(), 5f));
+			wishes.ShowAchieveWishingUI(20002, 7101);
+			Assert.True(FrameLoop.Run(() => (screen = DynamicUI.GetInstance().AchieveWishingUI) != null && screen.IsActive(), 10f));
 			UILabel name = Session.Find(screen, "Main/Top/Info/Name").GetComponent<UILabel>();
 			BusinessCardMgr.Instance.Send_CSShowPlayerAppearanceInfo(20002, BusinessCardQueryType.BusinessCard);
 			Assert.True(Session.ServerLogged("recv CS_SHOW_PLAYER_APPEARANCE_INFO { 1:20002 2:0 "));
