@@ -126,6 +126,7 @@ public partial class GroundRoom
                 return Equips;
             }
 
+            m_swimSuitEquips = AvatarEquip.CreateInstance(Equips.Length);
             for (int iter = 0, iterEnd = Equips.Length; iter < iterEnd; ++iter)
             {
                 var equip = Equips[iter];
@@ -134,9 +135,8 @@ public partial class GroundRoom
                     continue;
                 }
 
-                // m_swimSuitEquips is one shared buffer, so each call overwrites the array
-                // returned by the previous one. Slots whose source entry is null keep whatever an
-                // earlier call left there, and Equips must not be longer than the buffer.
+                // Each call fills a new array whose slots all start empty, so a slot whose source
+                // entry is null stays empty and an array returned earlier is left as it was.
                 m_swimSuitEquips[iter] = new AvatarEquip(equip.nAvatarID, equip.colorDiyData, equip.evolutionData);
             }
 
