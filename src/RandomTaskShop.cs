@@ -313,10 +313,11 @@ public class RandomTaskShopManager
 			if(mItemList[i].mId != itemId)
 				continue;
 			
-			// Every entry with the bought id is decremented and redrawn, because duplicates are
-			// not filtered out.
+			// Every entry with the bought id is decremented, and redrawn while the panel is open,
+			// because duplicates are not filtered out.
 			mItemList[i].mCost--;
-			mPanel.updateItem(i, mItemList[i]);
+			if(mPanel != null)
+				mPanel.updateItem(i, mItemList[i]);
 		}
 	}
 	
@@ -339,9 +340,11 @@ public class RandomTaskShopManager
 		
 		for(int i = 0; i < mItemList.Count; i++)
 		{
-            // After a paid refresh, every item's mCost is set back to 1.
+            // After a paid refresh, every item's mCost is set back to 1 (and redrawn while the
+            // panel is open).
             mItemList[i].mCost = 1;
-			mPanel.updateItem(i, mItemList[i]);
+			if(mPanel != null)
+				mPanel.updateItem(i, mItemList[i]);
 		}
 	}
 	

@@ -589,7 +589,8 @@ namespace Game.Tests
 		[Fact]
 		public void ImproviseShop_BuysAnItemInStockAndResetsAtTheServersPrice()
 		{
-			Session.Click(Session.Find(OpenImprovise(), "Main/Shop").gameObject);
+			GUIRandomTask improvise = OpenImprovise();
+			Session.Click(Session.Find(improvise, "Main/Shop").gameObject);
 			RandomTaskShopManager shop = RandomTaskShopManager.getInstance();
 			Assert.True(Session.ServerLogged("recv CS_REQ_IMPROVISE_SHOP"));
 			GUIRandomTaskShop screen = Shown<GUIRandomTaskShop>(GUIDefines.UI_ASSET_ID.RandomTaskShopUI);
@@ -610,8 +611,15 @@ namespace Game.Tests
 			Assert.True(Session.ServerLogged("recv CS_RESET_IMPROVISE_SHOP { 1:0 }"));
 			Assert.True(FrameLoop.Run(() => BoxText() == "Refresh for 70 coins?" && MessageBox.Instance.IsShowingMsgBox(), 10f));
 			Session.Press(Session.Find(DynamicUI.GetInstance().MessageBoxUI, "Main/OKBtn").gameObject);
+			// The shop closed before the answer comes takes it all the same: reopened, the sold-out item is bought.
+			Session.Click(Session.Find(screen, "Main/Return").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_RESET_IMPROVISE_SHOP { 1:1 }"));
 			Assert.True(FrameLoop.Run(() => shop.mItemList.All(i => i.mCost == 1), 10f));
+			Session.Click(Session.Find(improvise, "Main/Shop").gameObject);
+			screen = Shown<GUIRandomTaskShop>(GUIDefines.UI_ASSET_ID.RandomTaskShopUI);
+			Assert.True(FrameLoop.Run(() => screen.mPanelList.Count > 0, 10f));
+			Session.Click(screen.mPanelList[0].mShopSubItemList[1].mEvent.gameObject);
+			Assert.True(Session.ServerLogged("recv CS_BUY_IMPROVISE_SHOP_ITEM { 1:4 2:702 }"));
 		}
 	}
 }
