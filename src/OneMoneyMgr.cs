@@ -165,9 +165,8 @@ public class OneMoneyMgr
         this._leftTime = msg.RemainderTime;
 
 
-        // DeposerInfos is dereferenced here without a null check, unlike the guarded block above,
-        // so a message without that list throws at this point.
-        for (int i = 0; i < msg.DeposerInfos.Count; i++)
+        // A message without DeposerInfos adds or patches no item.
+        for (int i = 0; msg.DeposerInfos != null && i < msg.DeposerInfos.Count; i++)
         {
             DeposerInfo item = msg.DeposerInfos[i];
             if (item == null)

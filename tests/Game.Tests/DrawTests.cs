@@ -880,6 +880,13 @@ namespace Game.Tests
 			Assert.Equal("Hana", pages.centeredObject.transform.Find("Grid/ListItem00/Name").GetComponent<UILabel>().text);
 			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
 			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
+			// Opened again, the server's answer to the echoed version carries no items: the kept rows show.
+			Assert.True(Session.LobbyClick("TopRight/BtnGroup/OneMoneyWinBtn"));
+			Assert.True(Session.ServerLogged("recv CS_OPEN_DEPOSER_PANEL { 1:12 3:1 }"));
+			Assert.True(FrameLoop.Run(() => screen.IsCreate() && Session.Find(screen, "Main/List/Grid").childCount == 2
+				&& Session.Find(screen, "Main/List/Grid").GetChild(0).Find("Shares").GetComponent<UILabel>().text == "64/200", 10f));
+			Session.Click(Session.Find(screen, "Main/CloseBtn").gameObject);
+			Assert.True(FrameLoop.Run(() => !screen.IsCreate(), 5f));
 			// The server's end of the raffle (the handler ClientNetwork registers for SC_DEPOSER_ACTIVITY_END) does not
 			// reach the closed screen: no end notice shows.
 			OneMoneyMgr.GetInstance().Reve_SCActivityEnd(new IxbeLix.SCDeposerActivityEndMsg());
