@@ -1046,13 +1046,13 @@ public class LotteryMgr
         PlayRest();
         m_DancePlayer = playerAvtCtrl.AvatarPlayer;
 
-        m_DancePlayer.SetupPlayerCommonAnimation();
-        m_DancePlayer.ResetPlayerAnimations();
-
         if (null == m_DancePlayer || null == m_DancePlayer.gameObject || m_LotteryUI == null)
         {
             return;
         }
+
+        m_DancePlayer.SetupPlayerCommonAnimation();
+        m_DancePlayer.ResetPlayerAnimations();
 
         if (null == m_LotteryUI.PlayerParent)
         {
