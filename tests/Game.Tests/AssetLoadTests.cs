@@ -77,19 +77,6 @@ namespace Game.Tests
 			Assert.Null(AssetInfoMgr.Instance.FindAssetInfo(url));
 		}
 
-		// A song cover whose download failed (no such file on the server) is downloaded again at the next request.
-		[Fact]
-		public void LoadCover_AfterAFailedDownload_DownloadsTheCoverAgain()
-		{
-			Session.Server("data/replies-login.json");
-			Assert.True(Session.ToLoginScreen());
-			MusicCoverLoader.Instance.LoadCover("nosuchcover", new UnityEngine.GameObject("Cover").AddComponent<UITexture>());
-			Assert.True(Session.ServerLogged("nosuchcover.bytes 404"));
-			UnityEngine.FrameLoop.Run(() => false, 0.5f);
-			MusicCoverLoader.Instance.LoadCover("nosuchcover", new UnityEngine.GameObject("Cover").AddComponent<UITexture>());
-			Assert.True(UnityEngine.FrameLoop.Run(() => Session.ServerLogCount("nosuchcover.bytes 404") == 2, 5f));
-		}
-
 		[Fact]
 		public void AuToStartUnZip_UnpacksTheZippedBundlesOfEachTypeFolderAndDropsTheArchives()
 		{

@@ -142,5 +142,17 @@ namespace Game.Tests
 			}
 			Assert.Equal(new HashSet<string> { "Mika", "Toru", "Rina" }, rolled);
 		}
+
+		// A song cover whose download failed (no such file on the server) is downloaded again at the next request.
+		[Fact]
+		public void LoadCover_AfterAFailedDownload_DownloadsTheCoverAgain()
+		{
+			Assert.True(Session.ToLobby("data/replies-modeselect.json"));
+			MusicCoverLoader.Instance.LoadCover("nosuchcover", new GameObject("Cover").AddComponent<UITexture>());
+			Assert.True(Session.ServerLogged("nosuchcover.bytes 404"));
+			FrameLoop.Run(() => false, 0.5f);
+			MusicCoverLoader.Instance.LoadCover("nosuchcover", new GameObject("Cover").AddComponent<UITexture>());
+			Assert.True(FrameLoop.Run(() => Session.ServerLogCount("nosuchcover.bytes 404") == 2, 5f));
+		}
 	}
 }
