@@ -1347,7 +1347,7 @@ public class LotteryMgr
             s_EquipedAvatars[i] = new AvatarEquip();
         }
         long charId = 0;
-        byte playerSex = 0;
+        byte playerSex = bSex;
         string playerName = string.Empty;
         string iconId = string.Empty;
         List<IxbeLix.BadgeInfo> bagdInfos = null;
