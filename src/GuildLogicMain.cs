@@ -2770,11 +2770,11 @@ public class GuildLogicMain
     }
 
     /// <summary>
-    /// Pages are written by index but never removed, so when the list shrinks the pages past the
-    /// end are kept from the last build.
+    /// Rebuilds the pages from the sorted list, so a shorter list leaves no pages past its end.
     /// </summary>
     void ParseItemInfoToPage()
     {
+        m_shopItemInfoCacheDic.Clear();
         int pageCount = m_shopInfosCacheList.Count / COUNT_PER_SMALL_PAGE;
         if (m_shopInfosCacheList.Count % COUNT_PER_SMALL_PAGE != 0)
             pageCount++;

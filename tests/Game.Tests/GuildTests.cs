@@ -769,6 +769,13 @@ namespace Game.Tests
 
 			Assert.True(Session.ServerLogged("recv CS_REFRESH_GUILD_SHOP { 1:0 2:30 }"));
 			Assert.True(FrameLoop.Run(() => pages.childCount == 2 && pages.GetChild(1).Find("Grid").GetChild(0).Find("PriceGroup/Price").GetComponent<UILabel>().text == "150", 5f));
+			// Back on the shop (the info tab first, once the query's 2 s have passed), the server's answer to the next
+			// version removes the cap and the scarf: the five items left fill one page.
+			FrameLoop.Run(() => false, 2.1f);
+			Session.Click(Session.Find(screen, "MainUI/SelectionArea/BtnPanel/Grid/Button1").gameObject);
+			Session.Click(tab);
+			Assert.True(Session.ServerLogged("recv CS_QUERY_GUILD_SHOP { 1:4 }"));
+			Assert.True(FrameLoop.Run(() => pages.childCount == 1 && pages.GetChild(0).Find("Grid").childCount == 5, 5f));
 			Session.Click(Session.Find(screen, "MainUI/CloseBtn").gameObject);
 			Assert.True(Session.InLobby(10f));
 		}
