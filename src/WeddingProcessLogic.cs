@@ -14,6 +14,8 @@ public class WeddingProcessLogic
     /// </summary>
     private IxbeLix.WeddingStep lastStep;//本地存储最近的状态
     private IxbeLix.WeddingStep lastQueryState = IxbeLix.WeddingStep.WEDDING_INIT;//存储上一次查询的状态，防止重复查询
+    private float m_fRepeatQueryTime = 0f;//距上次查询的时间
+    private const float REPEAT_QUERY_INTERVAL = 2f;//重发查询的间隔（秒）
     private bool isNotHint = false; //本次登录本角色
     private bool m_bStart_WeddingProcess = false;//是否婚礼开始
     private bool m_bBless = false;  //是否正在祝福
@@ -415,6 +417,7 @@ public class WeddingProcessLogic
                 lastQueryState = eState;
                 //请求阶段推进时，如求婚失败，服务器没有回消息
                 MainLoopScript.AddUpdateHandler(EUpdatePriority.Normal, RepetQueryStartWedding);
+                m_fRepeatQueryTime = 0f;
             }
         }
         // This runs even when this client is not the leader. lastStep only moves forward in
@@ -428,9 +431,14 @@ public class WeddingProcessLogic
 
     private void RepetQueryStartWedding(float delta)
     {
-        // This goes back through QueryStartWeddingConditions, so the leader check, lastQueryState
-        // and the FSM exit all apply again on each resend.
-        QueryStartWeddingConditions(lastQueryState);
+        // Resends once every REPEAT_QUERY_INTERVAL seconds until the step comes. This goes back
+        // through QueryStartWeddingConditions, so the leader check, lastQueryState and the FSM exit
+        // all apply again on each resend.
+        m_fRepeatQueryTime += delta;
+        if (m_fRepeatQueryTime >= REPEAT_QUERY_INTERVAL)
+        {
+            QueryStartWeddingConditions(lastQueryState);
+        }
     }
 
 

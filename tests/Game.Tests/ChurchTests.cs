@@ -172,8 +172,8 @@ namespace Game.Tests
 		}
 
 		// The own wedding: the rooms' third row, the player's wedding with Aki, seats him as the groom and leader. The
-		// wedding's start button asks to go on (box 39410) and sends CS_NEXT_WEDDING_STEP; the server's steps (start to
-		// thanks, SC_WEDDING_STEP) bring the couple's thanks panel: marrythanking's three gifts with their diamond costs,
+		// wedding's start button asks to go on (box 39410) and sends CS_NEXT_WEDDING_STEP once, as the server's steps (start to
+		// thanks, SC_WEDDING_STEP) come before the 2 s resend; they bring the couple's thanks panel: marrythanking's three gifts with their diamond costs,
 		// the chosen gift's candy count and the guests (the room's four less the couple).
 		// The 30-diamond gift is refused with the recharge tip (the player has no diamonds), the free one is sent
 		// (CS_WEDDING_THANK), closing the panel, and the server's thanks is told with its item.
@@ -207,10 +207,12 @@ namespace Game.Tests
 			GUIMessageBox box = null;
 			Assert.True(FrameLoop.Run(() => (box = DynamicUI.GetInstance().MessageBoxUI) != null && box.GetUIObject() != null && box.GetUIObject().activeSelf, 5f));
 			Assert.Equal("Go on to the next step: Start the wedding?", box.GetUIObject().transform.Find("Main/TxtMode/Label").GetComponent<UILabel>().text);
+			int asked = Session.ServerLogCount("recv CS_NEXT_WEDDING_STEP ");
 			Session.Press(box.GetUIObject().transform.Find("Main/OKBtn").gameObject);
 			Assert.True(Session.ServerLogged("recv CS_NEXT_WEDDING_STEP { 1:1 }"));
 			Transform thanks = Session.Find(room, "Main/WeddingGroup/ThankGuest");
 			Assert.True(FrameLoop.Run(() => thanks.gameObject.activeInHierarchy, 10f));
+			Assert.Equal(asked + 1, Session.ServerLogCount("recv CS_NEXT_WEDDING_STEP "));
 			Assert.Equal(new List<string> { "0", "10", "30" }, new List<string> { "Item1", "Item2", "Item3" }.ConvertAll(item => thanks.Find("Items/" + item + "/Cost").GetComponent<UILabel>().text));
 			Assert.Equal("2 guests came to your wedding.", thanks.Find("GuestCount").GetComponent<UILabel>().text);
 			Assert.Equal("Thank the guests", start.Find("Label1").GetComponent<UILabel>().text);
