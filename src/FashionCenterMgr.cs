@@ -1330,9 +1330,8 @@ public class FashionCenterMgr
             carry.transform.localPosition = thePosition;
         }, null, ParamData.Empty))
         {
-            // The entry is keyed by the container, while DestroyBisnessCardBg releases by the
-            // parent's key, so this entry is not released there.
-            chatBgDic.Add(effectContainer, theBg);
+            // Keyed by the parent, which DestroyBisnessCardBg releases by.
+            chatBgDic.Add(inParent.gameObject, theBg);
         }
     }
 
@@ -1350,6 +1349,7 @@ public class FashionCenterMgr
         if (chatBgDic.ContainsKey(inParent.gameObject))
         {
             UIAssetManager.GetInstance().DeleteAsset(chatBgDic[inParent.gameObject], true);
+            chatBgDic.Remove(inParent.gameObject);
         }
     }
 
